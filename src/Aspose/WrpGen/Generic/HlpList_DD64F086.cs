@@ -1,0 +1,46 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Converts a Python sequence or list into a typed list of CAD parameters, raising the pending
+    /// Python error on failure.
+    /// </summary>
+    internal static class HlpList_DD64F086
+    {
+        internal static System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> CreateListFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+        {
+            var len = PyApiUcol.SequenceLength.Value(obj);
+            // A negative length marks a failed length query; its Python error is raised before
+            // capacity is used.
+            if (len < 0)
+                throw PyExceptionFactory.FromOrigin(origin);
+            var lst = new System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>((int)len);
+            for (int i = 0; i < len; i++)
+            {
+                // Parameters keep their source order; any failed conversion throws and no partial
+                // list is returned.
+                if (PyApiSeq_DD64F086.GetItem(obj, i, out var item) < 0)
+                    throw PyExceptionFactory.FromOrigin(origin);
+                lst.Add(item);
+            }
+            return lst;
+        }
+
+        internal static System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> CreateListFromPyList(IntPtr obj, PyExceptionOrigin origin)
+        {
+            var len = PyApiUcol.ListLength.Value(obj);
+            if (len < 0)
+                throw PyExceptionFactory.FromOrigin(origin);
+            var lst = new System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>((int)len);
+            for (int i = 0; i < len; i++)
+            {
+                if (PyApiList_DD64F086.GetItem(obj, i, out var item) < 0)
+                    throw PyExceptionFactory.FromOrigin(origin);
+                lst.Add(item);
+            }
+            return lst;
+        }
+    }
+}

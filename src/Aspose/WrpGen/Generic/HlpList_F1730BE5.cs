@@ -1,0 +1,77 @@
+using Aspose.CAD.FileFormats.Cad.CadObjects;
+using Aspose.CAD;
+using Aspose.CAD.FileFormats.Cad;
+using Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
+using Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable;
+using Aspose.CAD.FileFormats.Cgm;
+using Aspose.CAD.FileFormats.Cgm.Classes;
+using Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory;
+using Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
+using Aspose.CAD.FileFormats.Stl.StlObjects;
+using Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable;
+using Aspose.CAD.FileFormats.Cad.CadObjects;
+using Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory;
+using Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
+using System;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Collections.Generic;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Helper class for creating generic instances.
+	/// </summary>
+	internal static class HlpList_F1730BE5
+	{
+		/// <summary>
+		/// Builds a list of table data columns from a Python sequence, in index order; an empty
+		/// sequence gives an empty list.
+		/// </summary>
+		internal static List<TableDataColumn> CreateListFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+		{
+			int num = PyApiUcol.SequenceLength.Value(obj);
+			// A negative length signals a failed Python call, rethrown as a managed exception
+			// attributed to origin.
+			if (num < 0)
+			{
+				throw PyExceptionFactory.FromOrigin(origin);
+			}
+			List<TableDataColumn> list = new List<TableDataColumn>(num);
+			for (int i = 0; i < num; i++)
+			{
+				// Conversion failure on any element throws immediately; the partially built list
+				// is dropped.
+				if (PyApiSeq_F1730BE5.GetItem(obj, i, out TableDataColumn item) < 0)
+				{
+					throw PyExceptionFactory.FromOrigin(origin);
+				}
+				list.Add(item);
+			}
+			return list;
+		}
+
+		/// <summary>
+		/// List-specific variant of the sequence overload; obj must be a Python list, read through
+		/// the list length and item calls.
+		/// </summary>
+		internal static List<TableDataColumn> CreateListFromPyList(IntPtr obj, PyExceptionOrigin origin)
+		{
+			int num = PyApiUcol.ListLength.Value(obj);
+			if (num < 0)
+			{
+				throw PyExceptionFactory.FromOrigin(origin);
+			}
+			List<TableDataColumn> list = new List<TableDataColumn>(num);
+			for (int i = 0; i < num; i++)
+			{
+				if (PyApiList_F1730BE5.GetItem(obj, i, out TableDataColumn item) < 0)
+				{
+					throw PyExceptionFactory.FromOrigin(origin);
+				}
+				list.Add(item);
+			}
+			return list;
+		}
+	}
+}

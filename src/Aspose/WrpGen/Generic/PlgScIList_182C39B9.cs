@@ -1,0 +1,40 @@
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Generic instantiation support class for calling IList.
+	/// </summary>
+	internal static class PlgScIList_182C39B9
+	{
+		/// <summary>
+		/// Ref self with a struct constraint calls the list member on the caller's value without
+		/// boxing; float equality rules apply, so NaN may not be found.
+		/// </summary>
+		public static int Call_IndexOf<T>(ref T self, float arg_item) where T: struct, System.Collections.Generic.IList<float>
+		{
+			return self.IndexOf(arg_item);
+		}
+
+		public static void Call_Insert<T>(ref T self, int arg_index, float arg_item) where T: struct, System.Collections.Generic.IList<float>
+		{
+			self.Insert(arg_index, arg_item);
+		}
+
+		public static void Call_RemoveAt<T>(ref T self, int arg_index) where T: struct, System.Collections.Generic.IList<float>
+		{
+			self.RemoveAt(arg_index);
+		}
+
+		public static float GetX_I0<T>(ref T self, int ix_0) where T: struct, System.Collections.Generic.IList<float>
+		{
+			return self[ix_0];
+		}
+
+		/// <summary>
+		/// Writes through the ref so the caller's struct sees the new element.
+		/// </summary>
+		public static void SetX_I0<T>(ref T self, int ix_0, float arg_value) where T: struct, System.Collections.Generic.IList<float>
+		{
+			self[ix_0] = arg_value;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using Aspose.CAD.FileFormats.GLB;
+using System;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    internal static class PyApiEnumerator_C9133E88
+    {
+        private const int mTypePyApiOffset = 105;
+        private const int MoveNextOffset = 0;
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int MoveNextDelegate(nint objId, void** item, void** argOut_0);
+        private static Lazy<MoveNextDelegate> MoveNextField = new Lazy<MoveNextDelegate>(() => Interop.ExchangeHost.GetPyGenericCallback<MoveNextDelegate>(mTypePyApiOffset, MoveNextOffset));
+
+        /// <summary>
+        /// Yields Scene items from slot 105, releasing the Python item after each step.
+        /// </summary>
+        unsafe internal static Interop.MoveNextResult MoveNext(nint objId, out Aspose.CAD.FileFormats.GLB.Scene value)
+        {
+            void* mObjectItemVar = default(void*);
+            try
+            {
+                void* _mOut_0 = default(void*);
+                var result = (Interop.MoveNextResult)MoveNextField.Value(objId, &mObjectItemVar, &_mOut_0);
+                if (result != Interop.MoveNextResult.HasItem)
+                {
+                    // No item means null, so callers should check the result first.
+                    value = null;
+                    return result;
+                }
+                // The cast throws if the resolved object is not a Scene.
+                value = (Aspose.CAD.FileFormats.GLB.Scene)Interop.GenericMarshaler.ToObjInstanceRef(_mOut_0);
+                return result;
+            }
+            finally
+            {
+                if ((nint)mObjectItemVar != 0)
+                {
+                    Interop.ExchangeHost.PyXdecRef((IntPtr)mObjectItemVar);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.WrpGen.Interop;
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// For details see  SiList_E321A0E2.Is_Collection_1__for_Bind__
+    /// </summary>
+    internal static class PyApiList_E321A0E2
+    {
+        /// <summary>
+        /// Base slot for this list type in the host callback table.
+        /// </summary>
+        private static int mTypePyApiOffset = 60;
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        unsafe private delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
+        private const int GetItemOffset = 0;
+        /// <summary>
+        /// Resolved once on first use, thread-safe; later calls reuse the delegate.
+        /// </summary>
+        private static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
+        internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.CAD.FileFormats.Collada.FileParser.Elements.Bind value)
+        {
+            void* argOut_0 = default; 
+            // The host writes an object reference into the pointer; it is read only when zero is
+            // returned.
+            var nativeRes = GetItemField.Value(listId, index, &argOut_0);
+            if (nativeRes == 0)
+            {
+                // The cast throws if the reference resolves to another type.
+                value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Bind)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                return nativeRes;
+            }
+            // Failure yields null plus the host's code.
+            value = default;
+            return nativeRes;
+        }
+    }
+}

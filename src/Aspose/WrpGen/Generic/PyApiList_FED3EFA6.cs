@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Reads one CadHatchPatternData element through callback slot 185.
+    /// </summary>
+    internal static class PyApiList_FED3EFA6
+    {
+        private const int mTypePyApiOffset = 31;
+        
+        private const int GetItemOffset = 0;
+        
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** argOut_0);
+        
+        private static Lazy<GetItemDelegate> GetItemField =
+            new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+        
+        internal static unsafe int GetItem(IntPtr listId, int index, out CadHatchPatternData value)
+        {
+            void* argOut_0 = default;
+            
+            int aReturn = GetItemField.Value(listId, index, &argOut_0);
+            
+            // argOut_0 is converted only when the callback returns zero.
+            if (aReturn == 0)
+            {
+                value = (CadHatchPatternData)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                
+                return aReturn;
+            }
+            
+            // Failure leaves value at default and passes the native code through.
+            value = default;
+            
+            return aReturn;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose;
+using Aspose.CAD.FileFormats;
+using Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic {
+    /// <summary>
+    /// Reads table row items of a native sequence through a callback fetched from the host by table
+    /// number.
+    /// </summary>
+    internal static class PyApiSeq_DD424F7C {
+        private const int mTypePyApiOffset = 176;
+        private const int GetItemOffset = 0;
+
+        /// <summary>
+        /// The callback is looked up once, on first use, with the same number as mTypePyApiOffset
+        /// and slot GetItemOffset.
+        /// </summary>
+        static readonly Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(
+            () => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(176, (nuint)GetItemOffset));
+
+        [UnmanagedFunctionPointer(CallingConvention.StdCall)]
+        private unsafe delegate int GetItemDelegate(
+                nint listId,
+                int index,
+                void** item,
+                void** argOut_0);
+
+        /// <summary> Item
+        /// ---
+        /// Expression:
+        /// <code>      ListId.Item
+        /// </code>
+        /// </summary>
+        internal static unsafe int GetItem(
+                nint listId,
+                int index,
+                out TableDataRow value) {
+            // Starts null so the finally block can tell whether the callback handed back an item
+            // reference to release.
+            void* exchItem_0 = (void*)null;
+            try {
+                void* exchArgOut_0 = default;
+                int result = GetItemField.Value(
+                    listId,
+                    index,
+                    &exchItem_0,
+                    &exchArgOut_0);
+                // Zero means success; any other code leaves value null and is returned unchanged
+                // to the caller.
+                if (result == 0) {
+                    value = (TableDataRow)GenericMarshaler.ToObjInstanceRef(exchArgOut_0);
+                } else {
+                    value = default;
+                }
+                return result;
+            }
+            finally {
+                // The item reference is released even when conversion throws, so it is never
+                // leaked.
+                if ((nint)exchItem_0 != 0) {
+                    ExchangeHost.PyXdecRef((IntPtr)exchItem_0);
+                }
+            }
+        }
+    }
+}

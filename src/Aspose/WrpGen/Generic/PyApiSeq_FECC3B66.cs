@@ -1,0 +1,51 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Reads one Technique from a foreign sequence by index through a native callback.
+	/// </summary>
+	static class PyApiSeq_FECC3B66
+	{
+		const int mTypePyApiOffset = 251;
+		const int GetItemOffset = 0;
+		
+		[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+		unsafe delegate int GetItemDelegate(IntPtr listId, int index, void** item, void** argOut_0);
+		
+		static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() =>
+			ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
+		
+		internal unsafe static int GetItem(IntPtr listId, int index, out Technique value)
+		{
+			void* item = default(void*);
+			try
+			{
+				void* value_0 = default(void*);
+				// A nonzero status leaves the output null and is returned unchanged for the caller
+				// to handle.
+				int @return = GetItemField.Value(listId, index, &item, &value_0);
+				if (@return == default(int))
+				{
+					value = (Technique)GenericMarshaler.ToObjInstanceRef(value_0);
+				}
+				else
+				{
+					value = null;
+				}
+				return @return;
+			}
+			finally
+			{
+				// The native reference is released here whether or not conversion succeeded.
+				if (item != null)
+				{
+					ExchangeHost.PyXdecRef(new IntPtr(item));
+				}
+			}
+		}
+	}
+}

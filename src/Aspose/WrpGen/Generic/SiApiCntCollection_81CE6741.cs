@@ -1,0 +1,330 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.PyGC.WrpValueTypes.Exceptions;
+using Aspose.WrpGen.Interop;
+using interop_type = System.Collections.Generic.ICollection<Aspose.CAD.FileFormats.Stp.StepSchemaTypes>;
+using net_enum1 = Aspose.CAD.FileFormats.Stp.StepSchemaTypes;
+
+namespace Aspose.WrpGen.Generic
+{
+
+/// <summary>
+/// Native entry points over an ICollection of StepSchemaTypes; the int arguments are cast straight
+/// to the enum without any range check.
+/// </summary>
+public static class SiApiCntCollection_81CE6741
+{
+    public static int SqLength(IntPtr listPtr)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+            return list.Count;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    public static void Add(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+            list.Add((net_enum1)(arg_0));
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    /// <summary>
+    /// Returns 1 only if the count dropped, which is how it tells a removal from no match.
+    /// </summary>
+    public static int Remove(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+            int originCount = list.Count;
+            list.Remove((net_enum1)(arg_0));
+            if (list.Count < originCount)
+                return 1;
+            else
+                return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    public static void Clear(IntPtr listPtr)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+            list.Clear();
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    /// <summary>
+    /// value &lt;= 0 empties the collection; otherwise the contents are repeated, for example 2
+    /// items with value 3 gives 6.
+    /// </summary>
+    private static void InplaceRepeat(interop_type list, int value)
+    {
+        if (value <= 0)
+        {
+            list.Clear();
+        }
+        else
+        {
+            value -= 1;
+            // The snapshot is needed because adding to the collection while enumerating it would
+            // fail.
+            var srcInit = new net_enum1[list.Count];
+            list.CopyTo(srcInit, 0);
+            for (int i = 0; i < value; ++i)
+            {
+                for (int j = 0; j < srcInit.Length; ++j)
+                {
+                    list.Add(srcInit[j]);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Returns 1 when items were appended, 0 when the source type is not supported, and -1 on
+    /// error.
+    /// </summary>
+    public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
+    {
+        IEnumerator<net_enum1> srcEnumerator = null;
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+
+            var src = ((*srcPtr).Kind != EVarArgKind.ObjectInstance) ? ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+            // Concatenating the collection with itself becomes a repeat by 2, which avoids
+            // enumerating while adding.
+            if(Object.ReferenceEquals(list, src))
+            {
+                InplaceRepeat(list, 2);
+            }
+            else if(src is IEnumerable<net_enum1> result)
+            {
+                srcEnumerator = result.GetEnumerator();
+                if (srcEnumerator == null) return 0;
+                while (srcEnumerator.MoveNext())
+                    list.Add(srcEnumerator.Current);
+            }
+            else if((srcEnumerator = src as IEnumerator<net_enum1>) != null)
+            {
+                while (srcEnumerator.MoveNext())
+                    list.Add(srcEnumerator.Current);
+            }
+            else
+            {
+                return 0;
+            }
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+        finally
+        {
+            if(srcEnumerator != null)
+            {
+                srcEnumerator.Dispose();
+            }
+        }
+    }
+
+    public static void SqInplaceRepeat(IntPtr listPtr, int value)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+            InplaceRepeat(list, value);
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+        }
+    }
+
+    public static int SqContains(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+            return list.Contains((net_enum1)(arg_0)) ? 1 : 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    public static int CountOf(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(listPtr);
+            interop_type list = (interop_type)(gch.Target);
+            net_enum1 target = (net_enum1)(arg_0);
+            int result = 0;
+            foreach (var item in list)
+            {
+                if (EqualityComparer<net_enum1>.Default.Equals(item, target))
+                    ++result;
+            }
+            return result;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    /// <summary>
+    /// A null input counts as a successful cast, and the output is written.
+    /// </summary>
+    public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+    {
+        try
+        {
+            var obj = GenericMarshaler.ToVarInstance(arg_0);
+            if (obj == null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            var result = obj as interop_type;
+            if(result != null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+                return 1;
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+    {
+        try
+        {
+            var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            var result = (obj as interop_type);
+            if (result != null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
+                return 1;
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    /// <summary>
+    /// This method has no try block, so exceptions from the marshaler are not caught here.
+    /// </summary>
+    public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+    {
+        var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
+        if (!(obj is interop_type))
+            return 0;
+        return 1;
+    }
+
+    public static unsafe int btp_TypeOf(void** argOut_0)
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(interop_type)).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 0;
+        }
+    }
+}
+
+} // namespace Aspose.WrpGen.Generic

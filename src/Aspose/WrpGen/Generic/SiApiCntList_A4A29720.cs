@@ -1,0 +1,534 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using System.Linq;
+
+using Aspose.WrpGen.Interop;
+
+using ArgInt32T = System.Int32;
+
+namespace Aspose.WrpGen.Generic
+{
+
+    /// <summary>
+    /// The Int32 form of the list entry points; values cross the boundary directly instead of going
+    /// through GenericMarshaler.
+    /// </summary>
+    public static class SiApiCntList_A4A29720
+    {
+        /// <summary>
+        /// Any index outside 0..Count-1 yields Py_CodeIndexError, and *argOut_0 is written only
+        /// when the call succeeds.
+        /// </summary>
+        public static unsafe int SqGetItem(IntPtr listPtr, int index, int* argOut_0)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                if(index < 0 || index >= instance.Count)
+                {
+                    return SICodes.Py_CodeIndexError;
+                }
+                *(argOut_0) = instance[index];
+                return SICodes.Py_CodeSuccess;
+            }
+            catch (PyInterruptContextException)
+            {
+                return SICodes.Py_CodeInterruptedError;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return SICodes.Py_CodeInterruptedError;
+            }
+        }
+
+        /// <summary>
+        /// Has no bounds check; a failure is reported and returns 0, which looks the same as a
+        /// stored 0.
+        /// </summary>
+        public static ArgInt32T SqGetItemNoCheck(IntPtr listPtr, int index)
+        {
+            try
+            {
+                GCHandle instancePtr = GCHandle.FromIntPtr(listPtr);
+                return ((IList<ArgInt32T>)instancePtr.Target)[index];
+            }
+            catch (PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return default;
+            }
+        }
+
+        public static int SqSetItem(IntPtr listPtr, int index, ArgInt32T arg_0)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                if(index < 0 || index >= instance.Count)
+                {
+                    return SICodes.Py_CodeIndexError;
+                }
+                instance[index] = arg_0;
+                return SICodes.Py_CodeSuccess;
+            }
+            catch (PyInterruptContextException)
+            {
+                return SICodes.Py_CodeInterruptedError;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return SICodes.Py_CodeInterruptedError;
+            }
+        }
+
+        public static void SqSetItemNoChek(IntPtr listPtr, int index, ArgInt32T arg_0)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                instance[index] = arg_0;
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Python-style clamping, e.g. Count 4: index -1 becomes 3, -9 becomes 0, and 7 becomes 4.
+        /// </summary>
+        public static void Insert(IntPtr listPtr, int index, ArgInt32T arg_0)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                int count = instance.Count;
+                if(index < 0)
+                {
+                    index += count;
+                }
+                if(index < 0)
+                {
+                    index = 0;
+                }
+                if(index > count)
+                {
+                    index = count;
+                }
+                instance.Insert(index, arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static int RemoveAt(IntPtr listPtr, int index)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                if(index < 0 || index >= instance.Count)
+                {
+                    return SICodes.Py_CodeIndexError;
+                }
+                instance.RemoveAt(index);
+                return SICodes.Py_CodeSuccess;
+            }
+            catch (PyInterruptContextException)
+            {
+                return SICodes.Py_CodeInterruptedError;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return SICodes.Py_CodeInterruptedError;
+            }
+        }
+
+        /// <summary>
+        /// With hasIndex 0 the last item is popped. Count 0 gives Py_CodeEmptyError, and an index
+        /// still out of range after one wrap gives Py_CodeIndexError.
+        /// </summary>
+        public static unsafe int Pop(IntPtr listPtr, int hasIndex, int index, int* argOut_0)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                if(instance.Count == 0)
+                {
+                    return SICodes.Py_CodeEmptyError;
+                }
+                if(hasIndex == 0)
+                {
+                    index = instance.Count - 1;
+                }
+                if(index < 0)
+                {
+                    index += instance.Count;
+                }
+                if(index < 0 || index >= instance.Count)
+                {
+                    return SICodes.Py_CodeIndexError;
+                }
+                var hOut = instance[index];
+                instance.RemoveAt(index);
+                *(argOut_0) = hOut;
+                return SICodes.Py_CodeSuccess;
+            }
+            catch (PyInterruptContextException)
+            {
+                return SICodes.Py_CodeInterruptedError;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return SICodes.Py_CodeInterruptedError;
+            }
+        }
+
+        /// <summary>
+        /// A count of 0 or less clears the list. Only the first baseLen items are copied, so [1,2]
+        /// with value 3 becomes [1,2,1,2,1,2].
+        /// </summary>
+        private static void InplaceRepeat(IList<ArgInt32T> list, int value)
+        {
+            if(value <= 0)
+            {
+                list.Clear();
+                return;
+            }
+            var baseLen = list.Count;
+            value -= 1;
+            for(int vi = 0; vi < value; ++vi)
+            {
+                for(int i = 0; i < baseLen; ++i)
+                {
+                    list.Add(list[i]);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 on success, 0 for a source that cannot be iterated, and -1 on an exception.
+        /// </summary>
+        public static int SqInplaceConcat(IntPtr listPtr, IntPtr srcPtr)
+        {
+            IEnumerator<ArgInt32T> e = null;
+            try
+            {
+                IList<ArgInt32T> dstInst = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                var src = GCHandle.FromIntPtr(srcPtr).Target;
+                // Self-concatenation is done as repeating the list twice, so the list is never
+                // enumerated while it grows.
+                if(dstInst == src)
+                {
+                    InplaceRepeat(dstInst, 2);
+                    return 1;
+                }
+                {
+                    var iterateInst = src as IEnumerable<ArgInt32T>;
+                    if(iterateInst != null)
+                    {
+                        e = iterateInst.GetEnumerator();
+                    }
+                    else
+                    {
+                        e = src as IEnumerator<ArgInt32T>;
+                    }
+                }
+                if(e == null)
+                {
+                    return 0;
+                }
+                while(e.MoveNext())
+                {
+                    dstInst.Add(e.Current);
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            finally
+            {
+                if(e != null)
+                {
+                    e.Dispose();
+                }
+            }
+        }
+
+        public static void SqInplaceRepeat(IntPtr listPtr, int value)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                InplaceRepeat(instance, value);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        private static void ReverseFromSrc(IList<ArgInt32T> list)
+        {
+            for (int i = 0, lastI = list.Count - 1; i < lastI; i++, lastI--)
+            {
+                var tmp = list[i];
+                list[i] = list[lastI];
+                list[lastI] = tmp;
+            }
+        }
+
+        /// <summary>
+        /// The source must yield exactly length items. A mismatch throws and returns -1, and writes
+        /// already made are not undone.
+        /// </summary>
+        public static int MpSetItems(IntPtr listPtr, IntPtr srcPtr, int start, int length, int step)
+        {
+            IEnumerator<ArgInt32T> se = null;
+            try
+            {
+                var dst = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                var src = GCHandle.FromIntPtr(srcPtr).Target;
+                // With the list as its own source, a negative step reverses the whole list and any
+                // other step leaves it as it is.
+                if(dst == src)
+                {
+                    if(step < 0)
+                    {
+                        ReverseFromSrc(dst);
+                    }
+                    else
+                    {
+                        for(int i = 0; i < dst.Count; ++i)
+                        {
+                            dst[i] = dst[i];
+                        }
+                    }
+                }
+                else
+                {
+                    {
+                        var srcIter = src as IEnumerable<ArgInt32T>;
+                        if(srcIter == null)
+                        {
+                            return 0;
+                        }
+                        se = srcIter.GetEnumerator();
+                        if(se == null)
+                        {
+                            return 0;
+                        }
+                    }
+                    int srcIndex = 0;
+                    // For example start 4, step -2 and length 3 write to indices 4, 2 and 0.
+                    for(int dstIndex = start; srcIndex < length; ++srcIndex)
+                    {
+                        if(!se.MoveNext())
+                        {
+                            throw new ArgumentException("the length of extended slice not equal to sequence length");
+                        }
+                        dst[dstIndex] = se.Current;
+                        dstIndex += step;
+                    }
+                    if(se.MoveNext())
+                    {
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    }
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            finally
+            {
+                if(se != null)
+                {
+                    se.Dispose();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Removal runs in place and the following elements shift after each removal, so step is
+        /// applied to the shrinking list.
+        /// </summary>
+        public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                for(int i = 0, idx = start; i < length; ++i)
+                {
+                    instance.RemoveAt(idx);
+                    idx += step;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static void Reverse(IntPtr listPtr)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                ReverseFromSrc(instance);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// The ascending and descending sorters are shared statically; any reverse value other than
+        /// 1 sorts ascending.
+        /// </summary>
+        private static CntListSortHelper<ArgInt32T> btp_mLoToHiSort = new CntListSortHelper<ArgInt32T>();
+        private static CntListSortHelper<ArgInt32T> btp_mHiToLoSort = new CntListSortHelper<ArgInt32T>(true);
+
+        public static void Sort(IntPtr listPtr, int reverse)
+        {
+            try
+            {
+                var socHelper = reverse == 1 ? btp_mHiToLoSort : btp_mLoToHiSort;
+                var instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                socHelper.Sort(instance);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// hasStart is ignored. A negative end has Count+1 added, e.g. with Count 5, -2 becomes 4,
+        /// and the result is then clamped to Count.
+        /// </summary>
+        public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ArgInt32T arg_0)
+        {
+            try
+            {
+                GCHandle handle = GCHandle.FromIntPtr(listPtr);
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)handle.Target;
+                if(start < 0)
+                {
+                    start += instance.Count;
+                    if(start < 0)
+                    {
+                        start = 0;
+                    }
+                }
+                if(hasEnd == 0)
+                {
+                    end = instance.Count;
+                }
+                if(end < 0)
+                {
+                    end += instance.Count + 1;
+                }
+                if(end > instance.Count)
+                {
+                    end = instance.Count;
+                }
+                ArgInt32T value = arg_0;
+                if(start == 0 && end == instance.Count)
+                {
+                    return instance.IndexOf(value);
+                }
+                for(int i = start; i < end; ++i)
+                {
+                    if(EqualityComparer<ArgInt32T>.Default.Equals(instance[i], value))
+                    {
+                        return i;
+                    }
+                }
+                return -1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Returns how many items equal arg_0, or -1 if an exception is caught.
+        /// </summary>
+        public static int CountOf(IntPtr listPtr, ArgInt32T arg_0)
+        {
+            try
+            {
+                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                ArgInt32T value = arg_0;
+                int counter = 0;
+                for(int i = 0; i < instance.Count; ++i)
+                {
+                    if(EqualityComparer<ArgInt32T>.Default.Equals(instance[i], value))
+                    {
+                        counter++;
+                    }
+                }
+                return counter;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.PyGC.WrpValueTypes.Exceptions;
+using Aspose.WrpGen.Interop;
+using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
+using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
+using net_enum = Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode;
+
+namespace Aspose.WrpGen.Generic
+{
+/// <summary>
+/// Hands the U3dParentNode sequence's enumerator to Python; returns 0 on success and -1 on error.
+/// </summary>
+public static class SiApiEnumerable_1182F552
+{
+    public static unsafe int GetEnumerator(IntPtr arg, PyObjectOutArg* value)
+    {
+        try
+        {
+            GCHandle gch = GCHandle.FromIntPtr(arg);
+            interop_type obj = (interop_type)(gch.Target);
+            GenericMarshaler.FromImplInstance(obj.GetEnumerator(), value);
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+}
+
+} // namespace Aspose.WrpGen.Generic

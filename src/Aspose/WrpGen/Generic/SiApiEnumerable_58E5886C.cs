@@ -1,0 +1,32 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+	/// <summary>
+	/// Bridge for IEnumerable of CadXdata; errors are reported to Python and returned as -1.
+	/// </summary>
+	public static unsafe class SiApiEnumerable_58E5886C
+	{
+		public static int GetEnumerator(nint arg, PyObjectOutArg* value)
+		{
+			try
+			{
+				var enumerator = ((System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.CadXdata>)GCHandle.FromIntPtr(arg).Target).GetEnumerator();
+				GenericMarshaler.FromImplInstance((object) enumerator, value);
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				// Interrupts are not reported again, since Python already holds that error state.
+				return -1;
+			}
+			catch (Exception exc)
+			{
+				ExchangeHost.ReportException(exc);
+				return -1;
+			}
+		}
+	}
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+using System.Runtime.InteropServices;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Steps through Point2D values and provides cast and type checks for Point2D enumerators.
+    /// </summary>
+    public static class SiApiEnumerator_24DB81D3
+    {
+        /// <summary>
+        /// Returns 0 when an item is written to the out argument, 1 at the end of the sequence, and
+        /// 2 on failure. The out argument is written only when 0 is returned.
+        /// </summary>
+        public static unsafe int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            try
+            {
+                IEnumerator<global::Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D> enumerator = (IEnumerator<global::Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg).Target;
+                if (enumerator.MoveNext())
+                {
+                    *argOut_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<global::Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>(enumerator.Current)).ToPointer();
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+                return 2;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 2;
+            }
+
+            // The end of the sequence is reached by falling out of the try block, so it is never
+            // confused with the error code 2.
+            return 1;
+        }
+
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
+                // Null is passed through and counts as a successful cast.
+                if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return 1; }
+
+                var enumerator = obj as IEnumerator<global::Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>;
+                if (enumerator != null) { *argOut_1 = GenericMarshaler.FromObjInstance(enumerator).ToPointer(); return 1; }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                // Null does not count as a match here, unlike in CastTo.
+                var enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<global::Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>;
+                if (enumerator != null) { *argOut_1 = GenericMarshaler.FromObjInstance(enumerator).ToPointer(); return 1; }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            // No try block, so exceptions from the conversion propagate to the caller.
+            return !(GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<global::Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>) ? 0 : 1;
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator<global::Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                // Failure is 0 here; 1 is the only success value.
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

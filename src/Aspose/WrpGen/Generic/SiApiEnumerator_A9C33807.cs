@@ -1,0 +1,155 @@
+namespace Aspose.WrpGen.Generic;
+
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Aspose.CAD.FileFormats.GLB.Transforms;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.WrpGen.Interop;
+
+/// <summary>
+/// Exposes a set of C-style methods to delegate static calls to instance
+/// of <see cref="System.Collections.Generic.IEnumerator{T}"/>.
+/// </summary>
+/// <remarks>
+/// <para>All the methods use C-like call semantics (types promotions) with default calling convention managed by CLR.</para>
+/// <para><strong>Target CLR version:</strong> .NET 6.0.</para>
+/// </remarks>
+public static class SiApiEnumerator_A9C33807
+{
+    /// <summary>
+    /// Items are wrapped in SiApiStruct before marshalling, unlike the plain object path used for
+    /// the other element types; 0 means an item, 1 means the sequence is exhausted, 2 means an
+    /// error.
+    /// </summary>
+    [UnmanagedCallersOnly]
+    public static unsafe int MoveNext(nint arg, void** argOut_0)
+    {
+        try
+        {
+            // The target must be an enumerator of exactly this element type; otherwise the cast
+            // throws and the call returns 2.
+            var instance = (System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)GCHandle.FromIntPtr(arg).Target;
+
+            // Each item is wrapped in a new SiApiStruct, so the not-null marshal path applies;
+            // argOut_0 is written only on 0.
+            if (instance.MoveNext())
+            {
+                *argOut_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct< Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform > (instance.Current)).ToPointer();
+                return 0;
+            }
+
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            // A host interrupt is mapped to the error status without being reported.
+            return 2;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 2;
+        }
+    }
+
+    /// <summary>
+    /// Returns 1 when argOut_1 was written, 0 on a type mismatch, and -1 on an exception.
+    /// </summary>
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+    {
+        try
+        {
+            var intermediateInstance = GenericMarshaler.ToVarInstance(arg_0);
+
+            // Null succeeds here and yields a marshalled null, as a reference cast would.
+            if (intermediateInstance == null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(intermediateInstance).ToPointer();
+                return 1;
+            }
+            else if (intermediateInstance is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform> typedInstance)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
+                return 1;
+            }
+
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_CastAs(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+    {
+        try
+        {
+            // Unlike btp_CastTo, null is not accepted; the not-null conversion handles that case.
+            var intermediateInstance = GenericMarshaler.ToVarNotNullInstance(arg_0);
+
+            if (intermediateInstance is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform> typedInstance)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(typedInstance).ToPointer();
+                return 1;
+            }
+
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return -1;
+        }
+    }
+
+    /// <summary>
+    /// Without a try block, an exception from the conversion is not turned into a status code.
+    /// </summary>
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
+    {
+        var intermediateInstance = GenericMarshaler.ToVarNotNullInstance(arg_0);
+
+        if (intermediateInstance is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)
+        {
+            return 1;
+        }
+
+        return 0;
+    }
+
+    /// <summary>
+    /// Returns 1 on success and 0 on failure, unlike the -1 used by the cast methods.
+    /// </summary>
+    [UnmanagedCallersOnly]
+    public static unsafe int btp_TypeOf(void** argOut_0)
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception ex)
+        {
+            ExchangeHost.ReportException(ex);
+            return 0;
+        }
+    }
+}

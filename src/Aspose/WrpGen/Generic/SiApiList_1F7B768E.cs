@@ -1,0 +1,880 @@
+namespace Aspose.WrpGen.Generic
+{
+    using Aspose.PyGC.WrpValueTypes;
+    using Aspose.WrpGen.Interop;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Runtime.InteropServices;
+
+    using BOOL = System.Byte;
+    using CHAR = System.SByte;
+    using CWSTR = System.Char;
+    using INT8 = System.SByte;
+    using INT16 = System.Int16;
+    using INT31 = System.Int32;
+    using NCHAR = System.Char;
+    using UINT8 = System.Byte;
+    using UINT16 = System.UInt16;
+    using NWSTR = System.String;
+    using SIZE_T = System.IntPtr;
+    using WSTR = System.String;
+
+    using DATETIME = System.DateTime;
+    using TIMESPAN = System.TimeSpan;
+    using TYPE = System.Type;
+
+    using btp_CadTableCell = Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell;
+    using btp_List_1F7B768E = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell>;
+
+
+    public static unsafe class SiApiList_1F7B768E
+    {
+        /// <summary>
+        /// Returns -1 on error, which the caller can tell apart from any real length.
+        /// </summary>
+        public static INT31 SqLength(SIZE_T listPtr)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                return ((btp_List_1F7B768E)list.Target).Count;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static void Add(SIZE_T listPtr, SIZE_T arg_0)
+        {
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                list.Add((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 if one matching item was removed, 0 if none matched, and -1 on error. Only the
+        /// first match is removed.
+        /// </summary>
+        public static INT31 Remove(SIZE_T listPtr, SIZE_T arg_0)
+        {
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                INT31 count = list.Count;
+                list.Remove((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
+                return (list.Count < count) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        public static void Clear(SIZE_T listPtr)
+        {
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                list.Clear();
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static INT31 SqContains(SIZE_T listPtr, SIZE_T arg_0)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                return ((btp_List_1F7B768E)list.Target).Contains((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Status codes: 0 for success, 2 for an index outside 0..Count-1, 3 for an error. Negative
+        /// indexes are not wrapped here.
+        /// </summary>
+        public static INT31 SqGetItem(SIZE_T listPtr, INT31 index, void** argOut_0)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+                if (index < 0 || index >= vec.Count)
+                    return 2;
+                *argOut_0 = GenericMarshaler.FromObjInstance(vec[index]).ToPointer();
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 3;
+            }
+        }
+
+        /// <summary>
+        /// Has no range check. A bad index lands in the catch block and returns IntPtr.Zero.
+        /// </summary>
+        public static SIZE_T SqGetItemNoCheck(SIZE_T listPtr, INT31 index)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                return GenericMarshaler.FromObjInstance(((btp_List_1F7B768E)list.Target)[index]);
+            }
+            catch (PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return IntPtr.Zero;
+            }
+        }
+
+        public static INT31 SqSetItem(SIZE_T listPtr, INT31 index, SIZE_T arg_0)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+                if (index < 0 || index >= vec.Count)
+                    return 2;
+                vec[index] = (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 3;
+            }
+        }
+
+        /// <summary>
+        /// Has no range check. An out-of-range index is reported as an exception.
+        /// </summary>
+        public static void SqSetItemNoChek(SIZE_T listPtr, INT31 index, SIZE_T arg_0)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+                vec[index] = (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Python-style insert, which never fails on range. A negative index counts from the end
+        /// and is then clamped to 0..Count. For example, -10 on 3 items inserts at 0, and 99
+        /// inserts at the end.
+        /// </summary>
+        public static void Insert(SIZE_T listPtr, INT31 index, SIZE_T arg_0)
+        { 
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                if (index < 0)
+                    index += list.Count;
+                if (index < 0)
+                    index = 0;
+                if (index > list.Count)
+                    index = list.Count;
+                list.Insert(index, (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static INT31 RemoveAt(SIZE_T listPtr, INT31 index)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+                if (index < 0 || index >= vec.Count)
+                    return 2;
+                vec.RemoveAt(index);
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 3;
+            }
+        }
+
+        /// <summary>
+        /// Python-style pop. Returns 1 when the list is empty, 2 when the index is out of range,
+        /// and 3 when an error is reported. Without an index the last item is taken. A negative
+        /// index counts from the end, so -1 with 5 items gives index 4.
+        /// </summary>
+        public static INT31 Pop(SIZE_T listPtr, INT31 hasIndex, INT31 index, void** argOut_0)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+
+                if (vec.Count == 0)
+                {
+                    return 1;
+                }
+
+                if (hasIndex == 0)
+                {
+                    index = vec.Count - 1;
+                }
+
+                if (index < 0)
+                {
+                    index += vec.Count;
+                }
+
+                if (index < 0 || index >= vec.Count)
+                {
+                    return 2;
+                }
+
+                // The item is read before removal so it can be returned to the caller.
+                var item = vec[index];
+                vec.RemoveAt(index);
+
+                *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 3;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 3;
+            }
+        }
+
+        static void TryEnsureCapacity(btp_List_1F7B768E list, INT31 incCapacity)
+        {
+            if (list.Capacity < incCapacity)
+                list.Capacity = incCapacity;
+        }
+
+        /// <summary>
+        /// incCapacity is extra room beyond the current Count, not a total capacity.
+        /// </summary>
+        public static void EnsureCapacity(SIZE_T listPtr, INT31 incCapacity)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+                TryEnsureCapacity(vec, vec.Count + incCapacity);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Repeats the list contents value times in place, like Python's *=. A count of zero or
+        /// less empties the list. For example, 2 items with value 3 gives 6 items.
+        /// </summary>
+        static void InplaceRepeat(btp_List_1F7B768E list, INT31 value)
+        {
+            if (value <= 0)
+            {
+                list.Clear();
+                return;
+            }
+
+            int len = list.Count;
+            // len * value is INT31 arithmetic. Setting the capacity below Count throws, and that
+            // error is reported by the caller.
+            TryEnsureCapacity(list, len * value);
+
+            // The original copy already counts as one repetition. Only the first len items are
+            // read, so later appends do not feed back into the loop.
+            value--;
+            for (; value > 0; value--)
+            {
+                for (int i = 0; i < len; i++)
+                    list.Add(list[i]);
+            }
+        }
+
+        /// <summary>
+        /// Gives a count only for collection types. Any other source yields 0.
+        /// </summary>
+        static int GetLengthOf(object obj)
+        {
+            {
+                var seq = obj as ICollection<btp_CadTableCell>;
+                if (seq != null)
+                    return seq.Count;
+            }
+
+            {
+                var seq = obj as System.Collections.Generic.IReadOnlyCollection<btp_CadTableCell>;
+                if (seq != null)
+                    return seq.Count;
+            }
+
+            {
+                var seq = obj as System.Collections.ICollection;
+                if (seq != null)
+                    return seq.Count;
+            }
+
+            return 0;
+        }
+
+        /// <summary>
+        /// Appends another sequence to this list in place, like Python's +=. Returns 1 on success,
+        /// 0 when the source is neither an enumerable nor an enumerator of cells, and -1 when an
+        /// error is reported.
+        /// </summary>
+        public static INT31 SqInplaceConcat(SIZE_T listPtr, VariantArg* srcPtr)
+        {
+            System.Collections.Generic.IEnumerator<btp_CadTableCell> iEnumerator = null;
+
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+
+                object obj;
+                if ((*srcPtr).Kind == 0)
+                {
+                    var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
+                    obj = srcHandle.Target;
+                }
+                else
+                {
+                    var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
+                    var src = (ISiApiStruct)srcHandle.Target;
+                    obj = src.Target;
+                }
+
+                // Appending a list to itself would enumerate a list while it grows, which List
+                // throws on. Doubling via InplaceRepeat gives the same result safely.
+                if (object.ReferenceEquals(vec, obj))
+                {
+                    InplaceRepeat(vec, 2);
+                    return 1;
+                }
+
+                {
+                    var seq = obj as System.Collections.Generic.IEnumerable<btp_CadTableCell>;
+                    if (seq != null)
+                    {
+                        iEnumerator = (System.Collections.Generic.IEnumerator<btp_CadTableCell>)seq.GetEnumerator();
+                        if (iEnumerator == null) return 0;
+                    }
+                    else
+                    {
+                        iEnumerator = obj as System.Collections.Generic.IEnumerator<btp_CadTableCell>;
+                        if (iEnumerator == null) return 0;
+                    }
+                }
+
+                // GetLengthOf returns 0 for sources with no known count, so capacity is only
+                // pre-grown when the size is cheap to learn. Items are still all added either way.
+                TryEnsureCapacity(vec, vec.Count + GetLengthOf(obj));
+                while (iEnumerator.MoveNext())
+                {
+                    vec.Add(iEnumerator.Current);
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            finally
+            {
+                // The enumerator is disposed on every exit path, including early returns and
+                // errors.
+                if (iEnumerator != null) iEnumerator.Dispose();
+            }
+        }
+
+        public static void SqInplaceRepeat(SIZE_T listPtr, INT31 value)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+                InplaceRepeat(vec, value);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+
+        }
+
+        /// <summary>
+        /// Assigns a slice whose bounds the caller has already resolved: length is the element
+        /// count, and element k goes to start + k*step. For example, start 1, length 3, step 2
+        /// writes indexes 1, 3 and 5. The source must yield exactly length items, or an
+        /// ArgumentException is reported and -1 returned. Writes made before the mismatch is found
+        /// stay in the list.
+        /// </summary>
+        public static INT31 MpSetItems(SIZE_T listPtr, VariantArg* srcPtr, INT31 start, INT31 length, INT31 step)
+        {
+            System.Collections.Generic.IEnumerator<btp_CadTableCell> iEnumerator = null;
+
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+
+                object obj;
+                if ((*srcPtr).Kind == 0)
+                {
+                    var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
+                    obj = srcHandle.Target;
+                }
+                else
+                {
+                    var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
+                    var src = (ISiApiStruct)srcHandle.Target;
+                    obj = src.Target;
+                }
+
+                // The source is this same list. A full-length slice then gives either a reversal
+                // (negative step) or the same contents, so there is no enumeration while the list
+                // changes.
+                if (object.ReferenceEquals(vec, obj))
+                {
+                    if (step < 0)
+                    {
+                        vec.Reverse();
+                    }
+                    else
+                    {
+                        // Rewriting each slot with its own value leaves the contents unchanged.
+                        for (INT31 i = 0; i < vec.Count; i++)
+                            vec[i] = vec[i];
+                    }
+                }
+                else
+                {
+                    var seq = obj as System.Collections.Generic.IEnumerable<btp_CadTableCell>;
+                    if (seq != null)
+                    {
+                        iEnumerator = (System.Collections.Generic.IEnumerator<btp_CadTableCell>)seq.GetEnumerator();
+                        if (iEnumerator == null) return 0;
+                    }
+                    else
+                    {
+                        // A source that cannot be enumerated as cells returns 0 so the caller can
+                        // try another path; nothing has been written yet.
+                        return 0;
+                    }
+
+                    {
+                        INT31 count = 0, index = start;
+                        while (count < length)
+                        {
+                            if (!iEnumerator.MoveNext())
+                                throw new ArgumentException("the length of extended slice not equal to sequence length");
+
+                            vec[index] = iEnumerator.Current;
+
+                            index += step;
+                            count++;
+                        }
+
+                        // One item left over after length writes also means the source is longer
+                        // than the slice.
+                        if (iEnumerator.MoveNext())
+                            throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    }
+                }
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+            finally
+            {
+                if (iEnumerator != null) iEnumerator.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Removes a slice with resolved start, length and step. When step is -1, start is taken as
+        /// the lowest index of a contiguous block. In the loop, each RemoveAt shifts later items
+        /// down by one, so the caller's step must already allow for that shift.
+        /// </summary>
+        public static void MpRemoveItems(SIZE_T listPtr, INT31 start, INT31 length, INT31 step)
+        {
+            try
+            {
+                var list = GCHandle.FromIntPtr(listPtr);
+                var vec = (btp_List_1F7B768E)list.Target;
+
+                if (step == -1)
+                {
+                    vec.RemoveRange(start, length);
+                }
+                else
+                {
+                    INT31 i = 0;
+                    INT31 index = start;
+                    while (i < length)
+                    {
+                        vec.RemoveAt(index);
+
+                        index += step;
+                        i++;
+                    }
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        public static void Reverse(SIZE_T listPtr)
+        {
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                list.Reverse();
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        private static System.Collections.Generic.IComparer<btp_CadTableCell> btp_mHiToLoSort = new ReverseComparer<btp_CadTableCell>(System.Collections.Generic.Comparer<btp_CadTableCell>.Default);
+        /// <summary>
+        /// A reverse value of exactly 1 sorts high to low; any other value sorts ascending. Both
+        /// use the default comparer for cells, which throws if cells are not comparable; that error
+        /// is reported.
+        /// </summary>
+        public static void Sort(SIZE_T listPtr, INT31 reverse)
+        {
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                if (reverse == 1)
+                {
+                    list.Sort(btp_mHiToLoSort);
+                }
+                else
+                {
+                    list.Sort();
+                }
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Python-style index(x, start, end) lookup. Returns -1 both when the item is not found and
+        /// when an error is reported. Note that start is applied even when hasStart is 0.
+        /// </summary>
+        public static INT31 IndexBy(SIZE_T listPtr, INT31 hasStart, INT31 start, INT31 hasEnd, INT31 end, SIZE_T arg_0)
+        {
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                if (start < 0)
+                {
+                    start += list.Count;
+                    if (start < 0)
+                    {
+                        start = 0;
+                    }
+                }
+
+                if (hasEnd == 0)
+                    end = list.Count;
+                if (end < 0)
+                {
+                    // For a negative end, the code adds Count + 1, not Count. With 5 items, end -1
+                    // gives 5.
+                    end += list.Count + 1;
+                }
+                if (end > list.Count)
+                {
+                    end = list.Count;
+                }
+                // An empty or inverted range returns -1 without searching.
+                if (start < end)
+                {
+                    return list.IndexOf((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+                }
+                return -1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Counts items equal to the argument using the default equality comparer. Returns -1 on
+        /// error.
+        /// </summary>
+        public static INT31 CountOf(SIZE_T listPtr, SIZE_T arg_0)
+        {
+            try
+            {
+                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                btp_CadTableCell el = (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
+                INT31 count = 0;
+                for (int i = 0; i < list.Count; i++)
+                    if (EqualityComparer<btp_CadTableCell>.Default.Equals(list[i], el))
+                        count++;
+                return count;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Converts a variant argument to a cell list. An atom is expected to already hold a list;
+        /// Python lists and sequences are copied into a new list. Other kinds throw
+        /// NotSupportedException.
+        /// </summary>
+        internal static btp_List_1F7B768E ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+        {
+            switch ((*arg).Kind)
+            {
+                case 0: //ARG_ATOM:
+                    return (btp_List_1F7B768E)GenericMarshaler.ToObjInstance((*arg).Value);
+                case 2: //ARG_LIST:
+                    return HlpList_1F7B768E.CreateListFromPyList((*arg).Value, origin);
+                case 3: //ARG_SEQ:
+                    return HlpList_1F7B768E.CreateListFromPySequence((*arg).Value, origin);
+                default:
+                    throw new NotSupportedException();
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 for a null value or a cell list, 0 for any other type, and -1 when an error is
+        /// reported.
+        /// </summary>
+        public static INT31 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var arg0 = GenericMarshaler.ToVarInstance(arg_0);
+                if (arg0 == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
+                    return 1;
+                }
+
+                {
+                    var type = arg0 as btp_List_1F7B768E;
+                    if (type != null)
+                    {
+                        *argOut_1 = GenericMarshaler.FromObjInstance(type).ToPointer();
+                        return 1;
+                    }
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Like btp_CastTo, but the input must be non-null.
+        /// </summary>
+        public static INT31 btp_CastAs(SIZE_T arg_0, void** argOut_1)
+        {
+            try
+            {
+                var arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
+                {
+                    var type = arg0 as btp_List_1F7B768E;
+                    if (type != null)
+                    {
+                        *argOut_1 = GenericMarshaler.FromObjInstance(type).ToPointer();
+                        return 1;
+                    }
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// No try/catch here, so any error raised by the marshaler reaches the caller directly.
+        /// </summary>
+        public static INT31 btp_IsAssignable(SIZE_T arg_0)
+        {
+            var arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            var val0 = arg0 as btp_List_1F7B768E;
+            if (val0 == null) return 0;
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 0 if the cast fails, because the failure is reported as an exception.
+        /// </summary>
+        public static INT31 btp_ReInterpretObj(SIZE_T arg_0, void** argOut_1)
+        {
+            try
+            {
+                var arg0 = (btp_List_1F7B768E)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static INT31 btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(btp_List_1F7B768E)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Static entry points that let the host step through DgnElement items and test or cast objects
+    /// against that enumerator type.
+    /// </summary>
+    public static unsafe class SiApiEnumerator_8622EF09
+    {
+        //System.Collections.Generic.IEnumerator`1
+        //[gbased] IEnumerator`1`Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement
+        //[gbased] Action[DgnElement], APObjKind.Class, RuleAccept.InputOutput, false
+
+        //[gbased] IEnumerator`1`Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement, override = [gbased] IEnumerator`1 
+        public static int MoveNext(IntPtr arg, void** argOut_0)
+        {
+            try
+            {
+                // The handle must wrap an IEnumerator of DgnElement, or the cast throws and the
+                // call returns GI_ERROR.
+                System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement> typedArg
+                    = (System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>)
+                      GCHandle.FromIntPtr(arg).Target;
+                // The first call already advances to the first element; an empty sequence returns
+                // GI_NOVALUE straight away.
+                if (typedArg.MoveNext())
+                {
+                    *argOut_0 = GenericMarshaler.FromObjInstance(typedArg.Current).ToPointer();
+                    // The output pointer is valid only when GI_SUCCESS is returned.
+                    return (int) EGeneralInterrupts.GI_SUCCESS; 
+                }
+                else
+                    return (int)EGeneralInterrupts.GI_NOVALUE;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                // Python-side interrupts return GI_ERROR without being reported again.
+                return (int)EGeneralInterrupts.GI_ERROR;
+            }
+            catch (Exception exc)
+            {
+                // All other exceptions are passed to the host before GI_ERROR is returned.
+                ExchangeHost.ReportException(exc);
+                return (int)EGeneralInterrupts.GI_ERROR;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 with a pointer on a match or a null input, 0 on a type mismatch, and -1 on an
+        /// exception.
+        /// </summary>
+        public static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object sharedObjectInst = GenericMarshaler.ToVarInstance(arg_0);
+                // A null input is treated as a successful cast and null is passed through.
+                if (sharedObjectInst == null) {
+                   *argOut_1 = GenericMarshaler.FromObjInstance(sharedObjectInst).ToPointer();
+                    return 1;
+                }                                    
+                System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement> typedInst = sharedObjectInst as System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>;
+                if (typedInst != null) {
+                   *argOut_1 = GenericMarshaler.FromObjInstance(typedInst).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        public static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement> typedInst = GenericMarshaler.ToVarNotNullInstance(arg_0)
+                                                                                       as System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>;
+                if (typedInst != null) {
+                   *argOut_1 = GenericMarshaler.FromObjInstance(typedInst).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exceptions from reading the argument are not caught here and leave this method.
+        /// </summary>
+        public static int btp_IsAssignable(VariantArg* arg_0)
+        {
+            System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement> typedInst = GenericMarshaler.ToVarNotNullInstance(arg_0)
+                                                                                   as System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>;
+            if (typedInst == null)
+                return 0;
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 1 with the type object, or 0 when marshalling fails.
+        /// </summary>
+        public static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+    }
+}

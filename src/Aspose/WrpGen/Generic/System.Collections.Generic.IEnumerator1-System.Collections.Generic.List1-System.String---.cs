@@ -1,0 +1,140 @@
+using System;
+using System.Runtime.InteropServices;
+using Aspose.WrpGen.Interop;
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Static entry points for an enumerator whose items are lists of strings; each list goes back
+    /// to the host as a collection argument, not as a single pointer.
+    /// </summary>
+    public static unsafe class SiApiEnumerator_84A38494
+    {
+        //System.Collections.Generic.IEnumerator`1
+        //[gbased] IEnumerator`1`System.Collections.Generic.List`1[System.String]
+        //[gbased] Func     [List`1[String]], APObjKind.Collection, RuleAccept.Input, false
+
+        //[gbased] IEnumerator`1`System.Collections.Generic.List`1[System.String], override = [gbased] IEnumerator`1 
+        public static int MoveNext(IntPtr arg, PyCollectionArg* argOut_0)
+        {
+            try
+            {
+                // The handle must wrap an IEnumerator of List of string, or the cast throws and
+                // the call returns GI_ERROR.
+                System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>> typedArg
+                    = (System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>>)
+                      GCHandle.FromIntPtr(arg).Target;
+                // MoveNext comes before Current, so an empty sequence returns GI_NOVALUE and
+                // leaves the output collection unwritten.
+                if (typedArg.MoveNext())
+                {
+                    // The current list is written into the caller's collection argument, so
+                    // argOut_0 must point to memory the caller owns.
+                    ProtoObjectMarshaler.FromProtoInhInstance(typedArg.Current, argOut_0);
+                    return (int) EGeneralInterrupts.GI_SUCCESS; 
+                }
+                else
+                    return (int)EGeneralInterrupts.GI_NOVALUE;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                // Python-side interrupts return GI_ERROR without being reported again.
+                return (int)EGeneralInterrupts.GI_ERROR;
+            }
+            catch (Exception exc)
+            {
+                // All other exceptions are passed to the host before GI_ERROR is returned.
+                ExchangeHost.ReportException(exc);
+                return (int)EGeneralInterrupts.GI_ERROR;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 with a pointer on a match or a null input, 0 on a type mismatch, and -1 on an
+        /// exception.
+        /// </summary>
+        public static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object sharedObjectInst = GenericMarshaler.ToVarInstance(arg_0);
+                // A null input is treated as a successful cast and null is passed through.
+                if (sharedObjectInst == null) {
+                   *argOut_1 = GenericMarshaler.FromObjInstance(sharedObjectInst).ToPointer();
+                    return 1;
+                }                                    
+                System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>> typedInst = sharedObjectInst as System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>>;
+                if (typedInst != null) {
+                   *argOut_1 = GenericMarshaler.FromObjInstance(typedInst).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        public static int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>> typedInst = GenericMarshaler.ToVarNotNullInstance(arg_0)
+                                                                                       as System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>>;
+                if (typedInst != null) {
+                   *argOut_1 = GenericMarshaler.FromObjInstance(typedInst).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Exceptions from reading the argument are not caught here and leave this method.
+        /// </summary>
+        public static int btp_IsAssignable(VariantArg* arg_0)
+        {
+            System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>> typedInst = GenericMarshaler.ToVarNotNullInstance(arg_0)
+                                                                                   as System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>>;
+            if (typedInst == null)
+                return 0;
+            return 1;
+        }
+
+        /// <summary>
+        /// Returns 1 with the type object, or 0 when marshalling fails.
+        /// </summary>
+        public static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.IEnumerator<System.Collections.Generic.List<string>>)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException exPyCtx)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+    }
+}

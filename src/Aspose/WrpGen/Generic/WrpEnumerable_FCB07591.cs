@@ -1,0 +1,33 @@
+using System.Collections;
+using System.Collections.Generic;
+using System;
+using Aspose.WrpGen.Interop;
+
+#nullable enable
+
+namespace Aspose.WrpGen.Generic
+{
+    /// <summary>
+    /// Read-only sequence of float values held by the Python runtime; each enumeration obtains its
+    /// own iterator.
+    /// </summary>
+    internal sealed class WrpEnumerable_FCB07591 : Aspose.WrpGen.Interop.PyObjectHolder, IEnumerable<float>
+    {
+        public IEnumerator<float> GetEnumerator()
+        {
+            var resNatP = Aspose.WrpGen.Interop.PyApiUcol.GetEnumerator.Value.Invoke(this.PyObjId);
+            // A zero handle from the runtime means iterator creation failed, so this throws rather
+            // than returning an empty enumerator.
+            if (resNatP == IntPtr.Zero)
+                throw Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
+            
+            WrpEnumerator_FCB07591 enumerator = Aspose.WrpGen.Interop.ProtoObjectMarshaler.ToPyObjHolder<WrpEnumerator_FCB07591>(resNatP, false, HolderScope);
+            return enumerator;
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+}

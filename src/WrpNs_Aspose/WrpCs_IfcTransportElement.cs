@@ -1,0 +1,87 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose
+{
+    namespace WrpNs_CAD
+    {
+        namespace WrpNs_FileFormats
+        {
+            namespace WrpNs_Ifc
+            {
+                namespace WrpNs_IFC4
+                {
+                    namespace WrpNs_Entities
+                    {
+                        // This class provides interop support code
+                        public static class WrpCs_IfcTransportElement
+                        {
+							
+							// constructor ctor_000_IfcTransportElement;
+							public static System.IntPtr ctor_000_IfcTransportElement()
+							{
+								try 
+								{
+									return GenericMarshaler.FromObjInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTransportElement());
+
+								}
+								catch (PyInterruptContextException)
+								{
+									return new System.IntPtr(0);
+								}
+								catch (System.Exception ex)
+								{
+									ExchangeHost.ReportException(ex);
+									return new System.IntPtr(0);
+								}
+							}
+							
+							
+							// Property accessor get_PredefinedType;
+							public static int get_PredefinedType(System.IntPtr arg_self)
+							{
+								try
+								{
+									// The enum comes back as an int, and 0 is returned on failure.
+									return (int)((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTransportElement)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+								}
+								catch (PyInterruptContextException)
+								{
+									return default(int);
+								}
+								catch (System.Exception ex)
+								{
+									ExchangeHost.ReportException(ex);
+									return default(int);
+								}
+							}
+							
+							/// <summary>
+							/// Any int is cast to IfcTransportElementTypeEnum without a range
+							/// check.
+							/// </summary>
+							public static void set_PredefinedType(System.IntPtr arg_self, int arg_0)
+							{
+								try
+								{
+									((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTransportElement)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransportElementTypeEnum)arg_0;
+
+								}
+								catch (PyInterruptContextException)
+								{
+									return;
+								}
+								catch (System.Exception ex)
+								{
+									ExchangeHost.ReportException(ex);
+									return;
+								}
+							}
+							
+						}
+                    }
+                }
+            }
+        }
+    }
+}

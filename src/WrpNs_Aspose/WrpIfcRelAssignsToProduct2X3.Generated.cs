@@ -1,0 +1,161 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.CAD;
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+
+namespace WrpNs_Aspose {
+    namespace WrpNs_CAD {
+        namespace WrpNs_FileFormats {
+            namespace WrpNs_Ifc {
+                namespace WrpNs_IFC2X3 {
+                    namespace WrpNs_Entities {
+
+                        /// <summary>
+                        /// Native entry points for IfcRelAssignsToProduct2X3; each call maps
+                        /// failures to a sentinel return value.
+                        /// </summary>
+                        public static class WrpCs_IfcRelAs_5E7D43C8 {
+
+                            /// <summary>
+                            /// Zero means construction failed; an interrupt returns zero without
+                            /// reporting.
+                            /// </summary>
+                            public static IntPtr ctor_000_IfcRelAssignsToProduct2X3()
+                            {
+                                try
+                                {
+                                    return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3());
+                                }
+                                catch (PyInterruptContextException) { return IntPtr.Zero; }
+                                catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
+                            }
+
+                            /// <summary>
+                            /// Zero is returned both for a null product and for a reported failure.
+                            /// </summary>
+                            public static IntPtr get_RelatingProduct(IntPtr arg_self)
+                            {
+                                try
+                                {
+                                    return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3) GenericMarshaler.ToObjInstance(arg_self)).RelatingProduct);
+                                }
+                                catch (PyInterruptContextException) { return IntPtr.Zero; }
+                                catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
+                            }
+
+
+                            /// <summary>
+                            /// A non-IfcProduct2X3 argument makes the cast throw; the error is
+                            /// reported and the product is unchanged.
+                            /// </summary>
+                            public static void set_RelatingProduct(IntPtr arg_self, IntPtr arg_0)
+                            {
+                                try
+                                {
+                                    ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3) GenericMarshaler.ToObjInstance(arg_self)).RelatingProduct = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProduct2X3) GenericMarshaler.ToObjInstance(arg_0);
+                                }
+                                catch (PyInterruptContextException) { }
+                                catch (Exception e) { ExchangeHost.ReportException(e); }
+                            }
+
+
+
+
+
+                            /// <summary>
+                            /// Returns 1 with the object, 0 for another type, and -1 on failure; a
+                            /// null variant yields 1.
+                            /// </summary>
+                            public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+                            {
+                                try
+                                {
+                                    var obj = GenericMarshaler.ToVarInstance(arg_0);
+
+                                    // Null is accepted as a successful cast.
+                                    if (obj == null)
+                                    {
+                                        *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                                        return 1;
+                                    }
+
+                                    var castResult_Aspose_CAD_FileFormats_Ifc_IFC2X3_Entities_IfcRelAssignsToProduct2X3 = obj as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3;
+                                    if (castResult_Aspose_CAD_FileFormats_Ifc_IFC2X3_Entities_IfcRelAssignsToProduct2X3 != null)
+                                    {
+                                        *argOut_1 = GenericMarshaler.FromObjInstance(castResult_Aspose_CAD_FileFormats_Ifc_IFC2X3_Entities_IfcRelAssignsToProduct2X3).ToPointer();
+                                        return 1;
+                                    }
+
+                                    return 0;
+                                }
+                                catch (PyInterruptContextException) { return -1; }
+                                catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+                            }
+
+                            /// <summary>
+                            /// Null input goes through ToNotNullInstance, so it does not pass as a
+                            /// successful cast here.
+                            /// </summary>
+                            public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+                            {
+                                try
+                                {
+                                    var castResult_Aspose_CAD_FileFormats_Ifc_IFC2X3_Entities_IfcRelAssignsToProduct2X3 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3;
+                                    if (castResult_Aspose_CAD_FileFormats_Ifc_IFC2X3_Entities_IfcRelAssignsToProduct2X3 != null)
+                                    {
+                                        *argOut_1 = GenericMarshaler.FromObjInstance(castResult_Aspose_CAD_FileFormats_Ifc_IFC2X3_Entities_IfcRelAssignsToProduct2X3).ToPointer();
+                                        return 1;
+                                    }
+
+                                    return 0;
+                                }
+                                catch (PyInterruptContextException) { return -1; }
+                                catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+                            }
+
+                            /// <summary>
+                            /// No try block, so marshaler errors propagate directly.
+                            /// </summary>
+                            public static int btp_IsAssignable(IntPtr arg_0)
+                            {
+                                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3)
+                                {
+                                    return 1;
+                                }
+                                return 0;
+                            }
+
+                            /// <summary>
+                            /// The hard cast turns a wrong type into a reported error returning 0.
+                            /// </summary>
+                            public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+                            {
+                                try
+                                {
+                                    *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                                    return 1;
+                                }
+                                catch (PyInterruptContextException) { return 0; }
+                                catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+                            }
+
+                            /// <summary>
+                            /// Returns 1 with the Type handle, or 0 on failure.
+                            /// </summary>
+                            public static unsafe int btp_TypeOf(void** argOut_0)
+                            {
+                                try
+                                {
+                                    *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelAssignsToProduct2X3)).ToPointer();
+                                    return 1;
+                                }
+                                catch (PyInterruptContextException) { return 0; }
+                                catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+                            }
+                        }
+                    }
+                }
+            }
+        }
+    }
+} // namespace WrpNs_Aspose

@@ -1,0 +1,93 @@
+#nullable disable
+
+using Aspose.WrpGen.Interop.PyTypeConversions;
+using InternalList = System.Collections.Generic.List<System.Object>;
+
+namespace WrpNs_Aspose.WrpNs_CAD
+{
+    using WrpObjProxyUtil = global::Aspose.WrpGen.Interop.WrpObjProxyUtilSA;
+    using ExchangeHost = global::Aspose.WrpGen.Interop.ExchangeHost;
+    using PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
+    using VariantArg = global::Aspose.WrpGen.Interop.VariantArg;
+    using VoidArg = global::Aspose.WrpGen.Interop.VoidArg;
+    using PyInteger = global::Aspose.WrpGen.Interop.PyInteger;
+    using PyDouble = global::Aspose.WrpGen.Interop.PyDouble;
+    using PyBoolean = global::Aspose.WrpGen.Interop.PyBoolean;
+    using PyArrayElemArg = global::Aspose.WrpGen.Interop.PyArrayElemArg;
+    using ResultTuple = global::Aspose.WrpGen.Interop.ResultTuple;
+    using ScalarArg = global::Aspose.WrpGen.Interop.PyTypeConversions.ScalarArg;
+    using PyEnumArg = global::Aspose.WrpGen.Interop.PyEnumArg;
+    using PyInterruptContextException = global::Aspose.WrpGen.Interop.PyInterruptContextException;
+    using Conv = global::Aspose.WrpGen.Interop.GenericMarshaler;
+    using SMifCodePageDecoder = global::Aspose.CAD.MifCodePageDecoder;
+    using SString = global::System.String;
+    using MA = global::System.Runtime.InteropServices.MarshalAsAttribute;
+    using SInt32 = global::System.Int32;
+    using SIntPtr = global::System.IntPtr;
+    using SObject = global::System.Object;
+    using SType = global::System.Type;
+    /// <summary> Provides typical conversion code page for decoding Mif elements.</summary>
+
+    public static class WrpCs_MifCodeP_AAF2048B
+    {
+
+        public static unsafe SInt32 call_000_GetCodePageFromSymbol( PyStringArg* arg_0 )
+        {
+            try
+            {
+                // The code page comes back as its Int32 value. The host cannot tell a failure,
+                // which returns 0, from a real result of 0 without checking for a reported
+                // exception.
+                return (SInt32)(SMifCodePageDecoder.GetCodePageFromSymbol( Conv.ToString( arg_0 )  ));
+            }
+            catch (PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (global::System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return default;
+            }
+        }
+
+
+        public static SInt32 call_000_GetCodePageFromMifPage( SInt32 arg_0 )
+        {
+            try
+            {
+                // The host integer is cast to MifCodePages without any range check before the
+                // library call.
+                return (SInt32)(SMifCodePageDecoder.GetCodePageFromMifPage( (global::Aspose.CAD.MifCodePages)( arg_0 ) ));
+            }
+            catch (PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (global::System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return default;
+            }
+        }
+
+
+        public static unsafe global::System.Int32 btp_TypeOf( void** argOut_0 )
+        {
+            try
+            {
+                *argOut_0 = Conv.FromObjInstance( typeof(SMifCodePageDecoder) ).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using WrpCs_Props = Aspose.WrpGen.Interop.Exports.CsBase.WrpCs_Props;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif.WrpNs_Enums
+{
+    /// <summary>
+    /// Exports for ExifExposureProgram, which crosses the boundary as an int.
+    /// </summary>
+    public static class WrpCs_ExifExpo_271A5F41
+{
+    /// <summary>
+    /// Returns 1 on a match, 0 for any other type including null, and -1 after an error.
+    /// </summary>
+    public unsafe static int btp_CastTo(VariantArg * arg_0, int *argOut_1)
+    {
+        try
+        {
+            object
+                t_0 = GenericMarshaler.ToVarInstance(arg_0);
+                
+                if (t_0 is global::Aspose.CAD.Exif.Enums.ExifExposureProgram t_1)
+                {
+                    *argOut_1 = (int)t_1;
+                    return 1;
+                }
+                
+                return 0;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (System.Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+    }
+
+    /// <summary>
+    /// Null input throws in ToNotNullInstance and returns -1 after the error is reported.
+    /// </summary>
+    public unsafe static int btp_CastAs(nint arg_0, int *argOut_1)
+    {
+        try
+        {
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.Exif.Enums.ExifExposureProgram t_0)
+            {
+                *argOut_1 = (int)t_0;
+                return 1;
+            }
+            
+            return 0;
+        }
+        catch (PyInterruptContextException) { return -1; }
+        catch (System.Exception exc) { ExchangeHost.ReportException(exc); return -1; }
+    }
+
+    /// <summary>
+    /// Not wrapped in try, so exceptions from the marshaler are not caught here.
+    /// </summary>
+    public static int btp_IsAssignable(nint arg_0)
+    {
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.Exif.Enums.ExifExposureProgram))
+        {
+            return 0;
+        }
+        
+        return 1;
+    }
+    /// <summary>
+    /// A hard unbox; the wrong type throws and gives 0.
+    /// </summary>
+    public unsafe static int btp_ReInterpretObj(nint arg_0, int *argOut_1)
+    {
+        try
+        {
+            *argOut_1 = (int)(global::Aspose.CAD.Exif.Enums.ExifExposureProgram)GenericMarshaler.ToObjInstance(arg_0);
+            return 1;
+        }
+        catch (PyInterruptContextException) { return 0; }
+        catch (System.Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+    }
+
+    /// <summary>
+    /// Boxes any int unchecked as ExifExposureProgram.
+    /// </summary>
+    public unsafe static int btp_AsUniEnum(int arg_self, void **argOut_0)
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance((object)(global::Aspose.CAD.Exif.Enums.ExifExposureProgram)arg_self).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException) { return 0; }
+        catch (System.Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+    }
+
+    public unsafe static int btp_TypeOf(void **argOut_0)
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.Exif.Enums.ExifExposureProgram)).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException) { return 0; }
+        catch (System.Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+    }
+
+    /// <summary>
+    /// The int passed in does not change the result, which is always this enum's type.
+    /// </summary>
+    public unsafe static int btp_GetType(int arg_self, void **argOut_0)
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.Exif.Enums.ExifExposureProgram)arg_self).GetType()).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException) { return 0; }
+        catch (System.Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+    }
+}
+}

@@ -1,0 +1,136 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
+{
+    using System;
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Interop.DrawingMarshalerExt;
+
+    public static partial class WrpCs_CgmPoint_B174871F
+    {
+        /// <summary>
+        /// Casts a variant to CgmPointComparer. Returns 1 on success, with null also counting as
+        /// success, 0 on a type mismatch and -1 on an exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object? arg_0_Obj = (object?)GenericMarshaler.ToVarInstance(arg_0);
+                // Null is treated as a successful cast to a null instance.
+                if (arg_0_Obj is null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_Obj!).ToPointer();
+                    return 1;
+                }
+                global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPointComparer? a =
+                    arg_0_Obj as global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPointComparer;
+                if (a is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(a).ToPointer();
+                    return 1;
+                }
+                // argOut_1 is not written when the result is 0.
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// The handle must refer to a non-null instance. Returns 1 on a match, 0 on a mismatch and
+        /// -1 on an exception.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPointComparer? a =
+                    GenericMarshaler.ToNotNullInstance(arg_0) as
+                        global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPointComparer;
+                if (a is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(a).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// This method has no try block, so resolving the handle can throw straight to the native
+        /// caller.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return
+                GenericMarshaler.ToNotNullInstance(arg_0) is
+                    global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPointComparer
+                    ? 1
+                    : 0;
+        }
+
+        /// <summary>
+        /// Casts unconditionally. A type mismatch is reported and returns 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(
+                        ((global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPointComparer)
+                            GenericMarshaler.ToObjInstance(arg_0)!))
+                    .ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Hands the host the Type object for CgmPointComparer. Returns 1 on success and 0 on
+        /// failure.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler
+                    .FromObjInstance(
+                        typeof(global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPointComparer))
+                    .ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,242 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
+{
+    using System;
+
+    using Aspose.CAD;
+    using FileFormats = Aspose.CAD.FileFormats;
+    using FileFormatsWebSvc = Aspose.CAD.FileFormats.WebSvc;
+    using Aspose.CAD.FileFormats.Cgm.Classes;
+
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Interop.System;
+    using Aspose.WrpGen.Interop.System.Collections;
+    using Aspose.WrpGen.Interop.System.Collections.Generic;
+
+    using __BTypes = System;
+    using __CTypes = Aspose.CAD.FileFormats.Cgm.Classes;
+    using ___BTypes = System.Type;
+    using __WrpNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes;
+
+    /// <summary>
+    /// Exposes VC to the host. The value properties are plain int and double, so they cross the
+    /// boundary without handle wrapping.
+    /// </summary>
+    public static class WrpCs_VC_F435E3A5
+    {
+        #region btp Factories
+        static public IntPtr ctor_000_VC()
+        {
+            try
+            {
+                return (IntPtr)GenericMarshaler.FromNotNullInstance(new __CTypes::VC());
+            }
+            catch (PyInterruptContextException)
+            {
+                return default(IntPtr);
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return default(IntPtr);
+            }
+        }
+
+        #endregion // btp Factories
+
+        #region btp Properties
+        static public System.Int32 get_ValueInt(nint arg_self)
+        {
+            try
+            {
+                // On failure this returns 0, which a caller cannot tell apart from a stored
+                // ValueInt of 0; only the reported exception shows the difference.
+                return ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueInt;
+            }
+            catch (PyInterruptContextException)
+            {
+                return default(System.Int32);
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return default(System.Int32);
+            }
+        }
+
+        /// <summary>
+        /// The value is assigned as given, with no range check in this layer.
+        /// </summary>
+        static public void set_ValueInt(nint arg_self, System.Int32 arg_0)
+        {
+            try
+            {
+                ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueInt = (System.Int32)(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+
+        static public System.Double get_ValueReal(nint arg_self)
+        {
+            try
+            {
+                // A failure gives 0.0, the same as a stored ValueReal of zero, so a caller has to
+                // look for the reported exception.
+                return ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueReal;
+            }
+            catch (PyInterruptContextException)
+            {
+                return default(System.Double);
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return default(System.Double);
+            }
+        }
+
+        static public void set_ValueReal(nint arg_self, System.Double arg_0)
+        {
+            try
+            {
+                ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueReal = (System.Double)(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+            }
+        }
+        #endregion // btp Properties
+
+        #region btp Cast/Is/As/TypeOf
+        /// <summary>
+        /// A null variant succeeds with a null handle; a non-null value that is not a VC returns 0,
+        /// and -1 means an error was reported.
+        /// </summary>
+        unsafe static public int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var obj_0 = GenericMarshaler.ToVarInstance(arg_0);
+
+                {
+                    if (obj_0 == default(__BTypes::Object))
+                    {
+                        *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
+                        return (int)PyBoolean.True;
+                    }
+                }
+
+                {
+                    var lc_0 = obj_0 as __CTypes::VC;
+                    if (lc_0 is not null)
+                    {
+                        *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
+                        return (int)PyBoolean.True;
+                    }
+                }
+
+                return (int)PyBoolean.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// ToNotNullInstance is used, so null input is handled by the marshaler and not by the null
+        /// shortcut in CastTo.
+        /// </summary>
+        unsafe static public int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as __CTypes::VC;
+                if (lc_0 is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
+                    return (int)PyBoolean.True;
+                }
+
+                return (int)PyBoolean.False;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Unguarded: exceptions from unwrapping escape to the caller and are not reported.
+        /// </summary>
+        static public int btp_IsAssignable(nint arg_0)
+        {
+            var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
+            if (var_0 as __CTypes::VC is not null) return (int)PyBoolean.True;
+
+            return (int)PyBoolean.False;
+        }
+
+        /// <summary>
+        /// A handle that is not a VC throws InvalidCastException, which is reported, and the method
+        /// returns 0.
+        /// </summary>
+        unsafe static public int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                var res_0 = (__CTypes::VC)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
+                return (int)PyBoolean.True;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (int)PyBoolean.False;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return (int)PyBoolean.False;
+            }
+        }
+
+        unsafe static public int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__CTypes::VC)).ToPointer();
+                return (int)PyBoolean.True;
+            }
+            catch (PyInterruptContextException)
+            {
+                return (int)PyBoolean.False;
+            }
+            catch (Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+                return (int)PyBoolean.False;
+            }
+        }
+
+        #endregion // btp Cast/Is/As/TypeOf
+    }
+}

@@ -1,0 +1,166 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+using ILPythonWrapper;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
+{
+    /// <summary>
+    /// Static entry points the host calls for EndProtectionRegion: construction, the binary and
+    /// clear text calls, and the cast and type queries.
+    /// </summary>
+    public static class WrpCs_EndProte_111C730B
+    {
+
+        //! ------- constructors ----------
+
+        //------ endprotectionregion._ctor_1 [thiscall .ReversePInvokeWrapper] ------
+        //  <instance> <instance>
+        public static IntPtr ctor_000_EndProtectionRegion(IntPtr arg_0) {
+            try {
+                // The argument is cast to CgmFile before the constructor runs, so a handle of
+                // another type throws and is reported below.
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion((Aspose.CAD.FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0)));
+            } catch (PyInterruptContextException) {
+                // An interrupt returns IntPtr.Zero without a report, and any other exception is
+                // reported before returning zero. The host must treat zero as failure either way.
+                return IntPtr.Zero;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return IntPtr.Zero;
+            }
+        }
+
+        //! ------- method impls -------
+
+        //------ endprotectionregion.readfrombinary [thiscall .ReversePInvokeWrapper] ------
+        //  <instance> <instance>(*)
+        public unsafe static void call_000_ReadFromBinary(IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {
+            // Self is cast to EndProtectionRegion before the upcast to Command, so a handle of
+            // another command type fails here instead of dispatching. Nothing is returned, so
+            // failure is visible to the host only through ReportException.
+            try {
+                ((Aspose.CAD.FileFormats.Cgm.Commands.Command)(Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion)GenericMarshaler.ToObjInstance(arg_self)).ReadFromBinary((Aspose.CAD.FileFormats.Cgm.IBinaryReader)GenericMarshaler.ToVarInstance(arg_0));
+            } catch (PyInterruptContextException) {
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        //------ endprotectionregion.writeasbinary [thiscall .ReversePInvokeWrapper] ------
+        //  <instance> <instance>(*)
+        public unsafe static void call_000_WriteAsBinary(IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {
+            try {
+                ((Aspose.CAD.FileFormats.Cgm.Commands.Command)(Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion)GenericMarshaler.ToObjInstance(arg_self)).WriteAsBinary((Aspose.CAD.FileFormats.Cgm.IBinaryWriter)GenericMarshaler.ToVarInstance(arg_0));
+            } catch (PyInterruptContextException) {
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        //------ endprotectionregion.writeasclear [thiscall .ReversePInvokeWrapper] ------
+        //  <instance> <instance>(*)
+        public unsafe static void call_000_WriteAsClearText(IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {
+            try {
+                ((Aspose.CAD.FileFormats.Cgm.Commands.Command)(Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion)GenericMarshaler.ToObjInstance(arg_self)).WriteAsClearText((Aspose.CAD.FileFormats.Cgm.IClearTextWriter)GenericMarshaler.ToVarInstance(arg_0));
+            } catch (PyInterruptContextException) {
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        //! ------- boxtype processors -------
+
+        //------ unnamed.castto [empty] ------
+        //  (*)(<instance>*)
+        public unsafe static Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
+            try {
+                object Local1 = (object)GenericMarshaler.ToVarInstance(arg_0);
+                // A null argument counts as a successful cast. The null is passed on through
+                // FromObjInstance.
+                if ((object)null == Local1) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(Local1).ToPointer();
+                    return 1;
+                }
+                // This uses as, so an object of another type gives 0 (no match) rather than an
+                // exception.
+                Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion Local2 = Local1 as Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion;
+                if (Local2 != null) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(Local2).ToPointer();
+                    return 1;
+                }
+                return 0;
+            } catch (PyInterruptContextException) {
+                // The result codes are 1 for converted, 0 for not an EndProtectionRegion, and -1
+                // for error.
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        //------ unnamed.castas [empty] ------
+        //  (*)(<instance>)
+        public unsafe static Int32 btp_CastAs(IntPtr arg_0, void** argOut_1) {
+            try {
+                // Unlike CastTo, there is no null branch here, so the argument must be a non-null
+                // instance.
+                object Local1 = GenericMarshaler.ToNotNullInstance(arg_0);
+                Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion Local2 = Local1 as Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion;
+                if (Local2 != null) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(Local2).ToPointer();
+                    return 1;
+                }
+                return 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        //------ unnamed.isassignableby [empty] ------
+        //  bool(<instance>)
+        public static Int32 btp_IsAssignable(IntPtr arg_0) {
+            // Subclasses of EndProtectionRegion also count as assignable.
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion))
+                return 0;
+            else return 1;
+        }
+
+        //------ unnamed.reinterpretobj [empty] ------
+        //  <P -> StructOfPtr>(<instance>*)
+        public unsafe static Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1) {
+            // A direct cast, so a wrong type throws. Here 0 means failure, not "no match" as in
+            // CastTo.
+            try {
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        //------ unnamed.typeof [empty] ------
+        //  (*)()
+        public unsafe static Int32 btp_TypeOf(void** argOut_0) {
+            // Gives the host the managed Type of EndProtectionRegion. Returns 1 on success and 0
+            // on failure.
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cgm.Commands.EndProtectionRegion)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+    } // class
+} // namespace

@@ -1,0 +1,284 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics.Contracts;
+using Aspose.WrpGen.Interop;
+using SiInterop=Aspose.WrpGen.Interop;
+using SiGeneric=Aspose.WrpGen.Generic;
+using SiFoundation=Aspose.WrpGen.Foundation;
+using SiReflection = System.Reflection;
+using SiUnmanagedDebug = Aspose.WrpGen.Diagnostics;
+using Aspose.CAD.FileFormats.Cgm;
+using Aspose.CAD.FileFormats.Cgm.Commands;
+using Aspose.CAD.FileFormats.Cgm.Enums;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
+{
+// --------------------------------------------------------------------------
+
+[PyContract(Name =@"Aspose_CAD_FileFormats_Cgm_Commands_InteriorStyleSpecificationMode")]
+public static class WrpCs_Interior_5CC8F3CA
+{
+  // CPPWG interface client stuff.
+
+  // ctor InteriorStyleSpecificationMode(cgm) : Aspose.CAD.FileFormats.Cgm.CgmFile%
+  public static System.IntPtr ctor_000_InteriorStyleSpecificationMode(System.IntPtr arg_0)
+  {
+    // Every entry point wraps its body so no managed exception crosses into the Python host;
+    // failures come back as a zero handle instead.
+    try
+    {
+      Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)SiInterop.GenericMarshaler.ToObjInstance(arg_0);
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode(le_0);
+      System.IntPtr ret_alloc = SiInterop.GenericMarshaler.FromNotNullInstance(t_holder);
+      return ret_alloc;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+      // A host interrupt is already pending on the Python side, so only the zero handle is
+      // returned and nothing is reported.
+      return System.IntPtr.Zero;
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      // Other exceptions are reported to the host as Python errors; callers must check for the
+      // zero handle.
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+      return System.IntPtr.Zero;
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // ctor InteriorStyleSpecificationMode(cgm, mode) : Aspose.CAD.FileFormats.Cgm.CgmFile%
+  public static System.IntPtr ctor_001_InteriorStyleSpecificationMode(System.IntPtr arg_0, System.Int32 arg_1)
+  {
+    try
+    {
+      Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)SiInterop.GenericMarshaler.ToObjInstance(arg_0);
+      // The host sends the mode as an Int32 and it is cast to SpecificationMode with no range
+      // check, so undefined numbers pass through.
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode(le_0, (Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode)arg_1);
+      System.IntPtr ret_alloc = SiInterop.GenericMarshaler.FromNotNullInstance(t_holder);
+      return ret_alloc;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+      return System.IntPtr.Zero;
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+      return System.IntPtr.Zero;
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // 親継承メソッドの紹介: virtual InteriorStyleSpecificationMode.ReadFromBinary(Aspose.CAD.FileFormats.Cgm.IBinaryReader%)
+  public unsafe static void call_000_ReadFromBinary(System.IntPtr arg_self, SiInterop.VariantArg * arg_0)
+  {
+    try
+    {
+      // The instance is cast to InteriorStyleSpecificationMode first, so a handle of another type
+      // fails before the virtual call through Command.
+      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.IBinaryReader le_0 = (Aspose.CAD.FileFormats.Cgm.IBinaryReader)SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      ctx_self.ReadFromBinary(le_0);
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      // Void entry points have no return code, so a reported exception is the only failure signal
+      // the host gets.
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // 親継承メソッドの紹介: virtual InteriorStyleSpecificationMode.WriteAsBinary(Aspose.CAD.FileFormats.Cgm.IBinaryWriter%)
+  public unsafe static void call_000_WriteAsBinary(System.IntPtr arg_self, SiInterop.VariantArg * arg_0)
+  {
+    try
+    {
+      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.IBinaryWriter le_0 = (Aspose.CAD.FileFormats.Cgm.IBinaryWriter)SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      ctx_self.WriteAsBinary(le_0);
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // 親継承メソッドの紹介: virtual InteriorStyleSpecificationMode.WriteAsClearText(Aspose.CAD.FileFormats.Cgm.IClearTextWriter%)
+  public unsafe static void call_000_WriteAsClearText(System.IntPtr arg_self, SiInterop.VariantArg * arg_0)
+  {
+    try
+    {
+      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.IClearTextWriter le_0 = (Aspose.CAD.FileFormats.Cgm.IClearTextWriter)SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      ctx_self.WriteAsClearText(le_0);
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // getter/setter 継承情報: virtual InteriorStyleSpecificationMode.Mode
+  public static System.Int32 get_Mode(System.IntPtr arg_self)
+  {
+    try
+    {
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode ret_alloc = ctx_self.Mode;
+      // The enum crosses the boundary as its underlying Int32 value.
+      return (System.Int32)ret_alloc;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+      // An interrupted read returns 0, which the host cannot tell apart from a mode whose value is
+      // 0.
+      return default(System.Int32);
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+      return default(System.Int32);
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // getter/setter 継承情報: virtual InteriorStyleSpecificationMode.Mode
+  public static void set_Mode(System.IntPtr arg_self, System.Int32 arg_0)
+  {
+    try
+    {
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
+      // As in the constructor, any Int32 is cast to SpecificationMode and stored without a range
+      // check.
+      ctx_self.Mode = (Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode)arg_0;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // CPPBTP interface client stuff.
+
+  // as implements Aspose_CAD_FileFormats_Cgm_Commands_InteriorStyleSpecificationMode::as_implements
+  public unsafe static Int32 btp_CastTo(SiInterop.VariantArg * arg_0, void* * argOut_1)
+  {
+    try
+    {
+      // Returns 1 on success, 0 on a type mismatch, and -1 on an exception.
+      System.Object le_0 = SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      // A null value is treated as a successful cast and yields a null object to the host.
+      if (le_0 == null)
+      {
+        *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance(le_0).ToPointer();
+        return 1;
+      } // if (System.ReferenceEquals(le_0, null)) {
+      if (le_0 is Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)
+      {
+        Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_tmp0 = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)le_0;
+        *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+        return 1;
+      } // if (t_tmp0 as Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode) {
+      return 0;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+      return -1;
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+      return -1;
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+  // as t-ptr Aspose_CAD_FileFormats_Cgm_Commands_InteriorStyleSpecificationMode::as_ptr
+  public static unsafe Int32 btp_CastAs(System.IntPtr arg_0, void* * argOut_1)
+  {
+    try
+    {
+      // The handle is unwrapped as not-null, so null does not count as a successful cast here.
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_tmp0 = SiInterop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode;
+      if ((t_tmp0) != null)
+      {
+        *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+        return 1;
+      } // if (t_tmp0 as Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode) {
+      return 0;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+      return -1;
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+      return -1;
+    } // catch (WrpgInternalException_InPythonCallback).
+  }  // end of CastToPtr
+
+// is t or a inherited t-ptr Aspose_CAD_FileFormats_Cgm_Commands_InteriorStyleSpecificationMode::is_ptr
+  public static Int32 btp_IsAssignable(System.IntPtr arg_0)
+  {
+    // There is no try block, so an exception from unwrapping reaches the caller directly.
+    if ((!(SiInterop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)))
+      return 0;
+    return 1;
+  } // end of IsPtr
+
+  // cc_eb C type reinterpre Aspose_CAD_FileFormats_Cgm_Commands_InteriorStyleSpecificationMode::reinterpre
+  public static unsafe Int32 btp_ReInterpretObj(System.IntPtr arg_0, void* * argOut_1)
+  {
+    try
+    {
+      *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+      return 1;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+      return 0;
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+      return 0;
+    } // catch (WrpgInternalException_InPythonCallback).
+  } // ReInterpretObj
+
+  // cc_eb nugaezero_hole Aspose_CAD_FileFormats_Cgm_Commands_InteriorStyleSpecificationMode::iue_type_of
+  public static unsafe Int32 btp_TypeOf(void ** argOut_0)
+  {
+    try
+    {
+      Type t_tmp0 = typeof(Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode);
+      void* t_tmp1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+      *argOut_0 = t_tmp1;
+      return 1;
+    } // try.
+    catch (SiInterop.PyInterruptContextException)
+    {
+      return 0;
+    } // catch (PyInterrupt).
+    catch (Exception caughtExc)
+    {
+      SiInterop.ExchangeHost.ReportException(caughtExc);
+      return 0;
+    } // catch (WrpgInternalException_InPythonCallback).
+  }
+
+ }
+// --------------------------------------------------------------------------
+
+}

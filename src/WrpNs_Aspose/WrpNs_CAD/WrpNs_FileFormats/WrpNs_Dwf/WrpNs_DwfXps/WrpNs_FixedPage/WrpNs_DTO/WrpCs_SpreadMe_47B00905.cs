@@ -1,0 +1,190 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO
+{
+    /// <summary>
+    /// Entry points for the SpreadMethod enum. Its values cross the boundary as int, using the
+    /// enum's own underlying numbers.
+    /// </summary>
+    public static class WrpCs_SpreadMe_47B00905
+    {
+        #region type extenders
+
+        //*+*+*
+        // Method: btp_CastTo;
+        // Native interop signature:
+        // int btp_CastTo(VariantArg* source_arg__, int* dest__);
+        unsafe public static int btp_CastTo(
+            global::Aspose.WrpGen.Interop.VariantArg* arg_0, int* argOut_1)
+        {
+            // The result is 1 when the value is a boxed SpreadMethod, 0 when it is any other
+            // value, and -1 on an exception. A boxed plain int does not match the pattern.
+            try
+            {
+                object src__ = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                if (src__ is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.SpreadMethod val__)
+                {
+                    *argOut_1 = (int)val__;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+                return -1;
+            }
+        }
+
+        //*+*+*
+        // Method: btp_CastAs;
+        // Native interop signature:
+        // int btp_CastAs(IntPtr source__, int* dest__);
+        unsafe public static int btp_CastAs(
+            nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                // The handle must not be null. Otherwise this behaves the same as btp_CastTo.
+                object src__ = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (src__ is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.SpreadMethod val__)
+                {
+                    *argOut_1 = (int)val__;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception ex__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+                return -1;
+            }
+        }
+
+        //*+*+*
+        // Method: btp_IsAssignable;
+        // Native interop signature:
+        // int btp_IsAssignable(IntPtr source__);
+        unsafe public static int btp_IsAssignable(
+            nint arg_0)
+        {
+            // This method has no try/catch, so marshaler exceptions escape to the caller.
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) 
+                is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.SpreadMethod ? 1 : 0;
+        }
+
+        //*+*+*
+        // Method: btp_ReInterpretObj;
+        // Native interop signature:
+        // int btp_ReInterpretObj(IntPtr source__, int* dest__);
+        unsafe public static int btp_ReInterpretObj(
+            nint arg_0, int* argOut_1)
+        {
+            // The unbox throws unless the object is exactly a boxed SpreadMethod. That exception
+            // is reported and 0 is returned.
+            try
+            {
+                *argOut_1 = (int)((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.SpreadMethod)
+                                  global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception ex__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+                return 0;
+            }
+        }
+
+        //*+*+*
+        // Method: btp_AsUniEnum;
+        // Native interop signature:
+        // int btp_AsUniEnum(int self__, IntPtr* dest__);
+        unsafe public static int btp_AsUniEnum(
+           int arg_self, void** argOut_0)
+        {
+            // Boxes the int as SpreadMethod with no range check. An undefined number still
+            // produces a boxed enum holding that number.
+            try
+            {
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+                    (object)(global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.SpreadMethod)
+                    arg_self).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception ex__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+                return 0;
+            }
+        }
+
+        #endregion
+
+        #region type utils
+
+        //*+*+*
+        // Method: btp_TypeOf;
+        // Native interop signature:
+        // int btp_TypeOf(IntPtr* retType__);
+        unsafe public static int btp_TypeOf(
+            void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+                    typeof(global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.SpreadMethod)).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception ex__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+                return 0;
+            }
+        }
+
+        //*+*+*
+        // Method: btp_GetType;
+        // Native interop signature:
+        // int btp_GetType(int self__, IntPtr* retType__);
+        unsafe public static int btp_GetType(
+            int arg_self, void** argOut_0)
+        {
+            // Boxing first makes GetType return the enum type. The call does not depend on
+            // arg_self being a defined member.
+            try
+            {
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
+                    ((object)(global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.SpreadMethod)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception ex__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__);
+                return 0;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,31 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
+{
+    using Aspose.CAD.FileFormats.GLB.Memory;
+    using Aspose.PyGC;
+    using Aspose.WrpGen.Generic;
+    using Aspose.WrpGen.Interop;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Security;
+
+    /// <summary>
+    /// Wraps the 4x4 matrix array so the host can iterate it without generic typing.
+    /// </summary>
+    internal sealed class SctApi_Matrix4x_32512C62: WrpValueTypes.SiApiStruct<Matrix4x4Array>, IEnumerable
+    {
+        public SctApi_Matrix4x_32512C62()
+        {
+        }
+
+        public SctApi_Matrix4x_32512C62(Matrix4x4Array value)
+        :
+        base(value)
+        {
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return PlgScIEnumera_1A3D8076.Call_GetEnumerator<Matrix4x4Array>(ref this.mValue);
+        }
+    }
+}

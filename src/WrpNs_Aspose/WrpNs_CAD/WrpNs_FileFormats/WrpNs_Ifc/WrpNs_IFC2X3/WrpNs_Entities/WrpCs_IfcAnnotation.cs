@@ -1,0 +1,33 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.WrpGen.Interop;
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
+{
+    /// <summary>
+    /// Exposes only construction for IfcAnnotation. The result is a handle, or IntPtr.Zero after an
+    /// error.
+    /// </summary>
+    public static class WrpCs_IfcAnnotation
+    {
+        public static IntPtr ctor_000_IfcAnnotation()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(new IfcAnnotation());
+            }
+            catch (PyInterruptContextException __ex) 
+            {
+                return default(IntPtr);
+            }
+            catch (Exception __ex) 
+            {
+                ExchangeHost.ReportException(__ex);
+                return default(IntPtr);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,27 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities;
+
+/// <summary>
+/// Only construction is exposed for this entity.
+/// </summary>
+public static class WrpCs_IfcBoundedSurface
+{
+	/// <summary>
+	/// Zero means creation failed or was interrupted.
+	/// </summary>
+	public static nint ctor_000_IfcBoundedSurface()
+	{
+		try
+		{
+			return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundedSurface());
+		}
+		catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+		{
+			return 0;
+		}
+		catch (global::System.Exception exception)
+		{
+			global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exception);
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using Aspose.WrpGen.Interop;
+using System;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
+{
+    /// <summary>
+    /// Only a constructor is exposed. A zero return means creation failed and the error was
+    /// reported or interrupted.
+    /// </summary>
+    public static class WrpCs_IfcDimensionCurve
+    {
+        public static IntPtr ctor_000_IfcDimensionCurve()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(new IfcDimensionCurve());
+            }
+            catch (PyInterruptContextException _exc_)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception _exc_)
+            {
+                ExchangeHost.ReportException(_exc_);
+                return IntPtr.Zero;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using Aspose.WrpGen.Interop;
+using System;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
+{
+    /// <summary>
+    /// Only a constructor is exposed. Failure returns a zero handle.
+    /// </summary>
+    public static class WrpCs_IfcDistributionElementType
+    {
+        public static IntPtr ctor_000_IfcDistributionElementType()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(new IfcDistributionElementType());
+            }
+            catch (PyInterruptContextException _exc_)
+            {
+                return IntPtr.Zero;
+            }
+            catch (Exception _exc_)
+            {
+                ExchangeHost.ReportException(_exc_);
+                return IntPtr.Zero;
+            }
+        }
+    }
+}

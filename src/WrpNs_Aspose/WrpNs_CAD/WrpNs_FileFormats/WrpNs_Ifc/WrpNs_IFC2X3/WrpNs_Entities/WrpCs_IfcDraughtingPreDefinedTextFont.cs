@@ -1,0 +1,33 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
+{
+	using System;
+	
+	using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+	using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Exposes only construction of IfcDraughtingPreDefinedTextFont; a failed construction returns
+    /// IntPtr.Zero after any exception is reported.
+    /// </summary>
+    public static class WrpCs_IfcDraughtingPreDefinedTextFont
+    {
+        public static IntPtr ctor_000_IfcDraughtingPreDefinedTextFont()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(
+                    new IfcDraughtingPreDefinedTextFont()
+                );
+            }
+            catch(Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+            	return IntPtr.Zero;
+            }
+            catch(Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return IntPtr.Zero;
+            }
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using System;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
+{
+    /// <summary>
+    /// Host entry points for IfcFlowController2X3. Only construction and the type conversion
+    /// helpers are exposed here.
+    /// </summary>
+    public static class WrpCs_IfcFlowC_49740270
+    {
+        /// <summary>
+        /// Returns 0 if construction fails or is interrupted; an interrupt is not reported.
+        /// </summary>
+        public static nint ctor_000_IfcFlowController2X3()
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFlowController2X3());
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        /// <summary>
+        /// A null variant succeeds with a null handle. Another type gives 0 with no report, and an
+        /// exception gives -1.
+        /// </summary>
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object var = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                if (var == null)
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var).ToPointer();
+                    return 1;
+                }
+                var var_inst = var as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFlowController2X3;
+                if (var_inst != null)
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_inst).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// A null handle goes through ToNotNullInstance and ends as -1 with a report.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                var topCasted = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFlowController2X3;
+                if (topCasted != null)
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(topCasted).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+        /// <summary>
+        /// This has no try/catch, unlike the other members, so errors propagate to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFlowController2X3)) { return 0; }
+            return 1;
+        }
+        /// <summary>
+        /// This assumes the handle holds this type; otherwise the cast fails, the error is
+        /// reported, and the result is 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFlowController2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFlowController2X3)).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception e)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
+{
+    /// <summary>
+    /// Only a constructor is exposed for IfcGeometricSet; any error while creating it yields a zero
+    /// handle.
+    /// </summary>
+    public static class WrpCs_IfcGeometricSet
+    {
+        public static IntPtr ctor_000_IfcGeometricSet()
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcGeometricSet());
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch (System.Exception e_)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_);
+                return IntPtr.Zero;
+            }
+        }
+    }
+}

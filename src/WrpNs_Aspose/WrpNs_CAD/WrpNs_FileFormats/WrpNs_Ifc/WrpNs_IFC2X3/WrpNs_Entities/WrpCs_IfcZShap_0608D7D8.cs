@@ -1,0 +1,407 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
+{
+    /// <summary>
+    /// Static entry points the Python host calls to create IfcZShapeProfileDef2X3 objects, read and
+    /// write their size properties, and test or convert handles to that type.
+    /// </summary>
+    public static class WrpCs_IfcZShap_0608D7D8
+    {
+        #region Public Constructor
+
+        /// <summary>
+        /// Returns a handle to a new IfcZShapeProfileDef2X3, or 0 when construction is interrupted
+        /// or throws.
+        /// </summary>
+        public static nint ctor_000_IfcZShapeProfileDef2X3()
+        {
+            try
+            {
+                var result = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3());
+                return result;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        #endregion // Public Constructor
+
+        #region Public Properties
+
+        /// <summary>
+        /// Property getters return 0 both on error and for a missing value, so the caller must
+        /// check for a reported exception to tell the two apart.
+        /// </summary>
+        public static nint get_Depth(nint arg_self)
+        {
+            try
+            {
+                // The self handle is hard cast, so a handle to another type throws and is reported
+                // rather than returning a default.
+                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).Depth);
+                return result;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Setters return nothing, so failure is visible only through the reported exception; an
+        /// interrupt leaves the property unchanged without a report.
+        /// </summary>
+        public static void set_Depth(nint arg_self, nint arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).Depth = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Works like get_Depth: 0 means either an error or a missing value.
+        /// </summary>
+        public static nint get_FlangeWidth(nint arg_self)
+        {
+            try
+            {
+                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeWidth);
+                return result;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Works like set_Depth: the value must be an IfcPositiveLengthMeasure2X3 or the call
+        /// throws and is reported.
+        /// </summary>
+        public static void set_FlangeWidth(nint arg_self, nint arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeWidth = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Works like get_Depth: 0 means either an error or a missing value.
+        /// </summary>
+        public static nint get_WebThickness(nint arg_self)
+        {
+            try
+            {
+                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).WebThickness);
+                return result;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Works like set_Depth: the value must be an IfcPositiveLengthMeasure2X3 or the call
+        /// throws and is reported.
+        /// </summary>
+        public static void set_WebThickness(nint arg_self, nint arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).WebThickness = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Works like get_Depth: 0 means either an error or a missing value.
+        /// </summary>
+        public static nint get_FlangeThickness(nint arg_self)
+        {
+            try
+            {
+                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeThickness);
+                return result;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Works like set_Depth: the value must be an IfcPositiveLengthMeasure2X3 or the call
+        /// throws and is reported.
+        /// </summary>
+        public static void set_FlangeThickness(nint arg_self, nint arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeThickness = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Works like get_Depth: 0 means either an error or a missing value.
+        /// </summary>
+        public static nint get_FilletRadius(nint arg_self)
+        {
+            try
+            {
+                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FilletRadius);
+                return result;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Works like set_Depth; the radius also uses the positive length measure type.
+        /// </summary>
+        public static void set_FilletRadius(nint arg_self, nint arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FilletRadius = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Works like get_Depth: 0 means either an error or a missing value.
+        /// </summary>
+        public static nint get_EdgeRadius(nint arg_self)
+        {
+            try
+            {
+                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).EdgeRadius);
+                return result;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Works like set_Depth; the radius also uses the positive length measure type.
+        /// </summary>
+        public static void set_EdgeRadius(nint arg_self, nint arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).EdgeRadius = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        #endregion // Public Properties
+
+        #region Object Type Conversion Helpers
+
+        /// <summary>
+        /// Returns 1 with a handle written out, 0 when the value is not this type, and -1 on error;
+        /// callers must keep 0 and -1 apart.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                // Unbox the object from variant:
+                var argObj_0 = GenericMarshaler.ToVarInstance(arg_0);
+                // Test if null:
+                if (argObj_0 is null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argObj_0).ToPointer();
+                    return 1;
+                }
+                if (argObj_0 is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3 obj)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                // Reports to Python:
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// The handle must not be null; a null handle goes to the error path and gives -1, not 0.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                // Unbox the object from handle:
+                var iv = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (iv is not Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3 obj)
+                {
+                    return 0;
+                }
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                // Reports to Python:
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Has no try block, so any exception from unboxing escapes to the native caller instead of
+        /// being reported.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            var argObj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (argObj_0 is not Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)
+            {
+                return 0;
+            }
+            return 1;
+        }
+
+        /// <summary>
+        /// Uses a hard cast, so a wrong type throws, is reported, and gives 0 rather than a "not
+        /// this type" result.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                // Reports to Python:
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                // Reports to Python:
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        #endregion // Object Type Conversion Helpers
+
+    }
+}

@@ -1,0 +1,133 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Collections.Concurrent;
+using static System.Net.Mime.MediaTypeNames;
+using Aspose.WrpGen.Interop;
+
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
+using Ctx0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using Ctx34 = System;
+
+/// <summary>
+/// Exports for the capacitance measure, using the same handle and error conventions as the charge
+/// measure wrapper.
+/// </summary>
+public static class WrpCs_IfcElect_7E602C08
+{
+    public static nint ctor_000_IfcElectricCapacitanceMeasure2X3() {
+        try {
+             return GenericMarshaler.FromNotNullInstance(new Ctx0.IfcElectricCapacitanceMeasure2X3());
+        } catch (PyInterruptContextException) {
+            return 0;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+    /// <summary>
+    /// A zero result can be a genuine 0.0 or a reported failure. Only the host's error channel
+    /// distinguishes the two.
+    /// </summary>
+    public static double get_Value(nint arg_self) {
+        try {
+            return  ((Ctx0.IfcElectricCapacitanceMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value;
+        } catch (PyInterruptContextException) {
+            return 0;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+    /// <summary>
+    /// Interrupts are swallowed silently, and any other failure is reported. Either way the value
+    /// may be left unchanged with no return code to show it.
+    /// </summary>
+    public static void set_Value(nint arg_self, double arg_0) {
+        try {
+             ((Ctx0.IfcElectricCapacitanceMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value = arg_0;
+        } catch (PyInterruptContextException) {
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+        }
+    }
+    /// <summary>
+    /// 1 means cast done, 0 means another type, -1 means an error. A null variant succeeds and
+    /// yields a null handle.
+    /// </summary>
+    public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
+        try {
+            var obj = GenericMarshaler.ToVarInstance(arg_0);
+            switch (obj) {
+                case null:
+                    *argOut_1 = GenericMarshaler.FromObjInstance((Ctx34.Object)(obj)).ToPointer();
+                    return 1;
+                case Ctx0.IfcElectricCapacitanceMeasure2X3 tt0:
+                    *argOut_1 = GenericMarshaler.FromObjInstance(tt0).ToPointer();
+                    return 1;
+                default:
+                    return 0;
+            }
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
+    }
+    /// <summary>
+    /// The handle must be non-null. 0 is returned when the object is of another type, with nothing
+    /// written to the output.
+    /// </summary>
+    public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
+        try {
+            Ctx0.IfcElectricCapacitanceMeasure2X3? tmpOut0;
+            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            tmpOut0 = (obj) as Ctx0.IfcElectricCapacitanceMeasure2X3;
+            if (tmpOut0 != null) {
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmpOut0).ToPointer();
+                return 1;
+            }
+            return 0;
+        } catch (PyInterruptContextException) {
+            return -1;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return -1;
+        }
+    }
+    /// <summary>
+    /// Exceptions from resolving the handle are not caught here and reach the caller.
+    /// </summary>
+    public static int btp_IsAssignable(nint arg_0) {
+        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not Ctx0.IfcElectricCapacitanceMeasure2X3 tmpOut0) {
+            return 0;
+        }
+        return 1;
+    }
+    /// <summary>
+    /// A forced cast: a type mismatch throws, is reported, and returns 0.
+    /// </summary>
+    public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
+        try {
+            *argOut_1 = GenericMarshaler.FromObjInstance((Ctx0.IfcElectricCapacitanceMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            return 1;
+        } catch (PyInterruptContextException) {
+            return 0;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+    public static unsafe int btp_TypeOf(void** argOut_0) {
+        try {
+            *argOut_0 = GenericMarshaler.FromObjInstance((Ctx34.Type)(typeof(Ctx0.IfcElectricCapacitanceMeasure2X3))).ToPointer();
+            return 1;
+        } catch (PyInterruptContextException) {
+            return 0;
+        } catch (Exception e) {
+            ExchangeHost.ReportException(e);
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.InteropServices;
+
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+
+
+using Aspose.WrpGen.Interop;
+
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
+{
+    /// <summary>
+    /// Flat entry points for the Python host; every call catches its own exceptions so none crosses
+    /// the native boundary.
+    /// </summary>
+    public static class WrpCs_IfcIdentifier
+    {
+        public static nint ctor_000_IfcIdentifier()
+        {
+            try
+            {
+                IfcIdentifier rval = new IfcIdentifier();
+                // The object goes to the host as a handle; zero is returned instead when
+                // construction fails.
+                return GenericMarshaler.FromObjInstance(rval);
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static nint get_Value(nint arg_self)
+        {
+            try
+            {
+                IfcIdentifier _self = (IfcIdentifier) GenericMarshaler.ToObjInstance(arg_self);
+                // A failure while building the host string surfaces as an interrupt, which returns
+                // zero without a second report.
+                return GenericMarshaler.FromString(_self.Value, PyExceptionOrigin.PyInterrupt);
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe void set_Value(nint arg_self, PyStringArg* arg_0)
+        {
+            try
+            {
+                IfcIdentifier _self = (IfcIdentifier) GenericMarshaler.ToObjInstance(arg_self);
+                // The host string is converted before assignment, so a conversion failure leaves
+                // the old value in place.
+                string val_0 = GenericMarshaler.ToString(arg_0);
+                _self.Value = val_0;
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (System.Exception e)
+            {
+                ExchangeHost.ReportException(e);
+            }
+        }
+
+        /// <summary>
+        /// Marshalled as a single byte so the native caller reads a one-byte boolean.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.I1)]
+        public static bool btp_IsAssignableTo(nint obj)
+        {
+            // The handle must be a live object handle; there is no try block, so a bad handle
+            // throws straight to the caller.
+            return GCHandle.FromIntPtr(obj).Target is IfcIdentifier;
+        }
+    }
+}

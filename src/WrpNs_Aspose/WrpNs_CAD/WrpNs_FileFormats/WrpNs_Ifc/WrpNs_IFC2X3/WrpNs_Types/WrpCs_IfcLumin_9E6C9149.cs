@@ -1,0 +1,121 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
+{
+    /// <summary>
+    /// Static entry points for IfcLuminousIntensityDistributionMeasure2X3. No exception leaves
+    /// these methods; interrupts are swallowed and other errors are reported to the host.
+    /// </summary>
+    public static class WrpCs_IfcLumin_9E6C9149
+    {
+        /// <summary>
+        /// Returns a handle to a new instance, or 0 if creation failed.
+        /// </summary>
+        public static nint ctor_000_IfcLuminousIntensityDistributionMeasure2X3()
+        {
+            try
+            { return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3()); }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        /// <summary>
+        /// Returns 0 on failure, the same as a stored zero, so the host must check for a reported
+        /// error to tell them apart.
+        /// </summary>
+        public static double get_Value(nint arg_self)
+        {
+            try
+            { return ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
+            catch (PyInterruptContextException) { return 0d; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0d; }
+        }
+
+        public static void set_Value(nint arg_self, double arg_0)
+        {
+            try
+            { ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
+            catch (PyInterruptContextException) { }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
+        }
+
+        /// <summary>
+        /// The result is three-valued: 1 means cast, which includes null, 0 means a different type
+        /// and -1 means an error.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
+                // Null succeeds before the type test, which would otherwise reject it.
+                if (obj == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                if (obj is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3 typed)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+
+        /// <summary>
+        /// Needs a non-null handle; returns 1, 0 or -1 just as CastTo does.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3 typed)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
+        }
+
+        /// <summary>
+        /// This method has no exception guard.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3 ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Performs a direct cast without checking the type; a mismatch is reported and 0 is
+        /// returned.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLuminousIntensityDistributionMeasure2X3)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
+        }
+    }
+}

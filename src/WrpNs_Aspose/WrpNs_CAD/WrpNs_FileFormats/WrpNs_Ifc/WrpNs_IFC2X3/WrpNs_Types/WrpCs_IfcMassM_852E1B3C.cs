@@ -1,0 +1,191 @@
+using System;
+using Aspose.CAD;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
+{
+    /// <summary>
+    /// Static entry points for IfcMassMeasure2X3. No exception may escape: each one is turned into
+    /// a sentinel return, and ordinary exceptions are also reported to the host.
+    /// </summary>
+    public static class WrpCs_IfcMassM_852E1B3C
+    {
+        public static nint ctor_000_IfcMassMeasure2X3()
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3());
+            }
+            catch (PyInterruptContextException)
+            {
+                // An interrupt is not reported again; the caller just receives 0.
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns 0.0 on failure, which cannot be told apart from a real mass of 0.0 except
+        /// through the host's error report.
+        /// </summary>
+        public static double get_Value(nint arg_self)
+        {
+            try
+            {
+                return ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
+            }
+            catch (PyInterruptContextException)
+            {
+                double result = default(double);
+                return result;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                double result = default(double);
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// On failure the old value is kept; the error report is the only sign of failure.
+        /// </summary>
+        public static void set_Value(nint arg_self, double arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = (double)arg_0;
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 on success, 0 for a mismatched type and -1 after an exception. Null is treated
+        /// as a successful cast to null.
+        /// </summary>
+        public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
+                if (obj == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+
+                var instance = obj as Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3;
+                if (instance != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// ToNotNullInstance is used here, so null is not accepted as it is in btp_CastTo.
+        /// </summary>
+        public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                var instance = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3;
+                if (instance != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// There is no try/catch, so an exception from ToNotNullInstance propagates to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            var instance = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(instance is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3))
+            {
+                return 0;
+            }
+
+            return 1;
+        }
+
+        /// <summary>
+        /// A type mismatch throws inside the hard cast and ends in a 0 return.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Gives the host the Type object for this measure; 1 on success, 0 after a caught
+        /// exception.
+        /// </summary>
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure2X3))).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

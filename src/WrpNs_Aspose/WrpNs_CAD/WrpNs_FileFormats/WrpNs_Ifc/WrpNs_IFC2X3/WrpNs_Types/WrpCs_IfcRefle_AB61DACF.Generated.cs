@@ -1,0 +1,178 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Security.Cryptography;
+
+using WrpGen = Aspose.WrpGen;
+using StrHelper = Aspose.WrpGen.Interop.StringMarshalerHelper;
+
+using WrpTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using WrpBase = Aspose.CAD.FileFormats.Ifc.IFC2X3;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
+{
+///<summary>Type cast bridge  for the type <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/></summary>
+public static class WrpCs_IfcRefle_AB61DACF
+{
+///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/> </summary>
+[UnmanagedCallersOnly(EntryPoint = "Cz9S_AB61DACF_6_1")]
+public static unsafe int btp_CastTo(WrpGen.Interop.VariantArg* arg_0, int* argOut_1)
+{
+// Returns 1 when the value matched and its integer was written, 0 when it did not match and the
+// output was left unwritten, and -1 when an exception was thrown.
+try
+{
+var v0 = (object)WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+// Only an object of this enum type matches; an object of any other type gives 0.
+if (v0 is WrpTypes.IfcReflectanceMethodEnum2X3 v0_1)
+{
+var v_rs = (WrpTypes.IfcReflectanceMethodEnum2X3)v0_1;
+*(argOut_1) = (int)v_rs;
+return 1;
+}
+return 0;
+}
+catch (WrpGen.Interop.PyInterruptContextException)
+{
+// An interrupt is not reported to the host, so the caller sees only -1.
+return -1;
+}
+catch (Exception ex)
+{
+WrpGen.Interop.ExchangeHost.ReportException(ex);
+return -1;
+}
+}
+
+
+///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/> </summary>
+[UnmanagedCallersOnly(EntryPoint = "Cz9S_AB61DACF_6_2")]
+public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
+{
+try
+{
+WrpTypes.IfcReflectanceMethodEnum2X3 v_rs;
+// Unlike btp_CastTo, the handle is resolved with ToNotNullInstance rather than from a variant
+// argument.
+var v0 = (object)WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+if (v0 is WrpTypes.IfcReflectanceMethodEnum2X3)
+{
+v_rs = (WrpTypes.IfcReflectanceMethodEnum2X3)v0;
+*(argOut_1) = (int)v_rs;
+return 1;
+}
+return 0;
+}
+catch (WrpGen.Interop.PyInterruptContextException)
+{
+return -1;
+}
+catch (Exception ex)
+{
+WrpGen.Interop.ExchangeHost.ReportException(ex);
+return -1;
+}
+}
+
+///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/> </summary>
+[UnmanagedCallersOnly(EntryPoint = "Cz9S_AB61DACF_6_3")]
+public static int btp_IsAssignable(nint arg_0)
+{
+var v_is = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+// Returns 1 only for an instance of this enum type and 0 for anything else.
+if (!(v_is is WrpTypes.IfcReflectanceMethodEnum2X3)) return 0;
+return 1;
+}
+
+
+///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/> </summary>
+[UnmanagedCallersOnly(EntryPoint = "Cz9S_AB61DACF_6_4")]
+public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+{
+// Unboxing a null or an object of another type throws, which is reported and gives 0, so here 0 is
+// the failure code and 1 is success.
+try
+{
+*(argOut_1) = (int)(WrpTypes.IfcReflectanceMethodEnum2X3)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+return 1;
+}
+catch (WrpGen.Interop.PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception ex)
+{
+WrpGen.Interop.ExchangeHost.ReportException(ex);
+return 0;
+}
+}
+
+///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/> </summary>
+[UnmanagedCallersOnly(EntryPoint = "Cz9S_AB61DACF_6_5")]
+public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+{
+try
+{
+// Casting an int to an enum does no range check, so a value with no named member, such as 999, is
+// still boxed and returned.
+var v_me_0_1 = (WrpTypes.IfcReflectanceMethodEnum2X3)arg_self;
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(v_me_0_1).ToPointer();
+return 1;
+}
+catch (WrpGen.Interop.PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception ex)
+{
+WrpGen.Interop.ExchangeHost.ReportException(ex);
+return 0;
+}
+}
+
+
+///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/> </summary>
+[UnmanagedCallersOnly(EntryPoint = "Cz9S_AB61DACF_6_6")]
+public static unsafe int btp_TypeOf(void** argOut_0)
+{
+try
+{
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(WrpTypes.IfcReflectanceMethodEnum2X3)).ToPointer();
+return 1;
+}
+catch (WrpGen.Interop.PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception ex)
+{
+WrpGen.Interop.ExchangeHost.ReportException(ex);
+return 0;
+}
+}
+
+
+///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReflectanceMethodEnum2X3"/> </summary>
+[UnmanagedCallersOnly(EntryPoint = "Cz9S_AB61DACF_6_7")]
+public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+{
+// GetType on the boxed value yields the enum's own type, the same one btp_TypeOf returns.
+try
+{
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(WrpTypes.IfcReflectanceMethodEnum2X3)arg_self).GetType()).ToPointer();
+return 1;
+}
+catch (WrpGen.Interop.PyInterruptContextException)
+{
+return 0;
+}
+catch (Exception ex)
+{
+WrpGen.Interop.ExchangeHost.ReportException(ex);
+return 0;
+}
+}
+
+
+
+
+}
+}

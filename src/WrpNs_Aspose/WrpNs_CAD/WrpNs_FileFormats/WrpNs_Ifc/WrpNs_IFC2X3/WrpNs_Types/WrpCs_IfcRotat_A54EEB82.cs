@@ -1,0 +1,212 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
+{
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Exposes the rotational stiffness measure type to the Python host, with its number read and
+    /// written as a double.
+    /// </summary>
+    public static class WrpCs_IfcRotat_A54EEB82
+    {
+        /// <summary>
+        /// A zero pointer signals failure and must not be used as an object by the host.
+        /// </summary>
+        public static System.IntPtr ctor_000_IfcRotationalStiffnessMeasure2X3()
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3());
+            }
+            catch (PyInterruptContextException) 
+            {
+                return default(System.IntPtr);
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+
+                return default(System.IntPtr);
+            }
+        }
+        /// <summary>
+        /// 0.0 is returned both for a stored zero and for a failure, so the caller checks the host
+        /// error state to tell them apart.
+        /// </summary>
+        public static double get_Value(System.IntPtr arg_self)
+        {
+            try
+            {
+                // A handle to another type makes this cast throw, which is reported before 0.0 is
+                // returned.
+                var instance_ = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3)GenericMarshaler.ToObjInstance(arg_self);
+                return instance_.Value;
+            }
+            catch (PyInterruptContextException) 
+            {
+                return default(double);
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+
+                return default(double);
+            }
+        }
+        /// <summary>
+        /// A failed write changes nothing and is visible only through the reported error.
+        /// </summary>
+        public static void set_Value(System.IntPtr arg_self, double arg_0)
+        {
+            try
+            {
+                var instance_ = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3)GenericMarshaler.ToObjInstance(arg_self);
+                instance_.Value = arg_0;
+            }
+            catch (PyInterruptContextException) 
+            {
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+
+            }
+        }
+        /// <summary>
+        /// Result codes are 1 with a handle on a match, 0 on a type mismatch, and -1 on an
+        /// exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(
+               Aspose.WrpGen.Interop.VariantArg* arg_0, 
+               void** argOut_1)
+        {
+            try
+            {
+                var instance_ = GenericMarshaler.ToVarInstance(arg_0);
+                // A null variant is accepted here and returned with result 1.
+                if (instance_ == default(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3))
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance_).ToPointer();
+                    return 1;
+                }
+                else if (instance_ is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3)
+                {
+                    var instanceTyped_ = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3)instance_;
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instanceTyped_).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (PyInterruptContextException) 
+            {
+                // An interrupt gives -1 without reporting, because the host raised it.
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+
+                return -1;
+            }
+        }
+
+        public unsafe static int btp_CastAs(
+               System.IntPtr arg_0, 
+               void** argOut_1)
+        {
+            try
+            {
+                // A mismatch becomes null through the as-cast and then result 0, not an exception.
+                var instance_ = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3;
+                if ((object)instance_ != default(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3))
+                {
+				
+                    *argOut_1 = GenericMarshaler.FromObjInstance(instance_).ToPointer();
+				
+                    return 1;
+                }
+                else
+                {
+				    return 0;
+                }
+            }
+            catch (PyInterruptContextException) 
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// No try block, so exceptions from unwrapping the handle reach the caller.
+        /// </summary>
+        public static int btp_IsAssignable(System.IntPtr arg_0)
+        {
+            var instance_ = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (instance_ is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3)
+            {
+                return 1;
+            }
+            else
+            {
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 on success and 0 on any failure, including a wrong type.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(
+               System.IntPtr arg_0, 
+               void** argOut_1)
+        {
+            try
+            {
+                object r = GenericMarshaler.ToObjInstance(arg_0);
+                // A mismatched object makes this cast throw; it is reported and 0 is returned.
+                var t = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3)r;
+                *argOut_1 = GenericMarshaler.FromObjInstance(t).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException e) 
+            {
+                return 0;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Gives the host the static Type object for this measure.
+        /// </summary>
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException e) 
+            {
+                return 0;
+            }
+            catch (System.Exception exc)
+            {
+                ExchangeHost.ReportException(exc);
+
+                return 0;
+            }
+        }
+    }
+}

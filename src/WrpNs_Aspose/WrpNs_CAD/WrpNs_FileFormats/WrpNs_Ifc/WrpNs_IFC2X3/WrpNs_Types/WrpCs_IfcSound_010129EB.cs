@@ -1,0 +1,150 @@
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using Aspose.WrpGen.Interop;
+using System;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
+{
+  public static class WrpCs_IfcSound_010129EB
+  {
+    /// <summary>
+    /// Returns 1 with the value written out, 0 for another type and -1 on failure; the out value is
+    /// left untouched unless 1 is returned.
+    /// </summary>
+    public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+    {
+      try
+      {
+        if (GenericMarshaler.ToVarInstance(arg_0) is IfcSoundScaleEnum2X3 varInstance)
+        {
+          *argOut_1 = (int) varInstance;
+          return 1;
+        }
+        return 0;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        // An interrupt from the host is not reported again.
+        return -1;
+      }
+      catch (Exception ex2)
+      {
+        // Other exceptions are passed to the host instead of crossing the native boundary.
+        ExchangeHost.ReportException(ex2);
+        return -1;
+      }
+    }
+
+    public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+    {
+      try
+      {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcSoundScaleEnum2X3 obj)
+        {
+          *argOut_1 = (int) obj;
+          return 1;
+        }
+        return 0;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return -1;
+      }
+      catch (Exception ex2)
+      {
+        ExchangeHost.ReportException(ex2);
+        return -1;
+      }
+    }
+
+    /// <summary>
+    /// Has no exception handling, so marshaler errors propagate to the caller.
+    /// </summary>
+    public static int btp_IsAssignable(IntPtr arg_0)
+    {
+      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSoundScaleEnum2X3))
+        return 0;
+      return 1;
+    }
+
+    /// <summary>
+    /// 0 means the cast threw, and that exception has already been reported.
+    /// </summary>
+    public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+    {
+      try
+      {
+        *argOut_1 = (int) (IfcSoundScaleEnum2X3) GenericMarshaler.ToObjInstance(arg_0);
+        return 1;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return 0;
+      }
+      catch (Exception ex2)
+      {
+        ExchangeHost.ReportException(ex2);
+        return 0;
+      }
+    }
+
+    /// <summary>
+    /// Any int is wrapped, including values that name no enum member.
+    /// </summary>
+    public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+    {
+      try
+      {
+        *argOut_0 = GenericMarshaler.FromObjInstance((object) (IfcSoundScaleEnum2X3) arg_self).ToPointer();
+        return 1;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return 0;
+      }
+      catch (Exception ex2)
+      {
+        ExchangeHost.ReportException(ex2);
+        return 0;
+      }
+    }
+
+    public static unsafe int btp_TypeOf(void** argOut_0)
+    {
+      try
+      {
+        *argOut_0 = GenericMarshaler.FromObjInstance(typeof (IfcSoundScaleEnum2X3)).ToPointer();
+        return 1;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return 0;
+      }
+      catch (Exception ex2)
+      {
+        ExchangeHost.ReportException(ex2);
+        return 0;
+      }
+    }
+
+    /// <summary>
+    /// Always yields the enum type, for any int.
+    /// </summary>
+    public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+    {
+      try
+      {
+        *argOut_0 = GenericMarshaler.FromObjInstance(((object) (IfcSoundScaleEnum2X3) arg_self).GetType()).ToPointer();
+        return 1;
+      }
+      catch (PyInterruptContextException ex)
+      {
+        return 0;
+      }
+      catch (Exception ex2)
+      {
+        ExchangeHost.ReportException(ex2);
+        return 0;
+      }
+    }
+  }
+}

@@ -1,0 +1,135 @@
+using Aspose.WrpGen.Interop;
+using System;
+using System.Runtime.InteropServices;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types {
+	/// <summary>
+	/// Wrapper for the text value type. Handles returned as 0 mean failure, and any exception has
+	/// already been reported to the host.
+	/// </summary>
+	public static class WrpCs_IfcText2_ECC462C3 {
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public static nint ctor_000_IfcText2X3() {
+			try {
+				// The new instance becomes a handle owned by the host; 0 is returned only on
+				// failure.
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3());
+			}
+			catch (PyInterruptContextException __exc) {
+				return 0;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc);
+				return 0;
+			}
+		}
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public static nint get_Value(nint arg_self) {
+			try {
+				// Passing the interrupt origin lets a host interrupt during string conversion
+				// surface as the interrupt exception caught below.
+				return GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+			}
+			catch (PyInterruptContextException __exc) {
+				return 0;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc);
+				return 0;
+			}
+		}
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public unsafe static void set_Value(nint arg_self, PyStringArg* arg_0) {
+			try {
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = (GenericMarshaler.ToString(arg_0));
+			}
+			catch (PyInterruptContextException __exc) {
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc);
+			}
+		}
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
+			try {
+				object obj = GenericMarshaler.ToVarInstance((IntPtr)arg_0);
+				// A null variant counts as a successful cast to a null reference, so the result is
+				// 1 with a null handle and not a type mismatch.
+				if (obj == null) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
+					return 1;
+				}
+				if (obj is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3 cs) { 
+					*argOut_1 = GenericMarshaler.FromObjInstance(cs).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException __exc) {
+				return -1;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc);
+				return -1;
+			}
+		}
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public unsafe static int btp_CastAs(nint arg_0, void** argOut_1) {
+			try {
+				// Unlike the variant cast, null is rejected here before the type test.
+				if (GenericMarshaler.ToNotNullInstance<object>(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3 cs) {
+					*argOut_1 = GenericMarshaler.FromObjInstance(cs).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException __exc) {
+				return -1;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc);
+				return -1;
+			}
+		}
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public static int btp_IsAssignable(nint arg_0) {
+			// This has no try block, so a failure while resolving the handle is not turned into a
+			// return code.
+			if (!(GenericMarshaler.ToNotNullInstance<object>(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3)) {
+				return 0;
+			}
+			return 1;
+		}
+		/// <summary>
+		/// This casts without testing the type first, so a wrong object throws, gets reported, and
+		/// yields 0.
+		/// </summary>
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
+			try {
+				*argOut_1 = GenericMarshaler.FromObjInstance( /* 'self' object null check intentionally omitted */ (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException __exc) {
+				return 0;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc);
+				return 0;
+			}
+		}
+		[UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
+		public unsafe static int btp_TypeOf(void** argOut_0) {
+			try {
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException __exc) {
+				return 0;
+			}
+			catch (Exception __exc) {
+				ExchangeHost.ReportException(__exc);
+				return 0;
+			}
+		}
+	}
+}

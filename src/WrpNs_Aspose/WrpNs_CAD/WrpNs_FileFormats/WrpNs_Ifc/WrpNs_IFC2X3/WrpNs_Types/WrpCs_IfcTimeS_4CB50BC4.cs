@@ -1,0 +1,172 @@
+using System;
+using Aspose.WrpGen.Interop;
+using A = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
+{
+#pragma warning disable CS1591
+    /// <summary>
+    /// Exposes the enum to the host as a plain int; every entry point catches all exceptions so
+    /// none crosses the native boundary.
+    /// </summary>
+    public static class WrpCs_IfcTimeS_4CB50BC4
+    {
+        /// <summary>
+        /// Returns 1 and writes the int value on a match, 0 when the value is not this enum, and -1
+        /// after an exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                var varInstance = GenericMarshaler.ToVarInstance(arg_0);
+                // A null variant fails this pattern, so null yields 0 rather than a converted
+                // value.
+                if (varInstance is A::IfcTimeSeriesDataTypeEnum2X3 var_0)
+                {
+                    *argOut_1 = (int)var_0;
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                // Other exceptions are handed to the host before returning the failure code.
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Same codes as CastTo, but the input is a host object handle rather than a variant.
+        /// </summary>
+        public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (notNullInstance is A::IfcTimeSeriesDataTypeEnum2X3 var_0)
+                {
+                    *argOut_1 = (int)var_0;
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch(PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Has no try block, so an exception from the marshaler propagates out of this method.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
+            return notNullInstance is A::IfcTimeSeriesDataTypeEnum2X3 ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Unlike CastAs, this is an unchecked cast: a wrong type throws, is reported, and returns
+        /// 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)(A::IfcTimeSeriesDataTypeEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The int is cast without a range check, so values outside the defined members still box
+        /// as this enum type.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                var _e_self = (A::IfcTimeSeriesDataTypeEnum2X3)arg_self;
+                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_self)).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                var _e_r = typeof(A::IfcTimeSeriesDataTypeEnum2X3);
+                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// GetType on the boxed enum always gives the same type that TypeOf returns.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                var _e_self = (A::IfcTimeSeriesDataTypeEnum2X3)arg_self;
+                var _e_r = _e_self.GetType();
+                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
+                return 1;
+            }
+            catch(PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+    }
+#pragma warning restore CS1591
+}

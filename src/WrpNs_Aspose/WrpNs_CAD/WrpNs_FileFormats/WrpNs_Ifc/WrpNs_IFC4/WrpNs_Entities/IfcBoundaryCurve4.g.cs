@@ -1,0 +1,119 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Interop.OUT;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    public static class WrpCs_IfcBound_38C3128C
+    {
+		public static nint ctor_000_IfcBoundaryCurve4(){
+		try {
+		return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCurve4());		}
+		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+		{
+			return 0;
+		}
+		catch (System.Exception ex_)
+		{
+			ExchangeHost.ReportException(ex_);
+			return 0;
+		}
+		}
+
+		public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+		{
+		try {
+			var nonVoid__ = GenericMarshaler.ToVarInstance(arg_0) ;
+			if (nonVoid__ == null) {
+				*argOut_1 = GenericMarshaler.FromObjInstance(nonVoid__).ToPointer();
+				return 1;
+			}
+
+			var nonVoid_0 = nonVoid__ as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCurve4;
+			if (nonVoid_0 != null) {
+			*argOut_1 = GenericMarshaler.FromObjInstance(nonVoid_0).ToPointer();
+			return 1;
+			}
+
+			return 0;
+		}
+		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (System.Exception ex_)
+		{
+			ExchangeHost.ReportException(ex_);
+			return -1;
+		}
+		}
+
+		public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+		{
+		try {
+			var nonVoid_1 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCurve4;
+			if (nonVoid_1 != null) {
+			*argOut_1 = GenericMarshaler.FromObjInstance(nonVoid_1).ToPointer();
+			return 1;
+			}
+
+			return 0;
+		}
+		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (System.Exception ex_)
+		{
+			ExchangeHost.ReportException(ex_);
+			return -1;
+		}
+		}
+
+		public static int btp_IsAssignable(nint arg_0) {
+		var nonNull_2 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCurve4;
+			if (nonNull_2 == null) {
+			return 0;
+			}
+
+		return 1;
+		}
+
+		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+		{
+		try {
+			*argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCurve4) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+			return 1;
+		}
+		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+		{
+			return 0;
+		}
+		catch (System.Exception ex_)
+		{
+			ExchangeHost.ReportException(ex_);
+			return 0;
+		}
+		}
+
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+		try {
+			*argOut_0 = GenericMarshaler.FromObjInstance(typeof (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCurve4)).ToPointer();
+			return 1;
+		}
+		catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+		{
+			return 0;
+		}
+		catch (System.Exception ex_)
+		{
+			ExchangeHost.ReportException(ex_);
+			return 0;
+		}
+		}
+	}
+}

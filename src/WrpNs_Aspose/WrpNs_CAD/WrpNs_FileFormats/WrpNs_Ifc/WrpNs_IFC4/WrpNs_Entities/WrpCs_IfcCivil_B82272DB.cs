@@ -1,0 +1,172 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    using wrpns_ctor_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using wrpns_i_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Interop.GenericItems;
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Exports for IfcCivilElement4: construction and type checks only.
+    /// </summary>
+    public static class WrpCs_IfcCivil_B82272DB
+    {
+        
+        /// <summary>
+        /// Returns a new handle, or 0 on failure.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static nint ctor_000_IfcCivilElement4()
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance( new wrpns_ctor_ifc_ns.IfcCivilElement4( ) );
+            }
+            catch ( PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch ( System.Exception argE )
+            {
+                ExchangeHost.ReportException( argE );
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Returns 1 when cast or null, 0 on a mismatch and -1 on an error.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_CastTo( VariantArg* arg_0,
+            void** argOut_1 )
+        {
+            try
+            {
+                var argResSystemVar = GenericMarshaler.ToVarInstance( arg_0 );
+
+                // Null is treated as a successful cast.
+                if ( argResSystemVar == null )
+                {
+                    *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argResSystemVar );
+                    return (int)1;
+                }
+
+                wrpns_ctor_ifc_ns.IfcCivilElement4 argTmpC = argResSystemVar as wrpns_ctor_ifc_ns.IfcCivilElement4;
+                if ( argTmpC != null )
+                {
+                    *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
+                    return (int)1;
+                }
+
+                // The output is not written on a mismatch.
+                return (int)0;
+            }
+            catch ( PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch ( System.Exception argE )
+            {
+                ExchangeHost.ReportException( argE );
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// A null handle reaches the error path, giving -1.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_CastAs( nint arg_0,
+            void** argOut_1 )
+        {
+            try
+            {
+                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as wrpns_ctor_ifc_ns.IfcCivilElement4;
+
+                if ( argTmpC != null )
+                {
+                    *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
+                    return (int)1;
+                }
+                else
+                {
+                    return (int)0;
+                }
+            }
+            catch ( PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch ( System.Exception argE )
+            {
+                ExchangeHost.ReportException( argE );
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// Exceptions from the marshaler are not caught here.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static int btp_IsAssignable( nint arg_0 )
+        {
+            var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 );
+            
+            if( argTmpC is wrpns_ctor_ifc_ns.IfcCivilElement4 )
+            {
+                return (int)1;
+            }
+            else
+            {
+                return (int)0;
+            }
+        }
+        
+        /// <summary>
+        /// Hard cast; a wrong type is reported and returns 0.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_ReInterpretObj( nint arg_0,
+            void** argOut_1 )
+        {
+            try
+            {
+                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (wrpns_ctor_ifc_ns.IfcCivilElement4)(GenericMarshaler.ToObjInstance(arg_0)) );
+                return (int)1;
+            }
+            catch ( PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch ( System.Exception argE )
+            {
+                ExchangeHost.ReportException( argE );
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the Type handle for IfcCivilElement4.
+        /// </summary>
+        [UnmanagedCallersOnly]
+        public static unsafe int btp_TypeOf( void** argOut_0 )
+        {
+            try
+            {
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(wrpns_ctor_ifc_ns.IfcCivilElement4) );
+                return (int)1;
+            }
+            catch ( PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch ( System.Exception argE )
+            {
+                ExchangeHost.ReportException( argE );
+                return 0;
+            }
+        }
+    }
+}

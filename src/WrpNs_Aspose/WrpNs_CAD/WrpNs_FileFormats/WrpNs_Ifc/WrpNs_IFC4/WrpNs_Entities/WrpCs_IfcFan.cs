@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.CompilerServices;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using Aspose.WrpGen.Interop;
+using Aspose.PyGC;
+#pragma warning disable 0626
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    /// <summary>A static class which provides shim functions for the target type.</summary>
+    /// <remarks>The target type is: <see cref="IfcFan"/>.</remarks>
+    public static class WrpCs_IfcFan
+    {
+        /// <summary>
+        /// Creates a new IfcFan; a zero handle means creation failed or was interrupted.
+        /// </summary>
+        public static IntPtr ctor_000_IfcFan()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(new IfcFan());
+            }
+            catch (PyInterruptContextException)
+            {
+                return new IntPtr(0L);
+            }
+            catch (Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return new IntPtr(0L);
+            }
+        }
+
+        /// <summary>
+        /// The enum goes to the host as its underlying int, so 0 is both a real member value and
+        /// the failure result; only a reported error tells them apart.
+        /// </summary>
+        public static int get_PredefinedType(System.IntPtr arg_self)
+        {
+            try
+            {
+                var out_ = ((IfcFan)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                return (int)out_;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Any int is accepted: the enum cast does not check range, so a value outside
+        /// IfcFanTypeEnum is stored as it is.
+        /// </summary>
+        public static void set_PredefinedType(System.IntPtr arg_self, int arg_0)
+        {
+            try
+            {
+                var arg_0_conv = (IfcFanTypeEnum)arg_0;
+                ((IfcFan)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = arg_0_conv;
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+            }
+        }
+    }
+}

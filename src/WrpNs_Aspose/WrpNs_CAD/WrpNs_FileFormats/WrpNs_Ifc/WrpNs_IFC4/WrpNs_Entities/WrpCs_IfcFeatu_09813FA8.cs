@@ -1,0 +1,119 @@
+using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities {
+    using GM = Aspose.WrpGen.Interop.GenericMarshaler;
+    
+    
+    /// <summary>
+    /// Static entry points for IfcFeatureElementSubtraction4: read the voids relations, type-check
+    /// and cast.
+    /// </summary>
+    public static class WrpCs_IfcFeatu_09813FA8 {
+        /// <summary>
+        /// Returns a handle to the list held by the entity, not a snapshot of it, or 0 on interrupt
+        /// or error.
+        /// </summary>
+        public static nint get_VoidsElements(nint arg_self) {
+            try {
+                IfcFeatureElementSubtraction4 __self = (IfcFeatureElementSubtraction4)GM.ToObjInstance(arg_self);
+                System.Collections.Generic.IList<IfcRelVoidsElement4> __result = __self.VoidsElements;
+                return GM.FromObjInstance(__result);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+                return 0;
+            }
+            catch (System.Exception __unhandled) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__unhandled);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 with a handle on success, 0 on a type mismatch, and -1 on interrupt or error.
+        /// </summary>
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
+            try {
+                var __src = GM.ToVarInstance(arg_0);
+                // A null source counts as a successful cast and yields a null handle.
+                if (__src == null) {
+                    *argOut_1 = GM.FromObjInstance(__src).ToPointer();
+                    return 1;
+                }
+                var __as = __src as IfcFeatureElementSubtraction4;
+                if ((object)__as != null) {
+                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+                return -1;
+            }
+            catch (System.Exception __unhandled) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__unhandled);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Uses a soft cast on a non-null instance; a mismatch returns 0 rather than throwing.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
+            try {
+                var __as = GM.ToNotNullInstance(arg_0) as IfcFeatureElementSubtraction4;
+                if ((object)__as != null) {
+                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+                return -1;
+            }
+            catch (System.Exception __unhandled) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__unhandled);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Has no try block, so any exception from resolving the handle leaves this method.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0) {
+            if ((GM.ToNotNullInstance(arg_0) is IfcFeatureElementSubtraction4) == false) return 0; else return 1;
+        }
+
+        /// <summary>
+        /// Uses a hard cast, so a mismatched type throws and is reported, and the method returns 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
+            try {
+                IfcFeatureElementSubtraction4 __self = ((IfcFeatureElementSubtraction4)(GM.ToObjInstance(arg_0)));
+                *argOut_1 = GM.FromObjInstance(__self).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+                return 0;
+            }
+            catch (System.Exception __unhandled) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__unhandled);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0) {
+            try {
+                System.Type __type = typeof(IfcFeatureElementSubtraction4);
+                *argOut_0 = GM.FromObjInstance(__type).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+                return 0;
+            }
+            catch (System.Exception __unhandled) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(__unhandled);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using Aspose.WrpGen.Interop;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using System;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    /// <summary>
+    /// Bridge for IfcGeographicElement, with PredefinedType exchanged as an int.
+    /// </summary>
+    public static class WrpCs_IfcGeographicElement
+    {
+        public static IntPtr ctor_000_IfcGeographicElement()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance((IfcGeographicElement)(new IfcGeographicElement()));
+            }
+            catch(PyInterruptContextException)
+            {
+                return IntPtr.Zero;
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return IntPtr.Zero;
+            }
+        }
+
+        /// <summary>
+        /// A failed read returns 0 after the error has been reported, the same as a real value of
+        /// 0.
+        /// </summary>
+        public static int get_PredefinedType(IntPtr arg_self)
+        {
+            try
+            {
+                return (int)(((IfcGeographicElement)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType);
+            }
+            catch(PyInterruptContextException)
+            {
+                return (int)(default);
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return (int)(default);
+            }
+        }
+
+        /// <summary>
+        /// The cast to IfcGeographicElementTypeEnum is unchecked, so out-of-range ints are kept.
+        /// </summary>
+        public static void set_PredefinedType(IntPtr arg_self, int arg_0)
+        {
+            try
+            {
+                ((IfcGeographicElement)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = (IfcGeographicElementTypeEnum)arg_0;
+            }
+            catch(PyInterruptContextException)
+            {
+            }
+            catch(Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+    }
+}

@@ -1,0 +1,168 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities {
+    
+    
+    /// <summary>
+    /// A wrapper class of C/C++ DLL interface for CS module. Intended for CS code only.
+    /// </summary>
+    public static class WrpCs_IfcJunct_7CB0DF88 {
+        
+        /// <summary>
+        /// Creates a new junction box and hands its handle to the caller; 0 means creation failed
+        /// or was interrupted.
+        /// </summary>
+        public static nint ctor_000_IfcJunctionBox4() {
+            try {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4());
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ep) {
+                // An interrupt is not reported, so the caller sees only the 0 handle.
+                return 0;
+            }
+            catch (System.Exception ex) {
+                // Any other failure is reported to the host before returning the 0 handle.
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Returns the enum as an int and writes 1 or 0 to argResHasValue; the caller must read
+        /// that flag, because 0 is also returned when the value is absent or an error occurs.
+        /// </summary>
+        public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) {
+            try {
+                System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4> ret = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).PredefinedType;
+                argResHasValue[0] = ret.HasValue ? 1 : 0;
+                // Stays 0 when PredefinedType is null, so a null and the enum member with value 0
+                // differ only by the flag.
+                int tmp_0 = 0;
+                if (ret.HasValue) {
+                    tmp_0 = (int)ret.Value;
+                }
+                return tmp_0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ep) {
+                return 0;
+            }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// argHasValue_0 of 0 clears PredefinedType and ignores arg_0; any nonzero flag stores
+        /// arg_0 cast to the enum.
+        /// </summary>
+        public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0) {
+            try {
+                System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4> tmpLocal_0;
+                tmpLocal_0 = default(System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4>);
+                if ((0 != argHasValue_0)) {
+                    // The int is cast to the enum without a range check, so a number outside the
+                    // enum is stored as is.
+                    tmpLocal_0 = ((System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4>)((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4)(arg_0)));
+                }
+                ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).PredefinedType = tmpLocal_0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ep) {
+            }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+            }
+        }
+        
+        /// <summary>
+        /// Returns 1 with the handle written, 0 when the object is not a junction box, and -1 on
+        /// error or interrupt.
+        /// </summary>
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
+            try {
+                object o = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                // A null input counts as a successful cast, so 1 is returned with the handle made
+                // from null.
+                if ((null == o)) {
+                    ((nint*)argOut_1)[0] = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(o);
+                    return 1;
+                }
+                Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4 tmp_1 = (o as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4);
+                if ((null != tmp_1)) {
+                    ((nint*)argOut_1)[0] = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp_1);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ep) {
+                return -1;
+            }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
+            try {
+                // ToNotNullInstance is used here, so unlike btp_CastTo a null handle does not take
+                // a success path.
+                Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4 tmp_0 = (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4);
+                if ((null != tmp_0)) {
+                    ((nint*)argOut_1)[0] = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp_0);
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ep) {
+                return -1;
+            }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        
+        public static int btp_IsAssignable(nint arg_0) {
+            // Has no try block, so any exception from the handle lookup goes straight to the
+            // caller.
+            if ((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4)) {
+                return 1;
+            }
+            return 0;
+        }
+        
+        /// <summary>
+        /// Uses a hard cast, so a wrong type throws and returns 0 instead of the 0 that btp_CastAs
+        /// gives for a clean mismatch.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
+            try {
+                ((nint*)argOut_1)[0] = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))));
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ep) {
+                return 0;
+            }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Writes the handle of the junction box System.Type to argOut_0 and returns 1.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0) {
+            try {
+                ((nint*)argOut_0)[0] = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcJunctionBox4));
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException ep) {
+                return 0;
+            }
+            catch (System.Exception ex) {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    /// <summary>
+    /// Bridge for IfcLaborResourceType. It shares IfcLaborResourceTypeEnum with IfcLaborResource.
+    /// </summary>
+    public static class WrpCs_IfcLaborResourceType
+    {
+        public static nint ctor_000_IfcLaborResourceType()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLaborResourceType()
+                    as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLaborResourceType
+                    );
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// 0 is ambiguous here: it may be a failure or a real member value.
+        /// </summary>
+        public static int get_PredefinedType(nint arg_self)
+        {
+            try
+            {
+                return (int)((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLaborResourceType)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        public static void set_PredefinedType(nint arg_self, int arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLaborResourceType)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLaborResourceTypeEnum)arg_0;
+            }
+            catch (PyInterruptContextException)
+            {
+            }
+            catch (Exception e)
+            {
+                ExchangeHost.ReportException(e);
+            }
+        }
+    }
+}

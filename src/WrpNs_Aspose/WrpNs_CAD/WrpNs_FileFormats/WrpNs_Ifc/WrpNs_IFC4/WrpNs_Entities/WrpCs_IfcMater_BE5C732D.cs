@@ -1,0 +1,183 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
+
+using System;
+using ArgHolder_0 = System.Object;
+using CoreTaskArgHolder_0 = CoreTaskArgHolder_6118bb18872741e4a2d2cd309a159a0b;
+using retval_0 = System.Object;
+using retvalptr_0 = System.Int64;
+using CoreTaskArgHolder_1 = CoreTaskArgHolder_9dc5a8bcf80d4022909baf28a4fbc254;
+using retval_1 = System.IntPtr;
+using retvalptr_1 = System.IntPtr;
+using CoreTaskArgHolder_2 = CoreTaskArgHolder_8f6bd445402046f48bb31a418cc75009;
+using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
+using retvalptr_2 = System.Int64;
+using CoreTaskArgHolder_3 = CoreTaskArgHolder_3ee7da00eeb0474eaf05f43a04d04f39;
+using retval_3 = System.Object;
+using retvalptr_3 = System.IntPtr;
+using CoreTaskArgHolder_4 = CoreTaskArgHolder_518fbbfc0af14dbb960e8e3c3a4d4291;
+using CoreTaskArgHolder_5 = CoreTaskArgHolder_bfb80b81cc9f46869c044d0a837a9bfa;
+using retval_4 = System.Boolean;
+using retvalptr_4 = System.Boolean;
+using CoreTaskArgHolder_6 = CoreTaskArgHolder_5d08a44da47049df8ce4e8bc36c5ef08;
+using CoreTaskArgHolder_7 = CoreTaskArgHolder_6d72593b6a0944fa821799966a323b06;
+using CoreTaskArgHolder_8 = CoreTaskArgHolder_4ed8ab75ba8c4423b1b9bfd198bab45c;
+using retval_8 = System.Object;
+using retvalptr_8 = System.IntPtr;
+using Kind_1 = Aspose.WrpGen.Interop.GenericMarshaler.Kind;
+using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
+using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
+using static Aspose.WrpGen.Interop.GenericMarshaler;
+
+/// <summary>
+/// Bridge entry points for IfcMaterialList4. Every call that can fail turns the exception into a
+/// status value, so no managed exception ever reaches the native caller.
+/// </summary>
+public static class WrpCs_IfcMater_BE5C732D
+{
+    // IfcMaterialList4()::IfcMaterialList4 → Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4
+    public static nint ctor_000_IfcMaterialList4()
+    {
+        try
+        {
+            // On success the result is a nonzero handle, so a return of 0 always means no object
+            // was created.
+            return ArgCaster_1.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4());
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            // An interrupt from the host yields 0 without a report, which leaves the host's own
+            // interrupt handling in charge.
+            return 0;
+        }
+        catch (Exception exc)
+        {
+            // Any other failure is passed to the host first. The 0 returned after it only tells
+            // the caller to look there.
+            ExchangeHost_1.ReportException(exc);
+            return 0;
+        }
+    }
+    
+    // CastTo(Object) → Object
+    public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+    {
+        try
+        {
+            // A null input is not a failed cast. It is passed back as a null result with status 1.
+            object tmp_0 = ArgCaster_1.ToVarInstance(arg_0);
+            if (tmp_0 == null)
+            {
+                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                return 1;
+            }
+            
+            // "as" covers subclasses, so any IfcMaterialList4-derived object is accepted
+            // unchanged.
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_1 = tmp_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
+            if (tmp_1 != null)
+            {
+                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_1).ToPointer();
+                return 1;
+            }
+            
+            // Status 0 means "not this type" and differs from -1, which means an error was raised
+            // or the host was interrupted.
+            return 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost_1.ReportException(exc);
+            return -1;
+        }
+    }
+    
+    // CastAs(Object) → Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4
+    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
+    {
+        try
+        {
+            // Unlike CastTo, the input goes through ToNotNullInstance, so null is not turned into
+            // a null result here.
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
+            if (tmp_0 != null)
+            {
+                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                return 1;
+            }
+            
+            return 0;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost_1.ReportException(exc);
+            return -1;
+        }
+    }
+    
+    // IsAssignable(Object) → Primitive+Boolean
+    public static int btp_IsAssignable(nint arg_0)
+    {
+        // This method has no try/catch. Whatever the conversion throws is not reported through
+        // ExchangeHost and is not mapped to a status value.
+        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
+        if (tmp_0 == null)
+            return 0;
+        return 1;
+    }
+    
+    // ReInterpretObj(Object) → Object
+    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+    {
+        try
+        {
+            // This is a hard cast. A wrong type throws InvalidCastException, which is reported,
+            // and the method returns 0.
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4)ArgCaster_1.ToObjInstance(arg_0);
+            
+            *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+            
+            // Here 1 means success and 0 means failure, unlike the 1/0/-1 scheme used by the cast
+            // methods.
+            return 1;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost_1.ReportException(exc);
+            return 0;
+        }
+    }
+    
+    // TypeOf() → Type
+    public unsafe static int btp_TypeOf(void** argOut_0)
+    {
+        try
+        {
+            *argOut_0 = ArgCaster_1.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4)).ToPointer();
+            
+            // The output is a handle to the Type object itself, not to an instance of it.
+            return 1;
+        }
+        catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception exc)
+        {
+            ExchangeHost_1.ReportException(exc);
+            return 0;
+        }
+    }
+    
+}

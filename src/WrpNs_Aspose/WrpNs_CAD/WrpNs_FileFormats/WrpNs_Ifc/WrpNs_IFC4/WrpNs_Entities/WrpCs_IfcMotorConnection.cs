@@ -1,0 +1,63 @@
+using System;
+using System.Text;
+
+using Aspose.WrpGen.Interop;
+
+using StringBuilder = System.Text.StringBuilder;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+	// ----------------------------------------------------------------------
+	/// <summary>
+	/// Wrapper class for magic functions
+	/// </summary>
+	public static class WrpCs_IfcMotorConnection
+	{
+		/// <summary>
+		/// Returns a handle to a new entity, or zero on failure.
+		/// </summary>
+		public static IntPtr ctor_000_IfcMotorConnection()
+		{
+			try {
+				Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMotorConnection vEmbObj0 = new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMotorConnection();
+				return GenericMarshaler.FromObjInstance(vEmbObj0);
+			}
+			catch (PyInterruptContextException e0) { return new IntPtr(0); }
+			catch (Exception e1) {
+				ExchangeHost.ReportException(e1);
+				return new IntPtr(0);
+			}
+		}
+		/// <summary>
+		/// Zero doubles as the failure result and as the value of any member whose value is zero.
+		/// </summary>
+		public static int get_PredefinedType(IntPtr arg_self)
+		{
+			try {
+				Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMotorConnection vEmbObj0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMotorConnection)GenericMarshaler.ToObjInstance(arg_self);
+				return (int)vEmbObj0.PredefinedType;
+			}
+			catch (PyInterruptContextException e0) { return 0; }
+			catch (Exception e1) {
+				ExchangeHost.ReportException(e1);
+				return 0;
+			}
+		}
+		/// <summary>
+		/// The cast to the connection enum is unchecked; out-of-range integers are stored as they
+		/// are.
+		/// </summary>
+		public static void set_PredefinedType(IntPtr arg_self, int arg_0)
+		{
+			try {
+				Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMotorConnection vEmbObj0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMotorConnection)GenericMarshaler.ToObjInstance(arg_self);
+				Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMotorConnectionTypeEnum vCb_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMotorConnectionTypeEnum)arg_0;
+				vEmbObj0.PredefinedType = vCb_0;
+			}
+			catch (PyInterruptContextException e0) {}
+			catch (Exception e1) {
+				ExchangeHost.ReportException(e1);
+			}
+		}
+	}
+}

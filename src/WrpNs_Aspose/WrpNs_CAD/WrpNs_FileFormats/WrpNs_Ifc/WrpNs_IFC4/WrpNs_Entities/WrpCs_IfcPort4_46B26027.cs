@@ -1,0 +1,156 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    using CsString = System.String;
+    using CsIntPtr = System.IntPtr;
+    using CsInt32 = System.Int32;
+    using CsBool = System.Boolean;
+    using CsDouble = System.Double;
+    using CsGuid = System.Guid;
+    using CsDateTime = System.DateTime;
+    using IFC4 = Aspose.CAD.FileFormats.Ifc.IFC4;
+    using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// This class wraps <see cref="IFC4.Entities.IfcPort4"/> as <see cref="Object"/> and exposes managed
+    /// functions via IWrpInstance interface (btp_CastTo, btp_CastAs, btp_ReInterpretObj, btp_TypeOf, etc).
+    /// </summary>
+    /// <seealso cref="IFC4.Entities.IfcPort4" />
+    public static class WrpCs_IfcPort4_46B26027
+    {
+
+        #region function WrpCs_IfcPort4_46B26027.btp_CastTo
+        /// <summary>
+        /// CastTo the given var arg into the requested type - or into WrpInstance handle provider - if possible
+        /// </summary>
+
+        public static unsafe int btp_CastTo
+        (
+            VariantArg* arg_0,
+            void** argOut_1
+        )
+        {
+            // There is no constructor wrapper in this class, so host code can only reach IfcPort4
+            // objects created elsewhere. The results are 1 for success or null, 0 for mismatch,
+            // and -1 for an exception.
+            try
+            {
+                var ss = GenericMarshaler.ToVarInstance(arg_0);
+                // A null variant is treated as a successful cast to IfcPort4.
+                if (ss == null) { *argOut_1 = GenericMarshaler.FromObjInstance(ss).ToPointer(); return 1; }
+                // Any subclass of IfcPort4 also passes, so concrete port entities convert through
+                // this wrapper.
+                if (ss is IFC4.Entities.IfcPort4 o1)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(o1).ToPointer();
+                    return 1;
+                }
+
+                // The out pointer is not written on this path.
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (System.Exception x) { ExchangeHost.ReportException(x); return -1; }
+
+        }
+        #endregion
+
+        #region function WrpCs_IfcPort4_46B26027.btp_CastAs
+        /// <summary>
+        /// Gets an object that is a nativated instance of Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4, if the IWrpInstance.ToHandle value
+        /// attached to the class is a value or a provider of such value; otherwise the function returns 0
+        /// </summary>
+
+        public static unsafe int btp_CastAs
+        (
+            System.IntPtr arg_0,
+            void** argOut_1
+        )
+        {
+            // This uses the same three-state result as btp_CastTo: 1, 0 or -1.
+            try
+            {
+                // A mismatch becomes null here instead of throwing, so it is not reported to the
+                // host.
+                var zv1 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4.Entities.IfcPort4;
+                if (zv1 != null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(zv1).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException) { return -1; }
+            catch (System.Exception x) { ExchangeHost.ReportException(x); return -1; }
+
+        }
+        #endregion
+
+        #region function WrpCs_IfcPort4_46B26027.btp_IsAssignable
+        /// <summary>
+        /// Determines if an Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4 instance is directly or indirectly (based on IWrpInstance.ToHandleProvider)
+        /// assignable from the related class
+        /// </summary>
+
+        public static int btp_IsAssignable
+        (
+            System.IntPtr arg_0
+        )
+        {
+            // The result is 0 when the handle's object is neither an IfcPort4 nor a subclass of
+            // it.
+            if (GenericMarshaler.ToNotNullInstance(arg_0) as IFC4.Entities.IfcPort4 == null)  { return 0; }
+            return 1;
+        }
+        #endregion
+
+        #region function WrpCs_IfcPort4_46B26027.btp_ReInterpretObj
+        /// <summary>
+        /// Re-interprets (forcefully) the attached ToHandle property of WrpInstance as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4, if possible
+        /// </summary>
+
+        public static unsafe int btp_ReInterpretObj
+        (
+            System.IntPtr arg_0,
+            void** argOut_1
+        )
+        {
+            // The forced cast throws on any non-IfcPort4 object. The exception is reported and 0
+            // is returned. A null object casts successfully.
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4.Entities.IfcPort4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (System.Exception x) { ExchangeHost.ReportException(x); return 0; }
+
+        }
+        #endregion
+
+        #region function WrpCs_IfcPort4_46B26027.btp_TypeOf
+        /// <summary>
+        /// Returns the typeof (runtime type) of the native class as a GenericMarshaler handle
+        /// </summary>
+
+        public static unsafe int btp_TypeOf
+        (
+            void** argOut_0
+        )
+        {
+            // This returns a handle to the IfcPort4 type object, and no instance is involved.
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4.Entities.IfcPort4)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (System.Exception x) { ExchangeHost.ReportException(x); return 0; }
+
+        }
+        #endregion
+
+    }
+}

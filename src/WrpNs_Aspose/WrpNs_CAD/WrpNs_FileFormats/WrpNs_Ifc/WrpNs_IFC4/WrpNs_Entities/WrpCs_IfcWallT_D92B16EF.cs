@@ -1,0 +1,228 @@
+#pragma warning disable 1591
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    using System;
+    using Aspose.WrpGen.Interop;
+
+    /// <summary>
+    /// Exports for IfcWallType4; its PredefinedType shares IfcWallTypeEnum4 with IfcWall4, so the
+    /// same int values apply to both.
+    /// </summary>
+    public static class WrpCs_IfcWallT_D92B16EF
+    {
+        #region Constructors
+
+        [ExchangeExport]
+        public static IntPtr ctor_000_IfcWallType4()
+        {
+            try
+            {
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4());
+            }
+            catch (PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (Exception __e__)
+            {
+                ExchangeHost.ReportException(__e__);
+                return default;
+            }
+        }
+
+        #endregion
+
+        #region Properties
+
+        /// <summary>
+        /// *argResHasValue tells an unset type apart from enum value 0, since both return 0.
+        /// </summary>
+        [ExchangeExport]
+        public static unsafe int get_PredefinedType(IntPtr arg_self, int* argResHasValue)
+        {
+            try
+            {
+                var result = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                *argResHasValue = result.HasValue ? 1 : 0;
+                // Used unchanged when PredefinedType is null.
+                int result_0 = 0;
+
+                if (result.HasValue)
+                {
+                    result_0 = (int)result.Value;
+                }
+
+                return result_0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return default;
+            }
+            catch (Exception __e__)
+            {
+                ExchangeHost.ReportException(__e__);
+                return default;
+            }
+        }
+
+        /// <summary>
+        /// A zero argHasValue_0 clears the type to null; otherwise arg_0 is cast to
+        /// IfcWallTypeEnum4 without a range check.
+        /// </summary>
+        [ExchangeExport]
+        public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
+        {
+            try
+            {
+                System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4> __value_0__;
+                __value_0__ = default;
+
+                if (argHasValue_0 != 0)
+                {
+                    __value_0__ = new System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4>((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4)((int)arg_0));
+                }
+
+                ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __value_0__;
+            }
+            catch (PyInterruptContextException)
+            {
+                return;
+            }
+            catch (Exception __e__)
+            {
+                ExchangeHost.ReportException(__e__);
+                return;
+            }
+        }
+
+        #endregion
+
+        #region type.TypeCaster
+
+        /// <summary>
+        /// Null succeeds with a null handle; a mismatch returns 0 and an exception returns -1.
+        /// </summary>
+        [ExchangeExport]
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object sourceInstance = GenericMarshaler.ToVarInstance(arg_0);
+
+                if (sourceInstance == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(sourceInstance).ToPointer();
+                    return 1;
+                }
+
+                if (sourceInstance is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4 result_0)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(result_0).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// The input must be non-null; a mismatch returns 0 without writing argOut_1.
+        /// </summary>
+        [ExchangeExport]
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4 result_0)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(result_0).ToPointer();
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Unlike the other exports, this one reports no exceptions.
+        /// </summary>
+        [ExchangeExport]
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4)) return 0;
+
+            return 1;
+        }
+
+        #endregion
+
+        #region type.NativeGateway
+
+        /// <summary>
+        /// A wrong type makes the cast throw, is reported, and returns 0.
+        /// </summary>
+        [ExchangeExport]
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns the IfcWallType4 Type object as a handle.
+        /// </summary>
+        [ExchangeExport]
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWallType4)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex)
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+
+        #endregion
+    }
+}
+
+#pragma warning restore 1591

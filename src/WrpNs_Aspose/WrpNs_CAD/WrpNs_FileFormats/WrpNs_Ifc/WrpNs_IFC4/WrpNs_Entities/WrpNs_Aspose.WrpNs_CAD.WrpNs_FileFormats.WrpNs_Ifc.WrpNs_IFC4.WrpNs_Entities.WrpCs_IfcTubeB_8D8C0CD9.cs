@@ -1,0 +1,200 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
+{
+    /// <summary>
+    /// Host entry points for IfcTubeBundle4, using the same result and error conventions as
+    /// IfcTubeBundleType4.
+    /// </summary>
+    public static class WrpCs_IfcTubeB_8D8C0CD9
+    {
+        public static nint ctor_000_IfcTubeBundle4()
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4());
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The return value holds the enum as an integer and argResHasValue says whether it is set.
+        /// Without the flag, an unset value cannot be told apart from enum value 0.
+        /// </summary>
+        public static unsafe int get_PredefinedType(System.IntPtr arg_self, int* argResHasValue)
+        {
+            try
+            {
+                System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4> predefinedType = ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                *argResHasValue = predefinedType.HasValue ? 1 : 0;
+                // Defaults to 0 when PredefinedType is null.
+                int resultValue = 0;
+                if (predefinedType.HasValue)
+                {
+                    resultValue = (int)predefinedType.Value;
+                }
+                return resultValue;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// When argHasValue_0 is 0, the property is set to null and arg_0 is ignored. Otherwise
+        /// arg_0 is cast to the enum without a range check.
+        /// </summary>
+        public static void set_PredefinedType(System.IntPtr arg_self, int argHasValue_0, int arg_0)
+        {
+            try
+            {
+                System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4> newValue = default;
+                if (argHasValue_0 != 0)
+                {
+                    newValue = new System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4>(
+                        (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4)arg_0);
+                }
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = newValue;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 when the value is converted or is null, 0 when it is another type, and -1 on
+        /// error.
+        /// </summary>
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object tmpobj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                // Null succeeds and comes back as a null handle.
+                if (tmpobj == null)
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmpobj).ToPointer();
+                    return 1;
+                }
+                global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4 result = tmpobj as global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4;
+                if (!object.ReferenceEquals(result, null))
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Requires a non-null handle. Returns 0 for a type mismatch and -1 on error.
+        /// </summary>
+        public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4 result = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4;
+                if (!object.ReferenceEquals(result, null))
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result).ToPointer();
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// This has no exception handling, unlike the other entry points.
+        /// </summary>
+        public static int btp_IsAssignable(System.IntPtr arg_0)
+        {
+            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4))
+            {
+                return 0;
+            }
+            else
+            {
+                return 1;
+            }
+        }
+
+        /// <summary>
+        /// The cast throws on a mismatch, and the exception is reported with 0 returned.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTubeBundle4)).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using WrpNs_System;
+using WrpNs_System.WrpNs_Drawing;
+using WrpNs_System.WrpNs_Collections;
+using WrpNs_System.WrpNs_Collections.WrpNs_Specialized;
+using WrpNs_Aspose.WrpNs_CAD;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types {
+	///<summary>WRP wrapper class for type :py:class:`IfcAmountOfSubstanceMeasure`</summary>
+	public static class WrpCs_IfcAmountOfSubstanceMeasure {
+		///<summary> WRP method for constructor #1 of :py:class:`IfcAmountOfSubstanceMeasure`</summary>
+		///<returns> reference to the .Net object for further interop</returns>
+		public static IntPtr ctor_000_IfcAmountOfSubstanceMeasure() {
+			// Wraps a new measure in a handle for the host. On an interrupt or a reported error it
+			// returns IntPtr.Zero, which the host must treat as no object.
+			try { return GenericMarshaler.FromObjInstance(new IfcAmountOfSubstanceMeasure()); } catch(PyInterruptContextException ex) { return default(IntPtr); } catch(Exception ex) { ExchangeHost.ReportException(ex); return default(IntPtr); }
+		}
+		///<summary> WRP method for property :py:attr:`Value` of :py:class:`IfcAmountOfSubstanceMeasure`</summary>
+		public static System.Double get_Value(IntPtr arg_self) {
+			// The handle must point to an IfcAmountOfSubstanceMeasure. Any other target fails the
+			// cast, the error is reported, and 0.0 is returned.
+			try { return ((IfcAmountOfSubstanceMeasure) GenericMarshaler.ToObjInstance(arg_self)).@Value; } catch(PyInterruptContextException ex) { return default(System.Double); } catch(Exception ex) { ExchangeHost.ReportException(ex); return default(System.Double); };
+		}
+		///<summary> WRP method for property :py:attr:`Value` of :py:class:`IfcAmountOfSubstanceMeasure`</summary>
+		public static void set_Value(IntPtr arg_self, System.Double arg_0) {
+			// On failure the value stays as it was, and the host learns of it only through the
+			// report.
+			try { ((IfcAmountOfSubstanceMeasure) GenericMarshaler.ToObjInstance(arg_self)).@Value = arg_0; } catch(PyInterruptContextException ex) { } catch(Exception ex) { ExchangeHost.ReportException(ex); }
+		}
+	}
+}

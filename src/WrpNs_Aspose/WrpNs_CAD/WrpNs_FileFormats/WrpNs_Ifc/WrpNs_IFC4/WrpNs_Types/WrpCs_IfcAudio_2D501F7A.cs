@@ -1,0 +1,157 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
+{
+    /// <summary>
+    /// Entry points for IfcAudioVisualApplianceTypeEnum4. The host sees these values as ints, and
+    /// errors come back as codes.
+    /// </summary>
+    public static class WrpCs_IfcAudio_2D501F7A
+    {
+        /// <summary>
+        /// Returns 1 with the number in argOut_1, 0 for null or other types, and -1 after an
+        /// exception.
+        /// </summary>
+        public unsafe static int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                var inst_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                // Only a boxed value of this enum matches; ints and other enums do not.
+                if (inst_0 is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4 bx_inst_0) {
+                    var cast_inst_0 = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4)bx_inst_0;
+                    *argOut_1 = (int)cast_inst_0;
+                    return 1;
+                } else {
+                    return 0;
+                }
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// Same codes as btp_CastTo, working from an object handle instead of a variant.
+        /// </summary>
+        public unsafe static int btp_CastAs(global::System.IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var inst_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                if (inst_0 is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4 cast_inst_0) {
+                    *argOut_1 = (int)cast_inst_0;
+                    return 1;
+                } else {
+                    return 0;
+                }
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// Returns 1 or 0, without any catch.
+        /// </summary>
+        public static int btp_IsAssignable(global::System.IntPtr arg_0)
+        {
+            var inst_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            if (inst_0 is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4) { return 1; } else { return 0; }
+        }
+        
+        /// <summary>
+        /// Unboxing a different type throws, and that failure is reported and returns 0.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(global::System.IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var inst_0 = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)inst_0;
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// No range check is made, so any int, even one with no named member, comes back as a boxed
+        /// enum.
+        /// </summary>
+        public unsafe static int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4)arg_self).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+        
+        public unsafe static int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4)).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Always resolves to this enum's type object, whatever value is passed.
+        /// </summary>
+        public unsafe static int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exc)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
+                return 0;
+            }
+        }
+        
+    }
+}

@@ -1,0 +1,205 @@
+using System;
+
+using Np = Aspose.WrpGen.Interop.NetPtr;
+using Es = Aspose.WrpGen.Interop.ExchangeHost;
+using Gma = Aspose.WrpGen.Interop.GenericMarshaler;
+using SysIdxOrRgxEx = System.IndexOutOfRangeException;
+using PyObsoleteEx = Aspose.WrpGen.Interop.PyObsoleteContextException;
+using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
+{
+    /// <summary>
+    /// Wraps IfcDimensionCount4 for the host: a constructor, the Value property, and cast,
+    /// type-check and type-lookup helpers that pass objects as native handles.
+    /// </summary>
+    public static class WrpCs_IfcDimen_62989932
+    {
+        // Constructors
+
+        public static IntPtr ctor_000_IfcDimensionCount4()
+        {
+          // Every entry point catches all exceptions, because an exception must not cross back
+          // into the host; failures come back as default values.
+          try
+          {
+            return Gma.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4());
+          }
+          catch (PyInterruptEx)
+          {
+            // An interrupt from the host context returns the default handle and reports nothing.
+            return default(IntPtr);
+          }
+          catch (Exception e)
+          {
+            // Any other failure is handed to the host and the zero handle is returned, so callers
+            // must check for it.
+            Es.ReportException(e);
+            return default(IntPtr);
+          }
+        }
+
+        // Properties
+        public static Int64 get_Value(IntPtr arg_self)
+        {
+          try
+          {
+            // A handle that is not an IfcDimensionCount4 throws here and comes back as 0 with a
+            // reported error, so 0 is also a legal stored value.
+            return ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)Gma.ToObjInstance(arg_self)).Value;
+          }
+          catch (PyInterruptEx)
+          {
+            return default(Int64);
+          }
+          catch (Exception e)
+          {
+            Es.ReportException(e);
+            return default(Int64);
+          }
+        }
+
+        /// <summary>
+        /// Invalid handles are reported and the assignment is skipped; there is no return value to
+        /// check.
+        /// </summary>
+        public static void set_Value(IntPtr arg_self, Int64 arg_0)
+        {
+          try
+          {
+            ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)Gma.ToObjInstance(arg_self)).Value = arg_0;
+          }
+          catch (PyInterruptEx)
+          {
+          }
+          catch (Exception e)
+          {
+            Es.ReportException(e);
+          }
+        }
+
+        // Internals
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+        {
+          try
+          {
+            // Unlike CastAs, the variant input may hold null, so null is handled before the type
+            // test.
+            object recastCand = Gma.ToVarInstance(arg_0);
+
+            // precheck
+            if (object.ReferenceEquals(recastCand, null)) {
+              *argOut_1 = Gma.FromObjInstance(recastCand).ToPointer();
+              // A null candidate counts as a successful cast and writes the handle for null.
+              return 1;
+            }
+
+            // over slots
+            global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4 recastVal;
+            // "as" also accepts subclasses; anything else falls through to 0.
+            if (null != (recastVal = recastCand as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4))
+            {
+              *argOut_1 = Gma.FromObjInstance(recastVal).ToPointer();
+              // Return codes: 1 cast done, 0 wrong type, -1 error.
+              return 1;
+            }
+        
+            // default
+            return 0;
+          }
+          catch (PyInterruptEx)
+          {
+            return -1;
+          }
+          catch (Exception x)
+          {
+            Es.ReportException(x);
+            return -1;
+          }
+        }
+
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+        {
+          try
+          {
+            // ToNotNullInstance is used here, so a null handle takes the error path instead of the
+            // null shortcut in CastTo.
+            object refObj = Gma.ToNotNullInstance(arg_0);
+
+            // over slots
+            global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4 recastVal;
+            if (null != (recastVal = refObj as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4))
+            {
+              *argOut_1 = Gma.FromObjInstance(recastVal).ToPointer();
+              return 1;
+            }
+        
+            // default
+            return 0;
+          }
+          catch (PyInterruptEx)
+          {
+            return -1;
+          }
+          catch (Exception x)
+          {
+            Es.ReportException(x);
+            return -1;
+          }
+        }
+
+        /// <summary>
+        /// This has no try block, so any exception from ToNotNullInstance reaches the caller
+        /// directly.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+          if (!(Gma.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4))
+            return 0;
+          return 1;
+        }
+
+        /// <summary>
+        /// The hard cast throws on a wrong type; that case is reported and returns 0, the same code
+        /// as an interrupt.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+        {
+          try
+          {
+            *argOut_1 = Gma.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)Gma.ToObjInstance(arg_0)).ToPointer();
+            return 1;
+          }
+          catch(PyInterruptEx)
+          {
+            return 0;
+          }
+          catch(Exception x)
+          {
+            Es.ReportException(x);
+            return 0;
+          }
+        }
+
+        /// <summary>
+        /// Writes a handle for the Type object itself, not for an instance.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+          try
+          {
+            *argOut_0 = Gma.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)).ToPointer();
+            return 1;
+          }
+          catch(PyInterruptEx)
+          {
+            return 0;
+          }
+          catch(Exception x)
+          {
+            Es.ReportException(x);
+            return 0;
+          }
+        }
+    }
+}

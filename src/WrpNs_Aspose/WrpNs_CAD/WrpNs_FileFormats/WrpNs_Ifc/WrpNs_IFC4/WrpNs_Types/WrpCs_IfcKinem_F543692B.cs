@@ -1,0 +1,201 @@
+using __pygc__ = Aspose.WrpGen.Interop.PythonGcBridge;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
+{
+    using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
+    
+    using Aspose.WrpGen.Interop;
+    using System;
+    using System.Collections.Concurrent;
+    using Aspose.CAD;
+    using Aspose.CAD.FileFormats;
+    using Aspose.CAD.FileFormats.Ifc;
+    using Aspose.CAD.FileFormats.Ifc.IFC4;
+    using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    
+    /// <summary>
+    /// Wraps: Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4
+    /// </summary>
+    public static class WrpCs_IfcKinem_F543692B
+    {
+        /// <summary>
+        /// Creates a new measure. A zero handle marks a failure.
+        /// </summary>
+        public static System.IntPtr ctor_000_IfcKinematicViscosityMeasure4()
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4());
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return new System.IntPtr();
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return new System.IntPtr();
+            }
+        }
+
+        /// <summary>
+        /// Reads the value. 0.0 on failure cannot be told apart from a stored zero without checking
+        /// for a host error.
+        /// </summary>
+        public static double get_Value(System.IntPtr arg_self)
+        {
+            try
+            {
+                return (((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value);
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (0.0d);
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return (0.0d);
+            }
+        }
+        
+        /// <summary>
+        /// Sets the value. Errors are visible only through the host report.
+        /// </summary>
+        public static void set_Value(System.IntPtr arg_self, double arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return;
+            }
+        }
+
+        /// <summary>
+        /// Casts a variant to this measure. Returns 1 on success, 0 on a type mismatch, and -1 on
+        /// an exception.
+        /// </summary>
+        public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg *arg_0, void **argOut_1)
+        {
+            try
+            {
+                var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                // Null is accepted as a successful cast to a null handle. btp_CastAs rejects it
+                // instead.
+                if (obj == null)
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    return 1;
+                }
+                // `as` makes a mismatch return 0 rather than throw. Derived types match too.
+                var result = (obj as Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4);
+                if (result != null)
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // An interrupt is not reported again, because it came from the host.
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Like btp_CastTo, but the handle must not be null.
+        /// </summary>
+        public unsafe static int btp_CastAs(System.IntPtr arg_0, void **argOut_1)
+        {
+            try
+            {
+                var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                var result = obj as Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4;
+                if (result != null)
+                {
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// No exception handling: a failure in the handle conversion propagates to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(System.IntPtr arg_0)
+        {
+            var notNullInstance = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(notNullInstance is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4)) {
+                return 0;
+            }
+            return 1;
+        }
+        
+        /// <summary>
+        /// Unchecked cast. A mismatch is reported and returns 0, unlike the -1 used by the cast
+        /// methods.
+        /// </summary>
+        public unsafe static int btp_ReInterpretObj(System.IntPtr arg_0, void **argOut_1)
+        {
+            try
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (0);
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return (0);
+            }
+        }
+
+        /// <summary>
+        /// Returns a handle to this measure's Type.
+        /// </summary>
+        public unsafe static int btp_TypeOf(void **argOut_0)
+        {
+            try
+            {
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKinematicViscosityMeasure4)).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return (0);
+            }
+            catch (System.Exception ex)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
+                return (0);
+            }
+        }
+
+    }
+}

@@ -1,0 +1,29 @@
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
+{
+    public static class WrpCs_IfcMaterialSelect
+    {
+        public static nint ctor_000_IfcMaterialSelect()
+        {
+            try
+            {
+                return GenericMarshaler.FromObjInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMaterialSelect());
+            }
+            catch (PyInterruptContextException) { return 0; }
+            catch (System.Exception exc) { ExchangeHost.ReportException(exc); return 0; }
+        }
+
+        /// <summary>
+        /// Returned as a one-byte boolean, not the default four-byte BOOL, so the host must read a
+        /// single byte.
+        /// </summary>
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.I1)]
+        public static bool btp_IsAssignableTo(nint obj)
+        {
+            // False for a null target or any unrelated type.
+            return global::System.Runtime.InteropServices.GCHandle.FromIntPtr(obj).Target is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMaterialSelect;
+        }
+
+    }
+}

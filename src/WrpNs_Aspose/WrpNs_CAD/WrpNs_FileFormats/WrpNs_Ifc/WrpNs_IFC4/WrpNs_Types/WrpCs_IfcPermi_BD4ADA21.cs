@@ -1,0 +1,161 @@
+using System.Runtime.CompilerServices;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
+{
+    /// <summary>
+    /// Exposes the IfcPermitTypeEnum4 enum to the Python host as its underlying int. Status codes
+    /// are 1 for success, 0 for "not this type" and -1 for a reported failure, except where a
+    /// method says otherwise.
+    /// </summary>
+    public static unsafe class WrpCs_IfcPermi_BD4ADA21
+    {
+        /// <summary>
+        /// A null variant fails the pattern test and returns 0, so null is not accepted here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static unsafe int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                object varobj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                
+                // Matches only a boxed IfcPermitTypeEnum4. A boxed int or a different enum returns
+                // 0 even if the number is equal.
+                if (varobj is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)
+                {
+                    
+                    global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4 intm_argOut_1 = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)varobj;
+                    
+                    argOut_1[0] = (int)intm_argOut_1;
+                    
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            
+            catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            
+            catch(global::System.Exception ex) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
+            
+        }
+
+        /// <summary>
+        /// Same status contract as btp_CastTo, for a handle that must not be null.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4 tct_castedObj;
+                
+                object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+
+                if (obj is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)
+                {
+                    tct_castedObj = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)obj;
+                    argOut_1[0] = (int)tct_castedObj;
+                    
+                    return 1;
+                }
+                else
+                {
+                    return 0;
+                }
+            }
+            
+            catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
+            
+            catch(global::System.Exception ex) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return -1; }
+        }
+
+        /// <summary>
+        /// Without a try block, any exception from ToNotNullInstance propagates instead of becoming
+        /// 0.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            object toAssign = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            if(toAssign is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4) return 1;
+            else return 0;
+        }
+
+        /// <summary>
+        /// The unboxing cast throws on a wrong type. That is reported and returns 0, which is
+        /// unlike the -1 from the cast methods.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                argOut_1[0] = (int)((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            
+            
+            catch(global::Aspose.WrpGen.Interop.PyInterruptContextException){ return 0; }
+            
+            
+            catch(global::System.Exception ex){ global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0; }
+        }
+
+        /// <summary>
+        /// No range check is made, so an int such as 12345 comes back as an IfcPermitTypeEnum4 even
+        /// if it names no member.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                var result = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)arg_self;
+                argOut_0[0] = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
+            catch (global::System.Exception ex) { global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0; }
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                argOut_0[0] = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)).ToPointer();
+                return 1;
+            }
+            
+            
+            catch(global::Aspose.WrpGen.Interop.PyInterruptContextException){ return 0; }
+            
+            
+            catch(global::System.Exception ex){ global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0; }
+        }
+
+        /// <summary>
+        /// The int is cast to the enum so that GetType reports the enum type and not Int32.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+            var result = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4)arg_self;
+            argOut_0[0] = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result.GetType()).ToPointer();
+            return 1;
+            }
+            
+            
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException){ return 0; }
+            
+            
+            catch (global::System.Exception ex){ global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0; }
+            
+        }
+    }
+
+}

@@ -1,0 +1,186 @@
+using System;
+using Aspose.WrpGen.Interop;
+using AsposeEx = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
+{
+	/// <summary>
+	/// Native entry points for the IFC4 text transformation type, whose value is a string.
+	/// </summary>
+	public static class WrpCs_IfcTextT_AD44989C
+	{
+		public static IntPtr ctor_000_IfcTextTransformation4()
+		{
+			try
+			{
+				return GenericMarshaler.FromNotNullInstance(new AsposeEx.IfcTextTransformation4());
+			}
+			catch (PyInterruptContextException)
+			{
+				return IntPtr.Zero;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return IntPtr.Zero;
+			}
+		}
+		public static IntPtr get_Value(
+			IntPtr arg_self)
+		{
+			try
+			{
+				// IntPtr.Zero is returned on an interrupt or error, so the host cannot tell a
+				// failure from a missing string by the pointer alone.
+				return GenericMarshaler.FromString(((AsposeEx.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+			}
+			catch (PyInterruptContextException)
+			{
+				return IntPtr.Zero;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return IntPtr.Zero;
+			}
+		}
+		/// <summary>
+		/// A failed set is reported to the host; the method still returns normally to native code.
+		/// </summary>
+		public static unsafe void set_Value(
+			IntPtr arg_self,
+			PyStringArg* arg_0)
+		{
+			try
+			{
+				((AsposeEx.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
+			}
+			catch (PyInterruptContextException)
+			{
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+			}
+		}
+		#region WrpTp_ClassTraitsExt
+
+		public static unsafe int btp_CastTo(
+			VariantArg* arg_0,
+			void** argOut_1)
+		{
+			try
+			{
+				object tempObj = GenericMarshaler.ToVarInstance(arg_0);
+				// A null variant is a successful cast and yields the marshaled null with code 1.
+				if (tempObj == null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(tempObj).ToPointer();
+					return 1;
+				}
+				if ((tempObj is AsposeEx.IfcTextTransformation4))
+				{
+					AsposeEx.IfcTextTransformation4 tempRVal = (AsposeEx.IfcTextTransformation4)tempObj;
+					*argOut_1 = GenericMarshaler.FromObjInstance((object)tempRVal).ToPointer();
+					return 1;
+				}
+				else
+				{
+					// 0 means a type mismatch; -1, below, means an exception, so callers have to
+					// check for both.
+					return 0;
+				}
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		public static unsafe int btp_CastAs(
+			IntPtr arg_0,
+			void** argOut_1)
+		{
+			try
+			{
+				// "as" turns a type mismatch into a 0 return without an exception.
+				AsposeEx.IfcTextTransformation4 tempInst = (
+					GenericMarshaler.ToNotNullInstance(arg_0) as AsposeEx.IfcTextTransformation4);
+				if (tempInst != null)
+				{
+					*argOut_1 = GenericMarshaler.FromObjInstance(tempInst).ToPointer();
+					return 1;
+				}
+				else
+				{
+					return 0;
+				}
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+		public static int btp_IsAssignable(
+			IntPtr arg_0)
+		{
+			// Has no try block, so marshaling errors are not caught in this method.
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is AsposeEx.IfcTextTransformation4)))
+			{
+				return 0;
+			}
+			else
+			{
+				return 1;
+			}
+		}
+		public static unsafe int btp_ReInterpretObj(
+			IntPtr arg_0,
+			void** argOut_1)
+		{
+			try
+			{
+				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeEx.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+		public static unsafe int btp_TypeOf(
+			void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeEx.IfcTextTransformation4)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+		#endregion
+	}
+}

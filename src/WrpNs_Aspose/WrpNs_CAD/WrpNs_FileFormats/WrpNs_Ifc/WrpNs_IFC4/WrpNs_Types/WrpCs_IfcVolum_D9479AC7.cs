@@ -1,0 +1,235 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
+{
+    using System;
+    using System.Linq.Expressions;
+    using Aspose.WrpGen.Interop;
+
+    
+    /// <summary>
+    /// Entry points for IfcVolumeMeasure4, a measure with a double Value, exposed to the host
+    /// through object handles.
+    /// </summary>
+    public static class WrpCs_IfcVolum_D9479AC7 
+    {
+#pragma warning disable CS0165
+#pragma warning disable CS0169
+#pragma warning disable CS0219
+#pragma warning disable CS0251
+#pragma warning disable CS0618
+#pragma warning disable CS0693
+#pragma warning disable CS0809
+#pragma warning disable CS1572
+#pragma warning disable CS1591
+        
+        
+        // ctor Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public static nint ctor_000_IfcVolumeMeasure4()
+        {
+            // Creates a default instance and returns its handle. 0 signals failure.
+            try
+            {
+                var func_result = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4()));
+                return func_result;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exce)
+            {
+                
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce);
+                return 0;
+            }
+        }
+        
+        
+        // get_Value Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public static double get_Value( nint arg_self)
+        {
+            try
+            {
+                // Resolving the handle and the unchecked cast can both throw. In either case the
+                // exception is reported and 0.0 is returned.
+                object _self_ = (global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
+                var func_result = (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4)_self_).Value);
+                return func_result;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                // An interrupt returns 0.0 without a report.
+                return 0.0;
+            }
+            catch (global::System.Exception exce)
+            {
+                
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce);
+                return 0.0;
+            }
+        }
+        
+        
+        // set_Value Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public static void set_Value( nint arg_self, 
+                                       double arg_0)
+        {
+            try
+            {
+                // The value is written through the handle's object. On an exception nothing is
+                // returned, and the host learns of it only from the report.
+                object _self_ = (global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4)_self_).Value = (arg_0);
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return;
+            }
+            catch (global::System.Exception exce)
+            {
+                
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce);
+            }
+        }
+        
+        
+        // btp_CastTo Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public unsafe static int btp_CastTo( VariantArg* arg_0,  
+                                                    void** argOut_1)
+        {
+            // Return codes are 1 for success, 0 when the value is not this type, and -1 after an
+            // exception.
+            try
+            {
+                object var_0 = (GenericMarshaler.ToVarInstance(arg_0));
+                // Null is accepted. It is wrapped as a null handle and 1 is returned, unlike in
+                // btp_CastAs.
+                if (var_0 == null)
+                {
+                    var func_result = (GenericMarshaler.FromObjInstance(var_0));
+                    *argOut_1 = func_result.ToPointer();
+                    return 1;
+                }
+                if (var_0 is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4 asCaps)
+                {
+                    var func_result = (GenericMarshaler.FromObjInstance(asCaps));
+                    *argOut_1 = func_result.ToPointer();
+                    return 1;
+                }
+                // A mismatch leaves *argOut_1 unwritten.
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exce)
+            {
+                
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce);
+                return -1;
+            }
+        }
+        
+        
+        // btp_CastAs Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public unsafe static int btp_CastAs( nint arg_0,  
+                                                    void** argOut_1)
+        {
+            try
+            {
+                global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4 func_result;
+                // There is no null shortcut here. A value must pass the type test to produce a
+                // handle.
+                object var_0 = (GenericMarshaler.ToNotNullInstance(arg_0));
+                if (var_0 is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4 asStruct)
+                {
+                    func_result = (asStruct);
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(func_result)).ToPointer();;
+                    return 1;
+                }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception exce)
+            {
+                
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce);
+                return -1;
+            }
+        }
+        
+        
+        // btp_IsAssignable Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            // There is no exception handling here. A failure resolving the handle propagates to
+            // the caller.
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4)
+            {
+                return 1;
+            }
+            return 0;
+        }
+        
+        
+        // btp_ReInterpretObj Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public unsafe static int btp_ReInterpretObj( nint arg_0,  
+                                                    void** argOut_1)
+        {
+            try
+            {
+                // This is a forced cast: a wrong type throws, is reported, and gives 0. It never
+                // returns -1.
+                object var_0 = GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4)var_0))).ToPointer();;
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exce)
+            {
+                
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce);
+                return 0;
+            }
+        }
+        
+        
+        // btp_TypeOf Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4
+        public unsafe static int btp_TypeOf( void** argOut_0)
+        {
+            try
+            {
+                // This wraps the Type object and needs no instance.
+                var func_result = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4)));
+                *argOut_0 = func_result.ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception exce)
+            {
+                
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exce);
+                return 0;
+            }
+        }
+        
+#pragma warning restore CS0165
+#pragma warning restore CS0169
+#pragma warning restore CS0219
+#pragma warning restore CS0251
+#pragma warning restore CS0618
+#pragma warning restore CS0693
+#pragma warning restore CS0809
+#pragma warning restore CS1572
+#pragma warning restore CS1591
+    }
+}

@@ -1,0 +1,160 @@
+using System;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+// 0 ctor_000_IfcEngine4X3
+// 1 get_PredefinedType_EnumType_
+// 2 set_PredefinedType_EnumType_
+public static class WrpCs_IfcEngin_316CE048 
+{
+    /// <summary>
+    /// Returns 0 on failure, after any non-interrupt exception has been reported to the host.
+    /// </summary>
+    public static nint ctor_000_IfcEngine4X3()
+    {
+        try {
+            return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3());
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+            return 0;
+        } catch(Exception l_ee_vgf_sig) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(l_ee_vgf_sig);
+            return 0;
+        }
+    }
+    
+    
+    public static unsafe int get_PredefinedType(IntPtr arg_self, int* argResHasValue)
+    {
+        try {
+            // The receiver is cast without a check, so a handle of the wrong type throws and the
+            // call returns 0.
+            System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEngineTypeEnum4X3> l_v_vgf_sig = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+            *argResHasValue = l_v_vgf_sig.HasValue ? 1 : 0;
+            // When the property is unset the result stays 0 and only the flag tells it apart from
+            // an enum member whose value is 0.
+            int l_r_vgf_sig = default(int);
+            if (l_v_vgf_sig.HasValue)
+            {
+            // The enum travels as its underlying integer; the host must map it back using the same
+            // numbering.
+            l_r_vgf_sig = (int)l_v_vgf_sig.Value;
+            }
+            return l_r_vgf_sig;
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+            return 0;
+        } catch(Exception l_ee_vgf_sig) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(l_ee_vgf_sig);
+            return 0;
+        }
+    }
+    
+    
+    /// <summary>
+    /// A zero argHasValue_0 clears the property and arg_0 is then ignored; any other value sets it
+    /// from arg_0.
+    /// </summary>
+    public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
+    {
+        try {
+            System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEngineTypeEnum4X3> l_realVal_vgf_sig = default(System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEngineTypeEnum4X3>);
+            if (argHasValue_0 != 0)
+            {
+                // The integer is cast straight to the enum, so a value with no named member is
+                // stored as is.
+                l_realVal_vgf_sig = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEngineTypeEnum4X3)arg_0;
+            }
+            ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = l_realVal_vgf_sig;
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+        } catch(Exception l_ee_vgf_sig) {
+            // This setter returns nothing, so the host learns of a failure only through the
+            // reported exception.
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(l_ee_vgf_sig);
+        }
+    }
+    
+    
+    public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+    {
+        try {
+            var l_val_vgf_sig = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+            // A null input counts as a successful cast with a null result.
+            if (l_val_vgf_sig is null)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(l_val_vgf_sig).ToPointer();
+                return 1;
+            }
+            var l_dstObj_vgf_sig = l_val_vgf_sig as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3;
+            if (!(l_dstObj_vgf_sig is null))
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(l_dstObj_vgf_sig).ToPointer();
+                return 1;
+            }
+            return 0;
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+            return -1;
+        } catch(Exception l_ee_vgf_sig) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(l_ee_vgf_sig);
+            return -1;
+        }
+    }
+
+    
+    public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+    {
+        try {
+            // A type mismatch gives 0 and a failure resolving the handle gives -1.
+            var l_dstObj_vgf_sig = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3;
+            if (!(l_dstObj_vgf_sig is null))
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(l_dstObj_vgf_sig).ToPointer();
+                return 1;
+            }
+            return 0;
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+            return -1;
+        } catch(Exception l_ee_vgf_sig) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(l_ee_vgf_sig);
+            return -1;
+        }
+    }
+    
+    
+    public static int btp_IsAssignable(IntPtr arg_0)
+    {
+        // Resolution errors are not caught here and reach the caller.
+        if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3)
+        {
+            return 1;
+        }
+        return 0;
+    }
+    
+    
+    public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+    {
+        try {
+            *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            return 1;
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+            return 0;
+        } catch(Exception l_ee_vgf_sig) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(l_ee_vgf_sig);
+            return 0;
+        }
+    }
+    
+    
+    public static unsafe int btp_TypeOf(void** argOut_0)
+    {
+        try {
+            *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEngine4X3)).ToPointer();
+            return 1;
+        } catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
+            return 0;
+        } catch(Exception l_ee_vgf_sig) {
+            Aspose.WrpGen.Interop.ExchangeHost.ReportException(l_ee_vgf_sig);
+            return 0;
+        }
+    }
+
+} // static class WrpCs_IfcEngin_316CE048 
+} // namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities

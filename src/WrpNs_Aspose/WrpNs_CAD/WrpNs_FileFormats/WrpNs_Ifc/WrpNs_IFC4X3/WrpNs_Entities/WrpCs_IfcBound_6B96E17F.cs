@@ -1,0 +1,88 @@
+using System;
+using Aspose.WrpGen.Interop;
+
+//MissingReferencesMarker:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcBoundedCurve4X3
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+    /// <summary>
+    /// Host casters for IfcBoundedCurve4X3. No constructor or accessors are exposed from this
+    /// class.
+    /// </summary>
+    public static class WrpCs_IfcBound_6B96E17F
+    {
+        // TypeWrp: Type Caster: other type -> current type
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try {
+                // Null input succeeds and writes a marshaled null.
+                if(GenericMarshaler.ToVarInstance(arg_0) is not {} fromInst) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(null).ToPointer();
+                    return 1;
+                } else if(fromInst is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcBoundedCurve4X3 retAsT) {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(retAsT).ToPointer();
+                    return 1;
+                }
+                // Values that are not IfcBoundedCurve4X3 or a subtype give 0.
+                return 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        // TypeWrp: Type Caster: current type -> requested type
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try {
+                // The is-pattern also accepts derived types, so any subtype instance passes and is
+                // marshaled as is.
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is not global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcBoundedCurve4X3 fromInst) {
+                    return 0;
+                } else if(fromInst is not {} retAsT) {
+                    return 0;
+                } else {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(retAsT).ToPointer();
+                    return 1;
+                }
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return -1;
+            }
+        }
+        // TypeWrp: Type Caster: other type is assignable to current type?
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            // Derived types count as assignable too. Exceptions are not caught here.
+            return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcBoundedCurve4X3 ? 1 : 0;
+        }
+        // TypeWrp: Type Caster: current obj is reinterpret-castable to TRet?
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try {
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcBoundedCurve4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+        // TypeWrp: Type Caster: dynamic type resolver
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcBoundedCurve4X3)).ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (Exception ex) {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

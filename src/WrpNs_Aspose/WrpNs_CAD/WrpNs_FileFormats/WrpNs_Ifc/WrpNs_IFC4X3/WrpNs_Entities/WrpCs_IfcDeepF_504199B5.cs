@@ -1,0 +1,153 @@
+using System;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using Aspose.WrpGen.Interop;
+
+using __T1 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDeepFoundationType4X3;
+using __T2 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDeepFoundationType4X3;
+using __T3 = global::System.Type;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
+
+/// <summary>
+/// Wrappers for IfcDeepFoundationType4X3; only construction and cast helpers are exposed.
+/// </summary>
+public static class WrpCs_IfcDeepF_504199B5 {
+
+//ctor: IfcDeepFoundationType4X3
+public static nint ctor_000_IfcDeepFoundationType4X3()
+{
+	try
+	{
+		var __ret = new __T2();
+		return GenericMarshaler.FromNotNullInstance(__ret);
+	}
+	catch (PyInterruptContextException)
+	{
+		// [Pyrthon Interrupt Context]
+		///[RET Type]:NativeObject
+		return 0;
+	}
+	catch (Exception e)
+	{
+		ExchangeHost.ReportException(e);
+		///[RET Type]:NativeObject
+		return 0;
+	}
+
+}
+//btp_method: Boolean to_T(Type t)
+public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+{
+	try
+	{
+		var this_obj = GenericMarshaler.ToVarInstance(arg_0);
+		// A null variant is accepted as a valid cast result.
+		if (this_obj == null)
+		{
+			*argOut_1 = GenericMarshaler.FromObjInstance(this_obj).ToPointer();
+			return 1;
+		}
+		var obj_as_T_2 = this_obj as __T2;
+		if (obj_as_T_2 != null)
+		{
+			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T_2).ToPointer();
+			return 1;
+		}
+			// 0 signals a type mismatch, distinct from the -1 used on exceptions.
+			return 0;
+	}
+	catch (PyInterruptContextException)
+	{
+		// [Pyrthon Interrupt Context]
+		///[RET Type]:Boolean
+		return -1;
+	}
+	catch (Exception e)
+	{
+		ExchangeHost.ReportException(e);
+		///[RET Type]:Boolean
+		return -1;
+	}
+}
+
+//btp_method: Object as_T()
+public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+{
+	try
+	{
+		var this_obj = GenericMarshaler.ToNotNullInstance(arg_0);
+		// argOut_1 is written only on success, so callers must not read it when 0 comes back.
+		var obj_as_T = this_obj as __T2;
+		if (obj_as_T != null)
+		{
+			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T).ToPointer();
+			return 1;
+		}
+		return 0;
+	}
+	catch (PyInterruptContextException)
+	{
+		// [Pyrthon Interrupt Context]
+		///[RET Type]:NativeObject
+		return -1;
+	}
+	catch (Exception e)
+	{
+		ExchangeHost.ReportException(e);
+		///[RET Type]:NativeObject
+		return -1;
+	}
+}
+//btp_method: Boolean is_instanceof_T()
+public static int btp_IsAssignable(nint arg_0)
+{
+	// Exceptions here are not caught or reported.
+	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __T2))
+		return 0;
+	return 1;
+}
+//btp_method: Object reinterpret_as_Derived()
+public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+{
+	try
+	{
+		*argOut_1 = GenericMarshaler.FromObjInstance((__T2)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+		return 1;
+	}
+	catch (PyInterruptContextException)
+	{
+		// [Pyrthon Interrupt Context]
+		///[RET Type]:NativeObject
+		return 0;
+	}
+	catch (Exception e)
+	{
+		ExchangeHost.ReportException(e);
+		///[RET Type]:NativeObject
+		return 0;
+	}
+}
+
+//btp_method: Type get_static_type()
+public static unsafe int btp_TypeOf(void** argOut_0)
+{
+	try
+	{
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__T2)).ToPointer();
+		return 1;
+	}
+	catch (PyInterruptContextException)
+	{
+		// [Pyrthon Interrupt Context]
+		///[RET Type]:Type
+		return 0;
+	}
+	catch (Exception e)
+	{
+		ExchangeHost.ReportException(e);
+		///[RET Type]:Type
+		return 0;
+	}
+}
+}

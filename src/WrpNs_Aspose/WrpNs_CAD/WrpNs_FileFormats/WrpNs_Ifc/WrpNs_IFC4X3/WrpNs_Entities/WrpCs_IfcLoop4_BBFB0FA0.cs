@@ -1,0 +1,99 @@
+using System.Runtime.Versioning;
+using System;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+/// <summary>
+/// Wrapper functions for IfcLoop4X3. It has no property accessors, only construction and type
+/// helpers.
+/// </summary>
+public static class WrpCs_IfcLoop4_BBFB0FA0 {
+	/* Methods */
+	/* Public ControlBlock: Public */
+	public static System.IntPtr ctor_000_IfcLoop4X3() {
+		try {
+			return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcLoop4X3());
+		} catch (PyInterruptContextException ex_psharptopy_1) {
+			return new System.IntPtr(0);
+		} catch (Exception ex_) {
+			ExchangeHost.ReportException(ex_);
+			return new System.IntPtr(0);
+		}
+	}
+	
+	/* Public ControlBlock: Public */
+	public static unsafe System.Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1) {
+		try {
+			object obj_ = GenericMarshaler.ToVarInstance(arg_0);
+			// A null variant is treated as a successful cast and returns 1 with a null result.
+			if (obj_ == null) {
+				*argOut_1 = GenericMarshaler.FromObjInstance(obj_).ToPointer();
+				return 1;
+			}
+			if (obj_ is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcLoop4X3 cast_) {
+				*argOut_1 = GenericMarshaler.FromObjInstance(cast_).ToPointer();
+				return 1;
+			}
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (Exception ex_) {
+			ExchangeHost.ReportException(ex_);
+			return -1;
+		}
+	}
+	
+	/* Public ControlBlock: Public */
+	public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
+		try {
+			// Null is not accepted here because the handle is resolved with ToNotNullInstance.
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcLoop4X3 cast_) {
+				*argOut_1 = GenericMarshaler.FromObjInstance(cast_).ToPointer();
+				return 1;
+			}
+			return 0;
+		} catch (PyInterruptContextException) {
+			return -1;
+		} catch (Exception ex_) {
+			ExchangeHost.ReportException(ex_);
+			return -1;
+		}
+	}
+	
+	/* Public ControlBlock: Public */
+	public static System.Int32 btp_IsAssignable(System.IntPtr arg_0) {
+		// Exceptions are not caught in this method and are not reported to the host.
+		return GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcLoop4X3 ? 1 : 0;
+	}
+	
+	/* Public ControlBlock: Public */
+	public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1) {
+		try {
+			// A direct cast, so a mismatched type throws, is reported, and returns 0.
+			var self_un_ = (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcLoop4X3)GenericMarshaler.ToObjInstance(arg_0);
+			*argOut_1 = GenericMarshaler.FromObjInstance(self_un_).ToPointer();
+			return 1;
+		} catch (PyInterruptContextException) {
+			return 0;
+		} catch (Exception ex_) {
+			ExchangeHost.ReportException(ex_);
+			return 0;
+		}
+	}
+	
+	/* Public ControlBlock: Public */
+	public static unsafe System.Int32 btp_TypeOf(void** argOut_0) {
+		try {
+			*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcLoop4X3)).ToPointer();
+			return 1;
+		} catch (PyInterruptContextException) {
+			return 0;
+		} catch (Exception ex_) {
+			ExchangeHost.ReportException(ex_);
+			return 0;
+		}
+	}
+}
+}

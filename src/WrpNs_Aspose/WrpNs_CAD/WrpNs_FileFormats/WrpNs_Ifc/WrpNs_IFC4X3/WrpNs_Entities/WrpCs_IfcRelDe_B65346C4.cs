@@ -1,0 +1,214 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose;
+using Aspose.CAD;
+using Aspose.CAD.CompoundFiles;
+using Aspose.CAD.FileFormats.Ai;
+using Aspose.CAD.FileFormats.Bmp;
+using Aspose.CAD.FileFormats.Cad;
+using Aspose.CAD.FileFormats.Cad.CadObjects;
+using Aspose.CAD.FileFormats.Cgm;
+using Aspose.CAD.FileFormats.Collada;
+using Aspose.CAD.FileFormats.CorelDraw;
+using Aspose.CAD.FileFormats.Dgn;
+using Aspose.CAD.FileFormats.Drawing;
+using Aspose.CAD.FileFormats.Dwf;
+using Aspose.CAD.FileFormats.Dwf.Ecad;
+using Aspose.CAD.FileFormats.Dwf.Ewp;
+using Aspose.CAD.FileFormats.Dwf.Whip;
+using Aspose.CAD.FileFormats.Dxf;
+using Aspose.CAD.FileFormats.Dxf.Entities;
+using Aspose.CAD.FileFormats.Dxf.Helpers;
+using Aspose.CAD.FileFormats.Dxf.Tables;
+using Aspose.CAD.FileFormats.Dxf.Table;
+using Aspose.CAD.FileFormats.Eng;
+using Aspose.CAD.FileFormats.Gerber;
+using Aspose.CAD.FileFormats.Gerber.Entities;
+using Aspose.CAD.FileFormats.Gif;
+using Aspose.CAD.FileFormats.Iges;
+using Aspose.CAD.FileFormats.Ifc;
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.Resource;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Helpers;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using Aspose.CAD.FileFormats.Ifc.IFC4.Types.Resource;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Helpers;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.Resource;
+using Aspose.CAD.FileFormats.Ifc.StepParser;
+using Aspose.CAD.FileFormats.Jpeg;
+using Aspose.CAD.FileFormats.Jpeg2000;
+using Aspose.CAD.FileFormats.MicrosoftVisio;
+using Aspose.CAD.FileFormats.Obj;
+using Aspose.CAD.FileFormats.Obj.TransformationsHelpers;
+using Aspose.CAD.FileFormats.Opengl;
+using Aspose.CAD.FileFormats.Osm;
+using Aspose.CAD.FileFormats.Png;
+using Aspose.CAD.FileFormats.Psd;
+using Aspose.CAD.FileFormats.Psd.ColorModes;
+using Aspose.CAD.FileFormats.Psd.Layers;
+using Aspose.CAD.FileFormats.Psd.Layers.FillLayers;
+using Aspose.CAD.FileFormats.Psd.Layers.LayerResources;
+using Aspose.CAD.FileFormats.Psd.Layers.LayerResources.Serializers;
+using Aspose.CAD.FileFormats.Stl;
+using Aspose.CAD.FileFormats.Svg;
+using Aspose.CAD.FileFormats.Tga;
+using Aspose.CAD.FileFormats.Tiff;
+using Aspose.CAD.FileFormats.Tiff.Abstractions;
+using Aspose.CAD.FileFormats.Tiff.TiffFrameHandler;
+using Aspose.CAD.FileFormats.Tiff.Utils;
+using Aspose.CAD.FileFormats.Wmf;
+using Aspose.CAD.FileFormats.Wmf.LowLevel.Enums;
+using Aspose.CAD.Interfaces;
+using Aspose.CAD.IO;
+using Aspose.CAD.ImageOptions;
+using Aspose.CAD.LoadOptions;
+using Aspose.CAD.M3d.Camera;
+using Aspose.CAD.M3d.Construction;
+using Aspose.CAD.M3d.Light;
+using Aspose.CAD.M3d.Material;
+using Aspose.CAD.M3d.Texture;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+	/// <summary>
+	/// Cast and type-query entry points for IfcRelDecomposes4X3; this class has no constructor or
+	/// property accessors.
+	/// </summary>
+	public static class WrpCs_IfcRelDe_B65346C4
+	{
+		/// <summary>
+		/// Returns 1 when a handle was written, 0 when the value is not IfcRelDecomposes4X3 and -1
+		/// on an error.
+		/// </summary>
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				// <arg id="0" aspectRef="argRef[0]" typeKind="native" managedType="Object" index_in="arg_0.inType" arraylevel="0" direction="in">
+				Object argRef_0 = (Object)GenericMarshaler.ToVarInstance(arg_0);
+				// <arg id="1" aspectRef="argOut_1[0]" typeKind="object" managedType="IfcRelDecomposes4X3" arraylevel="0" direction="out" name="">
+
+				if (argRef_0 == null)
+				{
+					// A null input counts as a successful cast and yields null.
+					argOut_1[0] = GenericMarshaler.FromObjInstance(argRef_0).ToPointer();
+					return 1;
+				}
+
+				// Any subtype of IfcRelDecomposes4X3 also matches this pattern test.
+				if (argRef_0 is IfcRelDecomposes4X3 v)
+				{
+					argOut_1[0] = GenericMarshaler.FromObjInstance(v).ToPointer();
+					return 1;
+				}
+
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// A null handle is rejected through ToNotNullInstance, and a wrong type returns 0.
+		/// </summary>
+		public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+		{
+			try
+			{
+				// <arg id="0" aspectRef="argRef[0]" typeKind="object" managedType="IfcRelDecomposes4X3" index="arg_0.inType" arraylevel="0" direction="in">
+				IfcRelDecomposes4X3 argRef_0 = GenericMarshaler.ToNotNullInstance(arg_0) as IfcRelDecomposes4X3;
+				// <arg id="1" aspectRef="argOut_1[0]" typeKind="object" managedType="IfcRelDecomposes4X3" arraylevel="0" direction="out" name="">
+
+				if (argRef_0 != null)
+				{
+					argOut_1[0] = GenericMarshaler.FromObjInstance(argRef_0).ToPointer();
+					return 1;
+				}
+
+				return 0;
+			}
+			catch (PyInterruptContextException)
+			{
+				return -1;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return -1;
+			}
+		}
+
+		/// <summary>
+		/// Not guarded, so an exception from marshaling reaches the caller without being reported.
+		/// </summary>
+		public static int btp_IsAssignable(nint arg_0)
+		{
+			object instance = GenericMarshaler.ToNotNullInstance(arg_0);
+			if (!(instance is IfcRelDecomposes4X3))
+				return 0;
+
+			return 1;
+		}
+
+
+		/// <summary>
+		/// The hard cast means a mismatch is reported and 0 is returned.
+		/// </summary>
+		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+		{
+			try
+			{
+				// <arg id="0" aspectRef="argRef[0]" typeKind="object" managedType="IfcRelDecomposes4X3" index="arg_0.inType" arraylevel="0" direction="in">
+				IfcRelDecomposes4X3 argRef_0 = (IfcRelDecomposes4X3)GenericMarshaler.ToObjInstance(arg_0);
+				// <arg id="1" aspectRef="argOut_1[0]" typeKind="object" managedType="IfcRelDecomposes4X3" arraylevel="0" direction="out" name="">
+
+				argOut_1[0] = GenericMarshaler.FromObjInstance(argRef_0).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return 0;
+			}
+		}
+
+
+		/// <summary>
+		/// Writes the managed Type for IfcRelDecomposes4X3 and returns 1.
+		/// </summary>
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+			try
+			{
+				// <arg id="0" aspectRef="argOut_0[0]" typeKind="object" managedType="Type" arraylevel="0" direction="out" name="">
+				// <ret aspectRef="result">
+				argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(IfcRelDecomposes4X3)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException)
+			{
+				return 0;
+			}
+			catch (Exception __ex)
+			{
+				ExchangeHost.ReportException(__ex);
+				return 0;
+			}
+		}
+	}
+}

@@ -1,0 +1,208 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+    using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+    using Aspose.WrpGen.Interop;
+    
+    
+    /// <summary>
+    /// Native entry points for IfcSanitaryTerminalType4X3. Every method catches exceptions so none
+    /// cross into the Python host; failures come back as a sentinel return value.
+    /// </summary>
+    public static class WrpCs_IfcSanit_80C17006
+    {
+        /// <summary>
+        /// Returns a handle to a new instance, or 0 after an interrupt or a reported exception.
+        /// </summary>
+        public static unsafe nint ctor_000_IfcSanitaryTerminalType4X3()
+        {
+            try
+            {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3());
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch (global::System.Exception wrp_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// An unset nullable is returned as 0 with the flag cleared, so the host must check
+        /// argResHasValue to tell an unset value from an enum member whose value is 0.
+        /// </summary>
+        public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue)
+        {
+            try
+            {
+                // Any failure here, including a handle that is not this type, is reported and the
+                // method returns 0; in that case the flag has not been written.
+                var v_0 = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                *argResHasValue = v_0.HasValue ? 1 : 0;
+                int v_1 = 0;
+                if (v_0.HasValue)
+                {
+                    v_1 = (int)v_0.Value;
+                }
+                return v_1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch (global::System.Exception wrp_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// argHasValue_0 of 0 clears the property; any other value stores arg_0 as the enum.
+        /// </summary>
+        public static unsafe void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0)
+        {
+            try
+            {
+                System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSanitaryTerminalTypeEnum4X3> value_0;
+                value_0 = default(System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSanitaryTerminalTypeEnum4X3>);
+                if (argHasValue_0 != 0)
+                {
+                    // The cast does not check range, so an int that matches no defined member is
+                    // stored unchanged.
+                    value_0 = new System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSanitaryTerminalTypeEnum4X3>((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSanitaryTerminalTypeEnum4X3)arg_0);
+                }
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = value_0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException )
+            {
+            }
+            catch (global::System.Exception wrp_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+            }
+        }
+        
+        /// <summary>
+        /// Returns 1 when an output was written, 0 when the value is not of this type, and -1 on an
+        /// interrupt or a reported exception.
+        /// </summary>
+        public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object v_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                // Null is accepted as a successful cast and written out as null, unlike
+                // btp_CastAs, which requires a non-null instance.
+                if (v_0 == null)
+                {
+                    *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(v_0)).ToPointer();
+                    return 1;
+                }
+                Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3 v_1 = v_0 as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3;
+                if (v_1 is not null)
+                {
+                    *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(v_1)).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch (global::System.Exception wrp_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// Uses the same 1, 0 and -1 results as btp_CastTo, but the input must be a non-null
+        /// handle.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3 v_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3;
+                if (v_0 is not null)
+                {
+                    *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(v_0)).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException )
+            {
+                return -1;
+            }
+            catch (global::System.Exception wrp_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+                return -1;
+            }
+        }
+        
+        /// <summary>
+        /// This method has no try block, so an exception thrown while resolving the handle is not
+        /// reported here.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3))
+            {
+                return 0;
+            }
+            return 1;
+        }
+        
+        /// <summary>
+        /// This cast is unchecked: an object of another type throws, and the error is reported with
+        /// a result of 0 rather than 1.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch (global::System.Exception wrp_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Writes the managed Type object for this entity, which the host uses to identify it.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSanitaryTerminalType4X3))).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException )
+            {
+                return 0;
+            }
+            catch (global::System.Exception wrp_exc)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(wrp_exc);
+                return 0;
+            }
+        }
+        
+    }
+}

@@ -1,0 +1,28 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+    using System;
+    using System.Numerics;
+    using Aspose.WrpGen.Interop;
+
+    public static partial class WrpCs_IfcSegme_A967ED52
+    {
+        /// <summary>
+        /// Replaces the end point. The value handle must resolve to an IfcPlacement4X3, or the cast
+        /// throws and the error is reported.
+        /// </summary>
+        public static void set_EndPoint(nint arg_self, nint arg_0)
+        {
+            try
+            {
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSegmentedReferenceCurve4X3)GenericMarshaler.ToObjInstance(arg_self)).EndPoint = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlacement4X3)GenericMarshaler.ToObjInstance(arg_0);
+            }
+            catch (PyInterruptContextException pyInterruptContextException) 
+            {
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+    using System;
+    using System.Numerics;
+    using Aspose.WrpGen.Interop;
+
+    public static partial class WrpCs_IfcSenso_094CC8F0
+    {
+        /// <summary>
+        /// Returns a handle to the System.Type of IfcSensor4X3, which the host can use for type
+        /// comparisons.
+        /// </summary>
+        public static unsafe Int32 btp_TypeOf(void ** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSensor4X3)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException pyInterruptContextException) 
+            {
+                return 0;
+            }
+            catch (Exception ex) 
+            {
+                ExchangeHost.ReportException(ex);
+                return 0;
+            }
+        }
+    }
+}

@@ -1,0 +1,191 @@
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
+{
+
+    /// <summary>
+    /// Native entry points for the track element type entity; the enum is the same one the track
+    /// element uses.
+    /// </summary>
+    public static class WrpCs_IfcTrack_5E7B713D
+    {
+        public static global::System.IntPtr ctor_000_IfcTrackElementType4X3()
+        {
+            try
+            {
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3());
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+            }
+            catch (global::System.Exception e__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e__);
+            }
+            return default;
+        }
+
+
+        /// <summary>
+        /// The enum is split into a has-value flag and an int; a result of 0 means nothing unless
+        /// the flag is 1.
+        /// </summary>
+        public static unsafe int get_PredefinedType(global::System.IntPtr arg_self, int* argResHasValue)
+        {
+            try
+            {
+                global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTrackElementTypeEnum4X3> var_res__ = (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType);
+                (*argResHasValue) = (var_res__.HasValue ? 1 : 0);
+                // Zero is the placeholder for an absent value and may collide with a real member.
+                int typed_res__ = (int)(default);
+                if (var_res__.HasValue)
+                {
+                    typed_res__ = (int)(var_res__.Value);
+                }
+                return typed_res__;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+            }
+            catch (global::System.Exception e__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e__);
+            }
+            // After an error the flag output is left unwritten.
+            return default;
+        }
+
+
+        /// <summary>
+        /// A zero argHasValue_0 sets the property to null, whatever arg_0 holds.
+        /// </summary>
+        public static void set_PredefinedType(global::System.IntPtr arg_self, int argHasValue_0, int arg_0)
+        {
+            try
+            {
+                global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTrackElementTypeEnum4X3> local_1;
+                local_1 = default;
+                if ((argHasValue_0 != 0))
+                {
+                    // No check that arg_0 names a defined member; any int is stored.
+                    local_1 = new global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTrackElementTypeEnum4X3>(((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTrackElementTypeEnum4X3)arg_0));
+                }
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = local_1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+            }
+            catch (global::System.Exception e__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e__);
+            }
+        }
+
+
+        /// <summary>
+        /// Returns 1 when the value is null or of this type, 0 on a mismatch, and -1 on an
+        /// interrupt or error.
+        /// </summary>
+        public static unsafe int btp_CastTo(global::Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                object var_res__ = (global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0));
+                if ((var_res__) == null)
+                {
+                    (*argOut_1) = ((global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_res__)).ToPointer());
+                    return 1;
+                }
+                else if (var_res__ is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3 typed_res__)
+                {
+                    (*argOut_1) = ((global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed_res__)).ToPointer());
+                    return 1;
+                }
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e__);
+                return -1;
+            }
+            return 0;
+        }
+
+
+        /// <summary>
+        /// Rejects null through ToNotNullInstance, so only a real instance of this type gives 1.
+        /// </summary>
+        public static unsafe int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                if (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3 typed_res__))
+                {
+                    (*argOut_1) = ((global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typed_res__)).ToPointer());
+                    return 1;
+                }
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e__);
+                return -1;
+            }
+            return 0;
+        }
+
+
+        /// <summary>
+        /// Not wrapped in try, so failures propagate to the caller.
+        /// </summary>
+        public static int btp_IsAssignable(global::System.IntPtr arg_0)
+        {
+            return (((global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0)) is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3) ? 1 : 0);
+        }
+
+
+        /// <summary>
+        /// The hard cast reports a type mismatch as an exception and returns 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1)
+        {
+            try
+            {
+                (*argOut_1) = ((global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)))).ToPointer());
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+            }
+            catch (global::System.Exception e__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e__);
+            }
+            return 0;
+        }
+
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                (*argOut_0) = ((global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrackElementType4X3))).ToPointer());
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+            }
+            catch (global::System.Exception e__)
+            {
+                global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e__);
+            }
+            return 0;
+        }
+    }
+}

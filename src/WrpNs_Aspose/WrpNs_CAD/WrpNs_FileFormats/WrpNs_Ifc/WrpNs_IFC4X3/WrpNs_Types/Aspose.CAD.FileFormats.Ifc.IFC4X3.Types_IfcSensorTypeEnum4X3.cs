@@ -1,0 +1,162 @@
+using Aspose.WrpGen.Interop;
+using System;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+
+#pragma warning disable 1591
+#pragma warning disable 105
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
+{
+    /// <summary>
+    /// Entry points that move IfcSensorTypeEnum4X3 across the boundary as its underlying int.
+    /// </summary>
+    public static class WrpCs_IfcSenso_7C724FB3
+    {
+        /// <summary>
+        /// A null variant fails the pattern match and gives 0, unlike the class wrappers, which
+        /// accept null.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
+
+                // The boxed enum is unboxed and written as its int value.
+                if (obj is IfcSensorTypeEnum4X3 enumVal)
+                {
+                    *argOut_1 = (int)enumVal;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex__wl)
+            {
+                ExchangeHost.ReportException(ex__wl);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                IfcSensorTypeEnum4X3 enumVal;
+
+                // The handle has to refer to a boxed IfcSensorTypeEnum4X3; a boxed int does not
+                // match.
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcSensorTypeEnum4X3 enumObj)
+                {
+                    enumVal = enumObj;
+                    *argOut_1 = (int)enumVal;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex__ol)
+            {
+                ExchangeHost.ReportException(ex__ol);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            // Nothing is caught, so a failure while resolving the handle escapes to the caller.
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcSensorTypeEnum4X3) ? 1 : 0;
+        }
+
+        /// <summary>
+        /// The unboxing cast throws on a null or mismatched object, and that case is reported with
+        /// 0.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)(IfcSensorTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__zn)
+            {
+                ExchangeHost.ReportException(ex__zn);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Any int is accepted. A value outside the defined members is still boxed as the enum
+        /// type.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((IfcSensorTypeEnum4X3)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__qb)
+            {
+                ExchangeHost.ReportException(ex__qb);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcSensorTypeEnum4X3)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__qb)
+            {
+                ExchangeHost.ReportException(ex__qb);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The int is boxed as the enum first, so the type returned is the enum type, not Int32.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IfcSensorTypeEnum4X3)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__pi)
+            {
+                ExchangeHost.ReportException(ex__pi);
+                return 0;
+            }
+        }
+    }
+}

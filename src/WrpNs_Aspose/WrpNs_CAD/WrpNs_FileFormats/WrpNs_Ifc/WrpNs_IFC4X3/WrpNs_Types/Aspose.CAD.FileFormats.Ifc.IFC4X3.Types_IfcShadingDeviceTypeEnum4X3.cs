@@ -1,0 +1,162 @@
+using Aspose.WrpGen.Interop;
+using System;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+
+#pragma warning disable 1591
+#pragma warning disable 105
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
+{
+    /// <summary>
+    /// Entry points that move IfcShadingDeviceTypeEnum4X3 across the boundary as its underlying
+    /// int.
+    /// </summary>
+    public static class WrpCs_IfcShadi_D40285F4
+    {
+        /// <summary>
+        /// Returns 1 on a match, 0 on null or another type, and -1 on an exception. Null is not
+        /// accepted here, unlike the class wrappers.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
+
+                if (obj is IfcShadingDeviceTypeEnum4X3 enumVal)
+                {
+                    *argOut_1 = (int)enumVal;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex__wl)
+            {
+                ExchangeHost.ReportException(ex__wl);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                IfcShadingDeviceTypeEnum4X3 enumVal;
+
+                // Only a boxed IfcShadingDeviceTypeEnum4X3 matches. For example, a boxed int 3
+                // gives 0.
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcShadingDeviceTypeEnum4X3 enumObj)
+                {
+                    enumVal = enumObj;
+                    *argOut_1 = (int)enumVal;
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception ex__ol)
+            {
+                ExchangeHost.ReportException(ex__ol);
+                return -1;
+            }
+        }
+
+        public static int btp_IsAssignable(nint arg_0)
+        {
+            // Nothing is caught here, so a resolution failure reaches the caller.
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcShadingDeviceTypeEnum4X3) ? 1 : 0;
+        }
+
+        /// <summary>
+        /// A strict unboxing cast. A mismatch is reported and gives 0, while CastAs would give 0
+        /// silently.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int)(IfcShadingDeviceTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__zn)
+            {
+                ExchangeHost.ReportException(ex__zn);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// No range check is made, so an int outside the defined members still comes back as a
+        /// boxed enum.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((IfcShadingDeviceTypeEnum4X3)arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__qb)
+            {
+                ExchangeHost.ReportException(ex__qb);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcShadingDeviceTypeEnum4X3)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__qb)
+            {
+                ExchangeHost.ReportException(ex__qb);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// The int is boxed as the enum before GetType, so the result is the enum type.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IfcShadingDeviceTypeEnum4X3)arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception ex__pi)
+            {
+                ExchangeHost.ReportException(ex__pi);
+                return 0;
+            }
+        }
+    }
+}

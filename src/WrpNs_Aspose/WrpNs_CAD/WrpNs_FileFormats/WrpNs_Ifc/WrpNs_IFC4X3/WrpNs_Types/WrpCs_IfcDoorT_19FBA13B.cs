@@ -1,0 +1,152 @@
+using System;
+using Aspose.WrpGen.Interop;
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
+{
+    /// <summary>
+    /// Status convention: 1 match, 0 mismatch, -1 error for casts; other methods return 1 or 0.
+    /// </summary>
+    public static class WrpCs_IfcDoorT_19FBA13B
+    {
+        /// <summary>
+        /// Null or another type leaves the output unwritten and returns 0.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
+        {
+            try
+            {
+                object var_obj = GenericMarshaler.ToVarInstance(arg_0);
+                if (var_obj is IfcDoorTypeOperationEnum4X3 var_this)
+                {
+                    *argOut_1 = (int) var_this;
+                    return 1;
+                }
+                else return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                // Interrupts are not reported again; -1 alone signals them.
+                return -1;
+            }
+            catch (Exception exc_val)
+            {
+                ExchangeHost.ReportException(exc_val);
+                return -1;
+            }
+        }
+
+        public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                var var_obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if (var_obj is IfcDoorTypeOperationEnum4X3 var_this)
+                {
+                    *argOut_1 = (int) var_this;
+                    return 1;
+                }
+                else return 0;
+            }
+            catch (PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (Exception exc_val)
+            {
+                ExchangeHost.ReportException(exc_val);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Not wrapped in try, so conversion errors reach the host as exceptions.
+        /// </summary>
+        public static int btp_IsAssignable(IntPtr arg_0)
+        {
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IfcDoorTypeOperationEnum4X3 ? 1 : 0;
+        }
+
+        /// <summary>
+        /// A wrong type throws on the unboxing cast; the exception is reported and 0 returned.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
+        {
+            try
+            {
+                *argOut_1 = (int) (IfcDoorTypeOperationEnum4X3) GenericMarshaler.ToObjInstance(arg_0);
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_val)
+            {
+                ExchangeHost.ReportException(exc_val);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Casting an int to an enum never validates it, so out-of-range ints are boxed as they
+        /// are.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance((object) (IfcDoorTypeOperationEnum4X3) arg_self).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_val)
+            {
+                ExchangeHost.ReportException(exc_val);
+                return 0;
+            }
+        }
+
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDoorTypeOperationEnum4X3)).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_val)
+            {
+                ExchangeHost.ReportException(exc_val);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Boxing before GetType yields the enum type instead of int.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(((object) (IfcDoorTypeOperationEnum4X3) arg_self).GetType()).ToPointer();
+                return 1;
+            }
+            catch (PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (Exception exc_val)
+            {
+                ExchangeHost.ReportException(exc_val);
+                return 0;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,136 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
+using std = global::System;
+using stdc = global::System.Collections;
+using stdcg = global::System.Collections.Generic;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Interop.CSharpInterop;
+using Aspose.Gc.System;
+using __dummy_ns1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+
+/// <summary>
+/// Creation and type-check entry points for IfcMeasureValue4X3; there is no value accessor.
+/// </summary>
+public static class WrpCs_IfcMeasu_62996FCB
+{
+    #region constructors
+
+    /// <summary>
+    /// Returns zero when construction throws; the exception goes to the host.
+    /// </summary>
+    public static nint ctor_000_IfcMeasureValue4X3(
+        )
+    {
+        try
+        {
+            var __result = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMeasureValue4X3(
+                );
+
+            // interop out
+            return GenericMarshaler.FromNotNullInstance(__result);
+        }
+        catch (PyInterruptContextException) { return new nint(0); }        // pass interrupt from python
+        catch(std::Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
+    }
+
+    #endregion
+
+    #region type metadata
+
+    /// <summary>
+    /// Returns 1 for a match or null, 0 for a mismatch and -1 on an exception.
+    /// </summary>
+    public static unsafe int btp_CastTo(
+        VariantArg* arg_0,
+        void **argOut_1
+        )
+    {
+        try
+        {
+            var __input_obj = GenericMarshaler.ToVarInstance(arg_0);
+
+            // A null input is accepted as a valid cast result.
+            if( __input_obj is null )
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(__input_obj).ToPointer();
+                return 1;
+            }
+            if(__input_obj is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMeasureValue4X3 __as_type)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(__as_type).ToPointer();
+                return 1;
+            }
+
+            else return 0 /*false*/;
+        }
+        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
+        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+    }
+
+    /// <summary>
+    /// Works on a handle and does not accept null; it yields 1, 0 or -1.
+    /// </summary>
+    public static unsafe int btp_CastAs(
+        nint arg_0,
+        void **argOut_1
+    )
+    {
+        try
+        {
+            var __input_obj = GenericMarshaler.ToNotNullInstance(arg_0);
+            if (__input_obj is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMeasureValue4X3 __as_type)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(__as_type).ToPointer();
+                return 1;
+            }
+
+            else return 0 /*false*/;
+        }
+        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
+        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+    }
+
+    /// <summary>
+    /// Without a try block, exceptions propagate to the caller.
+    /// </summary>
+    public static int btp_IsAssignable(
+        nint arg_0
+    )
+    {
+        var __input_obj = GenericMarshaler.ToNotNullInstance(arg_0);
+        return (__input_obj is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMeasureValue4X3) ? 1 : 0;
+    }
+
+
+    /// <summary>
+    /// Any failure, including a type mismatch, returns 0.
+    /// </summary>
+    public static unsafe int btp_ReInterpretObj(
+        nint arg_0,
+        void **argOut_1 )
+    {
+        try
+        {
+            var __input_obj = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMeasureValue4X3) GenericMarshaler.ToObjInstance(arg_0);
+
+            *argOut_1 = GenericMarshaler.FromObjInstance(__input_obj).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
+        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+    }
+
+    public static unsafe int btp_TypeOf(
+        void** argOut_0 )
+    {
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMeasureValue4X3)).ToPointer();
+            return  1;
+        }
+        catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
+        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+    }
+
+
+    #endregion
+}

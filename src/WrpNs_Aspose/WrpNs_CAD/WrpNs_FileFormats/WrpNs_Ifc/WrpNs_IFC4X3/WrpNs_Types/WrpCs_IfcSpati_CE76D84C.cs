@@ -1,0 +1,182 @@
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Aspose.WrpGen.Interop;
+    using Aspose.WrpGen.Interop.PyInteropMarshaler;
+    using SysDiag = System.Diagnostics;
+    
+    /// <summary>
+    /// Exports for IfcSpatialZoneTypeEnum4X3. Enum values cross as Int32, and the return codes
+    /// match the other enum wrappers.
+    /// </summary>
+    public static class WrpCs_IfcSpati_CE76D84C
+    {
+        [SysDiag::DebuggerStepThroughAttribute()]
+        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [ComVisibleAttribute(true)]
+        public static unsafe System.Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, System.Int32* argOut_1)
+        {
+            try
+            {
+                System.Object inst = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                // Only the exact boxed enum type matches; null returns 0.
+                if (inst is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)
+                {
+                    Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3 ifcSpatialZoneTypeEnum = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)(inst));
+                    (*argOut_1) = (System.Int32)(ifcSpatialZoneTypeEnum);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception theException)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(theException);
+                return -1;
+            }
+        }
+        
+        [SysDiag::DebuggerStepThroughAttribute()]
+        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [ComVisibleAttribute(true)]
+        public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, System.Int32* argOut_1)
+        {
+            try
+            {
+                // A null handle goes to the exception path and returns -1.
+                System.Object inst = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3 ifcSpatialZoneTypeEnum;
+                if (inst is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)
+                {
+                    ifcSpatialZoneTypeEnum = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)(inst));
+                    (*argOut_1) = (System.Int32)(ifcSpatialZoneTypeEnum);
+                    return 1;
+                }
+
+                return 0;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (System.Exception theException)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(theException);
+                return -1;
+            }
+        }
+        
+        [SysDiag::DebuggerStepThroughAttribute()]
+        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [ComVisibleAttribute(true)]
+        public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
+        {
+            // Unguarded; exceptions escape without being reported.
+            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3))
+            {
+                return 0;
+            }
+            else
+            {
+                return 1;
+            }
+        }
+        
+        [SysDiag::DebuggerStepThroughAttribute()]
+        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [ComVisibleAttribute(true)]
+        public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, System.Int32* argOut_1)
+        {
+            // Unboxing another type throws; that is reported and 0 is returned.
+            try
+            {
+                (*argOut_1) = (System.Int32)((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0));
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception theException)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(theException);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// Boxes any integer, even one that matches no defined member.
+        /// </summary>
+        [SysDiag::DebuggerStepThroughAttribute()]
+        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [ComVisibleAttribute(true)]
+        public static unsafe System.Int32 btp_AsUniEnum(System.Int32 arg_self, void** argOut_0)
+        {
+            try
+            {
+                (*argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((System.Object)((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)(arg_self)))).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception theException)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(theException);
+                return 0;
+            }
+        }
+        
+        [SysDiag::DebuggerStepThroughAttribute()]
+        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [ComVisibleAttribute(true)]
+        public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                (*argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception theException)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(theException);
+                return 0;
+            }
+        }
+        
+        /// <summary>
+        /// The type result is fixed to this enum, whatever the value of arg_self.
+        /// </summary>
+        [SysDiag::DebuggerStepThroughAttribute()]
+        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [ComVisibleAttribute(true)]
+        public static unsafe System.Int32 btp_GetType(System.Int32 arg_self, void** argOut_0)
+        {
+            try
+            {
+                (*argOut_0) = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((System.Object)((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpatialZoneTypeEnum4X3)(arg_self))).GetType())).ToPointer();
+                return 1;
+            }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (System.Exception theException)
+            {
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(theException);
+                return 0;
+            }
+        }
+    }
+}

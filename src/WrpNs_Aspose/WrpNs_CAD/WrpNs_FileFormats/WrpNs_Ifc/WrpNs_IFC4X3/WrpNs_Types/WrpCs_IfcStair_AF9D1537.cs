@@ -1,0 +1,139 @@
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types {
+    /// <summary>Enum IfcStairTypeEnum4X3 native wrapper</summary>
+    public static class WrpCs_IfcStair_AF9D1537 {
+        #region Overrides for TypedEnumMarshaler
+        /// <summary>
+        /// Converts a host variant to this enum, returning 1 on a match, 0 when the value is some
+        /// other type and -1 when an exception was thrown.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1) {
+            try {
+                // Transform VARIANT into managed
+                object a = GenericMarshaler.ToVarInstance(arg_0);
+
+                // Cast managed object into C# enum
+                if (a is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3 v) {
+                    *argOut_1 = (int)v;
+                    return 1;
+                }
+
+                // A non-matching value is not an error, so nothing is reported and the output slot
+                // is left unwritten.
+                return 0;
+            } catch (PyInterruptContextException) {
+                // An interrupt from the host is passed back as -1 without being reported as an
+                // exception.
+                return -1;
+            } catch (global::System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Same three-way result as btp_CastTo, but starts from a native handle that must resolve
+        /// to a non-null instance.
+        /// </summary>
+        public static unsafe int btp_CastAs(nint arg_0, int* argOut_1) {
+            try {
+                // Transform native pointer into managed instance
+                var instance = arg_0.ToNotNullInstance();
+
+                // Cast managed object into C# enum
+                if (instance is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3 value) {
+                    *argOut_1 = (int)value;
+                    return 1;
+                }
+
+                return 0;
+            } catch (PyInterruptContextException) {
+                return -1;
+            } catch (global::System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return -1;
+            }
+        }
+
+        /// <summary>
+        /// Returns 1 only when the handle resolves to this enum type; unlike the other members it
+        /// has no try block, so a failure in resolving the handle is not reported here.
+        /// </summary>
+        public static int btp_IsAssignable(nint arg_0) {
+            var instance = arg_0.ToNotNullInstance();
+
+            if (!(instance is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3)) {
+                return 0;
+            }
+
+            return 1;
+        }
+
+        /// <summary>
+        /// Unlike the casts, this assumes the type already matches, so a wrong type throws, is
+        /// reported and gives 0 rather than the cast-failure result.
+        /// </summary>
+        public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
+            try {
+                *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3)arg_0.ToObjInstance();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (global::System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Boxes the raw integer as this enum for the host; values outside the named members are
+        /// still boxed unchanged.
+        /// </summary>
+        public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0) {
+            try {
+                *argOut_0 = ((object)(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3)arg_self).FromObjInstance().ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (global::System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        #endregion
+
+        #region Overrides for UserTypeMarshaler
+        /// <summary>
+        /// Hands the host the type object of this enum so it can identify values of this type.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0) {
+            try {
+                *argOut_0 = typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3).FromObjInstance().ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (global::System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Casts the raw integer to the enum and returns its runtime type, which matches what
+        /// btp_TypeOf returns.
+        /// </summary>
+        public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
+            try {
+                *argOut_0 = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3)arg_self).GetType().FromObjInstance().ToPointer();
+                return 1;
+            } catch (PyInterruptContextException) {
+                return 0;
+            } catch (global::System.Exception e) {
+                ExchangeHost.ReportException(e);
+                return 0;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,149 @@
+using System;
+using System.IO.Compression;
+using System.Diagnostics.CodeAnalysis;
+using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Interop.ActiveX;
+using Aspose.WrpGen.Interop.ActiveX.Advanced;
+using Aspose.WrpGen.Interop.ActiveX.BStr;
+using DotNetApi = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using DotNetApiEx = WrpCs_Aspose.Utils.DotNetApiEx;
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
+{
+  #region Class WrpCs_IfcValue_9A290D52
+  
+  public static partial class WrpCs_IfcValue_9A290D52
+  {
+    /// <summary>
+    /// Creates a new IfcValue4X3 for the host; returns 0 when construction fails.
+    /// </summary>
+    public static nint ctor_000_IfcValue4X3()
+    {
+      try
+      {
+        return new DotNetApi.IfcValue4X3().ToNotNullPyObjPointer();
+      }
+      catch(PyInterruptContextException)
+      {
+        return (nint)0;
+      }
+      catch(Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return (nint)0;
+      }
+    }
+    
+    
+    /*Checks whether type cast operation for wrapped .NET value object is valid and returns new wrapper for the same value*/
+    public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+    {
+      try
+      {
+        object varobj = arg_0->ToVarInstance();
+        // A null variant counts as a successful cast and writes a wrapper for null, so a result of
+        // 1 does not mean the output is non-null.
+        if (varobj == null)
+        {
+          *argOut_1 = varobj.ToObjInstance().ToPointer();
+          return 1;
+        }
+        // Uses "as" so a value of another type gives 0 rather than throwing.
+        DotNetApi.IfcValue4X3 casted_varobj = varobj as DotNetApi.IfcValue4X3;
+        if (casted_varobj != null)
+        {
+          *argOut_1 = casted_varobj.ToObjInstance().ToPointer();
+          return 1;
+        }
+        return 0;
+      }
+      catch(PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch(Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
+    }
+    
+    /*Checks whether type cast operation for wrapped .NET reference object is valid and returns new wrapper for the same instance*/
+    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
+    {
+      try
+      {
+        // A null handle is rejected before the type test and ends in the -1 path.
+        DotNetApi.IfcValue4X3 casted_objarg = arg_0.ToNotNullInstance() as DotNetApi.IfcValue4X3;
+        if (casted_objarg != null)
+        {
+          *argOut_1 = casted_objarg.ToObjInstance().ToPointer();
+          return 1;
+        }
+        return 0;
+      }
+      catch(PyInterruptContextException)
+      {
+        return -1;
+      }
+      catch(Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return -1;
+      }
+    }
+    
+    /*Checks whether wrapped .NET instance implements specified interface*/
+    public static int btp_IsAssignable(nint arg_0)
+    {
+      // Not wrapped in try/catch, so any exception from ToNotNullInstance goes straight to the
+      // native caller.
+      if (!(arg_0.ToNotNullInstance() is DotNetApi.IfcValue4X3))
+      {
+        return 0;
+      }
+      return 1;
+    }
+    
+    /*Checks whether wrapped .NET instance supports specified interface and returns wrapped instance if it does*/
+    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+    {
+      // The direct cast throws when the type does not match, so a mismatch returns 0.
+      try
+      {
+        *argOut_1 = ((DotNetApi.IfcValue4X3)arg_0.ToObjInstance()).ToObjInstance().ToPointer();
+        return 1;
+      }
+      catch(PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch(Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return 0;
+      }
+    }
+    
+    public unsafe static int btp_TypeOf(void** argOut_0)
+    {
+      try
+      {
+        *argOut_0 = typeof(DotNetApi.IfcValue4X3).ToObjInstance().ToPointer();
+        return 1;
+      }
+      catch(PyInterruptContextException)
+      {
+        return 0;
+      }
+      catch(Exception exc)
+      {
+        ExchangeHost.ReportException(exc);
+        return 0;
+      }
+    }
+    
+  }
+  
+  #endregion
+  
+}

@@ -1,0 +1,122 @@
+extern alias Ns_Aspose_CAD_v23_10_0;
+
+using System;
+using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter;
+using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.FileFormats.Iges.Drawables;
+using Ns_Aspose_CAD_v23_10_0::Aspose.PyGC;
+using Ns_Aspose_CAD_v23_10_0::System;
+using Ns_Aspose_CAD_v23_10_0::System.Collections;
+using Ns_Aspose_CAD_v23_10_0::System.Collections.Generic;
+using Ns_Aspose_CAD_v23_10_0::System.Drawing;
+using Ns_Aspose_CAD_v23_10_0::System.Globalization;
+using Ns_Aspose_CAD_v23_10_0::System.IO;
+using Ns_Aspose_CAD_v23_10_0::System.Text;
+using Ns_Aspose_CAD_v23_10_0::System.Text.RegularExpressions;
+using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Generic;
+using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Interop;
+
+#pragma warning disable 1591
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_Drawables
+{
+    /// <summary>
+    /// Type-test helpers for IPolygon. They follow the same 1/0/-1 result conventions as the other
+    /// drawable bridges.
+    /// </summary>
+    public static class WrpCs_IPolygon_7C373E5E
+    {
+    
+        /// <summary>
+        /// A null value counts as a successful cast and yields the marshaled form of null.
+        /// </summary>
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var op = GenericMarshaler.ToVarInstance(arg_0);
+                if (op == null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(op).ToPointer();
+                    return 1;
+                }
+                var val = op as IPolygon;
+                if (val is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e1024)
+            {
+                ExchangeHost.ReportException(e1024);
+                return -1;
+            }
+        }
+    
+        /// <summary>
+        /// Requires a non-null value; the result codes are 1 for a match, 0 for another type, and
+        /// -1 for an error.
+        /// </summary>
+        public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1)
+        {
+            try
+            {
+                var val = GenericMarshaler.ToVarNotNullInstance(arg_0) as IPolygon;
+                if (val is not null)
+                {
+                    *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
+                    return 1;
+                }
+                return 0;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return -1;
+            }
+            catch (global::System.Exception e1024)
+            {
+                ExchangeHost.ReportException(e1024);
+                return -1;
+            }
+        }
+    
+        /// <summary>
+        /// Conversion errors here are not caught, because the method has no try block.
+        /// </summary>
+        public static unsafe int btp_IsAssignable(VariantArg* arg_0)
+        {
+            var op = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            if (op is not IPolygon)
+            {
+                return 0;
+            }
+            return 1;
+        }
+    
+        /// <summary>
+        /// Returns 1 after writing the IPolygon type handle, and 0 on failure.
+        /// </summary>
+        public static unsafe int btp_TypeOf(void** argOut_0)
+        {
+            try
+            {
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IPolygon)).ToPointer();
+                return 1;
+            }
+            catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
+            {
+                return 0;
+            }
+            catch (global::System.Exception e1024)
+            {
+                ExchangeHost.ReportException(e1024);
+                return 0;
+            }
+        }
+    }
+}

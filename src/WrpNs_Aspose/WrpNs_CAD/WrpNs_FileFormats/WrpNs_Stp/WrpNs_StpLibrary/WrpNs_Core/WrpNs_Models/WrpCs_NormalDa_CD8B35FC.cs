@@ -1,0 +1,111 @@
+using System;
+using Alt = Aspose.WrpGen.Interop;
+#pragma warning disable CS0108
+#pragma warning disable CS0618
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_StpLibrary.WrpNs_Core.WrpNs_Models
+{
+  /// <summary>
+  /// This class exposes construction of NormalDataUnit and its casts and type checks. It uses the
+  /// same result codes as ColorDataUnit.
+  /// </summary>
+  public static class WrpCs_NormalDa_CD8B35FC {
+    public static nint ctor_000_NormalDataUnit() {
+      try {
+        return Alt::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit());
+      }
+      catch (Alt::PyInterruptContextException) {
+        return 0;
+      }
+      catch (Exception exc) {
+        Alt::ExchangeHost.ReportException(exc);
+        return 0;
+      }
+    }
+
+    /// <summary>
+    /// Returns 1 for a match or for null, 0 for another type, and -1 on error.
+    /// </summary>
+    public unsafe static int btp_CastTo(Alt::VariantArg* arg_0, void** argOut_1) {
+      try {
+        object? val_0 = Alt::GenericMarshaler.ToVarInstance(arg_0);
+        if (val_0 is null) {
+          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(val_0).ToPointer();
+          return 1;
+        }
+        if (val_0 is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit inst0) {
+          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(inst0).ToPointer();
+          return 1;
+        }
+        return 0;
+      }
+      catch (Alt::PyInterruptContextException) {
+        return -1;
+      }
+      catch (Exception exc) {
+        Alt::ExchangeHost.ReportException(exc);
+        return -1;
+      }
+    }
+
+    /// <summary>
+    /// The handle must be non-null. A type mismatch returns 0 and does not write argOut_1.
+    /// </summary>
+    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1) {
+      try {
+        if (Alt::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit inst0) {
+          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(inst0).ToPointer();
+          return 1;
+        }
+        return 0;
+      }
+      catch (Alt::PyInterruptContextException) {
+        return -1;
+      }
+      catch (Exception exc) {
+        Alt::ExchangeHost.ReportException(exc);
+        return -1;
+      }
+    }
+
+    /// <summary>
+    /// Exceptions here are not caught and can propagate to the native caller.
+    /// </summary>
+    public static int btp_IsAssignable(nint arg_0) {
+      if (Alt::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit) { return 1; }
+      else { return 0; }
+    }
+
+    /// <summary>
+    /// The cast is unchecked. A wrong type is reported as an error and returns 0.
+    /// </summary>
+    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
+      try {
+        *argOut_1 = Alt::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit)Alt::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        return 1;
+      }
+      catch (Alt::PyInterruptContextException) {
+        return 0;
+      }
+      catch (Exception exc) {
+        Alt::ExchangeHost.ReportException(exc);
+        return 0;
+      }
+    }
+
+    public unsafe static int btp_TypeOf(void** argOut_0) {
+      try {
+        *argOut_0 = Alt::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit)).ToPointer();
+        return 1;
+      }
+      catch (Alt::PyInterruptContextException) {
+        return 0;
+      }
+      catch (Exception exc) {
+        Alt::ExchangeHost.ReportException(exc);
+        return 0;
+      }
+    }
+  }
+}
+#pragma warning restore CS0108
+#pragma warning restore CS0618

@@ -1,0 +1,266 @@
+using System;
+using Aspose.WrpGen.Interop;
+using System.Runtime.InteropServices;
+using i18n = Aspose.WrpGen.Interop.Resources.Res;
+using WrpAtr_Aspose_WrpGen_DefArgsCtorTag_Attribute = global::Aspose.WrpGen.DefArgsCtorTag;
+using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.PyGC.Realization;
+using Aspose.WrpGen;
+using Aspose.WrpGen.DomainModels;
+using Aspose.CAD.FileFormats.ThreeDS.Elements;
+using Aspose.WrpGen.DomainModels.AssemblyTypeProps;
+
+using SCH_OBJ_LATE_T = nint;
+using SCH_OBJ_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>;
+using SCH_CLS_ACTUAL_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace;
+
+using SCH_OBJ_0_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSPoly;
+
+
+using SCH_OBJ_0_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSPoly>;
+
+using SCH_OBJ_1_T = global::System.UInt16;
+
+
+using SCH_OBJ_1_PRM_T = global::System.UInt16;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
+{
+/// <summary>
+/// Native entry points for ThreeDSFace, which is held across the boundary boxed in SiApiStruct, so
+/// every read and write goes through the box's Value.
+/// </summary>
+public static class WrpCs_ThreeDSF_14BF38B4
+{
+    //ctor(87:2): ThreeDSFace(Obj:ThreeDSPoly, Abbr:UInt16)
+    public unsafe static SCH_OBJ_LATE_T ctor_000_ThreeDSFace(Aspose.WrpGen.Interop.VariantArg* arg_0, ushort arg_1)
+    {
+        try
+        {
+            // A VariantArg of Kind 1 carries a boxed SiApiStruct, so its Value is unwrapped; any
+            // other kind is taken as a handle to a bare ThreeDSPoly and cast directly, which
+            // throws if the target is neither.
+            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(new SCH_CLS_ACTUAL_T((*arg_0).Kind == 1 ? ((SiApiStruct<SCH_OBJ_0_T>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SCH_OBJ_0_T)GCHandle.FromIntPtr((*arg_0).Value).Target, arg_1)));
+        }
+        catch (PyInterruptContextException)
+        {
+            // An interrupt already raised on the scripting side is not reported again; 0 is the
+            // null handle the caller reads as failure.
+            return 0;
+        }
+        catch (Exception x)
+        {
+            // Any other managed exception is handed to the host so it can be raised on the
+            // scripting side, and 0 stands for no object.
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+
+    //ctor(87:4): ThreeDSFace()
+    public static SCH_OBJ_LATE_T ctor_001_ThreeDSFace()
+    {
+        try
+        {
+            // The parameterless form boxes a default-valued face rather than calling a face
+            // constructor.
+            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T());
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+
+
+    //get(112:1): Poly(Obj:ThreeDSPoly)
+    public static SCH_OBJ_LATE_T get_Poly(SCH_OBJ_LATE_T arg_self)
+    {
+        try
+        {
+            // Poly is read from the boxed face and boxed again in its own SiApiStruct, so the
+            // caller gets a new handle each time.
+            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_0_PRM_T(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly));
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+
+    //set(113:1): Poly(Obj:ThreeDSPoly)
+    public unsafe static void set_Poly(SCH_OBJ_LATE_T arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
+    {
+        // The assignment goes to the face held inside the handle's box, so the change shows
+        // through every holder of the same handle; the poly argument is unwrapped by Kind the same
+        // way the constructor does it.
+        try
+        {
+            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly = (*arg_0).Kind == 1 ? ((SiApiStruct<SCH_OBJ_0_T>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SCH_OBJ_0_T)GCHandle.FromIntPtr((*arg_0).Value).Target;
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+    //get(118:2): FaceInfo(UInt16)
+    public static SCH_OBJ_1_PRM_T get_FaceInfo(SCH_OBJ_LATE_T arg_self)
+    {
+        // Reads the face flags as a raw UInt16 with no range check or decoding here.
+        try
+        {
+            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.FaceInfo;
+        }
+        catch (PyInterruptContextException)
+        {
+            // On failure the return is 0, which the caller cannot tell apart from a real FaceInfo
+            // of 0 without checking the reported error.
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+
+    //set(119:2): FaceInfo(UInt16)
+    public static void set_FaceInfo(SCH_OBJ_LATE_T arg_self, SCH_OBJ_1_PRM_T arg_0)
+    {
+        // Any UInt16 is stored as given; nothing here limits the range.
+        try
+        {
+            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.FaceInfo = arg_0;
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            // A setter has no return value, so the reported exception is the caller's only sign of
+            // failure.
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+
+    //typecast_0(292:29): SiApiStruct<ThreeDSFace> -> API Wrapper
+    public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+    {
+        // Returns 1 on success, 0 if the value is not a face, and -1 on error; callers must not
+        // read argOut_1 unless the result is 1.
+        try
+        {
+            var res = GenericMarshaler.ToVarInstance(arg_0);
+            // A matching face is boxed again, so the output is a fresh handle and not the one
+            // passed in.
+            if (res is SCH_CLS_ACTUAL_T dRes)
+            {
+                *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(dRes)).ToPointer();
+                return 1;
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
+    }
+    //typecast_0(302:29): API Wrapper -> SiApiStruct<ThreeDSFace>
+    public unsafe static int btp_CastAs(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+    {
+        try
+        {
+            // Unlike CastTo, this takes the not-null path, so a null argument ends in an error
+            // instead of 0.
+            var res = GenericMarshaler.ToVarNotNullInstance(arg_0);
+            if (res is SCH_CLS_ACTUAL_T actresFound)
+            {
+                SCH_CLS_ACTUAL_T res2 = actresFound;
+                *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(res2)).ToPointer();
+                return 1;
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
+    }
+    //typecast_0(308:26): API Wrapper -> __IS_ASSIGNABLE__
+    public unsafe static int btp_IsAssignable(Aspose.WrpGen.Interop.VariantArg* arg_0)
+    {
+        // Nothing is caught here, so an exception from the lookup goes straight to the native
+        // caller.
+        if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not SCH_CLS_ACTUAL_T)
+        {
+            return 0;
+        }
+        return 1;
+    }
+    //typecast_0(316:29): REINTERPRET
+    public unsafe static int btp_ReInterpretObj(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    {
+        // The cast throws unless the handle holds a bare ThreeDSFace, and that error is reported
+        // with a result of 0.
+        try
+        {
+            *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T((SCH_CLS_ACTUAL_T)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+    //typecast_0(326:29): SiApiStruct<ThreeDSFace> -> SYSTEM_TYPE
+    public unsafe static int btp_TypeOf(void** argOut_0)
+    {
+        // Hands back the managed Type object so the scripting side can compare types.
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(SCH_CLS_ACTUAL_T)).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+} //class
+} //ns

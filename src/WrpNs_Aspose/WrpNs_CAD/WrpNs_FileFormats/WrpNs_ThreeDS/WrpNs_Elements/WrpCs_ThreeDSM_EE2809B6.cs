@@ -1,0 +1,443 @@
+using System;
+using Aspose.WrpGen.Interop;
+using System.Runtime.InteropServices;
+using i18n = Aspose.WrpGen.Interop.Resources.Res;
+using WrpAtr_Aspose_WrpGen_DefArgsCtorTag_Attribute = global::Aspose.WrpGen.DefArgsCtorTag;
+using Aspose.PyGC;
+using Aspose.PyGC.WrpValueTypes;
+using Aspose.PyGC.Realization;
+using Aspose.WrpGen;
+using Aspose.WrpGen.DomainModels;
+using Aspose.CAD.FileFormats.ThreeDS.Elements;
+using Aspose.WrpGen.DomainModels.AssemblyTypeProps;
+
+using SCH_OBJ_LATE_T = nint;
+using SCH_OBJ_PRM_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMesh;
+
+using SCH_CLS_ACTUAL_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMesh;
+
+
+using SCH_OBJ_0_PRM_T = global::System.String;
+
+using SCH_OBJ_1_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem;
+
+
+using SCH_OBJ_1_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>;
+
+using SCH_OBJ_2_T = global::System.Collections.Generic.List<global::Aspose.CAD.Vector3F>;
+using SCH_OBJ_2_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
+
+using SCH_OBJ_3_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>;
+using SCH_OBJ_3_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
+
+using SCH_OBJ_4_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup>;
+using SCH_OBJ_4_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
+
+using SCH_OBJ_5_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSVectorUV>;
+using SCH_OBJ_5_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
+{
+/// <summary>
+/// Native entry points for ThreeDSMesh, a reference type passed by handle, so setters change the
+/// shared mesh. LocalCoordinateSystem alone goes through an SiApiStruct box.
+/// </summary>
+public static class WrpCs_ThreeDSM_EE2809B6
+{
+    //ctor(51:3): ThreeDSMesh(Str:MBStr)
+    public unsafe static SCH_OBJ_LATE_T ctor_000_ThreeDSMesh(PyStringArg* arg_0)
+    {
+        try
+        {
+            // The name is turned from a native string into a managed one before the mesh is built.
+            return GenericMarshaler.FromNotNullInstance(new SCH_CLS_ACTUAL_T(GenericMarshaler.ToString(arg_0)));
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+
+
+    //get(61:1): Name(Str:MBStr)
+    public static SCH_OBJ_LATE_T get_Name(SCH_OBJ_LATE_T arg_self)
+    {
+        try
+        {
+            // PyInterrupt is passed as the error origin for string conversion failures.
+            return GenericMarshaler.FromString(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+
+    //set(62:1): Name(Str:MBStr)
+    public unsafe static void set_Name(SCH_OBJ_LATE_T arg_self, PyStringArg* arg_0)
+    {
+        // The native string is converted before assignment; if conversion throws, Name keeps its
+        // old value.
+        try
+        {
+            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+
+    //get(63:1): Visible(Bool)
+    [return: MarshalAs(UnmanagedType.I1)]
+    public static bool get_Visible(SCH_OBJ_LATE_T arg_self)
+    {
+        try
+        {
+            // false is returned both for a hidden mesh and on failure, so the reported error is
+            // what tells them apart.
+            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Visible;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return false;
+        }
+    }
+
+    //set(64:1): Visible(Bool)
+    public static void set_Visible(SCH_OBJ_LATE_T arg_self, [MarshalAs(UnmanagedType.I1)]bool arg_0)
+    {
+        // A setter has no return value, so the reported exception is the caller's only sign of
+        // failure.
+        try
+        {
+            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Visible = arg_0;
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+
+    //get(65:1): LocalCoordinateSystem(Obj:ThreeDSCoordinateSystem)
+    public static SCH_OBJ_LATE_T get_LocalCoordinateSystem(SCH_OBJ_LATE_T arg_self)
+    {
+        try
+        {
+            // The coordinate system is boxed in a new SiApiStruct on each read, so changes made
+            // through the returned handle do not reach the mesh; set it back with the setter.
+            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_1_PRM_T(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem));
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+
+    //set(66:1): LocalCoordinateSystem(Obj:ThreeDSCoordinateSystem)
+    public unsafe static void set_LocalCoordinateSystem(SCH_OBJ_LATE_T arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
+    {
+        // Kind 1 means a boxed SiApiStruct and its Value is unwrapped; any other kind is cast as a
+        // bare ThreeDSCoordinateSystem, which throws if it is not one.
+        try
+        {
+            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem = (*arg_0).Kind == 1 ? ((SiApiStruct<SCH_OBJ_1_T>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SCH_OBJ_1_T)GCHandle.FromIntPtr((*arg_0).Value).Target;
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+
+    //get(68:2): HasVertices(Bool)
+    [return: MarshalAs(UnmanagedType.I1)]
+    public static bool get_HasVertices(SCH_OBJ_LATE_T arg_self)
+    {
+        // false is returned both for no vertices and on failure.
+        try
+        {
+            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasVertices;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return false;
+        }
+    }
+
+    //get(69:1): Vertices(List[Vector3F])
+    public unsafe static void get_Vertices(SCH_OBJ_LATE_T arg_self, SCH_OBJ_2_PRM_T* argRes)
+    {
+        try
+        {
+            // Vertices is marshaled as a List of Vector3F into argRes; on error argRes stays as
+            // the caller left it.
+            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Vertices, argRes);
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+    //get(75:2): HasFaces(Bool)
+    [return: MarshalAs(UnmanagedType.I1)]
+    public static bool get_HasFaces(SCH_OBJ_LATE_T arg_self)
+    {
+        // false is returned both for no faces and on failure.
+        try
+        {
+            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasFaces;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return false;
+        }
+    }
+
+    //get(76:1): Faces(List[ThreeDSFace])
+    public unsafe static void get_Faces(SCH_OBJ_LATE_T arg_self, SCH_OBJ_3_PRM_T* argRes)
+    {
+        try
+        {
+            // Faces is marshaled as a List of ThreeDSFace into argRes; on error argRes stays as
+            // the caller left it.
+            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Faces, argRes);
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+    //get(82:2): HasFaceMaterialGroups(Bool)
+    [return: MarshalAs(UnmanagedType.I1)]
+    public static bool get_HasFaceMaterialGroups(SCH_OBJ_LATE_T arg_self)
+    {
+        // false is returned both for no material groups and on failure.
+        try
+        {
+            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasFaceMaterialGroups;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return false;
+        }
+    }
+
+    //get(83:1): FaceMaterialGroups(List[ThreeDSFaceMaterialGroup])
+    public unsafe static void get_FaceMaterialGroups(SCH_OBJ_LATE_T arg_self, SCH_OBJ_4_PRM_T* argRes)
+    {
+        try
+        {
+            // FaceMaterialGroups is marshaled as a List of ThreeDSFaceMaterialGroup into argRes;
+            // on error argRes stays as the caller left it.
+            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).FaceMaterialGroups, argRes);
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+    //get(89:2): HasMappingCoordinates(Bool)
+    [return: MarshalAs(UnmanagedType.I1)]
+    public static bool get_HasMappingCoordinates(SCH_OBJ_LATE_T arg_self)
+    {
+        // false is returned both for no mapping coordinates and on failure.
+        try
+        {
+            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasMappingCoordinates;
+        }
+        catch (PyInterruptContextException)
+        {
+            return false;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return false;
+        }
+    }
+
+    //get(90:1): MappingCoordinates(List[ThreeDSVectorUV])
+    public unsafe static void get_MappingCoordinates(SCH_OBJ_LATE_T arg_self, SCH_OBJ_5_PRM_T* argRes)
+    {
+        try
+        {
+            // MappingCoordinates is marshaled as a List of ThreeDSVectorUV into argRes; on error
+            // argRes stays as the caller left it.
+            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).MappingCoordinates, argRes);
+        }
+        catch (PyInterruptContextException)
+        {
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+        }
+    }
+
+
+    //typecast_0(201:29): API Wrapper -> NONE
+    public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
+    {
+        // Returns 1 on success, 0 if the value is not a mesh, and -1 on error; a null input counts
+        // as success and gives a null handle.
+        try
+        {
+            var res = GenericMarshaler.ToVarInstance(arg_0);
+            if (res == null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
+                return 1;
+            }
+            var dRes = res as SCH_CLS_ACTUAL_T;
+            if (dRes != null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(dRes).ToPointer();
+                return 1;
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
+    }
+    //typecast_0(200:29): API Wrapper -> RAWFORM
+    public unsafe static int btp_CastAs(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    {
+        try
+        {
+            // The not-null path means a null handle ends in an error and -1 instead of 0.
+            var res = GenericMarshaler.ToNotNullInstance(arg_0);
+            var res2 = res as SCH_CLS_ACTUAL_T;
+            if (res2 != null)
+            {
+                *argOut_1 = GenericMarshaler.FromObjInstance(res2).ToPointer();
+                return 1;
+            }
+            return 0;
+        }
+        catch (PyInterruptContextException)
+        {
+            return -1;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return -1;
+        }
+    }
+    //typecast_0(230:33): API Wrapper -> __IS_ASSIGNABLE__
+    public static int btp_IsAssignable(SCH_OBJ_LATE_T arg_0)
+    {
+        // Nothing is caught here, so an exception from the lookup goes straight to the native
+        // caller.
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is not SCH_CLS_ACTUAL_T)
+        {
+            return 0;
+        }
+        return 1;
+    }
+    //typecast_0(236:29): REINTERPRET
+    public unsafe static int btp_ReInterpretObj(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    {
+        // The cast throws on any other type; the error is reported and 0 is returned.
+        try
+        {
+            *argOut_1 = GenericMarshaler.FromObjInstance(((SCH_CLS_ACTUAL_T)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+    //typecast_0(238:29): API Wrapper -> SYSTEM_TYPE
+    public unsafe static int btp_TypeOf(void** argOut_0)
+    {
+        // Hands back the managed Type object so the scripting side can compare types.
+        try
+        {
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(SCH_CLS_ACTUAL_T)).ToPointer();
+            return 1;
+        }
+        catch (PyInterruptContextException)
+        {
+            return 0;
+        }
+        catch (Exception x)
+        {
+            ExchangeHost.ReportException(x);
+            return 0;
+        }
+    }
+} //class
+} //ns

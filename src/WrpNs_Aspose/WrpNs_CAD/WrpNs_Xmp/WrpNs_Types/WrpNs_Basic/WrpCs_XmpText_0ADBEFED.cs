@@ -1,0 +1,191 @@
+using System;
+using App = Aspose.WrpGen.Interop.GenericMarshaler;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using __thisCls = Aspose.CAD.Xmp.Types.Basic.XmpText;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
+{
+	/// <summary>
+	/// Wrappers for XmpText. Strings cross the boundary as PyStringArg on the way in and as handles
+	/// built by FromString on the way out.
+	/// </summary>
+	public static class WrpCs_XmpText_0ADBEFED
+	{
+		public static unsafe IntPtr ctor_000_XmpText(PyStringArg* arg_0)
+		{
+			try
+			{
+				return App.FromNotNullInstance(new __thisCls(App.ToString(arg_0)));
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return default(IntPtr);
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return default(IntPtr);
+			}
+		}
+
+		public static IntPtr call_000_GetXmpRepresentation(IntPtr arg_self)
+		{
+			try
+			{
+				return App.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)App.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return default(IntPtr);
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return default(IntPtr);
+			}
+		}
+
+		public static IntPtr get_Value(IntPtr arg_self)
+		{
+			try
+			{
+				// On failure this returns a zero IntPtr, which the host must tell apart from a
+				// handle for a real string.
+				return App.FromString(((__thisCls)App.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return default(IntPtr);
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return default(IntPtr);
+			}
+		}
+
+		/// <summary>
+		/// The Python string is converted before it is assigned. A conversion failure is reported
+		/// and the old value stays.
+		/// </summary>
+		public static unsafe void set_Value(IntPtr arg_self, PyStringArg* arg_0)
+		{
+			try
+			{
+				((__thisCls)App.ToObjInstance(arg_self)).Value = App.ToString(arg_0);
+			}
+			catch (PyInterruptContextException ex)
+			{
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+			}
+		}
+
+		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
+		{
+			try
+			{
+				// The cast returns 1 with a written output, 0 for a different type, or -1 after an
+				// exception. Null input succeeds.
+				object o = App.ToVarInstance(arg_0);
+				if (o == null)
+				{
+					*argOut_1 = App.FromObjInstance(o).ToPointer();
+					return 1;
+				}
+				__thisCls result = (o as __thisCls);
+				if (result != null)
+				{
+					*argOut_1 = App.FromObjInstance(result).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
+		{
+			try
+			{
+				__thisCls __thisCls = App.ToNotNullInstance(arg_0) as __thisCls;
+				if (__thisCls != null)
+				{
+					*argOut_1 = App.FromObjInstance(__thisCls).ToPointer();
+					return 1;
+				}
+				return 0;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return -1;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return -1;
+			}
+		}
+
+		public static int btp_IsAssignable(IntPtr arg_0)
+		{
+			// There is no exception handling here, unlike the other btp_ methods.
+			if (!(App.ToNotNullInstance(arg_0) is __thisCls))
+			{
+				return 0;
+			}
+			return 1;
+		}
+
+		/// <summary>
+		/// A wrong type throws an InvalidCastException, which is reported, and the method returns
+		/// 0.
+		/// </summary>
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
+		{
+			try
+			{
+				*argOut_1 = App.FromObjInstance((__thisCls)App.ToObjInstance(arg_0)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+
+		public static unsafe int btp_TypeOf(void** argOut_0)
+		{
+			try
+			{
+				*argOut_0 = App.FromObjInstance(typeof(__thisCls)).ToPointer();
+				return 1;
+			}
+			catch (PyInterruptContextException ex)
+			{
+				return 0;
+			}
+			catch (Exception ex)
+			{
+				ExchangeHost.ReportException(ex);
+				return 0;
+			}
+		}
+	}
+}
