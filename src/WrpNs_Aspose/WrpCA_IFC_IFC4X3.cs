@@ -2,12 +2,6 @@ using System;
 using System.Security.Cryptography.X509Certificates;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using DotNetCompat.StringExtensions;
-using DotNetCompat.ObjectExtensions;
-using DotNetCompat.ArrayExtensions;
-using DotNetCompat.TaskExtensions;
-using DotNetCompat.Extensions;
-using DotNetCompat;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
 namespace WrpNs_Aspose

@@ -3,11 +3,8 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.CF2;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.StrArr;
 using GenCs = System.Collections.Generic;
 using CAD = Aspose.CAD;
-using TSpan = Aspose.WrpGen.StrArr.MySpan;
-using TrpSpan = Aspose.WrpGen.StrArr.MyReadOnlySpan;
 
 namespace WrpNs_Aspose
 {

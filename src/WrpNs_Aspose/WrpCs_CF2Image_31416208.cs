@@ -1,14 +1,11 @@
 using Aspose.CAD.FileFormats.CF2;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.StrArr;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using CAD = Aspose.CAD;
 using GenCs = System.Collections.Generic;
-using TSpan = Aspose.WrpGen.StrArr.MySpan;
-using TrpSpan = Aspose.WrpGen.StrArr.MyReadOnlySpan;
 
 namespace WrpNs_Aspose
 {

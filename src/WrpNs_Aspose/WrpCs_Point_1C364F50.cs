@@ -5,14 +5,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using Aspose.CAD;
-using Aspose.CAD.CompoundFiles;
-using Aspose.CAD.Compression;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 
-using Aspose.WrpGen.Interop.Containers;
 
 ////////////////////// DO NOT MODIFY ANY CODE IN THIS FILE, IT IS AUTO-GENERATED //////////////////////
 
@@ -55,7 +52,7 @@ public static class WrpCs_Point_1C364F50 {
             // A ShallowCopy argument arrives as a wrapper and its Value is read out; any other
             // kind is taken to hold the Size itself. A mismatched kind fails the cast and is
             // reported to the host.
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_0->Value).Target)));
+            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_0->Value).Target)));
             return retObjIntf;
 
         } catch (PyInterruptContextException) {
@@ -110,7 +107,7 @@ public static class WrpCs_Point_1C364F50 {
         // Offset is called on the wrapper's Value field, not on a copy, so the host-held point is
         // moved in place.
         try {
-            ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.Offset(arg_0->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target);
+            ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.Offset(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target);
         } catch (PyInterruptContextException) {
 
         } catch (System.Exception ex__) {
@@ -138,7 +135,7 @@ public static class WrpCs_Point_1C364F50 {
         try {
             // Add returns a new point and leaves both arguments untouched; for (3,4) plus size
             // (1,2) the result is (4,6).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Add(arg_0->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
+            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Add(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
             return retObjIntf;
 
         } catch (PyInterruptContextException) {
@@ -156,7 +153,7 @@ public static class WrpCs_Point_1C364F50 {
     {
         try {
             // For (3,4) minus size (1,2) the result is (2,2).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Subtract(arg_0->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
+            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Subtract(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
             return retObjIntf;
 
         } catch (PyInterruptContextException) {
@@ -174,7 +171,7 @@ public static class WrpCs_Point_1C364F50 {
     {
         try {
             // Ceiling rounds each coordinate up, so (1.2,-1.2) gives (2,-1).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Ceiling(arg_0->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
+            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Ceiling(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
             return retObjIntf;
 
         } catch (PyInterruptContextException) {
@@ -193,7 +190,7 @@ public static class WrpCs_Point_1C364F50 {
         try {
             // Round returns the nearest integer point; how exact halves are rounded is decided by
             // the library.
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Round(arg_0->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
+            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Round(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
             return retObjIntf;
 
         } catch (PyInterruptContextException) {
@@ -211,7 +208,7 @@ public static class WrpCs_Point_1C364F50 {
     {
         try {
             // Truncate drops the fraction toward zero, so (1.8,-1.8) gives (1,-1).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Truncate(arg_0->Kind == VariantArg.VariantKind.ShallowCopy ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
+            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Truncate(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
             return retObjIntf;
 
         } catch (PyInterruptContextException) {

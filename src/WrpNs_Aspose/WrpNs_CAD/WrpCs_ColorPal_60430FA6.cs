@@ -176,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// A Color may arrive either boxed in a struct wrapper handle or as a plain boxed
 				// Color; Kind selects which unwrapping is used, and a mismatched Kind makes the
 				// cast throw.
-				return (Int32)((ColorPalette)GenericMarshaler.ToObjInstance(arg_self)).GetNearestColorIndex((((*(arg_0)).Kind == VariantKind.HandleStruct) ? ((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*(arg_0)).Value).Target).Value : (Aspose.CAD.Color)GCHandle.FromIntPtr((*(arg_0)).Value).Target));
+				return (Int32)((ColorPalette)GenericMarshaler.ToObjInstance(arg_self)).GetNearestColorIndex((((*(arg_0)).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*(arg_0)).Value).Target).Value : (Aspose.CAD.Color)GCHandle.FromIntPtr((*(arg_0)).Value).Target));
 			}
 			catch (PyInterruptContextException)
 			{

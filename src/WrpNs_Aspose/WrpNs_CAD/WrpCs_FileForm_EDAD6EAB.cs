@@ -3,7 +3,6 @@ using Aspose.CAD;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Narrow;
 namespace WrpNs_Aspose.WrpNs_CAD
 {
 /// <summary>

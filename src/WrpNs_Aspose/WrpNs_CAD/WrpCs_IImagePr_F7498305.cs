@@ -1,8 +1,4 @@
-using Aspose.PyGC.Obj;
-using Aspose.PyGC.Obj.Ref;
-using Aspose.PyGC.WrpSystemTypes;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpValueTypes.Ref;
 using System;
 using System.Collections.Immutable;
 

@@ -1,7 +1,6 @@
 using System;
 using Aspose.CAD;
 using Aspose.CAD.ImageOptions;
-using Aspose.CAD.NXOptions;
 using Aspose.CAD.FileFormats.Cad;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats;
@@ -9,36 +8,12 @@ using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Dgn;
 using Aspose.CAD.FileFormats.Dwf;
 using Aspose.CAD.FileFormats.Dwg;
-using Aspose.CAD.FileFormats.Dwg.DwgObjects;
-using Aspose.CAD.FileFormats.Dwg.DwgObjects.DwgEntities;
-using Aspose.CAD.FileFormats.Dwg.DwgObjects.DwgTableEntries;
-using Aspose.CAD.FileFormats.Dwg.DwgObjects.DwgTableEntries.DwgBlockTableRecordEntries;
-using Aspose.CAD.FileFormats.Dxf;
-using Aspose.CAD.FileFormats.Dxf.Entities;
-using Aspose.CAD.FileFormats.Dxf.Sections;
-using Aspose.CAD.FileFormats.Dxf.Tables;
-using Aspose.CAD.FileFormats.Emf;
-using Aspose.CAD.FileFormats.Emf.Emf;
-using Aspose.CAD.FileFormats.Emf.Emf.Records;
-using Aspose.CAD.FileFormats.Emf.Emf.Tables.Objects;
-using Aspose.CAD.FileFormats.Emf.Emf.Tables.Objects.Brush;
-using Aspose.CAD.FileFormats.Emf.Emf.Tables.Objects.Pen;
-using Aspose.CAD.FileFormats.Emf.EmfPlus;
-using Aspose.CAD.FileFormats.Emf.EmfPlus.Objects;
-using Aspose.CAD.FileFormats.Emf.EmfPlus.Objects.Brushes;
-using Aspose.CAD.FileFormats.Emf.EmfPlus.Objects.Pens;
-using Aspose.CAD.FileFormats.Emf.EmfSpool;
-using Aspose.CAD.FileFormats.Emf.EmfSpool.Records;
-using Aspose.CAD.FileFormats.Evf;
 using Aspose.CAD.FileFormats.Iges;
 using Aspose.CAD.FileFormats.Jpeg;
 using Aspose.CAD.FileFormats.Jpeg2000;
-using Aspose.CAD.FileFormats.OpenDocumentDrawing;
-using Aspose.CAD.FileFormats.PdfApplication;
 using Aspose.CAD.FileFormats.Plt;
 using Aspose.CAD.FileFormats.Stl;
 using Aspose.CAD.FileFormats.Tiff;
-using Aspose.CAD.FileFormats.Vsdx;
 
 
 

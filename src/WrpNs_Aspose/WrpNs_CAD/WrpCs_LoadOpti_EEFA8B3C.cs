@@ -206,7 +206,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			try
 			{
 				((global::Aspose.CAD.LoadOptions)GenericMarshaler.ToObjInstance(
-					arg_self)).DataBackgroundColor = arg_0->Kind == VarKind.ApiStruct ? ((SiApiStruct<global::Aspose.CAD.Color>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.Color)GCHandle.FromIntPtr(arg_0->Value).Target;
+					arg_self)).DataBackgroundColor = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.Color>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.Color)GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch(PyInterruptContextException)
 			{

@@ -1,22 +1,12 @@
 #nullable disable
 
-using Aspose.WrpGen.Interop.PyTypeConversions;
 using InternalList = System.Collections.Generic.List<System.Object>;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {
-    using WrpObjProxyUtil = global::Aspose.WrpGen.Interop.WrpObjProxyUtilSA;
     using ExchangeHost = global::Aspose.WrpGen.Interop.ExchangeHost;
     using PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
     using VariantArg = global::Aspose.WrpGen.Interop.VariantArg;
-    using VoidArg = global::Aspose.WrpGen.Interop.VoidArg;
-    using PyInteger = global::Aspose.WrpGen.Interop.PyInteger;
-    using PyDouble = global::Aspose.WrpGen.Interop.PyDouble;
-    using PyBoolean = global::Aspose.WrpGen.Interop.PyBoolean;
-    using PyArrayElemArg = global::Aspose.WrpGen.Interop.PyArrayElemArg;
-    using ResultTuple = global::Aspose.WrpGen.Interop.ResultTuple;
-    using ScalarArg = global::Aspose.WrpGen.Interop.PyTypeConversions.ScalarArg;
-    using PyEnumArg = global::Aspose.WrpGen.Interop.PyEnumArg;
     using PyInterruptContextException = global::Aspose.WrpGen.Interop.PyInterruptContextException;
     using Conv = global::Aspose.WrpGen.Interop.GenericMarshaler;
     using SMetered = global::Aspose.CAD.Metered;

@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// target is an SiApiStruct and its Value is read. Otherwise the target itself is
 				// cast to the struct type. A target of any other type throws InvalidCastException,
 				// which is reported to the host and gives IntPtr.Zero.
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(new Aspose.CAD.Rectangle( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (Aspose.VariantKindFlags)((*arg_1).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Size)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Size>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Size) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(new Aspose.CAD.Rectangle( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (*arg_1).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Size)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Size>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Size) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			{
 				// This is the static Inflate, so the input rectangle is left unchanged. The result
 				// is a new box with the inflated copy.
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Inflate( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (System.Int32)arg_1, (System.Int32)arg_2 )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Inflate( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (System.Int32)arg_1, (System.Int32)arg_2 )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Inflate( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Size)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Size>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Size) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Inflate( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Size)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Size>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Size) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// The static Intersect returns a new rectangle and leaves both arguments
 				// untouched. Both variants are decoded before the call, so a bad cast in either
 				// one aborts the call.
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Intersect( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (Aspose.VariantKindFlags)((*arg_1).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Intersect( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (*arg_1).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -162,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Intersect( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Intersect( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -204,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
+				return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -222,7 +222,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
+				return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -242,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Offset( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
+				((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Offset( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -275,7 +275,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.FromPoints( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (Aspose.VariantKindFlags)((*arg_1).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.FromPoints( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (*arg_1).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -295,7 +295,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// Ceiling, Truncate and Round each accept a RectangleF box, not a Rectangle. They
 				// differ only in how the float edges become ints, and each returns a new Rectangle
 				// box.
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Ceiling( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.RectangleF)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.RectangleF) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Ceiling( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.RectangleF)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.RectangleF) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -312,7 +312,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Truncate( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.RectangleF)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.RectangleF) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Truncate( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.RectangleF)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.RectangleF) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -329,7 +329,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Round( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.RectangleF)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.RectangleF) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Round( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.RectangleF)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.RectangleF) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -347,7 +347,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			try
 			{
 				// Returns a new box holding the union; neither input is modified.
-				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Union( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (Aspose.VariantKindFlags)((*arg_1).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
+				return GenericMarshaler.FromNotNullInstance( new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>(Aspose.CAD.Rectangle.Union( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target, (*arg_1).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target )) );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -388,7 +388,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.IntersectsWith( (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
+				return ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.IntersectsWith( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Rectangle)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Rectangle) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target );
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -449,7 +449,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				 ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Location = (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target; 
+				 ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Location = (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Point)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Point) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target; 
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{
@@ -482,7 +482,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				 ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Size = (Aspose.VariantKindFlags)((*arg_0).Kind) == Aspose.VariantKindFlags.RValBox ? (Aspose.CAD.Size)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Size>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Size) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target; 
+				 ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)GenericMarshaler.ToObjInstance(arg_self)).Value.Size = (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? (Aspose.CAD.Size)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Size>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : (Aspose.CAD.Size) System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target; 
 			}
 			catch( Aspose.WrpGen.Interop.PyInterruptContextException )
 			{

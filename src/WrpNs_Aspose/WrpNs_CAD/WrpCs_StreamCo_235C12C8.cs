@@ -4,17 +4,8 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpCommonEnum;
 using WrpNs_Aspose.WrpNs_CAD;
-using WrpNs_System;
-using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Collections;
-using WrpNs_System.WrpNs_Drawing;
-using WrpNs_System.WrpNs_Threading;
-using Aspose.WrpNs_System;
-using EE = Aspose.WrpGen.Interop.PyExceptionExposure;
 using EO = Aspose.WrpGen.Interop.PyExceptionOrigin;
-using static Aspose.Wrp_Internal;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {

@@ -14,9 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     using Aspose.PyGC;
     
     using static Aspose.WrpGen.Interop.ExchangeHost;
-    using static Aspose.WrpGen.Interop.InternalCommon;
     using static Aspose.WrpGen.Interop.GenericMarshaler;
-    using static Aspose.WrpGen.Interop.ProtoMarshaler;
     
     using Aspose.CAD;
 using Aspose.PyGC.WrpValueTypes;

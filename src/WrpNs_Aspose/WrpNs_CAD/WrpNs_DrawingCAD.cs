@@ -4,35 +4,11 @@ using Aspose.CAD;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using DllHandlerIntf = Aspose.WrpGen.Interop.ExchangeHostConsts.DllHandlerIntf;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Appends;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Tables;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cf;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cf.WrpNs_Ps;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Compound;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwg;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dxf;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dxf.WrpNs_Blocks;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dxf.WrpNs_Entities;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dxf.WrpNs_Tables;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Gbr;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_CommonDefinitions;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_Entities;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_Enums.WrpNs_Final;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_Enums.WrpNs_Physical;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_Enums.WrpNs_Structures;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_Sections;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_Entities;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Model;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Vsdx;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Wmf;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {

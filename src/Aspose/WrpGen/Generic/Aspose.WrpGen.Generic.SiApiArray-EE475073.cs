@@ -11,7 +11,6 @@ using System.Reflection.Emit;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic.Extension;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Tiff;
 

@@ -4,7 +4,7 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory;
+using static Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory;
 namespace Aspose.WrpGen.Generic
 {
   /// <summary>

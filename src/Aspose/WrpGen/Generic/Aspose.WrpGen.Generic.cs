@@ -6,8 +6,8 @@ namespace Aspose.WrpGen.Generic {
 	using Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle;
 	using Aspose.CAD.FileFormats.Cad.CadTables;
 	using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
-	using Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory;
-	using Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType;
+	using static Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory;
+	using static Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType;
 	using Aspose.CAD.FileFormats.GLB.Memory;
 	using Aspose.CAD.FileFormats.GLB.Transforms;
 	using Aspose.CAD.FileFormats.Obj.Mtl;

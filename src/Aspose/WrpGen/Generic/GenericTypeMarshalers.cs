@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic.Auxilliary;
 using wrp = Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

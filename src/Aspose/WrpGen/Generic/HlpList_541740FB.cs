@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Numerics;
 using System.Runtime.CompilerServices;
-using static Aspose.WrpGen.Interop.PyExceptionHandler;
 
 namespace Aspose.WrpGen.Generic
 {

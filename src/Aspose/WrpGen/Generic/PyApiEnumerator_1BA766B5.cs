@@ -1,4 +1,3 @@
-using Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType;
 using System;
 using System.Runtime.InteropServices;
 

@@ -1,4 +1,4 @@
-using Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType;
+using static Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType;
 using System;
 using System.Runtime.InteropServices;
 

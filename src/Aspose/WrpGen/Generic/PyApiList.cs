@@ -1,7 +1,6 @@
 namespace Aspose.WrpGen.Generic
 {
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Utils;
     using System;
     using System.Runtime.InteropServices;
 

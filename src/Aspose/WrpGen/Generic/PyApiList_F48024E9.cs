@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
+using static Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

@@ -1,7 +1,7 @@
 using Aspose.PyGC;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter;
+using static Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter;
 using System;
 
 namespace Aspose.WrpGen.Generic

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags;
+using static Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
+using static Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
 
 namespace Aspose.WrpGen.Generic
 {

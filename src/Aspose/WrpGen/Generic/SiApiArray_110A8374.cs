@@ -9,9 +9,7 @@ namespace Aspose.WrpGen.Generic
     using Aspose.CAD.FileFormats.Tiff.Enums;
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.SequenceApi;
     using Aspose.PyGC;
-    using Aspose.CAD.Fonts;
     using Aspose.CAD.ImageFilters;
     using Aspose.CAD.ImageFilters.FilterOptions;
     using Aspose.CAD.ImageOptions;

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Native;
-using Aspose.WrpGen.Python;
-using Aspose.WrpGen.Utils;
-using Aspose.WrpGen.ValueTypes;
 using Aspose.PyGC.WrpValueTypes;
 using System.Numerics;
 

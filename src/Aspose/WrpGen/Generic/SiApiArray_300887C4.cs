@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.LibRoot;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using SiApi = Aspose.WrpGen.Generic.SiApiArray_300887C4;

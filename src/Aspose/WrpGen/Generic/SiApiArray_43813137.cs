@@ -1,6 +1,5 @@
 using Aspose.CAD.FileFormats.Dwf;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Pal;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;

@@ -3,10 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Internal;
-using Aspose.WrpGen.Internal.Records;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Indices;
 
 namespace Aspose.WrpGen.Generic
 {

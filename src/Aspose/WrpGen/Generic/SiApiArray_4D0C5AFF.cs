@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Aspose.CAD.FileFormats.Ps.Dsc;
 using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;

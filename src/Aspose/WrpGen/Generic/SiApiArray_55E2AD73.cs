@@ -3,16 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Aspose.PyGC;
-using Aspose.PyGC.Interop;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Module;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
 
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.SiApi;
-using SiApiUTypeInfo = Aspose.WrpGen.SiApi.SiApiUTypeInfo;
 namespace Aspose.WrpGen.Generic
 {
     // interface or abstract class Aspose.CAD.FileFormats.Collada.FileParser.Elements.BindVertexInput[]

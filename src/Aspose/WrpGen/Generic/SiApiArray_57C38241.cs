@@ -4,16 +4,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.Collada;
-using Aspose.CAD.FileFormats.Collada.FileParser.AnimationEffect;
 using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
-using Aspose.CAD.FileFormats.Collada.FileParser.HelperClasses;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.WrpUtils;
 using System.Collections.Generic;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.CAD.FileFormats.Collada.FileParser;
-using Aspose.CAD.FileFormats.Collada.FileParser.AnimationEffect;
-using Aspose.CAD.FileFormats.Collada.FileParser.HelperClasses;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic

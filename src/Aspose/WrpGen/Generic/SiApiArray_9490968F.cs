@@ -1,21 +1,9 @@
 using System;
 using Aspose.CAD.FileFormats.Cgm.Commands;
-using Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory;
-using Aspose.CAD.FileFormats.Cgm.Commands.Bitmap;
-using Aspose.CAD.FileFormats.Cgm.Commands.ControlElements;
-using Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewport;
-using Aspose.CAD.FileFormats.Cgm.Commands.GraphicalPrimitives;
-using Aspose.CAD.FileFormats.Cgm.Commands.Picture;
-using Aspose.CAD.FileFormats.Cgm.Commands.PictureDescriptor;
-using Aspose.CAD.FileFormats.Cgm.Commands.VectorText;
+using static Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory;
 using Aspose.CAD.FileFormats.Cgm.Enums;
-using Aspose.CAD.FileFormats.Cgm.Implementation;
-using Aspose.CAD.FileFormats.Cgm.Points;
-using Aspose.CAD.FileFormats.Cgm.PublicInterface;
 using Aspose.CAD.FileFormats.Dgn;
 using Aspose.CAD.FileFormats.Dgn.DgnElements;
-using Aspose.CAD.FileFormats.Dgn.Primitives;
-using Aspose.CAD.FileFormats.Dgn.Types;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

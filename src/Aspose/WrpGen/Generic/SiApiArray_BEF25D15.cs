@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpValueTypes.Exceptions;
 using Aspose.WrpGen.Interop;
 using interop_type = Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity;
 using net_enum = Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Internal;
-using Aspose.WrpGen.Internal.Translators;
 using System.Linq;
 using Aspose.PyGC.WrpValueTypes;
 

@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Internal;
-using Aspose.WrpGen.Internal.Translators;
 using Aspose.PyGC.WrpValueTypes;
 #pragma warning disable CS1591
 

@@ -1,5 +1,5 @@
-using Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
-using Aspose.PyGC.WrpFunctionArgs;
+using static Aspose.CAD.FileFormats.Cgm.Commands.FontProperties;
+using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System;
 

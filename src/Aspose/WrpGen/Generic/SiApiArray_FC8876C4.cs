@@ -1,6 +1,5 @@
 using Aspose.CAD;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpFunctionArgs;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Collections.Generic;

@@ -5,8 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Generic.TypeTraits;
-using Aspose.WrpGen.Generic.CntTraitOps;
 using BytesPtr = System.IntPtr;
 
 namespace Aspose.WrpGen.Generic

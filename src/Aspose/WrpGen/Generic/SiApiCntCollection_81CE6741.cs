@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpValueTypes.Exceptions;
 using Aspose.WrpGen.Interop;
 using interop_type = System.Collections.Generic.ICollection<Aspose.CAD.FileFormats.Stp.StepSchemaTypes>;
 using net_enum1 = Aspose.CAD.FileFormats.Stp.StepSchemaTypes;

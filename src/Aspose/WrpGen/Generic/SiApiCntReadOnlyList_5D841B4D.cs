@@ -6,7 +6,6 @@ namespace Aspose.WrpGen.Generic
     using Aspose.CAD.FileFormats.GLB;
     using Aspose.CAD.FileFormats.GLB.Scenes;
     using Aspose.CAD.FileFormats.GLB.Validation;
-    using Aspose.CAD.FileFormats.GLB.Validation.LogicalChecks;
     using Aspose.WrpGen.Interop;
     /// <summary>
     /// Exposes one closed IReadOnlyList of NodeBuilder to native callers; every entry takes the

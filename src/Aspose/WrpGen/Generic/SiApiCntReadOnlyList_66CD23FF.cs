@@ -6,7 +6,6 @@ namespace Aspose.WrpGen.Generic
     using Aspose.CAD.FileFormats.GLB;
     using Aspose.CAD.FileFormats.GLB.Scenes;
     using Aspose.CAD.FileFormats.GLB.Validation;
-    using Aspose.CAD.FileFormats.GLB.Validation.LogicalChecks;
     using Aspose.WrpGen.Interop;
     /// <summary>
     /// Same entry points and return codes as the NodeBuilder list, for an IReadOnlyList of

@@ -5,7 +5,6 @@ namespace Aspose.WrpGen.Generic
     using Aspose.CAD.FileFormats.GLB;
     using Aspose.CAD.FileFormats.GLB.Scenes;
     using Aspose.CAD.FileFormats.GLB.Validation;
-    using Aspose.CAD.FileFormats.GLB.Validation.LogicalChecks;
     using Aspose.WrpGen.Interop;
     /// <summary>
     /// Only the assignability test is exposed for the list of JsonContent.

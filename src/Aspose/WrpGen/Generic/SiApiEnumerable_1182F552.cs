@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpValueTypes.Exceptions;
 using Aspose.WrpGen.Interop;
 using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
 using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;

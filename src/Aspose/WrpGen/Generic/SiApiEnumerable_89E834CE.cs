@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Properties;
 using System.Runtime.CompilerServices;
 using System.Reflection.Emit;
 

@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Iterators;
 using System;
 using System.Collections;
 using System.Collections.Generic;

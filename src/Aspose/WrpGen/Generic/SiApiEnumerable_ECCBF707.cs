@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory;
+using static Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory;
 
 
 namespace Aspose.WrpGen.Generic

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.ThreeDS.Elements;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.PyNet.API.Interop;
 
 #nullable enable
 namespace Aspose.WrpGen.Generic

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.GLB;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.PyNet.API.Interop;
 
 #nullable enable
 namespace Aspose.WrpGen.Generic

@@ -2,7 +2,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Iterators;
 
 namespace Aspose.WrpGen.Generic
 {

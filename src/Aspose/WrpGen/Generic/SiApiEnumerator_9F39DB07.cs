@@ -3,7 +3,6 @@ namespace Aspose.WrpGen.Generic;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType;
 using Aspose.WrpGen.Interop;
 
 /// <summary>

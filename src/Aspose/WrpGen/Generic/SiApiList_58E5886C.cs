@@ -6,7 +6,6 @@ namespace Aspose.WrpGen.Generic
     using System.Linq;
     using System.Runtime.InteropServices;
     using Aspose.CAD;
-    using Aspose.CAD.Fonts;
     using Aspose.WrpGen;
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;

@@ -11,12 +11,6 @@ using System.Linq.Expressions;
 using System.Runtime.InteropServices;
 
 using Aspose.CAD;
-using Aspose.CAD.Imaging;
-using Aspose.CAD.FileFormats.Primitive;
-using Aspose.CAD.FileFormats.Usd.Geometry;
-using Aspose.CAD.FileFormats.Nx;
-using Aspose.CAD.FileFormats.Usd.Interfaces;
-using Aspose.CAD.FileFormats.Usd;
 using Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle;
 
 using Aspose.PyGC;

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections.Concurrent;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Hlp;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
 using Aspose.CAD;
-using Aspose.CAD.FileFormats.Cgm.Commands.Enums;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 using Aspose.CAD.FileFormats.Cgm.Elements;
 using Aspose.CAD.FileFormats.Cgm.Enums;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Stp.Items;
 using Aspose.CAD.FileFormats.Stp;
-using Aspose.CAD.Fonts;
 using Aspose.CAD.Sources;
 
 using Aspose.WrpGen.Interop;

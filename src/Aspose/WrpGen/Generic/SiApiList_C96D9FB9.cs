@@ -5,7 +5,6 @@ using System.Numerics;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
-using Aspose.PyGC.Internals;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 

@@ -5,7 +5,6 @@ namespace Aspose.WrpGen.Generic
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Runtime;
     
     /// <summary>
     /// List module routines for a list of drawn elements

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpServices.Python;
 using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
 using System.Runtime.InteropServices;
 namespace Aspose.WrpGen.Generic

@@ -8,7 +8,7 @@ namespace Aspose.WrpGen.Generic
     using Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable;
     using Aspose.CAD.FileFormats.Cad.CadTables;
     using Aspose.CAD.FileFormats.Cgm.Classes;
-    using Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter;
+    using static Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter;
     using Aspose.CAD.FileFormats.CF2;
     using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
     using Aspose.CAD.FileFormats.GLB;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.RuntimeBin;
 using System.Runtime.InteropServices;
 namespace Aspose.WrpGen.Generic {
 /// <summary>

@@ -1,12 +1,8 @@
-using Aspose.PyGC.Collections;
-using Aspose.PyGC.Iterators;
-using Aspose.PyGC.Utilities;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using static Aspose.WrpGen.Interop.UnmanagedAccessor;
 using System.Collections;
 using System.Collections.Generic;
 using Aspose.CAD.FileFormats.Cad.CadObjects;

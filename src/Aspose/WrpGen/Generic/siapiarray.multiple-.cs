@@ -4,8 +4,6 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Collections.Generic;
-using PyApiList_ED275232=Aspose.WrpGen.Interop.SiApiList_ED275232;
-using PyApiSeq_ED275232=Aspose.WrpGen.Interop.SiApiSequence_ED275232;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -2,7 +2,6 @@ namespace Aspose.WrpGen.Interop
 {
     using System;
     using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-    using AWI = CSharpImpl.__ArgsWrappingInterceptor;
 }
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {

@@ -190,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			try
 			{
 				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = (global::Aspose.CAD.CadExceptions.StreamReadException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_0);
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
 				*argOut_1 = ret_cs.ToPointer();
 				return 1;
 			}
@@ -209,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			// on a reported error.
 			try
 			{
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.StreamReadException));
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.StreamReadException));
 				*argOut_0 = ret_cs.ToPointer();
 				return 1;
 			}

@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			try
 			{
 				global::Aspose.CAD.CadExceptions.XmpException inst_cs = (global::Aspose.CAD.CadExceptions.XmpException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_0);
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
 				*argOut_1 = ret_cs.ToPointer();
 				return 1;
 			}
@@ -162,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			// Returns the managed Type of XmpException; 1 on success, 0 after a reported error.
 			try
 			{
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.XmpException));
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.XmpException));
 				*argOut_0 = ret_cs.ToPointer();
 				return 1;
 			}

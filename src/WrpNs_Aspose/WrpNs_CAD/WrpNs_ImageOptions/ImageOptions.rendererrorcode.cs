@@ -7,7 +7,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
 	/// Exposes the RenderErrorCode members as ints for the RenderResult constructor and for its
 	/// RenderCode property.
 	/// </summary>
-	public static class WrpCs_RenderErrorCode
+	public static partial class WrpCs_RenderErrorCode
 	{
 		public static int get_MissingHeader()
 		{

@@ -1,20 +1,8 @@
 /************** Automatically generated file *****************/
-using CsToPy = Aspose.WrpGen.Generic.CsToPy;
-using PyToCs = Aspose.WrpGen.Generic.PyToCs;
 using System;
 
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
-using __CsIntrSs_6BCAA325 = Aspose.WrpGen.Interop.CsInteropUtil_ClsSs_6BCAA325;
-using __SiApi = Aspose.WrpGen.Generic.DirInteropAPI;
-using __SiApiArrInterop_037A8431 = Aspose.WrpGen.Generic.SiApiArrInterop_8017615E;
-using __SiApiArr_CBE911FC = Aspose.WrpGen.Generic.SiApiArray_CBE911FC;
-using __SiApiArr_Primitives = Aspose.WrpGen.Generic.SiApiArray_Primitives_DBDA019E;
-using __SiApiEnumArr = Aspose.WrpGen.Interop.SiApiEnumArr_B6B95AFE;
-using __SiApiIrps = Aspose.WrpGen.Interop.SiApiObjectArr_DBDA019E;
-using __SiApiRtStrMarsh = Aspose.WrpGen.Interop.SiApiRuntimeStringMarsh_F4BF55DC;
-using __SiApiStrMarsh = Aspose.WrpGen.Interop.SiApiStringMarsh_F4BF55DC;
-using __SiApiStrOvInr = Aspose.WrpGen.Interop.SiApiStringObjectInterop_8017615E;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions;
 

@@ -3,7 +3,6 @@ using WrpNs_SysDr = System.Drawing;
 using System.Resources;
 using Clr = System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.ImageOptions;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
 {

@@ -1,12 +1,8 @@
 using System;
 using Aspose.CAD;
-using Aspose.CAD.ExternalConnectors;
 using Aspose.CAD.FileFormats.Psd;
 using Aspose.CAD.ImageFilters;
 using Aspose.CAD.ImageOptions;
-using Aspose.CAD.Interface.DataSourceSpecification;
-using Aspose.CAD.Interface.ExternalFunctionality;
-using Aspose.CAD.Loading;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions

@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
     /// The enum crosses the boundary as its int value; these members convert between that int and
     /// the boxed RenderErrorCode.
     /// </summary>
-    public static class WrpCs_RenderErrorCode
+    public static partial class WrpCs_RenderErrorCode
     {
         /// <summary>
         /// Only a boxed RenderErrorCode matches; a boxed plain int is not accepted, because the is

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Module;
 using Aspose.PyGC;
-using Aspose.PyGC.Module;
 using Aspose.CAD;
 using Aspose.CAD.Primitives;
 

@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 			try
 			{
 				global::Aspose.CAD.CadExceptions.ImageFormats.BmpImageException inst_cs = (global::Aspose.CAD.CadExceptions.ImageFormats.BmpImageException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_0);
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
 				*argOut_1 = ret_cs.ToPointer();
 				return 1;
 			}
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 			// error.
 			try
 			{
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.ImageFormats.BmpImageException));
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.ImageFormats.BmpImageException));
 				*argOut_0 = ret_cs.ToPointer();
 				return 1;
 			}

@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 			try
 			{
 				global::Aspose.CAD.CadExceptions.ImageFormats.CadException inst_cs = (global::Aspose.CAD.CadExceptions.ImageFormats.CadException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_0);
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
 				*argOut_1 = ret_cs.ToPointer();
 				return 1;
 			}
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 			// Returns the managed Type of CadException; 1 on success, 0 after a reported error.
 			try
 			{
-				PyObjectRef ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.ImageFormats.CadException));
+				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.ImageFormats.CadException));
 				*argOut_0 = ret_cs.ToPointer();
 				return 1;
 			}

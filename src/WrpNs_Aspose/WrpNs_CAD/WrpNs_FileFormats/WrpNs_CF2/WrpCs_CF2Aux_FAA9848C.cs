@@ -4,13 +4,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 
     using Aspose.CAD;
     using FileFormats = Aspose.CAD.FileFormats;
-    using FileFormatsWebSvc = Aspose.CAD.FileFormats.WebSvc;
     using Aspose.CAD.FileFormats.CF2;
 
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.System;
-    using Aspose.WrpGen.Interop.System.Collections;
-    using Aspose.WrpGen.Interop.System.Collections.Generic;
 
     using __BTypes = System;
     using __CTypes = Aspose.CAD.FileFormats.CF2;

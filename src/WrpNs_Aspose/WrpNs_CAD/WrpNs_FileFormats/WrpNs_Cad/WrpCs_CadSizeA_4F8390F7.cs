@@ -7,10 +7,6 @@ using static Aspose.WrpGen.Interop.GenericMarshaler;
 using Wrp = Aspose.CAD.FileFormats.Cad;
 using WrpMetdsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
 using WrpConvsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using Aspose.WrpGen.Interop.Collections;
-using Aspose.WrpGen.Interop.Collections.Generic;
-using Aspose.WrpGen.Interop.Structs;
-using Aspose.WrpGen.Interop.Structs.Generic;
 #nullable disable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {

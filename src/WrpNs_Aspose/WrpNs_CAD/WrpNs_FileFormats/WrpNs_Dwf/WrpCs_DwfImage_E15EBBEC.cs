@@ -5,11 +5,6 @@ using Aspose.CAD.FileFormats.Dwf;
 using Aspose.CAD.FileFormats.Dwf.Whip;
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects;
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable;
-using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.Media;
-using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.Primitive;
-using Aspose.CAD.IO;
-using Aspose.CAD.Internal.Sz;
-using Aspose.CAD.FileFormats.Dwf.Whip.Core;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf

@@ -20,9 +20,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
                 if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.DwfMergeType) {
                     Aspose.CAD.FileFormats.Dwf.DwfMergeType argOut_1_0 = (Aspose.CAD.FileFormats.Dwf.DwfMergeType) arg_0_0;
                     *argOut_1 = (int) argOut_1_0;
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 // The interrupt has already been recorded on the host side, so nothing is reported
@@ -48,9 +48,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
                 if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.DwfMergeType) {
                     argOut_1_0 = (Aspose.CAD.FileFormats.Dwf.DwfMergeType) arg_0_0;
                     *argOut_1 = (int) argOut_1_0;
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 return -1;
@@ -68,9 +68,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
         public static int btp_IsAssignable(nint arg_0) {
             object arg_0_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             if (! (arg_0_0 is Aspose.CAD.FileFormats.Dwf.DwfMergeType)) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } else {
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             }
         }
 
@@ -82,12 +82,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
             try {
                 *argOut_1 = (int) (Aspose.CAD.FileFormats.Dwf.DwfMergeType) GenericMarshaler.ToObjInstance(arg_0);
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -98,12 +98,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
             // named member still goes through and gets boxed.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Dwf.DwfMergeType) arg_self).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -113,12 +113,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
             // This returns the enum's Type object and needs no instance.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfMergeType)).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -130,12 +130,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
         public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(((object) (Aspose.CAD.FileFormats.Dwf.DwfMergeType) arg_self).GetType()).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
     }

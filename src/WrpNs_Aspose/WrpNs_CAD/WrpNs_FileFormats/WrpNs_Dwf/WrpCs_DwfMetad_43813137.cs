@@ -151,13 +151,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
                 // handle; the enum wrappers have no such branch.
                 if (arg_0_0 == null) {
                     * argOut_1 = GenericMarshaler.FromObjInstance(arg_0_0).ToPointer();
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.DwfMetadata) {
                     Aspose.CAD.FileFormats.Dwf.DwfMetadata arg_0_1 = (Aspose.CAD.FileFormats.Dwf.DwfMetadata) arg_0_0;
                     * argOut_1 = GenericMarshaler.FromObjInstance(arg_0_1).ToPointer();
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 return -1;
@@ -177,9 +177,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
                 Aspose.CAD.FileFormats.Dwf.DwfMetadata arg_0_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Dwf.DwfMetadata;
                 if (arg_0_0 != null) {
                     * argOut_1 = GenericMarshaler.FromObjInstance(arg_0_0).ToPointer();
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 return -1;
@@ -197,9 +197,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
         public static int btp_IsAssignable(nint arg_0) {
             object arg_0_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             if (! (arg_0_0 is Aspose.CAD.FileFormats.Dwf.DwfMetadata)) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } else {
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             }
         }
 
@@ -210,12 +210,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 * argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Dwf.DwfMetadata) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -225,12 +225,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
             // This gives the host the DwfMetadata Type object without needing an instance.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfMetadata)).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
     }

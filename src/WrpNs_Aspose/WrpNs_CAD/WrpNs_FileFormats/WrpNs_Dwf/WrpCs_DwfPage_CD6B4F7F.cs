@@ -146,13 +146,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
                 // DwfMetadata wrapper.
                 if (arg_0_0 == null) {
                     * argOut_1 = GenericMarshaler.FromObjInstance(arg_0_0).ToPointer();
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.DwfPage) {
                     Aspose.CAD.FileFormats.Dwf.DwfPage arg_0_1 = (Aspose.CAD.FileFormats.Dwf.DwfPage) arg_0_0;
                     * argOut_1 = GenericMarshaler.FromObjInstance(arg_0_1).ToPointer();
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 return -1;
@@ -172,9 +172,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
                 Aspose.CAD.FileFormats.Dwf.DwfPage arg_0_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Dwf.DwfPage;
                 if (arg_0_0 != null) {
                     * argOut_1 = GenericMarshaler.FromObjInstance(arg_0_0).ToPointer();
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 return -1;
@@ -191,9 +191,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
         public static int btp_IsAssignable(nint arg_0) {
             object arg_0_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             if (! (arg_0_0 is Aspose.CAD.FileFormats.Dwf.DwfPage)) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } else {
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             }
         }
 
@@ -204,12 +204,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 * argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Dwf.DwfPage) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -219,12 +219,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf {
             // This gives the host the DwfPage Type object without needing an instance.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfPage)).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
     }

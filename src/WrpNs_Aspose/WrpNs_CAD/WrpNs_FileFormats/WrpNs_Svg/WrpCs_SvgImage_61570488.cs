@@ -8,7 +8,6 @@ using System.Text; // Encoding
 using System.Runtime.Versioning; // FrameworkName
 using System.Collections.Generic; // ICollection<T>, Dictionary<TKey,TValue>
 using WrpNs_Aspose.WrpNs_CAD; // Image
-using WrpNs_Aspose.WrpNs_System; // Boolean, String, Int32, SystemVoid
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg
 {
     /// <summary>

@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions.WrpNs_SvgOptionsParameters
 {
   using System;
   using Aspose.WrpGen.Interop;
-  using Aspose.WrpGen.Interop.GeneratorMd;
   using Aspose.CAD.ImageOptions.SvgOptionsParameters;
   
   /// <summary>

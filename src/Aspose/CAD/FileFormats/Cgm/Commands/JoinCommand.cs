@@ -2,7 +2,6 @@ using Aspose.CAD.FileFormats.Cgm.Enums;
 
 namespace Aspose.CAD.FileFormats.Cgm.Commands
 {
-    using Aspose.CAD.FileFormats.Cgm.TypeUtils;
 
     /// <summary>
     /// 5.23 JOIN COMMAND class.

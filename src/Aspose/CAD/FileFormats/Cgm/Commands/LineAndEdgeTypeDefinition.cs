@@ -1,8 +1,6 @@
-using Aspose.CAD.FileFormats.Cgm.TypeUtils;
 
 namespace Aspose.CAD.FileFormats.Cgm.Commands
 {
-    using Aspose.CAD.FileFormats.Cgm.Exceptions;
     using Aspose.CAD.FileFormats.Cgm.Validators;
 
     /// <summary>

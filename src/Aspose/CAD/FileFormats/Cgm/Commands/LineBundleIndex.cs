@@ -1,6 +1,5 @@
 using System;
 
-using Aspose.CAD.FileFormats.Cgm.Exceptions;
 using Aspose.CAD.FileFormats.Cgm.Validators;
 
 namespace Aspose.CAD.FileFormats.Cgm.Commands

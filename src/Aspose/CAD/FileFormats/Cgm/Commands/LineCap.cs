@@ -1,9 +1,7 @@
-using Aspose.CAD.FileFormats.Cgm.TypeUtils;
 
 namespace Aspose.CAD.FileFormats.Cgm.Commands
 {
     using Aspose.CAD.FileFormats.Cgm.Enums;
-    using Aspose.CAD.FileFormats.Cgm.Exceptions;
 
     /// <summary>
     /// 5.24 LINE CAP COMMAND class

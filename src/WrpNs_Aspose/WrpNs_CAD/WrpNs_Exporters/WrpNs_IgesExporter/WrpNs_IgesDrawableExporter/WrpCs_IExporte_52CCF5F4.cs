@@ -1,6 +1,5 @@
 using System;
 using Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter;
-using Aspose.CAD.FileFormats.Cad.CadObjects.Attributes;
 using Aspose.CAD.FileFormats.Iges.Drawables;
 using Aspose.WrpGen.Interop;
 

@@ -1,15 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using CadConsts_LinestyleTableAutomat_E6A73D4B;
-using CadConsts_MatrialTableAutomatic_DF7F870C;
-using CadConsts_ModelDocumentPbject_CDBC68EE;
-using CadConsts_PaperspaceVisualStyle_10008739;
-using CadConsts_ProxyEntityBinaryData_6B4A8F25;
-using CadConsts_ProxyEntityObjectIdContent_1BD6A935;
-using CadConsts_ScaleTableAutomaticObjec_A0E12093;
-using CadConsts_TableEntityStyleAutomati_64CA8287;
-using CadConsts_TableTessellationAutomat_B0FA6219;
-using CadConsts_VpeTableAutomaticObjectV_1E947527;
 using Aspose.CAD.FileFormats.Cad.CadConsts;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadConsts

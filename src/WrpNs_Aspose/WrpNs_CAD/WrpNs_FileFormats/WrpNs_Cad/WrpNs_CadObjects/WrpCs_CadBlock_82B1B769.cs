@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
     using Aspose.WrpGen.Generic;
     using Aspose;
     using Aspose.WrpGen.Interop;
-    using WrpGenUArr = Aspose.WrpGen.Interop.Unmanaged.WrpGenUArr;
     using Aspose.CAD.FileFormats.Cad.CadObjects;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects;
     using Aspose.CAD.FileFormats.Cad.CadTables;

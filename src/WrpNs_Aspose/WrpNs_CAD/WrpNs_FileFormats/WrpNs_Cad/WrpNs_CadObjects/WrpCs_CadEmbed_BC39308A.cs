@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
     using System.Collections.Generic;
     using Aspose.CAD.FileFormats.Cad.CadObjects;
     using Aspose.CAD.FileFormats.Cad;
-    using Aspose.CAD.FileFormats.Cad.CadObjects.Attributes;
     using Aspose.CAD;
 
     /// <summary>

@@ -6,7 +6,6 @@ using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects;
 using Aspose.CAD.FileFormats.Cad;
-using Aspose.CAD.Fonts;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {

@@ -1,7 +1,5 @@
 using Aspose.CAD.FileFormats.Cad;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
-using Aspose.CAD.FileFormats.Cad.CadObjects.Attributes;
-using Aspose.CAD.FileFormats.Cad.CadObjects.Types;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;

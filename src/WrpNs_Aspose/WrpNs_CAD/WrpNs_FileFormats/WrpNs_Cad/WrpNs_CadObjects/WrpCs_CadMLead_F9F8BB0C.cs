@@ -14,7 +14,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 	using new_CadMLeaderContextData_0 = System.Func<System.IntPtr>;
 
 	using get_BlockContentId_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_BlockContentId_0 = Aspose.WrpGen.Interop.PyObjPtrActionWithException_2;
 
 	using get_BlockContentNormalDirection_0 = System.Func<System.IntPtr, System.IntPtr>;
 	using set_BlockContentNormalDirection_0 = System.Action<System.IntPtr, System.IntPtr>;
@@ -31,8 +30,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 	using get_BlockContentColor_0 = System.Func<System.IntPtr, System.Int32>;
 	using set_BlockContentColor_0 = System.Action<System.IntPtr, System.Int32>;
 
-	using get_BlockTransformationMatrixList_0 = Aspose.WrpGen.Interop.PyObjPtrActionWithException_1;
-	using set_BlockTransformationMatrixList_0 = Aspose.WrpGen.Interop.PyObjPtrActionWithException_2;
 
 	using get_PlaneNormalReversed_0 = System.Func<System.IntPtr, System.Boolean>;
 	using set_PlaneNormalReversed_0 = System.Action<System.IntPtr, System.Boolean>;
@@ -71,13 +68,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 	using set_TextBackgroundFillOn_0 = System.Action<System.IntPtr, System.Boolean>;
 
 	using get_DefaultText_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_DefaultText_0 = Aspose.WrpGen.Interop.PyObjPtrActionWithException_2;
 
 	using get_TextLineSpacingStyle_0 = System.Func<System.IntPtr, System.Int16>;
 	using set_TextLineSpacingStyle_0 = System.Action<System.IntPtr, System.Int16>;
 
 	using get_TextStyleID_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_TextStyleID_0 = Aspose.WrpGen.Interop.PyObjPtrActionWithException_2;
 
 	using get_TextWidth_0 = System.Func<System.IntPtr, System.Double>;
 	using set_TextWidth_0 = System.Action<System.IntPtr, System.Double>;

@@ -1,5 +1,4 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
-    using WrpTSys = global::WrpNs_Aspose.WrpNs_CAD.WrpTSys;
     using Ape = global::Aspose.WrpGen.Generic;
     using ANs_FileFormats = global::Aspose.CAD.FileFormats;
     using ANs_FileFormats_Cad = global::Aspose.CAD.FileFormats.Cad;

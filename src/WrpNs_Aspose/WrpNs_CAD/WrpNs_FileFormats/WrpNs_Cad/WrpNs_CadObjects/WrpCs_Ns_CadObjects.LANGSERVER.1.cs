@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.CAD;
-using Aspose.CAD.SkiaSharpAddon.Drawing;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

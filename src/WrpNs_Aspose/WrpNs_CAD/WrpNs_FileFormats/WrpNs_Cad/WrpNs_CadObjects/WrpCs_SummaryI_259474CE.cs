@@ -1,4 +1,4 @@
-using Aspose.CAD.FileFormats.Cad.CadObjects.CadHeader;
+using static Aspose.CAD.FileFormats.Cad.CadObjects.CadHeader;
 using Aspose.WrpGen.Interop;
 using System;
 

@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
     using System.Drawing;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.DrawingMarshalerExt;
 
     public static partial class WrpCs_CgmColor_1D65C0CB
     {

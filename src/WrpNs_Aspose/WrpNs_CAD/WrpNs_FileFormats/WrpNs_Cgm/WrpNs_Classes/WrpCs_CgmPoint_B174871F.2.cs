@@ -2,7 +2,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
 {
     using System;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.DrawingMarshalerExt;
 
     public static partial class WrpCs_CgmPoint_B174871F
     {

@@ -4,13 +4,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
 
     using Aspose.CAD;
     using FileFormats = Aspose.CAD.FileFormats;
-    using FileFormatsWebSvc = Aspose.CAD.FileFormats.WebSvc;
     using Aspose.CAD.FileFormats.Cgm.Classes;
 
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.System;
-    using Aspose.WrpGen.Interop.System.Collections;
-    using Aspose.WrpGen.Interop.System.Collections.Generic;
 
     using __BTypes = System;
     using __CTypes = Aspose.CAD.FileFormats.Cgm.Classes;
@@ -131,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                     if (obj_0 == default(__BTypes::Object))
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
-                        return (int)PyBoolean.True;
+                        return (int)ExchangeHost.PyTrue;
                     }
                 }
 
@@ -140,11 +136,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                     if (lc_0 is not null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
-                        return (int)PyBoolean.True;
+                        return (int)ExchangeHost.PyTrue;
                     }
                 }
 
-                return (int)PyBoolean.False;
+                return (int)ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -169,10 +165,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 if (lc_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
-                    return (int)PyBoolean.True;
+                    return (int)ExchangeHost.PyTrue;
                 }
 
-                return (int)PyBoolean.False;
+                return (int)ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -191,9 +187,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 as __CTypes::VC is not null) return (int)PyBoolean.True;
+            if (var_0 as __CTypes::VC is not null) return (int)ExchangeHost.PyTrue;
 
-            return (int)PyBoolean.False;
+            return (int)ExchangeHost.PyFalse;
         }
 
         /// <summary>
@@ -206,16 +202,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 var res_0 = (__CTypes::VC)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
-                return (int)PyBoolean.True;
+                return (int)ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return (int)ExchangeHost.PyFalse;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return (int)ExchangeHost.PyFalse;
             }
         }
 
@@ -224,16 +220,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__CTypes::VC)).ToPointer();
-                return (int)PyBoolean.True;
+                return (int)ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return (int)ExchangeHost.PyFalse;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return (int)ExchangeHost.PyFalse;
             }
         }
 

@@ -2,7 +2,7 @@ using System;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 using Aspose.CAD.FileFormats.Cgm.Classes;
-using Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle;
+using static Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Collections;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {

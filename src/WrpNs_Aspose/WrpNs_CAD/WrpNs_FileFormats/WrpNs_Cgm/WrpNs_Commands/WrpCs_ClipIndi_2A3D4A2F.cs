@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Collections;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {

@@ -1,24 +1,10 @@
 using System;
 using Aspose.CAD.FileFormats.Cgm;
-using Aspose.CAD.FileFormats.Cgm.Commands.Delegates;
 using Aspose.CAD.FileFormats.Cgm;
-using Aspose.CAD.FileFormats.Cgm.Commands.Multipurpose;
-using Aspose.CAD.FileFormats.Cgm.Commands.PolygonSet;
-using Aspose.CAD.FileFormats.Cgm.CommandHandlers;
 using Aspose.CAD.FileFormats.Cgm.Enums;
-using Aspose.CAD.FileFormats.Cgm.Commands.Delimiter;
 using Aspose.CAD.FileFormats.Cgm.Classes;
 using System.Runtime.InteropServices;
-using Aspose.CAD.Fonts.TrueType.Gsub;
-using Aspose.CAD.FileFormats.Cgm.Commands.ControlElement;
-using Aspose.CAD.FileFormats.Cgm.Commands.PictureDescriptor;
-using Aspose.CAD.FileFormats.Cgm.Commands.MetafileDescriptor;
 using Aspose.CAD.FileFormats.Cgm;
-using Aspose.CAD.FileFormats.Cgm.Commands.PictureDescriptor;
-using Aspose.CAD.FileFormats.Cgm.Commands.MetafileDescriptor;
-using Aspose.CAD.FileFormats.Cgm.Commands.ControlElement;
-using Aspose.CAD.Fonts.TrueType.Gsub;
-using Aspose.CAD.Fonts.TrueType.Gdef;
 using Aspose.WrpGen.Interop;
 
 #pragma warning disable 1591

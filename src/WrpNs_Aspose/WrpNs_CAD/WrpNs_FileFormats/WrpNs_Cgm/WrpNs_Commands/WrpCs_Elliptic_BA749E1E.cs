@@ -2,7 +2,6 @@ using System;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
-using Aspose.CAD.FileFormats.Cgm.Enumerations;
 using Aspose.CAD.FileFormats.Cgm.Classes;
 using Aspose.WrpGen.Interop;
 using _Object = System.IntPtr;

@@ -4,7 +4,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Numerics;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Generic.Interfaces;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Classes;
 using Aspose.CAD.FileFormats.Cgm.Commands;

@@ -4,9 +4,7 @@ using System.Diagnostics.Contracts;
 using Aspose.WrpGen.Interop;
 using SiInterop=Aspose.WrpGen.Interop;
 using SiGeneric=Aspose.WrpGen.Generic;
-using SiFoundation=Aspose.WrpGen.Foundation;
 using SiReflection = System.Reflection;
-using SiUnmanagedDebug = Aspose.WrpGen.Diagnostics;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 

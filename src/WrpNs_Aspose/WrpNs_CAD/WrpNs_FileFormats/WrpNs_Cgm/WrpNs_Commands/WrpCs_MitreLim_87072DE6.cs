@@ -3,7 +3,6 @@ using System;
 #pragma warning disable
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
-using Aspose.CAD.FileFormats.Cgm.PrimitiveDataTypes;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands.WrpNs_TextScoreType;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {

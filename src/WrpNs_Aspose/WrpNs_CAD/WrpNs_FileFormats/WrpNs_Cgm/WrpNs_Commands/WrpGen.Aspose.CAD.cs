@@ -1,22 +1,10 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.CAD.FileFormats.Cgm.CgmInterface;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 using Aspose.CAD.FileFormats.Cgm.Elements;
-using Aspose.CAD.FileFormats.Cgm.Enumerations;
-using Aspose.CAD.FileFormats.Cgm.Classes.Tables;
 using Aspose.CAD.FileFormats.Cgm.Validators;
 using Aspose.CAD.FileFormats.Cgm.Classes;
-using Aspose.CAD.FileFormats.Cgm.Validators.IntegerValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.ColorValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.ByteValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.FixedValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.FloatValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.GeometricValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.IndexValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.LongValidators;
-using Aspose.CAD.FileFormats.Cgm.Validators.ShortValidators;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
     public static class WrpCs_Protecti_BFD3869F

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Python;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.CAD;
-using Aspose.CAD.Fonts;
 
 
 using System.Numerics;

@@ -1,6 +1,5 @@
 using System;
 using Aspose.CAD;
-using Aspose.CAD.Fonts;
 
 
 using System.Numerics;

@@ -20,9 +20,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
                 if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.Whip.DwfResult) {
                     Aspose.CAD.FileFormats.Dwf.Whip.DwfResult argOut_1_0 = (Aspose.CAD.FileFormats.Dwf.Whip.DwfResult) arg_0_0;
                     *argOut_1 = (int) argOut_1_0;
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 // The interrupt has already been recorded on the host side, so only -1 is
@@ -45,9 +45,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
                 if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.Whip.DwfResult) {
                     argOut_1_0 = (Aspose.CAD.FileFormats.Dwf.Whip.DwfResult) arg_0_0;
                     *argOut_1 = (int) argOut_1_0;
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 return -1;
@@ -64,9 +64,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
         public static int btp_IsAssignable(nint arg_0) {
             object arg_0_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             if (! (arg_0_0 is Aspose.CAD.FileFormats.Dwf.Whip.DwfResult)) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } else {
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             }
         }
 
@@ -77,12 +77,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
             try {
                 *argOut_1 = (int) (Aspose.CAD.FileFormats.Dwf.Whip.DwfResult) GenericMarshaler.ToObjInstance(arg_0);
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -93,12 +93,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
             // boxed.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Dwf.Whip.DwfResult) arg_self).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -108,12 +108,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
             // This returns the DwfResult Type object and needs no instance.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.Whip.DwfResult)).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -124,12 +124,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
         public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(((object) (Aspose.CAD.FileFormats.Dwf.Whip.DwfResult) arg_self).GetType()).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
     }

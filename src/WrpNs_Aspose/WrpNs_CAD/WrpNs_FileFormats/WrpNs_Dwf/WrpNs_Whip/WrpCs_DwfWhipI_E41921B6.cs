@@ -19,9 +19,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
                 if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat) {
                     Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat argOut_1_0 = (Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat) arg_0_0;
                     *argOut_1 = (int) argOut_1_0;
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 // The interrupt has already been recorded on the host side; -1 only signals an
@@ -44,9 +44,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
                 if (arg_0_0 is Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat) {
                     argOut_1_0 = (Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat) arg_0_0;
                     *argOut_1 = (int) argOut_1_0;
-                    return GenericConst.BoolTrue;
+                    return ExchangeHost.PyTrue;
                 } else {
-                    return GenericConst.BoolFalse;
+                    return ExchangeHost.PyFalse;
                 }
             } catch (PyInterruptContextException){
                 return -1;
@@ -63,9 +63,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
         public static int btp_IsAssignable(nint arg_0) {
             object arg_0_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             if (! (arg_0_0 is Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat)) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } else {
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             }
         }
 
@@ -76,12 +76,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
             try {
                 *argOut_1 = (int) (Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat) GenericMarshaler.ToObjInstance(arg_0);
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -91,12 +91,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
             // The int from the host is not range-checked before it is boxed as the enum.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat) arg_self).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -106,12 +106,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
             // This returns the DwfWhipImageFormat Type object and needs no instance.
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat)).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -123,12 +123,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip {
         public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
             try {
                 * argOut_0 = GenericMarshaler.FromObjInstance(((object) (Aspose.CAD.FileFormats.Dwf.Whip.DwfWhipImageFormat) arg_self).GetType()).ToPointer();
-                return GenericConst.BoolTrue;
+                return ExchangeHost.PyTrue;
             } catch (PyInterruptContextException) {
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return GenericConst.BoolFalse;
+                return ExchangeHost.PyFalse;
             }
         }
     }

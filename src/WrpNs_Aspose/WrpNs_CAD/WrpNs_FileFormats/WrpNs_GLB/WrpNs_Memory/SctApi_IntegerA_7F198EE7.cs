@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
     /// Exposes the integer array struct as a list of unsigned integers so the host can index and
     /// enumerate it.
     /// </summary>
-    internal sealed class SctApi_IntegerA_7F198EE7: WrpValueTypes.SiApiStruct<IntegerArray>, IList<UInt32>, ICollection<UInt32>, IEnumerable<UInt32>, IEnumerable
+    internal sealed class SctApi_IntegerA_7F198EE7: Aspose.PyGC.WrpValueTypes.SiApiStruct<IntegerArray>, IList<UInt32>, ICollection<UInt32>, IEnumerable<UInt32>, IEnumerable
     {
         public SctApi_IntegerA_7F198EE7()
         {

@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
     /// <summary>
     /// Wraps the 2x2 matrix array so the host can iterate it without generic typing.
     /// </summary>
-    internal sealed class SctApi_Matrix2x_B221E60E: WrpValueTypes.SiApiStruct<Matrix2x2Array>, IEnumerable
+    internal sealed class SctApi_Matrix2x_B221E60E: Aspose.PyGC.WrpValueTypes.SiApiStruct<Matrix2x2Array>, IEnumerable
     {
         public SctApi_Matrix2x_B221E60E()
         {

@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
     /// <summary>
     /// Wraps the 3x3 matrix array so the host can iterate it without generic typing.
     /// </summary>
-    internal sealed class SctApi_Matrix3x_72D58537: WrpValueTypes.SiApiStruct<Matrix3x3Array>, IEnumerable
+    internal sealed class SctApi_Matrix3x_72D58537: Aspose.PyGC.WrpValueTypes.SiApiStruct<Matrix3x3Array>, IEnumerable
     {
         public SctApi_Matrix3x_72D58537()
         {

@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
     /// <summary>
     /// Wraps the 3x2 matrix array so the host can iterate it without generic typing.
     /// </summary>
-    internal sealed class SctApi_Matrix3x_73139B7D: WrpValueTypes.SiApiStruct<Matrix3x2Array>, IEnumerable
+    internal sealed class SctApi_Matrix3x_73139B7D: Aspose.PyGC.WrpValueTypes.SiApiStruct<Matrix3x2Array>, IEnumerable
     {
         public SctApi_Matrix3x_73139B7D()
         {

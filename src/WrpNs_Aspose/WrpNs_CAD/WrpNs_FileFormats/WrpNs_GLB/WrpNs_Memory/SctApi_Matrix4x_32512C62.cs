@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
     /// <summary>
     /// Wraps the 4x4 matrix array so the host can iterate it without generic typing.
     /// </summary>
-    internal sealed class SctApi_Matrix4x_32512C62: WrpValueTypes.SiApiStruct<Matrix4x4Array>, IEnumerable
+    internal sealed class SctApi_Matrix4x_32512C62: Aspose.PyGC.WrpValueTypes.SiApiStruct<Matrix4x4Array>, IEnumerable
     {
         public SctApi_Matrix4x_32512C62()
         {

@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
     /// <summary>
     /// Wraps the 4x3 matrix array so the host can iterate it without generic typing.
     /// </summary>
-    internal sealed class SctApi_Matrix4x_B5BFE059: WrpValueTypes.SiApiStruct<Matrix4x3Array>, IEnumerable
+    internal sealed class SctApi_Matrix4x_B5BFE059: Aspose.PyGC.WrpValueTypes.SiApiStruct<Matrix4x3Array>, IEnumerable
     {
         public SctApi_Matrix4x_B5BFE059()
         {

@@ -146,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Runtime
             {
                 // The struct value is boxed in a wrapper so the host holds a copy; changes to it
                 // do not reach the node until written back through the setter.
-                return GenericMarshaler.FromNotNullInstance(new WrpValueTypes.SiApiStruct<SparseWeight8>(((NodeInstance) GenericMarshaler.ToObjInstance(arg_self)).MorphWeights));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<SparseWeight8>(((NodeInstance) GenericMarshaler.ToObjInstance(arg_self)).MorphWeights));
             }
                 catch (PyInterruptContextException)
                 {
@@ -167,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Runtime
         {
             try
             {
-                ((NodeInstance) GenericMarshaler.ToObjInstance(arg_self)).MorphWeights = ((*arg_0).Kind == 1) ? ((WrpValueTypes.SiApiStruct<SparseWeight8>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target);
+                ((NodeInstance) GenericMarshaler.ToObjInstance(arg_self)).MorphWeights = ((*arg_0).Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<SparseWeight8>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target);
                 return;
             }
                     catch (PyInterruptContextException)

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Runtime
             {
                 // The drawable is a struct, so the host receives a boxed copy; the index is passed
                 // through unchecked, and an out-of-range index is reported as an error.
-                return GenericMarshaler.FromNotNullInstance(new WrpValueTypes.SiApiStruct<DrawableInstance>(((SceneInstance) GenericMarshaler.ToObjInstance(arg_self)).GetDrawableInstance(arg_0)));
+                return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<DrawableInstance>(((SceneInstance) GenericMarshaler.ToObjInstance(arg_self)).GetDrawableInstance(arg_0)));
             }
                 catch (PyInterruptContextException)
                 {

@@ -1,3 +1,4 @@
+using System;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 

@@ -2,10 +2,8 @@ using Aspose.CAD.FileFormats.GLB;
 using Aspose.CAD.FileFormats.GLB.Validation;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpNs_WGC_CS_Interfaces;
 using System;
 using System.Runtime.InteropServices;
-using WrpNs_Interfaces;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Validation;
 

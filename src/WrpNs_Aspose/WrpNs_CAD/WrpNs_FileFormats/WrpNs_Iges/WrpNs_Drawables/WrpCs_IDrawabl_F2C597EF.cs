@@ -1,13 +1,12 @@
-extern alias Ns_Aspose_CAD_v23_10_0;
 
 using System;
-using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter;
-using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.FileFormats.Iges.Drawables;
-using Ns_Aspose_CAD_v23_10_0::Aspose.PyGC;
-using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Generic;
-using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Interop;
-using Ns_Aspose_CAD_v23_10_0::System;
-using Ns_Aspose_CAD_v23_10_0::System.Drawing;
+using Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter;
+using Aspose.CAD.FileFormats.Iges.Drawables;
+using Aspose.PyGC;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
+using System;
+using System.Drawing;
 
 #pragma warning disable 1591
 

@@ -1,19 +1,18 @@
-extern alias Ns_Aspose_CAD_v23_10_0;
 
 using System;
-using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter;
-using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.FileFormats.Iges.Drawables;
-using Ns_Aspose_CAD_v23_10_0::Aspose.PyGC;
-using Ns_Aspose_CAD_v23_10_0::System;
-using Ns_Aspose_CAD_v23_10_0::System.Collections;
-using Ns_Aspose_CAD_v23_10_0::System.Collections.Generic;
-using Ns_Aspose_CAD_v23_10_0::System.Drawing;
-using Ns_Aspose_CAD_v23_10_0::System.Globalization;
-using Ns_Aspose_CAD_v23_10_0::System.IO;
-using Ns_Aspose_CAD_v23_10_0::System.Text;
-using Ns_Aspose_CAD_v23_10_0::System.Text.RegularExpressions;
-using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Generic;
-using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Interop;
+using Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter;
+using Aspose.CAD.FileFormats.Iges.Drawables;
+using Aspose.PyGC;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Text.RegularExpressions;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
 
 #pragma warning disable 1591
 

@@ -5,8 +5,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
     using System.Drawing.Printing;
     using System.Runtime.CompilerServices;
     using Aspose.WrpGen.Interop;
-    using WrpCs_Aspose.Common;
-    using WrpCs_Aspose.WrpCs_Cad;
 
     ///<summary>
     /// Represents cylindrical surface.

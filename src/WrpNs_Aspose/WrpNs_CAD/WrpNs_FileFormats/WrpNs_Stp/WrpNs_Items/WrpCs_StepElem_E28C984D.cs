@@ -2,35 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Base.Byte;
-using Aspose.WrpGen.Base.SByte;
-using Aspose.WrpGen.Base.Short;
-using Aspose.WrpGen.Base.UShort;
-using Aspose.WrpGen.Base.Int;
-using Aspose.WrpGen.Base.UInt;
-using Aspose.WrpGen.Base.Long;
-using Aspose.WrpGen.Base.ULong;
-using Aspose.WrpGen.Base.Double;
-using Aspose.WrpGen.Base.Text;
-using Aspose.WrpGen.Base.Decimal;
-using Aspose.WrpGen.Base.Wrapper;
-using Aspose.WrpGen.Base.String;
-using Aspose.WrpGen.Base.Bool;
-using Aspose.WrpGen.Base.Range;
-using Aspose.WrpGen.Base.Point;
-using Aspose.WrpGen.Base.Box;
-using Aspose.WrpGen.Base.Date;
-using Aspose.WrpGen.Base.Time;
-using Aspose.WrpGen.Base.DateTime;
-using Aspose.WrpGen.Base.TimeSpan;
-using Aspose.WrpGen.Base.Version;
-using Aspose.WrpGen.Base.Font;
-using Aspose.WrpGen.Base.Char;
-using Aspose.WrpGen.Base.Color;
-using Aspose.WrpGen.Base.Matrix;
-using Aspose.WrpGen.Base.IntPtr;
-using Aspose.WrpGen.Exchange.Helpers;
-using Aspose.WrpGen.Exchange.Bridge;
 
 // ReSharper disable IdentifierTypo
 // ReSharper disable InconsistentNaming

@@ -2,24 +2,12 @@ using System;
 using System.Collections.Generic;
 
 using Aspose.CAD;
-using Aspose.CAD.Examples;
-using Aspose.CAD.ExceptionHandling;
 using Aspose.CAD.ImageOptions;
 using Aspose.CAD.FileFormats;
-using Aspose.CAD.Fonts;
-using Aspose.CAD.Fonts.FontPath;
 using Aspose.CAD.FileFormats.Stp;
-using Aspose.CAD.FileFormats.Stp.Attributes;
-using Aspose.CAD.FileFormats.Stp.Filling;
 using Aspose.CAD.FileFormats.Stp.Items;
-using Aspose.CAD.FileFormats.Stp.Presentation;
-using Aspose.CAD.FileFormats.Stp.Products;
-using Aspose.CAD.FileFormats.Stp.Shapes;
-using Aspose.CAD.FileFormats.Stp.TopologyRepresentation;
-using Aspose.CAD.FileFormats.Stp.Validation;
 
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Generic.Managed;
 using Aspose.WrpGen.Interop;
 
 

@@ -1,5 +1,3 @@
-using static Aspose.WrpGen.Interop.PlComHelpers;
-using static Aspose.WrpGen.Interop.GenericHelpers;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.CAD.FileFormats.Stp.Items;
 using InstB = Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem;

@@ -4,27 +4,12 @@ using System;
 using System.Collections.Concurrent;
 using System.Runtime.InteropServices;
 
-using Aspose.CAD.Internal.Imaging.FileFormats.Wmf.Objects.Records;
 using Aspose.CAD;
-using Aspose.CAD.FileFormats.CorelDRAW;
-using Aspose.CAD.FileFormats.CorelDRAW.Core;
 using Aspose.CAD.FileFormats.Dwf;
-using Aspose.CAD.FileFormats.Dwf.Exceptions;
-using Aspose.CAD.FileFormats.Emz;
-using Aspose.CAD.FileFormats.Emz.EmfPlus;
-using Aspose.CAD.FileFormats.Emz.EmfPlus.Objects;
-using Aspose.CAD.FileFormats.Emz.Office;
-using Aspose.CAD.FileFormats.Emz.Structs;
 using Aspose.CAD.FileFormats.Pdf;
-using Aspose.CAD.FileFormats.Pdf.Exceptions;
 using Aspose.CAD.FileFormats.ThreeDS.Elements;
 using Aspose.CAD.FileFormats.Tiff;
-using Aspose.CAD.FileFormats.Tiff.Exceptions;
 using Aspose.CAD.ImageOptions;
-using Aspose.CAD.Interfaces;
-using Aspose.CAD.Internal.Eps;
-using Aspose.CAD.Internal.Eps.CompressedSTD;
-using Aspose.CAD.Internal.Eps.IrafMaps;
 
 using Aspose.PyGC.WrpValueTypes;
 

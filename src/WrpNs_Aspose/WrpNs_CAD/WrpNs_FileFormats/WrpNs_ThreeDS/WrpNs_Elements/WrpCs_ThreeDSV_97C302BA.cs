@@ -8,7 +8,6 @@ using System.Runtime.Loader; // AssemblyLoadContext
 using System.Text; // Encoding
 using System.Runtime.Versioning; // FrameworkName
 using System.Collections.Generic; // ICollection<T>, Dictionary<TKey,TValue>
-using WrpNs_Aspose.WrpNs_System; // SystemVoid
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 {
     /// <summary>

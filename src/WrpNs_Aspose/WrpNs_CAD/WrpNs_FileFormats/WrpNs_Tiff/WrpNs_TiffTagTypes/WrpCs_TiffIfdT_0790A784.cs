@@ -1,6 +1,5 @@
 using Aspose.CAD.FileFormats.Tiff.Enums;
 using Aspose.CAD.FileFormats.Tiff.FileManagement;
-using Aspose.CAD.FileFormats.Tiff.TiffTagsCore;
 using Aspose.CAD.FileFormats.Tiff.TiffTagTypes;
 using Aspose.CAD.FileFormats.Tiff;
 using System;

@@ -8,8 +8,6 @@ using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManagement;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums;
 using Aspose.WrpGen.Generic;
-using WrpNs_System.WrpNs_IO;
-using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
 {
     

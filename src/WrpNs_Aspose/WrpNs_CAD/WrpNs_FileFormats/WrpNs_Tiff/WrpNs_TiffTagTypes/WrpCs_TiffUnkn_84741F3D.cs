@@ -1,17 +1,8 @@
 using System;
 using Aspose.CAD.FileFormats.Tiff;
-using Aspose.CAD.FileFormats.Tiff.Blocks;
-using Aspose.CAD.FileFormats.Tiff.Blocks.BigTiff;
-using Aspose.CAD.FileFormats.Tiff.Blocks.BigTiff.ByteOrderBlocks;
-using Aspose.CAD.FileFormats.Tiff.Blocks.IFD;
-using Aspose.CAD.FileFormats.Tiff.Blocks.IFD.ByteOrderBlocks;
 using Aspose.CAD.FileFormats.Tiff.Enums;
 using Aspose.CAD.FileFormats.Tiff.FileManagement;
-using Aspose.CAD.FileFormats.Tiff.TagOptimizations;
-using Aspose.CAD.FileFormats.Tiff.TagOptimizations.Standard;
-using Aspose.CAD.FileFormats.Tiff.TagOptimizations.Universal;
 using Aspose.CAD.FileFormats.Tiff.TiffTagTypes;
-using Aspose.CAD.OCR.TextOperations;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Marshalers;

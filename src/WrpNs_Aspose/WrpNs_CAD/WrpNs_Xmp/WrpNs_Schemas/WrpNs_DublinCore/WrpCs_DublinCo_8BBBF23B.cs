@@ -1,15 +1,14 @@
-extern alias Ns_Aspose_CAD_v23_10_0;
 
 using System;
-using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.Xmp;
-using Ns_Aspose_CAD_v23_10_0::Aspose.CAD.Xmp.Schemas.DublinCore;
-using Ns_Aspose_CAD_v23_10_0::System;
-using Ns_Aspose_CAD_v23_10_0::System.Collections.Generic;
-using Ns_Aspose_CAD_v23_10_0::System.Globalization;
-using Ns_Aspose_CAD_v23_10_0::System.IO;
-using Ns_Aspose_CAD_v23_10_0::System.Text;
-using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Generic;
-using Ns_Aspose_CAD_v23_10_0::Aspose.WrpGen.Interop;
+using Aspose.CAD.Xmp;
+using Aspose.CAD.Xmp.Schemas.DublinCore;
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using Aspose.WrpGen.Generic;
+using Aspose.WrpGen.Interop;
 
 #pragma warning disable 1591
 

@@ -2,9 +2,6 @@ using System;
 using System.Security;
 using System.IO.Compression;
 using Aspose.WrpGen.Interop;
-using WrpNs_InputStreamContainer=WrpNs_ComRuntime.WrpNs_Stream.WrpCs_StrCs_CoRuntime_Boilerplate;
-using WrpNs_OutputStreamContainer=WrpNs_ComRuntime.WrpNs_Stream.WrpCs_StrCs_CoRuntime_Boilerplate_0;
-using WrpNs_PyStreamWrapper=WrpNs_ComRuntime.WrpNs_Stream.WrpCs_StrCs_CoRuntime_Boilerplate_1;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Derived
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.CAD.Extendings;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_AcadTable
 {

@@ -7,13 +7,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
     using Aspose.CAD.FileFormats.Cad;
     using Aspose.WrpGen.Generic;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Wgn.Extras.Asposecad;
-    using Aspose.WrpGen.Wgn.Extras.Util;
     using Aspose.CAD.FileFormats.Cad.CadObjects;
     using Aspose.CAD.FileFormats.Cad.CadObjects.PersSubentManager;
-    using Aspose.CAD.FileFormats.Cad.CadObjects.PersSubentManager.PersSubentIndex;
-    using Aspose.CAD.FileFormats.Cad.CadObjects.PersSubentManager.SubentData;
-    using Aspose.CAD.Internal.Collections;
 
     // NOTE: Wrapper type for C# class "CadAcDbAssocPersSubentManager"
     public static class WrpCs_CadAcDbA_4FBC090D

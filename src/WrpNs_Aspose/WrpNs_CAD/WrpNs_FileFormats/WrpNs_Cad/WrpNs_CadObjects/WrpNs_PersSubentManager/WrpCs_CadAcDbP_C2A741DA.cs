@@ -5,13 +5,8 @@ using Aspose.CAD.FileFormats;
 using Aspose.CAD.FileFormats.Cad;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad.CadObjects.PersSubentManager;
-using Aspose.CAD.FileFormats.Cad.CadObjects.PersSubentManager.PersSubentIndex;
-using Aspose.CAD.FileFormats.Cad.CadObjects.PersSubentManager.SubentData;
-using Aspose.CAD.Internal.Collections;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Wgn.Extras.Asposecad;
-using Aspose.WrpGen.Wgn.Extras.Util;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_PersSubentManager
 {

@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen;
-    using Aspose.WrpGen.Reflection;
     
     ///<summary>Pure interface over the CadPolyFaceMesh class.</summary>
     public static class WrpCs_CadPolyF_41DBC14E

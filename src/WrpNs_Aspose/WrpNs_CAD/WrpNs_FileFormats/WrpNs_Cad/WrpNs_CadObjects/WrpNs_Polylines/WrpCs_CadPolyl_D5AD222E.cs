@@ -4,14 +4,8 @@ using Aspose.CAD.FileFormats;
 using Aspose.CAD.FileFormats.Cad;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad.CadObjects.Polylines;
-using Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.Enums;
-using Aspose.CAD.FileFormats.Cad.CadObjects.Types;
-using Aspose.CAD.Internal.Collections;
-using Aspose.CAD.Mathematics;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Wgn.Extras.Asposecad;
-using Aspose.WrpGen.Wgn.Extras.Util;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Polylines
 {

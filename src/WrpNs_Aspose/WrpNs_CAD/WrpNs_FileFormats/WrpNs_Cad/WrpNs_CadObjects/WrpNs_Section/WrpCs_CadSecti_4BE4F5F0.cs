@@ -11,7 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
     /// Holds a collection of settings which define how section geometry is generated when a section object is exported
     /// to the DWG format.
     /// </summary>
-    public static unsafe class WrpCs_CadSecti_4BE4F5F0
+    public static unsafe partial class WrpCs_CadSecti_4BE4F5F0
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CadSectionTypeSettings" /> class.
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static nint get_SectionGeometrySettings
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SectionGeometrySettings
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
             nint arg_0)
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static nint get_SectionTypeSettingsMarker
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -158,10 +158,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SectionTypeSettingsMarker
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             PyStringArg* arg_0)
         {
@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int get_SectionType
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -228,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SectionType
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
             int arg_0)
@@ -260,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int get_GenerationOptionFlag
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -292,7 +292,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_GenerationOptionFlag
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
             int arg_0)
@@ -322,7 +322,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int get_SourceObjectsNumber
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -354,7 +354,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SourceObjectsNumber
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
             int arg_0)
@@ -384,10 +384,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void get_SoftPointerIds
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.py_CollectionArg(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.py_CollectionArg(
             )]
             PyCollectionArg* argRes
         )
@@ -419,10 +419,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SoftPointerIds
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.py_VariantArg(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.py_VariantArg(
             )]
             VariantArg* arg_0)
         {
@@ -459,7 +459,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static nint get_DestinationBlockObjectHandle
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -497,10 +497,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_DestinationBlockObjectHandle
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             PyStringArg* arg_0)
         {
@@ -535,7 +535,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static nint get_DestinationFileName
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -571,10 +571,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_DestinationFileName
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             PyStringArg* arg_0)
         {
@@ -605,7 +605,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int get_GenerationSettingsNumber
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -637,7 +637,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_GenerationSettingsNumber
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
             int arg_0)
@@ -667,7 +667,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static nint get_SectionGeometrySettingsDataMarker
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -702,10 +702,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SectionGeometrySettingsDataMarker
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             PyStringArg* arg_0)
         {
@@ -739,7 +739,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static nint get_SectionTypeSettingsEndMarker
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -774,10 +774,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SectionTypeSettingsEndMarker
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             PyStringArg* arg_0)
         {
@@ -808,10 +808,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_CastTo
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.py_VariantArg(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.py_VariantArg(
             )]
             VariantArg* arg_0,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             void** argOut_1)
         {
@@ -858,10 +858,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_CastAs
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_0,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             void** argOut_1)
         {
@@ -896,7 +896,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_IsAssignable
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_0)
         {
@@ -918,10 +918,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_ReInterpretObj
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             nint arg_0,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             void** argOut_1)
         {
@@ -950,7 +950,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_TypeOf
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_4BE4F5F0.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_4BE4F5F0.btp_TypeAnchor(
             )]
             void** argOut_0)
         {

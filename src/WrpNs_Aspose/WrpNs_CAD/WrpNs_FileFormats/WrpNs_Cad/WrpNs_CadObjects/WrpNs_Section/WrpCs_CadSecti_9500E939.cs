@@ -9,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
     /// <summary>
     /// Holds information about Section geometries
     /// </summary>
-    public static unsafe class WrpCs_CadSecti_9500E939
+    public static unsafe partial class WrpCs_CadSecti_9500E939
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CadSectionManager" /> class.
@@ -41,10 +41,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void get_SoftPointerIds
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.py_CollectionArg(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.py_CollectionArg(
             )]
             PyCollectionArg* argRes
         )
@@ -76,10 +76,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SoftPointerIds
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_self,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.py_VariantArg(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.py_VariantArg(
             )]
             VariantArg* arg_0)
         {
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int get_SectionsNumber
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -146,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_SectionsNumber
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_self,
             int arg_0)
@@ -178,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static short get_RequiresFullUpdateFlag
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_self
         )
@@ -212,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static void set_RequiresFullUpdateFlag
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_self,
             short arg_0)
@@ -242,10 +242,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_CastTo
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.py_VariantArg(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.py_VariantArg(
             )]
             VariantArg* arg_0,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             void** argOut_1)
         {
@@ -289,10 +289,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_CastAs
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_0,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             void** argOut_1)
         {
@@ -327,7 +327,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_IsAssignable
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_0)
         {
@@ -348,10 +348,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_ReInterpretObj
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             nint arg_0,
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             void** argOut_1)
         {
@@ -380,7 +380,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         )]
         public static int btp_TypeOf
         (
-            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCd_CadSecti_9500E939.btp_TypeAnchor(
+            [WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Section.WrpCs_CadSecti_9500E939.btp_TypeAnchor(
             )]
             void** argOut_0)
         {

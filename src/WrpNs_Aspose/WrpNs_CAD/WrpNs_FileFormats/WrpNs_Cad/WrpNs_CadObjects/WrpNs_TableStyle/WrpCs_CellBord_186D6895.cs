@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Cad;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle;
-using Aspose.CAD.FileFormats.Cad.Interfaces;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_TableStyle
 {

@@ -1,17 +1,11 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Vertices {
     using Aspose.CAD;
-    using Aspose.CAD.CadUtils;
-    using Aspose.CAD.Fonts;
     using Aspose.CAD.FileFormats;
     using Aspose.CAD.FileFormats.Cad;
-    using Aspose.CAD.FileFormats.Cad.CadEnum;
     using Aspose.CAD.FileFormats.Cad.CadObjects;
     using Aspose.CAD.FileFormats.Cad.CadObjects.Vertices;
     using Aspose.CAD.FileFormats.Cad.CadTables;
-    using Aspose.CAD.FileFormats.Cad.DwgConsts;
     using Aspose.CAD.FileFormats.Dwf;
-    using Aspose.CAD.LoadOptions;
-    using Aspose.CAD.Progress;
     using System;
     using System.Numerics;
     using System.Security.Cryptography.X509Certificates;

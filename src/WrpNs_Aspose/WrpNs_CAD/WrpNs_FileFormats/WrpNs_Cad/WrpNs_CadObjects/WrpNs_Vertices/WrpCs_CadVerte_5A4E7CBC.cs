@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 // A handle of the wrong type fails the cast with InvalidCastException, which the
                 // general catch reports.
                 Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.CadVertexBase self = (Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.CadVertexBase)GenericMarshaler.ToObjInstance(arg_self);
-                Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectTypeName res;
+                Aspose.CAD.FileFormats.Cad.CadConsts.CadObjectTypeName res;
                 res = self.TypeName;
                 return (int)res;
             }

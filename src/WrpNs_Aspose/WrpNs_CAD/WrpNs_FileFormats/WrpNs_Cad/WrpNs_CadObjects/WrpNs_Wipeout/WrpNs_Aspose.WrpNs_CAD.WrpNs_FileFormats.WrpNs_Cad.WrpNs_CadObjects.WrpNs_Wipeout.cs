@@ -3,8 +3,6 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using PyD = global::Aspose.WrpGen.Interop.PyDecode;
-using PyE = global::Aspose.WrpGen.Interop.PyEncode;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Wipeout;

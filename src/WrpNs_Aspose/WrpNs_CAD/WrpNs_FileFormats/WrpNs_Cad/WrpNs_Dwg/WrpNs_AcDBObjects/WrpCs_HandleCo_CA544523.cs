@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.CAD.FileFormats.Cad.Dwg.AcDBObjects;
 using Aspose.WrpGen.Interop;
-using CoreExtension_52B59363 = Aspose.WrpGen.Interop.CoreExtension;
-using UnmanagedMem_83161998 = Aspose.WrpGen.Interop.UnmanagedMem;
 using GenericMarshaler_F61B85A9 = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcDBObjects
 {

@@ -1,8 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC;
-using Aspose.CAD.FileFormats.Ifc.IFC.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {

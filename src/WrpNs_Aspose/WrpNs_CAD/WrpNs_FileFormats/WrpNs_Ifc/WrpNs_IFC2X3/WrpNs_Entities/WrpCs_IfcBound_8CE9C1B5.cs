@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Helpers;
 using static Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryNodeCondition2X3;
 using TTypeAlias = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryNodeCondition2X3;
-using TTypeAlias_Base = global::Aspose.CAD.FileFormats.Ifc.IFC.Entities.IfcBoundaryCondition;
 using WrpMod_TArg_A__Types_IfcLinearStiffnessMeasure2X3__67e18b30 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLinearStiffnessMeasure2X3;
 using WrpMod_TArg_A__Types_IfcRotationalStiffnessMeasure2X3__180c3042 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3;
 

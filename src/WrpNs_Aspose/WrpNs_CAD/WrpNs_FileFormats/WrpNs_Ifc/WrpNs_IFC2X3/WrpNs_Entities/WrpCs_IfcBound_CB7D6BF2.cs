@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Helpers;
 using static Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundedCurve2X3;
 using TTypeAlias = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundedCurve2X3;
 using TTypeAlias_Base = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurve;

@@ -1,10 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Helpers;
 using static Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryEdgeCondition2X3;
 using TTypeAlias = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryEdgeCondition2X3;
-using TTypeAlias_Base = global::Aspose.CAD.FileFormats.Ifc.IFC.Entities.IfcBoundaryCondition;
 using WrpMod_TArg_A__Types_IfcModulusOfLinearSubgradeReactionMeasure2X3__cf4054a5 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfLinearSubgradeReactionMeasure2X3;
 using WrpMod_TArg_A__Types_IfcModulusOfRotationalSubgradeReactionMeasure2X3__4284eee3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfRotationalSubgradeReactionMeasure2X3;
 

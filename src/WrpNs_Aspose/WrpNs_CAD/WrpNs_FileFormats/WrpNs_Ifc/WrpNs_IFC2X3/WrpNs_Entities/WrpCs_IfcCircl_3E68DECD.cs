@@ -4,7 +4,6 @@ using System.Numerics;
 using System.Collections.Concurrent;
 using Aspose.WrpGen.Interop;
 using System.Runtime.Remoting;
-using WrpTp_Aspose.WrpTp_CAD.WrpTp_FileFormats.WrpTp_Ifc.WrpTp_IFC2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {

@@ -2,11 +2,9 @@ using System;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Collections;
 using F = Aspose.WrpGen.Interop.GenericMarshaler;
 using E = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using T = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using C = Aspose.CAD.FileFormats.Ifc.IFC2X3.Collections;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>

@@ -2,11 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Errors;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Properties;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.SharedAttributeCalculators;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Collections;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
 /// <summary>

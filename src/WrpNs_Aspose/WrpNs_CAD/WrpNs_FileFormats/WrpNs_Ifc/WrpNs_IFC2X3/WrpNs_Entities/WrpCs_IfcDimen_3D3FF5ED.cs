@@ -1,12 +1,9 @@
 using System;
 using System.Numerics;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.VariantBackend;
-using Aspose.WrpGen.Interop.VariantBackend.BackendPython;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc;
-using Aspose.CAD.FileFormats.Ifc.Ifc2X3;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities

@@ -16,7 +16,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     /// exceptions into status codes so none crosses the native boundary.
     /// </summary>
     [System.ComponentModel.Browsable(false), System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
-    System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never),
     System.Diagnostics.DebuggerStepThrough, System.Diagnostics.DebuggerNonUserCode,
     // ReSharper disable once MemberCanBePrivate.Global, RedundantNameQualifier
     global::System.Runtime.CompilerServices.CompilerGenerated, global::System.CodeDom.Compiler.GeneratedCode("Aspose.WrapperGen", null),

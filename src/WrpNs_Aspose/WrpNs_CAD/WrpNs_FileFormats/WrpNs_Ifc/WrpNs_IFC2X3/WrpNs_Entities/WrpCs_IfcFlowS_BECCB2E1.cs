@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.CAD.FileFormats.Ifc;
-using Aspose.CAD.FileFormats.Ifc.DocObjects;
-using Aspose.CAD.FileFormats.Ifc.IO;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities

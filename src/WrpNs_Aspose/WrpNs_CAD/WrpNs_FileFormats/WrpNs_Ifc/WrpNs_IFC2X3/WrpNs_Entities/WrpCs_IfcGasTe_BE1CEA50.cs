@@ -14,7 +14,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     using _Asp_CAD_FileFormats_Ifc_IFC2X3_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3;
     using _Asp_CAD_FileFormats_Ifc_IFC2X3_Entities_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
     using _Asp_CAD_FileFormats_Ifc_IFC2X3_Types_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-    using _Asp_PyGC_ = global::Aspose.PyGC;
     using _Sys_ = global::System;
     using _Sys_Collections_ = global::System.Collections;
     using _Sys_Collections_Generic_ = global::System.Collections.Generic;

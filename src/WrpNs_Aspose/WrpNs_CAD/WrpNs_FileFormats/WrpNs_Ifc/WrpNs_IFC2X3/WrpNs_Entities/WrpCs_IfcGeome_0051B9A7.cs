@@ -1,7 +1,5 @@
 using System;
-using Aspose.Pygc;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -9,7 +7,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     /// Static bridge that exposes IfcGeometricRepresentationContext2X3 to the host. Every entry
     /// point catches all exceptions, so no .NET exception crosses into the host.
     /// </summary>
-    [AG.Aspose.InteropGen.GenImportTarget("IfcGeometricRepresentationContext2X3_0051B9A7", "Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcGeometricRepresentationContext2X3")]
     public static class WrpCs_IfcGeome_0051B9A7
     {
         /// <summary>

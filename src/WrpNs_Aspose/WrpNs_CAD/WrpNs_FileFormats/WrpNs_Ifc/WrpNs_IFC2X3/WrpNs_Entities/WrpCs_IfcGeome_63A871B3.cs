@@ -1,7 +1,5 @@
 using System;
-using Aspose.Pygc;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -9,7 +7,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     /// Bridge for IfcGeometricCurveSet2X3. It has only construction and type checks, and no
     /// property accessors.
     /// </summary>
-    [AG.Aspose.InteropGen.GenImportTarget("IfcGeometricCurveSet2X3_63A871B3", "Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcGeometricCurveSet2X3")]
     public static class WrpCs_IfcGeome_63A871B3
     {
         /// <summary>

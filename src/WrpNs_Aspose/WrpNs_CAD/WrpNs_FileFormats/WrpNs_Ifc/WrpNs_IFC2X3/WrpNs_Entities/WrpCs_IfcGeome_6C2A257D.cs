@@ -1,14 +1,11 @@
 using System;
-using Aspose.Pygc;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
     /// Bridge for IfcGeometricSet2X3, with construction and type checks only.
     /// </summary>
-    [AG.Aspose.InteropGen.GenImportTarget("IfcGeometricSet2X3_6C2A257D", "Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcGeometricSet2X3")]
     public static class WrpCs_IfcGeome_6C2A257D
     {
         /// <summary>

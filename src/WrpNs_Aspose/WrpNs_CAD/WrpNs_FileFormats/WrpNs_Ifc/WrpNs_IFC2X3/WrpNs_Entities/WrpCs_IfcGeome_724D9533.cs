@@ -1,7 +1,5 @@
 using System;
-using Aspose.Pygc;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -9,7 +7,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     /// Bridge for IfcGeometricRepresentationItem2X3. It has no constructor here, so the host can
     /// only receive instances of this type, not create them.
     /// </summary>
-    [AG.Aspose.InteropGen.GenImportTarget("IfcGeometricRepresentationItem2X3_724D9533", "Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcGeometricRepresentationItem2X3")]
     public static class WrpCs_IfcGeome_724D9533
     {
         /// <summary>

@@ -1,7 +1,5 @@
 using System;
-using Aspose.Pygc;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -9,7 +7,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     /// Bridge for IfcGeometricRepresentationSubContext2X3. It carries the object-valued accessors
     /// plus the nullable enum TargetView, which is passed as a flag and an int.
     /// </summary>
-    [AG.Aspose.InteropGen.GenImportTarget("IfcGeometricRepresentationSubContext2X3_DC9D0664", "Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcGeometricRepresentationSubContext2X3")]
     public static class WrpCs_IfcGeome_DC9D0664
     {
         /// <summary>

@@ -1,10 +1,6 @@
-using remotefunc=Aspose.WrpGen.Interop.RemoteFn;
-using static libaspose.api;
-using wrap_gc_gen;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
-    using static WrpGenGlobPkgLibasposecad_;
 
     ///<summary>Wrapper class for remote API interface. This code is auto-generated.</summary>
     

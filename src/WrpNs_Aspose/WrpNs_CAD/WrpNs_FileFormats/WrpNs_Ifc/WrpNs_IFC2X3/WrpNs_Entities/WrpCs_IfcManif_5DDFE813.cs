@@ -1,4 +1,3 @@
-using pyc=global::Aspose.PyGC;
 using st=global::System;
 using sc=global::System.Collections;
 using scg=global::System.Collections.Generic;

@@ -1,9 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
-using Aspose.Imaging;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Aspose.PyGC.NiL;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
 	/// <summary>
 	/// Entry points the Python host calls for IfcOneDirectionRepeatFactor2X3. No exception ever

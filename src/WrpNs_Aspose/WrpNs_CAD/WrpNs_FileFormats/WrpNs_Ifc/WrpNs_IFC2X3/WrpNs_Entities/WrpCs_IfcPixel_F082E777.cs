@@ -4,7 +4,6 @@ using System.Net.Http;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.Collections;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
 	/// <summary>

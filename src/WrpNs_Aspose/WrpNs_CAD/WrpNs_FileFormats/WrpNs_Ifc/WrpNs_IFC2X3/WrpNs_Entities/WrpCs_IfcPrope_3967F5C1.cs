@@ -2,35 +2,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using WrpNsRx = WrpNs_Aspose.WrpNs_Rx;
-	using WrpNsRx_Das = WrpNs_Aspose.WrpNs_Rx.WrpNs_Das;
 	using AsCad = Aspose.CAD;
 	using WrpNsCAD = WrpNs_Aspose.WrpNs_CAD;
-	using AsCadCom = Aspose.CAD.Common;
-	using WrpNsCadCommon = WrpNs_Aspose.WrpNs_CAD.WrpNs_Common;
-	using AsCad2dDrawables = Aspose.CAD.Drawables;
-	using WrpNsCad2dDrawables = WrpNs_Aspose.WrpNs_CAD.WrpNs_Drawables;
-	using AsCadDbObjs = Aspose.CAD.DatabaseObjects;
-	using WrpNsCadDbObjs = WrpNs_Aspose.WrpNs_CAD.WrpNs_DatabaseObjects;
-	using AsCadDbX = Aspose.CAD.DatabaseX;
-	using WrpNsCadDbX = WrpNs_Aspose.WrpNs_CAD.WrpNs_DatabaseX;
-	using AsCadDbSvs = Aspose.CAD.DatabaseServices;
-	using WrpNsCadDbSvs = WrpNs_Aspose.WrpNs_CAD.WrpNs_DatabaseServices;
 	using AsCadFF = Aspose.CAD.FileFormats;
 	using WrpNsCadFF = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;
-	using AsCadFF_Acad = Aspose.CAD.FileFormats.Acad;
-	using WrpNsCadFF_Acad = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Acad;
 	using AsCadFF_Ifc = Aspose.CAD.FileFormats.Ifc;
 	using WrpNsCadFF_Ifc = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-	using AsCadFF_Ifc_IFC2X3_ADE = Aspose.CAD.FileFormats.Ifc.IFC2X3.ADE;
-	using WrpNsCadFF_Ifc_IFC2X3_ADE = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_ADE;
-	using AsCadFF_Ifc_IFC2X3_EntityFactory = Aspose.CAD.FileFormats.Ifc.IFC2X3.EntityFactory;
-	using WrpNsCadFF_Ifc_IFC2X3_EntityFactory = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_EntityFactory;
 	using AsCadFF_Ifc_IFC2X3_Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 	using AsCadFF_Ifc_IFC2X3_Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 	using AsCadFF_Svg = Aspose.CAD.FileFormats.Svg;
 	using WrpNsCadFF_Svg = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
-	using WrpNsLocSys = WrpNs_Aspose.WrpNs_LocSys;
 
 /// <summary>
 /// Static entry points that the Python side calls for IfcPropertyEnumeration2X3; objects cross the

@@ -1,14 +1,11 @@
 using System;
 
 using Aspose;
-using Aspose.Ancestor;
 using Aspose.CAD;
-using Aspose.CAD.CompoundFileFormats;
 
 using Aspose.WrpGen.Interop;
 
 using Aspose.WrpGen;
-using Aspose.CAD.Internal;
 
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
@@ -134,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// The nullable enum is split in two: the flag written through argResHasValue says whether
         /// the returned int means anything.
         /// </summary>
-        public static unsafe int get_BarSurface(nint arg_self, [DNNE.C99Type("int*")] int* argResHasValue)
+        public static unsafe int get_BarSurface(nint arg_self, int* argResHasValue)
         {
             try
             {
@@ -296,7 +293,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// The result is 1 when the cast succeeded, 0 when the value has another type, and -1 when
         /// an exception was reported.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -330,7 +327,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// Unlike btp_CastTo, this takes a plain handle that must not be null; a mismatch in type
         /// gives 0 rather than an error.
         /// </summary>
-        public static unsafe int btp_CastAs(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -369,7 +366,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// The cast is unchecked, so a wrong type surfaces as a reported exception and a 0 result,
         /// not as a 0 without error.
         /// </summary>
-        public static unsafe int btp_ReInterpretObj(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -392,7 +389,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// Writes a handle to the Type object for the wrapped class, so the host can compare types
         /// without needing an instance.
         /// </summary>
-        public static unsafe int btp_TypeOf([DNNE.C99Type("void **")] void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {

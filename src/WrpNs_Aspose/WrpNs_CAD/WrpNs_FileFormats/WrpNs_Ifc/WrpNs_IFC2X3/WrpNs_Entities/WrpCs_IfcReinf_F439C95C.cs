@@ -1,14 +1,11 @@
 using System;
 
 using Aspose;
-using Aspose.Ancestor;
 using Aspose.CAD;
-using Aspose.CAD.CompoundFileFormats;
 
 using Aspose.WrpGen.Interop;
 
 using Aspose.WrpGen;
-using Aspose.CAD.Internal;
 
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
@@ -84,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// The result is 1 for a match or for null input, 0 for another type, and -1 after a
         /// reported exception.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -114,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
         }
 
-        public static unsafe int btp_CastAs(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -153,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// A successful call always returns 1; any failure returns 0 after the exception has been
         /// reported.
         /// </summary>
-        public static unsafe int btp_ReInterpretObj(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -172,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
         }
 
-        public static unsafe int btp_TypeOf([DNNE.C99Type("void **")] void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {

@@ -1,14 +1,11 @@
 using System;
 
 using Aspose;
-using Aspose.Ancestor;
 using Aspose.CAD;
-using Aspose.CAD.CompoundFileFormats;
 
 using Aspose.WrpGen.Interop;
 
 using Aspose.WrpGen;
-using Aspose.CAD.Internal;
 
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
@@ -46,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// In btp_CastTo, -1 separates a reported failure from 0, which means the value simply has
         /// another type.
         /// </summary>
-        public static unsafe int btp_CastTo(VariantArg* arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -79,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// The input handle must refer to an object; null is not accepted here the way it is in
         /// btp_CastTo.
         /// </summary>
-        public static unsafe int btp_CastAs(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -117,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <summary>
         /// The cast throws on a type mismatch; that exception is reported and the result is 0.
         /// </summary>
-        public static unsafe int btp_ReInterpretObj(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -136,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
         }
 
-        public static unsafe int btp_TypeOf([DNNE.C99Type("void **")] void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {

@@ -1,14 +1,11 @@
 using System;
 
 using Aspose;
-using Aspose.Ancestor;
 using Aspose.CAD;
-using Aspose.CAD.CompoundFileFormats;
 
 using Aspose.WrpGen.Interop;
 
 using Aspose.WrpGen;
-using Aspose.CAD.Internal;
 
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
@@ -82,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
         }
 
-        public static unsafe int btp_CastTo(VariantArg* arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -115,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// The result is 1 with the output written on a match, 0 on a type mismatch, and -1 after a
         /// reported exception.
         /// </summary>
-        public static unsafe int btp_CastAs(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -149,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             return 0;
         }
 
-        public static unsafe int btp_ReInterpretObj(nint arg_0, [DNNE.C99Type("void **")] void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -172,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// Writes a handle to the Type object; the result is 0 only if marshalling that handle
         /// fails.
         /// </summary>
-        public static unsafe int btp_TypeOf([DNNE.C99Type("void **")] void** argOut_0)
+        public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {

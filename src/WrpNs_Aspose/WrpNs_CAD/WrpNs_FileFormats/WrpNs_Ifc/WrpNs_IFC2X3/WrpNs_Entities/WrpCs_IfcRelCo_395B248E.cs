@@ -4,8 +4,6 @@ using System.CodeDom;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.Collections;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.Measure;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities

@@ -4,7 +4,6 @@ using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC2X3.Tools;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities;
 
 using static GenericMarshaler;
-using static VariantArg.Kind;
 
 /// <summary>
 /// Flat entry points for the host. Every function catches its own exceptions, so nothing unwinds

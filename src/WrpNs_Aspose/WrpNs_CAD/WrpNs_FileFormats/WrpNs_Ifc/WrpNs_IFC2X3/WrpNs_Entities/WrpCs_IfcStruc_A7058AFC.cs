@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     using Aspose.WrpGen.Interop;
     using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
     using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-    using Aspose.CAD.FileFormats.Ifc.IFC2X3.Enums;
     
     /// <summary>
     /// Host-callable entry points for IfcStructuralSurfaceMember2X3, covering PredefinedType and

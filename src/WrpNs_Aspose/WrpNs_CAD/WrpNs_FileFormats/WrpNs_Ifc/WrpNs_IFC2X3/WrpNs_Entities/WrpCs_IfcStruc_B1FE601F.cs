@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using j___ = System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using v___ = Aspose.WrpGen.Interop.VariantTag;
 using t___ = System.Collections.Generic.IEnumerator<System.Int32>;
 using jj___=System.String;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.NeutralTypes;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 

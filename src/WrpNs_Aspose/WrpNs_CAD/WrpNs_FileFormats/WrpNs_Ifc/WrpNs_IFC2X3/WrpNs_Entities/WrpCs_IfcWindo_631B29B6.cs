@@ -7,12 +7,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     using global::Aspose.WrpGen.Interop;
 
     using WrpNs_Aspose = WrpNs_Aspose;
-    using WrpNs_Aspose_CAD = WrpNs_Aspose.WrpNs_CAD;
-    using WrpNs_Aspose_CAD_FileFormats = WrpNs_Aspose_CAD.WrpNs_FileFormats;
-    using WrpNs_Aspose_CAD_FileFormats_Ifc = WrpNs_Aspose_CAD_FileFormats.WrpNs_Ifc;
-    using WrpNs_Aspose_CAD_FileFormats_Ifc_IFC2X3 = WrpNs_Aspose_CAD_FileFormats_Ifc.WrpNs_IFC2X3;
-    using WrpNs_Aspose_CAD_FileFormats_Ifc_IFC2X3_Entities = WrpNs_Aspose_CAD_FileFormats_Ifc_IFC2X3.WrpNs_Entities;
-    using WrpNs_Aspose_CAD_FileFormats_Ifc_IFC2X3_Types = WrpNs_Aspose_CAD_FileFormats_Ifc_IFC2X3.WrpNs_Types;
 
     /// <summary>
     /// Native entry points for IfcWindow2X3. They follow the same error contract as the

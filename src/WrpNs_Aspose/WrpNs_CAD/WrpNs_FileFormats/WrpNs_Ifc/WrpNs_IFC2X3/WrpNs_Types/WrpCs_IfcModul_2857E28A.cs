@@ -3,13 +3,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     using System;
     using System.Runtime.InteropServices;
     using Aspose.CAD;
-    using Aspose.CAD.Optimization;
     using Aspose.CAD.FileFormats;
     using Aspose.CAD.FileFormats.Ifc;
-    using Aspose.CAD.FileFormats.Ifc.ABSyntax;
     using Aspose.CAD.FileFormats.Ifc.IFC2X3;
     using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-    using Aspose.CAD.FileFormats.Ifc.IFC2X3.Semantic.FileHeader;
 
     /// <summary>
     /// Native entry points for the rotational subgrade-reaction modulus measure. The number travels

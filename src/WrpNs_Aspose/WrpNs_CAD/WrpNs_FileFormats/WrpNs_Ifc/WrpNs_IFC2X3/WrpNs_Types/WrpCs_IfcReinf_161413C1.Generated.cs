@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 
 using WrpGen = Aspose.WrpGen;
-using StrHelper = Aspose.WrpGen.Interop.StringMarshalerHelper;
 
 using WrpTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using WrpBase = Aspose.CAD.FileFormats.Ifc.IFC2X3;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Immutable;
 
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 

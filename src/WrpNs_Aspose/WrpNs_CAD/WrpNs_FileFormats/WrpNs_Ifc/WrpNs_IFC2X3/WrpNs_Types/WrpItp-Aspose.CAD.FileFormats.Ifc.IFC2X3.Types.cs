@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
         /// <summary> Casting with convert .NET object into .NET interface type instance IfcThermodynamicTemperatureMeasure2X3 predicate </summary>
         [System.Security.SecurityCritical]
-        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -206,7 +206,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     {
         /// <summary> Check can cast from object { C#/not C# } of this types </summary>
         [System.Security.SecurityCritical]
-        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, int* argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try
             {
@@ -363,7 +363,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     {
         /// <summary> Check can cast from object { C#/not C# } of this types </summary>
         [System.Security.SecurityCritical]
-        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, int* argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try
             {
@@ -571,7 +571,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
         /// <summary> Casting with convert .NET object into .NET interface type instance IfcThermalTransmittanceMeasure2X3 predicate </summary>
         [System.Security.SecurityCritical]
-        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -743,7 +743,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
         /// <summary> Casting with convert .NET object into .NET interface type instance IfcThermalExpansionCoefficientMeasure2X3 predicate </summary>
         [System.Security.SecurityCritical]
-        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -913,7 +913,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
         /// <summary> Casting with convert .NET object into .NET interface type instance IfcTimeMeasure2X3 predicate </summary>
         [System.Security.SecurityCritical]
-        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {

@@ -2,15 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4.PropertyResources;
-using Aspose.CAD.FileFormats.Ifc.IFC4.MaterialResource;
-using Aspose.CAD.FileFormats.Ifc.IFC4.ProductExtension;
-using Aspose.CAD.FileFormats.Ifc.IFC4.ExternalReferenceResource;
-using Aspose.CAD.FileFormats.Ifc.IFC4.SharedFacilitiesElements;
-using Aspose.CAD.FileFormats.Ifc.IFC4.BuildingControlsDomain;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Aspose.CAD.WebP;
-using Aspose.CAD.Watermark;
 using Aspose.WrpGen;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

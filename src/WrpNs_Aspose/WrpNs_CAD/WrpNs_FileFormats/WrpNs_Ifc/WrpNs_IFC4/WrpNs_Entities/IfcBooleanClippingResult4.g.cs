@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.OUT;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

@@ -4,10 +4,6 @@ using System.Numerics;
 using Ns_System = System;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
-using WrpCs_IfcFi_CB81A3E1 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types.WrpCs_IfcFi_CB81A3E1;
-using WrpCs_Prop_cs_701B5FA7 = WrpNs_Aspose.WrpCs_Drawing.WrpCs_Prop_cs_701B5FA7;
-using WrpCs_Prop_cs_E530EEB2 = WrpNs_Aspose.WrpCs_Drawing.WrpCs_Prop_cs_E530EEB2;
-using WrpCs_Prop_cs_7065A62A = WrpNs_Aspose.WrpCs_Drawing.WrpCs_Prop_cs_7065A62A;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {

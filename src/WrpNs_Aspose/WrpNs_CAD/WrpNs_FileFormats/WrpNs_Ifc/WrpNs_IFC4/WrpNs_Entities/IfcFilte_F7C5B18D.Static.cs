@@ -5,9 +5,6 @@ using Ns_System = System;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 using WrpCs_IfcFilte_5FF8CF25 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities.WrpCs_IfcFilte_5FF8CF25;
-using WrpCs_Prop_cs_701B5FA7 = WrpNs_Aspose.WrpCs_Drawing.WrpCs_Prop_cs_701B5FA7;
-using WrpCs_Prop_cs_E530EEB2 = WrpNs_Aspose.WrpCs_Drawing.WrpCs_Prop_cs_E530EEB2;
-using WrpCs_Prop_cs_7065A62A = WrpNs_Aspose.WrpCs_Drawing.WrpCs_Prop_cs_7065A62A;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {

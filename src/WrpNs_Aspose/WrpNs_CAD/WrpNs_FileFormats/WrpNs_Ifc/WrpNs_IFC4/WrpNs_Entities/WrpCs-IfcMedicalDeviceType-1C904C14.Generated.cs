@@ -2,7 +2,6 @@
 
 using System;
 using System.Runtime.CompilerServices;
-using GeneratedPython;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 

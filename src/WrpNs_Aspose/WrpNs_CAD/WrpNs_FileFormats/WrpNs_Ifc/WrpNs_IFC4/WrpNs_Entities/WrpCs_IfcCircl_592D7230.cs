@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
     using wrpns_i_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.GenericItems;
     using System;
     using System.Runtime.InteropServices;
 

@@ -1,6 +1,5 @@
 using System;
 using Aspose.CAD.FileFormats.Ifc;
-using Aspose.CAD.FileFormats.Ifc.IFC;
 using Aspose.CAD.FileFormats.Ifc.IFC4;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Enums;

@@ -1,12 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Range;
-using Aspose.CAD.FileFormats.Ifc.IFC4.ValueTypes;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Types.MetaDataAttributes;
 using Rel_IFC4_T = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Rel_Ifc_T = Aspose.CAD.FileFormats.Ifc.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Aspose.CAD.FileFormats.Ifc;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;

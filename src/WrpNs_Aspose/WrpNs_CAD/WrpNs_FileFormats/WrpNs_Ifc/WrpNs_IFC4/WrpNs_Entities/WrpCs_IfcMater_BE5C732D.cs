@@ -2,28 +2,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 
 using System;
 using ArgHolder_0 = System.Object;
-using CoreTaskArgHolder_0 = CoreTaskArgHolder_6118bb18872741e4a2d2cd309a159a0b;
 using retval_0 = System.Object;
 using retvalptr_0 = System.Int64;
-using CoreTaskArgHolder_1 = CoreTaskArgHolder_9dc5a8bcf80d4022909baf28a4fbc254;
 using retval_1 = System.IntPtr;
 using retvalptr_1 = System.IntPtr;
-using CoreTaskArgHolder_2 = CoreTaskArgHolder_8f6bd445402046f48bb31a418cc75009;
 using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
 using retvalptr_2 = System.Int64;
-using CoreTaskArgHolder_3 = CoreTaskArgHolder_3ee7da00eeb0474eaf05f43a04d04f39;
 using retval_3 = System.Object;
 using retvalptr_3 = System.IntPtr;
-using CoreTaskArgHolder_4 = CoreTaskArgHolder_518fbbfc0af14dbb960e8e3c3a4d4291;
-using CoreTaskArgHolder_5 = CoreTaskArgHolder_bfb80b81cc9f46869c044d0a837a9bfa;
 using retval_4 = System.Boolean;
 using retvalptr_4 = System.Boolean;
-using CoreTaskArgHolder_6 = CoreTaskArgHolder_5d08a44da47049df8ce4e8bc36c5ef08;
-using CoreTaskArgHolder_7 = CoreTaskArgHolder_6d72593b6a0944fa821799966a323b06;
-using CoreTaskArgHolder_8 = CoreTaskArgHolder_4ed8ab75ba8c4423b1b9bfd198bab45c;
 using retval_8 = System.Object;
 using retvalptr_8 = System.IntPtr;
-using Kind_1 = Aspose.WrpGen.Interop.GenericMarshaler.Kind;
 using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
 using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;

@@ -2,26 +2,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 
 using System;
 using ArgHolder_0 = System.Object;
-using CoreTaskArgHolder_0 = CoreTaskArgHolder_f2b7e7a19639419c8473738df5263ad9;
 using retval_0 = System.Object;
 using retvalptr_0 = System.Int64;
-using CoreTaskArgHolder_1 = CoreTaskArgHolder_d5b1a5f900f148239c07ebd28ec85b0e;
 using retval_1 = System.IntPtr;
 using retvalptr_1 = System.IntPtr;
-using CoreTaskArgHolder_2 = CoreTaskArgHolder_636e2854105147b8a9ed684860fc2b85;
 using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4;
 using retvalptr_2 = System.Int64;
-using CoreTaskArgHolder_3 = CoreTaskArgHolder_17f86f9591ca4863abd7c27a0ed3eb87;
-using CoreTaskArgHolder_4 = CoreTaskArgHolder_c02cbc35cb1b4e499b87042b7f5acc0a;
 using retval_3 = System.Boolean;
 using retvalptr_3 = System.Boolean;
-using CoreTaskArgHolder_5 = CoreTaskArgHolder_5c5f3a9cfbc84d1e87fb8649be854214;
-using CoreTaskArgHolder_6 = CoreTaskArgHolder_bfb80b81cc9f46869c044d0a837a9bfa;
-using CoreTaskArgHolder_7 = CoreTaskArgHolder_156a31e316574355b52e928ae6923ce0;
-using CoreTaskArgHolder_8 = CoreTaskArgHolder_3a3788bddcda4fac91c2843bba1fcef1;
 using retval_8 = System.Object;
 using retvalptr_8 = System.IntPtr;
-using Kind_1 = Aspose.WrpGen.Interop.GenericMarshaler.Kind;
 using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
 using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;

@@ -1,12 +1,6 @@
 using System;
 using Aspose.CAD;
-using Aspose.CAD.CadToRasterConverter;
 using Aspose.CAD.Sources;
-using Aspose.CAD.Sources.Config;
-using Aspose.CAD.Sources.Config.ConstrFactory;
-using Aspose.CAD.Sources.Config.ConstrFactory.MethodParamNames;
-using Aspose.CAD.Sources.Config.ConstrFactory.ReturnTypes;
-using helperManager = Aspose.WrpGen.Interop.PureFunctions.PureFunctionHelperManager;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Common;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;

@@ -1,8 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.NativeMethods;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Wraps_IfcRailingType4 = Aspose.WrpGen.Interop.Wraps;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4;
 

@@ -1,9 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using static Aspose.WrpGen.Interop.NativeMethods;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Wraps_IfcRamp4 = Aspose.WrpGen.Interop.Wraps;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Primitive;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

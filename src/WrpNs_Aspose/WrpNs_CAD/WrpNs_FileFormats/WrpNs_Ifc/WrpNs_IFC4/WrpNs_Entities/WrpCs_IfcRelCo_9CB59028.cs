@@ -4,34 +4,8 @@ using System.Runtime.CompilerServices;
 using System.Dynamic;
 using System.Diagnostics.CodeAnalysis;
 using Aspose;
-using Aspose.Assemblers;
-using Aspose.Cells;
-using Aspose.Diagram;
-using Aspose.Imaging;
-using Aspose.Drawing;
-using Aspose.Page;
-using Aspose.Words;
-using Aspose.Words.Drawing;
-using Aspose.Words.Drawing.Charts;
-using Aspose.Words.Drawing.Drawing3D;
-using Aspose.Words.Drawing.Ole;
-using Aspose.Words.Font;
-using Aspose.Words.Lists;
-using Aspose.Words.MailMerging;
-using Aspose.Words.Math;
-using Aspose.Words.Notes;
-using Aspose.Words.Properties;
-using Aspose.Words.Replacing;
-using Aspose.Words.Rendering;
-using Aspose.Words.Reporting;
-using Aspose.Words.Saving;
-using Aspose.Words.Shaping;
-using Aspose.Words.Tables;
-using Aspose.Words.Vba;
-using java.io;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {

@@ -2,7 +2,6 @@ using System;
 
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
-using WrpNs_System;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

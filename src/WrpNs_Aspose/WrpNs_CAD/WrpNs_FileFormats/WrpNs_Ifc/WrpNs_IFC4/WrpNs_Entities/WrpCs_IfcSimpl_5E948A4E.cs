@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Aspose.CAD.Exceptions;
 using Aspose.CAD;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

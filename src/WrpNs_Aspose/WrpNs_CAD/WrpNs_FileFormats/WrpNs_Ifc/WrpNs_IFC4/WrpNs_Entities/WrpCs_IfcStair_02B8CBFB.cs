@@ -1,10 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4.StepEntities;
-using Aspose.CAD.FileFormats.Ifc.IFC4.StepTypes.NestedSelect;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using WrpNs_Collections = Aspose.WrpNs_Collections;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
     /// <summary>

@@ -4,7 +4,6 @@ using AW = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using ATypes = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Types.CoreInterfaces;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

@@ -7,30 +7,14 @@ using System.Numerics;
 using System.Runtime.CompilerServices;
 using System.Runtime.Intrinsics;
 using Aspose;
-using Aspose.Facades;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats;
 using Aspose.CAD.FileFormats.Ifc;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.GeometricConstraintResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.GeometryResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.MeasureResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.PresentationDefinitionResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.PresentationOrganizationResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.ProductPropertyResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.PropertyResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.QuantityResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.RepresentationResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.StructuralLoadResource;
-using Aspose.CAD.FileFormats.Ifc.IFC2x3.UtilityResource;
 using Aspose.CAD.FileFormats.Ifc.IFC4;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Measure;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Resource;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Aspose.CAD.FileFormats.Ifc.Utility;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
   public static unsafe partial class WrpCs_IfcStruc_F9CCBBA9

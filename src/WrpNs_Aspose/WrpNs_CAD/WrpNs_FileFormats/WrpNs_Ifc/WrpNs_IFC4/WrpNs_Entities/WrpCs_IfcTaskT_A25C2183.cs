@@ -1,7 +1,6 @@
 using System;
 using Aspose.CAD;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Wrp.System;
 
 #pragma warning disable CS1591
 #pragma warning disable CS0109

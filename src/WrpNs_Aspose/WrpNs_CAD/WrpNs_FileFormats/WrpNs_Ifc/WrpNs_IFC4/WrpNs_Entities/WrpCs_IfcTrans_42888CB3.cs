@@ -1,11 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using InteropHelpers = Aspose.WrpGen.Interop.Impl;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Aspose.CAD.Interface;
-using Aspose.CAD.DataObjects;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;

@@ -1,8 +1,5 @@
 using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Properties;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Schema;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Tools;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
 using Exc = Aspose.WrpGen.Interop.ExchangeHost;

@@ -1,8 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using WrapperOpenAccessSwitch;
-using UTF8StringMarshaler = Aspose.WrpGen.Interop.GenericMarshaler.UTF8StringMarshaler;
-using imgApiMangled = Aspose.WrpGen.Interop.imgApiMangled;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using RC = Aspose.PyGC.RuntimeConfigurator;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

@@ -4,7 +4,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Presentation;
 using WrpNs_Latest;
 
 /// <summary>

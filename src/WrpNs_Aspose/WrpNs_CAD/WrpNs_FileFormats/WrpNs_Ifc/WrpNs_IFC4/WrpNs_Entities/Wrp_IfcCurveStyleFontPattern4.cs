@@ -1,12 +1,10 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.WrpTypes;
 using global::System.Text;
 using global::Aspose.CAD.FileFormats.Ifc;
 using global::Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using global::System;
-using global::Aspose.CAD.FileFormats.Ifc.IFC;
 using global::System.Collections.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

@@ -1,10 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.WrpTypes;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc;
-using Aspose.CAD.FileFormats.Ifc.IFC;
 using global::System.Text;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities

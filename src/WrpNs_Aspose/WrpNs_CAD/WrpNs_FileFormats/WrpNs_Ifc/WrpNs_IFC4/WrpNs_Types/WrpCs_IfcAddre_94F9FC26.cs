@@ -2,8 +2,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 {
     using System;
     using Aspose.WrpGen.Interop;
-    using WrpNs_System.WrpNs_Collections.WrpNs_Generic;
-    using ObjType = Aspose.WrpGen.Interop.ObjType;
     using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
-using IKVM.Attributes;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Managed;
-using Eval_ = Aspose.WrpGen.Interop.InternalUtils.EvaluateUtil;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {

@@ -1,10 +1,8 @@
 using System;
 
-using Np = Aspose.WrpGen.Interop.NetPtr;
 using Es = Aspose.WrpGen.Interop.ExchangeHost;
 using Gma = Aspose.WrpGen.Interop.GenericMarshaler;
 using SysIdxOrRgxEx = System.IndexOutOfRangeException;
-using PyObsoleteEx = Aspose.WrpGen.Interop.PyObsoleteContextException;
 using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types

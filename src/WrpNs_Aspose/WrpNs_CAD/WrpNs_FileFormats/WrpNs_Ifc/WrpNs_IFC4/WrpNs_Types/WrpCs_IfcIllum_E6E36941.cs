@@ -7,7 +7,6 @@ using __Parent = Aspose.CAD;
 using __Parent_0 = Aspose.CAD.FileFormats;
 using __Parent_1 = Aspose.CAD.FileFormats.Ifc;
 using __Parent_2 = Aspose.CAD.FileFormats.Ifc.IFC4;
-using __Parent_3 = Aspose.CAD.FileFormats.Ifc.IFC4.Entity;
 using __Parent_4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using ModTypes = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 

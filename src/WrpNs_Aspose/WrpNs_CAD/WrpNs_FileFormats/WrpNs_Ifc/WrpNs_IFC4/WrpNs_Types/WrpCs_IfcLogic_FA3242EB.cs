@@ -1,8 +1,4 @@
-extern alias W_AS;
 
-using static  Aspose.WrpGen.Interop.InteropGetLastError;
-using static  Aspose.WrpGen.Interop.InteropSetLastError;
-using static  Aspose.WrpGen.Interop.InteropInternals;
 
 using System;
 using System.Runtime.InteropServices;
@@ -22,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-				var rv = new W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4();
+				var rv = new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4();
 		        return GenericMarshaler.FromNotNullInstance(rv);
 		    }
 		    catch(PyInterruptContextException)
@@ -45,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    {
 		        // A handle to some other type makes this cast throw, which is reported and turns
 		        // into a false result with the flag left unwritten.
-		        var gen_Tmp_0 = (W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)GenericMarshaler.ToObjInstance(arg_self);
+		        var gen_Tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)GenericMarshaler.ToObjInstance(arg_self);
 		        var gen_Tmp_1 = gen_Tmp_0.Value;
 		        *argResHasValue = gen_Tmp_1.HasValue ? 1 : 0;
 		        // A missing value and a stored false both return false, so the caller must read
@@ -67,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        var gen_Tmp_0 = (W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)GenericMarshaler.ToObjInstance(arg_self);
+		        var gen_Tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)GenericMarshaler.ToObjInstance(arg_self);
 		        // A zero argHasValue_0 clears the value to null and ignores arg_0; any non-zero
 		        // flag stores arg_0.
 		        var gen_Tmp_1 = argHasValue_0 != 0 ? (System.Nullable<bool>)arg_0 : default(System.Nullable<bool>);
@@ -95,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		            *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
 		            return 1;
 		        }
-		        if (instance is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 __instanceAsSpecificType) {
+		        if (instance is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -119,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    try
 		    {
 		        // Unlike btp_CastTo, a null argument is not accepted as success here.
-		        if (GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 __instanceAsSpecificType) {
+		        if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -140,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    // There is no try block, so any exception thrown while resolving the handle is not
 		    // reported back to the host.
-		    return GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 ? 1 : 0;
+		    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 ? 1 : 0;
 		}
 		
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -149,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    {
 		        // This is a hard cast: a mismatched type throws and gives 0, while a true
 		        // reinterpretation gives 1.
-		        var gen_Tmp_0 = (W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)GenericMarshaler.ToObjInstance(arg_0);
+		        var gen_Tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)GenericMarshaler.ToObjInstance(arg_0);
 		        *argOut_1 = GenericMarshaler.FromObjInstance(gen_Tmp_0).ToPointer();
 		        return 1;
 		    }
@@ -171,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)).ToPointer();
+		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4)).ToPointer();
 		        return 1;
 		    }
 		    catch(PyInterruptContextException)

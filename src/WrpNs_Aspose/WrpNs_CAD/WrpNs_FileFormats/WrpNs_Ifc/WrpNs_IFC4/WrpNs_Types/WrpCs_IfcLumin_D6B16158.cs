@@ -1,8 +1,4 @@
-extern alias W_AS;
 
-using static  Aspose.WrpGen.Interop.InteropGetLastError;
-using static  Aspose.WrpGen.Interop.InteropSetLastError;
-using static  Aspose.WrpGen.Interop.InteropInternals;
 
 using System;
 using Aspose.WrpGen.Interop;
@@ -21,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-				var rv = new W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4();
+				var rv = new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4();
 		        return GenericMarshaler.FromNotNullInstance(rv);
 		    }
 		    catch(PyInterruptContextException)
@@ -39,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        return ((W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+		        return ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
 		    }
 		    catch(PyInterruptContextException)
 		    {
@@ -58,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        ((W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+		        ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 		    }
 		    catch(PyInterruptContextException)
 		    {
@@ -82,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		            *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
 		            return 1;
 		        }
-		        if (instance is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4 __instanceAsSpecificType) {
+		        if (instance is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -106,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    try
 		    {
 		        // A null argument gives 0 here, whereas btp_CastTo accepts null.
-		        if (GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4 __instanceAsSpecificType) {
+		        if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -126,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 		    // Exceptions from resolving the handle are not caught in this method.
-		    return GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4 ? 1 : 0;
+		    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4 ? 1 : 0;
 		}
 		
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -134,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    try
 		    {
 		        // A mismatched type throws, is reported, and results in 0.
-		        var gen_Tmp_0 = (W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+		        var gen_Tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)GenericMarshaler.ToObjInstance(arg_0);
 		        *argOut_1 = GenericMarshaler.FromObjInstance(gen_Tmp_0).ToPointer();
 		        return 1;
 		    }
@@ -153,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)).ToPointer();
+		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousIntensityDistributionMeasure4)).ToPointer();
 		        return 1;
 		    }
 		    catch(PyInterruptContextException)

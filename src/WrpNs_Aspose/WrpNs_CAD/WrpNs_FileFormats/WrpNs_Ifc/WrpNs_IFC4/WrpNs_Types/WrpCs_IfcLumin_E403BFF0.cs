@@ -1,8 +1,4 @@
-extern alias W_AS;
 
-using static  Aspose.WrpGen.Interop.InteropGetLastError;
-using static  Aspose.WrpGen.Interop.InteropSetLastError;
-using static  Aspose.WrpGen.Interop.InteropInternals;
 
 using System;
 using Aspose.WrpGen.Interop;
@@ -20,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-				var rv = new W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4();
+				var rv = new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4();
 		        return GenericMarshaler.FromNotNullInstance(rv);
 		    }
 		    catch(PyInterruptContextException)
@@ -38,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        return ((W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+		        return ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
 		    }
 		    catch(PyInterruptContextException)
 		    {
@@ -56,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        ((W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+		        ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 		    }
 		    catch(PyInterruptContextException)
 		    {
@@ -79,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		            *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
 		            return 1;
 		        }
-		        if (instance is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4 __instanceAsSpecificType) {
+		        if (instance is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -103,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    try
 		    {
 		        // Null does not pass the type pattern, so a null argument returns 0.
-		        if (GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4 __instanceAsSpecificType) {
+		        if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -123,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 		    // Not wrapped in try/catch, unlike the other entry points.
-		    return GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4 ? 1 : 0;
+		    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4 ? 1 : 0;
 		}
 		
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -131,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    try
 		    {
 		        // A handle of the wrong type throws here, is reported, and returns 0.
-		        var gen_Tmp_0 = (W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+		        var gen_Tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)GenericMarshaler.ToObjInstance(arg_0);
 		        *argOut_1 = GenericMarshaler.FromObjInstance(gen_Tmp_0).ToPointer();
 		        return 1;
 		    }
@@ -150,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)).ToPointer();
+		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4)).ToPointer();
 		        return 1;
 		    }
 		    catch(PyInterruptContextException)

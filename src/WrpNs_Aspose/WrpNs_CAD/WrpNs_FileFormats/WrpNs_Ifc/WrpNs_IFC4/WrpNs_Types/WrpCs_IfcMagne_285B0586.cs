@@ -1,8 +1,4 @@
-extern alias W_AS;
 
-using static  Aspose.WrpGen.Interop.InteropGetLastError;
-using static  Aspose.WrpGen.Interop.InteropSetLastError;
-using static  Aspose.WrpGen.Interop.InteropInternals;
 
 using System;
 using Aspose.WrpGen.Interop;
@@ -20,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-				var rv = new W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4();
+				var rv = new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4();
 		        return GenericMarshaler.FromNotNullInstance(rv);
 		    }
 		    catch(PyInterruptContextException)
@@ -38,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        return ((W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+		        return ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
 		    }
 		    catch(PyInterruptContextException)
 		    {
@@ -57,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        ((W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+		        ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 		    }
 		    catch(PyInterruptContextException)
 		    {
@@ -80,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		            *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
 		            return 1;
 		        }
-		        if (instance is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4 __instanceAsSpecificType) {
+		        if (instance is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -103,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    try
 		    {
 		        // A null argument fails the type pattern and returns 0.
-		        if (GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4 __instanceAsSpecificType) {
+		        if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4 __instanceAsSpecificType) {
 		            *argOut_1 = GenericMarshaler.FromObjInstance(__instanceAsSpecificType).ToPointer();
 		            return 1;
 		        }
@@ -123,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 		    // Any exception thrown while resolving the handle propagates uncaught.
-		    return GenericMarshaler.ToNotNullInstance(arg_0) is W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4 ? 1 : 0;
+		    return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4 ? 1 : 0;
 		}
 		
 		public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
@@ -131,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		    try
 		    {
 		        // A mismatched type makes this cast throw, which is reported, and 0 is returned.
-		        var gen_Tmp_0 = (W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+		        var gen_Tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)GenericMarshaler.ToObjInstance(arg_0);
 		        *argOut_1 = GenericMarshaler.FromObjInstance(gen_Tmp_0).ToPointer();
 		        return 1;
 		    }
@@ -150,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 		    try
 		    {
-		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(W_AS::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)).ToPointer();
+		        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMagneticFluxDensityMeasure4)).ToPointer();
 		        return 1;
 		    }
 		    catch(PyInterruptContextException)

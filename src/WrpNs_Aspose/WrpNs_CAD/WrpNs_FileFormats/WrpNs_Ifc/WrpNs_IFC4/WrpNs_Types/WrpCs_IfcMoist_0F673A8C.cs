@@ -2,9 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 
-using Aspose.CAD.System.Drawing;
-using Aspose.CAD.System.Drawing.Imaging;
-using Aspose.CAD.System.Drawing.Text;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;

@@ -4,9 +4,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using Aspose.WrpGen.Interop;
 
     using Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-    using Ifc4Schema = Aspose.CAD.FileFormats.Ifc.IFC4X3.Ifc4Schema;
-    using Presentation = Aspose.CAD.FileFormats.Ifc.Presentation;
-    using SchemaSupport = Aspose.CAD.FileFormats.Ifc.IFC4X3.SchemaSupport;
     using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
     

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Messaging;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 

@@ -9,7 +9,6 @@ using WrpNsNested3 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IF
 using WrpNsNested4 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-	using WrpImplAttributes = Aspose.WrpGen.Interop.WrpImplAttributesAttribute;
 	using WrpGenNs = Aspose.WrpGen.Interop;
 
 	/// <summary>

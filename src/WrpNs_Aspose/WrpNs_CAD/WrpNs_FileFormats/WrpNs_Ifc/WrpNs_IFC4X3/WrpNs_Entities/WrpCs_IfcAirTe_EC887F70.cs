@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.MetaData;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;

@@ -4,11 +4,7 @@ using Aspose.CAD;
 using Aspose.CAD.FileFormats;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.ObjectMetadata;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.SpatialStructure;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.SpatialStructure.Containers;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.Measurement;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {

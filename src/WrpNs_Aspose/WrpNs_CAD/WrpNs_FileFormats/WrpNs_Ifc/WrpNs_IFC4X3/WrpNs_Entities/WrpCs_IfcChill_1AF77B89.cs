@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types.WrpNs_Enum;
 using Aspose.WrpGen.Interop;
 using System.Runtime.CompilerServices;
 using static Aspose.WrpGen.Interop.ExchangeHost;

@@ -2,9 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Schema;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.Enums;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {

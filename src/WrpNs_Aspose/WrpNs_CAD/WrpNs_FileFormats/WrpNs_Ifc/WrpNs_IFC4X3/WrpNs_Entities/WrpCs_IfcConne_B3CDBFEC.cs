@@ -3,16 +3,12 @@ using System;
 using System.Runtime;
 using System.Runtime.Loader;
 using Aspose.CAD.FileFormats.Ifc;
-using Aspose.CAD.FileFormats.Ifc.Exceptions;
-using Aspose.CAD.FileFormats.Ifc.IfcMaterialResource;
 #if IFC4_1 || IFC4
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities ;
 using GeometricConstraintResource4X3;
 using CostValueResource4X3;
 #else
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities ;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.CostValueResource ;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.ControlExtension ;
 #endif
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities

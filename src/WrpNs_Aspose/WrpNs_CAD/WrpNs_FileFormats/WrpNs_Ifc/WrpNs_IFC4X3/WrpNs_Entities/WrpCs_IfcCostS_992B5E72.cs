@@ -3,7 +3,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Rendering;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities

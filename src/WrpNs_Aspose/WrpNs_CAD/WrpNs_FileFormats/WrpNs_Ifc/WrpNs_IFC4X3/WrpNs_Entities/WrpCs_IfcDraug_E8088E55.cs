@@ -1,6 +1,4 @@
 using System;
-using IndicesOf = Aspose.WrpGen.Interop.IndicesOf;
-using OptAttribute = Aspose.WrpGen.Interop.OptAttribute;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;

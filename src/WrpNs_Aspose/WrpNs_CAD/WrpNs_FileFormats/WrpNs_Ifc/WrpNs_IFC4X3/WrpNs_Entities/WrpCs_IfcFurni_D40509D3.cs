@@ -2,9 +2,6 @@ using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.WrpGen.Interop;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
-using CString = Aspose.WrpGen.Interop.CString;
-using VarNamespace = Aspose.WrpGen.Interop.VarQ;
-using ImsNamespace = Aspose.WrpGen.Interop.StrictImports;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
     /// <summary>

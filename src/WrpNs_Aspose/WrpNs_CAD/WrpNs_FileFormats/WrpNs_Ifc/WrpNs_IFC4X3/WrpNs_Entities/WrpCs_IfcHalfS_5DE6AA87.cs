@@ -3,7 +3,6 @@ using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Aspose.PyGC.Drawing;
 
 #nullable enable
 #pragma warning disable CS0436

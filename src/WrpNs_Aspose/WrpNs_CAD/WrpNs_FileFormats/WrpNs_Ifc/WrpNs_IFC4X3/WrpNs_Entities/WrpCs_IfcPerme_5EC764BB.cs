@@ -1,9 +1,6 @@
 using System;
 
 using Aspose.WrpGen.Interop;
-using ArgsMarshaler = Aspose.WrpGen.Interop.ArgsMarshaler;
-using AsposeException = Aspose.CAD.AsposeException;
-using BTypesRegistry = Aspose.WrpGen.Interop.BTypesRegistry;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using IFC4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3;
@@ -11,11 +8,9 @@ using IntPtr = System.IntPtr;
 using Marshal = System.Runtime.InteropServices.Marshal;
 using MarshalAs = System.Runtime.InteropServices.MarshalAsAttribute;
 using Object = System.Object;
-using ObjectExt = Aspose.WrpGen.Interop.ObjectExt;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 using String = System.String;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
-using WrapperException = Aspose.WrpGen.Interop.WrapperException;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {

@@ -2,15 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.Ifc;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Delta;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.ExpressHelper;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Interfaces;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Parser;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Schema;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Schema.Complex;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.WhereRules;
 using Aspose.WrpGen.Interop;
 
 

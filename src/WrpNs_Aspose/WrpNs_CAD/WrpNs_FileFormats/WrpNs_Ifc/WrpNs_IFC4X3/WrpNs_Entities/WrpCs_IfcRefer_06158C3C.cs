@@ -3,7 +3,6 @@ using System.Drawing.Imaging;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using BTypeProvCs = Aspose.WrpGen.Interop.TypeProvCs;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities {
 /// <summary>
 /// <para>Wrappers</para>

@@ -3,8 +3,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 using System;
 using System.Security.Cryptography;
 using System.Numerics;
-using system;
-using system_text;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;

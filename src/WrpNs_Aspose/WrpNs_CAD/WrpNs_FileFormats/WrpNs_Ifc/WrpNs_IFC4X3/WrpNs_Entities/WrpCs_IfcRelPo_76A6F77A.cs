@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.PyWrpSig;
 using Aspose.WrpGen.Interop.VariantConverters;
 using static Aspose.WrpGen.Interop.VariantConverters.VariantObjConverter;
 
@@ -10,7 +9,6 @@ using InteropAlias = System.Runtime.InteropServices;
 using AsposeAlias = global::Aspose.WrpGen.Interop;
 using WrpCs_MarshalerAlias = global::Aspose.WrpGen.Interop.GenericMarshaler;
 using System.Numerics;
-using Aspose.WrpGen.Interop.Enums;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities

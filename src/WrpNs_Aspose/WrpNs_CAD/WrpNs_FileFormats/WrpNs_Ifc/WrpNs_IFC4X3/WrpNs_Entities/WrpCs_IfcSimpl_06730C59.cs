@@ -2,8 +2,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 {
     using System;
     using Aspose.WrpGen.Interop;
-    using WrpCs_Aspose.UCOM;
-    using WrpAq_Aspose.WrpAq_CAD.WrpAq_FileFormats.WrpAq_Ifc.WrpAq_IFC4X3.WrpAq_Entities;
     /// <summary>
     /// IfcSimpleProperty4X3 exposes only type operations here, with no constructor or property
     /// accessors, so instances reach the host through other types' handles.

@@ -1,9 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.Collections;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.DTOs;
-using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.Filters;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {

@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System.Security.Cryptography.X509Certificates;
     using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
     using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-    using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.Resource;
     using Aspose.WrpGen.Interop;
 
     // WrpGen: WrapperGen.Cs.CsClassWrap

@@ -1,5 +1,4 @@
 using System;
-using WrpNs_System = global::WrpNs_System;
 using WrpNs_Aspose = global::WrpNs_Aspose;
 
 using Aspose.WrpGen.Interop;

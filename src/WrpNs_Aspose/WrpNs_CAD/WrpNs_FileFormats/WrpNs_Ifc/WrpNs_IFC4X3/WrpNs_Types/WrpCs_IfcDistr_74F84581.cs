@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.WrpNs_IO;
-using Aspose.WrpGen.WrpNs_IO.WrpEntities;
-using Aspose.WrpGen.WrpNs_IO.WrpEntities.WrpCollections;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
     /// <summary>

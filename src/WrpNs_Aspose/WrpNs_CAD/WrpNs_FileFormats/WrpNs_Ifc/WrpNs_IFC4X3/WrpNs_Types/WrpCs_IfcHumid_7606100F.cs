@@ -4,9 +4,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System;
     using static Aspose.WrpGen.Interop.VariantMarshaler;
     using static Aspose.WrpGen.Interop.GenericMarshaler;
-    using static Aspose.WrpGen.Interop.ResultCode;
-    using __PyBridge__ = Aspose.WrpGen.Interop.PyBridge;
-    using __PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 
     /// <summary>

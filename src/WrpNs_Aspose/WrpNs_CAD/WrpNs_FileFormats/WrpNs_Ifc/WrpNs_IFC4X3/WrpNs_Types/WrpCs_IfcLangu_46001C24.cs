@@ -1,9 +1,7 @@
 using global::System;
 using global::System.Text;
 using global::System.Collections.Generic;
-using global::Aspose.WrpCore;
 using global::Aspose.WrpGen.Interop;
-using global::Aspose.WrpGen.Interop.CoreGen;
 using global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 

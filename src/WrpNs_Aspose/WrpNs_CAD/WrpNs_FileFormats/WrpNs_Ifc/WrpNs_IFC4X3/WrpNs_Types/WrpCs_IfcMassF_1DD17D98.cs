@@ -3,8 +3,6 @@ using std = global::System;
 using stdc = global::System.Collections;
 using stdcg = global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.CSharpInterop;
-using Aspose.Gc.System;
 using __dummy_ns1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 using Aspose.CAD.Sources;
-using Aspose.CAD.LoadOptions;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.WrpGen.Interop;

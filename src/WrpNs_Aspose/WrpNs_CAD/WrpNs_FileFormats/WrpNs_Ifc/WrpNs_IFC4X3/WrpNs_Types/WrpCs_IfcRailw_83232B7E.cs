@@ -1,9 +1,6 @@
 using System;
-using Aspose.WrpGen.Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Aspose.WrpGen.FASTBridge;
-using Aspose.WrpGen.Aspose.WrpGen.Aot;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types

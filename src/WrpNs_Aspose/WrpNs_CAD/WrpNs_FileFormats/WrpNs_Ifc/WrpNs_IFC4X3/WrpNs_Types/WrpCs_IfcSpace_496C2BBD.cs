@@ -4,7 +4,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using Aspose.WrpGen.Interop.PyInteropMarshaler;
     using SysDiag = System.Diagnostics;
     
     /// <summary>

@@ -2,11 +2,7 @@ using System;
 using System.IO.Compression;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.ActiveX;
-using Aspose.WrpGen.Interop.ActiveX.Advanced;
-using Aspose.WrpGen.Interop.ActiveX.BStr;
 using DotNetApi = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using DotNetApiEx = WrpCs_Aspose.Utils.DotNetApiEx;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
   #region Class WrpCs_IfcValue_9A290D52

@@ -4,7 +4,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using arithmetic = Aspose.WrpGen.Interop.arithmetic;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;

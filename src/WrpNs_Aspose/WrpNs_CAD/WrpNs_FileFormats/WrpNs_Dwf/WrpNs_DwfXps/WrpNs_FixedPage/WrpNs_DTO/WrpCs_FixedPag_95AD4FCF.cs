@@ -6,8 +6,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
     using System.Runtime.CompilerServices;
     using Aspose.WrpGen.Interop;
 
-    using RefList;
-    using NetList;
 
     // DotnetOnly //
     // end-DotnetOnly //

@@ -2,7 +2,6 @@ using Aspose.WrpGen.Interop;
 
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable;
 
-using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Color;
 
 using System;
 

@@ -2,11 +2,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Internal;
 using Aspose.WrpGen.Generic;
-using Aspose.PyGC.WrpProtoTypes;
-using Aspose.PyGC.Binding;
-using Aspose.PyGC.WrpTypeBindings;
 using Aspose.PyGC.WrpValueTypes;
 #endregion
 
@@ -20,9 +16,6 @@ using Aspose.PyGC.WrpValueTypes;
 #pragma warning disable 159
 
 #region Using companion namespaces
-using WrpNs_System = WrpNs_Aspose.WrpNs_CAD.WrpNs_System;
-using WrpNs_Collections = WrpNs_Aspose.WrpNs_CAD.WrpNs_System.WrpNs_Collections;
-using WrpNs_Generic = WrpNs_Aspose.WrpNs_CAD.WrpNs_System.WrpNs_Collections.WrpNs_Generic;
 using WrpNs_Aspose = WrpNs_Aspose;
 using WrpNs_CAD = WrpNs_Aspose.WrpNs_CAD;
 using WrpNs_FileFormats = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;

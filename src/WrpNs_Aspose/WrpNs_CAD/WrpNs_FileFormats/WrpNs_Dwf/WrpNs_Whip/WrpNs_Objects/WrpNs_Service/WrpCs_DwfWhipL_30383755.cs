@@ -24,12 +24,10 @@ using CallingConvention  = System.Runtime.InteropServices.CallingConvention;
 using CharSet            = System.Runtime.InteropServices.CharSet;
 
 
-using UnknownWrapperAttribute = System.Runtime.InteropServices.UnknownWrapperAttribute;
 using GuidAttribute           = System.Runtime.InteropServices.GuidAttribute;
 
 using DllExport_FuncAttribute = Aspose.WrpGen.Interop.DllExport_FuncAttribute;
 using ClsAsmgenBypassAttribute = Aspose.WrpGen.Interop.ClsAsmgenBypassAttribute;
-using InterpolationModeEnum = Aspose.WrpGen.Interop.ManagedObjectRegistry.InterpolationModeEnum;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service
 {

@@ -8,7 +8,6 @@ using AO = Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font;
 using AM = Aspose.WrpGen.Interop;
 using SgcSe = System.ComponentModel;
 using APG = Aspose.PyGC;
-using AOE = Aspose.CAD.FileFormats.Dwf.Whip.Objects.Exceptions;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service.WrpNs_Font
 {
  //Generic Class : DwfWhipOptionFontFlags

@@ -1,0 +1,26 @@
+using System;
+
+namespace Aspose.WrpGen.Interop
+{
+    /// <summary>
+    /// The extension-method forms of GenericMarshaler (handle.ToObjInstance(), obj.FromObjInstance()
+    /// ...). They live apart so that files importing GenericMarshaler with `using static` still
+    /// see its plain static methods.
+    /// </summary>
+    public static partial class GenericMarshalerExtensions
+    {
+        public static object ToObjInstance(this nint pInstance) => GenericMarshaler.ToObjInstance(pInstance);
+
+        public static T ToObjInstance<T>(this nint pInstance) => GenericMarshaler.ToObjInstance<T>(pInstance);
+
+        public static object ToNotNullInstance(this nint pArg) => GenericMarshaler.ToNotNullInstance(pArg);
+
+        public static T ToNotNullInstance<T>(this nint pArg) => GenericMarshaler.ToNotNullInstance<T>(pArg);
+
+        public static nint FromObjInstance(this object pInstance) => GenericMarshaler.FromObjInstance(pInstance);
+
+        public static nint FromNotNullInstance(this object pInstance) => GenericMarshaler.FromNotNullInstance(pInstance);
+
+        public static nint FromString(this string value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt) => GenericMarshaler.FromString(value, origin);
+    }
+}

@@ -1,0 +1,84 @@
+using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using Aspose.WrpGen.Interop;
+
+namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
+
+unsafe public static partial class WrpCs_IfcTextT_6527E57D
+{
+	// wrp_cast_as cpp:interface_downcast client
+	public static int btp_CastAs (System.IntPtr arg_0, void** argOut_1)
+	{
+		// A non-null instance is required, and a mismatch returns 0 without writing the output.
+		try
+		{
+			object? src = GenericMarshaler.ToNotNullInstance (arg_0);
+			
+			// NOTE: no difference between raw casting and various ways of safe casting for interfaces.
+			
+			if (!(src is IfcTextTransformation4X3 dst))
+				return 0;
+			
+			*argOut_1 = GenericMarshaler.FromObjInstance (dst).ToPointer ();
+			return 1;
+		}
+		catch (PyInterruptContextException)
+		{
+			return -1;
+		}
+		catch (System.Exception e)
+		{
+			ExchangeHost.ReportException (e);
+			return -1;
+		}
+	}
+
+	// wrp_is_inst cpp:override_is_inst client
+	public static int btp_IsAssignable (System.IntPtr arg_0)
+	{
+		// There is no try block here, so exceptions escape unreported.
+		if (!(GenericMarshaler.ToNotNullInstance (arg_0) is IfcTextTransformation4X3))
+			return 0;
+		else
+			return 1;
+	}
+	
+	// wrp_re_interpret_obj cpp:override_from_pyobj client
+	public static int btp_ReInterpretObj (System.IntPtr arg_0, void** argOut_1)
+	{
+		// The hard cast failure is reported and returns 0, which the caller cannot tell apart from
+		// an interrupt.
+		try
+		{
+			*argOut_1 = GenericMarshaler.FromObjInstance ((IfcTextTransformation4X3) GenericMarshaler.ToObjInstance (arg_0)).ToPointer ();
+			return 1;
+		}
+		catch (PyInterruptContextException)
+		{
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			ExchangeHost.ReportException (e);
+			return 0;
+		}
+	}
+	
+	// type_of cpp:type_of client
+	public static int btp_TypeOf (void** argOut_0)
+	{
+		try
+		{
+			*argOut_0 = GenericMarshaler.FromObjInstance (typeof (IfcTextTransformation4X3)).ToPointer ();
+			return 1;
+		}
+		catch (PyInterruptContextException e)
+		{
+			return 0;
+		}
+		catch (System.Exception e)
+		{
+			ExchangeHost.ReportException (e);
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,13 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.FileFormats.Dgn.DgnTransform
+{
+    public class DgnQuaternion
+    {
+        public long W { get; set; }
+        public long X { get; set; }
+        public long Y { get; set; }
+        public long Z { get; set; }
+        public DgnQuaternion() { }
+        public DgnQuaternion(long w, long x, long y, long z) { this.W = w; this.X = x; this.Y = y; this.Z = z; }
+    }
+}

@@ -1,0 +1,8 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.FileFormats.Dwf.Visitors
+{
+    public class DictionaryExtensions
+    {
+        public DictionaryExtensions() { }
+    }
+}

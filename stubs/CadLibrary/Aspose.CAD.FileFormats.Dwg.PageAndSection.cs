@@ -1,0 +1,9 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.FileFormats.Dwg.PageAndSection
+{
+    public interface IDwgSectionData
+    {
+        bool GetBit(long arg0);
+        long GetLength();
+    }
+}

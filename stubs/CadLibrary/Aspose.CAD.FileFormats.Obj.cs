@@ -1,0 +1,11 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.FileFormats.Obj
+{
+    public class ObjImage : global::Aspose.CAD.Image
+    {
+        public global::Aspose.CAD.FileFormats.Obj.Elements.ObjRoot ObjRoot { get; set; }
+        public ObjImage() { }
+        public ObjImage(global::Aspose.CAD.FileFormats.Obj.Elements.ObjRoot objRoot) { this.ObjRoot = objRoot; }
+        public object GetShapes() { return default; }
+    }
+}

@@ -1,0 +1,10 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.FileFormats.Png
+{
+    public enum PngColorType
+    {
+    }
+    public enum PngFilterType
+    {
+    }
+}

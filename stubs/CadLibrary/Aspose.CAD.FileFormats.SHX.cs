@@ -1,0 +1,11 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.FileFormats.SHX
+{
+    public class ShxCodePage
+    {
+        public object CodePage { get; set; }
+        public string FileName { get; set; }
+        public ShxCodePage() { }
+        public ShxCodePage(string fileName, global::Aspose.CAD.CodePages arg1) { this.FileName = fileName; }
+    }
+}

@@ -1,0 +1,8 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.ImageFilters
+{
+    public static class Filters
+    {
+        public static object DitheringMethod { get; set; }
+    }
+}

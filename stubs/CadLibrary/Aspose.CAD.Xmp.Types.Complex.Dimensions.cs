@@ -1,0 +1,12 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.Xmp.Types.Complex.Dimensions
+{
+    public class Dimensions : global::Aspose.CAD.Xmp.Types.XmpTypeBase
+    {
+        public float Height { get; set; }
+        public string Units { get; set; }
+        public float Width { get; set; }
+        public Dimensions() { }
+        public Dimensions(float height, float width) { this.Height = height; this.Width = width; }
+    }
+}

@@ -1,0 +1,12 @@
+// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
+namespace Aspose.CAD.Xmp.Types.Complex
+{
+    public class ComplexTypeBase
+    {
+        public string NamespaceUri { get; set; }
+        public string Prefix { get; set; }
+        public ComplexTypeBase() { }
+        public ComplexTypeBase(string namespaceUri, string prefix) { this.NamespaceUri = namespaceUri; this.Prefix = prefix; }
+        public string GetXmpRepresentation() { return default; }
+    }
+}
