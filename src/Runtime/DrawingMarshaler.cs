@@ -19,5 +19,13 @@ namespace Aspose.WrpGen.Interop
             argRes->B = value.B;
             argRes->IsEmpty = value.IsEmpty ? 1 : 0;
         }
+
+        public static void FromRectangleF(RectangleF value, ShlRectangleFObject* argRes)
+        {
+            argRes->X = value.X;
+            argRes->Y = value.Y;
+            argRes->Width = value.Width;
+            argRes->Height = value.Height;
+        }
     }
 }

@@ -40,6 +40,11 @@ namespace Aspose.WrpGen.Interop
             return GCHandle.FromIntPtr(pArg).Target;
         }
 
+        public static object ToNotNullInstance(nint pArg, PyExceptionOrigin origin)
+        {
+            return ToNotNullInstance(pArg);
+        }
+
         public static T ToNotNullInstance<T>(nint pArg)
         {
             return (T)ToNotNullInstance(pArg);
@@ -62,6 +67,11 @@ namespace Aspose.WrpGen.Interop
             return pInstance == null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(pInstance));
         }
 
+        public static nint FromObjInstance(object pInstance, PyExceptionOrigin origin)
+        {
+            return FromObjInstance(pInstance);
+        }
+
         public static nint FromObjInstance<T>(T pInstance)
         {
             return FromObjInstance((object)pInstance);
@@ -73,6 +83,11 @@ namespace Aspose.WrpGen.Interop
             if (pInstance == null)
                 throw new ArgumentNullException(nameof(pInstance), "A null object cannot be handed to the host here.");
             return GCHandle.ToIntPtr(GCHandle.Alloc(pInstance));
+        }
+
+        public static nint FromNotNullInstance(object pInstance, PyExceptionOrigin origin)
+        {
+            return FromNotNullInstance(pInstance);
         }
 
         public static nint FromNotNullInstance<T>(T pInstance)
@@ -122,6 +137,17 @@ namespace Aspose.WrpGen.Interop
                 default:
                     throw new NotSupportedException($"A variant of kind {pArg->Kind} cannot be read as a .NET object here.");
             }
+        }
+
+        /// <summary>The same, for a VariantArg pointer passed as an IntPtr.</summary>
+        public static object ToVarInstance(nint pArg)
+        {
+            return ToVarInstance((VariantArg*)pArg);
+        }
+
+        public static object ToVarInstance(VariantArg* pArg, PyExceptionOrigin origin)
+        {
+            return ToVarInstance(pArg);
         }
 
         public static T ToVarInstance<T>(VariantArg* pArg)

@@ -7,7 +7,7 @@ namespace Aspose.WrpGen.Interop
     /// ...). They live apart so that files importing GenericMarshaler with `using static` still
     /// see its plain static methods.
     /// </summary>
-    public static partial class GenericMarshalerExtensions
+    public static unsafe partial class GenericMarshalerExtensions
     {
         public static object ToObjInstance(this nint pInstance) => GenericMarshaler.ToObjInstance(pInstance);
 
@@ -20,6 +20,16 @@ namespace Aspose.WrpGen.Interop
         public static nint FromObjInstance(this object pInstance) => GenericMarshaler.FromObjInstance(pInstance);
 
         public static nint FromNotNullInstance(this object pInstance) => GenericMarshaler.FromNotNullInstance(pInstance);
+
+        /// <summary>arg->ToVarInstance(): the variant the pointer points at.</summary>
+        public static object ToVarInstance(this in VariantArg pArg)
+        {
+            fixed (VariantArg* p = &pArg)
+                return GenericMarshaler.ToVarInstance(p);
+        }
+
+        /// <summary>A bool as the host's int: ExchangeHost.PyTrue or PyFalse.</summary>
+        public static int ToPyBool(this bool value) => value ? ExchangeHost.PyTrue : ExchangeHost.PyFalse;
 
         public static nint FromString(this string value, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt) => GenericMarshaler.FromString(value, origin);
     }

@@ -53,6 +53,11 @@ namespace Aspose.WrpGen.Interop
             FromProtoImplInstance((object)pInstance, argRes);
         }
 
+        public static void FromProtoInhInstance<T>(T pInstance, PyCollectionArg* argRes, PyExceptionOrigin origin)
+        {
+            FromProtoImplInstance((object)pInstance, argRes);
+        }
+
         /// <summary>
         /// A .NET view of type TWrp over a host object; see PyObjectHolder.Attach for hasStrongRef.
         /// </summary>
@@ -79,6 +84,18 @@ namespace Aspose.WrpGen.Interop
                 default:
                     return (TIface)(object)ToPyObjHolder<TWrp>(pArg->Value, hasStrongRef: true, holderScope);
             }
+        }
+
+        /// <summary>
+        /// Hands an out value (a by-ref argument's new value) back as a new handle in argOut; the
+        /// argument's own object is not written. The handle is also put in the pin slot when one is
+        /// given.
+        /// </summary>
+        public static void PropagateNoCopyback(object value, VariantArg* pArg, void** argOut, void** pinSlot)
+        {
+            *argOut = (void*)GenericMarshaler.FromObjInstance(value);
+            if (pinSlot != null)
+                *pinSlot = *argOut;
         }
 
         /// <summary>An object result as an out-slot value (see PyObjectOutArg).</summary>

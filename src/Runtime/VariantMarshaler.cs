@@ -11,11 +11,6 @@ namespace Aspose.WrpGen.Interop
             return GenericMarshaler.ToVarInstance(pArg);
         }
 
-        public static object ToVarInstance(VariantArg* pArg)
-        {
-            return GenericMarshaler.ToVarInstance(pArg);
-        }
-
         /// <summary>A new handle to the object (0 for null).</summary>
         public static nint FromVariant(object pInstance, PyExceptionOrigin origin = PyExceptionOrigin.PyInterrupt)
         {

@@ -41,7 +41,7 @@ namespace Aspose.CAD.CadExceptions
         public long ReduceMemoryFactor { get; set; }
         public LimitMemoryException() { }
         public LimitMemoryException(string arg0) : base(arg0) { }
-        public LimitMemoryException(string arg0, long reduceMemoryFactor) : base(arg0) { this.ReduceMemoryFactor = reduceMemoryFactor; }
+        public LimitMemoryException(string arg0, long arg1) : base(arg0) { }
     }
     public class OperationInterruptedException : global::System.Exception
     {
@@ -59,7 +59,7 @@ namespace Aspose.CAD.CadExceptions
         public int ExpectedReadCount { get; set; }
         public StreamReadException() { }
         public StreamReadException(string arg0) : base(arg0) { }
-        public StreamReadException(string arg0, int actualReadCount, int expectedReadCount) : base(arg0) { this.ActualReadCount = actualReadCount; this.ExpectedReadCount = expectedReadCount; }
+        public StreamReadException(string arg0, int arg1, int arg2) : base(arg0) { }
     }
     public class XmpException : global::System.Exception
     {

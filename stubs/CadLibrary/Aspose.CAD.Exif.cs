@@ -113,8 +113,8 @@ namespace Aspose.CAD.Exif
         public global::Aspose.CAD.Exif.Enums.ExifWhiteBalance WhiteBalance { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.TiffRational[] WhitePoint { get; set; } = new global::Aspose.CAD.FileFormats.Tiff.TiffRational[0];
         public ExifData() { }
-        public ExifData(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] commonTags) { this.CommonTags = commonTags; }
-        public ExifData(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] commonTags, global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] exifTags, global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] gPSTags) { this.CommonTags = commonTags; this.ExifTags = exifTags; this.GPSTags = gPSTags; }
+        public ExifData(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg0) { }
+        public ExifData(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg0, global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg1, global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg2) { }
         public void RemoveTag(global::Aspose.CAD.Exif.ExifProperties arg0) { }
         public void RemoveTag(ushort arg0) { }
     }

@@ -3,12 +3,12 @@ namespace Aspose.CAD.FileFormats.Aps.WatermarkGuard
 {
     public class ApsWatermarkGuardService
     {
-        public object ImageToEmbed { get; set; }
-        public object ImageToValidate { get; set; }
+        public global::System.IO.Stream ImageToEmbed { get; set; }
+        public global::System.IO.Stream ImageToValidate { get; set; }
         public string TextToEmbed { get; set; }
         public string TextToValidate { get; set; }
         public ApsWatermarkGuardService() { }
-        public void EmbeddingStatus() { }
-        public void ValidationStatus() { }
+        public int EmbeddingStatus() { return default; }
+        public int ValidationStatus() { return default; }
     }
 }

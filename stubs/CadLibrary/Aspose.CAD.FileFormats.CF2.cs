@@ -101,13 +101,13 @@ namespace Aspose.CAD.FileFormats.CF2
     {
         public string Name { get; set; }
         public CF2PropertyCustom() { }
-        public CF2PropertyCustom(string name, string arg1) { this.Name = name; }
+        public CF2PropertyCustom(string arg0, string arg1) { }
     }
     public class CF2PropertyStandard
     {
         public int IndexName { get; set; }
         public CF2PropertyStandard() { }
-        public CF2PropertyStandard(int indexName, string arg1) { this.IndexName = indexName; }
+        public CF2PropertyStandard(int arg0, string arg1) { }
     }
     public class CF2StandardMessage
     {
@@ -136,7 +136,7 @@ namespace Aspose.CAD.FileFormats.CF2
     {
         public float Angle { get; set; }
         public string Containt { get; set; }
-        public object Size { get; set; }
+        public global::Aspose.CAD.SizeF Size { get; set; }
         public CF2Text() { }
     }
     public enum CF2TypeDElement

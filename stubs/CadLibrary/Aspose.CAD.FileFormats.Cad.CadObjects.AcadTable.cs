@@ -4,13 +4,13 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable
     public class CadFormattedTableData
     {
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell CellStyle { get; set; }
-        public object MergedCellRanges { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.FormattedTableCellRange> MergedCellRanges { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.FormattedTableCellRange>();
         public CadFormattedTableData() { }
     }
     public class CadLinkedTableData
     {
-        public object Columns { get; set; }
-        public object Rows { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataColumn> Columns { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataColumn>();
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataRow> Rows { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataRow>();
         public int NumberOfCellThatContainsFieldRefs { get; set; }
         public CadLinkedTableData() { }
     }
@@ -147,30 +147,30 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable
     }
     public class TableDataBreakRow
     {
-        public object EndRowIndex { get; set; }
-        public object Position { get; set; }
-        public object StartRowIndex { get; set; }
+        public int EndRowIndex { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint Position { get; set; }
+        public int StartRowIndex { get; set; }
         public TableDataBreakRow() { }
     }
     public class TableDataCell
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataCellContent> CellContents { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataCellContent>();
-        public object CellStyle { get; set; }
-        public object ColumnCount { get; set; }
-        public object ContentGeometry { get; set; }
-        public object CustomData { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell CellStyle { get; set; }
+        public int ColumnCount { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CellContentGeometry ContentGeometry { get; set; }
+        public int CustomData { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableCustomData> CustomDataCollection { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableCustomData>();
-        public object GeometryDataFlags { get; set; }
-        public object HasLinkedFlags { get; set; }
-        public object RowCount { get; set; }
-        public object StateFlag { get; set; }
-        public object StyleId { get; set; }
+        public int GeometryDataFlags { get; set; }
+        public int HasLinkedFlags { get; set; }
+        public int RowCount { get; set; }
+        public int StateFlag { get; set; }
+        public int StyleId { get; set; }
         public string Tooltip { get; set; }
-        public object Unknown1 { get; set; }
-        public object Unknown2 { get; set; }
-        public object Unknown3 { get; set; }
-        public object UnknownFlag { get; set; }
-        public object UnknownLinkedValue { get; set; }
+        public int Unknown1 { get; set; }
+        public double Unknown2 { get; set; }
+        public double Unknown3 { get; set; }
+        public int UnknownFlag { get; set; }
+        public int UnknownLinkedValue { get; set; }
         public TableDataCell() { }
     }
     public class TableDataCellContent

@@ -66,12 +66,12 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Assoc
     }
     public class CadAcDbAssocNetwork
     {
-        public object AccosActionsList { get; set; }
-        public object AccosNetworkList { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> AccosActionsList { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>();
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> AccosNetworkList { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>();
         public int NetworkActionIndex { get; set; }
-        public object NetworkActions { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Assoc.AssocActionDependency> NetworkActions { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Assoc.AssocActionDependency>();
         public int NetworkVersion { get; set; }
-        public object OwnedNetworkActions { get; set; }
+        public global::System.Collections.Generic.List<string> OwnedNetworkActions { get; set; } = new global::System.Collections.Generic.List<string>();
         public CadAcDbAssocNetwork() { }
     }
     public class CadAcDbAssocValueDependency

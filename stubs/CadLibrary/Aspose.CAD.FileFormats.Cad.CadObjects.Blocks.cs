@@ -16,7 +16,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Blocks
     }
     public class CadBlockAction
     {
-        public object BlockActionParameterList { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> BlockActionParameterList { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>();
         public CadBlockAction() { }
     }
     public class CadBlockActionWithBasePt
@@ -122,7 +122,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Blocks
         public short? Attribute73 { get; set; }
         public int? Attribute92 { get; set; }
         public int? Attribute93 { get; set; }
-        public object BlockStretchActionElements { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Blocks.CadBlockStretchActionElement> BlockStretchActionElements { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Blocks.CadBlockStretchActionElement>();
         public CadBlockStretchAction() { }
     }
     public class CadBlockStretchActionElement

@@ -19,9 +19,9 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.DimAssoc
         public short HasLastPointRef { get; set; }
         public int IntersctionObjectGsMarker { get; set; }
         public short IntersctionObjectSubentType { get; set; }
-        public object IntersectionObjectIds { get; set; }
+        public global::System.Collections.Generic.List<string> IntersectionObjectIds { get; set; } = new global::System.Collections.Generic.List<string>();
         public int MainObjectGsMarker { get; set; }
-        public object MainObjectIds { get; set; }
+        public global::System.Collections.Generic.List<string> MainObjectIds { get; set; } = new global::System.Collections.Generic.List<string>();
         public short MainObjectIdsCount { get; set; }
         public short MainObjectSubentType { get; set; }
         public short ObjectOsnapType { get; set; }

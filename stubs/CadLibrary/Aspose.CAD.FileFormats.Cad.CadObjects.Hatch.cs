@@ -14,10 +14,10 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Hatch
     public class CadBoundaryPathCircularEllipse
     {
         public double AxisRatio { get; set; }
-        public object CenterPoint { get; set; }
+        public global::Aspose.CAD.Primitives.Point2D CenterPoint { get; set; }
         public short CounterclockwiseFlag { get; set; }
         public double EndAngle { get; set; }
-        public object MajorEndPoint { get; set; }
+        public global::Aspose.CAD.Primitives.Point2D MajorEndPoint { get; set; }
         public double StartAngle { get; set; }
         public CadBoundaryPathCircularEllipse() { }
         public object ToCadBaseEntity() { return default; }
@@ -31,18 +31,18 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Hatch
     }
     public class CadBoundaryPathSpline
     {
-        public object ControlPoints { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.Primitives.Point2D> ControlPoints { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.Primitives.Point2D>();
         public short ControlPointsNumber { get; set; }
         public int Degree { get; set; }
-        public object EndTangent { get; set; }
-        public object FitPoints { get; set; }
+        public global::Aspose.CAD.Primitives.Point2D EndTangent { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.Primitives.Point2D> FitPoints { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.Primitives.Point2D>();
         public short FitPointsNumber { get; set; }
-        public object KnotValues { get; set; }
+        public global::System.Collections.Generic.List<double> KnotValues { get; set; } = new global::System.Collections.Generic.List<double>();
         public short KnotsNumber { get; set; }
         public short Periodirc { get; set; }
         public short Rational { get; set; }
-        public object StartTangent { get; set; }
-        public object WeightParams { get; set; }
+        public global::Aspose.CAD.Primitives.Point2D StartTangent { get; set; }
+        public global::System.Collections.Generic.List<double> WeightParams { get; set; } = new global::System.Collections.Generic.List<double>();
         public CadBoundaryPathSpline() { }
         public object ToCadBaseEntity() { return default; }
     }

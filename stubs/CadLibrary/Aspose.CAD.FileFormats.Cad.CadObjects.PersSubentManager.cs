@@ -8,7 +8,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.PersSubentManager
     }
     public class CadAcDbPersSubentManager
     {
-        public object Attribute90List { get; set; }
+        public global::System.Collections.Generic.List<int> Attribute90List { get; set; } = new global::System.Collections.Generic.List<int>();
         public CadAcDbPersSubentManager() { }
     }
 }

@@ -26,7 +26,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Section
     {
         public short RequiresFullUpdateFlag { get; set; }
         public int SectionsNumber { get; set; }
-        public object SoftPointerIds { get; set; }
+        public global::System.Collections.Generic.List<string> SoftPointerIds { get; set; } = new global::System.Collections.Generic.List<string>();
         public CadSectionManager() { }
     }
     public class CadSectionSettings
@@ -42,12 +42,12 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Section
         public string DestinationFileName { get; set; }
         public int GenerationOptionFlag { get; set; }
         public int GenerationSettingsNumber { get; set; }
-        public object SectionGeometrySettings { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Section.CadSectionGeometrySettings SectionGeometrySettings { get; set; }
         public string SectionGeometrySettingsDataMarker { get; set; }
         public int SectionType { get; set; }
         public string SectionTypeSettingsEndMarker { get; set; }
         public string SectionTypeSettingsMarker { get; set; }
-        public object SoftPointerIds { get; set; }
+        public global::System.Collections.Generic.List<string> SoftPointerIds { get; set; } = new global::System.Collections.Generic.List<string>();
         public int SourceObjectsNumber { get; set; }
         public CadSectionTypeSettings() { }
     }

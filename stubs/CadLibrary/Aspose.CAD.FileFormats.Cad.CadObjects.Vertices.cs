@@ -7,7 +7,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Vertices
         public double? CurveFitTangentDirection { get; set; }
         public double EndingWidth { get; set; }
         public short? Flags { get; set; }
-        public object LocationPoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint LocationPoint { get; set; }
         public short? MeshVertexIndex1 { get; set; }
         public short? MeshVertexIndex2 { get; set; }
         public short? MeshVertexIndex3 { get; set; }

@@ -34,10 +34,10 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout
         public string ImageDefReactorReference { get; set; }
         public string ImageDefReference { get; set; }
         public short ImageDisplayProp { get; set; }
-        public object ImageSizeInPixels { get; set; }
-        public object InsertionPoint { get; set; }
-        public object VectorU { get; set; }
-        public object VectorV { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint ImageSizeInPixels { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint InsertionPoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint VectorU { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint VectorV { get; set; }
         public short WipeoutBrightness { get; set; }
         public short WipeoutContrast { get; set; }
         public CadWipeoutRasterImage() { }

@@ -6,7 +6,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public double X { get; set; }
         public double Y { get; set; }
         public Cad2DPoint() { }
-        public Cad2DPoint(double x, double y) { this.X = x; this.Y = y; }
+        public Cad2DPoint(double arg0, double arg1) { }
         public double Distance(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint arg0) { return default; }
     }
     public class Cad2LineAngularDimension : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
@@ -25,14 +25,14 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint SecondCorner { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint ThirdCorner { get; set; }
         public Cad3DFace() { }
-        public Cad3DFace(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint firstCorner, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint fourthCorner, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint secondCorner, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint thirdCorner) { this.FirstCorner = firstCorner; this.FourthCorner = fourthCorner; this.SecondCorner = secondCorner; this.ThirdCorner = thirdCorner; }
+        public Cad3DFace(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg2, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg3) { }
     }
     public class Cad3DPoint
     {
         public double Z { get; set; }
         public Cad3DPoint() { }
-        public Cad3DPoint(double z, double arg1, double arg2) { this.Z = z; }
-        public Cad3DPoint(double z, double arg1) { this.Z = z; }
+        public Cad3DPoint(double arg0, double arg1, double arg2) { }
+        public Cad3DPoint(double arg0, double arg1) { }
         public static void AngleBetween3Points(object arg0, object arg1, object arg2) { }
         public static object Cross(object arg0, object arg1) { return default; }
         public void Distance(object arg0) { }
@@ -47,7 +47,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     {
         public string HandleToHistoryObject { get; set; }
         public short ModelerFormatVersion { get; set; }
-        public object Position { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint Position { get; set; }
         public Cad3DSolid() { }
     }
     public class CadAcDbAssocNetwork
@@ -81,19 +81,19 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     {
         public int ApplicationEntityClassId { get; set; }
         public byte[] BinaryDataAttribute311 { get; set; } = new byte[0];
-        public object BinaryDataSize { get; set; }
+        public long? BinaryDataSize { get; set; }
         public byte[] BinaryEntityData { get; set; } = new byte[0];
         public byte[] BinaryGraphicsData { get; set; } = new byte[0];
         public short CustomObjectDataFormat { get; set; }
-        public object EntityDataSizeAttribute161 { get; set; }
-        public object EntityDataSizeAttribute93 { get; set; }
+        public long? EntityDataSizeAttribute161 { get; set; }
+        public int? EntityDataSizeAttribute93 { get; set; }
         public long GraphicsDataSizeAttribute160 { get; set; }
         public int GraphicsDataSizeAttribute92 { get; set; }
         public int ObjectDrawingFormat { get; set; }
-        public object ObjectId330 { get; set; }
-        public object ObjectId340 { get; set; }
-        public object ObjectId350 { get; set; }
-        public object ObjectId360 { get; set; }
+        public global::System.Collections.Generic.List<string> ObjectId330 { get; set; } = new global::System.Collections.Generic.List<string>();
+        public global::System.Collections.Generic.List<string> ObjectId340 { get; set; } = new global::System.Collections.Generic.List<string>();
+        public global::System.Collections.Generic.List<string> ObjectId350 { get; set; } = new global::System.Collections.Generic.List<string>();
+        public global::System.Collections.Generic.List<string> ObjectId360 { get; set; } = new global::System.Collections.Generic.List<string>();
         public int ObjectIdSectionEnd { get; set; }
         public int ProxyEntityClassId { get; set; }
         public string SubClassName { get; set; }
@@ -227,7 +227,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadCodeValue> CodesList { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadCodeValue>();
         public string Name { get; set; }
         public CadApplicationCodes() { }
-        public CadApplicationCodes(string name) { this.Name = name; }
+        public CadApplicationCodes(string arg0) { }
     }
     public class CadApplicationCodesContainer
     {
@@ -242,7 +242,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public bool FromHatch { get; set; }
         public double StartAngle { get; set; }
         public CadArc() { }
-        public CadArc(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arcExtrusionDirection, double endAngle, double startAngle, double arg3) { this.ArcExtrusionDirection = arcExtrusionDirection; this.EndAngle = endAngle; this.StartAngle = startAngle; }
+        public CadArc(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, double arg1, double arg2, double arg3) { }
     }
     public class CadArcLengthDimension : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {
@@ -279,7 +279,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     {
         public int TypeName { get; set; }
         public string Id { get; set; }
-        public object ChildObjects { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity> ChildObjects { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>();
         public short ColorId { get; set; }
         public string LayoutTabName { get; set; }
         public string ColorName { get; set; }
@@ -294,7 +294,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public byte[] ProxyData { get; set; } = new byte[0];
         public global::Aspose.CAD.FileFormats.Cad.CadConsts.CadShadowMode? ShadowMode { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadConsts.CadEntitySpaceMode SpaceMode { get; set; }
-        public object Bounds { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint> Bounds { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>();
         public int? Transparency { get; set; }
         public short Visible { get; set; }
         public string Hyperlink { get; set; }
@@ -406,7 +406,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public double Radius { get; set; }
         public double Thickness { get; set; }
         public CadCircle() { }
-        public CadCircle(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint centerPoint, double radius) { this.CenterPoint = centerPoint; this.Radius = radius; }
+        public CadCircle(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, double arg1) { }
     }
     public class CadClassEntity
     {
@@ -542,7 +542,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint MajorEndPoint { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint MinorEndPoint { get; set; }
         public CadEllipse() { }
-        public CadEllipse(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint majorEndPoint, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint minorEndPoint, double axisRatio) { this.MajorEndPoint = majorEndPoint; this.MinorEndPoint = minorEndPoint; this.AxisRatio = axisRatio; }
+        public CadEllipse(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1, double arg2) { }
     }
     public class CadEmbeddedImage : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {
@@ -633,7 +633,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     }
     public class CadFieldList
     {
-        public object Attribute330List { get; set; }
+        public global::System.Collections.Generic.List<string> Attribute330List { get; set; } = new global::System.Collections.Generic.List<string>();
         public int? Attribute90 { get; set; }
         public CadFieldList() { }
     }
@@ -646,9 +646,9 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public short DesignCoordinatesType { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint DesignPoint { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint> DestinationMeshPoints { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint>();
-        public object FacePointIndexes1 { get; set; }
-        public object FacePointIndexes2 { get; set; }
-        public object FacePointIndexes3 { get; set; }
+        public global::System.Collections.Generic.List<int> FacePointIndexes1 { get; set; } = new global::System.Collections.Generic.List<int>();
+        public global::System.Collections.Generic.List<int> FacePointIndexes2 { get; set; } = new global::System.Collections.Generic.List<int>();
+        public global::System.Collections.Generic.List<int> FacePointIndexes3 { get; set; } = new global::System.Collections.Generic.List<int>();
         public int FacesNumber { get; set; }
         public int GeoMeshPointsNumber { get; set; }
         public string GeoRSSTag { get; set; }
@@ -780,20 +780,20 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     public class CadLeader : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {
         public short AnnotType { get; set; }
-        public object AnnotationPlacementPointOffset { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint AnnotationPlacementPointOffset { get; set; }
         public short? ArrowHeadFlag { get; set; }
         public string AssociatedAnnotation { get; set; }
-        public object Coordinates { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint> Coordinates { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>();
         public short CreationFlag { get; set; }
-        public object EndPointPrj { get; set; }
-        public object Extrusion { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint EndPointPrj { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint Extrusion { get; set; }
         public short HookLineCreationFlag { get; set; }
         public short HookLineFlag { get; set; }
-        public object HorizontalDirection { get; set; }
-        public object LastLeaderVertex { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint HorizontalDirection { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint LastLeaderVertex { get; set; }
         public short? LeaderColor { get; set; }
-        public object NormalVector { get; set; }
-        public object OffsetBlock { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint NormalVector { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint OffsetBlock { get; set; }
         public short PathType { get; set; }
         public string StyleType { get; set; }
         public double TextHeight { get; set; }
@@ -835,8 +835,8 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     }
     public class CadLine : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {
-        public object FirstPoint { get; set; }
-        public object SecondPoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint FirstPoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint SecondPoint { get; set; }
         public double Thickness { get; set; }
         public CadLine() { }
         public CadLine(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1) { }
@@ -854,7 +854,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public bool SolidFlag { get; set; }
         public double StartDraftAngle { get; set; }
         public double StartDraftMagnitude { get; set; }
-        public object TransformMatrix { get; set; }
+        public global::System.Collections.Generic.List<double> TransformMatrix { get; set; } = new global::System.Collections.Generic.List<double>();
         public bool TwistFlag { get; set; }
         public bool VirtualGuideFlag { get; set; }
         public CadLoftedSurface() { }
@@ -992,14 +992,14 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     {
         public short? Attribute271 { get; set; }
         public int BranchIndex { get; set; }
-        public object BreakEndPoint { get; set; }
-        public object BreakStartPoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint BreakEndPoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint BreakStartPoint { get; set; }
         public double DogLegLength { get; set; }
-        public object DoglegVector { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint DoglegVector { get; set; }
         public bool HasSetDoglegVector { get; set; }
         public bool HasSetLastLeaderLinePoint { get; set; }
-        public object LastLeaderLinePoint { get; set; }
-        public object LeaderLine { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint LastLeaderLinePoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine LeaderLine { get; set; }
         public CadMLeaderNode() { }
     }
     public class CadMLeaderStyle : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
@@ -1273,16 +1273,16 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public int EdgeCount { get; set; }
         public int EdgeCreaseCount { get; set; }
         public global::System.Collections.Generic.List<double> EdgeCreateValues { get; set; } = new global::System.Collections.Generic.List<double>();
-        public object FaceListItems { get; set; }
+        public global::System.Collections.Generic.List<int> FaceListItems { get; set; } = new global::System.Collections.Generic.List<int>();
         public int? OverriddenPropertyCount { get; set; }
-        public object PropertyTypes { get; set; }
+        public global::System.Collections.Generic.List<int> PropertyTypes { get; set; } = new global::System.Collections.Generic.List<int>();
         public int SizeOfFaceList { get; set; }
         public int SubEntityCount { get; set; }
-        public object SubEntityMarkers { get; set; }
+        public global::System.Collections.Generic.List<int> SubEntityMarkers { get; set; } = new global::System.Collections.Generic.List<int>();
         public int SubdivisionLevelNumber { get; set; }
         public short VersionNumber { get; set; }
         public int VertexCount { get; set; }
-        public object VertexIndices { get; set; }
+        public global::System.Collections.Generic.List<int> VertexIndices { get; set; } = new global::System.Collections.Generic.List<int>();
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint> Vertices { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>();
         public CadMesh() { }
     }
@@ -1344,14 +1344,14 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public string BinaryDataLength1 { get; set; }
         public int BinaryDataLength2 { get; set; }
         public int Extents { get; set; }
-        public object LowerLeftCorner { get; set; }
-        public object LowerRightCorner { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint LowerLeftCorner { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint LowerRightCorner { get; set; }
         public string OleDataEnd { get; set; }
         public short OleObjectType { get; set; }
         public short TileModeDescriptor { get; set; }
         public byte Unknown1 { get; set; }
-        public object UpperLeftCorner { get; set; }
-        public object UpperRightCorner { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint UpperLeftCorner { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint UpperRightCorner { get; set; }
         public short VersionNumber { get; set; }
         public CadOle2Frame() { }
     }
@@ -1446,7 +1446,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint UVector { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint VVector { get; set; }
         public CadRasterImage() { }
-        public CadRasterImage(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadRasterImageDef arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint insertionPoint, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint uVector, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint vVector) { this.InsertionPoint = insertionPoint; this.UVector = uVector; this.VVector = vVector; }
+        public CadRasterImage(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadRasterImageDef arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg2, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg3) { }
     }
     public class CadRasterImageData
     {
@@ -1476,7 +1476,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public bool IsLoaded { get; set; }
         public short ResolutionUnits { get; set; }
         public CadRasterImageDef() { }
-        public CadRasterImageDef(string fileName, int arg1, int arg2) { this.FileName = fileName; }
+        public CadRasterImageDef(string arg0, int arg1, int arg2) { }
     }
     public class CadRasterImageDefReactor
     {
@@ -1603,7 +1603,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public double Height { get; set; }
         public double Width { get; set; }
         public CadSize() { }
-        public CadSize(double height, double width) { this.Height = height; this.Width = width; }
+        public CadSize(double arg0, double arg1) { }
     }
     public class CadSkyLightBackGround
     {

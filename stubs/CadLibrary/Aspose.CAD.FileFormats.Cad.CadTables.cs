@@ -125,24 +125,24 @@ namespace Aspose.CAD.FileFormats.Cad.CadTables
     }
     public class CadLineTypeTableObject
     {
-        public object AlignmentCode { get; set; }
-        public object DashDotLength { get; set; }
+        public short AlignmentCode { get; set; }
+        public global::System.Collections.Generic.List<double> DashDotLength { get; set; } = new global::System.Collections.Generic.List<double>();
         public string Description { get; set; }
-        public object Flags { get; set; }
-        public object LineTypeElement { get; set; }
+        public short Flags { get; set; }
+        public global::System.Collections.Generic.List<short> LineTypeElement { get; set; } = new global::System.Collections.Generic.List<short>();
         public string Name { get; set; }
-        public object NumberOfLinetypeElements { get; set; }
-        public object OffsetX { get; set; }
-        public object OffsetXElementIndex { get; set; }
-        public object OffsetY { get; set; }
-        public object OffsetYElementIndex { get; set; }
-        public object PatternLength { get; set; }
-        public object RotationAngle { get; set; }
-        public object Scale { get; set; }
-        public object ScaleLinetypeElementIndex { get; set; }
-        public object ShapeNumber { get; set; }
-        public object StyleReference { get; set; }
-        public object TextStrings { get; set; }
+        public short NumberOfLinetypeElements { get; set; }
+        public global::System.Collections.Generic.List<double> OffsetX { get; set; } = new global::System.Collections.Generic.List<double>();
+        public global::System.Collections.Generic.List<int> OffsetXElementIndex { get; set; } = new global::System.Collections.Generic.List<int>();
+        public global::System.Collections.Generic.List<double> OffsetY { get; set; } = new global::System.Collections.Generic.List<double>();
+        public global::System.Collections.Generic.List<int> OffsetYElementIndex { get; set; } = new global::System.Collections.Generic.List<int>();
+        public double PatternLength { get; set; }
+        public global::System.Collections.Generic.List<double> RotationAngle { get; set; } = new global::System.Collections.Generic.List<double>();
+        public global::System.Collections.Generic.List<double> Scale { get; set; } = new global::System.Collections.Generic.List<double>();
+        public global::System.Collections.Generic.List<int> ScaleLinetypeElementIndex { get; set; } = new global::System.Collections.Generic.List<int>();
+        public global::System.Collections.Generic.List<short> ShapeNumber { get; set; } = new global::System.Collections.Generic.List<short>();
+        public global::System.Collections.Generic.List<string> StyleReference { get; set; } = new global::System.Collections.Generic.List<string>();
+        public global::System.Collections.Generic.List<string> TextStrings { get; set; } = new global::System.Collections.Generic.List<string>();
         public CadLineTypeTableObject() { }
     }
     public class CadStyleTableObject

@@ -6,14 +6,14 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute X { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Y { get; set; }
         public Cad2DPointAttribute() { }
-        public Cad2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute x, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute y, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.X = x; this.Y = y; }
+        public Cad2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
     }
     public class Cad3DPointAttribute
     {
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Z { get; set; }
         public Cad3DPointAttribute() { }
-        public Cad3DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute z, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg2, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg3, string arg4) { this.Z = z; }
-        public Cad3DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute z, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg1, string arg2) { this.Z = z; }
+        public Cad3DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg2, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg3, string arg4) { }
+        public Cad3DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg1, string arg2) { }
     }
     public class CadAcdsList
     {
@@ -30,7 +30,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object Clone() { return default; }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
-        public bool TryGetValue(object arg0, object arg1) { return default; }
+        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject arg1) { arg1 = default; return default; }
     }
     public class CadBinaryAttribute
     {
@@ -41,7 +41,7 @@ namespace Aspose.CAD.FileFormats.Cad
     {
         public byte[] Data { get; set; } = new byte[0];
         public CadBinaryCodeValue() { }
-        public CadBinaryCodeValue(int arg0, byte[] data, int arg2) { this.Data = data; }
+        public CadBinaryCodeValue(int arg0, byte[] arg1, int arg2) { }
         public CadBinaryCodeValue(int arg0, string arg1) { }
     }
     public class CadBlockDictionary
@@ -53,7 +53,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object Clone() { return default; }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
-        public bool TryGetValue(object arg0, object arg1) { return default; }
+        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity arg1) { arg1 = default; return default; }
     }
     public class CadBlockRecordList
     {
@@ -79,7 +79,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public int Code { get; set; }
         public string Value { get; set; }
         public CadCodeValue() { }
-        public CadCodeValue(int attribute, string value) { this.Attribute = attribute; this.Value = value; }
+        public CadCodeValue(int arg0, string arg1) { }
         public byte[] GetBinaryData() { return default; }
         public bool GetBoolValue() { return default; }
         public double GetDoubleValue() { return default; }
@@ -98,7 +98,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object Clone() { return default; }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
-        public bool TryGetValue(object arg0, object arg1) { return default; }
+        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable arg1) { arg1 = default; return default; }
     }
     public class CadDoubleAttribute
     {
@@ -429,10 +429,10 @@ namespace Aspose.CAD.FileFormats.Cad
         public string DefaultFont { get; set; }
         public float DefaultLineWeight { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadDimensionDictionary DimensionStyles { get; set; }
-        public global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> Entities { get; set; }
+        public global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> Entities { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>();
         public global::Aspose.CAD.CodePages FileEncoding { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.CadHeader Header { get; set; }
-        public global::Aspose.CAD.FileFormats.Cad.CadLayersList Layers { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadLayersList Layers { get; set; } = new global::Aspose.CAD.FileFormats.Cad.CadLayersList();
         public global::Aspose.CAD.FileFormats.Cad.CadLineTypesDictionary LineTypes { get; set; }
         public int MaintenanceVersion { get; set; }
         public object MaxPoint { get; set; }
@@ -460,15 +460,14 @@ namespace Aspose.CAD.FileFormats.Cad
         public CadIntAttribute() { }
         public CadIntAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg1, string arg2) { }
     }
-    public class CadLayersList
+    public class CadLayersList : global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable>
     {
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.CadApplicationCodesContainer ApplicationCodesContainer { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes CadSymbolTableGroupCodes { get; set; }
         public CadLayersList() { }
-        public void AddRange(object arg0) { }
-        public void AddRange(global::Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable[] arg0) { }
         public object Clone() { return default; }
-        public object GetLayer(string arg0) { return default; }
+        // The layer of that name among those held, or null.
+        public global::Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable GetLayer(string name) { return this.Find(layer => layer.Name == name); }
         public object GetLayersNames() { return default; }
     }
     public class CadLayoutDictionary
@@ -522,7 +521,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Height { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Width { get; set; }
         public CadSizeAttribute() { }
-        public CadSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute height, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute width, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.Height = height; this.Width = width; }
+        public CadSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
     }
     public class CadStringAttribute
     {
@@ -578,7 +577,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute X { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Y { get; set; }
         public Dxf2DPointAttribute() { }
-        public Dxf2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute x, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute y, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.X = x; this.Y = y; }
+        public Dxf2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
     }
     public class Dxf3DPointAttribute
     {
@@ -607,7 +606,8 @@ namespace Aspose.CAD.FileFormats.Cad
         public DxfImage() { }
         public DxfImage(global::Aspose.CAD.FileFormats.Cad.CadConsts.CadAcadVersion arg0) { }
         public void AddEntity(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity arg0) { }
-        public void AddEntity(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase arg0) { }
+        // The entity goes at the end of the drawing's entity list.
+        public void AddEntity(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase entity) { this.Entities = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>(this.Entities) { entity }; }
         public void AddObject(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseObject arg0) { }
         public void AssignHandle(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBase arg0) { }
         public string NextAvailableHandle() { return default; }
@@ -645,7 +645,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Height { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Width { get; set; }
         public DxfSizeAttribute() { }
-        public DxfSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute height, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute width, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.Height = height; this.Width = width; }
+        public DxfSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
     }
     public class DxfStringAttribute
     {

@@ -16,7 +16,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Classes
         public double X { get; set; }
         public double Y { get; set; }
         public CgmPoint() { }
-        public CgmPoint(double x, double y) { this.X = x; this.Y = y; }
+        public CgmPoint(double arg0, double arg1) { }
         public int CompareTo(global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg0) { return default; }
         public static int CompareValues(double arg0, double arg1) { return default; }
         public static bool IsSame(double arg0, double arg1) { return default; }
@@ -29,22 +29,35 @@ namespace Aspose.CAD.FileFormats.Cgm.Classes
     public struct CgmRectangle
     {
         public static global::Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle Empty { get; set; }
-        public CgmRectangle(double arg0, double arg1, double arg2, double arg3) { }
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Width { get; set; }
+        public double Height { get; set; }
+        public bool IsEmpty { get; set; }
+        public CgmRectangle(double x, double y, double width, double height) { this.X = x; this.Y = y; this.Width = width; this.Height = height; }
+        public bool Contains(global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg0) { return default; }
+        public bool Contains(double arg0, double arg1) { return default; }
+        public bool Contains(global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg0, double arg1) { return default; }
+        public bool Contains(double arg0, double arg1, double arg2) { return default; }
         public static global::Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle FromPoints(global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg3) { return default; }
     }
     public class StructuredDataRecord
     {
-        public object Members { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member> Members { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member>();
         public StructuredDataRecord() { }
-        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataType arg0, int arg1, global::System.Collections.Generic.List<object> arg2) { }
-        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataType arg0, object[] arg1) { }
+        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType arg0, int arg1, global::System.Collections.Generic.List<object> arg2) { }
+        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType arg0, object[] arg1) { }
         public class Member
         {
+            public global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType Type { get; set; }
+            public int Count { get; set; }
+            public global::System.Collections.Generic.List<object> Data { get; set; } = new global::System.Collections.Generic.List<object>();
             public Member() { }
+            public Member(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType type, int count, global::System.Collections.Generic.List<object> data) { this.Type = type; this.Count = count; this.Data = data; }
         }
-    }
-    public enum StructuredDataType
-    {
+        public enum StructuredDataType
+        {
+        }
     }
     public class TextInformation
     {

@@ -13,7 +13,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public string Text { get; set; }
         public AppendText() { }
         public AppendText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public AppendText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.AppendText.FinalType arg1, string text) : base(arg0) { this.Text = text; }
+        public AppendText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.AppendText.FinalType arg1, string arg2) : base(arg0) { }
         public enum FinalType
         {
         }
@@ -24,7 +24,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Identifier { get; set; }
         public ApplicationData() { }
         public ApplicationData(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ApplicationData(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int identifier, string data) : base(arg0) { this.Identifier = identifier; this.Data = data; }
+        public ApplicationData(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, string arg2) : base(arg0) { }
     }
     public class ApplicationStructureAttribute : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -32,11 +32,11 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public object Data { get; set; }
         public ApplicationStructureAttribute() { }
         public ApplicationStructureAttribute(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ApplicationStructureAttribute(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string attributeType, global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord arg2) : base(arg0) { this.AttributeType = attributeType; }
+        public ApplicationStructureAttribute(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord arg2) : base(arg0) { }
     }
     public class ApplicationStructureDirectory : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object Infos { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory.ApplicationStructureInfo> Infos { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory.ApplicationStructureInfo>();
         public int TypeSelector { get; set; }
         public ApplicationStructureDirectory() { }
         public ApplicationStructureDirectory(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
@@ -53,7 +53,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     }
     public class AspectSourceFlags : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object Infos { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo> Infos { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo>();
         public AspectSourceFlags() { }
         public AspectSourceFlags(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public AspectSourceFlags(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo[] arg1) : base(arg0) { }
@@ -78,10 +78,10 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     }
     public class BackgroundColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object Color { get; set; }
+        public global::System.Drawing.Color Color { get; set; }
         public BackgroundColour() { }
         public BackgroundColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BackgroundColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, object color) : base(arg0) { this.Color = color; }
+        public BackgroundColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, object arg1) : base(arg0) { }
     }
     public class BeginApplicationStructure : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -90,7 +90,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public string Type { get; set; }
         public BeginApplicationStructure() { }
         public BeginApplicationStructure(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginApplicationStructure(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string id, string type, global::Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag arg3) : base(arg0) { this.Id = id; this.Type = type; }
+        public BeginApplicationStructure(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, string arg2, global::Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag arg3) : base(arg0) { }
         public enum InheritanceFlag
         {
         }
@@ -120,14 +120,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public string FileName { get; set; }
         public BeginMetafile() { }
         public BeginMetafile(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginMetafile(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string fileName) : base(arg0) { this.FileName = fileName; }
+        public BeginMetafile(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { }
     }
     public class BeginPicture : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public string PictureName { get; set; }
         public BeginPicture() { }
         public BeginPicture(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginPicture(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string pictureName) : base(arg0) { this.PictureName = pictureName; }
+        public BeginPicture(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { }
     }
     public class BeginPictureBody : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -139,14 +139,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int RegionIndex { get; set; }
         public BeginProtectionRegion() { }
         public BeginProtectionRegion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginProtectionRegion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int regionIndex) : base(arg0) { this.RegionIndex = regionIndex; }
+        public BeginProtectionRegion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
     }
     public class BeginSegment : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Id { get; set; }
         public BeginSegment() { }
         public BeginSegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginSegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int id) : base(arg0) { this.Id = id; }
+        public BeginSegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -179,7 +179,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int RepresentationFlag { get; set; }
         public CellArray() { }
         public CellArray(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CellArray(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int localColorPrecision, int nx, int ny, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg4, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, int representationFlag, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor[] arg8) : base(arg0) { this.LocalColorPrecision = localColorPrecision; this.Nx = nx; this.Ny = ny; this.RepresentationFlag = representationFlag; }
+        public CellArray(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, int arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg4, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, int arg7, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor[] arg8) : base(arg0) { }
     }
     public class CharacterCodingAnnouncer : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -199,14 +199,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Factor { get; set; }
         public CharacterExpansionFactor() { }
         public CharacterExpansionFactor(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CharacterExpansionFactor(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double factor) : base(arg0) { this.Factor = factor; }
+        public CharacterExpansionFactor(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
     }
     public class CharacterHeight : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Height { get; set; }
         public CharacterHeight() { }
         public CharacterHeight(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CharacterHeight(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double height) : base(arg0) { this.Height = height; }
+        public CharacterHeight(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -219,7 +219,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double yup { get; set; }
         public CharacterOrientation() { }
         public CharacterOrientation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CharacterOrientation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double xbase, double xup, double ybase, double yup) : base(arg0) { this.Xbase = xbase; this.Xup = xup; this.Ybase = ybase; this.yup = yup; }
+        public CharacterOrientation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1, double arg2, double arg3, double arg4) : base(arg0) { }
         public bool IsDownToUp() { return default; }
         public bool IsLeftToRight() { return default; }
     }
@@ -245,7 +245,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Space { get; set; }
         public CharacterSpacing() { }
         public CharacterSpacing(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CharacterSpacing(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double space) : base(arg0) { this.Space = space; }
+        public CharacterSpacing(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -256,7 +256,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Radius { get; set; }
         public CircleElement() { }
         public CircleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CircleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, double radius) : base(arg0) { this.Radius = radius; }
+        public CircleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, double arg2) : base(arg0) { }
     }
     public class CircularArc3Point : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -265,7 +265,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint P3 { get; set; }
         public CircularArc3Point() { }
         public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint p1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint p2, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint p3) : base(arg0) { this.P1 = p1; this.P2 = p2; this.P3 = p3; }
+        public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg3) : base(arg0) { }
         public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.Commands.CommandConstructorArguments arg0) { }
     }
     public class CircularArc3PointClose : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -285,7 +285,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double StartDeltaY { get; set; }
         public CircularArcCentre() { }
         public CircularArcCentre(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CircularArcCentre(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, double endDeltaX, double endDeltaY, double radius, double startDeltaX, double startDeltaY) : base(arg0) { this.EndDeltaX = endDeltaX; this.EndDeltaY = endDeltaY; this.Radius = radius; this.StartDeltaX = startDeltaX; this.StartDeltaY = startDeltaY; }
+        public CircularArcCentre(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, double arg2, double arg3, double arg4, double arg5, double arg6) : base(arg0) { }
         public CircularArcCentre(global::Aspose.CAD.FileFormats.Cgm.Commands.CommandConstructorArguments arg0) { }
     }
     public class CircularArcCentreClose : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -306,7 +306,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Flag { get; set; }
         public ClipIndicator() { }
         public ClipIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ClipIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool flag) : base(arg0) { this.Flag = flag; }
+        public ClipIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { }
     }
     public class ClipInheritance : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -324,7 +324,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint Point2 { get; set; }
         public ClipRectangle() { }
         public ClipRectangle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ClipRectangle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint point1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint point2) : base(arg0) { this.Point1 = point1; this.Point2 = point2; }
+        public ClipRectangle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { }
     }
     public class ColourCalibration : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -366,7 +366,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Precision { get; set; }
         public ColourIndexPrecision() { }
         public ColourIndexPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourIndexPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int precision) : base(arg0) { this.Precision = precision; }
+        public ColourIndexPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
         public static string WriteValue(int arg0) { return default; }
     }
     public class ColourModel : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -384,7 +384,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Precision { get; set; }
         public ColourPrecision() { }
         public ColourPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int precision) : base(arg0) { this.Precision = precision; }
+        public ColourPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
         public static string WritValue(int arg0) { return default; }
     }
     public class ColourSelectionMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -392,7 +392,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.ColourSelectionMode.Type Mode { get; set; }
         public ColourSelectionMode() { }
         public ColourSelectionMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourSelectionMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.ColourSelectionMode.Type mode) : base(arg0) { this.Mode = mode; }
+        public ColourSelectionMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.ColourSelectionMode.Type arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -408,8 +408,8 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int StartIndex { get; set; }
         public ColourTable() { }
         public ColourTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int startIndex, global::System.Drawing.Color[] arg2) : base(arg0) { this.StartIndex = startIndex; }
-        public object GetColor(int arg0) { return default; }
+        public ColourTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::System.Drawing.Color[] arg2) : base(arg0) { }
+        public global::System.Drawing.Color GetColor(int arg0) { return default; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -423,7 +423,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double ThirdComponentScale { get; set; }
         public ColourValueExtent() { }
         public ColourValueExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourValueExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int[] arg1, int[] arg2, double firstComponentScale, double secondComponentScale, double thirdComponentScale) : base(arg0) { this.FirstComponentScale = firstComponentScale; this.SecondComponentScale = secondComponentScale; this.ThirdComponentScale = thirdComponentScale; }
+        public ColourValueExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int[] arg1, int[] arg2, double arg3, double arg4, double arg5) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -433,7 +433,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int ElementClass { get; set; }
         public int ElementId { get; set; }
         public Command() { }
-        public Command(global::Aspose.CAD.FileFormats.Cgm.CgmFile cgm) { this.Cgm = cgm; }
+        public Command(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) { }
         public global::Aspose.CAD.FileFormats.Cgm.CgmFile Cgm { get; set; }
         public virtual void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader binaryReader) { }
         public virtual void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter binaryWriter) { }
@@ -443,7 +443,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     {
         public object Container { get; set; }
         public object ElementClass { get; set; }
-        public object ElementId { get; set; }
+        public int ElementId { get; set; }
         public CommandConstructorArguments() { }
         public CommandConstructorArguments(global::Aspose.CAD.FileFormats.Cgm.Enums.ClassCode arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { }
     }
@@ -464,7 +464,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double YTranslation { get; set; }
         public CopySegment() { }
         public CopySegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CopySegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int id, double xRotation, double xScale, double xTranslation, double yRotation, double yScale, double yTranslation, bool flag) : base(arg0) { this.Id = id; this.XRotation = xRotation; this.XScale = xScale; this.XTranslation = xTranslation; this.YRotation = yRotation; this.YScale = yScale; this.YTranslation = yTranslation; this.Flag = flag; }
+        public CopySegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, bool arg8) : base(arg0) { }
     }
     public class DashTypeCommand : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -477,7 +477,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint SecondCorner { get; set; }
         public DeviceViewport() { }
         public DeviceViewport(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public DeviceViewport(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint firstCorner, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint secondCorner) : base(arg0) { this.FirstCorner = firstCorner; this.SecondCorner = secondCorner; }
+        public DeviceViewport(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint arg2) : base(arg0) { }
     }
     public class DeviceViewportMapping : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -486,7 +486,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Verticalalignment VerticalAlignment { get; set; }
         public DeviceViewportMapping() { }
         public DeviceViewportMapping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public DeviceViewportMapping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy isotropyValue, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Horizontalalignment horizontalAlignment, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Verticalalignment verticalAlignment) : base(arg0) { this.IsotropyValue = isotropyValue; this.HorizontalAlignment = horizontalAlignment; this.VerticalAlignment = verticalAlignment; }
+        public DeviceViewportMapping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Horizontalalignment arg2, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Verticalalignment arg3) : base(arg0) { }
         public enum Horizontalalignment
         {
         }
@@ -503,7 +503,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Value { get; set; }
         public DeviceViewportSpecificationMode() { }
         public DeviceViewportSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public DeviceViewportSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportSpecificationMode.Mode arg1, double metricScaleFactor) : base(arg0) { this.MetricScaleFactor = metricScaleFactor; }
+        public DeviceViewportSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportSpecificationMode.Mode arg1, double arg2) : base(arg0) { }
         public enum Mode
         {
         }
@@ -530,7 +530,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode Mode { get; set; }
         public EdgeClipping() { }
         public EdgeClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode mode) : base(arg0) { this.Mode = mode; }
+        public EdgeClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { }
     }
     public class EdgeColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -553,7 +553,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double EdgeWidth { get; set; }
         public EdgeRepresentation() { }
         public EdgeRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int bundleIndex, int edgeType, double edgeWidth, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor edgeColor) : base(arg0) { this.BundleIndex = bundleIndex; this.EdgeType = edgeType; this.EdgeWidth = edgeWidth; this.EdgeColor = edgeColor; }
+        public EdgeRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -569,7 +569,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Mode { get; set; }
         public EdgeTypeContinuation() { }
         public EdgeTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int mode) : base(arg0) { this.Mode = mode; }
+        public EdgeTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -579,28 +579,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Offset { get; set; }
         public EdgeTypeInitialOffset() { }
         public EdgeTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double offset) : base(arg0) { this.Offset = offset; }
+        public EdgeTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
     }
     public class EdgeVisibility : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public bool IsVisible { get; set; }
         public EdgeVisibility() { }
         public EdgeVisibility(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeVisibility(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool isVisible) : base(arg0) { this.IsVisible = isVisible; }
+        public EdgeVisibility(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { }
     }
     public class EdgeWidth : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Width { get; set; }
         public EdgeWidth() { }
         public EdgeWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double width) : base(arg0) { this.Width = width; }
+        public EdgeWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
     }
     public class EdgeWidthSpecificationMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public EdgeWidthSpecificationMode() { }
         public EdgeWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode mode) : base(arg0) { this.Mode = mode; }
+        public EdgeWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
     }
     public class EllipseElement : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -610,7 +610,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public EllipseElement() { }
         public EllipseElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public EllipseElement(global::Aspose.CAD.FileFormats.Cgm.Commands.CommandConstructorArguments arg0) { }
-        public EllipseElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint center, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint firstConjugateDiameterEndPoint, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint secondConjugateDiameterEndPoint) : base(arg0) { this.Center = center; this.FirstConjugateDiameterEndPoint = firstConjugateDiameterEndPoint; this.SecondConjugateDiameterEndPoint = secondConjugateDiameterEndPoint; }
+        public EllipseElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg3) : base(arg0) { }
     }
     public class EllipticalArc : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -621,14 +621,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public EllipticalArc() { }
         public EllipticalArc(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public EllipticalArc(global::Aspose.CAD.FileFormats.Cgm.Commands.CommandConstructorArguments arg0) { }
-        public EllipticalArc(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double endVectorDeltaX, double endVectorDeltaY, double startVectorDeltaX, double startVectorDeltaY, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg7) : base(arg0) { this.EndVectorDeltaX = endVectorDeltaX; this.EndVectorDeltaY = endVectorDeltaY; this.StartVectorDeltaX = startVectorDeltaX; this.StartVectorDeltaY = startVectorDeltaY; }
+        public EllipticalArc(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1, double arg2, double arg3, double arg4, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg7) : base(arg0) { }
     }
     public class EllipticalArcClose : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClosureType ClosureType { get; set; }
         public EllipticalArcClose() { }
         public EllipticalArcClose(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EllipticalArcClose(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClosureType closureType, double arg2, double arg3, double arg4, double arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg7, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg8) : base(arg0) { this.ClosureType = closureType; }
+        public EllipticalArcClose(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClosureType arg1, double arg2, double arg3, double arg4, double arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg7, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg8) : base(arg0) { }
     }
     public class EndApplicationStructure : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -681,7 +681,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Identifier { get; set; }
         public Escape() { }
         public Escape(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public Escape(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int identifier, string dataRecord) : base(arg0) { this.Identifier = identifier; this.DataRecord = dataRecord; }
+        public Escape(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, string arg2) : base(arg0) { }
     }
     public class FillBundleIndex
     {
@@ -697,7 +697,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     }
     public class FontList : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object FontNames { get; set; }
+        public global::System.Collections.Generic.List<string> FontNames { get; set; } = new global::System.Collections.Generic.List<string>();
         public FontList() { }
         public FontList(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public FontList(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string[] arg1) : base(arg0) { }
@@ -723,7 +723,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint> Points { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>();
         public GeneralizedDrawingPrimitive() { }
         public GeneralizedDrawingPrimitive(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public GeneralizedDrawingPrimitive(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int identifier, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2, string dataRecord) : base(arg0) { this.Identifier = identifier; this.DataRecord = dataRecord; }
+        public GeneralizedDrawingPrimitive(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2, string arg3) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -733,7 +733,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.GeneralizedTextPathMode.TextPathMode Mode { get; set; }
         public GeneralizedTextPathMode() { }
         public GeneralizedTextPathMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public GeneralizedTextPathMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.GeneralizedTextPathMode.TextPathMode mode) : base(arg0) { this.Mode = mode; }
+        public GeneralizedTextPathMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.GeneralizedTextPathMode.TextPathMode arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -755,7 +755,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.HatchIndex.HatchType Type { get; set; }
         public HatchIndex() { }
         public HatchIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public HatchIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchIndex.HatchType type) : base(arg0) { this.Type = type; }
+        public HatchIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchIndex.HatchType arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -768,15 +768,15 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double CycleLength { get; set; }
         public double FirstDirX { get; set; }
         public double FirstDirY { get; set; }
-        public object GapWidths { get; set; }
+        public global::System.Collections.Generic.List<int> GapWidths { get; set; } = new global::System.Collections.Generic.List<int>();
         public int Index { get; set; }
-        public object LineTypes { get; set; }
+        public global::System.Collections.Generic.List<int> LineTypes { get; set; } = new global::System.Collections.Generic.List<int>();
         public double SecondDirX { get; set; }
         public double SecondDirY { get; set; }
         public global::Aspose.CAD.FileFormats.Cgm.Commands.HatchStyleDefinition.HatchStyle Style { get; set; }
         public HatchStyleDefinition() { }
         public HatchStyleDefinition(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public HatchStyleDefinition(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int index, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchStyleDefinition.HatchStyle style, double cycleLength, double firstDirX, double firstDirY, double secondDirX, double secondDirY, int[] arg8, int[] arg9) : base(arg0) { this.Index = index; this.Style = style; this.CycleLength = cycleLength; this.FirstDirX = firstDirX; this.FirstDirY = firstDirY; this.SecondDirX = secondDirX; this.SecondDirY = secondDirY; }
+        public HatchStyleDefinition(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchStyleDefinition.HatchStyle arg2, double arg3, double arg4, double arg5, double arg6, double arg7, int[] arg8, int[] arg9) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -784,46 +784,43 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         {
         }
     }
-    public enum Highlighting
-    {
-    }
     public enum HorizontalAlignmentType
     {
     }
-    public class InheritanceFilter
+    public class InheritanceFilter : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Setting { get; set; }
         public int[] Values { get; set; } = new int[0];
         public InheritanceFilter() { }
-        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) { }
-        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int[] values, int setting) { this.Values = values; this.Setting = setting; }
+        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
+        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int[] arg1, int arg2) : base(arg0) { }
         public enum Filter
         {
         }
     }
-    public class IntegerPrecision
+    public class IntegerPrecision : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Precision { get; set; }
         public IntegerPrecision() { }
-        public IntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) { }
-        public IntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int precision) { this.Precision = precision; }
+        public IntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
+        public IntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
     }
     public class InteriorStyle : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle.Style Value { get; set; }
         public InteriorStyle() { }
         public InteriorStyle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public InteriorStyle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle.Style value) : base(arg0) { this.Value = value; }
+        public InteriorStyle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle.Style arg1) : base(arg0) { }
         public enum Style
         {
         }
     }
-    public class InteriorStyleSpecificationMode
+    public class InteriorStyleSpecificationMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public InteriorStyleSpecificationMode() { }
-        public InteriorStyleSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) { }
-        public InteriorStyleSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode mode) { this.Mode = mode; }
+        public InteriorStyleSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
+        public InteriorStyleSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
     }
     public class InterpolatedInterior : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -834,14 +831,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Style { get; set; }
         public InterpolatedInterior() { }
         public InterpolatedInterior(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public InterpolatedInterior(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int style, object arg2, object arg3, object arg4, object arg5) : base(arg0) { this.Style = style; }
+        public InterpolatedInterior(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2, object arg3, object arg4, object arg5) : base(arg0) { }
     }
     public class LineClipping : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode Mode { get; set; }
         public LineClipping() { }
         public LineClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode mode) : base(arg0) { this.Mode = mode; }
+        public LineClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -868,7 +865,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double LineWidth { get; set; }
         public LineRepresentation() { }
         public LineRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int index, int lineType, double lineWidth, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor color) : base(arg0) { this.Index = index; this.LineType = lineType; this.LineWidth = lineWidth; this.Color = color; }
+        public LineRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -884,28 +881,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Mode { get; set; }
         public LineTypeContinuation() { }
         public LineTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int mode) : base(arg0) { this.Mode = mode; }
+        public LineTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
     }
     public class LineTypeInitialOffset : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Offset { get; set; }
         public LineTypeInitialOffset() { }
         public LineTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double offset) : base(arg0) { this.Offset = offset; }
+        public LineTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
     }
     public class LineWidth : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Width { get; set; }
         public LineWidth() { }
         public LineWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double width) : base(arg0) { this.Width = width; }
+        public LineWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
     }
     public class LineWidthSpecificationMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public LineWidthSpecificationMode() { }
         public LineWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode mode) : base(arg0) { this.Mode = mode; }
+        public LineWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
     }
     public class MarkerBundleIndex
     {
@@ -918,7 +915,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode Mode { get; set; }
         public MarkerClipping() { }
         public MarkerClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode mode) : base(arg0) { this.Mode = mode; }
+        public MarkerClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { }
     }
     public class MarkerColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -934,28 +931,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Type { get; set; }
         public MarkerRepresentation() { }
         public MarkerRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int index, int type, double size, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor color) : base(arg0) { this.Index = index; this.Type = type; this.Size = size; this.Color = color; }
+        public MarkerRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { }
     }
     public class MarkerSize : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Width { get; set; }
         public MarkerSize() { }
         public MarkerSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double width) : base(arg0) { this.Width = width; }
+        public MarkerSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
     }
     public class MarkerSizeSpecificationMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public MarkerSizeSpecificationMode() { }
         public MarkerSizeSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerSizeSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode mode) : base(arg0) { this.Mode = mode; }
+        public MarkerSizeSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
     }
     public class MarkerType : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerType.Type Value { get; set; }
         public MarkerType() { }
         public MarkerType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerType.Type value) : base(arg0) { this.Value = value; }
+        public MarkerType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerType.Type arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -968,7 +965,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Value { get; set; }
         public MaximumColourIndex() { }
         public MaximumColourIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MaximumColourIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int value) : base(arg0) { this.Value = value; }
+        public MaximumColourIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -979,7 +976,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint SecondCorner { get; set; }
         public MaximumVdcExtent() { }
         public MaximumVdcExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MaximumVdcExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint firstCorner, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint secondCorner) : base(arg0) { this.FirstCorner = firstCorner; this.SecondCorner = secondCorner; }
+        public MaximumVdcExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -989,28 +986,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public string Description { get; set; }
         public MetafileDescription() { }
         public MetafileDescription(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MetafileDescription(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string description) : base(arg0) { this.Description = description; }
+        public MetafileDescription(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { }
     }
     public class MetafileVersion : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Version { get; set; }
         public MetafileVersion() { }
         public MetafileVersion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MetafileVersion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int version) : base(arg0) { this.Version = version; }
+        public MetafileVersion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
     }
     public class MitreLimit : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Limit { get; set; }
         public MitreLimit() { }
         public MitreLimit(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MitreLimit(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double limit) : base(arg0) { this.Limit = limit; }
+        public MitreLimit(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
     }
     public class NamePrecision : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Precision { get; set; }
         public NamePrecision() { }
         public NamePrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public NamePrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int precision) : base(arg0) { this.Precision = precision; }
+        public NamePrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -1038,7 +1035,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public NonUniformBSpline() { }
         public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.Commands.CommandConstructorArguments arg0) { }
-        public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int splineOrder, object arg2, object arg3, double endValue, double startValue) : base(arg0) { this.SplineOrder = splineOrder; this.EndValue = endValue; this.StartValue = startValue; }
+        public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2, object arg3, double arg4, double arg5) : base(arg0) { }
     }
     public class NonUniformRationalBSpline : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1057,7 +1054,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint Start { get; set; }
         public ParabolicArc() { }
         public ParabolicArc(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ParabolicArc(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint end, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint intersectionPoint, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint start) : base(arg0) { this.End = end; this.IntersectionPoint = intersectionPoint; this.Start = start; }
+        public ParabolicArc(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg3) : base(arg0) { }
     }
     public class PatternIndex
     {
@@ -1073,7 +1070,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double WidthY { get; set; }
         public PatternSize() { }
         public PatternSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PatternSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double heightX, double heightY, double widthX, double widthY) : base(arg0) { this.HeightX = heightX; this.HeightY = heightY; this.WidthX = widthX; this.WidthY = widthY; }
+        public PatternSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1, double arg2, double arg3, double arg4) : base(arg0) { }
     }
     public class PatternTable : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1084,14 +1081,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Ny { get; set; }
         public PatternTable() { }
         public PatternTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PatternTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int index, int localColorPrecision, int nx, int ny, object arg5) : base(arg0) { this.Index = index; this.LocalColorPrecision = localColorPrecision; this.Nx = nx; this.Ny = ny; }
+        public PatternTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, int arg3, int arg4, object arg5) : base(arg0) { }
     }
     public class PickIdentifier : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Identifier { get; set; }
         public PickIdentifier() { }
         public PickIdentifier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PickIdentifier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int identifier) : base(arg0) { this.Identifier = identifier; }
+        public PickIdentifier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -1102,7 +1099,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.Type Value { get; set; }
         public PictureDirectory() { }
         public PictureDirectory(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PictureDirectory(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.Type value, object arg2) : base(arg0) { this.Value = value; }
+        public PictureDirectory(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.Type arg1, object arg2) : base(arg0) { }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -1123,7 +1120,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve> Curves { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve>();
         public PolyBezier() { }
         public PolyBezier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PolyBezier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int continuityIndicator, object arg2) : base(arg0) { this.ContinuityIndicator = continuityIndicator; }
+        public PolyBezier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2) : base(arg0) { }
     }
     public class PolyMarker : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1138,14 +1135,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint> Points { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>();
         public PolySymbol() { }
         public PolySymbol(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PolySymbol(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int index, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2) : base(arg0) { this.Index = index; }
+        public PolySymbol(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2) : base(arg0) { }
     }
     public class PolygonElement : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] Points { get; set; } = new global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[0];
         public PolygonElement() { }
         public PolygonElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PolygonElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] points) : base(arg0) { this.Points = points; }
+        public PolygonElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg1) : base(arg0) { }
     }
     public class PolygonSet : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1178,7 +1175,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Indicator { get; set; }
         public ProtectionRegionIndicator() { }
         public ProtectionRegionIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ProtectionRegionIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int index, int indicator) : base(arg0) { this.Index = index; this.Indicator = indicator; }
+        public ProtectionRegionIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2) : base(arg0) { }
     }
     public class RealPrecision : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1195,17 +1192,17 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     {
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint FirstCorner { get; set; }
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint SecondCorner { get; set; }
-        public object Shape { get; set; }
+        public global::System.Drawing.RectangleF Shape { get; set; }
         public RectangleElement() { }
         public RectangleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RectangleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint firstCorner, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint secondCorner) : base(arg0) { this.FirstCorner = firstCorner; this.SecondCorner = secondCorner; }
+        public RectangleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { }
     }
     public class RestorePrimitiveContext : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Name { get; set; }
         public RestorePrimitiveContext() { }
         public RestorePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RestorePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int name) : base(arg0) { this.Name = name; }
+        public RestorePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
     }
     public class RestrictedText : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1214,14 +1211,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Final { get; set; }
         public RestrictedText() { }
         public RestrictedText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RestrictedText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, double deltaHeight, double deltaWidth, bool final) : base(arg0) { this.DeltaHeight = deltaHeight; this.DeltaWidth = deltaWidth; this.Final = final; }
+        public RestrictedText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, double arg3, double arg4, bool arg5) : base(arg0) { }
     }
     public class RestrictedTextType : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public global::Aspose.CAD.FileFormats.Cgm.Commands.CharacterCodingAnnouncer.Type Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Cgm.Commands.RestrictedTextType.Type Value { get; set; }
         public RestrictedTextType() { }
         public RestrictedTextType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RestrictedTextType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.CharacterCodingAnnouncer.Type value) : base(arg0) { this.Value = value; }
+        public RestrictedTextType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.RestrictedTextType.Type arg1) : base(arg0) { }
         public enum Type
         {
         }
@@ -1231,15 +1228,15 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Name { get; set; }
         public SavePrimitiveContext() { }
         public SavePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SavePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int name) : base(arg0) { this.Name = name; }
+        public SavePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
     }
     public class ScalingMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double MetricScalingFactor { get; set; }
-        public global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportSpecificationMode.Mode Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Cgm.Commands.ScalingMode.Mode Value { get; set; }
         public ScalingMode() { }
         public ScalingMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ScalingMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportSpecificationMode.Mode value, double metricScalingFactor) : base(arg0) { this.Value = value; this.MetricScalingFactor = metricScalingFactor; }
+        public ScalingMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.ScalingMode.Mode arg1, double arg2) : base(arg0) { }
         public enum Mode
         {
         }
@@ -1250,15 +1247,18 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Prio { get; set; }
         public SegmentDisplayPriority() { }
         public SegmentDisplayPriority(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentDisplayPriority(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int name, int prio) : base(arg0) { this.Name = name; this.Prio = prio; }
+        public SegmentDisplayPriority(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2) : base(arg0) { }
     }
     public class SegmentHighlighting : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Identifier { get; set; }
-        public global::Aspose.CAD.FileFormats.Cgm.Commands.Highlighting Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Cgm.Commands.SegmentHighlighting.Highlighting Value { get; set; }
         public SegmentHighlighting() { }
         public SegmentHighlighting(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentHighlighting(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int identifier, global::Aspose.CAD.FileFormats.Cgm.Commands.Highlighting value) : base(arg0) { this.Identifier = identifier; this.Value = value; }
+        public SegmentHighlighting(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.SegmentHighlighting.Highlighting arg2) : base(arg0) { }
+        public enum Highlighting
+        {
+        }
     }
     public class SegmentPickPriority : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1266,7 +1266,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Prio { get; set; }
         public SegmentPickPriority() { }
         public SegmentPickPriority(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentPickPriority(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int identifier, int prio) : base(arg0) { this.Identifier = identifier; this.Prio = prio; }
+        public SegmentPickPriority(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2) : base(arg0) { }
     }
     public class SegmentPriorityExtend : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1274,7 +1274,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Min { get; set; }
         public SegmentPriorityExtend() { }
         public SegmentPriorityExtend(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentPriorityExtend(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int max, int min) : base(arg0) { this.Max = max; this.Min = min; }
+        public SegmentPriorityExtend(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2) : base(arg0) { }
     }
     public class SegmentTransformation : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1287,7 +1287,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double TranslationY { get; set; }
         public SegmentTransformation() { }
         public SegmentTransformation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentTransformation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int identifier, double rotationX, double rotationY, double scaleX, double scaleY, double translationX, double translationY) : base(arg0) { this.Identifier = identifier; this.RotationX = rotationX; this.RotationY = rotationY; this.ScaleX = scaleX; this.ScaleY = scaleY; this.TranslationX = translationX; this.TranslationY = translationY; }
+        public SegmentTransformation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7) : base(arg0) { }
     }
     public class SymbolColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1303,7 +1303,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     }
     public class SymbolLibraryList : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object Names { get; set; }
+        public global::System.Collections.Generic.List<string> Names { get; set; } = new global::System.Collections.Generic.List<string>();
         public SymbolLibraryList() { }
         public SymbolLibraryList(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public SymbolLibraryList(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string[] arg1) : base(arg0) { }
@@ -1348,7 +1348,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.VerticalAlignmentType VerticalAlignment { get; set; }
         public TextAlignment() { }
         public TextAlignment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TextAlignment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HorizontalAlignmentType horizontalAlignment, global::Aspose.CAD.FileFormats.Cgm.Commands.VerticalAlignmentType verticalAlignment, double continuousHorizontalAlignment, double continuousVerticalAlignment) : base(arg0) { this.HorizontalAlignment = horizontalAlignment; this.VerticalAlignment = verticalAlignment; this.ContinuousHorizontalAlignment = continuousHorizontalAlignment; this.ContinuousVerticalAlignment = continuousVerticalAlignment; }
+        public TextAlignment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HorizontalAlignmentType arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.VerticalAlignmentType arg2, double arg3, double arg4) : base(arg0) { }
         public enum HorizontalAlignmentType
         {
         }
@@ -1385,7 +1385,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.TextPath.Type Path { get; set; }
         public TextPath() { }
         public TextPath(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TextPath(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPath.Type path) : base(arg0) { this.Path = path; }
+        public TextPath(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPath.Type arg1) : base(arg0) { }
         public enum Type
         {
         }
@@ -1395,19 +1395,19 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType Value { get; set; }
         public TextPrecision() { }
         public TextPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TextPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType value) : base(arg0) { this.Value = value; }
+        public TextPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType arg1) : base(arg0) { }
     }
     public enum TextPrecisionType
     {
     }
     public class TextRepresentation : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object BundleIndex { get; set; }
-        public object Color { get; set; }
-        public object Expansion { get; set; }
-        public object FontIndex { get; set; }
-        public object Precision { get; set; }
-        public object Spacing { get; set; }
+        public int BundleIndex { get; set; }
+        public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor Color { get; set; }
+        public double Expansion { get; set; }
+        public int FontIndex { get; set; }
+        public global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType Precision { get; set; }
+        public double Spacing { get; set; }
         public TextRepresentation() { }
         public TextRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public TextRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType arg3, double arg4, double arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg6) : base(arg0) { }
@@ -1449,7 +1449,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Flag { get; set; }
         public Transparency() { }
         public Transparency(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public Transparency(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool flag) : base(arg0) { this.Flag = flag; }
+        public Transparency(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { }
     }
     public class TransparentCellColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1457,7 +1457,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Indicator { get; set; }
         public TransparentCellColour() { }
         public TransparentCellColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TransparentCellColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool indicator, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor color) : base(arg0) { this.Indicator = indicator; this.Color = color; }
+        public TransparentCellColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg2) : base(arg0) { }
     }
     public class UnknownCommand : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1478,7 +1478,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Precision { get; set; }
         public VdcIntegerPrecision() { }
         public VdcIntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public VdcIntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int precision) : base(arg0) { this.Precision = precision; }
+        public VdcIntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
     }
     public class VdcRealPrecision : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {

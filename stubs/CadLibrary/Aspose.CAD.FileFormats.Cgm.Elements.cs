@@ -48,4 +48,20 @@ namespace Aspose.CAD.FileFormats.Cgm.Elements
     {
         public static object CreateCommand(int arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { return default; }
     }
+    public static class ApplicationStructureDescriptorElements
+    {
+        public static object CreateCommand(int arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { return default; }
+    }
+    public static class AttributeElements
+    {
+        public static object CreateCommand(int arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { return default; }
+    }
+    public static class ControlElements
+    {
+        public static object CreateCommand(int arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { return default; }
+    }
+    public static class DelimiterElements
+    {
+        public static object CreateCommand(int arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { return default; }
+    }
 }

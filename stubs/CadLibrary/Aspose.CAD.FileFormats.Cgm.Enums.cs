@@ -33,4 +33,8 @@ namespace Aspose.CAD.FileFormats.Cgm.Enums
     public enum SpecificationMode
     {
     }
+    public static class SpecificationModeTools
+    {
+        public static global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode GetMode(int arg0) { return default; }
+    }
 }

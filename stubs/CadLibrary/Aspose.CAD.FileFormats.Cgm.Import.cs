@@ -18,7 +18,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Import
         public int ReadColorIndex() { return default; }
         public int ReadColorIndex(int arg0) { return default; }
         public void ReadCommands() { }
-        public object ReadDirectColor() { return default; }
+        public global::System.Drawing.Color ReadDirectColor() { return default; }
         public object ReadEmbeddedCommand() { return default; }
         public int ReadEnum() { return default; }
         public string ReadFixedString() { return default; }

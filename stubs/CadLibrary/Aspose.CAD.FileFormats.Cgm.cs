@@ -10,7 +10,7 @@ namespace Aspose.CAD.FileFormats.Cgm
         public global::Aspose.CAD.FileFormats.Cgm.Commands.ColourSelectionMode.Type ColourSelectionMode { get; set; }
         public int[] ColourValueExtentMaximumColorValueRGB { get; set; } = new int[0];
         public int[] ColourValueExtentMinimumColorValueRGB { get; set; } = new int[0];
-        public object Commands { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Commands.Command> Commands { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Commands.Command>();
         public global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportSpecificationMode.Mode DeviceViewportSpecificationMode { get; set; }
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode EdgeWidthSpecificationMode { get; set; }
         public int IndexPrecision { get; set; } = 16;
@@ -33,11 +33,11 @@ namespace Aspose.CAD.FileFormats.Cgm
         public bool ContainsFigureItemText(string arg0) { return default; }
         public bool ContainsTextElement(string arg0) { return default; }
         public bool ContainsTorqueTextToFigItem(string arg0, string arg1) { return default; }
-        public object GetFigureItemTexts(bool arg0) { return default; }
+        public global::System.Collections.Generic.List<string> GetFigureItemTexts(bool arg0) { return default; }
         public string GetGraphicName() { return default; }
         public object GetInformation(global::Aspose.CAD.FileFormats.Cgm.Commands.TextCommand arg0) { return default; }
         public string GetMetaTitle() { return default; }
-        public object GetRectangles() { return default; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle> GetRectangles() { return default; }
         public bool IsWrittenDownToUp(global::Aspose.CAD.FileFormats.Cgm.Commands.TextCommand arg0) { return default; }
         public void ResetMetaDefinitions() { }
         public CgmState CurrentState { get; set; } = new CgmState();
@@ -144,7 +144,7 @@ namespace Aspose.CAD.FileFormats.Cgm
         public int Severity { get; set; }
         public string Text { get; set; }
         public Message() { }
-        public Message(global::Aspose.CAD.FileFormats.Cgm.Enums.Severity arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClassCode arg1, int elementClass, string commandDescription, string text) { this.ElementClass = elementClass; this.CommandDescription = commandDescription; this.Text = text; }
+        public Message(global::Aspose.CAD.FileFormats.Cgm.Enums.Severity arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClassCode arg1, int arg2, string arg3, string arg4) { }
     }
     /// <summary>Writes CGM binary parameter data (big-endian, at the precisions of the file) to a byte stream.</summary>
     public class CgmBinaryWriter : global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter

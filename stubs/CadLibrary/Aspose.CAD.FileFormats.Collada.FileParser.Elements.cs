@@ -127,10 +127,18 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
     }
     public class Circle
     {
+        public double Radius { get; set; }
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[] Extra { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[0];
         public Circle() { }
     }
     public class Collada
     {
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Asset Asset { get; set; }
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.ColladaElement[] Items { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.ColladaElement[0];
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Scene Scene { get; set; }
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[] Extra { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[0];
+        public string Version { get; set; }
+        public string Base { get; set; }
         public Collada() { }
     }
     public class ColladaElement
@@ -139,6 +147,9 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
     }
     public class Cone
     {
+        public double Radius { get; set; }
+        public float Angle { get; set; }
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[] Extra { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[0];
         public Cone() { }
     }
     public class Contributor
@@ -374,9 +385,9 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
     }
     public class GeographicLocation
     {
-        public object Altitude { get; set; }
-        public object Latitude { get; set; }
-        public object Longitude { get; set; }
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Altitude Altitude { get; set; }
+        public float Latitude { get; set; }
+        public float Longitude { get; set; }
         public GeographicLocation() { }
     }
     public class Geometry
@@ -396,7 +407,7 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
     }
     public class IdRefArray
     {
-        public object Count { get; set; }
+        public ulong Count { get; set; }
         public string Id { get; set; }
         public string Name { get; set; }
         public string Text { get; set; }
@@ -412,7 +423,7 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
         public string Source { get; set; }
         public InputLocal() { }
     }
-    public class InputLocalOffset
+    public class InputLocalOffset : global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Input
     {
         public ulong Offset { get; set; }
         public string Semantic { get; set; }
@@ -901,7 +912,7 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
         public string Text { get; set; }
         public TargetableFloat4() { }
     }
-    public class Technique
+    public class Technique : global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.SourceElement
     {
         public string Profile { get; set; }
         public Technique() { }
@@ -975,7 +986,7 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
     }
     public class TokenArray
     {
-        public object Count { get; set; }
+        public ulong Count { get; set; }
         public string Id { get; set; }
         public string Name { get; set; }
         public string Text { get; set; }

@@ -34,7 +34,7 @@ namespace Aspose.CAD.FileFormats.Dgn.DgnElements
     }
     public class DgnCellHeaderElement : global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase
     {
-        public object Childs { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase> Childs { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase>();
         public ushort ClassBitmap { get; set; }
         public object Levels { get; set; }
         public string Name { get; set; }
@@ -128,7 +128,7 @@ namespace Aspose.CAD.FileFormats.Dgn.DgnElements
         public short MaximumlengthAllowUsed { get; set; }
         public short MaximumlengthAllowed { get; set; }
         public int NodeNumber { get; set; }
-        public object Strings { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase> Strings { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase>();
         public DgnMultiTextElement() { }
         public void AddEntity(global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase arg0) { }
     }
@@ -166,7 +166,7 @@ namespace Aspose.CAD.FileFormats.Dgn.DgnElements
     }
     public class DgnSharedCellDefinitionElement
     {
-        public object Childs { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase> Childs { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase>();
         public string Name { get; set; }
         public int Totallength { get; set; }
         public DgnSharedCellDefinitionElement() { }

@@ -8,6 +8,6 @@ namespace Aspose.CAD.FileFormats.Dgn.DgnTransform
         public long Y { get; set; }
         public long Z { get; set; }
         public DgnQuaternion() { }
-        public DgnQuaternion(long w, long x, long y, long z) { this.W = w; this.X = x; this.Y = y; this.Z = z; }
+        public DgnQuaternion(long arg0, long arg1, long arg2, long arg3) { }
     }
 }

@@ -24,8 +24,8 @@ namespace Aspose.CAD.FileFormats.Dgn.V8.Model.Tree
         public string Text { get; set; }
         public object Tree { get; set; }
         public TreeNode() { }
-        public TreeNode(string fullPath) { this.FullPath = fullPath; }
-        public TreeNode(string fullPath, global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode[] arg1) { this.FullPath = fullPath; }
+        public TreeNode(string arg0) { }
+        public TreeNode(string arg0, global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode[] arg1) { }
         public int GetNodeCount(bool arg0) { return default; }
         public void Remove() { }
     }

@@ -6,7 +6,7 @@ namespace Aspose.CAD.FileFormats.Dgn
         public object Center { get; set; }
         public double Radius { get; set; }
         public DgnCircle() { }
-        public DgnCircle(global::Aspose.CAD.FileFormats.Dgn.DgnPoint arg0, double radius, global::Aspose.CAD.FileFormats.Dgn.DgnQuaternion arg2) { this.Radius = radius; }
+        public DgnCircle(global::Aspose.CAD.FileFormats.Dgn.DgnPoint arg0, double arg1, global::Aspose.CAD.FileFormats.Dgn.DgnTransform.DgnQuaternion arg2) { }
     }
     public class DgnDataPoint
     {
@@ -99,12 +99,8 @@ namespace Aspose.CAD.FileFormats.Dgn
         public double Y { get; set; }
         public double Z { get; set; }
         public DgnPoint() { }
-        public DgnPoint(double x, double y) { this.X = x; this.Y = y; }
-        public DgnPoint(double x, double y, double z) { this.X = x; this.Y = y; this.Z = z; }
-    }
-    public class DgnQuaternion
-    {
-        public DgnQuaternion() { }
+        public DgnPoint(double arg0, double arg1) { }
+        public DgnPoint(double arg0, double arg1, double arg2) { }
     }
     public enum DgnSurface3DType
     {

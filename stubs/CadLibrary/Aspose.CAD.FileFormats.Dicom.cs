@@ -4,9 +4,12 @@ namespace Aspose.CAD.FileFormats.Dicom
     public enum ColorType
     {
     }
+    public enum CompressionType
+    {
+    }
     public class Compression
     {
-        public global::Aspose.CAD.FileFormats.Cgm.Enums.CompressionType Type { get; set; }
+        public global::Aspose.CAD.FileFormats.Dicom.CompressionType Type { get; set; }
         public Compression() { }
     }
 }

@@ -29,10 +29,10 @@ namespace Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO
         public object Items { get; set; }
         public string Language { get; set; }
         public string Name { get; set; }
-        public object Opacity { get; set; }
+        public double Opacity { get; set; }
         public string OpacityMask { get; set; }
         public object RenderOptionsEdgeMode { get; set; }
-        public object RenderOptionsEdgeModeSpecified { get; set; }
+        public bool RenderOptionsEdgeModeSpecified { get; set; }
         public string RenderTransform { get; set; }
         public Canvas() { }
     }

@@ -3,7 +3,7 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font
 {
     public class DwfWhipOptionFontCharSet
     {
-        public object Value { get; set; }
+        public byte Value { get; set; }
         public DwfWhipOptionFontCharSet() { }
     }
     public class DwfWhipOptionFontFamily
@@ -13,7 +13,7 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font
     }
     public class DwfWhipOptionFontFlags
     {
-        public object Value { get; set; }
+        public int Value { get; set; }
         public DwfWhipOptionFontFlags() { }
     }
     public class DwfWhipOptionFontHeight
@@ -38,19 +38,19 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font
     }
     public class DwfWhipOptionFontStyle
     {
-        public object IsBold { get; set; }
-        public object IsItalic { get; set; }
-        public object IsUnderlined { get; set; }
+        public bool IsBold { get; set; }
+        public bool IsItalic { get; set; }
+        public bool IsUnderlined { get; set; }
         public DwfWhipOptionFontStyle() { }
     }
     public class DwfWhipOptionFontWidthScale
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public DwfWhipOptionFontWidthScale() { }
     }
     public class DwfWhipOptionPitch
     {
-        public object Value { get; set; }
+        public byte Value { get; set; }
         public DwfWhipOptionPitch() { }
     }
 }

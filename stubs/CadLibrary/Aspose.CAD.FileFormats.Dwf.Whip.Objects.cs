@@ -41,7 +41,7 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects
     {
         public string AsciiString { get; set; }
         public DwfString() { }
-        public DwfString(string asciiString) { this.AsciiString = asciiString; }
+        public DwfString(string arg0) { }
     }
     public class DwfWhipAttribute
     {
@@ -74,8 +74,8 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects
     }
     public class DwfWhipLogicalPoint
     {
-        public object X { get; set; }
-        public object Y { get; set; }
+        public double X { get; set; }
+        public double Y { get; set; }
         public DwfWhipLogicalPoint() { }
         public DwfWhipLogicalPoint(double arg0, double arg1) { }
     }
@@ -97,7 +97,7 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects
         public double XScale { get; set; }
         public double YScale { get; set; }
         public DwfWhipTransform() { }
-        public DwfWhipTransform(global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint translate, double xScale, double yScale, long rotation) { this.Translate = translate; this.XScale = xScale; this.YScale = yScale; this.Rotation = rotation; }
+        public DwfWhipTransform(global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint arg0, double arg1, double arg2, long arg3) { }
         public void setRotation(long arg0) { }
     }
     public class DwfWhipViewPort : global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.DwfWhipDrawable

@@ -17,8 +17,8 @@ namespace Aspose.CAD.FileFormats.Dwf
         public DwfLayersList() { }
         public object GetLayerByName(string arg0) { return default; }
         public object GetLayersByName(string arg0) { return default; }
-        public object GetLayersByNames(string[] arg0) { return default; }
-        public object GetLayersNames() { return default; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer> GetLayersByNames(string[] arg0) { return default; }
+        public global::System.Collections.Generic.List<string> GetLayersNames() { return default; }
     }
     public class DwfLoadOptions
     {

@@ -18,6 +18,10 @@ namespace Aspose.CAD.FileFormats.GLB.Materials
     }
     public class ImageBuilder
     {
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder(byte[] value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder(global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder(System.ArraySegment<byte> value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder(string value) { return default; }
         public string AlternateWriteFileName { get; set; }
         public global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage Content { get; set; }
         public ImageBuilder() { }
@@ -44,8 +48,8 @@ namespace Aspose.CAD.FileFormats.GLB.Materials
         public float IndexOfRefraction { get; set; }
         public string ShaderStyle { get; set; }
         public MaterialBuilder() { }
-        public MaterialBuilder(string shaderStyle) { this.ShaderStyle = shaderStyle; }
-        public MaterialBuilder(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder compatibilityFallback) { this.CompatibilityFallback = compatibilityFallback; }
+        public MaterialBuilder(string arg0) { }
+        public MaterialBuilder(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder arg0) { }
         public static bool AreEqualByContent(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder arg0, global::Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder arg1) { return default; }
         public object Clone() { return default; }
         public static object CreateDefault() { return default; }
@@ -80,6 +84,16 @@ namespace Aspose.CAD.FileFormats.GLB.Materials
     }
     public struct MaterialValue
     {
+        public global::System.Type ValueType { get; set; }
+        public object ToTypeless() { return default; }
+        public static implicit operator System.Numerics.Vector2(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue value) { return default; }
+        public static implicit operator System.Numerics.Vector3(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue value) { return default; }
+        public static implicit operator System.Numerics.Vector4(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue value) { return default; }
+        public static implicit operator float(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue(System.Numerics.Vector2 value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue(System.Numerics.Vector3 value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue(System.Numerics.Vector4 value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue(float value) { return default; }
         public static void AreEqual(object arg0, object arg1) { }
         public static global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue CreateFrom(object arg0) { return default; }
         public class Collection

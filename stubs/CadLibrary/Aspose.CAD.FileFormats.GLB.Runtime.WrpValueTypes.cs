@@ -5,6 +5,6 @@ namespace Aspose.CAD.FileFormats.GLB.Runtime.WrpValueTypes
     {
         public object Value { get; set; }
         public SiApiStruct() { }
-        public SiApiStruct(object value) { this.Value = value; }
+        public SiApiStruct(object arg0) { }
     }
 }

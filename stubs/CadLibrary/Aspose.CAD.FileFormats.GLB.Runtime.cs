@@ -19,6 +19,8 @@ namespace Aspose.CAD.FileFormats.GLB.Runtime
     }
     public struct DrawableInstance
     {
+        public global::Aspose.CAD.FileFormats.GLB.Runtime.IDrawableTemplate Template { get; set; }
+        public int InstanceCount { get; set; }
     }
     public interface IDrawableTemplate
     {

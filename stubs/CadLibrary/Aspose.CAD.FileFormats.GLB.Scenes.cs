@@ -13,14 +13,14 @@ namespace Aspose.CAD.FileFormats.GLB.Scenes
             public float XMag { get; set; }
             public float YMag { get; set; }
             public Orthographic() { }
-            public Orthographic(float xMag, float yMag, float arg2, float arg3) { this.XMag = xMag; this.YMag = yMag; }
+            public Orthographic(float arg0, float arg1, float arg2, float arg3) { }
         }
         public class Perspective : global::Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder
         {
             public global::System.Nullable<float> AspectRatio { get; set; }
             public float VerticalFOV { get; set; }
             public Perspective() { }
-            public Perspective(global::System.Nullable<float> aspectRatio, float verticalFOV, float arg2, float arg3) { this.AspectRatio = aspectRatio; this.VerticalFOV = verticalFOV; }
+            public Perspective(global::System.Nullable<float> arg0, float arg1, float arg2, float arg3) { }
         }
     }
     public class ContentTransformer
@@ -123,6 +123,10 @@ namespace Aspose.CAD.FileFormats.GLB.Scenes
     }
     public struct SceneBuilderSchema2Settings
     {
+        public bool UseStridedBuffers { get; set; }
+        public bool CompactVertexWeights { get; set; }
+        public int GpuMeshInstancingMinCount { get; set; }
+        public bool MergeBuffers { get; set; }
         public static global::Aspose.CAD.FileFormats.GLB.Scenes.SceneBuilderSchema2Settings Default { get; set; }
         public static global::Aspose.CAD.FileFormats.GLB.Scenes.SceneBuilderSchema2Settings WithGpuInstancing { get; set; }
     }
@@ -132,8 +136,13 @@ namespace Aspose.CAD.FileFormats.GLB.Scenes
     }
     public struct TransformChainBuilder
     {
-        public TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg0) { }
-        public TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder arg0) { }
-        public TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder arg0, global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg1) { }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Scenes.TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Scenes.TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Scenes.TransformChainBuilder(System.Numerics.Matrix4x4 value) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder Parent { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform? Child { get; set; }
+        public TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform child) { this.Parent = null; this.Child = child; }
+        public TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder parent) { this.Parent = parent; this.Child = null; }
+        public TransformChainBuilder(global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder parent, global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform child) { this.Parent = parent; this.Child = child; }
     }
 }

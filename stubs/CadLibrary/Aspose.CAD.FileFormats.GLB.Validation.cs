@@ -26,6 +26,18 @@ namespace Aspose.CAD.FileFormats.GLB.Validation
     }
     public struct ValidationContext
     {
+        public global::Aspose.CAD.FileFormats.GLB.IO.JsonSerializable Root { get; set; }
+        public bool TryFix { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext GetContext(global::Aspose.CAD.FileFormats.GLB.IO.JsonSerializable target) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext IsTrue(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, bool value, string msg, global::Aspose.CAD.FileFormats.GLB.Validation.ExceptionSeverity severity) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext NotNull(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, object target) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext MustBeNull(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, object target) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext IsMultipleOf(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, int value, int multiple) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext NonNegative(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, int? value) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext IsNullOrValidURI(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, string gltfURI, params string[] validHeaders) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext IsValidURI(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, string gltfURI, params string[] validHeaders) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext IsJsonSerializable(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, object value) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationContext IsAnyOf(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation parameter, global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat value, params global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat[] values) { return default; }
         public ValidationContext(global::Aspose.CAD.FileFormats.GLB.Validation.ValidationResult arg0) { }
     }
     public enum ValidationMode
@@ -37,12 +49,16 @@ namespace Aspose.CAD.FileFormats.GLB.Validation
         public int Mode { get; set; }
         public object Root { get; set; }
         public ValidationResult() { }
-        public ValidationResult(global::Aspose.CAD.FileFormats.GLB.GlbData arg0, global::Aspose.CAD.FileFormats.GLB.Validation.ValidationMode arg1, bool hasErrors) { this.HasErrors = hasErrors; }
+        public ValidationResult(global::Aspose.CAD.FileFormats.GLB.GlbData arg0, global::Aspose.CAD.FileFormats.GLB.Validation.ValidationMode arg1, bool arg2) { }
         public void SetError(global::Aspose.CAD.FileFormats.GLB.Validation.ModelException arg0) { }
         public void SetSchemaError(global::Aspose.CAD.FileFormats.GLB.GlbData arg0, string arg1) { }
     }
     public struct ValueLocation
     {
+        public static implicit operator string(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation(global::Aspose.CAD.FileFormats.GLB.ValueLocationTuple value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation(int value) { return default; }
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation(string value) { return default; }
         public ValueLocation(global::Aspose.CAD.FileFormats.GLB.Validation.ValueLocation arg0, int arg1) { }
     }
 }

@@ -13,9 +13,9 @@ namespace Aspose.CAD.FileFormats.GLB
         public bool Normalized { get; set; }
         public object SourceBufferView { get; set; }
         public Accessor() { }
-        public object AsIndicesArray() { return default; }
-        public object AsMultiArray(int arg0) { return default; }
-        public object AsScalarArray() { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Memory.IntegerArray AsIndicesArray() { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Memory.MultiArray AsMultiArray(int dimensions) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Memory.ScalarArray AsScalarArray() { return default; }
         public void SetData(global::Aspose.CAD.FileFormats.GLB.BufferView arg0, int arg1, int arg2, global::Aspose.CAD.FileFormats.GLB.DimensionType arg3, global::Aspose.CAD.FileFormats.GLB.EncodingType arg4, global::System.Nullable<bool> arg5) { }
         public void SetIndexData(global::Aspose.CAD.FileFormats.GLB.Memory.MemoryAccessor arg0) { }
         public void SetIndexData(global::Aspose.CAD.FileFormats.GLB.BufferView arg0, int arg1, int arg2, global::Aspose.CAD.FileFormats.GLB.IndexEncodingType arg3) { }
@@ -99,6 +99,19 @@ namespace Aspose.CAD.FileFormats.GLB
     public enum AlphaMode
     {
     }
+    public class Asset
+    {
+        public static string AssemblyInformationalVersion { get; set; }
+        public string Copyright { get; set; }
+        public string Generator { get; set; }
+        public global::System.Version Version { get; set; }
+        public global::System.Version MinVersion { get; set; }
+        public Asset() { }
+    }
+    public static class ExtensionsFactory
+    {
+        public static global::System.Collections.Generic.IEnumerable<string> SupportedExtensions { get; set; } = new global::System.Collections.Generic.List<string>();
+    }
     public class Animation
     {
         public object Channels { get; set; }
@@ -163,14 +176,14 @@ namespace Aspose.CAD.FileFormats.GLB
     }
     public class CameraPerspective
     {
-        public object AspectRatio { get; set; }
+        public float? AspectRatio { get; set; }
         public bool IsOrthographic { get; set; }
         public bool IsPerspective { get; set; }
         public float VerticalFOV { get; set; }
         public float ZFar { get; set; }
         public float ZNear { get; set; }
         public CameraPerspective() { }
-        public static void VerifyParameters(float arg0, float arg1, float arg2, float arg3) { }
+        public static void VerifyParameters(float? aspectRatio, float yfov, float znear, float zfar) { }
     }
     public enum CameraType
     {
@@ -271,8 +284,8 @@ namespace Aspose.CAD.FileFormats.GLB
     }
     public class GltfLoadOptions
     {
-        public object SkipTangentsCalculation { get; set; }
-        public object SkipValidation { get; set; }
+        public bool SkipTangentsCalculation { get; set; }
+        public bool SkipValidation { get; set; }
         public GltfLoadOptions() { }
     }
     public interface ICamera
@@ -333,6 +346,17 @@ namespace Aspose.CAD.FileFormats.GLB
     }
     public struct MaterialChannel
     {
+        public global::Aspose.CAD.FileFormats.GLB.Material LogicalParent { get; set; }
+        public string Key { get; set; }
+        public bool HasDefaultContent { get; set; }
+        public global::System.Collections.Generic.IReadOnlyList<global::Aspose.CAD.FileFormats.GLB.IMaterialParameter> Parameters { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.Texture Texture { get; set; }
+        public int TextureCoordinate { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.TextureTransform TextureTransform { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.TextureSampler TextureSampler { get; set; }
+        public float GetFactor(string key) { return default; }
+        public void SetFactor(string key, float value) { }
+        public global::Aspose.CAD.FileFormats.GLB.Texture SetTexture(int texCoord, global::Aspose.CAD.FileFormats.GLB.ImageGlb primaryImg, global::Aspose.CAD.FileFormats.GLB.ImageGlb fallbackImg = null, global::Aspose.CAD.FileFormats.GLB.TextureWrapMode ws = default, global::Aspose.CAD.FileFormats.GLB.TextureWrapMode wt = default, global::Aspose.CAD.FileFormats.GLB.TextureMipMapFilter min = default, global::Aspose.CAD.FileFormats.GLB.TextureInterpolationFilter mag = default) { return default; }
     }
     public class Mesh
     {
@@ -424,6 +448,12 @@ namespace Aspose.CAD.FileFormats.GLB
     }
     public struct NodeCurveSamplers
     {
+        public global::Aspose.CAD.FileFormats.GLB.Node TargetNode { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.Animation Animation { get; set; }
+        public bool HasTransformCurves { get; set; }
+        public bool HasMorphingCurves { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform GetLocalTransform(float time) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 GetSparseMorphingWeights(float time) { return default; }
     }
     public enum PrimitiveType
     {
@@ -446,6 +476,7 @@ namespace Aspose.CAD.FileFormats.GLB
     }
     public class ReadSettings
     {
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.ReadSettings(global::Aspose.CAD.FileFormats.GLB.Validation.ValidationMode value) { return default; }
         public global::Aspose.CAD.FileFormats.GLB.Validation.ValidationMode Validation { get; set; }
         public ReadSettings() { }
         public ReadSettings(global::Aspose.CAD.FileFormats.GLB.ReadSettings arg0) { }
@@ -540,6 +571,7 @@ namespace Aspose.CAD.FileFormats.GLB
     }
     public class WriteSettings
     {
+        public static implicit operator global::Aspose.CAD.FileFormats.GLB.WriteSettings(global::Aspose.CAD.FileFormats.GLB.Validation.ValidationMode value) { return default; }
         public int BuffersMaxSize { get; set; }
         public global::Aspose.CAD.FileFormats.GLB.ResourceWriteMode ImageWriting { get; set; }
         public bool JsonIndented { get; set; }

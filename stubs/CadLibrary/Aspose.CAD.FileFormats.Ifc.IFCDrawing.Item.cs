@@ -9,7 +9,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item
         public IFCDrawItemLine() { }
         public IFCDrawItemLine(double arg0, double arg1, double arg2, double arg3) { }
         public IFCDrawItemLine(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) { }
-        public IFCDrawItemLine(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint point1, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint point2) { this.Point1 = point1; this.Point2 = point2; }
+        public IFCDrawItemLine(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg1) { }
         public void AdjustPlacement(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0) { }
         public void Scale(double arg0) { }
         public void TransformCoord(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg1) { }
@@ -21,8 +21,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item
         public double Y { get; set; }
         public double Z { get; set; }
         public IFCPoint() { }
-        public IFCPoint(double x, double y, double z) { this.X = x; this.Y = y; this.Z = z; }
-        public IFCPoint(double x, double y) { this.X = x; this.Y = y; }
+        public IFCPoint(double arg0, double arg1, double arg2) { }
+        public IFCPoint(double arg0, double arg1) { }
         public void AdjustPlacement(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0) { }
         public double GetX(global::Aspose.CAD.FileFormats.ObserverPoint arg0) { return default; }
         public double GetY(global::Aspose.CAD.FileFormats.ObserverPoint arg0) { return default; }

@@ -3,7 +3,10 @@ namespace Aspose.CAD.FileFormats.Iges.CommonDefinitions
 {
     public struct ColorRGB
     {
-        public ColorRGB(byte arg0, byte arg1, byte arg2) { }
+        public byte Red { get; set; }
+        public byte Green { get; set; }
+        public byte Blue { get; set; }
+        public ColorRGB(byte red, byte green, byte blue) { this.Red = red; this.Green = green; this.Blue = blue; }
     }
     public struct Point3D
     {
@@ -12,9 +15,9 @@ namespace Aspose.CAD.FileFormats.Iges.CommonDefinitions
         public double Y { get; set; }
         public double Z { get; set; }
         public static object Zero { get; set; }
-        public Point3D(double w, double x, double y, double z) { this.W = w; this.X = x; this.Y = y; this.Z = z; }
-        public Point3D(double w, double x) { this.W = w; this.X = x; }
-        public Point3D(double w, double x, double y) { this.W = w; this.X = x; this.Y = y; }
+        public Point3D(double arg0, double arg1, double arg2, double arg3) { }
+        public Point3D(double arg0, double arg1) { }
+        public Point3D(double arg0, double arg1, double arg2) { }
         public object Copy() { return default; }
         public static object CrossProduct(global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg0, global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg1) { return default; }
         public static double Distance(global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg0, global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg1) { return default; }

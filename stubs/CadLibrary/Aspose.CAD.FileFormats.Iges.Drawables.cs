@@ -22,7 +22,7 @@ namespace Aspose.CAD.FileFormats.Iges.Drawables
     }
     public interface IDrawableProperties
     {
-        object Color { get; set; }
+        global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.ColorRGB? Color { get; set; }
         int LinePattern { get; set; }
         double LineThickness { get; set; }
         double UnitToMMRate { get; set; }
@@ -90,7 +90,7 @@ namespace Aspose.CAD.FileFormats.Iges.Drawables
         public object UpperLeft { get; set; }
         public object UpperRight { get; set; }
         public TextDrawable() { }
-        public TextDrawable(string text, global::Aspose.CAD.Primitives.Point3D arg1, double arg2, double arg3, double arg4, global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg5) { this.Text = text; }
+        public TextDrawable(string arg0, global::Aspose.CAD.Primitives.Point3D arg1, double arg2, double arg3, double arg4, global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg5) { }
     }
     public enum TextMirrioring
     {

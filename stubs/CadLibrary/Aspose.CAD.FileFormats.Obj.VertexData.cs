@@ -7,7 +7,7 @@ namespace Aspose.CAD.FileFormats.Obj.VertexData
         public float Y { get; set; }
         public float Z { get; set; }
         public ObjVertex() { }
-        public ObjVertex(float x, float y, float z) { this.X = x; this.Y = y; this.Z = z; }
+        public ObjVertex(float arg0, float arg1, float arg2) { }
     }
     public class ObjVertexColor
     {
@@ -15,6 +15,6 @@ namespace Aspose.CAD.FileFormats.Obj.VertexData
         public float G { get; set; }
         public float R { get; set; }
         public ObjVertexColor() { }
-        public ObjVertexColor(float b, float g, float r, float arg3, float arg4, float arg5) { this.B = b; this.G = g; this.R = r; }
+        public ObjVertexColor(float arg0, float arg1, float arg2, float arg3, float arg4, float arg5) { }
     }
 }

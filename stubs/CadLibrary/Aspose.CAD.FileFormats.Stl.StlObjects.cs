@@ -52,6 +52,6 @@ namespace Aspose.CAD.FileFormats.Stl.StlObjects
         public float Y { get; set; }
         public float Z { get; set; }
         public VertexDataUnit() { }
-        public VertexDataUnit(float x, float y, float z) { this.X = x; this.Y = y; this.Z = z; }
+        public VertexDataUnit(float arg0, float arg1, float arg2) { }
     }
 }

@@ -32,7 +32,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     public class StepBSplineCurve
     {
         public bool ClosedCurve { get; set; }
-        public object ControlPointsList { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint> ControlPointsList { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint>();
         public global::Aspose.CAD.FileFormats.Stp.Items.StepBSplineCurveForm CurveForm { get; set; }
         public int Degree { get; set; }
         public bool SelfIntersect { get; set; }
@@ -43,11 +43,11 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     }
     public class StepBSplineCurveWithKnots : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
-        public object KnotMultiplicities { get; set; }
+        public global::System.Collections.Generic.List<int> KnotMultiplicities { get; set; } = new global::System.Collections.Generic.List<int>();
         public global::Aspose.CAD.FileFormats.Stp.Items.StepKnotType KnotSpec { get; set; }
-        public object Knots { get; set; }
+        public global::System.Collections.Generic.List<double> Knots { get; set; } = new global::System.Collections.Generic.List<double>();
         public StepBSplineCurveWithKnots() { }
-        public StepBSplineCurveWithKnots(string arg0, object knotMultiplicities) { this.KnotMultiplicities = knotMultiplicities; }
+        public StepBSplineCurveWithKnots(string arg0, object arg1) { }
         public StepBSplineCurveWithKnots(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[] arg1) { }
     }
     public class StepBSplineSurface : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
@@ -110,13 +110,13 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement Position { get; set; }
         public double Radius { get; set; }
         public StepCircle() { }
-        public StepCircle(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement position, double radius) { this.Position = position; this.Radius = radius; }
+        public StepCircle(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement arg1, double arg2) { }
     }
     public class StepClosedShell : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Faces { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepClosedShell() { }
-        public StepClosedShell(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> faces) { this.Faces = faces; }
+        public StepClosedShell(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
     }
     public class StepColour
     {
@@ -128,7 +128,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double Green { get; set; }
         public double Red { get; set; }
         public StepColourRGB() { }
-        public StepColourRGB(string arg0, double blue, double green, double red) { this.Blue = blue; this.Green = green; this.Red = red; }
+        public StepColourRGB(string arg0, double arg1, double arg2, double arg3) { }
     }
     public class StepComplexItem : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -145,7 +145,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::System.Collections.Generic.List<int[]> TriangleFans { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public global::System.Collections.Generic.List<int[]> TriangleStrips { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepComplexTriangulatedFace() { }
-        public StepComplexTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList coordinates, int pNMax, global::System.Collections.Generic.List<double[]> normals, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem geometricLink, object pNIndex, global::System.Collections.Generic.List<int[]> triangleFans, global::System.Collections.Generic.List<int[]> triangleStrips) { this.Coordinates = coordinates; this.PNMax = pNMax; this.Normals = normals; this.GeometricLink = geometricLink; this.PNIndex = pNIndex; this.TriangleFans = triangleFans; this.TriangleStrips = triangleStrips; }
+        public StepComplexTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg4, object arg5, global::System.Collections.Generic.List<int[]> arg6, global::System.Collections.Generic.List<int[]> arg7) { }
     }
     public class StepComplexTriangulatedSurfaceSet : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -156,14 +156,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::System.Collections.Generic.List<int[]> TriangleFans { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public global::System.Collections.Generic.List<int[]> TriangleStrips { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepComplexTriangulatedSurfaceSet() { }
-        public StepComplexTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList coordinates, int pNMax, global::System.Collections.Generic.List<double[]> normals, global::System.Collections.Generic.List<int> pNIndex, global::System.Collections.Generic.List<int[]> triangleFans, global::System.Collections.Generic.List<int[]> triangleStrips) { this.Coordinates = coordinates; this.PNMax = pNMax; this.Normals = normals; this.PNIndex = pNIndex; this.TriangleFans = triangleFans; this.TriangleStrips = triangleStrips; }
+        public StepComplexTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::System.Collections.Generic.List<int> arg4, global::System.Collections.Generic.List<int[]> arg5, global::System.Collections.Generic.List<int[]> arg6) { }
     }
     public class StepCompositeCurve : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Segments { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public bool SelfIntersect { get; set; }
         public StepCompositeCurve() { }
-        public StepCompositeCurve(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> segments, bool selfIntersect) { this.Segments = segments; this.SelfIntersect = selfIntersect; }
+        public StepCompositeCurve(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1, bool arg2) { }
     }
     public class StepCompositeCurveSegment : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -180,8 +180,8 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public object Axis { get; set; }
         public object ConicalSurface { get; set; }
-        public object Radius { get; set; }
-        public object Semi_angle { get; set; }
+        public double Radius { get; set; }
+        public double Semi_angle { get; set; }
         public StepConicalSurface() { }
         public StepConicalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2, double arg3) { }
     }
@@ -191,8 +191,8 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     }
     public class StepCoordinatesList : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
-        public object NPoints { get; set; }
-        public object PositionCoords { get; set; }
+        public int NPoints { get; set; }
+        public global::System.Collections.Generic.List<double[]> PositionCoords { get; set; } = new global::System.Collections.Generic.List<double[]>();
         public StepCoordinatesList() { }
         public StepCoordinatesList(string arg0, int arg1, global::System.Collections.Generic.List<double[]> arg2) { }
     }
@@ -204,21 +204,21 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public object CurveColour { get; set; }
         public object CurveFont { get; set; }
-        public object CurveWidth { get; set; }
+        public double CurveWidth { get; set; }
         public StepCurveStyle() { }
     }
     public class StepCylindricalSurface : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public double Radius { get; set; }
         public StepCylindricalSurface() { }
-        public StepCylindricalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double radius) { this.Radius = radius; }
+        public StepCylindricalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2) { }
     }
     public class StepDefinitionalRepresentation : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public object DefinitionContext { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> RepresentationItems { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepDefinitionalRepresentation() { }
-        public StepDefinitionalRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> representationItems) { this.RepresentationItems = representationItems; }
+        public StepDefinitionalRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
     }
     public class StepDirection : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -247,14 +247,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public bool IsSameSense { get; set; }
         public int ItemType { get; set; }
         public StepEdgeCurve() { }
-        public StepEdgeCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg3, bool isSameSense) { this.IsSameSense = isSameSense; }
+        public StepEdgeCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg3, bool arg4) { }
     }
     public class StepEdgeLoop
     {
-        public object EdgeList { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge> EdgeList { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>();
         public int ItemType { get; set; }
         public StepEdgeLoop() { }
-        public StepEdgeLoop(string arg0, object edgeList) { this.EdgeList = edgeList; }
+        public StepEdgeLoop(string arg0, object arg1) { }
     }
     public class StepElementarySurface
     {
@@ -268,7 +268,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double SemiAxis1 { get; set; }
         public double SemiAxis2 { get; set; }
         public StepEllipse() { }
-        public StepEllipse(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement position, double semiAxis1, double semiAxis2) { this.Position = position; this.SemiAxis1 = semiAxis1; this.SemiAxis2 = semiAxis2; }
+        public StepEllipse(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement arg1, double arg2, double arg3) { }
     }
     public class StepFace
     {
@@ -280,7 +280,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepLoop Bound { get; set; }
         public bool Orientation { get; set; }
         public StepFaceBound() { }
-        public StepFaceBound(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepLoop bound, bool orientation) { this.Bound = bound; this.Orientation = orientation; }
+        public StepFaceBound(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepLoop arg1, bool arg2) { }
     }
     public class StepFaceOuterBound : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -297,7 +297,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell ClosedShell { get; set; }
         public StepFacetedBrep() { }
-        public StepFacetedBrep(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell closedShell) { this.ClosedShell = closedShell; }
+        public StepFacetedBrep(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell arg1) { }
     }
     public class StepFacetedBrepShapeRepresentation : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -308,13 +308,13 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> FillStyles { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepFillAreaStyle() { }
-        public StepFillAreaStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> fillStyles) { this.FillStyles = fillStyles; }
+        public StepFillAreaStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
     }
     public class StepFillAreaStyleColour : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepColour Colour { get; set; }
         public StepFillAreaStyleColour() { }
-        public StepFillAreaStyleColour(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepColour colour) { this.Colour = colour; }
+        public StepFillAreaStyleColour(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepColour arg1) { }
     }
     public class StepFoundedItem
     {
@@ -324,7 +324,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Curves { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepGeometricCurveSet() { }
-        public StepGeometricCurveSet(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> curves) { this.Curves = curves; }
+        public StepGeometricCurveSet(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
     }
     public class StepGeometricRepresentationItem
     {
@@ -383,7 +383,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     }
     public class StepOpenShell : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
-        public object Faces { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Faces { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepOpenShell() { }
         public StepOpenShell(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
     }
@@ -392,14 +392,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepEdge EdgeElement { get; set; }
         public bool Orientation { get; set; }
         public StepOrientedEdge() { }
-        public StepOrientedEdge(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepEdge edgeElement, bool orientation) { this.EdgeElement = edgeElement; this.Orientation = orientation; }
+        public StepOrientedEdge(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepEdge arg3, bool arg4) { }
     }
     public class StepPCurve : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public object Representation { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepElementarySurface Surface { get; set; }
         public StepPCurve() { }
-        public StepPCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepElementarySurface surface, global::Aspose.CAD.FileFormats.Stp.Items.StepDefinitionalRepresentation arg2) { this.Surface = surface; }
+        public StepPCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepElementarySurface arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepDefinitionalRepresentation arg2) { }
     }
     public class StepPlacement
     {
@@ -418,7 +418,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint> Polygon { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint>();
         public StepPolyLoop() { }
-        public StepPolyLoop(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint> polygon) { this.Polygon = polygon; }
+        public StepPolyLoop(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint> arg1) { }
     }
     public class StepPreDefinedColour
     {
@@ -431,7 +431,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> Styles { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>();
         public StepPresentationStyleAssignment() { }
-        public StepPresentationStyleAssignment(global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> styles) { this.Styles = styles; }
+        public StepPresentationStyleAssignment(global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> arg0) { }
     }
     public class StepProduct : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -439,7 +439,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> FrameOfReference { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public string LabelName { get; set; }
         public StepProduct() { }
-        public StepProduct(string description, string labelName, string arg2) { this.Description = description; this.LabelName = labelName; }
+        public StepProduct(string arg0, string arg1, string arg2) { }
     }
     public class StepProductDefinition : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -447,25 +447,25 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public string Description { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinitionFormation ProductDefinitionFormation { get; set; }
         public StepProductDefinition() { }
-        public StepProductDefinition(string description, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinitionFormation productDefinitionFormation) { this.Description = description; this.ProductDefinitionFormation = productDefinitionFormation; }
+        public StepProductDefinition(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinitionFormation arg2) { }
     }
     public class StepProductDefinitionFormation : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public string Description { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepProduct Product { get; set; }
         public StepProductDefinitionFormation() { }
-        public StepProductDefinitionFormation(string description, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProduct product) { this.Description = description; this.Product = product; }
+        public StepProductDefinitionFormation(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProduct arg2) { }
     }
     public class StepProductDefinitionShape : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinition Definition { get; set; }
         public string Description { get; set; }
         public StepProductDefinitionShape() { }
-        public StepProductDefinitionShape(string description, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinition definition) { this.Description = description; this.Definition = definition; }
+        public StepProductDefinitionShape(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinition arg2) { }
     }
     public class StepRationalBSplineSurface : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
-        public object WeightsData { get; set; }
+        public global::System.Collections.Generic.List<double[]> WeightsData { get; set; } = new global::System.Collections.Generic.List<double[]>();
         public StepRationalBSplineSurface() { }
     }
     public class StepRepresentation
@@ -513,7 +513,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public object RepresentationContext { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> ShapeItems { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepShapeRepresentation() { }
-        public StepShapeRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> shapeItems) { this.ShapeItems = shapeItems; }
+        public StepShapeRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
     }
     public class StepShapeRepresentationRelationship : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -521,7 +521,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem Rep2 { get; set; }
         public string Text { get; set; }
         public StepShapeRepresentationRelationship() { }
-        public StepShapeRepresentationRelationship(string text, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem rep1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem rep2) { this.Text = text; this.Rep1 = rep1; this.Rep2 = rep2; }
+        public StepShapeRepresentationRelationship(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg3) { }
     }
     public class StepShellBasedSurfaceModel : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -533,14 +533,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D Position { get; set; }
         public double Radius { get; set; }
         public StepSphericalSurface() { }
-        public StepSphericalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D position, double radius) { this.Position = position; this.Radius = radius; }
+        public StepSphericalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2) { }
     }
     public class StepStyledItem : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem Item { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> Styles { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>();
         public StepStyledItem() { }
-        public StepStyledItem(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> styles, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem item) { this.Styles = styles; this.Item = item; }
+        public StepStyledItem(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg2) { }
     }
     public class StepSurface
     {
@@ -552,7 +552,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public object Curve { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepPreferredSurfaceCurveRepresentation MasterRepresentation { get; set; }
         public StepSurfaceCurve() { }
-        public StepSurfaceCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg1, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem> associatedGeometry, global::Aspose.CAD.FileFormats.Stp.Items.StepPreferredSurfaceCurveRepresentation masterRepresentation) { this.AssociatedGeometry = associatedGeometry; this.MasterRepresentation = masterRepresentation; }
+        public StepSurfaceCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg1, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem> arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepPreferredSurfaceCurveRepresentation arg3) { }
     }
     public class StepSurfaceOfLinearExtrusion
     {
@@ -568,13 +568,13 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> StyleElements { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>();
         public StepSurfaceSideStyle() { }
-        public StepSurfaceSideStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> styleElements) { this.StyleElements = styleElements; }
+        public StepSurfaceSideStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> arg1) { }
     }
     public class StepSurfaceStyleFillArea : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepFillAreaStyle FillArea { get; set; }
         public StepSurfaceStyleFillArea() { }
-        public StepSurfaceStyleFillArea(global::Aspose.CAD.FileFormats.Stp.Items.StepFillAreaStyle fillArea) { this.FillArea = fillArea; }
+        public StepSurfaceStyleFillArea(global::Aspose.CAD.FileFormats.Stp.Items.StepFillAreaStyle arg0) { }
     }
     public class StepSurfaceStyleUsage
     {
@@ -582,7 +582,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSide Side { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSideStyle Style { get; set; }
         public StepSurfaceStyleUsage() { }
-        public StepSurfaceStyleUsage(global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSide side, global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSideStyle style) { this.Side = side; this.Style = style; }
+        public StepSurfaceStyleUsage(global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSide arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSideStyle arg1) { }
     }
     public class StepSweptSurface
     {
@@ -625,11 +625,11 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D Axis { get; set; }
         public int ItemType { get; set; }
-        public object Major_radius { get; set; }
-        public object Minor_radius { get; set; }
+        public double Major_radius { get; set; }
+        public double Minor_radius { get; set; }
         public object ToroidalSurface { get; set; }
         public StepToroidalSurface() { }
-        public StepToroidalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D axis, double arg2, double arg3) { this.Axis = axis; }
+        public StepToroidalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2, double arg3) { }
     }
     public class StepTransformation
     {
@@ -643,22 +643,22 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList Coordinates { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem GeometricLink { get; set; }
         public global::System.Collections.Generic.List<double[]> Normals { get; set; } = new global::System.Collections.Generic.List<double[]>();
-        public object PNIndex { get; set; }
+        public global::System.Collections.Generic.List<int> PNIndex { get; set; } = new global::System.Collections.Generic.List<int>();
         public int PNMax { get; set; }
         public global::System.Collections.Generic.List<int[]> Triangles { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepTriangulatedFace() { }
-        public StepTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList coordinates, int pNMax, global::System.Collections.Generic.List<double[]> normals, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem geometricLink, object pNIndex, global::System.Collections.Generic.List<int[]> triangles) { this.Coordinates = coordinates; this.PNMax = pNMax; this.Normals = normals; this.GeometricLink = geometricLink; this.PNIndex = pNIndex; this.Triangles = triangles; }
+        public StepTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg4, object arg5, global::System.Collections.Generic.List<int[]> arg6) { }
     }
     public class StepTriangulatedSurfaceSet
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList Coordinates { get; set; }
         public int ItemType { get; set; }
         public global::System.Collections.Generic.List<double[]> Normals { get; set; } = new global::System.Collections.Generic.List<double[]>();
-        public object PNIndex { get; set; }
+        public global::System.Collections.Generic.List<int> PNIndex { get; set; } = new global::System.Collections.Generic.List<int>();
         public int PNMax { get; set; }
         public global::System.Collections.Generic.List<int[]> Triangles { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepTriangulatedSurfaceSet() { }
-        public StepTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList coordinates, int itemType, global::System.Collections.Generic.List<double[]> normals, object pNIndex, global::System.Collections.Generic.List<int[]> triangles) { this.Coordinates = coordinates; this.ItemType = itemType; this.Normals = normals; this.PNIndex = pNIndex; this.Triangles = triangles; }
+        public StepTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, object arg4, global::System.Collections.Generic.List<int[]> arg5) { }
     }
     public class StepTrimmedCurve : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -670,7 +670,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint Trim2Point { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepTrimmingPreference TrimmingPreference { get; set; }
         public StepTrimmedCurve() { }
-        public StepTrimmedCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve curve, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint trim1Point, double trim1Param, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint trim2Point, double trim2Param, bool senseAgreement, global::Aspose.CAD.FileFormats.Stp.Items.StepTrimmingPreference trimmingPreference) { this.Curve = curve; this.Trim1Point = trim1Point; this.Trim1Param = trim1Param; this.Trim2Point = trim2Point; this.Trim2Param = trim2Param; this.SenseAgreement = senseAgreement; this.TrimmingPreference = trimmingPreference; }
+        public StepTrimmedCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg2, double arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg4, double arg5, bool arg6, global::Aspose.CAD.FileFormats.Stp.Items.StepTrimmingPreference arg7) { }
     }
     public enum StepTrimmingPreference
     {
@@ -687,14 +687,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double CountMeasure { get; set; }
         public object ValueRepresentationItem { get; set; }
         public StepValueRepresentationItem() { }
-        public StepValueRepresentationItem(string arg0, double countMeasure) { this.CountMeasure = countMeasure; }
+        public StepValueRepresentationItem(string arg0, double arg1) { }
     }
     public class StepVector : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepDirection Direction { get; set; }
         public double Len { get; set; }
         public StepVector() { }
-        public StepVector(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection direction, double len) { this.Direction = direction; this.Len = len; }
+        public StepVector(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg1, double arg2) { }
     }
     public class StepVertex
     {
@@ -710,6 +710,6 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint Location { get; set; }
         public StepVertexPoint() { }
-        public StepVertexPoint(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint location) { this.Location = location; }
+        public StepVertexPoint(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg1) { }
     }
 }

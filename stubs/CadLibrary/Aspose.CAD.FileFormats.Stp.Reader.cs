@@ -6,7 +6,7 @@ namespace Aspose.CAD.FileFormats.Stp.Reader
         public int Column { get; set; }
         public int Line { get; set; }
         public StepReadException() { }
-        public StepReadException(string arg0, int column, int line) : base(arg0) { this.Column = column; this.Line = line; }
+        public StepReadException(string arg0, int arg1, int arg2) : base(arg0) { }
     }
     public enum StepSchemaTypes
     {

@@ -103,6 +103,6 @@ namespace Aspose.CAD.FileFormats.Tiff.TiffTagTypes
         public uint OffsetOrValue { get; set; }
         public object Stream { get; set; }
         public TiffUnknownType() { }
-        public TiffUnknownType(global::Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamReader arg0, ushort arg1, ushort arg2, uint offsetOrValue, uint arg4) { this.OffsetOrValue = offsetOrValue; }
+        public TiffUnknownType(global::Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamReader arg0, ushort arg1, ushort arg2, uint arg3, uint arg4) { }
     }
 }

@@ -24,7 +24,7 @@ namespace Aspose.CAD.FileFormats.Tiff
         public bool HasValue { get; set; }
         public uint Offset { get; set; }
         public TiffExifIfd() { }
-        public TiffExifIfd(uint offset) { this.Offset = offset; }
+        public TiffExifIfd(uint arg0) { }
     }
     public class TiffRational
     {
@@ -33,8 +33,8 @@ namespace Aspose.CAD.FileFormats.Tiff
         public float Value { get; set; }
         public double ValueD { get; set; }
         public TiffRational() { }
-        public TiffRational(uint denominator) { this.Denominator = denominator; }
-        public TiffRational(uint denominator, uint nominator) { this.Denominator = denominator; this.Nominator = nominator; }
+        public TiffRational(uint arg0) { }
+        public TiffRational(uint arg0, uint arg1) { }
         public static object ApproximateFraction(double arg0, double arg1) { return default; }
         public static object ApproximateFraction(double arg0) { return default; }
         public static object ApproximateFraction(float arg0, double arg1) { return default; }
@@ -47,8 +47,8 @@ namespace Aspose.CAD.FileFormats.Tiff
         public float Value { get; set; }
         public double ValueD { get; set; }
         public TiffSRational() { }
-        public TiffSRational(int denominator) { this.Denominator = denominator; }
-        public TiffSRational(int denominator, int nominator) { this.Denominator = denominator; this.Nominator = nominator; }
+        public TiffSRational(int arg0) { }
+        public TiffSRational(int arg0, int arg1) { }
         public static object ApproximateFraction(double arg0, double arg1) { return default; }
         public static object ApproximateFraction(double arg0) { return default; }
         public static object ApproximateFraction(float arg0, double arg1) { return default; }

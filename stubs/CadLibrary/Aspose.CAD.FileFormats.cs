@@ -22,7 +22,7 @@ namespace Aspose.CAD.FileFormats
         public float AngleRotateY { get; set; }
         public float AngleRotateZ { get; set; }
         public ObserverPoint() { }
-        public ObserverPoint(float angleRotateX, float angleRotateY, float angleRotateZ) { this.AngleRotateX = angleRotateX; this.AngleRotateY = angleRotateY; this.AngleRotateZ = angleRotateZ; }
+        public ObserverPoint(float arg0, float arg1, float arg2) { }
     }
     public class SupportedFileFormats
     {

@@ -21,13 +21,13 @@ namespace Aspose.CAD.ImageFilters.FilterOptions
         public int Radius { get; set; }
         public double Smooth { get; set; }
         public GaussWienerFilterOptions() { }
-        public GaussWienerFilterOptions(int radius, double smooth) { this.Radius = radius; this.Smooth = smooth; }
+        public GaussWienerFilterOptions(int arg0, double arg1) { }
     }
     public class MedianFilterOptions
     {
         public int Size { get; set; }
         public MedianFilterOptions() { }
-        public MedianFilterOptions(int size) { this.Size = size; }
+        public MedianFilterOptions(int arg0) { }
     }
     public class MotionWienerFilterOptions
     {
@@ -35,7 +35,7 @@ namespace Aspose.CAD.ImageFilters.FilterOptions
         public int Length { get; set; }
         public double Smooth { get; set; }
         public MotionWienerFilterOptions() { }
-        public MotionWienerFilterOptions(int length, double angle, double smooth) { this.Length = length; this.Angle = angle; this.Smooth = smooth; }
+        public MotionWienerFilterOptions(int arg0, double arg1, double arg2) { }
     }
     public class SmallRectangularFilterOptions
     {

@@ -222,16 +222,16 @@ namespace Aspose.CAD.ImageOptions
         public string[] PageTitles { get; set; } = new string[0];
         public int[] Pages { get; set; } = new int[0];
         public MultiPageOptions() { }
-        public MultiPageOptions(int[] pages) { this.Pages = pages; }
-        public MultiPageOptions(string[] outputLayersNames) { this.OutputLayersNames = outputLayersNames; }
+        public MultiPageOptions(int[] arg0) { }
+        public MultiPageOptions(string[] arg0) { }
         public MultiPageOptions(global::Aspose.CAD.IntRange[] arg0) { }
         public MultiPageOptions(global::Aspose.CAD.IntRange arg0) { }
         public MultiPageOptions(int arg0) { }
-        public MultiPageOptions(int[] pages, global::Aspose.CAD.Rectangle exportArea) { this.Pages = pages; this.ExportArea = exportArea; }
-        public MultiPageOptions(string[] outputLayersNames, global::Aspose.CAD.Rectangle exportArea) { this.OutputLayersNames = outputLayersNames; this.ExportArea = exportArea; }
-        public MultiPageOptions(global::Aspose.CAD.IntRange[] arg0, global::Aspose.CAD.Rectangle exportArea) { this.ExportArea = exportArea; }
-        public MultiPageOptions(global::Aspose.CAD.IntRange arg0, global::Aspose.CAD.Rectangle exportArea) { this.ExportArea = exportArea; }
-        public MultiPageOptions(int arg0, global::Aspose.CAD.Rectangle exportArea) { this.ExportArea = exportArea; }
+        public MultiPageOptions(int[] arg0, global::Aspose.CAD.Rectangle arg1) { }
+        public MultiPageOptions(string[] arg0, global::Aspose.CAD.Rectangle arg1) { }
+        public MultiPageOptions(global::Aspose.CAD.IntRange[] arg0, global::Aspose.CAD.Rectangle arg1) { }
+        public MultiPageOptions(global::Aspose.CAD.IntRange arg0, global::Aspose.CAD.Rectangle arg1) { }
+        public MultiPageOptions(int arg0, global::Aspose.CAD.Rectangle arg1) { }
         public void InitPages(global::Aspose.CAD.IntRange[] arg0) { }
     }
     public class ObjOptions
@@ -255,7 +255,7 @@ namespace Aspose.CAD.ImageOptions
         public string Reason { get; set; }
         public global::System.DateTime SignatureDate { get; set; }
         public PdfDigitalSignatureDetailsCore() { }
-        public PdfDigitalSignatureDetailsCore(string location, string reason, string arg2, string arg3, global::System.DateTime signatureDate, global::Aspose.CAD.ImageOptions.PdfDigitalSignatureHashAlgorithmCore hashAlgorithm) { this.Location = location; this.Reason = reason; this.SignatureDate = signatureDate; this.HashAlgorithm = hashAlgorithm; }
+        public PdfDigitalSignatureDetailsCore(string arg0, string arg1, string arg2, string arg3, global::System.DateTime arg4, global::Aspose.CAD.ImageOptions.PdfDigitalSignatureHashAlgorithmCore arg5) { }
     }
     public enum PdfDigitalSignatureHashAlgorithmCore
     {
@@ -349,7 +349,7 @@ namespace Aspose.CAD.ImageOptions
         public string Message { get; set; }
         public global::Aspose.CAD.ImageOptions.RenderErrorCode RenderCode { get; set; }
         public RenderResult() { }
-        public RenderResult(string message, global::Aspose.CAD.ImageOptions.RenderErrorCode renderCode) { this.Message = message; this.RenderCode = renderCode; }
+        public RenderResult(string arg0, global::Aspose.CAD.ImageOptions.RenderErrorCode arg1) { }
     }
     public class StlOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
@@ -436,10 +436,10 @@ namespace Aspose.CAD.ImageOptions
         public global::Aspose.CAD.FileFormats.Tiff.TiffRational Yposition { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.TiffRational Yresolution { get; set; }
         public TiffOptions() { }
-        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffExpectedFormat arg0, global::Aspose.CAD.FileFormats.Tiff.Enums.TiffByteOrder byteOrder) { this.ByteOrder = byteOrder; }
+        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffExpectedFormat arg0, global::Aspose.CAD.FileFormats.Tiff.Enums.TiffByteOrder arg1) { }
         public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffExpectedFormat arg0) { }
         public TiffOptions(global::Aspose.CAD.ImageOptions.TiffOptions arg0) { }
-        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] tags) { this.Tags = tags; }
+        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg0) { }
         public void AddTag(global::Aspose.CAD.FileFormats.Tiff.TiffDataType arg0) { }
         public void AddTags(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg0) { }
         public object GetTagByType(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffTags arg0) { return default; }

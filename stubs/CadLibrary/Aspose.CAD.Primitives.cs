@@ -10,7 +10,7 @@ namespace Aspose.CAD.Primitives
         public double X { get; set; }
         public double Y { get; set; }
         public Point2D() { }
-        public Point2D(double x, double y) { this.X = x; this.Y = y; }
+        public Point2D(double arg0, double arg1) { }
         public static double Distance(global::Aspose.CAD.Primitives.Point2D arg0, global::Aspose.CAD.Primitives.Point2D arg1) { return default; }
         public double Distance(global::Aspose.CAD.Primitives.Point2D arg0) { return default; }
     }
@@ -21,9 +21,9 @@ namespace Aspose.CAD.Primitives
         public double Z { get; set; }
         public static object Zero { get; set; }
         public Point3D() { }
-        public Point3D(double w, double z, double arg2, double arg3) { this.W = w; this.Z = z; }
-        public Point3D(double w, double z) { this.W = w; this.Z = z; }
-        public Point3D(double w, double z, double arg2) { this.W = w; this.Z = z; }
+        public Point3D(double arg0, double arg1, double arg2, double arg3) { }
+        public Point3D(double arg0, double arg1) { }
+        public Point3D(double arg0, double arg1, double arg2) { }
         public object Copy() { return default; }
         public static object CrossProduct(global::Aspose.CAD.Primitives.Point3D arg0, global::Aspose.CAD.Primitives.Point3D arg1) { return default; }
         public static double Distance(global::Aspose.CAD.Primitives.Point3D arg0, global::Aspose.CAD.Primitives.Point3D arg1) { return default; }

@@ -24,7 +24,7 @@ namespace Aspose.CAD.Vectorization.Common
         public object tag { get; set; }
         public global::Aspose.CAD.Vectorization.Common.Point2D[] vertex { get; set; } = new global::Aspose.CAD.Vectorization.Common.Point2D[0];
         public CurvePriv() { }
-        public CurvePriv(int alphacurve) { this.alphacurve = alphacurve; }
+        public CurvePriv(int arg0) { }
     }
     public enum CurveTag
     {
@@ -34,7 +34,7 @@ namespace Aspose.CAD.Vectorization.Common
         public double x { get; set; }
         public double y { get; set; }
         public Point2D() { }
-        public Point2D(double x, double y) { this.x = x; this.y = y; }
+        public Point2D(double arg0, double arg1) { }
         public object copy() { return default; }
     }
     public struct Point2I

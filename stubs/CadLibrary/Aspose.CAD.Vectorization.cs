@@ -8,7 +8,7 @@ namespace Aspose.CAD.Vectorization
         public int Size { get; set; }
         public int W { get; set; }
         public PixelMap() { }
-        public PixelMap(int h, int size) { this.H = h; this.Size = size; }
+        public PixelMap(int arg0, int arg1) { }
         public bool At(int arg0, int arg1) { return default; }
         public object Copy() { return default; }
         public bool FindNext(global::Aspose.CAD.Vectorization.Common.Point2I arg0, ref global::Aspose.CAD.Vectorization.Common.Point2I arg1) { return default; }
@@ -51,6 +51,6 @@ namespace Aspose.CAD.Vectorization
         public global::System.Collections.Generic.List<global::Aspose.CAD.Vectorization.TracePath> PathList { get; set; }
         public Tracer() { }
         public void Clear() { }
-        public void Trace(global::Aspose.CAD.Vectorization.PixelMap arg0, global::System.Diagnostics.TraceOptions arg1) { }
+        public void Trace(global::Aspose.CAD.Vectorization.PixelMap arg0, global::Aspose.CAD.Vectorization.TraceOptions arg1) { }
     }
 }

@@ -9,7 +9,7 @@ namespace Aspose.CAD.Xmp.Schemas.Photoshop
         public string Name { get; set; }
         public string Text { get; set; }
         public Layer() { }
-        public Layer(string name, string text) { this.Name = name; this.Text = text; }
+        public Layer(string arg0, string arg1) { }
     }
     public class PhotoshopPackage : global::Aspose.CAD.Xmp.XmpPackage
     {

@@ -5,7 +5,7 @@ namespace Aspose.CAD.Xmp.Types.Basic
     {
         public bool Value { get; set; }
         public XmpBoolean() { }
-        public XmpBoolean(bool value) { this.Value = value; }
+        public XmpBoolean(bool arg0) { }
         public XmpBoolean(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
@@ -15,15 +15,15 @@ namespace Aspose.CAD.Xmp.Types.Basic
         public static string Iso8601Format { get; set; }
         public global::System.DateTime Value { get; set; }
         public XmpDate() { }
-        public XmpDate(global::System.DateTime value) { this.Value = value; }
-        public XmpDate(string format) { this.Format = format; }
+        public XmpDate(global::System.DateTime arg0) { }
+        public XmpDate(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
     public class XmpInteger : global::Aspose.CAD.Xmp.Types.XmpTypeBase
     {
         public long Value { get; set; }
         public XmpInteger() { }
-        public XmpInteger(long value) { this.Value = value; }
+        public XmpInteger(long arg0) { }
         public XmpInteger(int arg0) { }
         public XmpInteger(string arg0) { }
         public string GetXmpRepresentation() { return default; }
@@ -32,7 +32,7 @@ namespace Aspose.CAD.Xmp.Types.Basic
     {
         public float Value { get; set; }
         public XmpReal() { }
-        public XmpReal(float value) { this.Value = value; }
+        public XmpReal(float arg0) { }
         public XmpReal(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
@@ -40,7 +40,7 @@ namespace Aspose.CAD.Xmp.Types.Basic
     {
         public string Value { get; set; }
         public XmpText() { }
-        public XmpText(string value) { this.Value = value; }
+        public XmpText(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
 }

@@ -16,10 +16,10 @@ namespace Aspose.CAD.Xmp.Types.Complex.Colorant
     }
     public class ColorantCmyk
     {
-        public object Black { get; set; }
-        public object Cyan { get; set; }
-        public object Magenta { get; set; }
-        public object Yellow { get; set; }
+        public float Black { get; set; }
+        public float Cyan { get; set; }
+        public float Magenta { get; set; }
+        public float Yellow { get; set; }
         public ColorantCmyk() { }
         public ColorantCmyk(float arg0, float arg1, float arg2, float arg3) { }
         public string GetXmpRepresentation() { return default; }
@@ -30,7 +30,7 @@ namespace Aspose.CAD.Xmp.Types.Complex.Colorant
         public int B { get; set; }
         public float L { get; set; }
         public ColorantLab() { }
-        public ColorantLab(int a, int b, float l) { this.A = a; this.B = b; this.L = l; }
+        public ColorantLab(int arg0, int arg1, float arg2) { }
         public string GetXmpRepresentation() { return default; }
     }
     public class ColorantRgb
@@ -39,7 +39,7 @@ namespace Aspose.CAD.Xmp.Types.Complex.Colorant
         public byte Green { get; set; }
         public byte Red { get; set; }
         public ColorantRgb() { }
-        public ColorantRgb(byte blue, byte green, byte red) { this.Blue = blue; this.Green = green; this.Red = red; }
+        public ColorantRgb(byte arg0, byte arg1, byte arg2) { }
         public string GetXmpRepresentation() { return default; }
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.CAD.Xmp.Types.Complex.Dimensions
         public string Units { get; set; }
         public float Width { get; set; }
         public Dimensions() { }
-        public Dimensions(float height, float width) { this.Height = height; this.Width = width; }
+        public Dimensions(float arg0, float arg1) { }
     }
 }

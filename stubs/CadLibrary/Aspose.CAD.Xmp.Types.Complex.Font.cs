@@ -12,6 +12,6 @@ namespace Aspose.CAD.Xmp.Types.Complex.Font
         public bool IsComposite { get; set; }
         public string Version { get; set; }
         public Font() { }
-        public Font(string fontFace) { this.FontFace = fontFace; }
+        public Font(string arg0) { }
     }
 }

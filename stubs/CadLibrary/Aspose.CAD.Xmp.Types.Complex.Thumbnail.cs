@@ -7,7 +7,7 @@ namespace Aspose.CAD.Xmp.Types.Complex.Thumbnail
         public string ImageBase64 { get; set; }
         public int Width { get; set; }
         public Thumbnail() { }
-        public Thumbnail(int height, int width) { this.Height = height; this.Width = width; }
+        public Thumbnail(int arg0, int arg1) { }
         public string GetXmpRepresentation() { return default; }
     }
 }

@@ -6,7 +6,7 @@ namespace Aspose.CAD.Xmp.Types.Complex
         public string NamespaceUri { get; set; }
         public string Prefix { get; set; }
         public ComplexTypeBase() { }
-        public ComplexTypeBase(string namespaceUri, string prefix) { this.NamespaceUri = namespaceUri; this.Prefix = prefix; }
+        public ComplexTypeBase(string arg0, string arg1) { }
         public string GetXmpRepresentation() { return default; }
     }
 }

@@ -7,7 +7,7 @@ namespace Aspose.CAD.Xmp.Types.Derived
         public float FloatValue { get; set; }
         public int Numerator { get; set; }
         public Rational() { }
-        public Rational(int denominator, int numerator) { this.Denominator = denominator; this.Numerator = numerator; }
+        public Rational(int arg0, int arg1) { }
     }
     public class RenditionClass : global::Aspose.CAD.Xmp.Types.XmpTypeBase
     {
@@ -15,7 +15,7 @@ namespace Aspose.CAD.Xmp.Types.Derived
         public string Token { get; set; }
         public string Value { get; set; }
         public RenditionClass() { }
-        public RenditionClass(string token, string value) { this.Token = token; this.Value = value; }
+        public RenditionClass(string arg0, string arg1) { }
     }
     public class XmpAgentName
     {
@@ -27,8 +27,8 @@ namespace Aspose.CAD.Xmp.Types.Derived
         public string Prefix { get; set; }
         public global::System.Guid Value { get; set; }
         public XmpGuid() { }
-        public XmpGuid(string prefix) { this.Prefix = prefix; }
-        public XmpGuid(global::System.Guid value) { this.Value = value; }
+        public XmpGuid(string arg0) { }
+        public XmpGuid(global::System.Guid arg0) { }
     }
     public class XmpLocale
     {

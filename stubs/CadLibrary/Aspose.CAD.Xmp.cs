@@ -43,14 +43,14 @@ namespace Aspose.CAD.Xmp
     {
         public string Guid { get; set; }
         public XmpHeaderPi() { }
-        public XmpHeaderPi(string guid) { this.Guid = guid; }
+        public XmpHeaderPi(string arg0) { }
         public string GetXmlValue() { return default; }
     }
     public class XmpMeta : global::Aspose.CAD.Xmp.XmpElementBase
     {
         public string AdobeXmpToolkit { get; set; }
         public XmpMeta() { }
-        public XmpMeta(string adobeXmpToolkit) { this.AdobeXmpToolkit = adobeXmpToolkit; }
+        public XmpMeta(string arg0) { }
         public string GetXmlValue() { return default; }
     }
     public class XmpPackage
@@ -85,7 +85,7 @@ namespace Aspose.CAD.Xmp
         public int PackagesCount { get; set; }
         public object TrailerPi { get; set; }
         public XmpPacketWrapper() { }
-        public XmpPacketWrapper(global::Aspose.CAD.Xmp.XmpHeaderPi arg0, global::Aspose.CAD.Xmp.XmpTrailerPi arg1, global::Aspose.CAD.Xmp.XmpMeta meta) { this.Meta = meta; }
+        public XmpPacketWrapper(global::Aspose.CAD.Xmp.XmpHeaderPi arg0, global::Aspose.CAD.Xmp.XmpTrailerPi arg1, global::Aspose.CAD.Xmp.XmpMeta arg2) { }
         public void AddPackage(global::Aspose.CAD.Xmp.XmpPackage arg0) { }
         public void ClearPackages() { }
         public bool ContainsPackage(string arg0) { return default; }
@@ -103,7 +103,7 @@ namespace Aspose.CAD.Xmp
     {
         public bool IsWritable { get; set; }
         public XmpTrailerPi() { }
-        public XmpTrailerPi(bool isWritable) { this.IsWritable = isWritable; }
+        public XmpTrailerPi(bool arg0) { }
         public string GetXmlValue() { return default; }
     }
 }

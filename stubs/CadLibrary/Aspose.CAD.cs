@@ -236,6 +236,8 @@ namespace Aspose.CAD
         public static global::Aspose.CAD.CmykColor ToCmykIcc(global::Aspose.CAD.Color arg0) { return default; }
         public global::Aspose.CAD.KnownColor ToKnownColor() { return default; }
         public static global::Aspose.CAD.CmykColor ToCmykIcc(global::Aspose.CAD.Color arg0, global::System.IO.Stream arg1, global::System.IO.Stream arg2) { return default; }
+        public static global::Aspose.CAD.CmykColor[] ToCmykIcc(global::Aspose.CAD.Color[] colors) { return new global::Aspose.CAD.CmykColor[0]; }
+        public static global::Aspose.CAD.CmykColor[] ToCmykIcc(global::Aspose.CAD.Color[] colors, global::System.IO.Stream iccInputProfileStream, global::System.IO.Stream iccOutputProfileStream) { return new global::Aspose.CAD.CmykColor[0]; }
     }
     public enum ColorCompareMethod
     {
@@ -250,9 +252,9 @@ namespace Aspose.CAD
         public int EntriesCount { get; set; }
         public bool IsCompactPalette { get; set; }
         public ColorPalette() { }
-        public ColorPalette(int[] arg0, bool isCompactPalette) { this.IsCompactPalette = isCompactPalette; }
+        public ColorPalette(int[] arg0, bool arg1) { }
         public ColorPalette(int[] arg0) { }
-        public ColorPalette(global::Aspose.CAD.Color[] arg0, bool isCompactPalette) { this.IsCompactPalette = isCompactPalette; }
+        public ColorPalette(global::Aspose.CAD.Color[] arg0, bool arg1) { }
         public ColorPalette(global::Aspose.CAD.Color[] arg0) { }
         public static object CopyPalette(global::Aspose.CAD.IColorPalette arg0, bool arg1) { return default; }
         public static object CopyPalette(global::Aspose.CAD.IColorPalette arg0) { return default; }
@@ -435,7 +437,7 @@ namespace Aspose.CAD
         public string Mnemonic { get; set; }
         public bool Output { get; set; }
         public FileFormatMetadataAttribute() { }
-        public FileFormatMetadataAttribute(global::Aspose.CAD.FileFormatCategory category, string dialect, string fullName, bool input, bool output, string mnemonic, string[] extensions) { this.Category = category; this.Dialect = dialect; this.FullName = fullName; this.Input = input; this.Output = output; this.Mnemonic = mnemonic; this.Extensions = extensions; }
+        public FileFormatMetadataAttribute(global::Aspose.CAD.FileFormatCategory arg0, string arg1, string arg2, bool arg3, bool arg4, string arg5, string[] arg6) { }
     }
     public class FileStreamContainer
     {
@@ -626,7 +628,11 @@ namespace Aspose.CAD
 
         private static byte[] PeekHead(global::System.IO.Stream stream)
         {
-            // The stream is left where it was, so a Load after CanLoad reads it whole.
+            // The stream is left where it was, so a Load after CanLoad reads it whole (when it can seek).
+            if (!stream.CanSeek)
+            {
+                return ReadUpTo(stream, HeadLength);
+            }
             long position = stream.Position;
             var head = ReadUpTo(stream, HeadLength);
             stream.Position = position;
@@ -813,7 +819,7 @@ namespace Aspose.CAD
         public IntRange() { }
         public IntRange(int arg0, int arg1) { }
         public IntRange(int arg0, int arg1, int arg2) { }
-        public IntRange(int[] range) { this.Range = range; }
+        public IntRange(int[] arg0) { }
         public object GetArrayOneItemFromIndex(int arg0) { return default; }
         public static object GetRange(int arg0, int arg1, int arg2) { return default; }
     }
@@ -1016,7 +1022,7 @@ namespace Aspose.CAD
         public float M31 { get; set; }
         public float M32 { get; set; }
         public Matrix() { }
-        public Matrix(float m11, float m12, float m21, float m22, float m31, float m32) { this.M11 = m11; this.M12 = m12; this.M21 = m21; this.M22 = m22; this.M31 = m31; this.M32 = m32; }
+        public Matrix(float arg0, float arg1, float arg2, float arg3, float arg4, float arg5) { }
         public Matrix(global::Aspose.CAD.RectangleF arg0, global::Aspose.CAD.PointF[] arg1) { }
         public Matrix(global::Aspose.CAD.Rectangle arg0, global::Aspose.CAD.Point[] arg1) { }
         public static bool Equals(global::Aspose.CAD.Matrix arg0, global::Aspose.CAD.Matrix arg1) { return default; }
@@ -1251,6 +1257,10 @@ namespace Aspose.CAD
         public void Inflate(int arg0, int arg1) { }
         public void Inflate(global::Aspose.CAD.Size arg0) { }
         public static implicit operator global::Aspose.CAD.RectangleF(global::Aspose.CAD.Rectangle r) { return default; }
+        public void Normalize() { }
+        public bool Contains(global::Aspose.CAD.Rectangle arg0) { return default; }
+        public bool Contains(global::Aspose.CAD.Point arg0) { return default; }
+        public bool Contains(int arg0, int arg1) { return default; }
     }
     public struct RectangleF
     {
@@ -1279,6 +1289,10 @@ namespace Aspose.CAD
         public void Intersect(global::Aspose.CAD.RectangleF arg0) { }
         public void Inflate(float arg0, float arg1) { }
         public void Inflate(global::Aspose.CAD.SizeF arg0) { }
+        public void Normalize() { }
+        public bool Contains(global::Aspose.CAD.RectangleF arg0) { return default; }
+        public bool Contains(global::Aspose.CAD.PointF arg0) { return default; }
+        public bool Contains(float arg0, float arg1) { return default; }
     }
     public enum ResizeType
     {
@@ -1298,7 +1312,7 @@ namespace Aspose.CAD
         public double HorizontalResolution { get; set; }
         public double VerticalResolution { get; set; }
         public ResolutionSetting() { }
-        public ResolutionSetting(double horizontalResolution, double verticalResolution) { this.HorizontalResolution = horizontalResolution; this.VerticalResolution = verticalResolution; }
+        public ResolutionSetting(double arg0, double arg1) { }
     }
     public enum RotateFlipType
     {
@@ -1441,7 +1455,7 @@ namespace Aspose.CAD
         public float SquareLength { get; set; }
         public float X { get; set; }
         public float Y { get; set; }
-        public Vector2F(float length, float squareLength) { this.Length = length; this.SquareLength = squareLength; }
+        public Vector2F(float arg0, float arg1) { }
         public Vector2F(global::Aspose.CAD.Vector2F arg0) { }
         public static float DotProduct(global::Aspose.CAD.Vector2F arg0, global::Aspose.CAD.Vector2F arg1) { return default; }
     }
@@ -1510,7 +1524,7 @@ namespace Aspose.CAD
         public bool WatermarkOperationSuccessful { get; set; }
         public string WatermarkText { get; set; }
         public WatermarkGuardOptions() { }
-        public WatermarkGuardOptions(string watermarkText, global::System.IO.Stream watermarkImage, string arg2, global::System.IO.Stream arg3) { this.WatermarkText = watermarkText; this.WatermarkImage = watermarkImage; }
+        public WatermarkGuardOptions(string arg0, global::System.IO.Stream arg1, string arg2, global::System.IO.Stream arg3) { }
         public bool Valid() { return default; }
     }
     public class XmpPacketWrapper

@@ -431,11 +431,11 @@ namespace Aspose.WrpGen.Generic
         {
             default:
                 throw new NotImplementedException();
-            case VariantArgKind.Obj:
+            case VariantKind.Object:
                     return (Double[])GenericMarshaler.ToObjInstance(arg->Value);
-            case VariantArgKind.List:
+            case VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case VariantArgKind.Sequence:
+            case VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
         }
             }

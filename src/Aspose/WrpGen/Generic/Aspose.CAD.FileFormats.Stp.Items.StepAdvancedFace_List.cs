@@ -404,7 +404,7 @@ namespace Aspose.WrpGen.Generic
                 // When the argument is not of the SiApiStruct kind, its handle holds a wrapper,
                 // and the wrapper's Target is what gets concatenated. Otherwise the handle's
                 // target is used directly.
-                object obj = (srcPtr->Kind != VariantArg.VarKind.KindRefType_SiApiStruct) ?
+                object obj = (srcPtr->Kind != VariantKind.Object) ?
                     ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Concatenating a list onto itself goes through InplaceRepeat with a count of 2.
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var v0 = (List<Aspose.CAD.FileFormats.Stp.Items.StepAdvancedFace>)GCHandle.FromIntPtr(listPtr).Target;
-                var v2 = (srcPtr->Kind != VariantArg.VarKind.KindRefType_SiApiStruct) ?
+                var v2 = (srcPtr->Kind != VariantKind.Object) ?
                     ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -728,15 +728,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.CAD.FileFormats.Stp.Items.StepAdvancedFace> ToProtoList(VariantArg* pArg, PyExceptionOrigin origin)
         {
-            if (pArg->Kind == VariantArg.VarKind.KindRefType_SiApiStruct)
+            if (pArg->Kind == VariantKind.Object)
             {
                 return (List<Aspose.CAD.FileFormats.Stp.Items.StepAdvancedFace>)GenericMarshaler.ToObjInstance(pArg->Value);
             }
-            else if (pArg->Kind == VariantArg.VarKind.KindSeqPyAny_PyList)
+            else if (pArg->Kind == VariantKind.PyList)
             {
                 return HlpList_84F662D7.CreateListFromPyList(pArg->Value, origin);
             }
-            else if (pArg->Kind == VariantArg.VarKind.KindRefType_PySequence)
+            else if (pArg->Kind == VariantKind.PySequence)
             {
                 return HlpList_84F662D7.CreateListFromPySequence(pArg->Value, origin);
             }

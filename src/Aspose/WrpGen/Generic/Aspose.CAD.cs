@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 object src;
                 // A non-empty variant holds a handle to an ISiApiStruct wrapper, so the wrapped
                 // Target is unpacked. An empty kind holds the object's handle directly.
-                if (((*srcPtr).Kind != VariantArgType.Empty))
+                if (((*srcPtr).Kind != VariantKind.Object))
                 {
                     GCHandle hdSrc = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((ISiApiStruct)hdSrc.Target).Target;

@@ -318,7 +318,7 @@ public static unsafe class SiApiList_A0CD040E {
 			var inst0 = (List<Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell>)h0.Target;
 			// Struct wrappers hold the real object in ISiApiStruct.Target, so that layer is
 			// removed before the identity and type tests below.
-			object src = srcPtr->Kind == ObjectKind.DotNet 
+			object src = srcPtr->Kind == VariantKind.Object 
 				? GCHandle.FromIntPtr(srcPtr->Value).Target
 				: ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -371,9 +371,9 @@ public static unsafe class SiApiList_A0CD040E {
 		try {
 			GCHandle h0 = GCHandle.FromIntPtr(listPtr);
 			var inst0 = (List<Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell>)h0.Target;
-			GCHandle h1 = (srcPtr->Kind == ObjectKind.DotNet) ? GCHandle.FromIntPtr(srcPtr->Value) 
+			GCHandle h1 = (srcPtr->Kind == VariantKind.Object) ? GCHandle.FromIntPtr(srcPtr->Value) 
 					: GCHandle.FromIntPtr(srcPtr->Value);
-			object src = (srcPtr->Kind == ObjectKind.DotNet) ? h1.Target: ((ISiApiStruct)h1.Target).Target;
+			object src = (srcPtr->Kind == VariantKind.Object) ? h1.Target: ((ISiApiStruct)h1.Target).Target;
 
 			// Assigning a list to a full slice of itself is handled without enumerating it. A
 			// negative step means a reversed full slice, and any other step leaves the contents
@@ -538,9 +538,9 @@ public static unsafe class SiApiList_A0CD040E {
 	/// </summary>
 	internal static List<Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
 		switch (arg->Kind) {
-			case ObjectKind.DotNet: return (List<Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell>)GenericMarshaler.ToObjInstance(arg->Value);
-			case ObjectKind.PyList: return HlpList_A0CD040E.CreateListFromPyList(arg->Value, origin);
-			case ObjectKind.PySequence: return HlpList_A0CD040E.CreateListFromPySequence(arg->Value, origin);
+			case VariantKind.Object: return (List<Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell>)GenericMarshaler.ToObjInstance(arg->Value);
+			case VariantKind.PyList: return HlpList_A0CD040E.CreateListFromPyList(arg->Value, origin);
+			case VariantKind.PySequence: return HlpList_A0CD040E.CreateListFromPySequence(arg->Value, origin);
 			default:
 			throw new NotSupportedException();
 		}

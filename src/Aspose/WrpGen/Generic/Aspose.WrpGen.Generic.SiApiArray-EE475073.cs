@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
 				object src;
 				// A non-pointer variant holds a wrapper struct whose Target is the actual source;
 				// a pointer variant holds the source object itself.
-				if ((*srcPtr).Kind != VariantKind.Ptr)
+				if ((*srcPtr).Kind != VariantKind.Object)
 				{
 					handle = GCHandle.FromIntPtr((*srcPtr).Value);
 					src = ((ISiApiStruct) handle.Target).Target;
@@ -456,17 +456,17 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe TiffDataType[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VariantKind.Ptr)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (TiffDataType[]) GenericMarshaler.ToObjInstance((*arg).Value);
 			}
 
-			if ((*arg).Kind == VariantKind.List)
+			if ((*arg).Kind == VariantKind.PyList)
 			{
 				return SiApiArray_EE475073.CreateArrayFromPyList((*arg).Value, origin);
 			}
 
-			if ((*arg).Kind == VariantKind.Sequence)
+			if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return SiApiArray_EE475073.CreateArrayFromPySequence((*arg).Value, origin);
 			}

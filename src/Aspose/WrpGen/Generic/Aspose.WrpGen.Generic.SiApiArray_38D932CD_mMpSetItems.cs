@@ -25,7 +25,7 @@ public static partial class SiApiArray_38D932CD
             var handle = GCHandle.FromIntPtr(listPtr); instance = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.VisualScene[])handle.Target;
             // Struct wrappers (Kind not None) hold the real source one level deeper, so the
             // comparison below must unwrap them first.
-            var srcObj = srcPtr->Kind != VarKind.None ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+            var srcObj = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
             // Assigning an array to a slice of itself is handled without enumerating it, because
             // writing into the array while reading it would corrupt the values that are read.
             if (instance == srcObj)

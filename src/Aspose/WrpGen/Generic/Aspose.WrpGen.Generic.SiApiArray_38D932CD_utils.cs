@@ -46,11 +46,11 @@ public static partial class SiApiArray_38D932CD
   internal static unsafe global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.VisualScene[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
   {
     // Kind None means the value is already a wrapped managed array; it is cast, not copied.
-    if (arg->Kind == VarKind.None)
+    if (arg->Kind == VariantKind.Object)
       return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.VisualScene[])GenericMarshaler.ToObjInstance(arg->Value);
-    else if (arg->Kind == VarKind.PyList)
+    else if (arg->Kind == VariantKind.PyList)
       return CreateArrayFromPyList(arg->Value, origin);
-    else if (arg->Kind == VarKind.PySequence)
+    else if (arg->Kind == VariantKind.PySequence)
       return CreateArrayFromPySequence(arg->Value, origin);
     else
       throw new NotSupportedException();

@@ -61,19 +61,19 @@ namespace Aspose.WrpGen.Generic
 				var list = (T_array)listHandle.Target;
 				if (index < 0 || index >= list.Length)
 				{
-					return (int)ExchangeResult.IndexError;
+					return 2;
 				}
 				*argOut_0 = list[index].FromObjInstance().ToPointer();
-				return (int)ExchangeResult.Success;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)ExchangeResult.Failure;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)ExchangeResult.Failure;
+				return 3;
 			}
 		}
 
@@ -103,19 +103,19 @@ namespace Aspose.WrpGen.Generic
 				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= list.Length)
 				{
-					return (int)ExchangeResult.IndexError;
+					return 2;
 				}
 				list[index] = (T_)arg_0.ToObjInstance();
-				return (int)ExchangeResult.Success;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)ExchangeResult.Failure;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)ExchangeResult.Failure;
+				return 3;
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace Aspose.WrpGen.Generic
 				var listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (T_array)listHandle.Target;
 
-				var src = (*srcPtr).Kind != ArgKind.Scalar
+				var src = (*srcPtr).Kind != VariantKind.Object
 					? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 					: GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
@@ -346,15 +346,15 @@ namespace Aspose.WrpGen.Generic
 
 		internal static unsafe T_array ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == ArgKind.Scalar)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (T_array)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == ArgKind.PyList)
+			if ((*arg).Kind == VariantKind.PyList)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == ArgKind.PyTuple)
+			if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

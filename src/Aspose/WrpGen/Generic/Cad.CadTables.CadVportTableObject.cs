@@ -77,15 +77,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe CadVportTableObject[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == VariantArgKind.Value)
+			if (arg->Kind == VariantKind.Object)
 			{
 				return (CadVportTableObject[])GenericMarshaler.ToObjInstance(arg->Value);
 			}
-			else if (arg->Kind == VariantArgKind.PyList)
+			else if (arg->Kind == VariantKind.PyList)
 			{
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
-			else if (arg->Kind == VariantArgKind.PySequence)
+			else if (arg->Kind == VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}

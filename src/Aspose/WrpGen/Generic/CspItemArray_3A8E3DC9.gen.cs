@@ -153,7 +153,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (Node[])target.Target;
                 // Unless the argument is marked SiApi, the handle holds a wrapper struct whose
                 // Target is the real object to compare and copy from.
-                var obj = (*srcPtr).Kind != VariantArgKind.SiApi
+                var obj = (*srcPtr).Kind != VariantKind.Object
                     ? (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : (object)GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Reference equality: the source wraps this same array, so the elements are
@@ -357,11 +357,11 @@ namespace Aspose.WrpGen.Generic
         {
             // A wrapped array is returned as the same instance, with no copy, so changes to it are
             // visible on both sides.
-            if ((*arg).Kind == VariantArgKind.SiApi)
+            if ((*arg).Kind == VariantKind.Object)
                 return (Node[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == VariantArgKind.PyList)
+            if ((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VariantArgKind.PySeq)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
             throw new System.NotImplementedException();
         }

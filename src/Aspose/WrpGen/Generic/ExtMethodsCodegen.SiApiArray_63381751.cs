@@ -193,7 +193,7 @@ namespace Aspose.WrpGen.Generic
 				Object srcObj;
 				// A source not tagged PyObj is expected to hold a handle to an ISiApiStruct
 				// wrapper, and the array is taken from its Target.
-				if(srcPtr->Kind != VariantTags.PyObj)
+				if(srcPtr->Kind != VariantKind.Object)
 				{
 					wrap = GCHandle.FromIntPtr(srcPtr->Value);
 					srcObj = ((ISiApiStruct)wrap.Target).Target;
@@ -458,15 +458,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if(arg->Kind == VariantTags.PyObj)
+			if(arg->Kind == VariantKind.Object)
 			{
 				return (Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[])GenericMarshaler.ToObjInstance(arg->Value);
 			}
-			else if(arg->Kind == VariantTags.PyList)
+			else if(arg->Kind == VariantKind.PyList)
 			{
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
-			else if(arg->Kind == VariantTags.PySeq)
+			else if(arg->Kind == VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}

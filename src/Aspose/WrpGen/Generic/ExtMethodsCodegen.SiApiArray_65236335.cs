@@ -179,7 +179,7 @@ namespace Aspose.WrpGen.Generic
 				Object srcObj;
 				// A source not tagged PyObj is read through ISiApiStruct.Target, and a PyObj
 				// source is read directly from its handle.
-				if(srcPtr->Kind != VariantTags.PyObj)
+				if(srcPtr->Kind != VariantKind.Object)
 				{
 					wrap = GCHandle.FromIntPtr(srcPtr->Value);
 					srcObj = ((ISiApiStruct)wrap.Target).Target;

@@ -47,9 +47,9 @@ namespace Aspose.WrpGen.Generic
         {
             // Obj wraps an existing .NET array, which is returned as is. List and Seq build a new
             // array. Any other kind throws.
-            if ((*arg).Kind == VarKind.Obj) return (AspectSourceFlagsInfo[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == VarKind.List) return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VarKind.Seq) return CreateArrayFromPySequence((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.Object) return (AspectSourceFlagsInfo[])GenericMarshaler.ToObjInstance((*arg).Value);
+            if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.PySequence) return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotSupportedException("Unsupported argument kind");
         }
 
@@ -91,9 +91,9 @@ namespace Aspose.WrpGen.Generic
 
         internal static unsafe CadBlockTableObject[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VarKind.Obj) return (CadBlockTableObject[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == VarKind.List) return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VarKind.Seq) return CreateArrayFromPySequence((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.Object) return (CadBlockTableObject[])GenericMarshaler.ToObjInstance((*arg).Value);
+            if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.PySequence) return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotSupportedException("Unsupported argument kind");
         }
 
@@ -262,7 +262,7 @@ namespace Aspose.WrpGen.Generic
                 // A source that is not a plain object arrives wrapped in an ISiApiStruct, and the
                 // array or enumerable sits in its Target. Only VarKind.Obj carries the value
                 // directly.
-                object source = (*srcPtr).Kind != VarKind.Obj
+                object source = (*srcPtr).Kind != VariantKind.Object
                     ? ((ISiApiStruct)sourceHandle.Target).Target
                     : sourceHandle.Target;
 
@@ -440,9 +440,9 @@ namespace Aspose.WrpGen.Generic
 
         internal static unsafe EnumOrthograthicItems[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VarKind.Obj) return (EnumOrthograthicItems[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == VarKind.List) return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VarKind.Seq) return CreateArrayFromPySequence((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.Object) return (EnumOrthograthicItems[])GenericMarshaler.ToObjInstance((*arg).Value);
+            if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+            if ((*arg).Kind == VariantKind.PySequence) return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotSupportedException("Unsupported argument kind");
         }
 

@@ -473,7 +473,7 @@ namespace Aspose.WrpGen.Generic
                     (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer>) (handle.Target);
                 // A managed argument is the handle target itself. Any other kind is unwrapped
                 // through ISiApiStruct.Target.
-                object arg = ((srcPtr->Kind == VariantArgKind.Managed) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target);
+                object arg = ((srcPtr->Kind == VariantKind.Object) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target);
                 // Concatenating a list to itself is done as a repeat by 2, because enumerating the
                 // list while adding to it would make the List enumerator throw.
                 if (object.ReferenceEquals(list, arg))
@@ -544,7 +544,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer> list =
                     (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer>) (handle.Target);
-                object arg = ((srcPtr->Kind == VariantArgKind.Managed) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target);
+                object arg = ((srcPtr->Kind == VariantKind.Object) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target);
                 // When the source is the list itself, the result is the list in slice order. A
                 // negative step means reversed order, and otherwise the items keep their places.
                 if (object.ReferenceEquals(list, arg))
@@ -792,15 +792,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgKind.Managed)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer>) (GenericMarshaler.ToObjInstance(arg->Value));
             }
-            else if (arg->Kind == VariantArgKind.PyList)
+            else if (arg->Kind == VariantKind.PyList)
             {
                 return HlpList_C486A0D6.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == VariantArgKind.PySequence)
+            else if (arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_C486A0D6.CreateListFromPySequence(arg->Value, origin);
             }

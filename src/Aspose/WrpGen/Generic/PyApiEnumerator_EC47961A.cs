@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                 MoveNextResult returnValue = (MoveNextResult)MoveNextField.Value.Invoke(objId, &onativeBody, &valNative);
                 // On any result other than NoExceptions, valNative is never read and the caller
                 // gets null.
-                if (returnValue != MoveNextResult.NoExceptions)
+                if (returnValue != MoveNextResult.HasItem)
                 {
                     value = null;
                     return returnValue;

@@ -37,7 +37,7 @@ namespace Aspose.WrpGen.Generic
                 MoveNextResult returnValue = (MoveNextResult)MoveNextField.Value.Invoke(objId, &onativeBody, &valNative);
                 // valNative is left unread unless the call reported NoExceptions. Otherwise the
                 // out value is null.
-                if (returnValue != MoveNextResult.NoExceptions)
+                if (returnValue != MoveNextResult.HasItem)
                 {
                     value = null;
                     return returnValue;

@@ -36,7 +36,7 @@ namespace Aspose.WrpGen.Generic
                 VariantArg valNative;
                 MoveNextResult returnValue = (MoveNextResult)MoveNextField.Value.Invoke(objId, &onativeBody, &valNative);
                 // On a non-success result the array is null and the variant is not converted.
-                if (returnValue != MoveNextResult.NoExceptions)
+                if (returnValue != MoveNextResult.HasItem)
                 {
                     value = null;
                     return returnValue;

@@ -37,7 +37,7 @@ namespace Aspose.WrpGen.Generic
                 MoveNextResult returnValue = (MoveNextResult)MoveNextField.Value.Invoke(objId, &onativeBody, &valNative);
                 // valNative is only meaningful after NoExceptions. Other results give a null
                 // value.
-                if (returnValue != MoveNextResult.NoExceptions)
+                if (returnValue != MoveNextResult.HasItem)
                 {
                     value = null;
                     return returnValue;

@@ -35,7 +35,7 @@ namespace Aspose.WrpGen.Generic
                 // defined 0.
                 float valNative = default(float);
                 MoveNextResult returnValue = (MoveNextResult)MoveNextField.Value.Invoke(objId, &onativeBody, &valNative);
-                if (returnValue != MoveNextResult.NoExceptions)
+                if (returnValue != MoveNextResult.HasItem)
                 {
                     // A failed step yields 0, which callers cannot tell apart from a real 0
                     // without checking the result.

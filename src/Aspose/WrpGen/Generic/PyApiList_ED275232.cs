@@ -33,7 +33,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // A struct may arrive wrapped in SiApiStruct or boxed directly; Kind selects which
                 // cast applies, and the wrong one would throw.
-                value = argOut_0.Kind == VariantKind.SiteApiStructValue
+                value = argOut_0.Kind == VariantKind.SiApiStruct
                     ? ((SiApiStruct<Color>)GCHandle.FromIntPtr((IntPtr)argOut_0.Value).Target).Value
                     : (Color)GCHandle.FromIntPtr((IntPtr)argOut_0.Value).Target;
                 

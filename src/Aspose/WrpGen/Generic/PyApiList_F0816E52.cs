@@ -19,7 +19,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // Boxed value types arrive wrapped in SiApiStruct and are unwrapped; otherwise the
                 // handle target is cast directly.
-                value = valueArg.Kind == PyVarKind.kValueTypeWrapped ? (((PyGC.WrpValueTypes.SiApiStruct<U3dAuthorFaceUpdate>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(valueArg.Value)).Target)).Value : (U3dAuthorFaceUpdate)(System.Runtime.InteropServices.GCHandle.FromIntPtr(valueArg.Value)).Target;
+                value = valueArg.Kind == VariantKind.SiApiStruct ? (((PyGC.WrpValueTypes.SiApiStruct<U3dAuthorFaceUpdate>)(System.Runtime.InteropServices.GCHandle.FromIntPtr(valueArg.Value)).Target)).Value : (U3dAuthorFaceUpdate)(System.Runtime.InteropServices.GCHandle.FromIntPtr(valueArg.Value)).Target;
                 return res;
             }
 

@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // Kind tells an SiApiStruct wrapper apart from a directly boxed Vector3F; casting
                 // the wrong form would throw.
-                value = argOut_0.Kind == VariantKind.SiteApiStructValue
+                value = argOut_0.Kind == VariantKind.SiApiStruct
                     ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr((IntPtr)argOut_0.Value).Target).Value
                     : (Vector3F)GCHandle.FromIntPtr((IntPtr)argOut_0.Value).Target;
                 

@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
                 if (r == 0) {
 // A Struct kind means the value arrives boxed in an SiApiStruct wrapper and must be unwrapped; any
 // other kind is the JsonContent itself.
-if( argOut_0_0.Kind == VariantKind.Struct )
+if( argOut_0_0.Kind == VariantKind.SiApiStruct )
                     value = ((SiApiStruct<JsonContent>)GCHandle.FromIntPtr(argOut_0_0.Value).Target).Value;
 else
                     value = (JsonContent)GCHandle.FromIntPtr(argOut_0_0.Value).Target;

@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					// The handle target is either a boxed Color or a SiApiStruct wrapper around
 					// one, chosen by Kind.
-					value = value_0.Kind == PyValueKind.SiApiStruct ? ((SiApiStruct<Color>)GCHandle.FromIntPtr(value_0.Value).Target).Value : (Color)GCHandle.FromIntPtr(value_0.Value).Target;
+					value = value_0.Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Color>)GCHandle.FromIntPtr(value_0.Value).Target).Value : (Color)GCHandle.FromIntPtr(value_0.Value).Target;
 				}
 				else
 				{

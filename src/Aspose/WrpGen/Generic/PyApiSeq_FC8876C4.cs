@@ -34,7 +34,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					// The handle target is either a boxed Vector3F or a SiApiStruct wrapper around
 					// one, chosen by Kind.
-					value = value_0.Kind == PyValueKind.SiApiStruct ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(value_0.Value).Target).Value : (Vector3F)GCHandle.FromIntPtr(value_0.Value).Target;
+					value = value_0.Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(value_0.Value).Target).Value : (Vector3F)GCHandle.FromIntPtr(value_0.Value).Target;
 				}
 				else
 				{

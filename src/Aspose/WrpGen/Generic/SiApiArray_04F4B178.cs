@@ -141,7 +141,7 @@ namespace Aspose.WrpGen.Generic
         ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
         // Any kind other than Handle is taken to be a struct wrapper, and the array or sequence it
         // holds is unwrapped before the comparison and enumeration below.
-        object src = srcPtr->Kind != ArgumentKind.Handle
+        object src = srcPtr->Kind != VariantKind.Object
           ? ((ISiApiStruct)GCHandle.FromIntPtr (srcPtr->Value).Target).Target
           : GCHandle.FromIntPtr (srcPtr->Value).Target;
         // When the source is this same array, the slice bounds are not used: a negative step
@@ -320,11 +320,11 @@ namespace Aspose.WrpGen.Generic
     {
       // Only host-side lists and tuples are copied into a new array; a Handle is returned as the
       // existing array itself.
-      if (arg->Kind == ArgumentKind.Handle)
+      if (arg->Kind == VariantKind.Object)
         return (ElementArray)GenericMarshaler.ToObjInstance (arg->Value);
-      if (arg->Kind == ArgumentKind.ListOfObjects)
+      if (arg->Kind == VariantKind.PyList)
         return CreateArrayFromPyList (arg->Value, origin);
-      if (arg->Kind == ArgumentKind.TupleOfObjects)
+      if (arg->Kind == VariantKind.PySequence)
         return CreateArrayFromPySequence (arg->Value, origin);
       throw new NotSupportedException ();
     }

@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
                 object src;
                 // A non-object variant holds a handle to an ISiApiStruct wrapper, so the real
                 // source sits one level deeper.
-                if (srcPtr->Kind != VarValueKind.IObject)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     var srcHandle = GCHandle.FromIntPtr(srcPtr->Value);
                     src = ((ISiApiStruct)srcHandle.Target).Target;
@@ -441,11 +441,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch (arg->Kind)
             {
-                case VarValueKind.IObject:
+                case VariantKind.Object:
                     return (TiffSampleFormats[])GenericMarshaler.ToObjInstance(arg->Value);
-                case VarValueKind.UCollList:
+                case VariantKind.PyList:
                     return CreateArrayFromPyList(arg->Value, origin);
-                case VarValueKind.UCollSeq:
+                case VariantKind.PySequence:
                     return CreateArrayFromPySequence(arg->Value, origin);
             }
 

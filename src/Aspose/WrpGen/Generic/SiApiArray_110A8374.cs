@@ -178,7 +178,7 @@ namespace Aspose.WrpGen.Generic
                 object src;
                 // A non-object variant wraps its value in an ISiApiStruct holder, so it is
                 // unwrapped first.
-                if (srcPtr->Kind != VarValueKind.IObject)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     var srcHandle = GCHandle.FromIntPtr(srcPtr->Value);
                     src = ((ISiApiStruct)srcHandle.Target).Target;
@@ -428,11 +428,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch (arg->Kind)
             {
-                case VarValueKind.IObject:
+                case VariantKind.Object:
                     return (UInt32[])GenericMarshaler.ToObjInstance(arg->Value);
-                case VarValueKind.UCollList:
+                case VariantKind.PyList:
                     return CreateArrayFromPyList(arg->Value, origin);
-                case VarValueKind.UCollSeq:
+                case VariantKind.PySequence:
                     return CreateArrayFromPySequence(arg->Value, origin);
             }
 

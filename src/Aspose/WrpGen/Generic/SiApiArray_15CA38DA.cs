@@ -61,11 +61,11 @@ public static class SiApiArray_15CA38DA
     {
         switch (arg->Kind)
         {
-        case global::Aspose.WrpGen.Interop.VariantKind.ManagedObject:
+        case global::Aspose.WrpGen.Interop.VariantKind.Object:
             return (global::Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject[])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
-        case global::Aspose.WrpGen.Interop.VariantKind.PyListObject:
+        case global::Aspose.WrpGen.Interop.VariantKind.PyList:
             return CreateArrayFromPyList(arg->Value, origin);
-        case global::Aspose.WrpGen.Interop.VariantKind.PySequenceObject:
+        case global::Aspose.WrpGen.Interop.VariantKind.PySequence:
             return CreateArrayFromPySequence(arg->Value, origin);
         }
         throw new global::System.NotImplementedException();

@@ -159,7 +159,7 @@ public static class SiApiArray_17754122
             // below.
             var sourceObject = (*srcPtr).Kind switch 
             {
-                global::Aspose.WrpGen.Interop.VariantKind.ManagedObject => global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target,
+                global::Aspose.WrpGen.Interop.VariantKind.Object => global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target,
                 _ => ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct?)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target)!.Target,
             };
             // When the target is its own source, the copy loop would read slots it has already
@@ -407,11 +407,11 @@ public static class SiApiArray_17754122
     {
         switch (arg->Kind)
         {
-        case global::Aspose.WrpGen.Interop.VariantKind.ManagedObject:
+        case global::Aspose.WrpGen.Interop.VariantKind.Object:
             return (global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
-        case global::Aspose.WrpGen.Interop.VariantKind.PyListObject:
+        case global::Aspose.WrpGen.Interop.VariantKind.PyList:
             return CreateArrayFromPyList(arg->Value, origin);
-        case global::Aspose.WrpGen.Interop.VariantKind.PySequenceObject:
+        case global::Aspose.WrpGen.Interop.VariantKind.PySequence:
             return CreateArrayFromPySequence(arg->Value, origin);
         }
         throw new global::System.NotImplementedException();

@@ -51,11 +51,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch (arg->Kind)
             {
-                case VariantArgKind.Prt:
+                case VariantKind.Object:
                     return (CAD.Point[])GenericMarshaler.ToObjInstance(arg->Value);
-                case VariantArgKind.List:
+                case VariantKind.PyList:
                     return CreateArrayFromPyList(arg->Value, origin);
-                case VariantArgKind.Tuple:
+                case VariantKind.PySequence:
                     return CreateArrayFromPySequence(arg->Value, origin);
                 default:
                     throw new NotImplementedException();

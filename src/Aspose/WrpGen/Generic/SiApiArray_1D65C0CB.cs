@@ -118,7 +118,7 @@ namespace Aspose.WrpGen.Generic
                 CAD.FileFormats.Cgm.Classes.CgmColor[] obj = (CAD.FileFormats.Cgm.Classes.CgmColor[])handle.Target;
                 object src;
                 switch (srcPtr->Kind) {
-                    case VariantArgKind.Prt:
+                    case VariantKind.Object:
                         // A Prt source holds the array itself, while any other kind holds a
                         // wrapper whose Target is the underlying collection.
                         handle = GCHandle.FromIntPtr(srcPtr->Value);
@@ -303,11 +303,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch (arg->Kind)
             {
-                case VariantArgKind.Prt:
+                case VariantKind.Object:
                     return (CAD.FileFormats.Cgm.Classes.CgmColor[])GenericMarshaler.ToObjInstance(arg->Value);
-                case VariantArgKind.List:
+                case VariantKind.PyList:
                     return CreateArrayFromPyList(arg->Value, origin);
-                case VariantArgKind.Tuple:
+                case VariantKind.PySequence:
                     return CreateArrayFromPySequence(arg->Value, origin);
                 default:
                     // Any other argument kind is not supported and throws.

@@ -156,7 +156,7 @@ namespace Aspose.WrpGen.Generic {
 				object src = src = null;
 				// A source not marked as a plain object instance arrives wrapped, and the array or
 				// sequence is taken from the wrapper's Target.
-				if ( srcPtr->Kind != VariantKind.PyObjInstance ) {
+				if ( srcPtr->Kind != VariantKind.Object ) {
 					var srcHandle = GCHandle.FromIntPtr(srcPtr->Value);
 					src = ((ISiApiStruct)srcHandle.Target).Target;
 				} else {
@@ -344,7 +344,7 @@ namespace Aspose.WrpGen.Generic {
 		static unsafe internal SF.ProfileBridge[] ToProtoArray(VariantArg *arg, PyExceptionOrigin origin)
 		{
 			switch( (*arg).Kind ) {
-			case VariantKind.PyObjInstance: return (SF.ProfileBridge[])GenericMarshaler.ToObjInstance((*arg).Value);
+			case VariantKind.Object: return (SF.ProfileBridge[])GenericMarshaler.ToObjInstance((*arg).Value);
 			case VariantKind.PyList: return CreateArrayFromPyList((*arg).Value, origin);
 			case VariantKind.PySequence: return CreateArrayFromPySequence((*arg).Value, origin);
 			default: break;

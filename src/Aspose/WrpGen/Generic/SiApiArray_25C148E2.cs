@@ -128,7 +128,7 @@ namespace Aspose.WrpGen.Generic
                 
                 // Any kind other than NotNull carries a handle to a struct wrapper, so the array
                 // or sequence is read from its Target.
-                if (srcPtr->Kind != VariantKind.NotNull)
+                if (srcPtr->Kind != VariantKind.Object)
                     src = ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 else
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target;
@@ -322,7 +322,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantKind.NotNull)
+            if (arg->Kind == VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect[])GenericMarshaler.ToObjInstance(arg->Value);
             
             if (arg->Kind == VariantKind.PyList)

@@ -130,7 +130,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Non-Object kinds are unwrapped through ISiApiStruct.Target to get the actual
                 // source object.
-                object obj = (src.Kind != VarKind.Object) ?
+                object obj = (src.Kind != VariantKind.Object) ?
                     ((ISiApiStruct)GCHandle.FromIntPtr(src.Value).Target).Target :
                     GCHandle.FromIntPtr(src.Value).Target;
 

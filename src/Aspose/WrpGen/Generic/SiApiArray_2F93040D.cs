@@ -141,7 +141,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Any source kind other than Object is expected to hold an ISiApiStruct wrapper,
                 // and the real value is its Target.
-                object obj = (src.Kind != VarKind.Object) ?
+                object obj = (src.Kind != VariantKind.Object) ?
                     ((ISiApiStruct)GCHandle.FromIntPtr(src.Value).Target).Target :
                     GCHandle.FromIntPtr(src.Value).Target;
 
@@ -312,11 +312,11 @@ namespace Aspose.WrpGen.Generic
         /// produce a fresh copy. Any other kind is not supported.
         /// </summary>
         internal unsafe static TiffSRational[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-            if (arg->Kind == VarKind.Object)
+            if (arg->Kind == VariantKind.Object)
                 return (TiffSRational[])GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == VarKind.List)
+            if (arg->Kind == VariantKind.PyList)
                 return CreateArrayFromPyList(arg->Value, origin);
-            else if (arg->Kind == VarKind.Sequence) // object satisfying the Sequence protocol including List
+            else if (arg->Kind == VariantKind.PySequence) // object satisfying the Sequence protocol including List
                 return CreateArrayFromPySequence(arg->Value, origin);
             throw new NotSupportedException();
         }

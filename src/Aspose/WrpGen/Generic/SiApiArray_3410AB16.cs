@@ -21,11 +21,11 @@ namespace Aspose.WrpGen.Generic {
 				return list.Length;
 			}
 			catch (PyInterruptContextException) {
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 			catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 		}
 
@@ -39,18 +39,18 @@ namespace Aspose.WrpGen.Generic {
 				Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] list = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[])handle.Target;
 				Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon val = ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon)GenericMarshaler.ToObjInstance(arg_0));
 				for (int i = 0; i < list.Length; ++i) {
-					if (EqualityComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon>.Default.Equals(list[i], val)) { return PyConst.PY_SSIZE_T_ONE; }
+					if (EqualityComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon>.Default.Equals(list[i], val)) { return 1; }
 				}
 			}
 			catch (PyInterruptContextException) {
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 			catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 			// Reached only when the loop finds no match, including an empty array.
-			return PyConst.PY_SSIZE_T_ZERO;
+			return 0;
 		}
 
 		public static unsafe int SqGetItem(IntPtr listPtr, int index, void** argOut_0) {
@@ -138,7 +138,7 @@ namespace Aspose.WrpGen.Generic {
 				object srcObj;
 				// Any kind other than Instance is taken to be a wrapped value whose handle target
 				// exposes the real object through Target.
-				if (srcPtr->Kind != VarKind.Instance) {
+				if (srcPtr->Kind != VariantKind.Object) {
 					handle = GCHandle.FromIntPtr(srcPtr->Value);
 					srcObj = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
 				} else {
@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic {
 				Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] list = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[])handle.Target;
 				// Only a reverse flag exactly equal to one selects the descending comparer; any
 				// other value sorts ascending with the default comparer.
-				if (reverse == PyConst.PY_SSIZE_T_ONE) {
+				if (reverse == 1) {
 					Array.Sort(list, btp_mHiToLoSort);
 				} else {
 					Array.Sort(list);
@@ -243,7 +243,7 @@ namespace Aspose.WrpGen.Generic {
 				}
 				// When no end was given, the search runs to the end of the array regardless of the
 				// end value passed in.
-				if (hasEnd == PyConst.PY_SSIZE_T_ZERO) {
+				if (hasEnd == 0) {
 					end = list.Length;
 				}
 				// An end still negative after adding the length is not clamped; it falls through
@@ -262,11 +262,11 @@ namespace Aspose.WrpGen.Generic {
 				}
 			}
 			catch (PyInterruptContextException) {
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 			catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 		}
 
@@ -280,28 +280,28 @@ namespace Aspose.WrpGen.Generic {
 				Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon val = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon)GenericMarshaler.ToObjInstance(arg_0);
 				int count = 0;
 				for (int i = 0; i < list.Length; ++i) {
-					if (EqualityComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon>.Default.Equals(list[i], val)) { count += PyConst.PY_SSIZE_T_ONE; }
+					if (EqualityComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon>.Default.Equals(list[i], val)) { count += 1; }
 				}
 				return count;
 			}
 			catch (PyInterruptContextException) {
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 			catch (Exception e) {
 				ExchangeHost.ReportException(e);
-				return PyConst.PY_SSIZE_T_MINUS_ONE;
+				return -1;
 			}
 		}
 
 		// Helper Functions
 		internal static Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin) {
 			int length = PyApiUcol.SequenceLength.Value(obj);
-			if (length < PyConst.PY_SSIZE_T_ZERO) {
+			if (length < 0) {
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
 			Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] list = new Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[length];
 			for (int i = 0; i < length; ++i) {
-				if (PyApiSeq_3410AB16.GetItem(obj, i, out Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon item) < PyConst.PY_SSIZE_T_ZERO) {
+				if (PyApiSeq_3410AB16.GetItem(obj, i, out Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon item) < 0) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				list[i] = item;
@@ -313,12 +313,12 @@ namespace Aspose.WrpGen.Generic {
 		/// </summary>
 		internal static Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin) {
 			int length = PyApiUcol.ListLength.Value(obj);
-			if (length < PyConst.PY_SSIZE_T_ZERO) {
+			if (length < 0) {
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
 			Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] list = new Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[length];
 			for (int i = 0; i < length; ++i) {
-				if (PyApiList_3410AB16.GetItem(obj, i, out Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon item) < PyConst.PY_SSIZE_T_ZERO) {
+				if (PyApiList_3410AB16.GetItem(obj, i, out Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon item) < 0) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				list[i] = item;
@@ -330,11 +330,11 @@ namespace Aspose.WrpGen.Generic {
 		/// are copied into a new array.
 		/// </summary>
 		internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-			if (arg->Kind == VarKind.Instance) {
+			if (arg->Kind == VariantKind.Object) {
 				return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[])GenericMarshaler.ToObjInstance(arg->Value);
-			} else if (arg->Kind == VarKind.List) {
+			} else if (arg->Kind == VariantKind.PyList) {
 				return CreateArrayFromPyList(arg->Value, origin);
-			} else if (arg->Kind == VarKind.Protocol) {
+			} else if (arg->Kind == VariantKind.PySequence) {
 				return CreateArrayFromPySequence(arg->Value, origin);
 			} else {
 				throw new ArgumentOutOfRangeException(nameof(arg));
@@ -391,7 +391,7 @@ namespace Aspose.WrpGen.Generic {
 		}
 
 		public static int btp_IsAssignable(IntPtr arg_0) {
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] ? PyConst.PY_SSIZE_T_ONE : PyConst.PY_SSIZE_T_ZERO);
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.ProfileCommon[] ? 1 : 0);
 		}
 
 		/// <summary>

@@ -155,7 +155,7 @@ namespace Aspose.WrpGen.Generic
                 Object src;
                 // A Kind other than None means the handle holds a struct wrapper, so the real
                 // source object is the wrapper's Target, not the handle target itself.
-                if ((*srcPtr).Kind != VarKind.None)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     GCHandle valUArr007Hn = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((PyGC.WrpValueTypes.ISiApiStruct)valUArr007Hn.Target).Target;
@@ -343,11 +343,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static DwfMetadata[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VarKind.None)
+            if ((*arg).Kind == VariantKind.Object)
                 return (DwfMetadata[])GenericMarshaler.ToObjInstance((*arg).Value);
-            else if ((*arg).Kind == VarKind.List)
+            else if ((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
-            else if ((*arg).Kind == VarKind.Sequence)
+            else if ((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
             // Any other argument kind is not supported.
             throw new NotImplementedException();

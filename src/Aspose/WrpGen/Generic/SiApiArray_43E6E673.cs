@@ -143,7 +143,7 @@ namespace Aspose.WrpGen.Generic
                 Object src;
                 // A non-None Kind means the source is wrapped in a struct holder whose Target
                 // holds the real object.
-                if ((*srcPtr).Kind != VarKind.None)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     GCHandle valUArr007Hn = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((PyGC.WrpValueTypes.ISiApiStruct)valUArr007Hn.Target).Target;

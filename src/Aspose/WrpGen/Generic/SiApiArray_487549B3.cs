@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
 	        object src;
 	        // Any kind other than FromObj holds a handle to a struct wrapper, so the array is
 	        // taken from its Target rather than from the handle itself.
-	        if (srcPtr->Kind != VariantArgKind.FromObj)
+	        if (srcPtr->Kind != VariantKind.Object)
 	        {
 	            var gch1 = GCHandle.FromIntPtr(srcPtr->Value);
 	            src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch1.Target).Target;
@@ -414,11 +414,11 @@ namespace Aspose.WrpGen.Generic
     {
         switch (arg->Kind)
         {
-            case VariantArgKind.FromObj:
+            case VariantKind.Object:
                 return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Render[])GenericMarshaler.ToObjInstance(arg->Value);
-            case VariantArgKind.FromList:
+            case VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case VariantArgKind.FromTuple:
+            case VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
         }
         throw new NotImplementedException();

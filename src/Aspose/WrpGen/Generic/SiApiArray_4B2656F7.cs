@@ -182,7 +182,7 @@ namespace Aspose.WrpGen.Generic
                 var  _this = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode[])listHandle.Target;
                 
                 var valuesHandle = GCHandle.FromIntPtr(srcPtr->Value);
-                object values = srcPtr->Kind != TypeRelevance.Native 
+                object values = srcPtr->Kind != VariantKind.Object 
                     ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct) valuesHandle.Target!).Target! 
                     : valuesHandle.Target!;
                 
@@ -443,15 +443,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == TypeRelevance.Native)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode[]) GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == TypeRelevance.PyList)
+            if (arg->Kind == VariantKind.PyList)
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == TypeRelevance.PySeq)
+            if (arg->Kind == VariantKind.PySequence)
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }

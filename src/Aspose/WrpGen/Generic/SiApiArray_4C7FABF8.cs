@@ -159,7 +159,7 @@ namespace Aspose.WrpGen.Generic
 				var list = ((Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode[])handle.Target);
 				// The source is unwrapped differently by kind: API object instances hold the value
 				// directly, other kinds hold a struct wrapper whose Target is the value.
-				object object08 = (srcPtr)->Kind != VarKind.Vk_ApiObjInstance
+				object object08 = (srcPtr)->Kind != VariantKind.Object
 					? ((ISiApiStruct)GCHandle.FromIntPtr((srcPtr)->Value).Target).Target
 					: GCHandle.FromIntPtr((srcPtr)->Value).Target;
 				// Assigning an array to a slice of itself is handled apart so elements are not
@@ -427,17 +427,17 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Host lists and generic sequences are copied into a new array, while an API object
 			// instance is returned as the same array, so writes through it reach the original.
-			if (arg->Kind == VarKind.Vk_ApiObjInstance)
+			if (arg->Kind == VariantKind.Object)
 			{
 				return (Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode[])GenericMarshaler.ToObjInstance(arg->Value);
 			}
 
-			if (arg->Kind == VarKind.Vk_PyList)
+			if (arg->Kind == VariantKind.PyList)
 			{
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
 
-			if (arg->Kind == VarKind.Vk_PySequence)
+			if (arg->Kind == VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}

@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
                 object srcTarget;
                 // A non-object variant holds a struct wrapper, so the array or sequence is read
                 // from its Target. An object variant is used directly.
-                if ((*srcPtr).Kind != ConstVariantKind.Obj)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcTarget = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
@@ -419,11 +419,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueHint[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == ConstVariantKind.Obj)
+            if ((*arg).Kind == VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueHint[])GenericMarshaler.ToObjInstance((*arg).Value);
-            else if ((*arg).Kind == ConstVariantKind.PyList)
+            else if ((*arg).Kind == VariantKind.PyList)
                 return VarPtrs.CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == ConstVariantKind.PySequence)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return VarPtrs.CreateArrayFromPySequence((*arg).Value, origin);
             else
                 throw new NotSupportedException();

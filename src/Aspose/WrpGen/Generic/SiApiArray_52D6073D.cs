@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A source whose Kind is the default value is a direct handle; any other kind is a
                 // struct wrapper whose inner Target holds the value.
-                object miSrc = (srcPtr->Kind == default(VariantArg.ArgKind))
+                object miSrc = (srcPtr->Kind == VariantKind.Object)
                              ? GCHandle.FromIntPtr(srcPtr->Value).Target
                              : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 

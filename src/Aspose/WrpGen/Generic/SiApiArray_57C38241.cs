@@ -133,7 +133,7 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var list = (Source[])GCHandle.FromIntPtr(listPtr).Target;
 				var src = 
-					(*srcPtr).Kind != (int)ArgTypes.Np
+					(*srcPtr).Kind != (int)VariantKind.Object
 						? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 						: GCHandle.FromIntPtr((*srcPtr).Value).Target;
 				// When the source is this same array, walking it while writing would read values
@@ -308,13 +308,13 @@ namespace Aspose.WrpGen.Generic
 		/// are copied into a new array, and every other kind is rejected.
 		/// </summary>
 		internal static unsafe Source[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-			if ((*arg).Kind == (int)ArgTypes.Np) {
+			if ((*arg).Kind == (int)VariantKind.Object) {
 				return (Source[])GenericMarshaler.ToObjInstance((*arg).Value);
 			} 
-			if ((*arg).Kind == (int)ArgTypes.PyList) {
+			if ((*arg).Kind == (int)VariantKind.PyList) {
 				return CreateArrayFromPyList((*arg).Value, origin);
 			} 
-			if ((*arg).Kind == (int)ArgTypes.PySequence) {
+			if ((*arg).Kind == (int)VariantKind.PySequence) {
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}
 			throw new NotSupportedException();

@@ -151,7 +151,7 @@ namespace Aspose.WrpGen.Generic
                 PltPlotObject[] dest = (PltPlotObject[])(System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
                 // A source whose Kind is not Object is held as an ISiApiStruct wrapper; its Target
                 // is the actual value, so both forms compare and enumerate the same way below.
-                System.Object src = (*srcPtr).Kind != VariantArgType.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                System.Object src = (*srcPtr).Kind != VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning an array to a slice of itself is handled before enumeration, since
                 // reading from the same array while writing into it would see already overwritten
                 // items.
@@ -352,11 +352,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch ((*arg).Kind)
             {
-                case VariantArgType.Object:
+                case VariantKind.Object:
                     return (PltPlotObject[])(GenericMarshaler.ToObjInstance((*arg).Value));
-                case VariantArgType.PyList:
+                case VariantKind.PyList:
                     return CreateArrayFromPyList((*arg).Value, origin);
-                case VariantArgType.PySequence:
+                case VariantKind.PySequence:
                     return CreateArrayFromPySequence((*arg).Value, origin);
                 default:
                     throw new NotSupportedException();

@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
                 Object rhs;
                 // A source that is not a HostHandle is expected to wrap an ISiApiStruct, and the
                 // array is taken from its Target.
-                if ((*srcPtr).Kind != VariantKind.HostHandle)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     rhs = ((ISiApiStruct)handle.Target).Target;
@@ -404,11 +404,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static EnumPerspectiveItems[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if((*arg).Kind == VariantKind.HostHandle)
+            if((*arg).Kind == VariantKind.Object)
                 return (EnumPerspectiveItems[])GenericMarshaler.ToObjInstance((*arg).Value);
-            else if((*arg).Kind == VariantKind.PyObject)
+            else if((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
-            else if((*arg).Kind == VariantKind.PyObjEx)
+            else if((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
             else
                 throw new NotImplementedException();

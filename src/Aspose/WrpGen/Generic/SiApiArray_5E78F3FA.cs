@@ -164,7 +164,7 @@ namespace Aspose.WrpGen.Generic
                 object srcObj;
                 // A source of any kind other than WrpAny is held through an ISiApiStruct wrapper,
                 // whose Target is the object to copy from.
-                if ((*srcPtr).Kind != VariantKind.WrpAny) 
+                if ((*srcPtr).Kind != VariantKind.Object) 
                 {
                     handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
@@ -400,11 +400,11 @@ namespace Aspose.WrpGen.Generic
         {
             // A WrpAny value is already a managed array and is returned as is, not copied; lists
             // and sequences always build a new array.
-            if ((*arg).Kind == VariantKind.WrpAny)
+            if ((*arg).Kind == VariantKind.Object)
                 return (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.PathFigure[])GenericMarshaler.ToObjInstance((*arg).Value);
             if ((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VariantKind.PySeq)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
             // Only wrapped arrays, Python lists and Python sequences are accepted.
             throw new global::System.NotImplementedException();

@@ -54,7 +54,7 @@ public static class SiApiArray_6306C149
 			var list = (U3dLine[])GCHandle.FromIntPtr(listPtr).Target;
 			// A value-type wrapper is unboxed to the inner U3dLine; any other handle is cast
 			// directly, and an invalid cast is reported to the host.
-			var obj = (*arg).Kind == VariantArg.IsWrpValueType
+			var obj = (*arg).Kind == VariantKind.SiApiStruct
 				? ((SiApiStruct<U3dLine>)GCHandle.FromIntPtr((*arg).Value).Target).Value
 				: (U3dLine)GCHandle.FromIntPtr((*arg).Value).Target;
 			for (var i = 0; i < list.Length; ++i)
@@ -147,7 +147,7 @@ public static class SiApiArray_6306C149
 		{
 			var list = (U3dLine[])GCHandle.FromIntPtr(listPtr).Target;
 			if (index < 0 || index >= list.Length) return 2;
-			list[index] = (*arg).Kind == VariantArg.IsWrpValueType
+			list[index] = (*arg).Kind == VariantKind.SiApiStruct
 				? ((SiApiStruct<U3dLine>)GCHandle.FromIntPtr((*arg).Value).Target).Value
 				: (U3dLine)GCHandle.FromIntPtr((*arg).Value).Target;
 			return 0;
@@ -176,7 +176,7 @@ public static class SiApiArray_6306C149
 		try
 		{
 			var list = (U3dLine[])GCHandle.FromIntPtr(listPtr).Target;
-			list[index] = (*arg).Kind == VariantArg.IsWrpValueType
+			list[index] = (*arg).Kind == VariantKind.SiApiStruct
 				? ((SiApiStruct<U3dLine>)GCHandle.FromIntPtr((*arg).Value).Target).Value
 				: (U3dLine)GCHandle.FromIntPtr((*arg).Value).Target;
 		}
@@ -203,7 +203,7 @@ public static class SiApiArray_6306C149
 		{
 			var src = GCHandle.FromIntPtr(listPtr);
 			var dest = (U3dLine[])src.Target;
-			object sqSrc = (*srcPtr).Kind != VariantArg.IsObjectInstanceHandle
+			object sqSrc = (*srcPtr).Kind != VariantKind.Object
 				? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 				: GCHandle.FromIntPtr((*srcPtr).Value).Target;
 			// Assigning the array to itself as a slice: a negative step reverses it in place, and
@@ -341,7 +341,7 @@ public static class SiApiArray_6306C149
 
 			if (start < end)
 			{
-				var obj = (*arg).Kind == VariantArg.IsWrpValueType
+				var obj = (*arg).Kind == VariantKind.SiApiStruct
 					? ((SiApiStruct<U3dLine>)GCHandle.FromIntPtr((*arg).Value).Target).Value
 					: (U3dLine)GCHandle.FromIntPtr((*arg).Value).Target;
 				// Searches the range start to end, excluding end. It returns -1 when the value is
@@ -376,7 +376,7 @@ public static class SiApiArray_6306C149
 		try
 		{
 			var list = (U3dLine[])GCHandle.FromIntPtr(listPtr).Target;
-			var obj = (*arg).Kind == VariantArg.IsWrpValueType
+			var obj = (*arg).Kind == VariantKind.SiApiStruct
 				? ((SiApiStruct<U3dLine>)GCHandle.FromIntPtr((*arg).Value).Target).Value
 				: (U3dLine)GCHandle.FromIntPtr((*arg).Value).Target;
 			var result = 0;
@@ -440,9 +440,9 @@ public static class SiApiArray_6306C149
 	/// </summary>
 	internal static unsafe U3dLine[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 	{
-		if ((*arg).Kind == VariantArg.IsObjectInstanceHandle) return (U3dLine[])ToObjInstance((*arg).Value);
-		if ((*arg).Kind == VariantArg.IsListHandle) return CreateArrayFromPyList((*arg).Value, origin);
-		if ((*arg).Kind == VariantArg.IsTupleHandle) return CreateArrayFromPySequence((*arg).Value, origin);
+		if ((*arg).Kind == VariantKind.Object) return (U3dLine[])ToObjInstance((*arg).Value);
+		if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+		if ((*arg).Kind == VariantKind.PySequence) return CreateArrayFromPySequence((*arg).Value, origin);
 		throw new NotImplementedException();
 	}
 

@@ -380,15 +380,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static DwfWhipLogicalPoint[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (int)PyVarKind.None)
+            if ((*arg).Kind == (int)VariantKind.Object)
             {
                 return (DwfWhipLogicalPoint[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)PyVarKind.List)
+            if ((*arg).Kind == (int)VariantKind.PyList)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (int)PyVarKind.Tuple)
+            if ((*arg).Kind == (int)VariantKind.PySequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

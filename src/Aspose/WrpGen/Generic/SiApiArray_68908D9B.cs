@@ -125,7 +125,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					// A non-Object kind is treated as a handle to an ISiApiStruct promise whose
 					// Target holds the real value; Object kind is a handle to the value itself.
-					if (srcPtr->Kind != SiApiVarKind.Object)
+					if (srcPtr->Kind != VariantKind.Object)
 					{
 						var promise = (ISiApiStruct) ((GCHandle) srcPtr->Value).Target;
 						arg = promise.Target;
@@ -325,11 +325,11 @@ namespace Aspose.WrpGen.Generic
 		internal static unsafe global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]
 		ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == SiApiVarKind.Object)
+			if (arg->Kind == VariantKind.Object)
 				return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]) GenericMarshaler.ToObjInstance(arg->Value);
-			if (arg->Kind == SiApiVarKind.PyList)
+			if (arg->Kind == VariantKind.PyList)
 				return CreateArrayFromPyList(arg->Value, origin);
-			if (arg->Kind == SiApiVarKind.PySequence)
+			if (arg->Kind == VariantKind.PySequence)
 				return CreateArrayFromPySequence(arg->Value, origin);
 			throw new NotImplementedException();
 		}

@@ -174,7 +174,7 @@ public static unsafe class SiApiArray_840F0DA4
             var list = (TiffRational[])GCHandle.FromIntPtr(listPtr).Target;
             // A non-NotObj source is a wrapper struct, so the array it holds has to be taken from
             // its Target.
-            if ((*srcPtr).Kind != PyObjKind.NotObj)
+            if ((*srcPtr).Kind != VariantKind.Object)
             {
                 var srcSiApiStruct = (PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 var srcTarget = srcSiApiStruct.Target;
@@ -424,11 +424,11 @@ public static unsafe class SiApiArray_840F0DA4
     {
         switch ((*arg).Kind)
         {
-            case PyObjKind.NotObj:
+            case VariantKind.Object:
                 return (TiffRational[])GenericMarshaler.ToObjInstance((*arg).Value);
-            case PyObjKind.List:
+            case VariantKind.PyList:
                 return CreateArrayFromPyList((*arg).Value, origin);
-            case PyObjKind.Tuple:
+            case VariantKind.PySequence:
                 return CreateArrayFromPySequence((*arg).Value, origin);
             default:
                 throw new NotImplementedException();

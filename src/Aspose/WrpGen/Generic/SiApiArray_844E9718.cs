@@ -168,7 +168,7 @@ public static unsafe class SiApiArray_844E9718
             var list = (DgnDrawableEntityBase[])GCHandle.FromIntPtr(listPtr).Target;
             // A wrapper-struct source exposes its array through Target, while a NotObj source is
             // the handle's target itself.
-            if ((*srcPtr).Kind != PyObjKind.NotObj)
+            if ((*srcPtr).Kind != VariantKind.Object)
             {
                 var srcSiApiStruct = (PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 var srcTarget = srcSiApiStruct.Target;

@@ -151,7 +151,7 @@ namespace Aspose.WrpGen.Generic {
 
         // Anything that is not a plain instance arrives wrapped in an ISiApiStruct, and its Target
         // must be unwrapped before it can be compared or enumerated.
-        if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantArg.VarKind.Inst_Object) {
+        if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantKind.Object) {
           handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
           source = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
         } else {
@@ -357,11 +357,11 @@ namespace Aspose.WrpGen.Generic {
     /// into a fresh array. Any other argument kind throws NotImplementedException.
     /// </summary>
     internal unsafe static Aspose.CAD.FileFormats.Collada.FileParser.Elements.Parameter[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin) {
-      if (arg->Kind == Aspose.WrpGen.Interop.VariantArg.VarKind.Inst_Object)
+      if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.Object)
         return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Parameter[])Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value);
-      else if (arg->Kind == Aspose.WrpGen.Interop.VariantArg.VarKind.PyList)
+      else if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.PyList)
         return CreateArrayFromPyList(arg->Value, origin);
-      else if (arg->Kind == Aspose.WrpGen.Interop.VariantArg.VarKind.PySequence)
+      else if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.PySequence)
         return CreateArrayFromPySequence(arg->Value, origin);
       else
         throw new System.NotImplementedException();

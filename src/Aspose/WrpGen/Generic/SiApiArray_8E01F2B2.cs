@@ -143,7 +143,7 @@ namespace Aspose.WrpGen.Generic {
 
         // A source that is not an instance is unwrapped through ISiApiStruct.Target before it is
         // used.
-        if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantArg.VarKind.Inst_Object) {
+        if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantKind.Object) {
           handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value);
           source = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
         } else {

@@ -61,13 +61,13 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory.ApplicationStructureInfo[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if (((*arg).Kind == Aspose.WrpGen.Interop.ObjKind.Object)) {
+            if (((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.Object)) {
                 return ((Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory.ApplicationStructureInfo[])(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value)));
             }
-            if (((*arg).Kind == Aspose.WrpGen.Interop.ObjKind.List)) {
+            if (((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.PyList)) {
                 return Aspose.WrpGen.Generic.SiApiArray_9490968F.CreateArrayFromPyList((*arg).Value, origin);
             }
-            if (((*arg).Kind == Aspose.WrpGen.Interop.ObjKind.Sequence)) {
+            if (((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.PySequence)) {
                 return Aspose.WrpGen.Generic.SiApiArray_9490968F.CreateArrayFromPySequence((*arg).Value, origin);
             }
             throw new System.NotSupportedException();

@@ -144,7 +144,7 @@ namespace Aspose.WrpGen.Generic
                 Object src;
                 // A source that is not a plain object is wrapped in a struct holder, so the array
                 // is taken from its Target.
-                if (((*srcPtr).Kind != Aspose.WrpGen.Interop.ObjKind.Object)) {
+                if (((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Object)) {
                     wrapHnd = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(wrapHnd.Target)).Target;
                 }

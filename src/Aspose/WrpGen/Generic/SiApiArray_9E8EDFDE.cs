@@ -84,18 +84,18 @@ namespace Aspose.WrpGen.Generic
                 var arr = (DwfWhipDrawable[])objHandle.Target;
                 // Python-style negative indexes are not wrapped here; -1 is rejected rather than
                 // read as the last element.
-                if (index < 0 || index >= arr.Length) return (int)PyExceptionKind.IndexError;
+                if (index < 0 || index >= arr.Length) return 2;
                 *argOut_0 = GenericMarshaler.FromObjInstance(arr[index]).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
         }
         /// <summary>
@@ -130,18 +130,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var objHandle = GCHandle.FromIntPtr(listPtr);
                 var arr = (DwfWhipDrawable[])objHandle.Target;
-                if (index < 0 || index >= arr.Length) return (int)PyExceptionKind.IndexError;
+                if (index < 0 || index >= arr.Length) return 2;
                 arr[index] = (DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
         }
         /// <summary>
@@ -282,7 +282,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // When no end is given, the search runs to the end of the array; hasStart is not
                 // read.
-                if (hasEnd == (int)PyBool.False)
+                if (hasEnd == 0)
                 {
                     end = arr.Length;
                 }

@@ -52,9 +52,9 @@ namespace Aspose.WrpGen.Generic
             {
             case 0:
                 return (AttributeFormat[])GenericMarshaler.ToObjInstance(arg->Value);
-            case (int)PyObject_Kind.List:
+            case (int)VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case (int)PyObject_Kind.Tuple:
+            case (int)VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
             default:
                 throw new NotSupportedException();

@@ -74,18 +74,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var objHandle = GCHandle.FromIntPtr(listPtr);
                 var arr = (short[])objHandle.Target;
-                if (index < 0 || index >= arr.Length) return (int)PyExceptionKind.IndexError;
+                if (index < 0 || index >= arr.Length) return 2;
                 *argOut_0 = arr[index];
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
         }
         /// <summary>
@@ -119,18 +119,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var objHandle = GCHandle.FromIntPtr(listPtr);
                 var arr = (short[])objHandle.Target;
-                if (index < 0 || index >= arr.Length) return (int)PyExceptionKind.IndexError;
+                if (index < 0 || index >= arr.Length) return 2;
                 arr[index] = arg_0;
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionKind.PyGCInterruptContext;
+                return 3;
             }
         }
         /// <summary>
@@ -263,7 +263,7 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 // Without an explicit end, the search runs to Length.
-                if (hasEnd == (int)PyBool.False)
+                if (hasEnd == 0)
                 {
                     end = arr.Length;
                 }
@@ -355,9 +355,9 @@ namespace Aspose.WrpGen.Generic
             {
             case 0:
                 return (short[])GenericMarshaler.ToObjInstance(arg->Value);
-            case (int)PyObject_Kind.List:
+            case (int)VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case (int)PyObject_Kind.Tuple:
+            case (int)VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
             default:
                 throw new NotSupportedException();

@@ -190,7 +190,7 @@ namespace Aspose.WrpGen.Generic
 				object srcColIntf;
 				// Non-object arguments hold a handle to a wrapper struct, so the actual collection
 				// is its Target.
-				if (srcPtr->Kind != PyArgKind.Object)
+				if (srcPtr->Kind != VariantKind.Object)
 				{
 					handle = GCHandle.FromIntPtr(srcPtr->Value);
 					srcColIntf = ((ISiApiStruct)handle.Target).Target;
@@ -423,11 +423,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Object arguments are used as the existing array without copying; list and sequence
 			// arguments are converted into a new array.
-			if (arg->Kind == PyArgKind.Object)
+			if (arg->Kind == VariantKind.Object)
 				return (int[])GenericMarshaler.ToObjInstance(arg->Value);
-			else if (arg->Kind == PyArgKind.List)
+			else if (arg->Kind == VariantKind.PyList)
 				return CreateArrayFromPyList(arg->Value, origin);
-			else if (arg->Kind == PyArgKind.Seq)
+			else if (arg->Kind == VariantKind.PySequence)
 				return CreateArrayFromPySequence(arg->Value, origin);
 			else
 				throw new NotImplementedException();

@@ -54,11 +54,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Object arguments return the existing array as is, with no copy; lists and sequences
 			// are converted into a new array; any other kind throws.
-			if (arg->Kind == PyArgKind.Object)
+			if (arg->Kind == VariantKind.Object)
 				return (Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform[])GenericMarshaler.ToObjInstance(arg->Value);
-			else if (arg->Kind == PyArgKind.List)
+			else if (arg->Kind == VariantKind.PyList)
 				return CreateArrayFromPyList(arg->Value, origin);
-			else if (arg->Kind == PyArgKind.Seq)
+			else if (arg->Kind == VariantKind.PySequence)
 				return CreateArrayFromPySequence(arg->Value, origin);
 			else
 				throw new NotImplementedException();

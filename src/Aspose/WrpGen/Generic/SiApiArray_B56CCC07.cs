@@ -71,19 +71,19 @@ namespace Aspose.WrpGen.Generic
                 // Negative indices are rejected here, so any Python-style wrapping has to happen
                 // before this call.
                 if (index < 0 || index >= arrayValue.Length )
-                    return (int)PyMpSqInvokeResult.IndexError;
+                    return 2;
                 *argOut_0 = GenericMarshaler.FromObjInstance(arrayValue[index]).ToPointer();
                 // Forward means success, and the marshaled item has been stored through argOut_0.
-                return (int)PyMpSqInvokeResult.Forward;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyMpSqInvokeResult.ManagedException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyMpSqInvokeResult.ManagedException;
+                return 3;
             }
         }
 
@@ -120,20 +120,20 @@ namespace Aspose.WrpGen.Generic
                 var arrayValue = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceLight[])
                     GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >=  arrayValue.Length )
-                    return (int)PyMpSqInvokeResult.IndexError;
+                    return 2;
                 arrayValue[index] =
                     (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceLight)
                     GenericMarshaler.ToObjInstance(arg_0);
-                return (int)PyMpSqInvokeResult.Forward;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyMpSqInvokeResult.ManagedException;
+                return 3;
             }
             catch (Exception e)
             {
 	            ExchangeHost.ReportException(e);
-	            return (int)PyMpSqInvokeResult.ManagedException;
+	            return 3;
             }
         }
 
@@ -394,9 +394,9 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceLight[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantType.TryPySeq) return CreateArrayFromPySequence(arg->Value, origin);
-            if (arg->Kind == VariantType.TryPyList) return CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == VariantType.StrongType) return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceLight[]) GenericMarshaler.ToObjInstance(arg->Value);
+            if (arg->Kind == VariantKind.PySequence) return CreateArrayFromPySequence(arg->Value, origin);
+            if (arg->Kind == VariantKind.PyList) return CreateArrayFromPyList(arg->Value, origin);
+            if (arg->Kind == VariantKind.Object) return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceLight[]) GenericMarshaler.ToObjInstance(arg->Value);
             throw new System.NotSupportedException();
         }
 

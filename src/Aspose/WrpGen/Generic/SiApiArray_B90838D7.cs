@@ -164,7 +164,7 @@ namespace Aspose.WrpGen.Generic {
 				object srcObj;
 				// A non-BindObj source holds a wrapper whose Target is the actual object, so it is
 				// unwrapped one more level.
-				if ((*srcPtr).Kind != VariantArgKind.BindObj) {
+				if ((*srcPtr).Kind != VariantKind.Object) {
 					var obj = GCHandle.FromIntPtr((*srcPtr).Value);
 					srcObj = ((ISiApiStruct)obj.Target).Target;
 				}
@@ -375,13 +375,13 @@ namespace Aspose.WrpGen.Generic {
 			VariantArg* arg,
 			PyExceptionOrigin origin
 		) {
-			if ((*arg).Kind == VariantArgKind.BindObj) {
+			if ((*arg).Kind == VariantKind.Object) {
 				return (Orient[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == VariantArgKind.PyList) {
+			if ((*arg).Kind == VariantKind.PyList) {
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == VariantArgKind.PySequence) {
+			if ((*arg).Kind == VariantKind.PySequence) {
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}
 			throw new NotImplementedException();

@@ -52,13 +52,13 @@ namespace Aspose.WrpGen.Generic {
 		) {
 			// A bound array is returned as the same instance, while lists and sequences are copied
 			// into a new array, and other kinds throw.
-			if ((*arg).Kind == VariantArgKind.BindObj) {
+			if ((*arg).Kind == VariantKind.Object) {
 				return (Cad3DPoint[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == VariantArgKind.PyList) {
+			if ((*arg).Kind == VariantKind.PyList) {
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == VariantArgKind.PySequence) {
+			if ((*arg).Kind == VariantKind.PySequence) {
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}
 			throw new NotImplementedException();

@@ -174,7 +174,7 @@ public static class SiApiArray_BEF25D15
 
             // A source that is not a plain object instance is unwrapped through its ISiApiStruct
             // to reach the underlying value.
-            var src = ((*srcPtr).Kind != EVarArgKind.ObjectInstance) ? ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+            var src = ((*srcPtr).Kind != VariantKind.Object) ? ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
             // Assigning an array to a slice of itself is handled without enumerating the array
             // while it is being written.
             if (Object.ReferenceEquals(list, src))
@@ -406,15 +406,15 @@ public static class SiApiArray_BEF25D15
     internal static unsafe interop_type[] ToProtoArray(
         VariantArg* arg, PyExceptionOrigin origin)
     {
-        if (arg->Kind == EVarArgKind.ObjectInstance)
+        if (arg->Kind == VariantKind.Object)
         {
             return (interop_type[])(GenericMarshaler.ToObjInstance(arg->Value));
         }
-        else if (arg->Kind == EVarArgKind.NativePyList)
+        else if (arg->Kind == VariantKind.PyList)
         {
             return CreateArrayFromPyList(arg->Value, origin);
         }
-        else if (arg->Kind == EVarArgKind.NativePySequence)
+        else if (arg->Kind == VariantKind.PySequence)
         {
             return CreateArrayFromPySequence(arg->Value, origin);
         }

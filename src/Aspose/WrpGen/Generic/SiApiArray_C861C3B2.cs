@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
 				var dest = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Geometry[])GCHandle.FromIntPtr(listPtr).Target!;
 				// A .NET object handle is used as is; any other kind is taken as a wrapped struct
 				// whose Target is the value.
-				var value = ((*srcPtr).Kind == (sbyte)SrcKindCode.NetObjectInstance ? 
+				var value = ((*srcPtr).Kind == (sbyte)VariantKind.Object ? 
                 GCHandle.FromIntPtr((*srcPtr).Value).Target!
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target)! ;
                 // When the source is the destination array itself, items are never copied one by
@@ -455,15 +455,15 @@ namespace Aspose.WrpGen.Generic
         {
             // A .NET array handle is returned as is, with no copy, so writes to it show up in the
             // caller's array. Python lists and sequences are copied into a new array.
-            if((*arg).Kind == (sbyte)SrcKindCode.NetObjectInstance)
+            if((*arg).Kind == (sbyte)VariantKind.Object)
             {
                 return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Geometry[])GenericMarshaler.ToObjInstance((*arg).Value)!;
             }
-            if((*arg).Kind == (sbyte)SrcKindCode.PyList)
+            if((*arg).Kind == (sbyte)VariantKind.PyList)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == (sbyte)SrcKindCode.PySequence)
+			if ((*arg).Kind == (sbyte)VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

@@ -165,7 +165,7 @@ namespace Aspose.WrpGen.Generic
 				object srcObj;
 				// A non-object source arrives wrapped in an ISiApiStruct, so the array is
 				// unwrapped from it.
-				if ((*srcPtr).Kind != VARG_KIND.OBJ)
+				if ((*srcPtr).Kind != VariantKind.Object)
 					srcObj = ((ISiApiStruct)hSrc.Target).Target;
 				else
 					srcObj = hSrc.Target;
@@ -362,9 +362,9 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static sbyte[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VARG_KIND.OBJ) return (sbyte[])GenericMarshaler.ToObjInstance((*arg).Value);
-			if ((*arg).Kind == VARG_KIND.BUILTIN_LIST) return CreateArrayFromPyList((*arg).Value, origin);
-			if ((*arg).Kind == VARG_KIND.BUILTIN_SEQUENCE) return CreateArrayFromPySequence((*arg).Value, origin);
+			if ((*arg).Kind == VariantKind.Object) return (sbyte[])GenericMarshaler.ToObjInstance((*arg).Value);
+			if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+			if ((*arg).Kind == VariantKind.PySequence) return CreateArrayFromPySequence((*arg).Value, origin);
 
 			throw new NotSupportedException();
 		}

@@ -164,7 +164,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle hSrc = GCHandle.FromIntPtr((*srcPtr).Value);
 				object srcObj;
 				// A non-object source is unwrapped from its ISiApiStruct container.
-				if ((*srcPtr).Kind != VARG_KIND.OBJ)
+				if ((*srcPtr).Kind != VariantKind.Object)
 					srcObj = ((ISiApiStruct)hSrc.Target).Target;
 				else
 					srcObj = hSrc.Target;
@@ -368,9 +368,9 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Contributor[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VARG_KIND.OBJ) return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Contributor[])GenericMarshaler.ToObjInstance((*arg).Value);
-			if ((*arg).Kind == VARG_KIND.BUILTIN_LIST) return CreateArrayFromPyList((*arg).Value, origin);
-			if ((*arg).Kind == VARG_KIND.BUILTIN_SEQUENCE) return CreateArrayFromPySequence((*arg).Value, origin);
+			if ((*arg).Kind == VariantKind.Object) return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Contributor[])GenericMarshaler.ToObjInstance((*arg).Value);
+			if ((*arg).Kind == VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+			if ((*arg).Kind == VariantKind.PySequence) return CreateArrayFromPySequence((*arg).Value, origin);
 
 			throw new NotSupportedException();
 		}

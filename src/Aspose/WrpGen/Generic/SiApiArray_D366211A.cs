@@ -148,7 +148,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceWithExtra[])hlist.Target;
                 // A source that is not a plain object holds a struct wrapper, so the inner Target
                 // is unwrapped before it is compared or enumerated.
-                var iterable = srcPtr->Kind != VariantArgKind.AsObject ? ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
+                var iterable = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // When the source is this same array, the slice is written from itself, so the
                 // elements are not read one by one from an enumerator that would see them change.
                 // A negative step reverses the array in place and any other step leaves it as it
@@ -355,9 +355,9 @@ namespace Aspose.WrpGen.Generic
             // An object argument is cast directly to the array type, so a wrong type throws
             // InvalidCastException. A raw list or sequence is copied into a new array, and any
             // other kind is not supported.
-            if (arg->Kind == VariantArgKind.AsObject) return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceWithExtra[])GenericMarshaler.ToObjInstance(arg->Value);
-            else if (arg->Kind == VariantArgKind.RawPyList) return CreateArrayFromPyList(arg->Value, origin);
-            else if (arg->Kind == VariantArgKind.RawPySequence) return CreateArrayFromPySequence(arg->Value, origin);
+            if (arg->Kind == VariantKind.Object) return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceWithExtra[])GenericMarshaler.ToObjInstance(arg->Value);
+            else if (arg->Kind == VariantKind.PyList) return CreateArrayFromPyList(arg->Value, origin);
+            else if (arg->Kind == VariantKind.PySequence) return CreateArrayFromPySequence(arg->Value, origin);
             else throw new NotImplementedException();
         }
 

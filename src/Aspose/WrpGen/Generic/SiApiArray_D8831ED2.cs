@@ -41,7 +41,7 @@ namespace Aspose.WrpGen.Generic
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
                 // The item comes either as a boxed struct wrapper or as a plain handle, so both
                 // forms are unwrapped to a Point3D value before comparing.
-                var arg_0_1 = arg_0->Kind == (int)GenericMarshaler.ObjectType.StructHandle ?
+                var arg_0_1 = arg_0->Kind == (int)VariantKind.SiApiStruct ?
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
                 // The comparison goes through the default equality comparer, so Point3D's own
@@ -73,19 +73,19 @@ namespace Aspose.WrpGen.Generic
                 // Negative indices are not mapped here. Anything outside 0..Length-1 reports
                 // Error, and the caller raises the Python IndexError.
                 if (index < 0 || index >= self.Length)
-                    return (int)PyApi.SqGetitemStatus.Error;
+                    return 2;
                 *argOut_0 = GenericMarshaler.FromNotNullInstance(
                     new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>(self[index])).ToPointer();
-                return (int)PyApi.SqGetitemStatus.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyApi.SqGetitemStatus.IntrReq;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyApi.SqGetitemStatus.IntrReq;
+                return 3;
             }
         }
 
@@ -123,20 +123,20 @@ namespace Aspose.WrpGen.Generic
                 // Same bounds rule as SqGetItem. The element is replaced only after the index has
                 // been validated.
                 if (index < 0 || index >= self.Length)
-                    return (int)PyApi.SqSetitemStatus.Error;
-                self[index] = arg_0->Kind == (int)GenericMarshaler.ObjectType.StructHandle ?
+                    return 2;
+                self[index] = arg_0->Kind == (int)VariantKind.SiApiStruct ?
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
-                return (int)PyApi.SqSetitemStatus.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyApi.SqSetitemStatus.IntrReq;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyApi.SqSetitemStatus.IntrReq;
+                return 3;
             }
         }
 
@@ -150,7 +150,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
-                self[index] = arg_0->Kind == (int)GenericMarshaler.ObjectType.StructHandle ?
+                self[index] = arg_0->Kind == (int)VariantKind.SiApiStruct ?
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
             }
@@ -172,7 +172,7 @@ namespace Aspose.WrpGen.Generic
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
                 // Any kind except ObjHandle is treated as a boxed struct wrapper and unwrapped to
                 // the object it holds, so the identity check below compares the real targets.
-                var src = srcPtr->Kind != (int)GenericMarshaler.ObjectType.ObjHandle ?
+                var src = srcPtr->Kind != (int)VariantKind.Object ?
                             ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target :
                             GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Reference equality: the slice source is this same array, so the elements are
@@ -191,7 +191,7 @@ namespace Aspose.WrpGen.Generic
                         for (var i = 0; i < self.Length; ++i)
                             self[i] = self[i];
                     }
-                    return (int)PyApi.MpAssSubscriptStatus.Ok;
+                    return 1;
                 }
                 else
                 {
@@ -199,10 +199,10 @@ namespace Aspose.WrpGen.Generic
                     // Error without raising a managed exception.
                     var srcEnumerable = src as IEnumerable<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>;
                     if (srcEnumerable == null)
-                        return (int)PyApi.MpAssSubscriptStatus.Error;
+                        return 0;
                     var srcEnumerator = srcEnumerable.GetEnumerator();
                     if (srcEnumerator == null)
-                        return (int)PyApi.MpAssSubscriptStatus.Error;
+                        return 0;
                     using (srcEnumerator)
                     {
                         var self_index = start;
@@ -226,17 +226,17 @@ namespace Aspose.WrpGen.Generic
                         if (srcEnumerator.MoveNext())
                             throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
-                    return (int)PyApi.MpAssSubscriptStatus.Ok;
+                    return 1;
                 }
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyApi.MpAssSubscriptStatus.IntrReq;
+                return -1;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyApi.MpAssSubscriptStatus.IntrReq;
+                return -1;
             }
         }
 
@@ -310,7 +310,7 @@ namespace Aspose.WrpGen.Generic
                 // failure.
                 if (start < end)
                 {
-                    var arg_0_1 = arg_0->Kind == (int)GenericMarshaler.ObjectType.StructHandle ?
+                    var arg_0_1 = arg_0->Kind == (int)VariantKind.SiApiStruct ?
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
                     // The count passed is end - start. For example, start 3 and end 5 search
@@ -339,7 +339,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
-                var arg_0_1 = arg_0->Kind == (int)GenericMarshaler.ObjectType.StructHandle ?
+                var arg_0_1 = arg_0->Kind == (int)VariantKind.SiApiStruct ?
                                 (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                                 (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
                 // Every element is compared, so the count includes duplicates at any position. An
@@ -406,11 +406,11 @@ namespace Aspose.WrpGen.Generic
             // An ObjHandle is an existing managed array and is returned as it is, so changes made
             // through it affect the shared array. PyList and PySeq values are copied into a new
             // array.
-            if (arg->Kind == (int)GenericMarshaler.ObjectType.ObjHandle)
+            if (arg->Kind == (int)VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])GenericMarshaler.ToObjInstance(arg->Value);
-            else if (arg->Kind == (int)GenericMarshaler.ObjectType.PyList)
+            else if (arg->Kind == (int)VariantKind.PyList)
                 return CreateArrayFromPyList(arg->Value, origin);
-            else if (arg->Kind == (int)GenericMarshaler.ObjectType.PySeq)
+            else if (arg->Kind == (int)VariantKind.PySequence)
                 return CreateArrayFromPySequence(arg->Value, origin);
             else
                 throw new NotImplementedException();

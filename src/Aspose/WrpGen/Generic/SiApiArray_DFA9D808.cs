@@ -421,11 +421,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.EvaluateScene[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantKind.Gc)
+            if ((*arg).Kind == VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.EvaluateScene[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == VariantKind.ListType)
+            if ((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VariantKind.SeqType)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }

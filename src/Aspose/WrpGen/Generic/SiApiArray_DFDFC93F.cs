@@ -50,11 +50,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Cad.CadTables.CadStyleTableObject[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantKind.Gc)
+            if ((*arg).Kind == VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Cad.CadTables.CadStyleTableObject[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == VariantKind.ListType)
+            if ((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == VariantKind.SeqType)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }

@@ -49,17 +49,17 @@ namespace Aspose.WrpGen.Generic
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
 				// ProtoValue arguments carry a boxed SiApiStruct wrapper; any other kind holds the
 				// CmykColor itself behind the handle.
-				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)(int)(PyInterop.WrpObjectKind.ProtoValue)) ?
+				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 				for(int i = 0; i<self_AT.Length; ++i)
 				{
 					if(EqualityComparer<Aspose.CAD.CmykColor>.Default.Equals(self_AT[i], value_0)) 
 					{
-					    return (int)PyInterop.PyBoolResult.True;
+					    return 1;
 					}
 				}
-				return (int)PyInterop.PyBoolResult.False;
+				return 0;
 			}
 			catch(PyInterruptContextException)
 			{
@@ -84,19 +84,19 @@ namespace Aspose.WrpGen.Generic
 				// caller can use to end iteration.
 				if((index < 0) || (index >= self_AT.Length))
 				{
-				    return (int)PyInterop.ApiActionStates.StateStop;
+				    return 2;
 				} 
 				*argOut_0 = ((Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.CmykColor>(self_AT[index]))).ToPointer());
-				return (int)PyInterop.ApiActionStates.StateReady;
+				return 0;
 			}
 			catch(PyInterruptContextException)
 			{
-				return (int)PyInterop.ApiActionStates.StateException;
+				return 3;
 			}
 			catch(Exception exp)
 			{
 			    ExchangeHost.ReportException(exp);
-			    return (int)PyInterop.ApiActionStates.StateException;
+			    return 3;
 			}
 		}
 		/// <summary>
@@ -130,21 +130,21 @@ namespace Aspose.WrpGen.Generic
 				Aspose.CAD.CmykColor[] self_AT = (Aspose.CAD.CmykColor[])nativeRef.Target;
 				if((index < 0) || (index >= self_AT.Length))
 				{
-				    return (int)PyInterop.ApiActionStates.StateStop;
+				    return 2;
 				} 
-				self_AT[index] = ((*arg_0).Kind == (IntPtr)(int)(PyInterop.WrpObjectKind.ProtoValue)) ?
+				self_AT[index] = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
-				return (int)PyInterop.ApiActionStates.StateReady;
+				return 0;
 			}
 			catch(PyInterruptContextException)
 			{
-				return (int)PyInterop.ApiActionStates.StateException;
+				return 3;
 			}
 			catch(Exception exp)
 			{
 			    ExchangeHost.ReportException(exp);
-			    return (int)PyInterop.ApiActionStates.StateException;
+			    return 3;
 			}
 		}
 		
@@ -159,7 +159,7 @@ namespace Aspose.WrpGen.Generic
                 					
 				var nativeRef = GCHandle.FromIntPtr(listPtr);
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
-				self_AT[index] = ((*arg_0).Kind == (IntPtr)(int)(PyInterop.WrpObjectKind.ProtoValue)) ?
+				self_AT[index] = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 			}
@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
                 // Values that are not object instances arrive wrapped in an ISiApiStruct, so the
                 // wrapped target is unwrapped before comparing or enumerating.
-                object others = ((*srcPtr).Kind != (IntPtr)(int)(PyInterop.WrpObjectKind.ObjectInstance)) ?
+                object others = ((*srcPtr).Kind != (IntPtr)(int)(VariantKind.Object)) ?
 				((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 				: GCHandle.FromIntPtr((*srcPtr).Value).Target;
 	
@@ -236,10 +236,10 @@ namespace Aspose.WrpGen.Generic
 				{
 					// False tells the caller the source is not a CmykColor sequence, as distinct
 					// from -1, which means an exception was reported.
-					return (int)PyInterop.PyBoolResult.False;
+					return 0;
 				}
 	
-				return (int)PyInterop.PyBoolResult.True; 
+				return 1; 
 			}
 			catch(PyInterruptContextException)
 			{
@@ -279,7 +279,7 @@ namespace Aspose.WrpGen.Generic
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
 				// Only the exact True value selects the descending comparer; any other value sorts
 				// ascending with the default comparer.
-				if(reverse == (int)PyInterop.PyBoolResult.True)
+				if(reverse == 1)
 				{
 					Array.Sort(self_AT, btp_mHiToLoSort);
 				}
@@ -318,7 +318,7 @@ namespace Aspose.WrpGen.Generic
 						start = 0;
 					}
 				}
-				if(hasEnd == (int)PyInterop.PyBoolResult.False)
+				if(hasEnd == 0)
 				{
 					end = self_AT.Length;
 				}
@@ -336,7 +336,7 @@ namespace Aspose.WrpGen.Generic
 				// index is absolute, not relative to start.
 				if(start < end)
 				{					
-					var value_0 = ((*arg_0).Kind == (IntPtr)(int)(PyInterop.WrpObjectKind.ProtoValue)) ?
+					var value_0 = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
 					((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 					: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 					return Array.IndexOf(self_AT, value_0, start, end-start);
@@ -363,7 +363,7 @@ namespace Aspose.WrpGen.Generic
                 				
 				var nativeRef = GCHandle.FromIntPtr(listPtr);
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
-				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)(int)(PyInterop.WrpObjectKind.ProtoValue)) ?
+				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 								
@@ -443,15 +443,15 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Object instances are returned as the same array, not a copy; lists and sequences are
 			// copied into a new array.
-			if((*arg).Kind == (IntPtr)(int)(PyInterop.WrpObjectKind.ObjectInstance))
+			if((*arg).Kind == (IntPtr)(int)(VariantKind.Object))
 			{		
 				return (Aspose.CAD.CmykColor[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			else if((*arg).Kind == (IntPtr)(int)PyInterop.WrpObjectKind.PyList)
+			else if((*arg).Kind == (IntPtr)(int)VariantKind.PyList)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			else if((*arg).Kind == (IntPtr)(int)PyInterop.WrpObjectKind.PySeq)
+			else if((*arg).Kind == (IntPtr)(int)VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}
@@ -471,15 +471,15 @@ namespace Aspose.WrpGen.Generic
 				if(value == null)
 				{
 					*argOut_1 = (GenericMarshaler.FromObjInstance(value)).ToPointer();
-					return (int)PyInterop.PyBoolResult.True;
+					return 1;
 				}						
 				if(value is Aspose.CAD.CmykColor[] item0)
 				{
 					*argOut_1 = (GenericMarshaler.FromObjInstance(item0)).ToPointer();
-					return (int)PyInterop.PyBoolResult.True;
+					return 1;
 				}
 				// False means the value is a different type; -1 means an exception was reported.
-				return (int)PyInterop.PyBoolResult.False;
+				return 0;
 			}
 			catch(PyInterruptContextException)
 			{
@@ -499,9 +499,9 @@ namespace Aspose.WrpGen.Generic
 				if(item != null)
 				{					
 					*argOut_1 = (GenericMarshaler.FromObjInstance(item)).ToPointer(); 
-					return (int)PyInterop.PyBoolResult.True;
+					return 1;
 				}
-				return (int)PyInterop.PyBoolResult.False;
+				return 0;
 			}
 			catch(PyInterruptContextException)
 			{
@@ -520,7 +520,7 @@ namespace Aspose.WrpGen.Generic
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			var ok = (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.CmykColor[]);
-			return 	ok ? (int)PyInterop.PyBoolResult.True : (int)PyInterop.PyBoolResult.False;
+			return 	ok ? 1 : 0;
 		}
 		/// <summary>
 		/// The cast throws for another type, which is reported and turned into False.
@@ -530,16 +530,16 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				*argOut_1 = (GenericMarshaler.FromObjInstance((Aspose.CAD.CmykColor[])GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); 
-				return (int)PyInterop.PyBoolResult.True;
+				return 1;
 			}
 			catch(PyInterruptContextException)
 			{
-				return (int)PyInterop.PyBoolResult.False;
+				return 0;
 			}
 			catch(Exception exp)
 			{
 			    ExchangeHost.ReportException(exp);
-			    return (int)PyInterop.PyBoolResult.False;
+			    return 0;
 			}
 		}
 		public static unsafe int btp_TypeOf(void** argOut_0)
@@ -547,16 +547,16 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.CmykColor[]))).ToPointer(); 
-				return (int)PyInterop.PyBoolResult.True;
+				return 1;
 			}
 			catch(PyInterruptContextException)
 			{
-				return (int)PyInterop.PyBoolResult.False;
+				return 0;
 			}
 			catch(Exception exp)
 			{
 			    ExchangeHost.ReportException(exp);
-			    return (int)PyInterop.PyBoolResult.False;
+			    return 0;
 			}
 		}
 		//btp_CastTo

@@ -198,7 +198,7 @@ namespace Aspose.WrpGen.Generic
 				// A Value source holds the array directly, while other kinds wrap it in an
 				// ISiApiStruct whose Target is the array.
 				object srcVals =
-					srcPtr->Kind == VariantArgKind.Value ? GCHandle.FromIntPtr(srcPtr->Value).Target :
+					srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target :
 					((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
 				// When an array is assigned to a slice of itself, the start, length and step
@@ -475,15 +475,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe Bind[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == VariantArgKind.Value)
+			if (arg->Kind == VariantKind.Object)
 			{
 				return (Bind[])GenericMarshaler.ToObjInstance(arg->Value);
 			}
-			else if (arg->Kind == VariantArgKind.PyList)
+			else if (arg->Kind == VariantKind.PyList)
 			{
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
-			else if (arg->Kind == VariantArgKind.PySequence)
+			else if (arg->Kind == VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}

@@ -81,15 +81,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe PointF[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == VariantArgKind.Value)
+			if (arg->Kind == VariantKind.Object)
 			{
 				return (PointF[])GenericMarshaler.ToObjInstance(arg->Value);
 			}
-			else if (arg->Kind == VariantArgKind.PyList)
+			else if (arg->Kind == VariantKind.PyList)
 			{
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
-			else if (arg->Kind == VariantArgKind.PySequence)
+			else if (arg->Kind == VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}

@@ -166,7 +166,7 @@ namespace Aspose.WrpGen.Generic
                 Aspose.CAD.FileFormats.Dgn.DgnPoint[] list = (Aspose.CAD.FileFormats.Dgn.DgnPoint[])handle.Target;
                 // A source marked as a Python object is the handle target itself. Any other kind
                 // is unwrapped through ISiApiStruct to reach the underlying value.
-                var src = (srcPtr)->Kind == (uint)VarType.PyObject ? GCHandle.FromIntPtr((srcPtr)->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
+                var src = (srcPtr)->Kind == (uint)VariantKind.Object ? GCHandle.FromIntPtr((srcPtr)->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
                 // When a slice is assigned from itself, enumerating the source while writing would
                 // read values already overwritten. So the whole array is reversed or left as it
                 // is. This covers only full-length slices.

@@ -163,7 +163,7 @@ namespace Aspose.WrpGen.Generic
                 Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] list = (Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[])handle.Target;
                 // A Python-object source is the handle target directly. Other kinds are wrapped
                 // and unwrapped through ISiApiStruct.
-                var src = (srcPtr)->Kind == (uint)VarType.PyObject ? GCHandle.FromIntPtr((srcPtr)->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
+                var src = (srcPtr)->Kind == (uint)VariantKind.Object ? GCHandle.FromIntPtr((srcPtr)->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((srcPtr)->Value).Target).Target;
                 // Assigning the array to itself would read back values it had already overwritten.
                 // Only a full reversal or a no-op is done, which assumes the slice spans the whole
                 // array.
@@ -369,11 +369,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((arg)->Kind == (uint)VarType.PyObject)
+            if ((arg)->Kind == (uint)VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[])(GenericMarshaler.ToObjInstance((arg)->Value));
-            if ((arg)->Kind == (uint)VarType.PyList)
+            if ((arg)->Kind == (uint)VariantKind.PyList)
                 return CreateArrayFromPyList((arg)->Value, origin);
-            if ((arg)->Kind == (uint)VarType.PySequence)
+            if ((arg)->Kind == (uint)VariantKind.PySequence)
                 return CreateArrayFromPySequence((arg)->Value, origin);
 
             throw new NotSupportedException();

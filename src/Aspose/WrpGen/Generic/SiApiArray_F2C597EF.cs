@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 object srcObj;
                 // A source that is not an object pointer is a value-type wrapper whose Target
                 // holds the underlying collection.
-                if ((*srcPtr).Kind != VariantKind.ObjectPtr)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     var srcH = GCHandle.FromIntPtr((*srcPtr).Value);
                     srcObj = ((PyGC.WrpValueTypes.ISiApiStruct)srcH.Target).Target;
@@ -424,15 +424,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe IDrawable[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantKind.ObjectPtr)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (IDrawable[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == VariantKind.List)
+            else if ((*arg).Kind == VariantKind.PyList)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantKind.Sequence)
+            else if ((*arg).Kind == VariantKind.PySequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

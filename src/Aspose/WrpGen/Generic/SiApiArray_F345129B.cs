@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
                 var arr = (global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer[])list.Target;
                 // A source that is not native is wrapped in an ISiApiStruct, so the array inside
                 // it is unwrapped before it is compared or enumerated.
-                var src = (*srcPtr).Kind != VarKind.Native
+                var src = (*srcPtr).Kind != VariantKind.Object
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When a full slice is assigned from the same array, enumerating while writing

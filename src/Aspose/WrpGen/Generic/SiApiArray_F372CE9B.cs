@@ -168,7 +168,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = GCHandle.FromIntPtr(listPtr);
                 var arr = (object[])list.Target;
-                var src = (*srcPtr).Kind != VarKind.Native
+                var src = (*srcPtr).Kind != VariantKind.Object
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is the same array, a negative step reverses it in place instead
@@ -376,13 +376,13 @@ namespace Aspose.WrpGen.Generic
         {
             // A native argument is returned as the same instance without copying, so changes to it
             // are visible to the holder. The list and sequence branches build new arrays.
-            if (arg->Kind == VarKind.Native)
+            if (arg->Kind == VariantKind.Object)
                 return (object[])GenericMarshaler.ToObjInstance(arg->Value);
 
-            if (arg->Kind == VarKind.PyList)
+            if (arg->Kind == VariantKind.PyList)
                 return CreateArrayFromPyList(arg->Value, origin);
 
-            if (arg->Kind == VarKind.PySequence)
+            if (arg->Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence(arg->Value, origin);
 
             throw new NotSupportedException();

@@ -67,11 +67,11 @@ public static unsafe class SiApiArray_F48024E9
     {
         switch (arg->Kind)
         {
-            case VariantArg.ObjType.WrappedManaged:
+            case VariantKind.Object:
                 return (FontInfo[])GenericMarshaler.ToObjInstance(arg->Value);
-            case VariantArg.ObjType.SystemList:
+            case VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case VariantArg.ObjType.SystemTuple:
+            case VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
             default:
                 throw new InvalidOperationException($"Unexpected arg->Kind == {arg->Kind}");

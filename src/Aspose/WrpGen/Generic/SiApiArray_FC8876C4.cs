@@ -42,7 +42,7 @@ public static unsafe class SiApiArray_FC8876C4
             // form is unwrapped here.
             var obj = arg_0->Kind switch
             {
-                VariantArg.ObjType.WrappedStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
+                VariantKind.SiApiStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
                 _ => (Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target,
             };
 
@@ -117,7 +117,7 @@ public static unsafe class SiApiArray_FC8876C4
 
             var obj = arg_0->Kind switch
             {
-                VariantArg.ObjType.WrappedStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
+                VariantKind.SiApiStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
                 _ => (Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target,
             };
 
@@ -144,7 +144,7 @@ public static unsafe class SiApiArray_FC8876C4
 
             var obj = arg_0->Kind switch
             {
-                VariantArg.ObjType.WrappedStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
+                VariantKind.SiApiStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
                 _ => (Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target,
             };
 
@@ -167,7 +167,7 @@ public static unsafe class SiApiArray_FC8876C4
 
             // Unless the source is a wrapped managed object, it is treated as a struct wrapper,
             // and the object it holds is used.
-            var source = (*srcPtr).Kind != VariantArg.ObjType.WrappedManaged ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+            var source = (*srcPtr).Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
             // Assigning an array to a slice of itself is handled without reading the source, so no
             // element is overwritten before it has been read. A negative step reverses the whole
@@ -277,7 +277,7 @@ public static unsafe class SiApiArray_FC8876C4
             {
                 var obj = arg_0->Kind switch
                 {
-                    VariantArg.ObjType.WrappedStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
+                    VariantKind.SiApiStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
                     _ => (Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target,
                 };
                 // Array.IndexOf returns an absolute index, or -1 when not found, which is the same
@@ -304,7 +304,7 @@ public static unsafe class SiApiArray_FC8876C4
 
             var obj = arg_0->Kind switch
             {
-                VariantArg.ObjType.WrappedStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
+                VariantKind.SiApiStruct => ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value,
                 _ => (Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target,
             };
 
@@ -376,11 +376,11 @@ public static unsafe class SiApiArray_FC8876C4
     {
         switch (arg->Kind)
         {
-            case VariantArg.ObjType.WrappedManaged:
+            case VariantKind.Object:
                 return (Vector3F[])GenericMarshaler.ToObjInstance(arg->Value);
-            case VariantArg.ObjType.SystemList:
+            case VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case VariantArg.ObjType.SystemTuple:
+            case VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
             default:
                 throw new InvalidOperationException($"Unexpected arg->Kind == {arg->Kind}");
@@ -398,21 +398,21 @@ public static unsafe class SiApiArray_FC8876C4
             if (obj == null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                return (int)CastEvalResult.Static;
+                return 1;
             }
             
             if (obj is Vector3F[] array)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(array).ToPointer();
-                return (int)CastEvalResult.Static;
+                return 1;
             }
 
             // None means the object is not a Vector3F array, as distinct from Failed, which means
             // an exception occurred.
-            return (int)CastEvalResult.None;
+            return 0;
         }
-        catch (PyInterruptContextException) { return (int)CastEvalResult.Failed; }
-        catch (Exception e) { ExchangeHost.ReportException(e); return (int)CastEvalResult.Failed; }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     
     [StaticBtpFunc(nameof(Vector3F), FieldName = "btp_CastAs", Signature = "int (*CastAs)(void *typeData, void* unarySelf, void** argOut_0)")]
@@ -423,13 +423,13 @@ public static unsafe class SiApiArray_FC8876C4
             if(GenericMarshaler.ToNotNullInstance(arg_0) is Vector3F[] array)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(array).ToPointer();
-                return (int)CastEvalResult.Static;
+                return 1;
             }
 
-            return (int)CastEvalResult.None;
+            return 0;
         }
-        catch (PyInterruptContextException) { return (int)CastEvalResult.Failed; }
-        catch (Exception e) { ExchangeHost.ReportException(e); return (int)CastEvalResult.Failed; }
+        catch (PyInterruptContextException) { return -1; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
     }
     
     [StaticBtpFunc(nameof(Vector3F), FieldName = "btp_IsAssignable", Signature = "int (*IsAssignable)(void* typeData, void* objSelf);")]
@@ -446,10 +446,10 @@ public static unsafe class SiApiArray_FC8876C4
         try
         {
             *argOut_1 = GenericMarshaler.FromObjInstance((Vector3F[])GenericMarshaler.ToObjInstance(arg_0)!).ToPointer();
-            return (int)ReinterpretResult.Succeeded;
+            return 1;
         }
-        catch (PyInterruptContextException) { return (int)ReinterpretResult.Failed; }
-        catch (Exception e) { ExchangeHost.ReportException(e); return (int)ReinterpretResult.Failed; }
+        catch (PyInterruptContextException) { return 0; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
     [StaticBtpFunc(nameof(Vector3F), FieldName = "btp_TypeOf", Signature = "[System.Runtime.InteropServices.ComVisibleAttribute(true)] int (*TypeOf)(void* typeData, void** argOut_0);")]
@@ -458,11 +458,11 @@ public static unsafe class SiApiArray_FC8876C4
         try
         {
             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Vector3F[])).ToPointer();
-            return (int)ReinterpretResult.Succeeded;
+            return 1;
 
         }
-        catch (PyInterruptContextException) { return (int)ReinterpretResult.Failed; }
-        catch (Exception e) { ExchangeHost.ReportException(e); return (int)ReinterpretResult.Failed; }
+        catch (PyInterruptContextException) { return 0; }
+        catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
     /// <summary>

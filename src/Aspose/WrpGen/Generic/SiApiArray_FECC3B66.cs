@@ -181,7 +181,7 @@ namespace Aspose.WrpGen.Generic
                 object o;
                 // A source that is not a plain GC handle is taken to wrap an ISiApiStruct, and its
                 // Target is unwrapped.
-                if ((*srcPtr).Kind != NativeTypeKind.GcHandle)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     gch = GCHandle.FromIntPtr((*srcPtr).Value);
                     o = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch.Target).Target;
@@ -439,13 +439,13 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.Technique[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == NativeTypeKind.GcHandle)
+            if ((*arg).Kind == VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Technique[])GenericMarshaler.ToObjInstance((*arg).Value);
             
-            if ((*arg).Kind == NativeTypeKind.PyList)
+            if ((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
             
-            if ((*arg).Kind == NativeTypeKind.PySequence)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
  
             throw new NotSupportedException();

@@ -151,7 +151,7 @@ namespace Aspose.WrpGen.Generic
 
 				// An atomic argument holds a handle to the object itself. Any other kind holds a
 				// handle to a struct wrapper, and the wrapped object is read from that wrapper.
-				object srcTarget = (*srcPtr).Kind == VariantArg.KindOfArg.Atomic ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+				object srcTarget = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
 				// Concatenating a collection onto itself would enumerate it while adding to it.
@@ -499,7 +499,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				var target = (System.Collections.Generic.ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadClassEntity>)handle.Target;
 
-				object srcTarget = (*srcPtr).Kind == VariantArg.KindOfArg.Atomic ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+				object srcTarget = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
 				// Self-concatenation is routed to doubling so that the collection is never
@@ -728,7 +728,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				var target = (System.Collections.Generic.ICollection<Aspose.CAD.FileFormats.SHX.ShxCodePage>)handle.Target;
 
-				object srcTarget = (*srcPtr).Kind == VariantArg.KindOfArg.Atomic ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+				object srcTarget = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
 				// A collection concatenated onto itself is doubled from a snapshot instead of

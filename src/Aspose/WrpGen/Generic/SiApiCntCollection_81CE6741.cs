@@ -135,7 +135,7 @@ public static class SiApiCntCollection_81CE6741
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
             interop_type list = (interop_type)(gch.Target);
 
-            var src = ((*srcPtr).Kind != EVarArgKind.ObjectInstance) ? ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+            var src = ((*srcPtr).Kind != VariantKind.Object) ? ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
             // Concatenating the collection with itself becomes a repeat by 2, which avoids
             // enumerating while adding.
             if(Object.ReferenceEquals(list, src))

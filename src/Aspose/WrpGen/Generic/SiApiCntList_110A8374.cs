@@ -16,14 +16,14 @@ public static class SiApiCntList_110A8374 {
 	public static unsafe int SqGetItem(nint listPtr, int index, uint* argOut_0) {
 		try {
 			IList<uint> list = (IList<uint>)GCHandle.FromIntPtr(listPtr).Target;
-			if (index < 0 || index >= list.Count) return (int)Err.IndexError;
+			if (index < 0 || index >= list.Count) return 2;
 			*argOut_0 = list[index];
-			return (int)Err.Ok;
+			return 0;
 		} catch (PyInterruptContextException) {
-			return (int)Err.UnknownError;
+			return 3;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.UnknownError;
+			return 3;
 		}
 	}
 
@@ -46,14 +46,14 @@ public static class SiApiCntList_110A8374 {
 	public static int SqSetItem(nint listPtr, int index, uint arg_0) {
 		try {
 			IList<uint> list = (IList<uint>)GCHandle.FromIntPtr(listPtr).Target;
-			if (index < 0 || index >= list.Count) return (int)Err.IndexError;
+			if (index < 0 || index >= list.Count) return 2;
 			list[index] = arg_0;
-			return (int)Err.Ok;
+			return 0;
 		} catch (PyInterruptContextException) {
-			return (int)Err.UnknownError;
+			return 3;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.UnknownError;
+			return 3;
 		}
 	}
 
@@ -87,14 +87,14 @@ public static class SiApiCntList_110A8374 {
 	public static int RemoveAt(nint listPtr, int index) {
 		try {
 			IList<uint> list = (IList<uint>)GCHandle.FromIntPtr(listPtr).Target;
-			if (index < 0 || index >= list.Count) return (int)Err.IndexError;
+			if (index < 0 || index >= list.Count) return 2;
 			list.RemoveAt(index);
-			return (int)Err.Ok;
+			return 0;
 		} catch (PyInterruptContextException) {
-			return (int)Err.UnknownError;
+			return 3;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.UnknownError;
+			return 3;
 		}
 	}
 
@@ -106,20 +106,20 @@ public static class SiApiCntList_110A8374 {
 		try {
 			IList<uint> list = (IList<uint>)GCHandle.FromIntPtr(listPtr).Target;
 			// An empty list returns NotArguments rather than IndexError.
-			if (list.Count == 0) return (int)Err.NotArguments;
+			if (list.Count == 0) return 1;
 			if (hasIndex == 0) index = list.Count - 1;
 			if (index < 0) index += list.Count;
-			if (index < 0 || index >= list.Count) return (int)Err.IndexError;
+			if (index < 0 || index >= list.Count) return 2;
 			// The value is read before removal because RemoveAt shifts later items down.
 			uint arg0 = list[index];
 			list.RemoveAt(index);
 			*argOut_0 = arg0;
-			return (int)Err.Ok;
+			return 0;
 		} catch (PyInterruptContextException) {
-			return (int)Err.UnknownError;
+			return 3;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.UnknownError;
+			return 3;
 		}
 	}
 
@@ -158,15 +158,15 @@ public static class SiApiCntList_110A8374 {
 			if (src is IEnumerable<uint> enumerable) enumerator = enumerable.GetEnumerator();
 			else enumerator = src is IEnumerator<uint> enumerator1 ? enumerator1 : default;
 			if (enumerator is null) {
-				return (int)Err.NotImplement;
+				return 0;
 			}
 
 			while (enumerator.MoveNext()) list.Add(enumerator.Current);
 		} catch (PyInterruptContextException) {
-			return (int)Err.BadCall;
+			return -1;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.BadCall;
+			return -1;
 		} finally {
 			enumerator?.Dispose();
 		}
@@ -207,7 +207,7 @@ public static class SiApiCntList_110A8374 {
 				}
 			} else {
 				if (src is not IEnumerable<uint> enumerable || (enumerator = enumerable.GetEnumerator()) is null) {
-					return (int)Err.NotImplement;
+					return 0;
 				}
 
 				// Walks the slice positions start, start+step, ... for length items; the source
@@ -223,10 +223,10 @@ public static class SiApiCntList_110A8374 {
 
 			return 1;
 		} catch (PyInterruptContextException) {
-			return (int)Err.BadCall;
+			return -1;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.BadCall;
+			return -1;
 		} finally {
 			enumerator?.Dispose();
 		}
@@ -340,12 +340,12 @@ public static class SiApiCntList_110A8374 {
 				*argOut_1 = GenericMarshaler.FromObjInstance(apiIList).ToPointer();
 				return 1;
 			}
-			return (int)Err.NotImplement;
+			return 0;
 		} catch (PyInterruptContextException) {
-			return (int)Err.BadCall;
+			return -1;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.BadCall;
+			return -1;
 		}
 	}
 
@@ -355,12 +355,12 @@ public static class SiApiCntList_110A8374 {
 				*argOut_1 = GenericMarshaler.FromObjInstance(apiIList).ToPointer();
 				return 1;
 			}
-			return (int)Err.NotImplement;
+			return 0;
 		} catch (PyInterruptContextException) {
-			return (int)Err.BadCall;
+			return -1;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.BadCall;
+			return -1;
 		}
 	}
 
@@ -368,7 +368,7 @@ public static class SiApiCntList_110A8374 {
 	/// Has no exception handler, so a failure in ToVarNotNullInstance propagates to the caller.
 	/// </summary>
 	public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
-		if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IList<uint>) return (int)Err.NotImplement;
+		if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not IList<uint>) return 0;
 		return 1;
 	}
 
@@ -380,10 +380,10 @@ public static class SiApiCntList_110A8374 {
 			*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IList<uint>)).ToPointer();
 			return 1;
 		} catch (PyInterruptContextException) {
-			return (int)Err.Ok;
+			return 1;
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);
-			return (int)Err.Ok;
+			return 1;
 		}
 	}
 }

@@ -28,19 +28,19 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 *(argOut_0) = GenericMarshaler.FromObjInstance(instance[index]).ToPointer();
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 
@@ -77,19 +77,19 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 instance[index] = (ArgDrawableT)GenericMarshaler.ToObjInstance(arg_0);
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 
@@ -150,19 +150,19 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 instance.RemoveAt(index);
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 
@@ -178,7 +178,7 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgDrawableT> instance = (IList<ArgDrawableT>)handle.Target;
                 if(instance.Count == 0)
                 {
-                    return SICodes.Py_CodeEmptyError;
+                    return 1;
                 }
                 if(hasIndex == 0)
                 {
@@ -192,23 +192,23 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 // The element is read before removal so it can still be returned once it has left
                 // the list.
                 var hOut = instance[index];
                 instance.RemoveAt(index);
                 *(argOut_0) = GenericMarshaler.FromObjInstance(hOut).ToPointer();
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 

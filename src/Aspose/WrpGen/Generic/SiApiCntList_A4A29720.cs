@@ -28,19 +28,19 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 *(argOut_0) = instance[index];
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 
@@ -73,19 +73,19 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 instance[index] = arg_0;
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 
@@ -144,19 +144,19 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 instance.RemoveAt(index);
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 
@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
                 IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
                 if(instance.Count == 0)
                 {
-                    return SICodes.Py_CodeEmptyError;
+                    return 1;
                 }
                 if(hasIndex == 0)
                 {
@@ -183,21 +183,21 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(index < 0 || index >= instance.Count)
                 {
-                    return SICodes.Py_CodeIndexError;
+                    return 2;
                 }
                 var hOut = instance[index];
                 instance.RemoveAt(index);
                 *(argOut_0) = hOut;
-                return SICodes.Py_CodeSuccess;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return SICodes.Py_CodeInterruptedError;
+                return 3;
             }
         }
 

@@ -25,20 +25,20 @@ namespace Aspose.WrpGen.Generic
                 // normalise them first.
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return (int)SqGetItemReturnType.IndexOutOfRange;
+                    return 2;
                 }
 
                 *argOut_0 = list[index];
-                return (int)SqGetItemReturnType.Success;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqGetItemReturnType.InnerException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)SqGetItemReturnType.InnerException;
+                return 3;
             }
         }
 
@@ -72,20 +72,20 @@ namespace Aspose.WrpGen.Generic
                 var list = (IList<float>)GCHandle.FromIntPtr(listPtr).Target;
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return (int)SqAssItemReturnType.IndexOutOfRange;
+                    return 2;
                 }
 
                 list[index] = arg_0;
-                return (int)SqAssItemReturnType.Success;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqAssItemReturnType.InnerException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)SqAssItemReturnType.InnerException;
+                return 3;
             }
         }
 
@@ -154,21 +154,21 @@ namespace Aspose.WrpGen.Generic
 
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return (int)ObjRangeReturnType.IndexOutOfRange;
+                    return 2;
                 }
 
                 list.RemoveAt(index);
 
-                return (int)ObjRangeReturnType.Success;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ObjRangeReturnType.InnerException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)ObjRangeReturnType.InnerException;
+                return 3;
             }
         }
 
@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
                 // than IndexOutOfRange.
                 if (list.Count == 0)
                 {
-                    return (int)OprPopReturnType.EmptySource;
+                    return 1;
                 }
 
                 if (hasIndex == 0)
@@ -201,7 +201,7 @@ namespace Aspose.WrpGen.Generic
 
                 if ((index < 0) || (index >= list.Count))
                 {
-                    return (int)OprPopReturnType.IndexOutOfRange;
+                    return 2;
                 }
 
                 // Read before RemoveAt because the slot shifts once it is removed.
@@ -209,16 +209,16 @@ namespace Aspose.WrpGen.Generic
                 list.RemoveAt(index);
 
                 *argOut_0 = removed;
-                return (int)OprPopReturnType.Success;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)OprPopReturnType.InnerException;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)OprPopReturnType.InnerException;
+                return 3;
             }
         }
 
@@ -260,7 +260,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<float>)GCHandle.FromIntPtr(listPtr).Target;
 
-                object? rhs = srcPtr->Kind == (int)VarKind.Python
+                object? rhs = srcPtr->Kind == (int)VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -269,7 +269,7 @@ namespace Aspose.WrpGen.Generic
                 if (ReferenceEquals(list, rhs))
                 {
                     InplaceRepeat(list, 2);
-                    return (int)SqUnitaryReturnType.Success;
+                    return 1;
                 }
 
                 var rhsEnumerable = rhs as IEnumerable<float>;
@@ -278,7 +278,7 @@ namespace Aspose.WrpGen.Generic
                     src = rhsEnumerable.GetEnumerator();
                     if (src == null)
                     {
-                        return (int)SqUnitaryReturnType.NullHandle;
+                        return 0;
                     }
                 }
                 else
@@ -288,7 +288,7 @@ namespace Aspose.WrpGen.Generic
                     src = rhs as IEnumerator<float>;
                     if (src == null)
                     {
-                        return (int)SqUnitaryReturnType.NullHandle;
+                        return 0;
                     }
                 }
                 
@@ -297,16 +297,16 @@ namespace Aspose.WrpGen.Generic
                     list.Add(src.Current);
                 }
 
-                return (int)SqUnitaryReturnType.Success;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqUnitaryReturnType.InnerException;
+                return -1;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)SqUnitaryReturnType.InnerException;
+                return -1;
             }
             finally
             {
@@ -358,7 +358,7 @@ namespace Aspose.WrpGen.Generic
                 var sourceHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<float>)sourceHandle.Target;
 
-                object? rhs = srcPtr->Kind == (int)VarKind.Python
+                object? rhs = srcPtr->Kind == (int)VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -383,13 +383,13 @@ namespace Aspose.WrpGen.Generic
                     var rhsEnumerable = rhs as IEnumerable<float>;
                     if (rhsEnumerable is null)
                     {
-                        return (int)OprStSetItemsReturnType.NullHandle;
+                        return 0;
                     }
 
                     src = rhsEnumerable.GetEnumerator();
                     if (src == null)
                     {
-                        return (int)OprStSetItemsReturnType.NullHandle;
+                        return 0;
                     }
                     
                     // Indices come in already normalised; the loop neither wraps nor
@@ -412,16 +412,16 @@ namespace Aspose.WrpGen.Generic
                     }
                 }
 
-                return (int)OprStSetItemsReturnType.Success;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)OprStSetItemsReturnType.InnerException;
+                return -1;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)OprStSetItemsReturnType.InnerException;
+                return -1;
             }
             finally
             {

@@ -443,8 +443,8 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial> list = ((List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>)handle.Target);
-				handle = (((*srcPtr).Kind == VariantArg.ArgKind.Any) ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value));
-				object other = (((*srcPtr).Kind == VariantArg.ArgKind.Any) ? handle.Target : ((ISiApiStruct)handle.Target).Target);
+				handle = (((*srcPtr).Kind == VariantKind.Object) ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value));
+				object other = (((*srcPtr).Kind == VariantKind.Object) ? handle.Target : ((ISiApiStruct)handle.Target).Target);
 				// Adding to a List while enumerating it throws InvalidOperationException, so list
 				// += list is done as an in-place doubling instead.
 				if (object.ReferenceEquals(list, other))
@@ -524,8 +524,8 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial> list = ((List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>)handle.Target);
-				handle = (((*srcPtr).Kind == VariantArg.ArgKind.Any) ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value));
-				object other = (((*srcPtr).Kind == VariantArg.ArgKind.Any) ? handle.Target : ((ISiApiStruct)handle.Target).Target);
+				handle = (((*srcPtr).Kind == VariantKind.Object) ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value));
+				object other = (((*srcPtr).Kind == VariantKind.Object) ? handle.Target : ((ISiApiStruct)handle.Target).Target);
 				if (object.ReferenceEquals(list, other))
 				{
 					// When the list is assigned onto itself, a negative step reverses it.
@@ -749,15 +749,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VariantArg.ArgKind.Any)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return ((List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>)GenericMarshaler.ToObjInstance((*arg).Value));
 			}
-			else if ((*arg).Kind == VariantArg.ArgKind.PyList)
+			else if ((*arg).Kind == VariantKind.PyList)
 			{
 				return HlpList_03BAFE33.CreateListFromPyList((*arg).Value, origin);
 			}
-			else if ((*arg).Kind == VariantArg.ArgKind.PyListWrapper)
+			else if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return HlpList_03BAFE33.CreateListFromPySequence((*arg).Value, origin);
 			}

@@ -346,7 +346,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = (List<CadObjectAttribute>)((GCHandle)listPtr).Target;
-				object src = (*srcPtr).Kind == VariantArg.VarKind.Simple ?
+				object src = (*srcPtr).Kind == VariantKind.Object ?
 					((GCHandle)(*srcPtr).Value).Target :
 					(object)((ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
 				// Appending a list to itself must not enumerate it, because adding while
@@ -414,7 +414,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var list = (List<CadObjectAttribute>)((GCHandle)listPtr).Target;
-				object src = (*srcPtr).Kind == VariantArg.VarKind.Simple ?
+				object src = (*srcPtr).Kind == VariantKind.Object ?
 					((GCHandle)(*srcPtr).Value).Target :
 					(object)((ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
 				// A slice assigned from the list itself is handled without enumerating it, because
@@ -624,11 +624,11 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<CadObjectAttribute> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) 
 		{
-			if ((*arg).Kind == VariantArg.VarKind.Simple)
+			if ((*arg).Kind == VariantKind.Object)
 				return (List<CadObjectAttribute>)GenericMarshaler.ToObjInstance((*arg).Value);
-			if ((*arg).Kind == VariantArg.VarKind.PyList)
+			if ((*arg).Kind == VariantKind.PyList)
 				return HlpList_09B63618.CreateListFromPyList((*arg).Value, origin);
-			if ((*arg).Kind == VariantArg.VarKind.PySequence)
+			if ((*arg).Kind == VariantKind.PySequence)
 				return HlpList_09B63618.CreateListFromPySequence((*arg).Value, origin);
 
 			throw new NotSupportedException();

@@ -136,18 +136,18 @@ namespace Aspose.WrpGen.Generic
                 // Negative indexes are not wrapped here and give IndexError, so any Python-style
                 // wrapping has to be done by the caller.
                 if (index < 0 || index >= list.Count)
-                    return (int)ApiResultCode.IndexError;
+                    return 2;
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
         }
 
@@ -182,7 +182,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<TableDataBreakHeight>)handle.Target;
                 if (index < 0 || index >= list.Count)
-                    return (int)ApiResultCode.IndexError;
+                    return 2;
                 // The bounds check comes before the argument is unmarshaled, so an out-of-range
                 // call never converts arg_0.
                 var item = (TableDataBreakHeight)GenericMarshaler.ToObjInstance(arg_0);
@@ -191,12 +191,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
         }
 
@@ -247,18 +247,18 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<TableDataBreakHeight>)handle.Target;
                 if (index < 0 || index >= list.Count)
-                    return (int)ApiResultCode.IndexError;
+                    return 2;
                 list.RemoveAt(index);
                 return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
         }
         public unsafe static Int32 Pop(IntPtr listPtr, Int32 hasIndex, Int32 index, void** argOut_0)
@@ -270,7 +270,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty list reports EmptyError before the index is looked at, which keeps it
                 // apart from IndexError.
                 if (list.Count == 0)
-                    return (int)ApiResultCode.EmptyError;
+                    return 1;
                 // When hasIndex is 0 the last item is popped. Otherwise a negative index is
                 // wrapped once, so with Count 4, index -1 becomes 3 and index -5 becomes -1, which
                 // fails the check that follows.
@@ -279,7 +279,7 @@ namespace Aspose.WrpGen.Generic
                 else if (index < 0)
                     index += list.Count;
                 if (index < 0 || index >= list.Count)
-                    return (int)ApiResultCode.IndexError;
+                    return 2;
                 // The item is read before RemoveAt so it can still be handed back after it leaves
                 // the list.
                 var retVal = list[index];
@@ -289,12 +289,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)ApiResultCode.ExceptionRaised;
+                return 3;
             }
         }
         /// <summary>

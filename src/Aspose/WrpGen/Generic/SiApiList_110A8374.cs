@@ -434,17 +434,17 @@ else { return -1;} } }
         /// </summary>
         internal unsafe static global::System.Collections.Generic.List<UInt32> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if((*arg).Kind == (int)PyTypeKind.SiApiStruct)
+            if((*arg).Kind == (int)VariantKind.Object)
             {
                 // The wrapped instance itself is returned, so the caller and the host share one
                 // list.
                 return (global::System.Collections.Generic.List<UInt32>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if((*arg).Kind == (int)PyTypeKind.PyListStruct)
+            else if((*arg).Kind == (int)VariantKind.PyList)
             {
                 return HlpList_110A8374.CreateListFromPyList((*arg).Value, origin);
             }
-            else if((*arg).Kind == (int)PyTypeKind.PySequenceStruct)
+            else if((*arg).Kind == (int)VariantKind.PySequence)
             {
                 return HlpList_110A8374.CreateListFromPySequence((*arg).Value, origin);
             }

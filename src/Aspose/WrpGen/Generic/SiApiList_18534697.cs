@@ -377,7 +377,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHdl = GCHandle.FromIntPtr(listPtr);
                 List<TableDataCellContent> selfList = (List<TableDataCellContent>)listHdl.Target;
-                object? src = srcPtr->Kind == VariantArgFlags.Python
+                object? src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself doubles it; this is done by repeating it twice,
@@ -442,7 +442,7 @@ namespace Aspose.WrpGen.Generic
                 var listHdl = GCHandle.FromIntPtr(listPtr);
                 List<TableDataCellContent> list = (List<TableDataCellContent>)listHdl.Target;
                 // unbox src(kind as python_kind), but wrapper struct else
-                object? src = srcPtr->Kind == VariantArgFlags.Python
+                object? src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is this same list, the slice covers the whole list, so a
@@ -646,11 +646,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<TableDataCellContent> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArgFlags.Python)
+            if (arg->Kind == VariantKind.Object)
                 return (List<TableDataCellContent>)GenericMarshaler.ToObjInstance(arg->Value);
-            else if (arg->Kind == VariantArgFlags.PyList)
+            else if (arg->Kind == VariantKind.PyList)
                 return HlpList_18534697.CreateListFromPyList(arg->Value, origin);
-            else if (arg->Kind == VariantArgFlags.PySequence)
+            else if (arg->Kind == VariantKind.PySequence)
                 return HlpList_18534697.CreateListFromPySequence(arg->Value, origin);
             else // unreachable
                 throw new ArgumentOutOfRangeException(nameof(arg));

@@ -50,7 +50,7 @@ namespace Aspose.WrpGen.Generic
                 // A CaseStruct argument holds a handle to an SiApiStruct wrapper whose Value is
                 // the point. Any other kind is cast from the handle target directly, so a target
                 // of any other type throws InvalidCastException and is reported.
-                list.Add(arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
+                list.Add(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -73,7 +73,7 @@ namespace Aspose.WrpGen.Generic
                 // List.Remove drops only the first equal item. Comparing the counts before and
                 // after turns that into 1 if an item was removed, 0 if none matched, and -1 on
                 // error.
-                list.Remove(arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
+                list.Remove(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
                 return list.Count < oldCount ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -117,7 +117,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)gcHandle.Target;
                 // Returns 1 or 0 for the membership test, and -1 if resolving the list or the
                 // argument throws.
-                return list.Contains(arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target) ? 1 : 0;
+                return list.Contains(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -198,7 +198,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return 2;
                 }
-                list[index] = arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target;
+                list[index] = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target;
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -221,7 +221,7 @@ namespace Aspose.WrpGen.Generic
                 // There is no range check, so an out-of-range index throws inside the list and is
                 // reported. The void return gives the caller no status.
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
-                ((List<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)gcHandle.Target)[index] = arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target;
+                ((List<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)gcHandle.Target)[index] = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target;
             }
             catch (PyInterruptContextException)
             {
@@ -256,7 +256,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = list.Count;
                 }
-                list.Insert(index, arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
+                list.Insert(index, arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -432,7 +432,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)gcHandle.Target;
-                var obj = srcPtr->Kind == VariantArgKind.CaseObj ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var obj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Extending a list from itself would enumerate it while adding to it, and List's
                 // enumerator throws on that. Doubling through InplaceRepeat gives the same result
                 // without enumerating.
@@ -514,7 +514,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var destList = (List<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)listHandle.Target;
-                var obj = srcPtr->Kind == VariantArgKind.CaseObj ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var obj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is the list itself, nothing is enumerated. A negative step
                 // reverses the whole list, and any other step writes each item back to its own
                 // place, leaving the contents unchanged. start and length are not used on this
@@ -721,7 +721,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or reversed range returns -1 without searching. IndexOf searches end -
                 // start items from start and returns an absolute index, so -1 stands for both not
                 // found and error.
-                return start < end ? list.IndexOf(arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target,start, end - start) : -1;
+                return start < end ? list.IndexOf(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target,start, end - start) : -1;
             }
             catch (PyInterruptContextException)
             {
@@ -745,7 +745,7 @@ namespace Aspose.WrpGen.Generic
                 // Counting uses the default equality comparer of Point2D, the same equality that
                 // Contains, Remove and IndexOf rely on.
                 System.Collections.Generic.EqualityComparer<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D> comparer = System.Collections.Generic.EqualityComparer<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>.Default;
-                var v = (arg_0->Kind == VariantArgKind.CaseStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
+                var v = (arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)GCHandle.FromIntPtr(arg_0->Value).Target);
                 var c = 0;
                 for (int i = 0; i < list.Count; i++)
                 {
@@ -774,11 +774,11 @@ namespace Aspose.WrpGen.Generic
             // throws NotImplementedException, which is not caught here.
             switch (arg->Kind)
             {
-            case VariantArgKind.CaseObj:
+            case VariantKind.Object:
                 return (List<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)GenericMarshaler.ToObjInstance(arg->Value);
-            case VariantArgKind.CasePyList:
+            case VariantKind.PyList:
                 return HlpList_24DB81D3.CreateListFromPyList(arg->Value, origin);
-            case VariantArgKind.CasePy:
+            case VariantKind.PySequence:
                 return HlpList_24DB81D3.CreateListFromPySequence(arg->Value, origin);
             default:
                 throw new NotImplementedException();

@@ -456,7 +456,7 @@ public static class SiApiList_29031FB9
         {
             var selfHandle = GCHandle.FromIntPtr(listPtr);
             var self = (List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>)selfHandle.Target!;
-            object? src = (*srcPtr).Kind == (int)VariantType.Raw
+            object? src = (*srcPtr).Kind == (int)VariantKind.Object
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target;
 
@@ -548,7 +548,7 @@ public static class SiApiList_29031FB9
         {
             var selfHandle = GCHandle.FromIntPtr(listPtr);
             var self = (List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>)selfHandle.Target!;
-            object? src = (*srcPtr).Kind != (int)VariantType.Raw
+            object? src = (*srcPtr).Kind != (int)VariantKind.Object
                 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
                 : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
@@ -806,15 +806,15 @@ public static class SiApiList_29031FB9
     /// </summary>
     internal static unsafe List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-        if ((*arg).Kind == (int)VariantType.Raw)
+        if ((*arg).Kind == (int)VariantKind.Object)
         {
             return (List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>)GenericMarshaler.ToObjInstance((*arg).Value)!;
         }
-        else if ((*arg).Kind == (int)VariantType.Array)
+        else if ((*arg).Kind == (int)VariantKind.PyList)
         {
             return HlpList_29031FB9.CreateListFromPyList((*arg).Value, origin);
         }
-        else if ((*arg).Kind == (int)VariantType.Collection)
+        else if ((*arg).Kind == (int)VariantKind.PySequence)
         {
             return HlpList_29031FB9.CreateListFromPySequence((*arg).Value, origin);
         }
@@ -832,26 +832,26 @@ public static class SiApiList_29031FB9
             if (objArg_0 is null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(objArg_0).ToPointer();
-                return (int)CastResult.Ok;
+                return 1;
             }
             var result = objArg_0 as List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>;
             if (result != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
-                return (int)CastResult.Ok;
+                return 1;
             }
-            return (int)CastResult.NotOk;
+            return 0;
         }
         catch (PyInterruptContextException)
         {
             // Inform the interpreter that an error is occurring.
-            return (int)CastResult.Error;
+            return -1;
         }
         catch (Exception e)
         {
             // Report the python exceptions.
             ExchangeHost.ReportException(e);
-            return (int)CastResult.Error;
+            return -1;
         }
     }
 
@@ -865,20 +865,20 @@ public static class SiApiList_29031FB9
             if (result != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
-                return (int)CastResult.Ok;
+                return 1;
             }
-            return (int)CastResult.NotOk;
+            return 0;
         }
         catch (PyInterruptContextException)
         {
             // Inform the interpreter that an error is occurring.
-            return (int)CastResult.Error;
+            return -1;
         }
         catch (Exception e)
         {
             // Report the python exceptions.
             ExchangeHost.ReportException(e);
-            return (int)CastResult.Error;
+            return -1;
         }
     }
 

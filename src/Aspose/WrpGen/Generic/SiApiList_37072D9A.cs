@@ -25,13 +25,13 @@ namespace Aspose.WrpGen.Generic {
         /// </summary>
         internal static unsafe List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VarTypes.SI_API_STRUCT)
+            if (arg->Kind == VariantKind.Object)
                 return (List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem>)GenericMarshaler.ToObjInstance(arg->Value);
 
-            if (arg->Kind == VarTypes.GENERIC_OBJECT_HANDLE)
+            if (arg->Kind == VariantKind.PyList)
                 return HlpList_37072D9A.CreateListFromPyList(arg->Value, origin);
 
-            if (arg->Kind == VarTypes.GENERIC_SEQ_HANDLE)
+            if (arg->Kind == VariantKind.PySequence)
                 return HlpList_37072D9A.CreateListFromPySequence(arg->Value, origin);
 
             throw new ArgumentException("unsupported argument kind");
@@ -183,17 +183,17 @@ namespace Aspose.WrpGen.Generic {
                 // comparison rejects both negative indexes and indexes at or past Count. Negative
                 // Python indexes must therefore already be normalized by the caller.
                 if ((uint)index >= list.Count) {
-                    return VarResult.CT_RTE_ON_SEQUENCE_ITEM_GET;
+                    return 2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return VarResult.OK;
+                return 0;
             }
             catch (PyInterruptContextException) {
-                return VarResult.HANDLE_EXCEPTION;
+                return 3;
             }
             catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return VarResult.HANDLE_EXCEPTION;
+                return 3;
             }
         }
 
@@ -231,17 +231,17 @@ namespace Aspose.WrpGen.Generic {
                 // Same unsigned check as SqGetItem. Out-of-range writes return an error code and
                 // the list is left untouched.
                 if ((uint)index >= list.Count) {
-                    return VarResult.CT_RTE_ON_SEQUENCE_ITEM_SET;
+                    return 2;
                 }
                 list[index] = (Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem)GenericMarshaler.ToObjInstance(arg_0);
-                return VarResult.OK;
+                return 0;
             }
             catch (PyInterruptContextException) {
-            return VarResult.HANDLE_EXCEPTION;
+            return 3;
             }
             catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return VarResult.HANDLE_EXCEPTION;
+                return 3;
             }
         }
         /// <summary>SI bindings: <c>(int int object)</c> metod <c>(list, index, value) -> void</c> [instance]
@@ -358,17 +358,17 @@ namespace Aspose.WrpGen.Generic {
                 // Same unsigned range check as the indexer. Negative indexes are rejected here and
                 // not wrapped.
                 if ((uint)index >= list.Count) {
-                    return VarResult.CT_RTE_ON_SEQUENCE_ITEM_DELETE_AT;
+                    return 2;
                 }
                 list.RemoveAt(index);
-                return VarResult.OK;
+                return 0;
             }
             catch (PyInterruptContextException) {
-                return VarResult.HANDLE_EXCEPTION;
+                return 3;
             }
             catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return VarResult.HANDLE_EXCEPTION;
+                return 3;
             }
         }
 
@@ -386,7 +386,7 @@ namespace Aspose.WrpGen.Generic {
                 // The empty check comes first, so popping an empty list reports its own error code
                 // instead of an index error.
                 if (list.Count == 0) {
-                    return VarResult.CT_EXCEPTION_ON_POP_FROM_EMPTY_LIST;
+                    return 1;
                 }
                 if (hasIndex == 0) {
                     // With no index given, the last item is popped.
@@ -398,21 +398,21 @@ namespace Aspose.WrpGen.Generic {
                     index += list.Count;
                 }
                 if ((uint)index >= list.Count) {
-                    return VarResult.CT_RTE_ON_SEQUENCE_ITEM_GET;
+                    return 2;
                 }
                 // The item is read before RemoveAt, because removal shifts the later items down
                 // into its slot.
                 item = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
-                return VarResult.OK;
+                return 0;
             }
             catch (PyInterruptContextException) {
-                return VarResult.HANDLE_EXCEPTION;
+                return 3;
             }
             catch (Exception e) {
                 ExchangeHost.ReportException(e);
-                return VarResult.HANDLE_EXCEPTION;
+                return 3;
             }
         }
 
@@ -566,7 +566,7 @@ namespace Aspose.WrpGen.Generic {
                 List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem> list = (List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem>)GCHandle.FromIntPtr(listPtr).Target;
                 // A wrapped struct argument holds the object directly. Any other kind is unwrapped
                 // through ISiApiStruct to reach its Target.
-                object obj = (srcPtr->Kind == VarTypes.SI_API_STRUCT)?GCHandle.FromIntPtr(srcPtr->Value).Target:((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object obj = (srcPtr->Kind == VariantKind.Object)?GCHandle.FromIntPtr(srcPtr->Value).Target:((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
                 // CASE if(self +=self)
                 if (obj == list) {
@@ -635,7 +635,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem> list = (List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem>)GCHandle.FromIntPtr(listPtr).Target;
                 // The source is resolved the same way as in SqInplaceConcat.
-                object obj = (srcPtr->Kind == VarTypes.SI_API_STRUCT)?GCHandle.FromIntPtr(srcPtr->Value).Target:((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object obj = (srcPtr->Kind == VariantKind.Object)?GCHandle.FromIntPtr(srcPtr->Value).Target:((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 
                 // to avoid "iterator not given" when src and dest are the same (me)
                 // ... mimic just like Python

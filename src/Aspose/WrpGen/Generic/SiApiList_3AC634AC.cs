@@ -369,7 +369,7 @@ namespace Aspose.WrpGen.Generic
                 // NET_NATIVE handles point straight at the .NET object. Any other kind is
                 // unwrapped through ISiApiStruct to reach the object it holds.
                 object srcObj =
-                    ((PyObjectKind)srcPtr->Kind) == PyObjectKind.NET_NATIVE
+                    ((int)srcPtr->Kind) == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target;
                 // Appending a list to itself goes through InplaceRepeat with a factor of 2.
@@ -441,7 +441,7 @@ namespace Aspose.WrpGen.Generic
             {
                 gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<bool>)gcHandle.Target;
-                object srcObj = ((PyObjectKind)srcPtr->Kind) == PyObjectKind.NET_NATIVE
+                object srcObj = ((int)srcPtr->Kind) == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((WrpValueTypes.ISiApiStruct)(gcHandle = GCHandle.FromIntPtr(srcPtr->Value)).Target).Target;
                 // When the source is the target list itself, no enumerator is opened. A negative
@@ -649,15 +649,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<bool> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((PyObjectKind)arg->Kind == PyObjectKind.NET_NATIVE)
+            if ((int)arg->Kind == VariantKind.Object)
             {
                 return (List<bool>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if ((PyObjectKind)arg->Kind == PyObjectKind.PY_LIST)
+            else if ((int)arg->Kind == VariantKind.PyList)
             {
                 return HlpList_3AC634AC.CreateListFromPyList(arg->Value, origin);
             }
-            else if ((PyObjectKind)arg->Kind == PyObjectKind.PY_SEQUENCE)
+            else if ((int)arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_3AC634AC.CreateListFromPySequence(arg->Value, origin);
             }

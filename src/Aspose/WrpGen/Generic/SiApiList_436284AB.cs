@@ -364,7 +364,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<_Class>)listHandle.Target;
                 object obj;
 
-                obj = (*srcPtr).Kind == VariantArg.VKind.Obj
+                obj = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -443,7 +443,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<_Class>)listHandle.Target;
                 object obj;
-                obj = (*srcPtr).Kind == VariantArg.VKind.Obj
+                obj = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -658,16 +658,16 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<_Class> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if((* arg).Kind == VariantArg.VKind.Obj)
+            if((* arg).Kind == VariantKind.Object)
             {
 
                 return (List<_Class>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantArg.VKind.Py_List)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_436284AB.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VariantArg.VKind.BF_Sequence)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_436284AB.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -391,7 +391,7 @@ namespace Aspose.WrpGen.Generic
                 // The source arrives either as a handle to a plain object (PositiveIntAsHandle) or
                 // as a handle to an ISiApiStruct wrapper whose Target holds the real value. Either
                 // way, src is the unwrapped object that gets compared and enumerated.
-                src = srcPtr->Kind == VariantArg.PositiveIntAsHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Adding to a List<T> while enumerating it makes the enumerator throw. So "x += x"
                 // is handled as a twofold repeat instead: 3 items become 6.
                 if (object.ReferenceEquals(@that, src))
@@ -468,7 +468,7 @@ namespace Aspose.WrpGen.Generic
             {
                 @that_t = GCHandle.FromIntPtr(listPtr);
                 @that = ((List<TableCustomData>)@that_t.Target);
-                src = srcPtr->Kind == VariantArg.PositiveIntAsHandle ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the slice source is the list itself, a negative step reverses the whole
                 // list. Any other step writes each slot back onto itself, which leaves the
                 // contents unchanged.
@@ -682,15 +682,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<TableCustomData> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == VariantArg.PositiveIntAsHandle)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (List<TableCustomData>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == VariantArg.PyObject)
+            if (arg->Kind == VariantKind.PyList)
             {
                 return HlpList_541740FB.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == VariantArg.PySequence)
+            if (arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_541740FB.CreateListFromPySequence(arg->Value, origin);
             }

@@ -132,19 +132,19 @@ namespace Aspose.WrpGen.Generic
 				// not wrapped here.
 				if (index < 0 || index >= target.Count)
 				{
-					return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.KeyErr;
+					return 2;
 				}
 				*argOut_0 = GenericMarshaler.FromObjInstance(target[index]).ToPointer();
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.NoErr;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 		}
 		/// <summary>
@@ -178,19 +178,19 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> target = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace>)hListPtr.Target;
 				if (index < 0 || index >= target.Count)
 				{
-					return (int)AlVarEx.AlVarExErrorCode.KeyErr;
+					return 2;
 				}
 				target[index]    = (Aspose.CAD.FileFormats.Obj.Elements.ObjFace)GenericMarshaler.ToObjInstance(arg_0)!;
-				return (int)AlVarEx.AlVarExErrorCode.NoErr;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 		}
 		public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr /* ObjFace */ arg_0)
@@ -256,19 +256,19 @@ namespace Aspose.WrpGen.Generic
 				List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> target = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace>)hListPtr.Target;
 				if (index < 0 || index >= target.Count)
 				{
-					return (int)AlVarEx.AlVarExErrorCode.KeyErr;
+					return 2;
 				}
 				target.RemoveAt(index);
-				return (int)AlVarEx.AlVarExErrorCode.NoErr;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 		}
 		/* arg_out: IntPtr ObjFace */
@@ -283,7 +283,7 @@ namespace Aspose.WrpGen.Generic
 				// empty list differs from an out-of-range index, which gives KeyErr.
 				if (target.Count == 0)
 				{
-					return (int)AlVarEx.AlVarExErrorCode.GenericErr;
+					return 1;
 				}
 				// With hasIndex 0, the last item is popped. A negative index counts from the end,
 				// so -1 on 4 items becomes 3.
@@ -297,23 +297,23 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (index < 0 || index >= target.Count)
 				{
-					return (int)AlVarEx.AlVarExErrorCode.KeyErr;
+					return 2;
 				}
 				// The item is read before RemoveAt, because after removal that index refers to the
 				// next item.
 				Aspose.CAD.FileFormats.Obj.Elements.ObjFace rv = target[index];
 				target.RemoveAt(index);
 				*argOut_0 = GenericMarshaler.FromObjInstance(rv).ToPointer();
-				return (int)AlVarEx.AlVarExErrorCode.NoErr;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)PyGC.WrpValueTypes.AlVarEx.AlVarExErrorCode.TpErrExchangeHandledException;
+				return 3;
 			}
 		}
 		/// <summary>

@@ -573,11 +573,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.IIFCDrawFigure> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == Kind.SharpObj)
+            if (arg->Kind == VariantKind.Object)
                 return (List<global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.IIFCDrawFigure>)GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == Kind.PyList)
+            if (arg->Kind == VariantKind.PyList)
                 return HlpList_57E1DF79.CreateListFromPyList(arg->Value, origin);
-            if (arg->Kind == Kind.PySequence)
+            if (arg->Kind == VariantKind.PySequence)
                 return HlpList_57E1DF79.CreateListFromPySequence(arg->Value, origin);
             throw new NotImplementedException();
         }

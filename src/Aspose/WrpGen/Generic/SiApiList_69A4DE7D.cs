@@ -376,7 +376,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A non-object variant holds an ISiApiStruct wrapper, and the wrapped value is
                 // used instead of the wrapper.
-                var src = srcPtr->Kind == VariantArg.VarKind.Obj
+                var src = srcPtr->Kind == VariantKind.Object
                             ? GCHandle.FromIntPtr(srcPtr->Value).Target
                             : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -458,7 +458,7 @@ namespace Aspose.WrpGen.Generic
                 // error.
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataCell>)GCHandle.FromIntPtr(listPtr).Target;
 
-                var src = srcPtr->Kind != VariantArg.VarKind.Obj
+                var src = srcPtr->Kind != VariantKind.Object
                             ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                             : GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -677,9 +677,9 @@ namespace Aspose.WrpGen.Generic
         {
             switch (arg->Kind)
             {
-                case VariantArg.VarKind.Obj: return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataCell>)GenericMarshaler.ToObjInstance(arg->Value);
-                case VariantArg.VarKind.PyList: return HlpList_69A4DE7D.CreateListFromPyList(arg->Value, origin);
-                case VariantArg.VarKind.PySeq: return HlpList_69A4DE7D.CreateListFromPySequence(arg->Value, origin);
+                case VariantKind.Object: return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataCell>)GenericMarshaler.ToObjInstance(arg->Value);
+                case VariantKind.PyList: return HlpList_69A4DE7D.CreateListFromPyList(arg->Value, origin);
+                case VariantKind.PySequence: return HlpList_69A4DE7D.CreateListFromPySequence(arg->Value, origin);
             }
 
             throw new NotImplementedException();

@@ -559,10 +559,10 @@ namespace Aspose.WrpGen.Generic {
             if ((*arg).Kind == 0) {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadCellStyle>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)ArgKind.PySequence) {
+            if ((*arg).Kind == (int)VariantKind.PyList) {
                 return HlpList_7179BB93.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (int)ArgKind.PyGC) {
+            if ((*arg).Kind == (int)VariantKind.PySequence) {
                 return HlpList_7179BB93.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new System.NotImplementedException();

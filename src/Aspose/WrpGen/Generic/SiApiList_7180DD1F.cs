@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gcHandle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 List<CF2Property> self = (List<CF2Property>)(gcHandle.Target);
-                var vsrc = (*srcPtr).Kind == VarKind.ObjRef
+                var vsrc = (*srcPtr).Kind == VariantKind.Object
                              ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                              : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // A list cannot be enumerated while items are added to it, because List<T> throws
@@ -429,7 +429,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gcHandle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 List<CF2Property> self = (List<CF2Property>)(gcHandle.Target);
-                object src_value = ((*srcPtr).Kind == VarKind.ObjRef)
+                object src_value = ((*srcPtr).Kind == VariantKind.Object)
                                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is the list itself, a negative step is handled by reversing the

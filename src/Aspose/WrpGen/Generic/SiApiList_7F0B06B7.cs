@@ -473,7 +473,7 @@ namespace Aspose.WrpGen.Generic
                 var self = (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadMultiLineVectorBlock>)manager_0.Target;
                 // A DotNetObject variant holds a handle straight to the object. Any other kind
                 // holds a handle to a struct wrapper whose Target is the actual source.
-                var srcObj = (*srcPtr).Kind == Aspose.WrpGen.Interop.WrpVarKind.DotNetObject
+                var srcObj = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object
                     ? GCHandle.FromIntPtr(((*srcPtr).Value)).Target
                     : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // A list concatenated with itself is doubled through InplaceRepeat instead of
@@ -569,7 +569,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var manager_0 = GCHandle.FromIntPtr(listPtr);
                 var self = (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadMultiLineVectorBlock>)manager_0.Target;
-                var srcObj = (*srcPtr).Kind == Aspose.WrpGen.Interop.WrpVarKind.DotNetObject
+                var srcObj = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object
                     ? GCHandle.FromIntPtr(((*srcPtr).Value)).Target
                     : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is this same list, start and length are not consulted. A
@@ -842,17 +842,17 @@ namespace Aspose.WrpGen.Generic
             // throws NotSupportedException to the caller.
             switch ((*arg).Kind)
             {
-                case WrpVarKind.DotNetObject:
+                case VariantKind.Object:
                 {
                     return (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadMultiLineVectorBlock>)GenericMarshaler.ToObjInstance((*arg).Value);
                 }
 
-                case WrpVarKind.PyListObject:
+                case VariantKind.PyList:
                 {
                     return HlpList_7F0B06B7.CreateListFromPyList((*arg).Value, origin);
                 }
 
-                case WrpVarKind.PySeqObject:
+                case VariantKind.PySequence:
                 {
                     return HlpList_7F0B06B7.CreateListFromPySequence((*arg).Value, origin);
                 }

@@ -122,18 +122,18 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
                 // Negative indexes are not wrapped here, so -1 is reported as NotFound rather than
                 // read from the end; any wrapping has to happen before this call.
-                if (index < 0 || index >= list.Count) { return (int)PyMpIndexResult.NotFound; }
+                if (index < 0 || index >= list.Count) { return 2; }
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return (int)PyMpIndexResult.Ok;
+                return 0;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
         }
         
@@ -166,18 +166,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
-                if (index < 0 || index >= list.Count) { return (int)PyMpIndexResult.NotFound; }
+                if (index < 0 || index >= list.Count) { return 2; }
                 list[index] = (CadMLeaderBlock)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)PyMpIndexResult.Ok;
+                return 0;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
         }
         
@@ -231,18 +231,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
-                if (index < 0 || index >= list.Count) { return (int)PyMpIndexResult.NotFound; }
+                if (index < 0 || index >= list.Count) { return 2; }
                 list.RemoveAt(index);
-                return (int)PyMpIndexResult.Ok;
+                return 0;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
         }
         
@@ -260,22 +260,22 @@ namespace Aspose.WrpGen.Generic
                 // NotFound.
                 if (hasIndex == (int)PyCastResult.False) { index = list.Count - 1; }
                 if (index < 0) { index += list.Count; }
-                if (index < 0 || index >= list.Count) { return (int)PyMpIndexResult.NotFound; }
+                if (index < 0 || index >= list.Count) { return 2; }
                 // The element is read before RemoveAt, since removal shifts later elements down
                 // into this slot.
                 var item = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
-                return (int)PyMpIndexResult.Ok;
+                return 0;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyMpIndexResult.Errored;
+                return 3;
             }
         }
         
@@ -364,7 +364,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
                 // An object argument holds the instance directly; any other kind holds a wrapper
                 // whose inner Target is the instance.
-                var srcHnd = (*srcPtr).Kind == (byte)PyKind.mPyTArgObject
+                var srcHnd = (*srcPtr).Kind == (byte)VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 
@@ -431,7 +431,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
-                var srcHnd = (*srcPtr).Kind == (byte)PyKind.mPyTArgObject
+                var srcHnd = (*srcPtr).Kind == (byte)VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 
@@ -648,15 +648,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<CadMLeaderBlock> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (byte)PyKind.mPyTArgObject)
+            if ((*arg).Kind == (byte)VariantKind.Object)
             {
                 return (List<CadMLeaderBlock>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (byte)PyKind.mPyTArgPyList)
+            if ((*arg).Kind == (byte)VariantKind.PyList)
             {
                 return HlpList_7F593940.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (byte)PyKind.mPyTArgSequence)
+            if ((*arg).Kind == (byte)VariantKind.PySequence)
             {
                 return HlpList_7F593940.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -721,10 +721,10 @@ public static class SiApiList_866EB4C3
 		case Aspose.WrpGen.Interop.VariantKind.Object:
 			return (System.Collections.Generic.List<Aspose.CAD.Primitives.Point2D>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value); // may rise InvalidCastException
 
-		case Aspose.WrpGen.Interop.VariantKind.List:
+		case Aspose.WrpGen.Interop.VariantKind.PyList:
 			return Aspose.WrpGen.Generic.HlpList_866EB4C3.CreateListFromPyList(arg->Value, origin);
 
-		case Aspose.WrpGen.Interop.VariantKind.Sequence:
+		case Aspose.WrpGen.Interop.VariantKind.PySequence:
 			return Aspose.WrpGen.Generic.HlpList_866EB4C3.CreateListFromPySequence(arg->Value, origin);
 		}
 

@@ -135,19 +135,19 @@ namespace Aspose.WrpGen.Generic
 				// them before calling.
 				if (index < 0 || index >= lst.Count)
 				{
-					return (int)GetItemStatus.IndexOutOfRange;
+					return 2;
 				}
 				GenericMarshaler.FromImplInstance(lst[index], argOut_0);
-				return (int)GetItemStatus.Success;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 		} //SqGetItem
 
@@ -189,18 +189,18 @@ namespace Aspose.WrpGen.Generic
 				var h = GCHandle.FromIntPtr(listPtr);
 				var lst = (List<Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem>)h.Target;
 				// Assignment never grows the list; an index equal to Count is out of range.
-				if (index < 0 || index >= lst.Count) { return (int)GetItemStatus.IndexOutOfRange; }
+				if (index < 0 || index >= lst.Count) { return 2; }
 				lst[index] = (Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem)GenericMarshaler.ToObjInstance(arg_0);
-				return (int)GetItemStatus.Success;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 			
 		} //SqSetItem
@@ -265,19 +265,19 @@ namespace Aspose.WrpGen.Generic
 				var lst = (List<Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem>)h.Target;
 				if (index < 0 || index >= lst.Count)
 				{
-					return (int)GetItemStatus.IndexOutOfRange;
+					return 2;
 				}
 				lst.RemoveAt(index);
-				return (int)GetItemStatus.Success;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 		} //RemoveAt
 
@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
 				// IndexOutOfRange.
 				if (lst.Count == 0)
 				{
-					return (int)GetItemStatus.Empty;
+					return 1;
 				}
 				// With no index given, pop takes the last item.
 				if (hasIndex == 0) { index = lst.Count - 1; }
@@ -306,23 +306,23 @@ namespace Aspose.WrpGen.Generic
 				if (index < 0) { index += lst.Count; }
 				if (index < 0 || index >= lst.Count)
 				{
-					return (int)GetItemStatus.IndexOutOfRange;
+					return 2;
 				}
 				// The item is read before removal so it can still be handed back after the list
 				// shrinks.
 				var removed = lst[index];
 				lst.RemoveAt(index);
 				GenericMarshaler.FromImplInstance(removed, argOut_0);
-				return (int)GetItemStatus.Success;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 		} //Pop
 
@@ -709,15 +709,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		unsafe internal static List<Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == TypeKind.ObjInstance)
+			if (arg->Kind == VariantKind.Object)
 			{
 				return (List<Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem>)GenericMarshaler.ToObjInstance(arg->Value);
 			}
-			if (arg->Kind == TypeKind.GenList)
+			if (arg->Kind == VariantKind.PyList)
 			{
 				return HlpList_9348FDE0.CreateListFromPyList(arg->Value, origin);
 			}
-			if (arg->Kind == TypeKind.GenSeq)
+			if (arg->Kind == VariantKind.PySequence)
 			{
 				return HlpList_9348FDE0.CreateListFromPySequence(arg->Value, origin);
 			}

@@ -45,7 +45,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                ((List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target).Add((arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target));
+                ((List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target).Add((arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -66,7 +66,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target;
                 var oldCount = list.Count;
-                list.Remove((arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target));
+                list.Remove((arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target));
                 return list.Count < oldCount ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                return ((List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target).Contains((arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target)) ? 1 : 0;
+                return ((List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target).Contains((arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target)) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -126,22 +126,22 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)GenericListItemResultCode.IndexError;
+                    return 2;
                 }
                 else
                 {
                     *argOut_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<ThreeDSVectorUV>(list[index])).ToPointer();
-                    return (int)GenericListItemResultCode.Ok;
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
             catch(System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
         }
 
@@ -176,22 +176,22 @@ namespace Aspose.WrpGen.Generic
                 var list = ((List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target);
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)GenericListItemResultCode.IndexError;
+                    return 2;
                 }
                 else
                 {
-                    list[index] = (arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target);
-                    return (int)GenericListItemResultCode.Ok;
+                    list[index] = (arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target);
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
             catch(System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
         }
 
@@ -203,7 +203,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                ((List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target)[index] = (arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target);
+                ((List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target)[index] = (arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target);
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -227,7 +227,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0) { index += list.Count; }
                 if (index < 0) { index = 0; }
                 if (index > list.Count) { index = list.Count; }
-                list.Insert(index, (arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target));
+                list.Insert(index, (arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target));
                 return;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -249,22 +249,22 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)GenericListItemResultCode.IndexError;
+                    return 2;
                 }
                 else
                 {
                     list.RemoveAt(index);
-                    return (int)GenericListItemResultCode.Ok;
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
             catch(System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
         }
 
@@ -279,7 +279,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target;
                 if (list.Count == 0)
                 {
-                    return (int)GenericListItemResultCode.EmptyError;
+                    return 1;
                 }
                 else
                 {
@@ -290,7 +290,7 @@ namespace Aspose.WrpGen.Generic
                     if (index < 0) { index += list.Count; }
                     if (index < 0 || index >= list.Count)
                     {
-                        return (int)GenericListItemResultCode.IndexError;
+                        return 2;
                     }
                     else
                     {
@@ -299,18 +299,18 @@ namespace Aspose.WrpGen.Generic
                         var item = list[index];
                         list.RemoveAt(index);
                         *argOut_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<ThreeDSVectorUV>(item)).ToPointer();
-                        return (int)GenericListItemResultCode.Ok;
+                        return 0;
                     }
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
             catch(System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)GenericListItemResultCode.ErrorOccurred;
+                return 3;
             }
         }
 
@@ -507,12 +507,12 @@ namespace Aspose.WrpGen.Generic
                     var en = item as System.Collections.Generic.IEnumerable<ThreeDSVectorUV>;
                     if (en == null)
                     {
-                        return (int)GenericListItemResultCode.Ok;
+                        return 1;
                     }
                     enumerator = en.GetEnumerator();
                     if (enumerator == null)
                     {
-                        return (int)GenericListItemResultCode.Ok;
+                        return 1;
                     }
                     var index = start;
                     // The source must give exactly length items. Running short throws here and
@@ -658,7 +658,7 @@ namespace Aspose.WrpGen.Generic
                 // which would throw on a negative count.
                 if (start < end)
                 {
-                    return list.IndexOf((arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target), start, end - start);
+                    return list.IndexOf((arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target), start, end - start);
                 }
                 else
                 {
@@ -685,7 +685,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target;
-                var arg_0_0 = (arg_0->Kind == VariantKind.Native ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target);
+                var arg_0_0 = (arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSVectorUV>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (ThreeDSVectorUV)GCHandle.FromIntPtr(arg_0->Value).Target);
                 var res = 0;
                 for (int i = 0; i < list.Count; i++)
                 {
@@ -720,26 +720,26 @@ namespace Aspose.WrpGen.Generic
                 if (obj == default)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                    return (int)CastResult.Ok;
+                    return 1;
                 }
                 {
                     var typedObj = obj as List<ThreeDSVectorUV>;
                     if (typedObj != default)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(typedObj).ToPointer();
-                        return (int)CastResult.Ok;
+                        return 1;
                     }
                 }
-                return (int)CastResult.NotAssignable;
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)CastResult.ErrorOccurred;
+                return -1;
             }
             catch(System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)CastResult.ErrorOccurred;
+                return -1;
             }
         }
 
@@ -754,21 +754,21 @@ namespace Aspose.WrpGen.Generic
                 if (typedObj != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedObj).ToPointer();
-                    return (int)CastResult.Ok;
+                    return 1;
                 }
                 else
                 {
-                    return (int)CastResult.NotAssignable;
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)CastResult.ErrorOccurred;
+                return -1;
             }
             catch(System.Exception ex)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)CastResult.ErrorOccurred;
+                return -1;
             }
         }
 

@@ -369,7 +369,7 @@ namespace Aspose.WrpGen.Generic
                 object tmp;
                 // An OBJECT kind holds a handle to the source directly; any other kind holds a
                 // wrapper struct whose Target is the real source.
-                if (srcPtr->Kind == (int) CSharpTypeKind.OBJECT)
+                if (srcPtr->Kind == (int) VariantKind.Object)
                 {
                     GCHandle srcHnd = GCHandle.FromIntPtr(srcPtr->Value);
                     tmp = srcHnd.Target;
@@ -457,7 +457,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHnd = GCHandle.FromIntPtr(listPtr);
                 List<ObjMaterial> list = (List<ObjMaterial>) listHnd.Target;
                 object tmp;
-                if (srcPtr->Kind != (int) CSharpTypeKind.OBJECT)
+                if (srcPtr->Kind != (int) VariantKind.Object)
                 {
                     GCHandle srcHnd = GCHandle.FromIntPtr(srcPtr->Value);
                     tmp = ((ISiApiStruct) srcHnd.Target).Target;
@@ -686,15 +686,15 @@ namespace Aspose.WrpGen.Generic
         {
             // Host lists and sequences are copied into a new List, while an OBJECT kind returns
             // the wrapped list itself; any other kind throws.
-            if (arg->Kind == (int) CSharpTypeKind.OBJECT)
+            if (arg->Kind == (int) VariantKind.Object)
             {
                 return (List<ObjMaterial>) GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == (int) CSharpTypeKind.PY_LIST)
+            else if (arg->Kind == (int) VariantKind.PyList)
             {
                 return HlpList_9EDAB1CC.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == (int) CSharpTypeKind.PY_SEQUENCE)
+            else if (arg->Kind == (int) VariantKind.PySequence)
             {
                 return HlpList_9EDAB1CC.CreateListFromPySequence(arg->Value, origin);
             }

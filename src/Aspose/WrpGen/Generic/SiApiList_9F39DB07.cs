@@ -770,11 +770,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch ((*arg).Kind)
             {
-                case (int)VariantTag.Value:
+                case (int)VariantKind.Object:
                     return (List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo>)GenericMarshaler.ToObjInstance((*arg).Value);
-                case (int)VariantTag.PyList:
+                case (int)VariantKind.PyList:
                     return HlpList_9F39DB07.CreateListFromPyList((*arg).Value, origin);
-                case (int)VariantTag.PyIterable:
+                case (int)VariantKind.PySequence:
                     return HlpList_9F39DB07.CreateListFromPySequence((*arg).Value, origin);
                 default:
                     throw new NotImplementedException();

@@ -154,21 +154,21 @@ namespace Aspose.WrpGen.Generic
                 // already normalized to the range 0..Count-1.
                 if ((index < 0) || (index >= thisPtr.Count))
                 {
-                    return (int)PyStatus.IndexError;
+                    return 2;
                 }
 
                 *argOut_0 = (void*)GenericMarshaler.FromObjInstance(
                     thisPtr[index]);
-                return (int)PyStatus.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
         }
 
@@ -213,21 +213,21 @@ namespace Aspose.WrpGen.Generic
 
                 if ((index < 0) || (index >= thisPtr.Count))
                 {
-                    return (int)PyStatus.IndexError;
+                    return 2;
                 }
 
                 thisPtr[index] = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(
                     arg_0));
-                return (int)PyStatus.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
         }
 
@@ -308,20 +308,20 @@ namespace Aspose.WrpGen.Generic
 
                 if ((index < 0) || (index >= thisPtr.Count))
                 {
-                    return (int)PyStatus.IndexError;
+                    return 2;
                 }
 
                 thisPtr.RemoveAt(index);
-                return (int)PyStatus.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
         }
 
@@ -341,7 +341,7 @@ namespace Aspose.WrpGen.Generic
                 // run.
                 if (thisPtr.Count == 0)
                 {
-                    return (int)PyStatus.ValueError;
+                    return 1;
                 }
 
                 // Without an explicit index, the last item is popped.
@@ -357,7 +357,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((index < 0) || (index >= thisPtr.Count))
                 {
-                    return (int)PyStatus.IndexError;
+                    return 2;
                 }
 
                 // The item is read before removal so it can be handed back through argOut_0 after
@@ -367,16 +367,16 @@ namespace Aspose.WrpGen.Generic
 
                 *argOut_0 = (void*)GenericMarshaler.FromObjInstance(
                     methodReturn);
-                return (int)PyStatus.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyStatus.Unexpected;
+                return 3;
             }
         }
 
@@ -484,7 +484,7 @@ namespace Aspose.WrpGen.Generic
 
                 // The source is either a plain CLR object handle or a wrapped struct whose Target
                 // holds the actual value.
-                ClrObject src = srcPtr->Kind == VariantArg.KindCode.ClrObj
+                ClrObject src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target!
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target;
 
@@ -577,7 +577,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint> thisPtr = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>)thisHandle.Target;
 
-                ClrObject src = srcPtr->Kind == VariantArg.KindCode.ClrObj
+                ClrObject src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target!
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target;
 
@@ -850,15 +850,15 @@ namespace Aspose.WrpGen.Generic
             VariantArg* arg,
             PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantArg.KindCode.ClrObj)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantArg.KindCode.PyList)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_BBC67657.CreateListFromPyList((*arg).Value, origin)!;
             }
-            if ((*arg).Kind == VariantArg.KindCode.PySequence)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_BBC67657.CreateListFromPySequence((*arg).Value, origin)!;
             }

@@ -393,7 +393,7 @@ namespace Aspose.WrpGen.Generic
                 var target = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve>)target.Target;
                 object src;
-                if ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Managed)
+                if ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
                 {
                     src = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 }
@@ -477,7 +477,7 @@ namespace Aspose.WrpGen.Generic
                 var target = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve>)target.Target;
                 object src;
-                if ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Managed)
+                if ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Object)
                 {
                     target = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)target.Target).Target;
@@ -717,7 +717,7 @@ namespace Aspose.WrpGen.Generic
         {
             // A managed argument is used as the list itself. Python lists and sequences are copied
             // into a new list.
-            if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.Managed)
+            if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
 
             if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.PyList)

@@ -139,21 +139,21 @@ namespace Aspose.WrpGen.Generic
                 // Index must be 0 to Count - 1. Negative indexes are not translated here, unlike
                 // Insert and Pop.
                 if (index < 0 || index >= list.Count)
-                    return (int)SqGetItemInvoker.Error.IndexOutOfRange;
+                    return 2;
 
                 *(IntPtr*)argOut_0 = GenericMarshaler.FromObjInstance(list[index]);
 
-                return (int)SqGetItemInvoker.Error.Void;
+                return 0;
 
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqGetItemInvoker.Error.InterruptCatched;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SqGetItemInvoker.Error.InternalException;
+                return 3;
             }
         }
 
@@ -192,21 +192,21 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>)hList.Target;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)SqSetItemInvoker.Error.IndexOutOfRange;
+                    return 2;
 
                 list[index] = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity)GenericMarshaler.ToObjInstance(arg_0);
 
-                return (int)SqSetItemInvoker.Error.Void;
+                return 0;
 
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqSetItemInvoker.Error.InterruptCatched;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SqSetItemInvoker.Error.InternalException;
+                return 3;
             }
         }
 
@@ -279,20 +279,20 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>)hList.Target;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)RemoveAtInvoker.Error.IndexOutOfRange;
+                    return 2;
 
                 list.RemoveAt(index);
 
-                return (int)RemoveAtInvoker.Error.Void;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)RemoveAtInvoker.Error.InterruptCatched;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)RemoveAtInvoker.Error.InternalException;
+                return 3;
             }
         }
 
@@ -307,7 +307,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty list gets its own status before index handling, so the host can tell an
                 // empty pop apart from a bad index.
                 if (list.Count == 0)
-                    return (int)PopInvoker.Error.EmptyException;
+                    return 1;
 
                 // Without an explicit index, the last item is popped.
                 if (hasIndex == 0)
@@ -319,7 +319,7 @@ namespace Aspose.WrpGen.Generic
                     index = list.Count + index;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)PopInvoker.Error.IndexOutOfRange;
+                    return 2;
 
                 // The item is read before RemoveAt, because removal shifts the later items into
                 // this slot.
@@ -329,16 +329,16 @@ namespace Aspose.WrpGen.Generic
 
                 *(IntPtr*)argOut_0 = GenericMarshaler.FromObjInstance(item);
 
-                return (int)PopInvoker.Error.Void;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PopInvoker.Error.InterruptCatched;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PopInvoker.Error.InternalException;
+                return 3;
             }
         }
 
@@ -439,7 +439,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A CliNull kind carries the handle of the CLR object directly. Every other kind
                 // carries a handle to a wrapper whose Target is the object.
-                var another = (*srcPtr).Kind == (byte)PyVarTypeEnum.CliNull ?
+                var another = (*srcPtr).Kind == (byte)VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -541,7 +541,7 @@ namespace Aspose.WrpGen.Generic
                 // 处理自我赋值情况
 
 
-                var another = (*srcPtr).Kind == (byte)PyVarTypeEnum.CliNull ?
+                var another = (*srcPtr).Kind == (byte)VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -788,15 +788,15 @@ namespace Aspose.WrpGen.Generic
         internal static unsafe List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity> ToProtoList(
                     VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (byte)PyVarTypeEnum.CliNull)
+            if ((*arg).Kind == (byte)VariantKind.Object)
             {
                 return (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == (byte)PyVarTypeEnum.PyList)
+            else if ((*arg).Kind == (byte)VariantKind.PyList)
             {
                 return HlpList_BEF25D15.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == (byte)PyVarTypeEnum.PySequence)
+            else if ((*arg).Kind == (byte)VariantKind.PySequence)
             {
                 return HlpList_BEF25D15.CreateListFromPySequence((*arg).Value, origin);
             }
@@ -816,16 +816,16 @@ namespace Aspose.WrpGen.Generic
                 {
                     // None是空类型
                     *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)PyBoolEnum.True;
+                    return 1;
                 }
 
                 if (obj is List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>)
                 {
                     *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(obj);
-                    return (int)PyBoolEnum.True;
+                    return 1;
                 }
 
-                return (int)PyBoolEnum.False;
+                return 0;
 
             }
             catch (PyInterruptContextException)
@@ -849,10 +849,10 @@ namespace Aspose.WrpGen.Generic
                 if (casted != null)
                 {
                     *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(casted);
-                    return (int)PyBoolEnum.True;
+                    return 1;
                 }
 
-                return (int)PyBoolEnum.False;
+                return 0;
 
             }
             catch (PyInterruptContextException)
@@ -873,9 +873,9 @@ namespace Aspose.WrpGen.Generic
             var casted = GenericMarshaler.ToNotNullInstance(arg_0) as List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>;
 
             if (casted == null)
-                return (int)PyBoolEnum.False;
+                return 0;
 
-            return (int)PyBoolEnum.True;
+            return 1;
         }
 
         /// <summary>
@@ -888,16 +888,16 @@ namespace Aspose.WrpGen.Generic
             {
                 *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>)
                     GenericMarshaler.ToObjInstance(arg_0));
-                return (int)PyBoolEnum.True;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolEnum.False;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyBoolEnum.False;
+                return 0;
             }
         }
 
@@ -907,16 +907,16 @@ namespace Aspose.WrpGen.Generic
             {
                 *(IntPtr*)argOut_0 =
                     GenericMarshaler.FromObjInstance(typeof(List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>));
-                return (int)PyBoolEnum.True;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolEnum.False;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyBoolEnum.False;
+                return 0;
             }
         }
     }

@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
                 System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound> self = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound>)l1.Target;
                 // An OBJ argument holds the object directly. Any other kind holds an ISiApiStruct,
                 // and its Target is what gets appended.
-                System.Object obj = (*srcPtr).Kind == VariantArg.VARIANT_ARG_KIND.OBJ ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (System.Object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                System.Object obj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (System.Object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Appending a list to itself while enumerating it would make List's enumerator
                 // throw on modification. Doubling through InplaceRepeat gives the same result
                 // without enumerating.
@@ -355,7 +355,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 GCHandle l1 = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound> self = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound>)l1.Target;
-                System.Object obj = (*srcPtr).Kind == VariantArg.VARIANT_ARG_KIND.OBJ ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (System.Object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                System.Object obj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (System.Object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is the list itself, a negative step means the reversed list is
                 // written over the slice. This code reverses the whole list. Otherwise each item
                 // is assigned to itself, which leaves the contents unchanged.
@@ -530,13 +530,13 @@ namespace Aspose.WrpGen.Generic
         /// new list. Any other kind throws NotImplementedException.
         /// </summary>
         internal unsafe static System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == VariantArg.VARIANT_ARG_KIND.OBJ) {
+            if ((*arg).Kind == VariantKind.Object) {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == VariantArg.VARIANT_ARG_KIND.PYLIST) {
+            if ((*arg).Kind == VariantKind.PyList) {
                 return HlpList_C059D182.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == VariantArg.VARIANT_ARG_KIND.PYSEQ) {
+            if ((*arg).Kind == VariantKind.PySequence) {
                 return HlpList_C059D182.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotImplementedException();

@@ -93,12 +93,12 @@ namespace Aspose.WrpGen.Generic
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
 				// An out-of-range index returns REFUSED instead of letting the indexer throw, so
 				// the caller can raise a Python IndexError.
-				if (index < 0 || index >= nativeObj.Count) return (Int32)(PyStatusCode.REFUSED);
+				if (index < 0 || index >= nativeObj.Count) return 2;
 				*argOut_0 = GenericMarshaler.FromObjInstance(nativeObj[index]).ToPointer();
-				return (Int32)(PyStatusCode.SUCCESS);
+				return 0;
 			}
-			catch (PyInterruptContextException) { return (Int32)(PyStatusCode.INTERRUPTED); }
-			catch (Exception e) { ExchangeHost.ReportException(e); return (Int32)(PyStatusCode.INTERRUPTED); }
+			catch (PyInterruptContextException) { return 3; }
+			catch (Exception e) { ExchangeHost.ReportException(e); return 3; }
 		}
 
 		/// <summary>
@@ -122,13 +122,13 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var h = GCHandle.FromIntPtr(listPtr);
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
-				if (index < 0 || index >= nativeObj.Count) return (Int32)(PyStatusCode.REFUSED);
+				if (index < 0 || index >= nativeObj.Count) return 2;
 				var nativeArg_0 = (Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase)GenericMarshaler.ToObjInstance(arg_0);
 				nativeObj[index] = nativeArg_0;
-				return (Int32)(PyStatusCode.SUCCESS);
+				return 0;
 			}
-			catch (PyInterruptContextException) { return (Int32)(PyStatusCode.INTERRUPTED); }
-			catch (Exception e) { ExchangeHost.ReportException(e); return (Int32)(PyStatusCode.INTERRUPTED); }
+			catch (PyInterruptContextException) { return 3; }
+			catch (Exception e) { ExchangeHost.ReportException(e); return 3; }
 		}
 
 		/// <summary>
@@ -175,12 +175,12 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var h = GCHandle.FromIntPtr(listPtr);
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
-				if (index < 0 || index >= nativeObj.Count) return (Int32)(PyStatusCode.REFUSED);
+				if (index < 0 || index >= nativeObj.Count) return 2;
 				nativeObj.RemoveAt(index);
-				return (Int32)(PyStatusCode.SUCCESS);
+				return 0;
 			}
-			catch (PyInterruptContextException) { return (Int32)(PyStatusCode.INTERRUPTED); }
-			catch (Exception e) { ExchangeHost.ReportException(e); return (Int32)(PyStatusCode.INTERRUPTED); }
+			catch (PyInterruptContextException) { return 3; }
+			catch (Exception e) { ExchangeHost.ReportException(e); return 3; }
 		}
 
 		public static System.Int32 Pop(System.IntPtr listPtr, System.Int32 hasIndex, System.Int32 index, void** argOut_0)
@@ -190,7 +190,7 @@ namespace Aspose.WrpGen.Generic
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
 				// An empty list is reported as EMPTY before index handling, so the caller can tell
 				// "pop from empty" apart from a bad index.
-				if (nativeObj.Count == 0) return (Int32)(PyStatusCode.EMPTY);
+				if (nativeObj.Count == 0) return 1;
 				// With no index given, the last item is popped, as in Python's list.pop().
 				if (hasIndex == 0) {
 					index = nativeObj.Count - 1;
@@ -200,16 +200,16 @@ namespace Aspose.WrpGen.Generic
 				if (index < 0) {
 					index += nativeObj.Count;
 				}
-				if (index < 0 || index >= nativeObj.Count) return (Int32)(PyStatusCode.REFUSED);
+				if (index < 0 || index >= nativeObj.Count) return 2;
 				// The item is read before RemoveAt so it can still be returned to the caller after
 				// removal.
 				var _ret = nativeObj[index];
 				nativeObj.RemoveAt(index);
 				*argOut_0 = GenericMarshaler.FromObjInstance(_ret).ToPointer();
-				return (Int32)(PyStatusCode.SUCCESS);
+				return 0;
 			}
-			catch (PyInterruptContextException) { return (Int32)(PyStatusCode.INTERRUPTED); }
-			catch (Exception e) { ExchangeHost.ReportException(e); return (Int32)(PyStatusCode.INTERRUPTED); }
+			catch (PyInterruptContextException) { return 3; }
+			catch (Exception e) { ExchangeHost.ReportException(e); return 3; }
 		}
 
 		/// <summary>
@@ -287,7 +287,7 @@ namespace Aspose.WrpGen.Generic
 				object nativeSrc;
 				// A Handle argument wraps the source object directly. Any other kind wraps an
 				// ISiApiStruct, whose Target holds the object.
-				if ((*srcPtr).Kind == ArgKind.Handle) {
+				if ((*srcPtr).Kind == VariantKind.Object) {
 					h = GCHandle.FromIntPtr((*srcPtr).Value);
 					nativeSrc = h.Target;
 				}
@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
 				var h = GCHandle.FromIntPtr(listPtr);
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
 				object nativeSrc;
-				if ((*srcPtr).Kind != ArgKind.Handle) {
+				if ((*srcPtr).Kind != VariantKind.Object) {
 					h = GCHandle.FromIntPtr((*srcPtr).Value);
 					nativeSrc = ((ISiApiStruct)h.Target).Target;
 				}
@@ -496,13 +496,13 @@ namespace Aspose.WrpGen.Generic
 		internal static System.Collections.Generic.List<CadObjectBase> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
 			switch ((*arg).Kind) {
-				case ArgKind.Handle: {
+				case VariantKind.Object: {
 						return (System.Collections.Generic.List<CadObjectBase>)(GenericMarshaler.ToObjInstance((*arg).Value));
 					}
-				case ArgKind.ISeq: {
+				case VariantKind.PyList: {
 						return HlpList_C835D028.CreateListFromPyList((*arg).Value, origin);
 					}
-				case ArgKind.IterableObj: {
+				case VariantKind.PySequence: {
 						return HlpList_C835D028.CreateListFromPySequence((*arg).Value, origin);
 					}
 				default:

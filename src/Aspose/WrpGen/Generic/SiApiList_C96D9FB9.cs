@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listTargetGH = GCHandle.FromIntPtr(listPtr);
 				List<AssocActionDependency> list = (List<AssocActionDependency>)listTargetGH.Target;
-				Object srcVal = ((*srcPtr).Kind == GCHandleKind.Object)
+				Object srcVal = ((*srcPtr).Kind == VariantKind.Object)
 				   ? GCHandle.FromIntPtr((*srcPtr).Value).Target
 				   : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 				// Concatenating the list with itself would change the list while it is being
@@ -489,7 +489,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listGh = GCHandle.FromIntPtr(listPtr);
 				List<AssocActionDependency> list = (List<AssocActionDependency>)listGh.Target;
-				Object srcVal = ((*srcPtr).Kind == GCHandleKind.Object)
+				Object srcVal = ((*srcPtr).Kind == VariantKind.Object)
 					? GCHandle.FromIntPtr((*srcPtr).Value).Target
 					: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -720,17 +720,17 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static List<AssocActionDependency> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if (arg->Kind == GCHandleKind.Object)
+			if (arg->Kind == VariantKind.Object)
 			{
 				return (List<AssocActionDependency>)GenericMarshaler.ToObjInstance(arg->Value);
 			}
 
-			if (arg->Kind == GCHandleKind.PyList)
+			if (arg->Kind == VariantKind.PyList)
 			{
 				return HlpList_C96D9FB9.CreateListFromPyList(arg->Value, origin);
 			}
 
-			if (arg->Kind == GCHandleKind.PySequence)
+			if (arg->Kind == VariantKind.PySequence)
 			{
 				return HlpList_C96D9FB9.CreateListFromPySequence(arg->Value, origin);
 			}

@@ -413,7 +413,7 @@ namespace Aspose.WrpGen.Generic
 				List<TableDataRow> list = (List<TableDataRow>)(mHandle.Target);
 				object src;
 
-				if ((*srcPtr).Kind == VariantArg.VarKinds.StaticGcHandle)
+				if ((*srcPtr).Kind == VariantKind.Object)
 				{
 					src = GCHandle.FromIntPtr((*srcPtr).Value).Target;
 				}
@@ -506,7 +506,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle mHandle = GCHandle.FromIntPtr(listPtr);
 				List<TableDataRow> list = (List<TableDataRow>)(mHandle.Target);
 				object src;
-				if ((*srcPtr).Kind != VariantArg.VarKinds.StaticGcHandle)
+				if ((*srcPtr).Kind != VariantKind.Object)
 				{
 					mHandle = GCHandle.FromIntPtr((*srcPtr).Value);
 					src = ((ISiApiStruct)mHandle.Target).Target;
@@ -776,17 +776,17 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe List<TableDataRow> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == VariantArg.VarKinds.StaticGcHandle)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (List<TableDataRow>)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
 
-			if ((*arg).Kind == VariantArg.VarKinds.PyList)
+			if ((*arg).Kind == VariantKind.PyList)
 			{
 				return HlpList_DD424F7C.CreateListFromPyList((*arg).Value, origin);
 			}
 
-			if ((*arg).Kind == VariantArg.VarKinds.PySequence)
+			if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return HlpList_DD424F7C.CreateListFromPySequence((*arg).Value, origin);
 			}

@@ -125,21 +125,21 @@ namespace Aspose.WrpGen.Generic
         // out-of-range gives a lookup code instead of an exception, leaving argOut_0 untouched.
         if (index < 0 || index >= list.Count)
         {
-          return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_LOOKUP_ERROR);
+          return (2);
         }
         global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter item = list[index];
         (*argOut_0) = GenericMarshaler.FromObjInstance(item).ToPointer();
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_PASS_NOTHING);
+        return (0);
       }
       catch (PyInterruptContextException)
       {
         // NOTE: the return value should be BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR to indicate the abnormal states.
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
     }
     public static IntPtr SqGetItemNoCheck(IntPtr listPtr, Int32 index)
@@ -172,21 +172,21 @@ namespace Aspose.WrpGen.Generic
         List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> list = (List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>)listHwnd.Target;
         if (index < 0 || index >= list.Count)
         {
-          return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_LOOKUP_ERROR);
+          return (2);
         }
         global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter item = (global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter)GenericMarshaler.ToObjInstance(itemPtr);
         list[index] = item;
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_PASS_NOTHING);
+        return (0);
       }
       catch (PyInterruptContextException)
       {
         // NOTE: the return value should be BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR to indicate the abnormal states.
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
     }
     public static void SqSetItemNoChek(IntPtr listPtr, Int32 index, IntPtr itemPtr)
@@ -249,20 +249,20 @@ namespace Aspose.WrpGen.Generic
         // Negative indices are rejected rather than wrapped.
         if (index < 0 || index >= list.Count)
         {
-          return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_LOOKUP_ERROR);
+          return (2);
         }
         list.RemoveAt(index);
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_PASS_NOTHING);
+        return (0);
       }
       catch (PyInterruptContextException)
       {
         // NOTE: the return value should be BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR to indicate the abnormal states.
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
     }
     public static unsafe Int32 Pop(IntPtr listPtr, Int32 hasIndex, Int32 index, void** argOut_0)
@@ -275,7 +275,7 @@ namespace Aspose.WrpGen.Generic
         // out-of-range index.
         if (list.Count == 0)
         {
-          return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_INDEX_ERROR);
+          return (1);
         }
         if (hasIndex == 0)
         {
@@ -290,24 +290,24 @@ namespace Aspose.WrpGen.Generic
         }
         if (index < 0 || index >= list.Count)
         {
-          return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_LOOKUP_ERROR);
+          return (2);
         }
         // The item is read before it is removed; if marshaling it afterwards throws, the removal
         // has already happened.
         global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter item = list[index];
         list.RemoveAt(index);
         (*argOut_0) = GenericMarshaler.FromObjInstance(item).ToPointer();
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_PASS_NOTHING);
+        return (0);
       }
       catch (PyInterruptContextException)
       {
         // NOTE: the return value should be BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR to indicate the abnormal states.
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
       catch (Exception exc)
       {
         ExchangeHost.ReportException(exc);
-        return ((int)PyExceptionType.BUILTIN_EXCEPTION_TYPE_UNKNOWN_ERROR);
+        return (3);
       }
     }
     static void TryEnsureCapacity(List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> list, Int32 incCapacity)

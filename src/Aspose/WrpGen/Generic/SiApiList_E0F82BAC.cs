@@ -113,7 +113,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var obj = (List<SubType>)handle.Target;
                 var sub = (ar0)GenericMarshaler.ToObjInstance(arg_0);
-                return obj.Contains(sub) ? PyIntBoolValues.True : PyIntBoolValues.False;
+                return obj.Contains(sub) ? 1 : 0;
             }
             catch (PyInterruptContextException ex)
             {
@@ -137,19 +137,19 @@ namespace Aspose.WrpGen.Generic
                 // be resolved by the caller.
                 if (index < 0 || index >= obj.Count)
                 {
-                    return (int)PyExceptionType.IndexError;
+                    return 2;
                 }
                 *argOut_0 = GenericMarshaler.FromObjInstance(obj[index]).ToPointer();
-                return (int)PyExceptionType.Success;
+                return 0;
             }
             catch (PyInterruptContextException ex)
             {
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
         }
 
@@ -168,12 +168,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException ex)
             {
-                return PyIntPtrValues.IntPtrNull;
+                return IntPtr.Zero;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return PyIntPtrValues.IntPtrNull;
+                return IntPtr.Zero;
             }
         }
 
@@ -187,20 +187,20 @@ namespace Aspose.WrpGen.Generic
                 var obj = (List<SubType>)handle.Target;
                 if (index < 0 || index >= obj.Count)
                 {
-                    return (int)PyExceptionType.IndexError;
+                    return 2;
                 }
                 var sub = (ar0)GenericMarshaler.ToObjInstance(arg_0);
                 obj[index] = sub;
-                return (int)PyExceptionType.Success;
+                return 0;
             }
             catch (PyInterruptContextException ex)
             {
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
         }
 
@@ -267,19 +267,19 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<SubType>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyExceptionType.IndexError;
+                    return 2;
                 }
                 list.RemoveAt(index);
-                return (int)PyExceptionType.Success;
+                return 0;
             }
             catch (PyInterruptContextException ex)
             {
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
         }
 
@@ -294,11 +294,11 @@ namespace Aspose.WrpGen.Generic
                 // explicit index is passed.
                 if (list.Count == 0)
                 {
-                    return (int)PyExceptionType.KeyError;
+                    return 1;
                 }
 
                 // When no index is given, the last item is popped.
-                if (hasIndex == PyIntBoolValues.False)
+                if (hasIndex == 0)
                 {
                     index = list.Count - 1;
                 }
@@ -309,23 +309,23 @@ namespace Aspose.WrpGen.Generic
 
                 if (index < 0 || index >= list.Count)
                 {
-                    return (int)PyExceptionType.IndexError;
+                    return 2;
                 }
                 // The item is read before RemoveAt so it can still be handed back to the host
                 // after removal.
                 var rt = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(rt).ToPointer();
-                return (int)PyExceptionType.Success;
+                return 0;
             }
             catch (PyInterruptContextException ex)
             {
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PyExceptionType.ExceptionCapture;
+                return 3;
             }
         }
 
@@ -416,7 +416,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubType>)handle.Target;
                 object src;
-                src = srcPtr->Kind == VariantArg.KindType.HandlePair
+                src = srcPtr->Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
                         : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target)
                         .Target;
@@ -497,7 +497,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubType>)handle.Target;
                 object src;
-                src = srcPtr->Kind == VariantArg.KindType.HandlePair
+                src = srcPtr->Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
                         : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target)
                         .Target;
@@ -674,7 +674,7 @@ namespace Aspose.WrpGen.Generic
                     }
                 }
 
-                if (hasEnd == PyIntBoolValues.False)
+                if (hasEnd == 0)
                 {
                     end = obj.Count;
                 }
@@ -747,11 +747,11 @@ namespace Aspose.WrpGen.Generic
         {
             // Accepts a wrapped list handle or one of two host sequence forms; any other kind
             // throws.
-            if (arg->Kind == VariantArg.KindType.HandlePair)
+            if (arg->Kind == VariantKind.Object)
                 return (List<SubType>)GenericMarshaler.ToObjInstance(arg->Value);
-            else if (arg->Kind == VariantArg.KindType.PySequence)
+            else if (arg->Kind == VariantKind.PyList)
                 return HlpList_E0F82BAC.CreateListFromPyList(arg->Value, origin);
-            else if (arg->Kind == VariantArg.KindType.PySequenceRef)
+            else if (arg->Kind == VariantKind.PySequence)
                 return HlpList_E0F82BAC.CreateListFromPySequence(arg->Value, origin);
             throw new NotImplementedException();
         }
@@ -765,16 +765,16 @@ namespace Aspose.WrpGen.Generic
                 if (obj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                    return PyIntBoolValues.True;
+                    return 1;
                 }
 
                 if ((obj is List<SubType>))
                 {
                     var sub = (List<SubType>)obj;
                     *argOut_1 = GenericMarshaler.FromObjInstance(sub).ToPointer();
-                    return PyIntBoolValues.True;
+                    return 1;
                 }
-                return PyIntBoolValues.False;
+                return 0;
             }
             catch (PyInterruptContextException ex)
             {
@@ -795,9 +795,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     var sub = (List<SubType>)obj;
                     *argOut_1 = GenericMarshaler.FromObjInstance(sub).ToPointer();
-                    return PyIntBoolValues.True;
+                    return 1;
                 }
-                return PyIntBoolValues.False;
+                return 0;
             }
             catch (PyInterruptContextException ex)
             {
@@ -814,7 +814,7 @@ namespace Aspose.WrpGen.Generic
             // There is no try block here, so any failure in the marshaler propagates straight to
             // the caller.
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (obj is List<SubType>) ? PyIntBoolValues.True : PyIntBoolValues.False;
+            return (obj is List<SubType>) ? 1 : 0;
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
@@ -824,16 +824,16 @@ namespace Aspose.WrpGen.Generic
                 // and returned as False.
                 var obj = (List<SubType>)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                return PyIntBoolValues.True;
+                return 1;
             }
             catch (PyInterruptContextException ex)
             {
-                return PyIntBoolValues.False;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return PyIntBoolValues.False;
+                return 0;
             }
         }
         public static unsafe int btp_TypeOf(void** argOut_0)
@@ -841,16 +841,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<SubType>)).ToPointer();
-                return PyIntBoolValues.True;
+                return 1;
             }
             catch (PyInterruptContextException ex)
             {
-                return PyIntBoolValues.False;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return PyIntBoolValues.False;
+                return 0;
             }
         }
         

@@ -335,7 +335,7 @@ List<Aspose.CAD.FileFormats.Stp.Items.StepCurve> list, int incCapacity) {
         var values = (List<Aspose.CAD.FileFormats.Stp.Items.StepCurve>)list.Target;
         object src = (*srcPtr).Kind == 0 ?
                 GCHandle.FromIntPtr((*srcPtr).Value).Target :
-                ((WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         // Concatenating a list with itself would enumerate while adding to the same list, which
         // makes List throw. Doubling it with InplaceRepeat gives the same result.
         if (values == src!) {
@@ -407,7 +407,7 @@ IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
         var values = (List<Aspose.CAD.FileFormats.Stp.Items.StepCurve>)list.Target;
         object src = (*srcPtr).Kind == 0 ?
                 GCHandle.FromIntPtr((*srcPtr).Value).Target :
-                ((WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         // When the slice is assigned from the list itself, the writes must not read slots they
         // have already overwritten. The case is handled without using start or length.
         if (values == src!) {

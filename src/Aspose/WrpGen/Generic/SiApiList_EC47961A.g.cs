@@ -327,7 +327,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>)(GCHandle.FromIntPtr(listPtr).Target);
-                object src = ((*(srcPtr)).Kind == VariantTypeKind.Object
+                object src = ((*(srcPtr)).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*(srcPtr)).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*(srcPtr)).Value).Target).Target);
                 if (ReferenceEquals(target, src))
@@ -386,7 +386,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var target = (List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>)(listHandle.Target);
-                object src = ((*(srcPtr)).Kind == VariantTypeKind.Object
+                object src = ((*(srcPtr)).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*(srcPtr)).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*(srcPtr)).Value).Target).Target);
                 if (ReferenceEquals(target, src))
@@ -575,15 +575,15 @@ namespace Aspose.WrpGen.Generic
 
         internal static unsafe List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == VariantTypeKind.Object)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == VariantTypeKind.PyList)
+            else if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_EC47961A.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == VariantTypeKind.Sequence)
+            else if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_EC47961A.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -88,17 +88,17 @@ namespace Aspose.WrpGen.Generic
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)handle.Target ;
-                if(index < 0 || index >= list.Count) return (int)PyExceptionKind.ArgumentOutOfRangeError;
+                if(index < 0 || index >= list.Count) return 2;
                 var item = list[index];
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
                 return 0;
             }
             catch(PyInterruptContextException __ex) { 
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
             catch(Exception ex) { 
                  ExchangeHost.ReportException(ex);
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
         }
         public static IntPtr SqGetItemNoCheck(IntPtr listPtr, Int32 index) {
@@ -120,16 +120,16 @@ namespace Aspose.WrpGen.Generic
         public static int SqSetItem(IntPtr listPtr, Int32 index, IntPtr arg_0) {
             try {
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)GCHandle.FromIntPtr(listPtr).Target ;
-                if(index < 0 || index >= list.Count) return (int)PyExceptionKind.ArgumentOutOfRangeError;
+                if(index < 0 || index >= list.Count) return 2;
                 list[index] = (Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch(PyInterruptContextException __ex) { 
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
             catch(Exception ex) { 
                  ExchangeHost.ReportException(ex);
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
         }
         public static void SqSetItemNoChek(IntPtr listPtr, Int32 index, IntPtr arg_0) {
@@ -162,37 +162,37 @@ namespace Aspose.WrpGen.Generic
         public static int RemoveAt(IntPtr listPtr, Int32 index) {
             try {
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)GCHandle.FromIntPtr(listPtr).Target ;
-                if(index < 0 || index >= list.Count) return (int)PyExceptionKind.ArgumentOutOfRangeError;
+                if(index < 0 || index >= list.Count) return 2;
                 list.RemoveAt(index);
                 return 0;
             }
             catch(PyInterruptContextException __ex) { 
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
             catch(Exception ex) { 
                  ExchangeHost.ReportException(ex);
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
         }
         public static unsafe int Pop(IntPtr listPtr, Int32 hasIndex, Int32 index, void** argOut_0) {
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)handle.Target ;
-                if(list.Count == 0) return (int)PyExceptionKind.IndexOutOfRangeError;
+                if(list.Count == 0) return 1;
                 if(hasIndex == 0) index = list.Count - 1;
                 if(index < 0) index += list.Count;
-                if(index < 0 || index >= list.Count) return (int)PyExceptionKind.ArgumentOutOfRangeError;
+                if(index < 0 || index >= list.Count) return 2;
                 var __ret = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(__ret).ToPointer();
                 return 0;
             }
             catch(PyInterruptContextException __ex) { 
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
             catch(Exception ex) { 
                  ExchangeHost.ReportException(ex);
-                 return (int)PyExceptionKind.InvalidOperationError;
+                 return 3;
             }
         }
         static void TryEnsureCapacity(List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo> list , Int32 incCapacity) {
@@ -469,13 +469,13 @@ namespace Aspose.WrpGen.Generic
             }
         }
         internal unsafe static System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == (int)PyObjectKind.WrpApiObject) {
+            if ((*arg).Kind == (int)VariantKind.Object) {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)PyObjectKind.PyList) {
+            if ((*arg).Kind == (int)VariantKind.PyList) {
                 return HlpList_ECCBF707.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (int)PyObjectKind.PySequence) {
+            if ((*arg).Kind == (int)VariantKind.PySequence) {
                 return HlpList_ECCBF707.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotSupportedException();

@@ -244,7 +244,7 @@ namespace Aspose.WrpGen.Generic
 	            var listObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataColumn>)listHndl.Target;
 	            // The Object kind holds a handle to the value itself. Any other kind holds a
 	            // handle to an ISiApiStruct whose Target is the value.
-	            object specObj = (srcPtr->Kind==VariantArgKind.Object)
+	            object specObj = (srcPtr->Kind==VariantKind.Object)
 	            	? GCHandle.FromIntPtr(srcPtr->Value).Target
 	            	: ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 	            // When the source is this same list, the list is doubled with InplaceRepeat(list,
@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
             try {
 	            var listHndl = GCHandle.FromIntPtr(listPtrArg);
 	            var listObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataColumn>)listHndl.Target;
-	            object specObj = (srcPtr->Kind==VariantArgKind.Object)
+	            object specObj = (srcPtr->Kind==VariantKind.Object)
 	            	? GCHandle.FromIntPtr(srcPtr->Value).Target
 	            	: ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 	            // Source and target are the same list, so nothing is enumerated while the list is
@@ -438,11 +438,11 @@ namespace Aspose.WrpGen.Generic
         /// NotImplementedException.
         /// </summary>
         internal static unsafe List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataColumn> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if (arg->Kind == VariantArgKind.Object) {
+            if (arg->Kind == VariantKind.Object) {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataColumn>)GenericMarshaler.ToObjInstance(arg->Value);
-            } else if (arg->Kind == VariantArgKind.List) {
+            } else if (arg->Kind == VariantKind.PyList) {
                 return HlpList_F1730BE5.CreateListFromPyList(arg->Value, origin);
-            } else if (arg->Kind == VariantArgKind.Sequence) {
+            } else if (arg->Kind == VariantKind.PySequence) {
                 return HlpList_F1730BE5.CreateListFromPySequence(arg->Value, origin);
             } else {
                 throw new NotImplementedException();

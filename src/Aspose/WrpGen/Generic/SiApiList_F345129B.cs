@@ -314,7 +314,7 @@ namespace Aspose.WrpGen.Generic
 				var objItr = (List<DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
 				// A source of kind Object is the handle's target itself; any other kind is a
 				// struct wrapper whose Target holds the object.
-				object objRight = (srcPtr->Kind == IfcType.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+				object objRight = (srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
 				// Concatenating the list onto itself is treated as doubling it, so the loop below
 				// never enumerates a list it is growing, which would throw.
 				if (objItr == objRight) {
@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
 			IEnumerator<DwfWhipLayer> itrRight = null;
 			try {
 				var objItr = (List<DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
-				object objRight = (srcPtr->Kind == IfcType.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+				object objRight = (srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
 				// When the source is the list itself, a negative step is taken to mean a reversal
 				// over the whole list, and any other step writes each item back to its own place,
 				// leaving the contents unchanged. The start and length are not used in this

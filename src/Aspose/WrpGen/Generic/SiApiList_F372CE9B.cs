@@ -395,7 +395,7 @@ namespace Aspose.WrpGen.Generic
                 Object src;
                 // An Instance variant holds the object directly; any other kind is unwrapped
                 // through ISiApiStruct to reach the inner target.
-                if ((*srcPtr).Kind == Interop.VariantType.Instance)
+                if ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
                     src = GCHandle.FromIntPtr((*srcPtr).Value).Target!;
                 else
                     src = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target!;
@@ -476,7 +476,7 @@ namespace Aspose.WrpGen.Generic
                 List<Object> list = (List<Object>)h.Target;
 
                 Object src;
-                if ((*srcPtr).Kind == Interop.VariantType.Instance)
+                if ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
                 {
                     h = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = h.Target!;
@@ -692,11 +692,11 @@ namespace Aspose.WrpGen.Generic
             Interop.VariantArg* arg,
             Interop.PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == Interop.VariantType.Instance)
+            if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
                 return (List<Object>?)Interop.GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == Interop.VariantType.PyObject)
+            if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.PyList)
                 return HlpList_F372CE9B.CreateListFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == Interop.VariantType.PySequence)
+            if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.PySequence)
                 return HlpList_F372CE9B.CreateListFromPySequence((*arg).Value, origin);
             throw new System.NotImplementedException();
         }

@@ -116,18 +116,18 @@ namespace Aspose.WrpGen.Generic
                 // Bounds are checked here, so an IndexError status is returned instead of an
                 // exception. Negative indices are not wrapped here.
                 if (index < 0 || index >= list.Count)
-                    return (int)SqGetItemStateKind.IndexError;
+                    return 2;
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
-                return (int)SqGetItemStateKind.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqGetItemStateKind.Error;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SqGetItemStateKind.Error;
+                return 3;
             }
         }
 
@@ -161,18 +161,18 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)hnd.Target;
                 if (index < 0 || index >= list.Count)
-                    return (int)SqSetItemStateKind.IndexError;
+                    return 2;
                 list[index] = (global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)SqSetItemStateKind.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqSetItemStateKind.Error;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SqSetItemStateKind.Error;
+                return 3;
             }
         }
 
@@ -236,18 +236,18 @@ namespace Aspose.WrpGen.Generic
                 // Returns IndexError without touching the list when index is outside 0 to Count -
                 // 1.
                 if (index < 0 || index >= list.Count)
-                    return (int)SqDelItemStateKind.IndexError;
+                    return 2;
                 list.RemoveAt(index);
-                return (int)SqDelItemStateKind.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqDelItemStateKind.Error;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SqDelItemStateKind.Error;
+                return 3;
             }
         }
 
@@ -260,7 +260,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Pop on an empty list returns Empty before any index is looked at.
                 if (list.Count == 0)
-                    return (int)PopStateKind.Empty;
+                    return 1;
 
                 // Without an explicit index the last item is taken. A negative index wraps once,
                 // so with 5 items -1 becomes 4, and -6 is still out of range.
@@ -271,22 +271,22 @@ namespace Aspose.WrpGen.Generic
                     index += list.Count;
 
                 if (index < 0 || index >= list.Count)
-                    return (int)PopStateKind.IndexError;
+                    return 2;
 
                 // The item is read before RemoveAt so it can still be returned after removal.
                 var item = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(item).ToPointer();
-                return (int)PopStateKind.Ok;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PopStateKind.Error;
+                return 3;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)PopStateKind.Error;
+                return 3;
             }
         }
 
@@ -365,7 +365,7 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)hnd.Target;
 
-                var obj = srcPtr->Kind == (int)WrapAs.OrigRepr
+                var obj = srcPtr->Kind == (int)VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
                         : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -375,7 +375,7 @@ namespace Aspose.WrpGen.Generic
                 if (list == obj)
                 {
                     InplaceRepeat(list, value: 2);
-                    return (int)SqInplaceStateKind.Ok;
+                    return 1;
                 }
 
                 var enumable = obj as IEnumerable<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>;
@@ -383,7 +383,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     enm = enumable.GetEnumerator();
                     if (enm == null)
-                        return (int)SqInplaceStateKind.NotImplemented;
+                        return 0;
                 }
                 else
                 {
@@ -392,7 +392,7 @@ namespace Aspose.WrpGen.Generic
                     // finished once this returns.
                     enm = obj as IEnumerator<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>;
                     if (enm == null)
-                        return (int)SqInplaceStateKind.NotImplemented;
+                        return 0;
                 }
 
                 // GetLengthOf returns 0 for sources of unknown size. In that case capacity is not
@@ -401,16 +401,16 @@ namespace Aspose.WrpGen.Generic
                 while (enm.MoveNext())
                     list.Add(enm.Current);
 
-                return (int)SqInplaceStateKind.Ok;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)SqInplaceStateKind.Error;
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)SqInplaceStateKind.Error;
+                return -1;
             }
             finally
             {
@@ -444,7 +444,7 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)hnd.Target;
 
-                var obj = srcPtr->Kind == (int)WrapAs.OrigRepr
+                var obj = srcPtr->Kind == (int)VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
                         : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -662,15 +662,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == (int)WrapAs.OrigRepr)
+            if (arg->Kind == (int)VariantKind.Object)
             {
                 return (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == (int)WrapAs.SiApi)
+            if (arg->Kind == (int)VariantKind.PyList)
             {
                 return HlpList_F48024E9.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == (int)WrapAs.Seq)
+            if (arg->Kind == (int)VariantKind.PySequence)
             {
                 return HlpList_F48024E9.CreateListFromPySequence(arg->Value, origin);
             }

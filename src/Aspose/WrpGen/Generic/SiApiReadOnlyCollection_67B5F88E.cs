@@ -67,19 +67,19 @@ namespace Aspose.WrpGen.Generic
 				var lst = (ReadOnlyCollection<Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint>)h.Target;
 				if (index < 0 || index >= lst.Count)
 				{
-					return (int)GetItemStatus.IndexOutOfRange;
+					return 2;
 				}
 				*argOut_0 = GenericMarshaler.FromObjInstance(lst[index]).ToPointer();
-				return (int)GetItemStatus.Success;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (int)GetItemStatus.InterruptExc;
+				return 3;
 			}
 		} //SqGetItem
 

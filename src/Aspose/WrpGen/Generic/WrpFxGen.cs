@@ -1000,7 +1000,7 @@ namespace Aspose.WrpGen.Generic
                 // For Kind UnboxedStruct, the handle targets a SiApiStruct wrapper and its Value
                 // is taken. For any other kind, the handle target is cast to DrawableInstance
                 // directly. A target of the wrong type throws and gives -1.
-                global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = ((*arg_0).Kind == (Aspose.WrpGen.Interop.VariantArg.ArgKind.UnboxedStruct)) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!).Value : (global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!;
+                global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = ((*arg_0).Kind == (Aspose.WrpGen.Interop.VariantKind.SiApiStruct)) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!).Value : (global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!;
                 for (int i = 0; i < list.Count; i++)
                 {
                     if (global::System.Collections.Generic.EqualityComparer<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>.Default.Equals(list[i], item))
@@ -1058,7 +1058,7 @@ namespace Aspose.WrpGen.Generic
 
                 // The item is unpacked after the bounds are fixed, with the same UnboxedStruct
                 // rule as SqContains.
-                global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = ((*arg_0).Kind == (Aspose.WrpGen.Interop.VariantArg.ArgKind.UnboxedStruct)) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!).Value : (global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!;
+                global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = ((*arg_0).Kind == (Aspose.WrpGen.Interop.VariantKind.SiApiStruct)) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!).Value : (global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!;
                 for (int i = start; i < end; i++)
                 {
                     if (global::System.Collections.Generic.EqualityComparer<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>.Default.Equals(list[i], item))
@@ -1095,7 +1095,7 @@ namespace Aspose.WrpGen.Generic
                     list = (System.Collections.Generic.IReadOnlyList<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)instanceGch.Target!;
                 }
 
-                global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = ((*arg_0).Kind == (Aspose.WrpGen.Interop.VariantArg.ArgKind.UnboxedStruct)) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!).Value : (global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!;
+                global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = ((*arg_0).Kind == (Aspose.WrpGen.Interop.VariantKind.SiApiStruct)) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!).Value : (global::Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target!;
                 int count = 0;
                 for (int i = 0; i < list.Count; i++)
                 {

@@ -176,15 +176,15 @@ namespace Aspose.WrpGen.Generic
             {
                 case VariantKind.Object:
                     return (System.Collections.Generic.IList<Aspose.CAD.FileFormats.SHX.ShxCodePage>)GenericMarshaler.ToObjInstance((*arg).Value);
-                case VariantKind.ProtoObject:
+                case VariantKind.PyList:
                     // hasStrongRef is true on both Python-side paths, so the new holder is created
                     // as owning a strong reference to the Python object.
                     return ProtoObjectMarshaler.ToPyObjHolder<WrpCntList_703DDE7A>((*arg).Value, hasStrongRef: true, holderScope);
-                case VariantKind.SqProtoObject:
+                case VariantKind.PySequence:
                     // Sequence-backed objects get a separate sequence wrapper type rather than the
                     // list wrapper, although both are returned through the same IList interface.
                     return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntList_703DDE7A>((*arg).Value, hasStrongRef: true, holderScope);
-                case VariantKind.WrapperObject:
+                case VariantKind.SiApiStruct:
                     // The GC handle target is assumed to be an ISiApiStruct whose Target
                     // implements the list interface; any other object makes the casts throw
                     // InvalidCastException.

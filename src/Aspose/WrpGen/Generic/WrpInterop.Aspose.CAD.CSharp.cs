@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var wrap = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                ((System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)wrap.Target).Add((*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                ((System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)wrap.Target).Add((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -60,7 +60,7 @@ namespace Aspose.WrpGen.Generic
                 var wrap = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var target = (System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)wrap.Target;
                 var c = target.Count;
-                target.Remove((*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                target.Remove((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
                 return target.Count < c ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -99,7 +99,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var wrap = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                return ((System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)wrap.Target).Contains((*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target) ? 1 : 0;
+                return ((System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)wrap.Target).Contains((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target) ? 1 : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -180,7 +180,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return 2;
                 }
-                target[index] = (*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                target[index] = (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -202,7 +202,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var wrap = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-                ((System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)wrap.Target)[index] = (*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                ((System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)wrap.Target)[index] = (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -237,7 +237,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = target.Count;
                 }
-                target.Insert(index, (*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                target.Insert(index, (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -417,7 +417,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Any kind other than the default means the value is wrapped in an ISiApiStruct,
                 // whose Target is the real object.
-                var src = ((*srcPtr).Kind != default(Aspose.WrpGen.Interop.VARIANT_KIND)) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                var src = ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Object) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the list is concatenated with itself, enumerating while adding would throw
                 // because the list is modified, so the contents are doubled in place.
                 if (ReferenceEquals(list, src))
@@ -505,7 +505,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 
-                var src = ((*srcPtr).Kind != default(Aspose.WrpGen.Interop.VARIANT_KIND)) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                var src = ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Object) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // A slice assigned from the list itself is handled without enumerating it. A
                 // negative step reverses the whole list. Otherwise each element is written back to
                 // its own place, which leaves the contents as they were.
@@ -701,7 +701,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted range skips the search, because IndexOf would throw on a
                 // negative count.
                 if (start < end)
-                    return list.IndexOf((*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target, start, end - start);
+                    return list.IndexOf((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target, start, end - start);
                 else
                     return -1;
             }
@@ -724,7 +724,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                var item = (*arg_0).Kind == Aspose.WrpGen.Interop.VARIANT_KIND.VK_STRUCT ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var item = (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
 
                 var retv = 0;
                 for (int i = 0; i < list.Count; ++i)

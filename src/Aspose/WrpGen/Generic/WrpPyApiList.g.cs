@@ -33,7 +33,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadCodeValue)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -59,7 +59,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -111,7 +111,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.DimAssoc.CadOsnapPointRef)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -137,7 +137,7 @@ namespace Aspose.WrpGen.Generic
         {
             VariantArg valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPath)GenericMarshaler.ToVarInstance(&valueOut);
             }
@@ -163,7 +163,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadReservedForFutureValues)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -189,7 +189,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -215,7 +215,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.GLB.Node)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -241,7 +241,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.Assoc.AssocActionDependency)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -267,7 +267,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -293,7 +293,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Geometry)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -319,7 +319,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -345,7 +345,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -370,7 +370,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.IntRange)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -396,7 +396,7 @@ namespace Aspose.WrpGen.Generic
         {
             VariantArg valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = SiApiList_DD64F086.ToProtoList(&valueOut, origin);
             }
@@ -422,7 +422,7 @@ namespace Aspose.WrpGen.Generic
         {
             Int32 valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.EnumChoiceSweptType)valueOut;
             }
@@ -448,7 +448,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Camera)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -474,7 +474,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -499,7 +499,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceLight)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -525,7 +525,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Orient)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -551,7 +551,7 @@ namespace Aspose.WrpGen.Generic
         {
             VariantArg valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = SiApiArray_63381751.ToProtoArray(&valueOut, origin);
             }
@@ -577,7 +577,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Stp.Items.StepFaceBound)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -603,7 +603,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra)GenericMarshaler.ToObjInstanceRef(valueOut);
             }
@@ -629,7 +629,7 @@ namespace Aspose.WrpGen.Generic
         {
             ShlColorObject valueOut = default;
             int hr = GetItemField.Value(listId, index, &valueOut);
-            if (hr == HResult.Ok)
+            if (hr == 0)
             {
                 value = DrawingMarshaler.ToColor(&valueOut);
             }

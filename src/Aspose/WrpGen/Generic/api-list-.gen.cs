@@ -340,7 +340,7 @@ public static class SiApiList_2D740645
 			object li_operObj;
 			// The source is either a plain object handle or a struct wrapper whose Target holds
 			// the value to unwrap.
-			if ((*srcPtr).Kind == Aspose.WrpGen.Interop.VarKind.objInstance) {
+			if ((*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object) {
 				li_operObj
 					= System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
 			} else {
@@ -419,7 +419,7 @@ public static class SiApiList_2D740645
 			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp;
 			li_temp = (System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target;
 			object li_operObj;
-			if ((*srcPtr).Kind != Aspose.WrpGen.Interop.VarKind.objInstance) {
+			if ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Object) {
 				li_operObj
 = ((ISiApiStruct) System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 			} else {

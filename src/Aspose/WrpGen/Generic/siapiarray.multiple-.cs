@@ -180,7 +180,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle target = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (Color[])target.Target;
                 object source;
-                if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantKind.Obj)
+                if (srcPtr->Kind != Aspose.WrpGen.Interop.VariantKind.Object)
                 {
                     source = ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }
@@ -452,17 +452,17 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe Color[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Interop.PyExceptionOrigin origin)
         {
-            if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.Obj)
+            if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.Object)
             {
                 return (Color[])GenericMarshaler.ToObjInstance(arg->Value);
             }
 
-            if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiList)
+            if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.PyList)
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
 
-            if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiSequence)
+            if (arg->Kind == Aspose.WrpGen.Interop.VariantKind.PySequence)
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }

@@ -197,7 +197,7 @@ namespace Aspose.WrpGen.Generic
                 // Sources of any kind other than ObjectWithErrorCheck hold a handle to a struct
                 // wrapper, so the wrapped Target is compared and enumerated rather than the
                 // wrapper itself.
-                if ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.ObjectWithErrorCheck)
+                if ((*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Object)
                 {
                     h2 = System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
                     typed_src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(h2.Target)).Target;

@@ -303,7 +303,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 var listHnd = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var @this = (global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceStyleUsage>)listHnd.Target;
-                var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Value) ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // `list += list` would enumerate this list while adding to it, and List<T>'s
                 // enumerator throws InvalidOperationException once the list changes.
                 // Self-concatenation therefore doubles the list in place instead.
@@ -372,7 +372,7 @@ namespace Aspose.WrpGen.Generic
                 var @this = (global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceStyleUsage>)listHnd.Target;
                 // The source is unwrapped the same way as in SqInplaceConcat, so assigning the
                 // list to a slice of itself is detected.
-                var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantArgKind.Value) ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var src = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (object.ReferenceEquals(@this, src)) {
                     // With a negative step, self-assignment to the slice is treated as a full
                     // reversal.
@@ -540,11 +540,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceStyleUsage> ToProtoList(global::Aspose.WrpGen.Interop.VariantArg* arg, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin) {
             switch ((*arg).Kind) {
-            case global::Aspose.WrpGen.Interop.VariantArgKind.Value:
+            case global::Aspose.WrpGen.Interop.VariantKind.Object:
                 return (global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceStyleUsage>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
-            case global::Aspose.WrpGen.Interop.VariantArgKind.PyListBorrowed:
+            case global::Aspose.WrpGen.Interop.VariantKind.PyList:
                 return HlpList_64543E0E.CreateListFromPyList((*arg).Value, origin);
-            case global::Aspose.WrpGen.Interop.VariantArgKind.PySeqBorrowed:
+            case global::Aspose.WrpGen.Interop.VariantKind.PySequence:
                 return HlpList_64543E0E.CreateListFromPySequence((*arg).Value, origin);
             default:
                 throw new global::System.NotImplementedException();

@@ -1,5 +1,4 @@
 using System;
-using Aspose.CAD;
 using Aspose.CAD.FileFormats.Psd;
 using Aspose.CAD.ImageFilters;
 using Aspose.CAD.ImageOptions;

@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization {
 				// back.
 				bool res_call = ((Aspose.CAD.Vectorization.PixelMap)GenericMarshaler.ToObjInstance(arg_self)).FindNext((((*arg_0).Kind == 1) ? (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Vectorization.Common.Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target)), ref argOut_1_v);
 				*argOut_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>(argOut_1_v)).ToPointer();
-				*(IntPtr*)argTrPinHandleStack = (IntPtr)*argOut_1;
+				*(IntPtr*)argTrPinHandleStack = (IntPtr)(*argOut_1);
 				// The out point has already been written to argOut_1 and onto the pin-handle
 				// stack, so the host can hold onto it. This only happens on success, so on an
 				// exception the out slot is left untouched.

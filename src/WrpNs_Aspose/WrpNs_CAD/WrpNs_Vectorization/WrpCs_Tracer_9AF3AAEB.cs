@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization
   using System;
   using System.Dynamic;
   using System.Collections.Generic;
-  using System.Diagnostics;
   using Aspose.CAD.Vectorization;
   using Aspose.WrpGen.Generic;
   using Aspose.WrpGen.Interop;

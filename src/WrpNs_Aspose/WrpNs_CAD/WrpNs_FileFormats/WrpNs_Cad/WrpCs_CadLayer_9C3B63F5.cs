@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Cad.CadLayersList)GenericMarshaler.ToObjInstance(arg_self)).AddRange(SiApiArray_A6068205.ToProtoArray(arg_0)); /* CallExpr */
+                ((global::Aspose.CAD.FileFormats.Cad.CadLayersList)GenericMarshaler.ToObjInstance(arg_self)).AddRange(SiApiArray_A6068205.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)); /* CallExpr */
             }
             catch (PyInterruptContextException)
             {

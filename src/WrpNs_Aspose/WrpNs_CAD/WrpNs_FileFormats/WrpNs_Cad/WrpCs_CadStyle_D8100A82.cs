@@ -49,7 +49,7 @@ public static class WrpCs_CadStyle_D8100A82
             I_CAD.FileFormats.Cad.CadStylesList self = (I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self);
             // The host array is converted in full before AddRange runs. If conversion throws, the
             // list is left unchanged.
-            SiApiArray_DFDFC93F v0 = SiApiArray_DFDFC93F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+            var v0 = SiApiArray_DFDFC93F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             {
                 // Items are appended in the order the host array gives them.
                 self.AddRange(v0);

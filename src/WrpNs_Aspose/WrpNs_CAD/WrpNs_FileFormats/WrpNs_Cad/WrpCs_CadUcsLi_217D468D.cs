@@ -71,7 +71,7 @@ public static class WrpCs_CadUcsLi_217D468D
             I_CAD.FileFormats.Cad.CadUcsList self = (I_CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self);
             // The conversion finishes before AddRange is called, so a failed conversion adds no
             // items.
-            SiApiArray_15CA38DA v0 = SiApiArray_15CA38DA.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+            var v0 = SiApiArray_15CA38DA.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             {
                 self.AddRange(v0);
                 return;

@@ -71,7 +71,7 @@ public static class WrpCs_CadViewL_49699DCD
             I_CAD.FileFormats.Cad.CadViewList self = (I_CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self);
             // The whole host array is converted before AddRange. If conversion throws, nothing is
             // appended.
-            SiApiArray_A589456A v0 = SiApiArray_A589456A.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+            var v0 = SiApiArray_A589456A.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             {
                 self.AddRange(v0);
                 return;

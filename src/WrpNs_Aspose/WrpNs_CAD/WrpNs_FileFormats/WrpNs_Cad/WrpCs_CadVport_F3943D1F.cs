@@ -69,7 +69,7 @@ public static class WrpCs_CadVport_F3943D1F
         {
             I_CAD.FileFormats.Cad.CadVportList self = (I_CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self);
             // The conversion runs before AddRange. If it throws, the list keeps its current items.
-            SiApiArray_E7252074 v0 = SiApiArray_E7252074.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+            var v0 = SiApiArray_E7252074.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             {
                 self.AddRange(v0);
                 return;

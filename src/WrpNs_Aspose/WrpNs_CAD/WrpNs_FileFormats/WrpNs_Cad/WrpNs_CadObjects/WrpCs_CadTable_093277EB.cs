@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((CadTableStyle)GenericMarshaler.ToObjInstance(arg_self)).TableStyleCellList = SiApiList_A0CD040E.ToProtoList<CadTableStyleCell>(arg_0, PyExceptionOrigin.PyInterrupt)            ;
+                ((CadTableStyle)GenericMarshaler.ToObjInstance(arg_self)).TableStyleCellList = SiApiList_A0CD040E.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt)            ;
             }
             catch (PyInterruptContextException) { }
             catch (Exception _0) { ExchangeHost.ReportException(_0); }

@@ -397,7 +397,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadSection)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Vertices = global::Aspose.WrpGen.Generic.SiApiList_BBC67657.ToProtoList<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                ((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadSection)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Vertices = global::Aspose.WrpGen.Generic.SiApiList_BBC67657.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -465,7 +465,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadSection)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BackLineVertices = global::Aspose.WrpGen.Generic.SiApiList_BBC67657.ToProtoList<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                ((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadSection)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BackLineVertices = global::Aspose.WrpGen.Generic.SiApiList_BBC67657.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

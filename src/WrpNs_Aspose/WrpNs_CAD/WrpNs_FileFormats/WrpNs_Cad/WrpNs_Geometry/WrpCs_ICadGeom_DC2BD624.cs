@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Geometry
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Cad.Geometry.ICadGeometryText)GenericMarshaler.ToObjInstance(arg_self)).Color = (*arg_0).Kind == VariantArg.VariantKind.Handle ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                ((global::Aspose.CAD.FileFormats.Cad.Geometry.ICadGeometryText)GenericMarshaler.ToObjInstance(arg_self)).Color = (*arg_0).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
             }
             catch (PyInterruptContextException)
             {

@@ -27,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 // The whole constructor call is inside the try, so a conversion failure of the
                 // edge sequence is reported and yields IntPtr.Zero.
-                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeLoop(GenericMarshaler.ToString(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>, global::Aspose.WrpGen.Generic.WrpEnumerable_22BCBFE8>(arg_1, default(global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>))));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeLoop(GenericMarshaler.ToString(arg_0), ProtoObjectMarshaler.ToProtoInstanceByGenesis<global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>, global::Aspose.WrpGen.Generic.WrpEnumerable_22BCBFE8>(arg_1, null)));
             }
             catch (PyInterruptContextException)
             {

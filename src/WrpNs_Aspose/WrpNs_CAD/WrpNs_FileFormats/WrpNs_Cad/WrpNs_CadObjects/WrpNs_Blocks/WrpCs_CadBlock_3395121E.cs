@@ -31,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                ((Aspose.CAD.FileFormats.Cad.CadObjects.Blocks.CadBlockAction)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BlockActionParameterList = Aspose.WrpGen.Generic.SiApiList_DD64F086.ToProtoList(arg_0);
+                ((Aspose.CAD.FileFormats.Cad.CadObjects.Blocks.CadBlockAction)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BlockActionParameterList = Aspose.WrpGen.Generic.SiApiList_DD64F086.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }

@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                ((Aspose.CAD.FileFormats.Cad.CadObjects.Blocks.CadBlockStretchAction)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BlockStretchActionElements = Aspose.WrpGen.Generic.SiApiList_7AFF619E.ToProtoList(arg_0);
+                ((Aspose.CAD.FileFormats.Cad.CadObjects.Blocks.CadBlockStretchAction)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).BlockStretchActionElements = Aspose.WrpGen.Generic.SiApiList_7AFF619E.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }

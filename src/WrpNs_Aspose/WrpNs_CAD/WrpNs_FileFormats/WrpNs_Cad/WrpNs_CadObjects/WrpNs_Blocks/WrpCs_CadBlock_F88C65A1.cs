@@ -59,7 +59,7 @@ public static class WrpCs_CadBlock_F88C65A1
     {
         try
         {
-            ((CadBlockPointParameter)GenericMarshaler.ToObjInstance(arg_self)).BlockPointParameterList = SiApiList_DD64F086.ToProtoList<CadParameter>(arg_0, PyExceptionOrigin.PyInterrupt);
+            ((CadBlockPointParameter)GenericMarshaler.ToObjInstance(arg_self)).BlockPointParameterList = SiApiList_DD64F086.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {

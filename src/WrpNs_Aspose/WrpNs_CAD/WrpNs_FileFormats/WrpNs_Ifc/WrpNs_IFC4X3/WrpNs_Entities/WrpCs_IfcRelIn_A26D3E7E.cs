@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.VariantConverters;
-using static Aspose.WrpGen.Interop.VariantConverters.VariantObjConverter;
 
 
 using InteropAlias = System.Runtime.InteropServices;
@@ -287,28 +285,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
                     // Null passes the cast, so callers must not take Success to mean a non-null
                     // object.
-                    return (int) PyTpCastResult.Success;
+                    return (int) PyCastResult.True;
                 }
 
                 var res = obj as IfcRelInterferesElements4X3;
                 if(res != null)
                 {
                     *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
-                    return (int) PyTpCastResult.Success;
+                    return (int) PyCastResult.True;
                 }
                 // A mismatch is an ordinary result, not an error, so nothing is reported.
-                return (int) PyTpCastResult.TypeMismatch;
+                return (int) PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
                 // Interrupts and other failures both map to UnknownError; only the latter are
                 // reported.
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
         }
 
@@ -325,18 +323,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if(res != null)
                 {
                     *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
-                    return (int) PyTpCastResult.Success;
+                    return (int) PyCastResult.True;
                 }
-                return (int) PyTpCastResult.TypeMismatch;
+                return (int) PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.VariantConverters;
-using static Aspose.WrpGen.Interop.VariantConverters.VariantObjConverter;
 
 
 using InteropAlias = System.Runtime.InteropServices;
@@ -89,25 +87,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if (obj == null)
                 {
                     *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
-                    return (int) PyTpCastResult.Success;
+                    return (int) PyCastResult.True;
                 }
 
                 var res = obj as IfcRelNests4X3;
                 if(res != null)
                 {
                     *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
-                    return (int) PyTpCastResult.Success;
+                    return (int) PyCastResult.True;
                 }
-                return (int) PyTpCastResult.TypeMismatch;
+                return (int) PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
         }
 
@@ -124,18 +122,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if(res != null)
                 {
                     *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
-                    return (int) PyTpCastResult.Success;
+                    return (int) PyCastResult.True;
                 }
-                return (int) PyTpCastResult.TypeMismatch;
+                return (int) PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyTpCastResult.UnknownError;
+                return (int) PyCastResult.Errored;
             }
         }
 
