@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Adapters;
 
 namespace WrpNs_Aspose.WrpNs_CAD.
     WrpNs_FileFormats.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Adapters;
 
 namespace WrpNs_Aspose.WrpNs_CAD.
     WrpNs_FileFormats.

@@ -64,6 +64,7 @@ namespace Aspose.WrpGen.Interop
         /// <summary>A new handle to the object; 0 for null.</summary>
         public static nint FromObjInstance(object pInstance)
         {
+            WrapValueType(ref pInstance);
             return pInstance == null ? 0 : GCHandle.ToIntPtr(GCHandle.Alloc(pInstance));
         }
 

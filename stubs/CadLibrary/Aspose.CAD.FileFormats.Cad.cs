@@ -466,8 +466,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes CadSymbolTableGroupCodes { get; set; }
         public CadLayersList() { }
         public object Clone() { return default; }
-        // The layer of that name among those held, or null.
-        public global::Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable GetLayer(string name) { return this.Find(layer => layer.Name == name); }
+        public global::Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable GetLayer(string arg0) { return default; }
         public object GetLayersNames() { return default; }
     }
     public class CadLayoutDictionary
@@ -606,8 +605,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public DxfImage() { }
         public DxfImage(global::Aspose.CAD.FileFormats.Cad.CadConsts.CadAcadVersion arg0) { }
         public void AddEntity(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity arg0) { }
-        // The entity goes at the end of the drawing's entity list.
-        public void AddEntity(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase entity) { this.Entities = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>(this.Entities) { entity }; }
+        public void AddEntity(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase arg0) { }
         public void AddObject(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseObject arg0) { }
         public void AssignHandle(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBase arg0) { }
         public string NextAvailableHandle() { return default; }

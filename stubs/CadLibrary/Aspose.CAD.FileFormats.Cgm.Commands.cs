@@ -433,7 +433,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int ElementClass { get; set; }
         public int ElementId { get; set; }
         public Command() { }
-        public Command(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) { }
+        public Command(global::Aspose.CAD.FileFormats.Cgm.CgmFile cgm) { this.Cgm = cgm; }
         public global::Aspose.CAD.FileFormats.Cgm.CgmFile Cgm { get; set; }
         public virtual void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader binaryReader) { }
         public virtual void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter binaryWriter) { }
@@ -790,10 +790,10 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     public class InheritanceFilter : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Setting { get; set; }
-        public int[] Values { get; set; } = new int[0];
+        public global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] Values { get; set; } = new global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[0];
         public InheritanceFilter() { }
         public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int[] arg1, int arg2) : base(arg0) { }
+        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] arg1, int arg2) : base(arg0) { }
         public enum Filter
         {
         }

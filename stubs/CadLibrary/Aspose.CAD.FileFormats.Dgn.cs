@@ -99,8 +99,8 @@ namespace Aspose.CAD.FileFormats.Dgn
         public double Y { get; set; }
         public double Z { get; set; }
         public DgnPoint() { }
-        public DgnPoint(double arg0, double arg1) { }
-        public DgnPoint(double arg0, double arg1, double arg2) { }
+        public DgnPoint(double x, double y) { this.X = x; this.Y = y; }
+        public DgnPoint(double x, double y, double z) { this.X = x; this.Y = y; this.Z = z; }
     }
     public enum DgnSurface3DType
     {

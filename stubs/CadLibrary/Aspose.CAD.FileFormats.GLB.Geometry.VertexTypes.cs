@@ -110,7 +110,7 @@ namespace Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes
         public void Add(ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta delta) { }
         public global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta Subtract(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexGeometry baseValue) { return default; }
         public VertexGeometryDelta(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexGeometry arg0) { }
-        public static void AreEqual(object arg0, object arg1) { }
+        public static bool AreEqual(ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta a, ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta b) { return default; }
     }
     public struct VertexJoints4 : global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexSkinning
     {
@@ -118,15 +118,15 @@ namespace Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes
         public global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 GetBindings() { return default; }
         public void SetBindings(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 bindings) { }
         public VertexJoints4(int arg0) { }
-        public VertexJoints4(global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 arg0) { }
-        public static void AreEqual(object arg0, object arg1) { }
+        public VertexJoints4(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 bindings) { }
+        public static bool AreEqual(ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints4 a, ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints4 b) { return default; }
     }
     public struct VertexJoints8 : global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexSkinning
     {
         public int MaxBindings { get; set; }
         public global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 GetBindings() { return default; }
         public VertexJoints8(int arg0) { }
-        public VertexJoints8(global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 arg0) { }
+        public VertexJoints8(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 bindings) { }
         public static bool AreEqual(ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints8 arg0, ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints8 arg1) { return default; }
         public void SetBindings(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 arg0) { }
     }

@@ -23,7 +23,7 @@ namespace Aspose.CAD.FileFormats.GLB.Geometry
     }
     public interface IPrimitiveMorphTargetReader
     {
-        object GetTargetIndices();
+        global::System.Collections.Generic.IReadOnlyList<int> GetTargetIndices();
         object GetVertex(int arg0);
     }
     public interface IVertexBuilder

@@ -94,7 +94,7 @@ namespace Aspose.CAD.FileFormats.GLB.Materials
         public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue(System.Numerics.Vector3 value) { return default; }
         public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue(System.Numerics.Vector4 value) { return default; }
         public static implicit operator global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue(float value) { return default; }
-        public static void AreEqual(object arg0, object arg1) { }
+        public static bool AreEqual(ref global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue a, ref global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue b) { return default; }
         public static global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue CreateFrom(object arg0) { return default; }
         public class Collection
         {
@@ -130,7 +130,7 @@ namespace Aspose.CAD.FileFormats.GLB.Materials
     }
     public class TextureTransformBuilder
     {
-        public object CoordinateSetOverride { get; set; }
+        public int? CoordinateSetOverride { get; set; }
         public float Rotation { get; set; }
         public TextureTransformBuilder() { }
         public static bool AreEqualByContent(global::Aspose.CAD.FileFormats.GLB.Materials.TextureTransformBuilder arg0, global::Aspose.CAD.FileFormats.GLB.Materials.TextureTransformBuilder arg1) { return default; }

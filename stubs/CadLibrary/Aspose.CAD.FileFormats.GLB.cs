@@ -317,7 +317,7 @@ namespace Aspose.CAD.FileFormats.GLB
     public class ImageGlb
     {
         public string AlternateWriteFileName { get; set; }
-        public object Content { get; set; }
+        public global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage Content { get; set; }
         public ImageGlb() { }
     }
     public enum IndexEncodingType
@@ -339,13 +339,14 @@ namespace Aspose.CAD.FileFormats.GLB
         public float IndexOfRefraction { get; set; }
         public bool Unlit { get; set; }
         public Material() { }
-        public object FindChannel(object arg0) { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.MaterialChannel? FindChannel(string channelKey) { return default; }
         public void InitializePBRMetallicRoughness(string[] arg0) { }
         public void InitializePBRSpecularGlossiness(bool arg0) { }
         public void InitializeUnlit() { }
     }
     public struct MaterialChannel
     {
+        public void SetTexture(int texCoord, global::Aspose.CAD.FileFormats.GLB.Texture tex) { }
         public global::Aspose.CAD.FileFormats.GLB.Material LogicalParent { get; set; }
         public string Key { get; set; }
         public bool HasDefaultContent { get; set; }

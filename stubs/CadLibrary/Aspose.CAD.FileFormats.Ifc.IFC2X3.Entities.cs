@@ -33,7 +33,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcActorRole2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3 Description { get; set; }
-        public object Role { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRoleEnum2X3> Role { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 UserDefinedRole { get; set; }
         public IfcActorRole2X3() { }
     }
@@ -44,7 +44,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcActuatorType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcActuatorTypeEnum2X3> PredefinedType { get; set; }
         public IfcActuatorType2X3() { }
     }
     public enum IfcActuatorTypeEnum
@@ -116,7 +116,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcAlarmType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAlarmTypeEnum2X3> PredefinedType { get; set; }
         public IfcAlarmType2X3() { }
     }
     public enum IfcAlarmTypeEnum
@@ -316,10 +316,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcBSplineCurve2X3
     {
-        public object ClosedCurve { get; set; }
-        public object CurveForm { get; set; }
+        public global::System.Nullable<bool> ClosedCurve { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBSplineCurveForm2X3> CurveForm { get; set; }
         public long Degree { get; set; }
-        public object SelfIntersect { get; set; }
+        public global::System.Nullable<bool> SelfIntersect { get; set; }
         public IfcBSplineCurve2X3() { }
     }
     public class IfcBeam2X3
@@ -328,7 +328,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcBeamType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBeamTypeEnum2X3> PredefinedType { get; set; }
         public IfcBeamType2X3() { }
     }
     public class IfcBezierCurve2X3
@@ -362,7 +362,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcBoilerType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBoilerTypeEnum2X3> PredefinedType { get; set; }
         public IfcBoilerType2X3() { }
     }
     public class IfcBooleanClippingResult
@@ -383,7 +383,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcBooleanResult2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBooleanOperand2X3 FirstOperand { get; set; }
-        public object Operator { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBooleanOperator2X3> Operator { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBooleanOperand2X3 SecondOperand { get; set; }
         public IfcBooleanResult2X3() { }
     }
@@ -412,12 +412,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcBoundaryEdgeCondition2X3
     {
-        public object LinearStiffnessByLengthX { get; set; }
-        public object LinearStiffnessByLengthY { get; set; }
-        public object LinearStiffnessByLengthZ { get; set; }
-        public object RotationalStiffnessByLengthX { get; set; }
-        public object RotationalStiffnessByLengthY { get; set; }
-        public object RotationalStiffnessByLengthZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfLinearSubgradeReactionMeasure2X3 LinearStiffnessByLengthX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfLinearSubgradeReactionMeasure2X3 LinearStiffnessByLengthY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfLinearSubgradeReactionMeasure2X3 LinearStiffnessByLengthZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfRotationalSubgradeReactionMeasure2X3 RotationalStiffnessByLengthX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfRotationalSubgradeReactionMeasure2X3 RotationalStiffnessByLengthY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfRotationalSubgradeReactionMeasure2X3 RotationalStiffnessByLengthZ { get; set; }
         public IfcBoundaryEdgeCondition2X3() { }
     }
     public class IfcBoundaryFaceCondition
@@ -452,12 +452,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcBoundaryNodeCondition2X3
     {
-        public object LinearStiffnessX { get; set; }
-        public object LinearStiffnessY { get; set; }
-        public object LinearStiffnessZ { get; set; }
-        public object RotationalStiffnessX { get; set; }
-        public object RotationalStiffnessY { get; set; }
-        public object RotationalStiffnessZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLinearStiffnessMeasure2X3 LinearStiffnessX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLinearStiffnessMeasure2X3 LinearStiffnessY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLinearStiffnessMeasure2X3 LinearStiffnessZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3 RotationalStiffnessX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3 RotationalStiffnessY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3 RotationalStiffnessZ { get; set; }
         public IfcBoundaryNodeCondition2X3() { }
     }
     public class IfcBoundaryNodeConditionWarping
@@ -549,12 +549,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcBuildingElementProxy2X3
     {
-        public object CompositionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcElementCompositionEnum2X3> CompositionType { get; set; }
         public IfcBuildingElementProxy2X3() { }
     }
     public class IfcBuildingElementProxyType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBuildingElementProxyTypeEnum2X3> PredefinedType { get; set; }
         public IfcBuildingElementProxyType2X3() { }
     }
     public class IfcBuildingElementType2X3
@@ -578,17 +578,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcCableCarrierFittingType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCableCarrierFittingTypeEnum2X3> PredefinedType { get; set; }
         public IfcCableCarrierFittingType2X3() { }
     }
     public class IfcCableCarrierSegmentType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCableCarrierSegmentTypeEnum2X3> PredefinedType { get; set; }
         public IfcCableCarrierSegmentType2X3() { }
     }
     public class IfcCableSegmentType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCableSegmentTypeEnum2X3> PredefinedType { get; set; }
         public IfcCableSegmentType2X3() { }
     }
     public class IfcCalendarDate
@@ -655,7 +655,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcChillerType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcChillerTypeEnum2X3> PredefinedType { get; set; }
         public IfcChillerType2X3() { }
     }
     public class IfcCircle2X3
@@ -765,7 +765,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcComplexProperty2X3
     {
-        public object UsageName { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3 UsageName { get; set; }
         public IfcComplexProperty2X3() { }
     }
     public class IfcCompositeCurve
@@ -775,7 +775,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcCompositeCurve2X3
     {
-        public object SelfIntersect { get; set; }
+        public global::System.Nullable<bool> SelfIntersect { get; set; }
         public IfcCompositeCurve2X3() { }
     }
     public class IfcCompositeCurveSegment
@@ -787,9 +787,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcCompositeCurveSegment2X3
     {
-        public object ParentCurve { get; set; }
-        public object SameSense { get; set; }
-        public object Transition { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurve2X3 ParentCurve { get; set; }
+        public bool SameSense { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTransitionCode2X3> Transition { get; set; }
         public IfcCompositeCurveSegment2X3() { }
     }
     public class IfcCompositeProfileDef
@@ -799,7 +799,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcCompositeProfileDef2X3
     {
-        public object Label { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Label { get; set; }
         public IfcCompositeProfileDef2X3() { }
     }
     public class IfcCompressorType
@@ -965,7 +965,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcConstraintAggregationRelationship2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3 Description { get; set; }
-        public object LogicalAggregator { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLogicalOperatorEnum2X3> LogicalAggregator { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcConstraint2X3 RelatingConstraint { get; set; }
         public IfcConstraintAggregationRelationship2X3() { }
@@ -1014,7 +1014,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcConstructionResource2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMeasureWithUnit2X3 BaseQuantity { get; set; }
-        public object ResourceConsumption { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcResourceConsumptionEnum2X3> ResourceConsumption { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 ResourceGroup { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3 ResourceIdentifier { get; set; }
         public IfcConstructionResource2X3() { }
@@ -1160,12 +1160,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcCurtainWallType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCurtainWallTypeEnum2X3> PredefinedType { get; set; }
         public IfcCurtainWallType2X3() { }
-    }
-    public class IfcCurvatureMeasure2X3
-    {
-        public IfcCurvatureMeasure2X3() { }
     }
     public class IfcCurve
     {
@@ -1190,14 +1186,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcCurveStyleFont2X3
     {
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public IfcCurveStyleFont2X3() { }
     }
     public class IfcCurveStyleFontAndScaling2X3
     {
-        public object CurveFont { get; set; }
-        public object CurveFontScaling { get; set; }
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCurveStyleFontSelect2X3 CurveFont { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3 CurveFontScaling { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public IfcCurveStyleFontAndScaling2X3() { }
     }
     public class IfcCurveStyleFontPattern2X3
@@ -1206,25 +1202,15 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 VisibleSegmentLength { get; set; }
         public IfcCurveStyleFontPattern2X3() { }
     }
-    public class IfcCurveStyleFontSelect2X3
-    {
-        public IfcCurveStyleFontSelect2X3() { }
-    }
     public class IfcDamperType2X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDamperTypeEnum2X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDamperTypeEnum2X3? PredefinedType { get; set; }
         public IfcDamperType2X3() { }
-    }
-    public enum IfcDamperTypeEnum2X3
-    {
-    }
-    public enum IfcDataOriginEnum2X3
-    {
     }
     public class IfcDateAndTime2X3
     {
-        public object DateComponent { get; set; }
-        public object TimeComponent { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCalendarDate2X3 DateComponent { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3 TimeComponent { get; set; }
         public IfcDateAndTime2X3() { }
     }
     public class IfcDefinedSymbol2X3
@@ -1287,7 +1273,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcDimensionCurveTerminator2X3
     {
-        public object Role { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDimensionExtentUsage2X3> Role { get; set; }
         public IfcDimensionCurveTerminator2X3() { }
     }
     public enum IfcDimensionExtentUsage
@@ -1345,7 +1331,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcDistributionChamberElementType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDistributionChamberElementTypeEnum2X3> PredefinedType { get; set; }
         public IfcDistributionChamberElementType2X3() { }
     }
     public class IfcDistributionControlElement2X3
@@ -1445,8 +1431,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcDoorPanelProperties2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 PanelDepth { get; set; }
-        public object PanelOperation { get; set; }
-        public object PanelPosition { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDoorPanelOperationEnum2X3> PanelOperation { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDoorPanelPositionEnum2X3> PanelPosition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcNormalisedRatioMeasure2X3 PanelWidth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect2X3 ShapeAspectStyle { get; set; }
         public IfcDoorPanelProperties2X3() { }
@@ -1528,7 +1514,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcDuctFittingType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDuctFittingTypeEnum2X3> PredefinedType { get; set; }
         public IfcDuctFittingType2X3() { }
     }
     public class IfcDuctSegmentType
@@ -1538,7 +1524,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcDuctSegmentType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDuctSegmentTypeEnum2X3> PredefinedType { get; set; }
         public IfcDuctSegmentType2X3() { }
     }
     public class IfcDuctSilencerType
@@ -1548,7 +1534,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcDuctSilencerType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDuctSilencerTypeEnum2X3> PredefinedType { get; set; }
         public IfcDuctSilencerType2X3() { }
     }
     public class IfcEdge2X3
@@ -1594,7 +1580,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcElectricApplianceType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcElectricApplianceTypeEnum2X3> PredefinedType { get; set; }
         public IfcElectricApplianceType2X3() { }
     }
     public class IfcElectricDistributionPoint
@@ -1605,7 +1591,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcElectricDistributionPoint2X3
     {
-        public object DistributionPointFunction { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcElectricDistributionPointFunctionEnum2X3> DistributionPointFunction { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 UserDefinedFunction { get; set; }
         public IfcElectricDistributionPoint2X3() { }
     }
@@ -1616,7 +1602,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcElectricFlowStorageDeviceType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcElectricFlowStorageDeviceTypeEnum2X3> PredefinedType { get; set; }
         public IfcElectricFlowStorageDeviceType2X3() { }
     }
     public class IfcElectricGeneratorType
@@ -1626,7 +1612,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcElectricGeneratorType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcElectricGeneratorTypeEnum2X3> PredefinedType { get; set; }
         public IfcElectricGeneratorType2X3() { }
     }
     public class IfcElectricHeaterType
@@ -1646,7 +1632,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcElectricMotorType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcElectricMotorTypeEnum2X3> PredefinedType { get; set; }
         public IfcElectricMotorType2X3() { }
     }
     public class IfcElectricTimeControlType
@@ -1844,11 +1830,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcEvaporativeCoolerType2X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcEvaporativeCoolerTypeEnum2X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcEvaporativeCoolerTypeEnum2X3? PredefinedType { get; set; }
         public IfcEvaporativeCoolerType2X3() { }
-    }
-    public enum IfcEvaporativeCoolerTypeEnum2X3
-    {
     }
     public class IfcEvaporatorType
     {
@@ -1857,11 +1840,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcEvaporatorType2X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcEvaporatorTypeEnum2X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcEvaporatorTypeEnum2X3? PredefinedType { get; set; }
         public IfcEvaporatorType2X3() { }
-    }
-    public enum IfcEvaporatorTypeEnum2X3
-    {
     }
     public class IfcExtendedMaterialProperties
     {
@@ -1884,9 +1864,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcExternalReference2X3
     {
-        public object ItemReference { get; set; }
-        public object Location { get; set; }
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3 ItemReference { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Location { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public IfcExternalReference2X3() { }
     }
     public class IfcExternallyDefinedHatchStyle
@@ -1923,8 +1903,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcExtrudedAreaSolid2X3
     {
-        public object Depth { get; set; }
-        public object ExtrudedDirection { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 Depth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDirection2X3 ExtrudedDirection { get; set; }
         public IfcExtrudedAreaSolid2X3() { }
     }
     public class IfcFace2X3
@@ -1971,7 +1951,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcFanType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcFanTypeEnum2X3> PredefinedType { get; set; }
         public IfcFanType2X3() { }
     }
     public class IfcFastener2X3
@@ -2052,12 +2032,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcFlowInstrumentType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcFlowInstrumentTypeEnum2X3> PredefinedType { get; set; }
         public IfcFlowInstrumentType2X3() { }
     }
     public class IfcFlowMeterType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcFlowMeterTypeEnum2X3> PredefinedType { get; set; }
         public IfcFlowMeterType2X3() { }
     }
     public class IfcFlowMovingDevice2X3
@@ -2121,21 +2101,21 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcFluidFlowProperties2X3
     {
-        public object FlowConditionSingleValue { get; set; }
-        public object FlowConditionTimeSeries { get; set; }
-        public object FlowrateSingleValue { get; set; }
-        public object FlowrateTimeSeries { get; set; }
-        public object Fluid { get; set; }
-        public object PressureSingleValue { get; set; }
-        public object PressureTimeSeries { get; set; }
-        public object PropertySource { get; set; }
-        public object TemperatureSingleValue { get; set; }
-        public object TemperatureTimeSeries { get; set; }
-        public object UserDefinedPropertySource { get; set; }
-        public object VelocitySingleValue { get; set; }
-        public object VelocityTimeSeries { get; set; }
-        public object WetBulbTemperatureSingleValue { get; set; }
-        public object WetBulbTemperatureTimeSeries { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3 FlowConditionSingleValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcTimeSeries2X3 FlowConditionTimeSeries { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDerivedMeasureValue2X3 FlowrateSingleValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcTimeSeries2X3 FlowrateTimeSeries { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3 Fluid { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPressureMeasure2X3 PressureSingleValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcTimeSeries2X3 PressureTimeSeries { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPropertySourceEnum2X3> PropertySource { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcThermodynamicTemperatureMeasure2X3 TemperatureSingleValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcTimeSeries2X3 TemperatureTimeSeries { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 UserDefinedPropertySource { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLinearVelocityMeasure2X3 VelocitySingleValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcTimeSeries2X3 VelocityTimeSeries { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcThermodynamicTemperatureMeasure2X3 WetBulbTemperatureSingleValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcTimeSeries2X3 WetBulbTemperatureTimeSeries { get; set; }
         public IfcFluidFlowProperties2X3() { }
     }
     public class IfcFooting
@@ -2145,7 +2125,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcFooting2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcFootingTypeEnum2X3> PredefinedType { get; set; }
         public IfcFooting2X3() { }
     }
     public class IfcFuelProperties
@@ -2206,7 +2186,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcGasTerminalType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcGasTerminalTypeEnum2X3> PredefinedType { get; set; }
         public IfcGasTerminalType2X3() { }
     }
     public class IfcGeneralMaterialProperties
@@ -2285,7 +2265,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcGeometricRepresentationContext2X3 ParentContext { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3 TargetScale { get; set; }
-        public object TargetView { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcGeometricProjectionEnum2X3> TargetView { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 UserDefinedTargetView { get; set; }
         public IfcGeometricRepresentationSubContext2X3() { }
     }
@@ -2361,7 +2341,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcHeatExchangerType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcHeatExchangerTypeEnum2X3> PredefinedType { get; set; }
         public IfcHeatExchangerType2X3() { }
     }
     public class IfcHourInDay
@@ -2375,7 +2355,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcHumidifierType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcHumidifierTypeEnum2X3> PredefinedType { get; set; }
         public IfcHumidifierType2X3() { }
     }
     public class IfcHygroscopicMaterialProperties
@@ -2389,20 +2369,20 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcHygroscopicMaterialProperties2X3
     {
-        public object IsothermalMoistureCapacity { get; set; }
-        public object LowerVaporResistanceFactor { get; set; }
-        public object MoistureDiffusivity { get; set; }
-        public object UpperVaporResistanceFactor { get; set; }
-        public object VaporPermeability { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIsothermalMoistureCapacityMeasure2X3 IsothermalMoistureCapacity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3 LowerVaporResistanceFactor { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMoistureDiffusivityMeasure2X3 MoistureDiffusivity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3 UpperVaporResistanceFactor { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcVaporPermeabilityMeasure2X3 VaporPermeability { get; set; }
         public IfcHygroscopicMaterialProperties2X3() { }
     }
     public class IfcIShapeProfileDef2X3
     {
-        public object FilletRadius { get; set; }
-        public object FlangeThickness { get; set; }
-        public object OverallDepth { get; set; }
-        public object OverallWidth { get; set; }
-        public object WebThickness { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 FilletRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 FlangeThickness { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 OverallDepth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 OverallWidth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 WebThickness { get; set; }
         public IfcIShapeProfileDef2X3() { }
     }
     public class IfcImageTexture
@@ -2412,7 +2392,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcImageTexture2X3
     {
-        public object UrlReference { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3 UrlReference { get; set; }
         public IfcImageTexture2X3() { }
     }
     public class IfcInventory
@@ -2426,11 +2406,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcInventory2X3
     {
-        public object CurrentValue { get; set; }
-        public object InventoryType { get; set; }
-        public object Jurisdiction { get; set; }
-        public object LastUpdateDate { get; set; }
-        public object OriginalValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCostValue2X3 CurrentValue { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcInventoryTypeEnum2X3> InventoryType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcActorSelect2X3 Jurisdiction { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCalendarDate2X3 LastUpdateDate { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCostValue2X3 OriginalValue { get; set; }
         public IfcInventory2X3() { }
     }
     public class IfcIrregularTimeSeries
@@ -2448,7 +2428,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcIrregularTimeSeriesValue2X3
     {
-        public object TimeStamp { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDateTimeSelect2X3 TimeStamp { get; set; }
         public IfcIrregularTimeSeriesValue2X3() { }
     }
     public class IfcJunctionBoxType2X3
@@ -2458,14 +2438,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcLShapeProfileDef2X3
     {
-        public object CentreOfGravityInX { get; set; }
-        public object CentreOfGravityInY { get; set; }
-        public object Depth { get; set; }
-        public object EdgeRadius { get; set; }
-        public object FilletRadius { get; set; }
-        public object LegSlope { get; set; }
-        public object Thickness { get; set; }
-        public object Width { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 CentreOfGravityInX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 CentreOfGravityInY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 Depth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 EdgeRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 FilletRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPlaneAngleMeasure2X3 LegSlope { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 Thickness { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 Width { get; set; }
         public IfcLShapeProfileDef2X3() { }
     }
     public class IfcLaborResource2X3
@@ -2492,12 +2472,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcLightDistributionData2X3
     {
-        public object MainPlaneAngle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPlaneAngleMeasure2X3 MainPlaneAngle { get; set; }
         public IfcLightDistributionData2X3() { }
     }
     public class IfcLightFixtureType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLightFixtureTypeEnum2X3> PredefinedType { get; set; }
         public IfcLightFixtureType2X3() { }
     }
     public class IfcLightIntensityDistribution2X3
@@ -2519,7 +2499,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcLightSourceDirectional2X3
     {
-        public object Orientation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDirection2X3 Orientation { get; set; }
         public IfcLightSourceDirectional2X3() { }
     }
     public class IfcLightSourceGoniometric2X3
@@ -2534,11 +2514,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcLightSourcePositional2X3
     {
-        public object ConstantAttenuation { get; set; }
-        public object DistanceAttenuation { get; set; }
-        public object Position { get; set; }
-        public object QuadricAttenuation { get; set; }
-        public object Radius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReal2X3 ConstantAttenuation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReal2X3 DistanceAttenuation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCartesianPoint2X3 Position { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReal2X3 QuadricAttenuation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 Radius { get; set; }
         public IfcLightSourcePositional2X3() { }
     }
     public class IfcLightSourceSpot2X3
@@ -2564,8 +2544,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcLocalPlacement2X3
     {
-        public object PlacementRelTo { get; set; }
-        public object RelativePlacement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcObjectPlacement2X3 PlacementRelTo { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAxis2Placement2X3 RelativePlacement { get; set; }
         public IfcLocalPlacement2X3() { }
     }
     public class IfcLocalTime2X3
@@ -2583,7 +2563,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcManifoldSolidBrep2X3
     {
-        public object Outer { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcClosedShell2X3 Outer { get; set; }
         public IfcManifoldSolidBrep2X3() { }
     }
     public class IfcMappedItem2X3
@@ -2759,7 +2739,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcNamedUnit2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDimensionalExponents2X3 Dimensions { get; set; }
-        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcUnitEnum2X3> UnitType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnitEnum2X3> UnitType { get; set; }
         public IfcNamedUnit2X3() { }
     }
     public class IfcObject
@@ -2953,7 +2933,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcOutletType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcOutletTypeEnum2X3> PredefinedType { get; set; }
         public IfcOutletType2X3() { }
     }
     public class IfcOwnerHistory
@@ -2970,14 +2950,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcOwnerHistory2X3
     {
-        public object ChangeAction { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcChangeActionEnum2X3> ChangeAction { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTimeStamp2X3 CreationDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTimeStamp2X3 LastModifiedDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcApplication2X3 LastModifyingApplication { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPersonAndOrganization2X3 LastModifyingUser { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcApplication2X3 OwningApplication { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPersonAndOrganization2X3 OwningUser { get; set; }
-        public object State { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStateEnum2X3> State { get; set; }
         public IfcOwnerHistory2X3() { }
     }
     public class IfcParameterizedProfileDef
@@ -3200,7 +3180,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcPreDefinedItem2X3
     {
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public IfcPreDefinedItem2X3() { }
     }
     public class IfcPreDefinedPointMarkerSymbol2X3
@@ -3221,16 +3201,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcPresentationLayerAssignment2X3
     {
-        public object Description { get; set; }
-        public object Identifier { get; set; }
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3 Identifier { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public IfcPresentationLayerAssignment2X3() { }
     }
     public class IfcPresentationLayerWithStyle2X3
     {
-        public object LayerBlocked { get; set; }
-        public object LayerFrozen { get; set; }
-        public object LayerOn { get; set; }
+        public global::System.Nullable<bool> LayerBlocked { get; set; }
+        public global::System.Nullable<bool> LayerFrozen { get; set; }
+        public global::System.Nullable<bool> LayerOn { get; set; }
         public IfcPresentationLayerWithStyle2X3() { }
     }
     public class IfcPresentationStyle
@@ -3240,7 +3220,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcPresentationStyle2X3
     {
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public IfcPresentationStyle2X3() { }
     }
     public class IfcPresentationStyleAssignment
@@ -3260,9 +3240,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcProcedure2X3
     {
-        public object ProcedureID { get; set; }
-        public object ProcedureType { get; set; }
-        public object UserDefinedProcedureType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3 ProcedureID { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcProcedureTypeEnum2X3> ProcedureType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 UserDefinedProcedureType { get; set; }
         public IfcProcedure2X3() { }
     }
     public class IfcProcess
@@ -3700,12 +3680,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcReinforcementBarProperties2X3
     {
-        public object BarCount { get; set; }
-        public object BarSurface { get; set; }
-        public object EffectiveDepth { get; set; }
-        public object NominalBarDiameter { get; set; }
-        public object SteelGrade { get; set; }
-        public object TotalCrossSectionArea { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCountMeasure2X3 BarCount { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReinforcingBarSurfaceEnum2X3> BarSurface { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 EffectiveDepth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 NominalBarDiameter { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 SteelGrade { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3 TotalCrossSectionArea { get; set; }
         public IfcReinforcementBarProperties2X3() { }
     }
     public class IfcReinforcementDefinitionProperties
@@ -3715,7 +3695,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcReinforcementDefinitionProperties2X3
     {
-        public object DefinitionType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 DefinitionType { get; set; }
         public IfcReinforcementDefinitionProperties2X3() { }
     }
     public class IfcReinforcingBar
@@ -3731,8 +3711,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcReinforcingBar2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 BarLength { get; set; }
-        public object BarRole { get; set; }
-        public object BarSurface { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReinforcingBarRoleEnum2X3> BarRole { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReinforcingBarSurfaceEnum2X3> BarSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3 CrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 NominalDiameter { get; set; }
         public IfcReinforcingBar2X3() { }
@@ -3765,7 +3745,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcRelAssigns2X3
     {
-        public object RelatedObjectsType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectTypeEnum2X3> RelatedObjectsType { get; set; }
         public IfcRelAssigns2X3() { }
     }
     public class IfcRelAssignsTasks2X3
@@ -3820,7 +3800,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcRelAssociatesApproval2X3
     {
-        public object RelatingApproval { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcApproval2X3 RelatingApproval { get; set; }
         public IfcRelAssociatesApproval2X3() { }
     }
     public class IfcRelAssociatesClassification2X3
@@ -3894,18 +3874,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcRelConnectsStructuralElement2X3
     {
-        public object RelatedStructuralMember { get; set; }
-        public object RelatingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralMember2X3 RelatedStructuralMember { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcElement2X3 RelatingElement { get; set; }
         public IfcRelConnectsStructuralElement2X3() { }
     }
     public class IfcRelConnectsStructuralMember2X3
     {
-        public object AdditionalConditions { get; set; }
-        public object AppliedCondition { get; set; }
-        public object ConditionCoordinateSystem { get; set; }
-        public object RelatedStructuralConnection { get; set; }
-        public object RelatingStructuralMember { get; set; }
-        public object SupportedLength { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralConnectionCondition2X3 AdditionalConditions { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryCondition2X3 AppliedCondition { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcAxis2Placement3D2X3 ConditionCoordinateSystem { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralConnection2X3 RelatedStructuralConnection { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralMember2X3 RelatingStructuralMember { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 SupportedLength { get; set; }
         public IfcRelConnectsStructuralMember2X3() { }
     }
     public class IfcRelConnectsWithEccentricity2X3
@@ -3915,12 +3895,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcRelConnectsWithRealizingElements2X3
     {
-        public object ConnectionType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 ConnectionType { get; set; }
         public IfcRelConnectsWithRealizingElements2X3() { }
     }
     public class IfcRelContainedInSpatialStructure2X3
     {
-        public object RelatingStructure { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSpatialStructureElement2X3 RelatingStructure { get; set; }
         public IfcRelContainedInSpatialStructure2X3() { }
     }
     public class IfcRelCoversBldgElements2X3
@@ -4037,8 +4017,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcRelSpaceBoundary2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcConnectionGeometry2X3 ConnectionGeometry { get; set; }
-        public object InternalOrExternalBoundary { get; set; }
-        public object PhysicalOrVirtualBoundary { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcInternalOrExternalEnum2X3> InternalOrExternalBoundary { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPhysicalOrVirtualEnum2X3> PhysicalOrVirtualBoundary { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcElement2X3 RelatedBuildingElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSpace2X3 RelatingSpace { get; set; }
         public IfcRelSpaceBoundary2X3() { }
@@ -4074,9 +4054,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcRepresentation2X3
     {
-        public object ContextOfItems { get; set; }
-        public object RepresentationIdentifier { get; set; }
-        public object RepresentationType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRepresentationContext2X3 ContextOfItems { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 RepresentationIdentifier { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 RepresentationType { get; set; }
         public IfcRepresentation2X3() { }
     }
     public class IfcRepresentationContext
@@ -4107,8 +4087,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcRepresentationMap2X3
     {
-        public object MappedRepresentation { get; set; }
-        public object MappingOrigin { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRepresentation2X3 MappedRepresentation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAxis2Placement2X3 MappingOrigin { get; set; }
         public IfcRepresentationMap2X3() { }
     }
     public class IfcResource
@@ -4127,8 +4107,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcRevolvedAreaSolid2X3
     {
-        public object Angle { get; set; }
-        public object Axis { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPlaneAngleMeasure2X3 Angle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcAxis1Placement2X3 Axis { get; set; }
         public IfcRevolvedAreaSolid2X3() { }
     }
     public class IfcRibPlateProfileProperties
@@ -4228,8 +4208,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcSIUnit2X3
     {
-        public object Name { get; set; }
-        public object Prefix { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSIUnitName2X3> Name { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSIPrefix2X3> Prefix { get; set; }
         public IfcSIUnit2X3() { }
     }
     public class IfcSanitaryTerminalType
@@ -4239,7 +4219,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcSanitaryTerminalType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSanitaryTerminalTypeEnum2X3> PredefinedType { get; set; }
         public IfcSanitaryTerminalType2X3() { }
     }
     public class IfcScheduleTimeControl2X3
@@ -4272,7 +4252,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcSectionProperties2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProfileDef2X3 EndProfile { get; set; }
-        public object SectionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionTypeEnum2X3> SectionType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProfileDef2X3 StartProfile { get; set; }
         public IfcSectionProperties2X3() { }
     }
@@ -4289,7 +4269,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 LongitudinalEndPosition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 LongitudinalStartPosition { get; set; }
-        public object ReinforcementRole { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReinforcingBarRoleEnum2X3> ReinforcementRole { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3 SectionDefinition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 TransversePosition { get; set; }
         public IfcSectionReinforcementProperties2X3() { }
@@ -4306,7 +4286,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcSensorType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSensorTypeEnum2X3> PredefinedType { get; set; }
         public IfcSensorType2X3() { }
     }
     public class IfcServiceLife
@@ -4317,8 +4297,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcServiceLife2X3
     {
-        public object ServiceLifeDuration { get; set; }
-        public object ServiceLifeType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTimeMeasure2X3 ServiceLifeDuration { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcServiceLifeTypeEnum2X3> ServiceLifeType { get; set; }
         public IfcServiceLife2X3() { }
     }
     public class IfcServiceLifeFactor
@@ -4331,10 +4311,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcServiceLifeFactor2X3
     {
-        public object LowerValue { get; set; }
-        public object MostUsedValue { get; set; }
-        public object PredefinedType { get; set; }
-        public object UpperValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMeasureValue2X3 LowerValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMeasureValue2X3 MostUsedValue { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcServiceLifeFactorTypeEnum2X3> PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMeasureValue2X3 UpperValue { get; set; }
         public IfcServiceLifeFactor2X3() { }
     }
     public enum IfcServiceLifeFactorTypeEnum
@@ -4353,10 +4333,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcShapeAspect2X3
     {
-        public object Description { get; set; }
-        public object Name { get; set; }
-        public object PartOfProductDefinitionShape { get; set; }
-        public object ProductDefinitional { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProductDefinitionShape2X3 PartOfProductDefinitionShape { get; set; }
+        public global::System.Nullable<bool> ProductDefinitional { get; set; }
         public IfcShapeAspect2X3() { }
     }
     public class IfcShapeModel2X3
@@ -4475,11 +4455,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcSpaceHeaterType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceHeaterTypeEnum2X3> PredefinedType { get; set; }
         public IfcSpaceHeaterType2X3() { }
-    }
-    public enum IfcSpaceHeaterTypeEnum2X3
-    {
     }
     public class IfcSpaceProgram
     {
@@ -4534,7 +4511,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcSpaceType2X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3> PredefinedType { get; set; }
         public IfcSpaceType2X3() { }
     }
     public class IfcSpatialStructureElement
@@ -4545,7 +4522,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcSpatialStructureElement2X3
     {
-        public object CompositionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcElementCompositionEnum2X3> CompositionType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 LongName { get; set; }
         public IfcSpatialStructureElement2X3() { }
     }
@@ -4619,7 +4596,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoad2X3 AppliedLoad { get; set; }
         public object AssignedToStructuralItem { get; set; }
-        public object GlobalOrLocal { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcGlobalOrLocalEnum2X3> GlobalOrLocal { get; set; }
         public IfcStructuralActivity2X3() { }
     }
     public class IfcStructuralAnalysisModel
@@ -4714,7 +4691,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcStructuralLoad2X3
     {
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
         public IfcStructuralLoad2X3() { }
     }
     public class IfcStructuralLoadGroup2X3
@@ -4755,7 +4732,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcStructuralLoadSingleDisplacementDistortion2X3
     {
-        public object Distortion { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCurvatureMeasure2X3 Distortion { get; set; }
         public IfcStructuralLoadSingleDisplacementDistortion2X3() { }
     }
     public class IfcStructuralLoadSingleForce2X3
@@ -4770,7 +4747,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcStructuralLoadSingleForceWarping2X3
     {
-        public object WarpingMoment { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcWarpingMomentMeasure2X3 WarpingMoment { get; set; }
         public IfcStructuralLoadSingleForceWarping2X3() { }
     }
     public class IfcStructuralLoadStatic2X3
@@ -4779,9 +4756,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcStructuralLoadTemperature2X3
     {
-        public object DeltaT_Constant { get; set; }
-        public object DeltaT_Y { get; set; }
-        public object DeltaT_Z { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcThermodynamicTemperatureMeasure2X3 DeltaT_Constant { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcThermodynamicTemperatureMeasure2X3 DeltaT_Y { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcThermodynamicTemperatureMeasure2X3 DeltaT_Z { get; set; }
         public IfcStructuralLoadTemperature2X3() { }
     }
     public class IfcStructuralMember2X3
@@ -4790,7 +4767,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcStructuralPlanarAction2X3
     {
-        public object ProjectedOrTrue { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcProjectedOrTrueLengthEnum2X3> ProjectedOrTrue { get; set; }
         public IfcStructuralPlanarAction2X3() { }
     }
     public class IfcStructuralPlanarActionVarying2X3
@@ -4842,7 +4819,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     {
         public bool IsLinear { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadGroup2X3 ResultForLoadGroup { get; set; }
-        public object TheoryType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAnalysisTheoryTypeEnum2X3> TheoryType { get; set; }
         public IfcStructuralResultGroup2X3() { }
     }
     public class IfcStructuralSteelProfileProperties2X3
@@ -4859,13 +4836,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcStructuralSurfaceMember2X3
     {
-        public object PredefinedType { get; set; }
-        public object Thickness { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStructuralSurfaceTypeEnum2X3> PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3 Thickness { get; set; }
         public IfcStructuralSurfaceMember2X3() { }
     }
     public class IfcStructuralSurfaceMemberVarying2X3
     {
-        public object VaryingThicknessLocation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect2X3 VaryingThicknessLocation { get; set; }
         public IfcStructuralSurfaceMemberVarying2X3() { }
     }
     public class IfcStructuredDimensionCallout2X3
@@ -5172,7 +5149,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcTextLiteral2X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPresentableText2X3 Literal { get; set; }
-        public object Path { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTextPath2X3> Path { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAxis2Placement2X3 Placement { get; set; }
         public IfcTextLiteral2X3() { }
     }
@@ -5283,7 +5260,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcTimeSeries2X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDataOriginEnum2X3? DataOrigin { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDataOriginEnum2X3? DataOrigin { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText2X3 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcDateTimeSelect2X3 EndTime { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3 Name { get; set; }
@@ -5386,11 +5363,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     }
     public class IfcTubeBundleType2X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcTubeBundleTypeEnum2X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTubeBundleTypeEnum2X3? PredefinedType { get; set; }
         public IfcTubeBundleType2X3() { }
-    }
-    public enum IfcTubeBundleTypeEnum2X3
-    {
     }
     public class IfcTwoDirectionRepeatFactor2X3
     {
@@ -5427,24 +5401,15 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     {
         public IfcUnitAssignment2X3() { }
     }
-    public enum IfcUnitEnum2X3
-    {
-    }
     public class IfcUnitaryEquipmentType2X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcUnitaryEquipmentTypeEnum2X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnitaryEquipmentTypeEnum2X3? PredefinedType { get; set; }
         public IfcUnitaryEquipmentType2X3() { }
-    }
-    public enum IfcUnitaryEquipmentTypeEnum2X3
-    {
     }
     public class IfcValveType2X3
     {
-        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcValveTypeEnum2X3> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcValveTypeEnum2X3> PredefinedType { get; set; }
         public IfcValveType2X3() { }
-    }
-    public enum IfcValveTypeEnum2X3
-    {
     }
     public class IfcVector
     {
@@ -5597,10 +5562,5 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities
     public class IfcZone2X3
     {
         public IfcZone2X3() { }
-    }
-    public class ReturnValueMarshaler
-    {
-        public nint Handle { get; set; }
-        public ReturnValueMarshaler() { }
     }
 }

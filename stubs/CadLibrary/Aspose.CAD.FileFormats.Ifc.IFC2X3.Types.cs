@@ -63,7 +63,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcAmountOfSubstanceMeasure2X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcAmountOfSubstanceMeasure2X3() { }
     }
     public enum IfcAnalysisModelTypeEnum2X3
@@ -79,7 +79,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcAngularVelocityMeasure2X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcAngularVelocityMeasure2X3() { }
     }
     public class IfcAppliedValueSelect
@@ -299,7 +299,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcContextDependentMeasure2X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcContextDependentMeasure2X3() { }
     }
     public enum IfcControllerTypeEnum
@@ -835,6 +835,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcFontWeight2X3
     {
+        public string Value { get; set; }
         public IfcFontWeight2X3() { }
     }
     public enum IfcFootingTypeEnum
@@ -856,6 +857,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcForceMeasure2X3
     {
+        public double Value { get; set; }
         public IfcForceMeasure2X3() { }
     }
     public class IfcFrequencyMeasure
@@ -865,6 +867,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcFrequencyMeasure2X3
     {
+        public double Value { get; set; }
         public IfcFrequencyMeasure2X3() { }
     }
     public enum IfcGasTerminalTypeEnum
@@ -1377,7 +1380,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcNormalisedRatioMeasure2X3
     {
-        public object Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRatioMeasure2X3 Value { get; set; }
         public IfcNormalisedRatioMeasure2X3() { }
     }
     public static class IfcNullStyle
@@ -1394,7 +1397,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcNumericMeasure2X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcNumericMeasure2X3() { }
     }
     public class IfcObjectReferenceSelect
@@ -1574,7 +1577,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcPlaneAngleMeasure2X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcPlaneAngleMeasure2X3() { }
     }
     public static class IfcPlateTypeEnum
@@ -1602,7 +1605,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcPositiveLengthMeasure2X3
     {
-        public object Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 Value { get; set; }
         public IfcPositiveLengthMeasure2X3() { }
     }
     public class IfcPositivePlaneAngleMeasure
@@ -1612,7 +1615,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcPositivePlaneAngleMeasure2X3
     {
-        public object Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPlaneAngleMeasure2X3 Value { get; set; }
         public IfcPositivePlaneAngleMeasure2X3() { }
     }
     public class IfcPositiveRatioMeasure
@@ -1622,7 +1625,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcPositiveRatioMeasure2X3
     {
-        public object Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRatioMeasure2X3 Value { get; set; }
         public IfcPositiveRatioMeasure2X3() { }
     }
     public class IfcPowerMeasure
@@ -2042,7 +2045,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public class IfcShearModulusMeasure2X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcShearModulusMeasure2X3() { }
     }
     public class IfcShell2X3
@@ -2608,5 +2611,15 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public long Value { get; set; }
         public IfcYearNumber2X3() { }
+    }
+    public enum IfcDamperTypeEnum2X3
+    {
+    }
+    public enum IfcDataOriginEnum2X3
+    {
+    }
+    public class IfcCurveStyleFontSelect2X3
+    {
+        public IfcCurveStyleFontSelect2X3() { }
     }
 }

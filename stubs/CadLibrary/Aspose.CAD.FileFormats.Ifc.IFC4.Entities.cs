@@ -160,22 +160,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcAirToAirHeatRecovery4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirToAirHeatRecoveryTypeEnum4> PredefinedType { get; set; }
         public IfcAirToAirHeatRecovery4() { }
     }
     public class IfcAirToAirHeatRecoveryType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirToAirHeatRecoveryTypeEnum4> PredefinedType { get; set; }
         public IfcAirToAirHeatRecoveryType4() { }
     }
     public class IfcAlarm4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAlarmTypeEnum4> PredefinedType { get; set; }
         public IfcAlarm4() { }
     }
     public class IfcAlarmType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAlarmTypeEnum4> PredefinedType { get; set; }
         public IfcAlarmType4() { }
     }
     public enum IfcAnalysisModelTypeEnum
@@ -209,7 +209,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 ApplicableDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAppliedValueSelect4 AppliedValue { get; set; }
-        public object ArithmeticOperator { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcArithmeticOperatorEnum4> ArithmeticOperator { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Condition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -316,7 +316,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcAudioVisualApplianceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcAudioVisualApplianceType4() { }
     }
     public class IfcAxis1Placement
@@ -366,7 +366,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcBSplineCurveWithKnots4
     {
-        public object KnotSpec { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKnotType4> KnotSpec { get; set; }
         public IfcBSplineCurveWithKnots4() { }
     }
     public class IfcBSplineSurface
@@ -633,7 +633,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcBurner4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBurnerTypeEnum4> PredefinedType { get; set; }
         public IfcBurner4() { }
     }
     public class IfcBurnerType
@@ -662,7 +662,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCableCarrierFitting4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierFitting4() { }
     }
     public class IfcCableCarrierFittingType
@@ -682,7 +682,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCableCarrierSegment4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierSegment4() { }
     }
     public class IfcCableCarrierSegmentType
@@ -702,7 +702,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCableFitting4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableFitting4() { }
     }
     public class IfcCableFittingType
@@ -712,7 +712,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCableFittingType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableFittingType4() { }
     }
     public class IfcCableSegment
@@ -817,10 +817,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCartesianTransformationOperator4
     {
-        public object Axis1 { get; set; }
-        public object Axis2 { get; set; }
-        public object LocalOrigin { get; set; }
-        public object Scale { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis1 { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis2 { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint4 LocalOrigin { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale { get; set; }
         public IfcCartesianTransformationOperator4() { }
     }
     public class IfcCenterLineProfileDef
@@ -830,7 +830,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCenterLineProfileDef4
     {
-        public object Thickness { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Thickness { get; set; }
         public IfcCenterLineProfileDef4() { }
     }
     public class IfcChiller
@@ -840,7 +840,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcChiller4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum4> PredefinedType { get; set; }
         public IfcChiller4() { }
     }
     public class IfcChillerType
@@ -850,17 +850,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcChillerType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum4> PredefinedType { get; set; }
         public IfcChillerType4() { }
     }
     public class IfcChimney4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChimneyTypeEnum4> PredefinedType { get; set; }
         public IfcChimney4() { }
     }
     public class IfcChimneyType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChimneyTypeEnum4> PredefinedType { get; set; }
         public IfcChimneyType4() { }
     }
     public class IfcCircle4
@@ -1101,7 +1101,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConic4
     {
-        public object Position { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Position { get; set; }
         public IfcConic4() { }
     }
     public class IfcConnectedFaceSet
@@ -1128,9 +1128,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConnectionPointEccentricity4
     {
-        public object EccentricityInX { get; set; }
-        public object EccentricityInY { get; set; }
-        public object EccentricityInZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInZ { get; set; }
         public IfcConnectionPointEccentricity4() { }
     }
     public class IfcConnectionPointGeometry4
@@ -1141,12 +1141,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConnectionSurfaceGeometry4
     {
-        public object SurfaceOnRelatedElement { get; set; }
-        public object SurfaceOnRelatingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceOrFaceSurface4 SurfaceOnRelatedElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceOrFaceSurface4 SurfaceOnRelatingElement { get; set; }
         public IfcConnectionSurfaceGeometry4() { }
-    }
-    public enum IfcConnectionTypeEnum4
-    {
     }
     public class IfcConnectionVolumeGeometry
     {
@@ -1173,7 +1170,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConstraint4
     {
-        public object ConstraintGrade { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstraintEnum4> ConstraintGrade { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ConstraintSource { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 CreatingActor { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 CreationTime { get; set; }
@@ -1189,7 +1186,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConstructionEquipmentResource4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionEquipmentResource4() { }
     }
     public class IfcConstructionEquipmentResourceType
@@ -1199,7 +1196,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConstructionEquipmentResourceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionEquipmentResourceType4() { }
     }
     public class IfcConstructionMaterialResource
@@ -1210,7 +1207,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConstructionMaterialResource4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionMaterialResource4() { }
     }
     public class IfcConstructionMaterialResourceType
@@ -1220,7 +1217,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConstructionMaterialResourceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionMaterialResourceType4() { }
     }
     public class IfcConstructionProductResource
@@ -1230,7 +1227,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConstructionProductResource4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionProductResource4() { }
     }
     public class IfcConstructionProductResourceType
@@ -1240,7 +1237,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcConstructionProductResourceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionProductResourceType4() { }
     }
     public class IfcConstructionResource
@@ -1353,7 +1350,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCooledBeam4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4> PredefinedType { get; set; }
         public IfcCooledBeam4() { }
     }
     public class IfcCooledBeamType
@@ -1363,7 +1360,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCooledBeamType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4> PredefinedType { get; set; }
         public IfcCooledBeamType4() { }
     }
     public class IfcCoolingTower
@@ -1373,7 +1370,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCoolingTower4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4> PredefinedType { get; set; }
         public IfcCoolingTower4() { }
     }
     public class IfcCoolingTowerType
@@ -1437,10 +1434,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCostSchedule4
     {
-        public object PredefinedType { get; set; }
-        public object Status { get; set; }
-        public object SubmittedOn { get; set; }
-        public object UpdateDate { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCostScheduleTypeEnum4> PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 SubmittedOn { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 UpdateDate { get; set; }
         public IfcCostSchedule4() { }
     }
     public class IfcCostValue
@@ -1458,7 +1455,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCovering4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4> PredefinedType { get; set; }
         public IfcCovering4() { }
     }
     public class IfcCoveringType
@@ -1468,7 +1465,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCoveringType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4> PredefinedType { get; set; }
         public IfcCoveringType4() { }
     }
     public class IfcCrewResource
@@ -1478,7 +1475,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCrewResource4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4> PredefinedType { get; set; }
         public IfcCrewResource4() { }
     }
     public class IfcCrewResourceType
@@ -1488,7 +1485,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcCrewResourceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4> PredefinedType { get; set; }
         public IfcCrewResourceType4() { }
     }
     public class IfcCsgPrimitive3D
@@ -1610,7 +1607,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDamper4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum4> PredefinedType { get; set; }
         public IfcDamper4() { }
     }
     public class IfcDamperType
@@ -1620,7 +1617,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDamperType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum4> PredefinedType { get; set; }
         public IfcDamperType4() { }
     }
     public class IfcDerivedProfileDef
@@ -1701,7 +1698,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDiscreteAccessory4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4> PredefinedType { get; set; }
         public IfcDiscreteAccessory4() { }
     }
     public class IfcDiscreteAccessoryType
@@ -1711,7 +1708,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDiscreteAccessoryType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4> PredefinedType { get; set; }
         public IfcDiscreteAccessoryType4() { }
     }
     public class IfcDistributionChamberElement
@@ -1721,7 +1718,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDistributionChamberElement4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4> PredefinedType { get; set; }
         public IfcDistributionChamberElement4() { }
     }
     public class IfcDistributionChamberElementType
@@ -1731,7 +1728,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDistributionChamberElementType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4> PredefinedType { get; set; }
         public IfcDistributionChamberElementType4() { }
     }
     public class IfcDistributionCircuit
@@ -1792,9 +1789,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDistributionPort4
     {
-        public object FlowDirection { get; set; }
-        public object PredefinedType { get; set; }
-        public object SystemType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowDirectionEnum4> FlowDirection { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionPortTypeEnum4> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4> SystemType { get; set; }
         public IfcDistributionPort4() { }
     }
     public class IfcDistributionSystem
@@ -1806,12 +1803,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcDistributionSystem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4> PredefinedType { get; set; }
         public IfcDistributionSystem4() { }
     }
     public class IfcDocumentInformation4
     {
-        public object Confidentiality { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentConfidentialityEnum4> Confidentiality { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 CreationTime { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 DocumentOwner { get; set; }
@@ -1824,7 +1821,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Purpose { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Revision { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Scope { get; set; }
-        public object Status { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentStatusEnum4> Status { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 ValidFrom { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 ValidUntil { get; set; }
         public IfcDocumentInformation4() { }
@@ -2000,7 +1997,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDuctSegment4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSegment4() { }
     }
     public class IfcDuctSegmentType
@@ -2010,7 +2007,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDuctSegmentType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSegmentType4() { }
     }
     public class IfcDuctSilencer
@@ -2020,7 +2017,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDuctSilencer4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSilencer4() { }
     }
     public class IfcDuctSilencerType
@@ -2030,7 +2027,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcDuctSilencerType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSilencerType4() { }
     }
     public class IfcEdge
@@ -2077,7 +2074,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcElectricApplianceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricApplianceType4() { }
     }
     public class IfcElectricDistributionBoard
@@ -2087,7 +2084,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcElectricDistributionBoard4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricDistributionBoardTypeEnum4> PredefinedType { get; set; }
         public IfcElectricDistributionBoard4() { }
     }
     public class IfcElectricDistributionBoardType
@@ -2122,7 +2119,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcElectricGenerator4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricGeneratorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricGenerator4() { }
     }
     public class IfcElectricGeneratorType4
@@ -2142,7 +2139,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcElectricMotorType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricMotorType4() { }
     }
     public class IfcElectricTimeControl
@@ -2183,7 +2180,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcElementAssemblyType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementAssemblyTypeEnum4> PredefinedType { get; set; }
         public IfcElementAssemblyType4() { }
     }
     public class IfcElementComponent4
@@ -2252,7 +2249,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcEngine4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEngineTypeEnum4> PredefinedType { get; set; }
         public IfcEngine4() { }
     }
     public class IfcEngineType
@@ -2272,7 +2269,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcEvaporativeCooler4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporativeCooler4() { }
     }
     public class IfcEvaporativeCoolerType
@@ -2282,7 +2279,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcEvaporativeCoolerType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporativeCoolerType4() { }
     }
     public class IfcEvaporator
@@ -2292,7 +2289,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcEvaporator4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporator4() { }
     }
     public class IfcEvaporatorType
@@ -2302,7 +2299,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcEvaporatorType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporatorType4() { }
     }
     public class IfcEvent
@@ -2398,11 +2395,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcExternalSpatialElement4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcExternalSpatialElementTypeEnum4> PredefinedType { get; set; }
         public IfcExternalSpatialElement4() { }
-    }
-    public enum IfcExternalSpatialElementTypeEnum4
-    {
     }
     public class IfcExternalSpatialStructureElement4
     {
@@ -2530,12 +2524,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcFailureConnectionCondition4
     {
-        public object CompressionFailureX { get; set; }
-        public object CompressionFailureY { get; set; }
-        public object CompressionFailureZ { get; set; }
-        public object TensionFailureX { get; set; }
-        public object TensionFailureY { get; set; }
-        public object TensionFailureZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 CompressionFailureX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 CompressionFailureY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 CompressionFailureZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionFailureX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionFailureY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionFailureZ { get; set; }
         public IfcFailureConnectionCondition4() { }
     }
     public class IfcFan
@@ -2545,7 +2539,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcFan4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFanTypeEnum4> PredefinedType { get; set; }
         public IfcFan4() { }
     }
     public class IfcFanType
@@ -2555,7 +2549,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcFanType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFanTypeEnum4> PredefinedType { get; set; }
         public IfcFanType4() { }
     }
     public class IfcFastener
@@ -2575,7 +2569,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcFastenerType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcFastenerType4() { }
     }
     public class IfcFeatureElement4
@@ -2647,7 +2641,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcFilter4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFilterTypeEnum4> PredefinedType { get; set; }
         public IfcFilter4() { }
     }
     public class IfcFilterType
@@ -2657,7 +2651,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcFilterType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFilterTypeEnum4> PredefinedType { get; set; }
         public IfcFilterType4() { }
     }
     public class IfcFireSuppressionTerminal
@@ -2747,7 +2741,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcFlowMeter4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowMeterTypeEnum4> PredefinedType { get; set; }
         public IfcFlowMeter4() { }
     }
     public class IfcFlowMeterType
@@ -2899,7 +2893,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationContext4 ParentContext { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 TargetScale { get; set; }
-        public object TargetView { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGeometricProjectionEnum4> TargetView { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedTargetView { get; set; }
         public IfcGeometricRepresentationSubContext4() { }
     }
@@ -3004,15 +2998,15 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcIndexedColourMap4
     {
-        public object Colours { get; set; }
-        public object MappedTo { get; set; }
-        public object Opacity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgbList4 Colours { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4 MappedTo { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Opacity { get; set; }
         public IfcIndexedColourMap4() { }
     }
     public class IfcIndexedPolyCurve4
     {
-        public object Points { get; set; }
-        public object SelfIntersect { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList4 Points { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SelfIntersect { get; set; }
         public IfcIndexedPolyCurve4() { }
     }
     public class IfcIndexedPolygonalFace4
@@ -3025,8 +3019,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcIndexedTextureMap4
     {
-        public object MappedTo { get; set; }
-        public object TexCoords { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4 MappedTo { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextureVertexList4 TexCoords { get; set; }
         public IfcIndexedTextureMap4() { }
     }
     public class IfcIndexedTriangleTextureMap4
@@ -3035,12 +3029,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcInterceptor4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInterceptorTypeEnum4> PredefinedType { get; set; }
         public IfcInterceptor4() { }
     }
     public class IfcInterceptorType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInterceptorTypeEnum4> PredefinedType { get; set; }
         public IfcInterceptorType4() { }
     }
     public class IfcIntersectionCurve4
@@ -3049,11 +3043,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcInventory4
     {
-        public object CurrentValue { get; set; }
-        public object Jurisdiction { get; set; }
-        public object LastUpdateDate { get; set; }
-        public object OriginalValue { get; set; }
-        public object PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 CurrentValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 Jurisdiction { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 LastUpdateDate { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 OriginalValue { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInventoryTypeEnum4> PredefinedType { get; set; }
         public IfcInventory4() { }
     }
     public class IfcIrregularTimeSeries4
@@ -3144,7 +3138,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcLampType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLampTypeEnum4> PredefinedType { get; set; }
         public IfcLampType4() { }
     }
     public class IfcLibraryInformation
@@ -3181,7 +3175,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcLightFixture4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightFixtureTypeEnum4> PredefinedType { get; set; }
         public IfcLightFixture4() { }
     }
     public class IfcLightFixtureType4
@@ -3216,7 +3210,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 ColourAppearance { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 ColourTemperature { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightDistributionDataSourceSelect4 LightDistributionDataSource { get; set; }
-        public object LightEmissionSource { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightEmissionSourceEnum4> LightEmissionSource { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLuminousFluxMeasure4 LuminousFlux { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcLightSourceGoniometric4() { }
@@ -3370,9 +3364,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcMaterialLayerSetUsage4
     {
-        public object DirectionSense { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4> DirectionSense { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerSet4 ForLayerSet { get; set; }
-        public object LayerSetDirection { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum4> LayerSetDirection { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 OffsetFromReferenceLine { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ReferenceExtent { get; set; }
         public IfcMaterialLayerSetUsage4() { }
@@ -3470,19 +3464,19 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalLength { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcMechanicalFastener4() { }
     }
     public class IfcMechanicalFastenerType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalLength { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcMechanicalFastenerType4() { }
     }
     public class IfcMedicalDevice4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcMedicalDevice4() { }
     }
     public class IfcMedicalDeviceType
@@ -3492,7 +3486,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcMedicalDeviceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcMedicalDeviceType4() { }
     }
     public class IfcMember
@@ -3534,9 +3528,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcMetric4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBenchmarkEnum4? Benchmark { get; set; }
-        public object DataValue { get; set; }
-        public object ReferencePath { get; set; }
-        public object ValueSource { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect4 DataValue { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReference4 ReferencePath { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ValueSource { get; set; }
         public IfcMetric4() { }
     }
     public class IfcMirroredProfileDef
@@ -3624,8 +3618,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcObjective4
     {
-        public object LogicalAggregator { get; set; }
-        public object ObjectiveQualifier { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogicalOperatorEnum4> LogicalAggregator { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectiveEnum4> ObjectiveQualifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedQualifier { get; set; }
         public IfcObjective4() { }
     }
@@ -3636,7 +3630,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcOccupant4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOccupantTypeEnum4> PredefinedType { get; set; }
         public IfcOccupant4() { }
     }
     public class IfcOffsetCurve2D4
@@ -3648,10 +3642,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcOffsetCurve3D4
     {
-        public object BasisCurve { get; set; }
-        public object Distance { get; set; }
-        public object RefDirection { get; set; }
-        public object SelfIntersect { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Distance { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 RefDirection { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcOffsetCurve3D4() { }
     }
     public class IfcOpenShell4
@@ -3677,20 +3671,20 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcOrganization4
     {
-        public object Description { get; set; }
-        public object Identification { get; set; }
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcOrganization4() { }
     }
     public class IfcOrganizationRelationship4
     {
-        public object RelatingOrganization { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4 RelatingOrganization { get; set; }
         public IfcOrganizationRelationship4() { }
     }
     public class IfcOrientedEdge4
     {
-        public object EdgeElement { get; set; }
-        public object Orientation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4 EdgeElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Orientation { get; set; }
         public IfcOrientedEdge4() { }
     }
     public class IfcOuterBoundaryCurve4
@@ -3699,12 +3693,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcOutlet4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOutletTypeEnum4> PredefinedType { get; set; }
         public IfcOutlet4() { }
     }
     public class IfcOutletType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOutletTypeEnum4> PredefinedType { get; set; }
         public IfcOutletType4() { }
     }
     public class IfcOwnerHistory
@@ -3770,7 +3764,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcPerformanceHistory4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LifeCyclePhase { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPerformanceHistoryTypeEnum4> PredefinedType { get; set; }
         public IfcPerformanceHistory4() { }
     }
     public class IfcPermeableCoveringProperties
@@ -3786,8 +3780,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameThickness { get; set; }
-        public object OperationType { get; set; }
-        public object PanelPosition { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermeableCoveringOperationEnum4> OperationType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowPanelPositionEnum4> PanelPosition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect4 ShapeAspectStyle { get; set; }
         public IfcPermeableCoveringProperties4() { }
     }
@@ -3801,7 +3795,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcPermit4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
         public IfcPermit4() { }
     }
@@ -3916,7 +3910,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPipeSegment4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcPipeSegment4() { }
     }
     public class IfcPipeSegmentType
@@ -3926,7 +3920,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPipeSegmentType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcPipeSegmentType4() { }
     }
     public class IfcPixelTexture
@@ -3965,7 +3959,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPlate4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlateTypeEnum4> PredefinedType { get; set; }
         public IfcPlate4() { }
     }
     public class IfcPlateStandardCase4
@@ -3974,7 +3968,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPlateType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlateTypeEnum4> PredefinedType { get; set; }
         public IfcPlateType4() { }
     }
     public class IfcPoint4
@@ -4060,10 +4054,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcPreDefinedTextFont4() { }
     }
-    public class IfcPresentableText4
-    {
-        public IfcPresentableText4() { }
-    }
     public class IfcPresentationItem4
     {
         public IfcPresentationItem4() { }
@@ -4093,12 +4083,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcProcedure4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcedureTypeEnum4> PredefinedType { get; set; }
         public IfcProcedure4() { }
     }
     public class IfcProcedureType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcedureTypeEnum4> PredefinedType { get; set; }
         public IfcProcedureType4() { }
     }
     public class IfcProcess
@@ -4126,10 +4116,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcProductRepresentation4() { }
-    }
-    public class IfcProductRepresentationSelect4
-    {
-        public IfcProductRepresentationSelect4() { }
     }
     public class IfcProfileDef
     {
@@ -4170,9 +4156,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcProjectOrder4
     {
-        public object LongDescription { get; set; }
-        public object PredefinedType { get; set; }
-        public object Status { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectOrderTypeEnum4> PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
         public IfcProjectOrder4() { }
     }
     public class IfcProjectedCRS
@@ -4184,14 +4170,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcProjectedCRS4
     {
-        public object MapProjection { get; set; }
-        public object MapUnit { get; set; }
-        public object MapZone { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 MapProjection { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4 MapUnit { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 MapZone { get; set; }
         public IfcProjectedCRS4() { }
     }
     public class IfcProjectionElement4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectionElementTypeEnum4> PredefinedType { get; set; }
         public IfcProjectionElement4() { }
     }
     public class IfcProperty
@@ -4241,9 +4227,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPropertyDependencyRelationship4
     {
-        public object DependantProperty { get; set; }
-        public object DependingProperty { get; set; }
-        public object Expression { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4 DependantProperty { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4 DependingProperty { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Expression { get; set; }
         public IfcPropertyDependencyRelationship4() { }
     }
     public class IfcPropertyEnumeratedValue
@@ -4264,8 +4250,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPropertyEnumeration4
     {
-        public object Name { get; set; }
-        public object Unit { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcPropertyEnumeration4() { }
     }
     public class IfcPropertyListValue
@@ -4286,8 +4272,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPropertyReferenceValue4
     {
-        public object PropertyReference { get; set; }
-        public object UsageName { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectReferenceSelect4 PropertyReference { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 UsageName { get; set; }
         public IfcPropertyReferenceValue4() { }
     }
     public class IfcPropertySet
@@ -4310,8 +4296,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPropertySetTemplate4
     {
-        public object ApplicableEntity { get; set; }
-        public object TemplateType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 ApplicableEntity { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPropertySetTemplateTypeEnum4> TemplateType { get; set; }
         public IfcPropertySetTemplate4() { }
     }
     public class IfcPropertySingleValue
@@ -4409,7 +4395,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPump4
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPumpTypeEnum4? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPumpTypeEnum4? PredefinedType { get; set; }
         public IfcPump4() { }
     }
     public class IfcPumpType
@@ -4419,11 +4405,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcPumpType4
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPumpTypeEnum4? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPumpTypeEnum4? PredefinedType { get; set; }
         public IfcPumpType4() { }
-    }
-    public enum IfcPumpTypeEnum4
-    {
     }
     public class IfcQuantityArea
     {
@@ -4508,7 +4491,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRailing4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRailingTypeEnum4> PredefinedType { get; set; }
         public IfcRailing4() { }
     }
     public class IfcRailingType
@@ -4578,7 +4561,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Interval { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Occurrences { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Position { get; set; }
-        public object RecurrenceType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRecurrenceTypeEnum4> RecurrenceType { get; set; }
         public IfcRecurrencePattern4() { }
     }
     public class IfcReference
@@ -4599,13 +4582,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRegularTimeSeries4
     {
-        public object TimeStep { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeMeasure4 TimeStep { get; set; }
         public IfcRegularTimeSeries4() { }
     }
     public class IfcReinforcementBarProperties4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4 BarCount { get; set; }
-        public object BarSurface { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EffectiveDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalBarDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 SteelGrade { get; set; }
@@ -4620,14 +4603,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcReinforcingBar4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BarLength { get; set; }
-        public object BarSurface { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 CrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarTypeEnum4> PredefinedType { get; set; }
         public IfcReinforcingBar4() { }
-    }
-    public enum IfcReinforcingBarSurfaceEnum4
-    {
     }
     public class IfcReinforcingBarType
     {
@@ -4642,15 +4622,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcReinforcingBarType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BarLength { get; set; }
-        public object BarSurface { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 BendingShapeCode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 CrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarTypeEnum4> PredefinedType { get; set; }
         public IfcReinforcingBarType4() { }
-    }
-    public enum IfcReinforcingBarTypeEnum4
-    {
     }
     public class IfcReinforcingElement4
     {
@@ -4703,16 +4680,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcReinforcingMeshType4
     {
-        public object BendingShapeCode { get; set; }
-        public object LongitudinalBarCrossSectionArea { get; set; }
-        public object LongitudinalBarNominalDiameter { get; set; }
-        public object LongitudinalBarSpacing { get; set; }
-        public object MeshLength { get; set; }
-        public object MeshWidth { get; set; }
-        public object PredefinedType { get; set; }
-        public object TransverseBarCrossSectionArea { get; set; }
-        public object TransverseBarNominalDiameter { get; set; }
-        public object TransverseBarSpacing { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 BendingShapeCode { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 LongitudinalBarCrossSectionArea { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 LongitudinalBarNominalDiameter { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 LongitudinalBarSpacing { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 MeshLength { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 MeshWidth { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingMeshTypeEnum4> PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 TransverseBarCrossSectionArea { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TransverseBarNominalDiameter { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TransverseBarSpacing { get; set; }
         public IfcReinforcingMeshType4() { }
     }
     public class IfcRelAggregates
@@ -4732,7 +4709,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelAssigns4
     {
-        public object RelatedObjectsType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectTypeEnum4> RelatedObjectsType { get; set; }
         public IfcRelAssigns4() { }
     }
     public class IfcRelAssignsToActor
@@ -4764,7 +4741,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelAssignsToGroup4
     {
-        public object RelatingGroup { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4 RelatingGroup { get; set; }
         public IfcRelAssignsToGroup4() { }
     }
     public class IfcRelAssignsToGroupByFactor
@@ -4796,7 +4773,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelAssignsToProduct4
     {
-        public object RelatingProduct { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProductSelect4 RelatingProduct { get; set; }
         public IfcRelAssignsToProduct4() { }
     }
     public class IfcRelAssignsToResource
@@ -4820,7 +4797,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelAssociatesApproval4
     {
-        public object RelatingApproval { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval4 RelatingApproval { get; set; }
         public IfcRelAssociatesApproval4() { }
     }
     public class IfcRelAssociatesClassification
@@ -4830,7 +4807,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelAssociatesClassification4
     {
-        public object RelatingClassification { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcClassificationSelect4 RelatingClassification { get; set; }
         public IfcRelAssociatesClassification4() { }
     }
     public class IfcRelAssociatesConstraint
@@ -4852,7 +4829,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelAssociatesDocument4
     {
-        public object RelatingDocument { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4 RelatingDocument { get; set; }
         public IfcRelAssociatesDocument4() { }
     }
     public class IfcRelAssociatesLibrary
@@ -4872,7 +4849,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelAssociatesMaterial4
     {
-        public object RelatingMaterial { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMaterialSelect4 RelatingMaterial { get; set; }
         public IfcRelAssociatesMaterial4() { }
     }
     public class IfcRelConnects4
@@ -4888,9 +4865,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelConnectsElements4
     {
-        public object ConnectionGeometry { get; set; }
-        public object RelatedElement { get; set; }
-        public object RelatingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionGeometry { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatedElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelConnectsElements4() { }
     }
     public class IfcRelConnectsPathElements
@@ -4901,8 +4878,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelConnectsPathElements4
     {
-        public object RelatedConnectionType { get; set; }
-        public object RelatingConnectionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum4> RelatedConnectionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum4> RelatingConnectionType { get; set; }
         public IfcRelConnectsPathElements4() { }
     }
     public class IfcRelConnectsPortToElement
@@ -4933,8 +4910,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelConnectsStructuralActivity4
     {
-        public object RelatedStructuralActivity { get; set; }
-        public object RelatingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralActivity4 RelatedStructuralActivity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralActivityAssignmentSelect4 RelatingElement { get; set; }
         public IfcRelConnectsStructuralActivity4() { }
     }
     public class IfcRelConnectsStructuralMember4
@@ -4949,7 +4926,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelConnectsWithEccentricity4
     {
-        public object ConnectionConstraint { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionConstraint { get; set; }
         public IfcRelConnectsWithEccentricity4() { }
     }
     public class IfcRelConnectsWithRealizingElements4
@@ -4969,7 +4946,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelCoversSpaces4
     {
-        public object RelatingSpace { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpace4 RelatingSpace { get; set; }
         public IfcRelCoversSpaces4() { }
     }
     public class IfcRelDeclares4
@@ -5063,8 +5040,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelProjectsElement4
     {
-        public object RelatedFeatureElement { get; set; }
-        public object RelatingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementAddition4 RelatedFeatureElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelProjectsElement4() { }
     }
     public class IfcRelReferencedInSpatialStructure
@@ -5074,7 +5051,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelReferencedInSpatialStructure4
     {
-        public object RelatingStructure { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4 RelatingStructure { get; set; }
         public IfcRelReferencedInSpatialStructure4() { }
     }
     public class IfcRelSequence
@@ -5088,11 +5065,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelSequence4
     {
-        public object RelatedProcess { get; set; }
-        public object RelatingProcess { get; set; }
-        public object SequenceType { get; set; }
-        public object TimeLag { get; set; }
-        public object UserDefinedSequenceType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4 RelatedProcess { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4 RelatingProcess { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSequenceEnum4> SequenceType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLagTime4 TimeLag { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedSequenceType { get; set; }
         public IfcRelSequence4() { }
     }
     public class IfcRelServicesBuildings
@@ -5102,7 +5079,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRelServicesBuildings4
     {
-        public object RelatingSystem { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem4 RelatingSystem { get; set; }
         public IfcRelServicesBuildings4() { }
     }
     public class IfcRelSpaceBoundary
@@ -5166,7 +5143,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcReparametrisedCompositeCurveSegment4
     {
-        public object ParamLength { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 ParamLength { get; set; }
         public IfcReparametrisedCompositeCurveSegment4() { }
     }
     public class IfcRepresentation
@@ -5178,9 +5155,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRepresentation4
     {
-        public object ContextOfItems { get; set; }
-        public object RepresentationIdentifier { get; set; }
-        public object RepresentationType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationContext4 ContextOfItems { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 RepresentationIdentifier { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 RepresentationType { get; set; }
         public IfcRepresentation4() { }
     }
     public class IfcRepresentationContext
@@ -5191,8 +5168,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRepresentationContext4
     {
-        public object ContextIdentifier { get; set; }
-        public object ContextType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ContextIdentifier { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ContextType { get; set; }
         public IfcRepresentationContext4() { }
     }
     public class IfcRepresentationItem
@@ -5211,8 +5188,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRepresentationMap4
     {
-        public object MappedRepresentation { get; set; }
-        public object MappingOrigin { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentation4 MappedRepresentation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 MappingOrigin { get; set; }
         public IfcRepresentationMap4() { }
     }
     public class IfcResource
@@ -5279,19 +5256,19 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRightCircularCone4
     {
-        public object BottomRadius { get; set; }
-        public object Height { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BottomRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Height { get; set; }
         public IfcRightCircularCone4() { }
     }
     public class IfcRightCircularCylinder4
     {
-        public object Height { get; set; }
-        public object Radius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Height { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcRightCircularCylinder4() { }
     }
     public class IfcRoof4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRoofTypeEnum4> PredefinedType { get; set; }
         public IfcRoof4() { }
     }
     public class IfcRoofType
@@ -5301,7 +5278,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcRoofType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRoofTypeEnum4> PredefinedType { get; set; }
         public IfcRoofType4() { }
     }
     public class IfcRoot4
@@ -5329,8 +5306,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSIUnit4
     {
-        public object Name { get; set; }
-        public object Prefix { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIUnitName4> Name { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIPrefix4> Prefix { get; set; }
         public IfcSIUnit4() { }
     }
     public class IfcSanitaryTerminal
@@ -5439,7 +5416,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcShadingDevice4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcShadingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcShadingDevice4() { }
     }
     public class IfcShadingDeviceType
@@ -5464,7 +5441,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProductRepresentationSelect4 PartOfProductDefinitionShape { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProductRepresentationSelect4 PartOfProductDefinitionShape { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 ProductDefinitional { get; set; }
         public IfcShapeAspect4() { }
     }
@@ -5541,7 +5518,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSlab4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum4> PredefinedType { get; set; }
         public IfcSlab4() { }
     }
     public class IfcSlabElementedCase
@@ -5567,7 +5544,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSlabType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum4> PredefinedType { get; set; }
         public IfcSlabType4() { }
     }
     public class IfcSlippageConnectionCondition
@@ -5617,7 +5594,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcSpace4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 ElevationWithFlooring { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceTypeEnum4> PredefinedType { get; set; }
         public IfcSpace4() { }
     }
     public class IfcSpaceHeater
@@ -5627,7 +5604,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSpaceHeater4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum4> PredefinedType { get; set; }
         public IfcSpaceHeater4() { }
     }
     public class IfcSpaceHeaterType
@@ -5637,7 +5614,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSpaceHeaterType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum4> PredefinedType { get; set; }
         public IfcSpaceHeaterType4() { }
     }
     public class IfcSpaceType
@@ -5771,7 +5748,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 NumberOfRisers { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 NumberOfTreads { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairFlightTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 RiserHeight { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TreadLength { get; set; }
         public IfcStairFlight4() { }
@@ -5783,7 +5760,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcStairFlightType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairFlightTypeEnum4> PredefinedType { get; set; }
         public IfcStairFlightType4() { }
     }
     public class IfcStairType
@@ -5793,7 +5770,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcStairType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairTypeEnum4> PredefinedType { get; set; }
         public IfcStairType4() { }
     }
     public class IfcStructuralAction
@@ -6104,8 +6081,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcStructuralSurfaceAction4
     {
-        public object PredefinedType { get; set; }
-        public object ProjectedOrTrue { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceActivityTypeEnum4> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectedOrTrueLengthEnum4> ProjectedOrTrue { get; set; }
         public IfcStructuralSurfaceAction4() { }
     }
     public class IfcStructuralSurfaceConnection
@@ -6187,7 +6164,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSubContractResourceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4> PredefinedType { get; set; }
         public IfcSubContractResourceType4() { }
     }
     public class IfcSubedge
@@ -6243,11 +6220,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSurfaceFeature4
     {
-        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceFeatureTypeEnum4> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceFeatureTypeEnum4> PredefinedType { get; set; }
         public IfcSurfaceFeature4() { }
-    }
-    public enum IfcSurfaceFeatureTypeEnum4
-    {
     }
     public class IfcSurfaceOfLinearExtrusion
     {
@@ -6281,9 +6255,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRatioMeasure4 ShearReinforcement { get; set; }
         public IfcSurfaceReinforcementArea4() { }
     }
-    public enum IfcSurfaceSide4
-    {
-    }
     public class IfcSurfaceStyle
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceSide Side { get; set; }
@@ -6291,7 +6262,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSurfaceStyle4
     {
-        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceSide4> Side { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceSide4> Side { get; set; }
         public IfcSurfaceStyle4() { }
     }
     public class IfcSurfaceStyleLighting
@@ -6379,12 +6350,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSwitchingDevice4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSwitchingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSwitchingDevice4() { }
     }
     public class IfcSwitchingDeviceType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSwitchingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSwitchingDeviceType4() { }
     }
     public class IfcSystem
@@ -6397,12 +6368,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcSystemFurnitureElement4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSystemFurnitureElementTypeEnum4> PredefinedType { get; set; }
         public IfcSystemFurnitureElement4() { }
     }
     public class IfcSystemFurnitureElementType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSystemFurnitureElementTypeEnum4> PredefinedType { get; set; }
         public IfcSystemFurnitureElementType4() { }
     }
     public class IfcTShapeProfileDef
@@ -6452,18 +6423,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcTank4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTankTypeEnum4> PredefinedType { get; set; }
         public IfcTank4() { }
     }
     public class IfcTankType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTankTypeEnum4> PredefinedType { get; set; }
         public IfcTankType4() { }
     }
     public class IfcTask4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsMilestone { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Priority { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTaskTime4 TaskTime { get; set; }
@@ -6472,33 +6443,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcTaskTime4
     {
-        public object ActualDuration { get; set; }
-        public object ActualFinish { get; set; }
-        public object ActualStart { get; set; }
-        public object Completion { get; set; }
-        public object DurationType { get; set; }
-        public object EarlyFinish { get; set; }
-        public object EarlyStart { get; set; }
-        public object FreeFloat { get; set; }
-        public object IsCritical { get; set; }
-        public object LateFinish { get; set; }
-        public object LateStart { get; set; }
-        public object RemainingTime { get; set; }
-        public object ScheduleDuration { get; set; }
-        public object ScheduleFinish { get; set; }
-        public object ScheduleStart { get; set; }
-        public object StatusTime { get; set; }
-        public object TotalFloat { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 ActualDuration { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualFinish { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualStart { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 Completion { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskDurationEnum4> DurationType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 EarlyFinish { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 EarlyStart { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 FreeFloat { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsCritical { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 LateFinish { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 LateStart { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 RemainingTime { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 ScheduleDuration { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ScheduleFinish { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ScheduleStart { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 StatusTime { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 TotalFloat { get; set; }
         public IfcTaskTime4() { }
     }
     public class IfcTaskTimeRecurring4
     {
-        public object Recurrence { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRecurrencePattern4 Recurrence { get; set; }
         public IfcTaskTimeRecurring4() { }
     }
     public class IfcTaskType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 WorkMethod { get; set; }
         public IfcTaskType4() { }
     }
@@ -6516,13 +6487,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 MinCurvatureRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPressureMeasure4 PreStress { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionForce { get; set; }
         public IfcTendon4() { }
     }
     public class IfcTendonAnchor4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonAnchorTypeEnum4> PredefinedType { get; set; }
         public IfcTendonAnchor4() { }
     }
     public class IfcTendonAnchorType
@@ -6532,7 +6503,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcTendonAnchorType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonAnchorTypeEnum4> PredefinedType { get; set; }
         public IfcTendonAnchorType4() { }
     }
     public class IfcTendonType
@@ -6547,7 +6518,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 CrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SheathDiameter { get; set; }
         public IfcTendonType4() { }
     }
@@ -6567,48 +6538,48 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcTextLiteral4
     {
-        public object Literal { get; set; }
-        public object Path { get; set; }
-        public object Placement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPresentableText4 Literal { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTextPath4> Path { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Placement { get; set; }
         public IfcTextLiteral4() { }
     }
     public class IfcTextLiteralWithExtent4
     {
-        public object BoxAlignment { get; set; }
-        public object Extent { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoxAlignment4 BoxAlignment { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlanarExtent4 Extent { get; set; }
         public IfcTextLiteralWithExtent4() { }
     }
     public class IfcTextStyle4
     {
-        public object ModelOrDraughting { get; set; }
-        public object TextCharacterAppearance { get; set; }
-        public object TextFontStyle { get; set; }
-        public object TextStyle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ModelOrDraughting { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextStyleForDefinedFont4 TextCharacterAppearance { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTextFontSelect4 TextFontStyle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextStyleTextModel4 TextStyle { get; set; }
         public IfcTextStyle4() { }
     }
     public class IfcTextStyleFontModel4
     {
-        public object FontSize { get; set; }
-        public object FontStyle { get; set; }
-        public object FontVariant { get; set; }
-        public object FontWeight { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 FontSize { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFontStyle4 FontStyle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFontVariant4 FontVariant { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFontWeight4 FontWeight { get; set; }
         public IfcTextStyleFontModel4() { }
     }
     public class IfcTextStyleForDefinedFont4
     {
-        public object BackgroundColour { get; set; }
-        public object Colour { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 BackgroundColour { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 Colour { get; set; }
         public IfcTextStyleForDefinedFont4() { }
     }
     public class IfcTextStyleTextModel4
     {
-        public object LetterSpacing { get; set; }
-        public object LineHeight { get; set; }
-        public object TextAlign { get; set; }
-        public object TextDecoration { get; set; }
-        public object TextIndent { get; set; }
-        public object TextTransform { get; set; }
-        public object WordSpacing { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 LetterSpacing { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 LineHeight { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTextAlignment4 TextAlign { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTextDecoration4 TextDecoration { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 TextIndent { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTextTransformation4 TextTransform { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 WordSpacing { get; set; }
         public IfcTextStyleTextModel4() { }
     }
     public class IfcTextureCoordinate4
@@ -6659,14 +6630,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcTimeSeries4
     {
-        public object DataOrigin { get; set; }
-        public object Description { get; set; }
-        public object EndTime { get; set; }
-        public object Name { get; set; }
-        public object StartTime { get; set; }
-        public object TimeSeriesDataType { get; set; }
-        public object Unit { get; set; }
-        public object UserDefinedDataOrigin { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDataOriginEnum4> DataOrigin { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 EndTime { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 StartTime { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeSeriesDataTypeEnum4> TimeSeriesDataType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedDataOrigin { get; set; }
         public IfcTimeSeries4() { }
     }
     public class IfcTimeSeriesValue
@@ -6851,13 +6822,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcUShapeProfileDef4
     {
-        public object Depth { get; set; }
-        public object EdgeRadius { get; set; }
-        public object FilletRadius { get; set; }
-        public object FlangeSlope { get; set; }
-        public object FlangeThickness { get; set; }
-        public object FlangeWidth { get; set; }
-        public object WebThickness { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 EdgeRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 FilletRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 FlangeSlope { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FlangeThickness { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FlangeWidth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcUShapeProfileDef4() { }
     }
     public class IfcUnitAssignment
@@ -6890,18 +6861,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcValve4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValveTypeEnum4> PredefinedType { get; set; }
         public IfcValve4() { }
     }
     public class IfcValveType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValveTypeEnum4> PredefinedType { get; set; }
         public IfcValveType4() { }
     }
     public class IfcVector4
     {
-        public object Magnitude { get; set; }
-        public object Orientation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Magnitude { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Orientation { get; set; }
         public IfcVector4() { }
     }
     public class IfcVertex
@@ -6955,7 +6926,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcVoidingFeature4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVoidingFeatureTypeEnum4> PredefinedType { get; set; }
         public IfcVoidingFeature4() { }
     }
     public class IfcWall
@@ -6965,7 +6936,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcWall4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4> PredefinedType { get; set; }
         public IfcWall4() { }
     }
     public class IfcWallElementedCase
@@ -6991,7 +6962,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcWallType4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4> PredefinedType { get; set; }
         public IfcWallType4() { }
     }
     public class IfcWasteTerminal
@@ -7077,8 +7048,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameThickness { get; set; }
-        public object OperationType { get; set; }
-        public object PanelPosition { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowPanelOperationEnum4> OperationType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowPanelPositionEnum4> PanelPosition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect4 ShapeAspectStyle { get; set; }
         public IfcWindowPanelProperties4() { }
     }
@@ -7100,8 +7071,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcWindowStyle4
     {
-        public object ConstructionType { get; set; }
-        public object OperationType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleConstructionEnum4> ConstructionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleOperationEnum4> OperationType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ParameterTakesPrecedence { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Sizeable { get; set; }
         public IfcWindowStyle4() { }
@@ -7162,7 +7133,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcWorkPlan4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkPlanTypeEnum4> PredefinedType { get; set; }
         public IfcWorkPlan4() { }
     }
     public class IfcWorkSchedule
@@ -7172,7 +7143,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     }
     public class IfcWorkSchedule4
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkScheduleTypeEnum4> PredefinedType { get; set; }
         public IfcWorkSchedule4() { }
     }
     public class IfcWorkTime

@@ -1709,7 +1709,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcLengthMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcLengthMeasure4() { }
     }
     public class IfcLibrarySelect
@@ -1753,7 +1753,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcLinearStiffnessMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcLinearStiffnessMeasure4() { }
     }
     public class IfcLinearVelocityMeasure4
@@ -1770,7 +1770,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcLogical4
     {
-        public object Value { get; set; }
+        public global::System.Nullable<bool> Value { get; set; }
         public IfcLogical4() { }
     }
     public enum IfcLogicalOperatorEnum
@@ -1915,7 +1915,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcModulusOfElasticityMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcModulusOfElasticityMeasure4() { }
     }
     public class IfcModulusOfLinearSubgradeReactionMeasure
@@ -1925,7 +1925,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcModulusOfLinearSubgradeReactionMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcModulusOfLinearSubgradeReactionMeasure4() { }
     }
     public class IfcModulusOfRotationalSubgradeReactionMeasure
@@ -1935,7 +1935,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcModulusOfRotationalSubgradeReactionMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcModulusOfRotationalSubgradeReactionMeasure4() { }
     }
     public class IfcModulusOfRotationalSubgradeReactionSelect
@@ -1953,7 +1953,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcModulusOfSubgradeReactionMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcModulusOfSubgradeReactionMeasure4() { }
     }
     public class IfcModulusOfSubgradeReactionSelect
@@ -1979,7 +1979,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcMoistureDiffusivityMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcMoistureDiffusivityMeasure4() { }
     }
     public class IfcMolecularWeightMeasure
@@ -1989,7 +1989,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcMolecularWeightMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcMolecularWeightMeasure4() { }
     }
     public class IfcMomentOfInertiaMeasure
@@ -2067,7 +2067,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcNumericMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcNumericMeasure4() { }
     }
     public class IfcObjectReferenceSelect
@@ -2295,7 +2295,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcPositiveInteger4
     {
-        public object Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Value { get; set; }
         public IfcPositiveInteger4() { }
     }
     public class IfcPositiveLengthMeasure
@@ -2912,7 +2912,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcSolidAngleMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcSolidAngleMeasure4() { }
     }
     public class IfcSolidOrShell
@@ -2940,7 +2940,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcSoundPowerMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcSoundPowerMeasure4() { }
     }
     public class IfcSoundPressureLevelMeasure
@@ -2950,7 +2950,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcSoundPressureLevelMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcSoundPressureLevelMeasure4() { }
     }
     public class IfcSoundPressureMeasure
@@ -3513,7 +3513,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcTimeStamp4
     {
-        public object Value { get; set; }
+        public long Value { get; set; }
         public IfcTimeStamp4() { }
     }
     public class IfcTorqueMeasure
@@ -3523,7 +3523,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcTorqueMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcTorqueMeasure4() { }
     }
     public enum IfcTransformerTypeEnum
@@ -3671,7 +3671,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcVolumeMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcVolumeMeasure4() { }
     }
     public class IfcVolumetricFlowRateMeasure
@@ -3681,7 +3681,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcVolumetricFlowRateMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcVolumetricFlowRateMeasure4() { }
     }
     public enum IfcWallTypeEnum
@@ -3708,7 +3708,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcWarpingConstantMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcWarpingConstantMeasure4() { }
     }
     public class IfcWarpingMomentMeasure
@@ -3718,7 +3718,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Types
     }
     public class IfcWarpingMomentMeasure4
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcWarpingMomentMeasure4() { }
     }
     public class IfcWarpingStiffnessSelect

@@ -10,24 +10,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcActor4X3
     {
-        public object TheActor { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcActorSelect4X3 TheActor { get; set; }
         public IfcActor4X3() { }
     }
     public class IfcActorRole4X3
     {
-        public object Description { get; set; }
-        public object Role { get; set; }
-        public object UserDefinedRole { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Description { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRoleEnum4X3> Role { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedRole { get; set; }
         public IfcActorRole4X3() { }
     }
     public class IfcActuator4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcActuatorTypeEnum4X3> PredefinedType { get; set; }
         public IfcActuator4X3() { }
     }
     public class IfcActuatorType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcActuatorTypeEnum4X3> PredefinedType { get; set; }
         public IfcActuatorType4X3() { }
     }
     public class IfcAddress4X3
@@ -51,17 +51,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcAirTerminal4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAirTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcAirTerminal4X3() { }
     }
     public class IfcAirTerminalBox4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAirTerminalBoxTypeEnum4X3> PredefinedType { get; set; }
         public IfcAirTerminalBox4X3() { }
     }
     public class IfcAirTerminalBoxType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAirTerminalBoxTypeEnum4X3> PredefinedType { get; set; }
         public IfcAirTerminalBoxType4X3() { }
     }
     public class IfcAirTerminalType4X3
@@ -71,12 +71,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcAirToAirHeatRecovery4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAirToAirHeatRecoveryTypeEnum4X3> PredefinedType { get; set; }
         public IfcAirToAirHeatRecovery4X3() { }
     }
     public class IfcAirToAirHeatRecoveryType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAirToAirHeatRecoveryTypeEnum4X3> PredefinedType { get; set; }
         public IfcAirToAirHeatRecoveryType4X3() { }
     }
     public class IfcAlarm4X3
@@ -291,7 +291,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     public class IfcBSplineSurface4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLogical4X3 SelfIntersect { get; set; }
-        public object SurfaceForm { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBSplineSurfaceForm4X3> SurfaceForm { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLogical4X3 UClosed { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInteger4X3 UDegree { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLogical4X3 VClosed { get; set; }
@@ -305,45 +305,45 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcBeam4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBeamTypeEnum4X3> PredefinedType { get; set; }
         public IfcBeam4X3() { }
     }
     public class IfcBeamType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBeamTypeEnum4X3> PredefinedType { get; set; }
         public IfcBeamType4X3() { }
     }
     public class IfcBearing4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBearingTypeEnum4X3> PredefinedType { get; set; }
         public IfcBearing4X3() { }
     }
     public class IfcBearingType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBearingTypeEnum4X3> PredefinedType { get; set; }
         public IfcBearingType4X3() { }
     }
     public class IfcBlobTexture4X3
     {
-        public object RasterCode { get; set; }
-        public object RasterFormat { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBinary4X3 RasterCode { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3 RasterFormat { get; set; }
         public IfcBlobTexture4X3() { }
     }
     public class IfcBlock4X3
     {
-        public object XLength { get; set; }
-        public object YLength { get; set; }
-        public object ZLength { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 XLength { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 YLength { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 ZLength { get; set; }
         public IfcBlock4X3() { }
     }
     public class IfcBoiler4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoilerTypeEnum4X3> PredefinedType { get; set; }
         public IfcBoiler4X3() { }
     }
     public class IfcBoilerType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoilerTypeEnum4X3> PredefinedType { get; set; }
         public IfcBoilerType4X3() { }
     }
     public class IfcBooleanClippingResult4X3
@@ -352,9 +352,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcBooleanResult4X3
     {
-        public object FirstOperand { get; set; }
-        public object Operator { get; set; }
-        public object SecondOperand { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBooleanOperand4X3 FirstOperand { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBooleanOperator4X3> Operator { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBooleanOperand4X3 SecondOperand { get; set; }
         public IfcBooleanResult4X3() { }
     }
     public class IfcBorehole4X3
@@ -392,9 +392,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRotationalStiffnessSelect4X3 RotationalStiffnessX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRotationalStiffnessSelect4X3 RotationalStiffnessY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRotationalStiffnessSelect4X3 RotationalStiffnessZ { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTranslationalStiffnessSelect4X3 TranslationalStiffnessX { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTranslationalStiffnessSelect4X3 TranslationalStiffnessY { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTranslationalStiffnessSelect4X3 TranslationalStiffnessZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTranslationalStiffnessSelect4X3 TranslationalStiffnessX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTranslationalStiffnessSelect4X3 TranslationalStiffnessY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTranslationalStiffnessSelect4X3 TranslationalStiffnessZ { get; set; }
         public IfcBoundaryNodeCondition4X3() { }
     }
     public class IfcBoundaryNodeConditionWarping4X3
@@ -435,40 +435,40 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcBuilding4X3
     {
-        public object BuildingAddress { get; set; }
-        public object ElevationOfRefHeight { get; set; }
-        public object ElevationOfTerrain { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPostalAddress4X3 BuildingAddress { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 ElevationOfRefHeight { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 ElevationOfTerrain { get; set; }
         public IfcBuilding4X3() { }
     }
     public class IfcBuildingElementPart4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBuildingElementPartTypeEnum4X3> PredefinedType { get; set; }
         public IfcBuildingElementPart4X3() { }
     }
     public class IfcBuildingElementPartType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBuildingElementPartTypeEnum4X3> PredefinedType { get; set; }
         public IfcBuildingElementPartType4X3() { }
     }
     public class IfcBuildingElementProxy4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBuildingElementProxyTypeEnum4X3> PredefinedType { get; set; }
         public IfcBuildingElementProxy4X3() { }
     }
     public class IfcBuildingElementProxyType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBuildingElementProxyTypeEnum4X3> PredefinedType { get; set; }
         public IfcBuildingElementProxyType4X3() { }
     }
     public class IfcBuildingStorey4X3
     {
-        public object Elevation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 Elevation { get; set; }
         public IfcBuildingStorey4X3() { }
     }
     public class IfcBuildingSystem4X3
     {
-        public object LongName { get; set; }
-        public object PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 LongName { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBuildingSystemTypeEnum4X3> PredefinedType { get; set; }
         public IfcBuildingSystem4X3() { }
     }
     public class IfcBuiltElement4X3
@@ -511,7 +511,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcCableCarrierFittingType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCableCarrierFittingTypeEnum4X3> PredefinedType { get; set; }
         public IfcCableCarrierFittingType4X3() { }
     }
     public class IfcCableCarrierSegment4X3
@@ -521,22 +521,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcCableCarrierSegmentType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCableCarrierSegmentTypeEnum4X3> PredefinedType { get; set; }
         public IfcCableCarrierSegmentType4X3() { }
     }
     public class IfcCableFitting4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCableFittingTypeEnum4X3> PredefinedType { get; set; }
         public IfcCableFitting4X3() { }
     }
     public class IfcCableFittingType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCableFittingTypeEnum4X3> PredefinedType { get; set; }
         public IfcCableFittingType4X3() { }
     }
     public class IfcCableSegment4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCableSegmentTypeEnum4X3> PredefinedType { get; set; }
         public IfcCableSegment4X3() { }
     }
     public class IfcCableSegmentType4X3
@@ -615,12 +615,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcChimney4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcChimneyTypeEnum4X3> PredefinedType { get; set; }
         public IfcChimney4X3() { }
     }
     public class IfcChimneyType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcChimneyTypeEnum4X3> PredefinedType { get; set; }
         public IfcChimneyType4X3() { }
     }
     public class IfcCircle4X3
@@ -674,16 +674,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcCoil4X3
     {
-        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCoilTypeEnum4X3> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoilTypeEnum4X3> PredefinedType { get; set; }
         public IfcCoil4X3() { }
     }
     public class IfcCoilType4X3
     {
-        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCoilTypeEnum4X3> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoilTypeEnum4X3> PredefinedType { get; set; }
         public IfcCoilType4X3() { }
-    }
-    public enum IfcCoilTypeEnum4X3
-    {
     }
     public class IfcColourRgb4X3
     {
@@ -703,29 +700,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcColumn4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcColumnTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcColumnTypeEnum4X3? PredefinedType { get; set; }
         public IfcColumn4X3() { }
     }
     public class IfcColumnType4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcColumnTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcColumnTypeEnum4X3? PredefinedType { get; set; }
         public IfcColumnType4X3() { }
-    }
-    public enum IfcColumnTypeEnum4X3
-    {
     }
     public class IfcCommunicationsAppliance4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCommunicationsApplianceTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCommunicationsApplianceTypeEnum4X3? PredefinedType { get; set; }
         public IfcCommunicationsAppliance4X3() { }
     }
     public class IfcCommunicationsApplianceType4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCommunicationsApplianceTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCommunicationsApplianceTypeEnum4X3? PredefinedType { get; set; }
         public IfcCommunicationsApplianceType4X3() { }
-    }
-    public enum IfcCommunicationsApplianceTypeEnum4X3
-    {
     }
     public class IfcComplexProperty4X3
     {
@@ -806,8 +797,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcConnectionPointGeometry4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPointOrVertexPoint4X3 PointOnRelatedElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPointOrVertexPoint4X3 PointOnRelatingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPointOrVertexPoint4X3 PointOnRelatedElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPointOrVertexPoint4X3 PointOnRelatingElement { get; set; }
         public IfcConnectionPointGeometry4X3() { }
     }
     public class IfcConnectionSurfaceGeometry4X3
@@ -815,9 +806,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSurfaceOrFaceSurface4X3 SurfaceOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSurfaceOrFaceSurface4X3 SurfaceOnRelatingElement { get; set; }
         public IfcConnectionSurfaceGeometry4X3() { }
-    }
-    public enum IfcConnectionTypeEnum4X3
-    {
     }
     public class IfcConnectionVolumeGeometry4X3
     {
@@ -827,17 +815,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcConstraint4X3
     {
-        public object ConstraintGrade { get; set; }
-        public object ConstraintSource { get; set; }
-        public object CreatingActor { get; set; }
-        public object CreationTime { get; set; }
-        public object Description { get; set; }
-        public object Name { get; set; }
-        public object UserDefinedGrade { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConstraintEnum4X3> ConstraintGrade { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 ConstraintSource { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcActorSelect4X3 CreatingActor { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDateTime4X3 CreationTime { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedGrade { get; set; }
         public IfcConstraint4X3() { }
-    }
-    public enum IfcConstraintEnum4X3
-    {
     }
     public class IfcConstructionEquipmentResource4X3
     {
@@ -851,7 +836,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcConstructionMaterialResource4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConstructionMaterialResourceTypeEnum4X3> PredefinedType { get; set; }
         public IfcConstructionMaterialResource4X3() { }
     }
     public class IfcConstructionMaterialResourceType4X3
@@ -861,18 +846,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcConstructionProductResource4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConstructionProductResourceTypeEnum4X3> PredefinedType { get; set; }
         public IfcConstructionProductResource4X3() { }
     }
     public class IfcConstructionProductResourceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConstructionProductResourceTypeEnum4X3> PredefinedType { get; set; }
         public IfcConstructionProductResourceType4X3() { }
     }
     public class IfcConstructionResource4X3
     {
-        public object BaseQuantity { get; set; }
-        public object Usage { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPhysicalQuantity4X3 BaseQuantity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcResourceTime4X3 Usage { get; set; }
         public IfcConstructionResource4X3() { }
     }
     public class IfcConstructionResourceType4X3
@@ -921,7 +906,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcConveyorSegment4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConveyorSegmentTypeEnum4X3> PredefinedType { get; set; }
         public IfcConveyorSegment4X3() { }
     }
     public class IfcConveyorSegmentType4X3
@@ -931,35 +916,35 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcCooledBeam4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCooledBeamTypeEnum4X3> PredefinedType { get; set; }
         public IfcCooledBeam4X3() { }
     }
     public class IfcCooledBeamType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCooledBeamTypeEnum4X3> PredefinedType { get; set; }
         public IfcCooledBeamType4X3() { }
     }
     public class IfcCoolingTower4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoolingTowerTypeEnum4X3> PredefinedType { get; set; }
         public IfcCoolingTower4X3() { }
     }
     public class IfcCoolingTowerType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoolingTowerTypeEnum4X3> PredefinedType { get; set; }
         public IfcCoolingTowerType4X3() { }
     }
     public class IfcCoordinateOperation4X3
     {
-        public object SourceCRS { get; set; }
-        public object TargetCRS { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoordinateReferenceSystemSelect4X3 SourceCRS { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCoordinateReferenceSystem4X3 TargetCRS { get; set; }
         public IfcCoordinateOperation4X3() { }
     }
     public class IfcCoordinateReferenceSystem4X3
     {
-        public object Description { get; set; }
-        public object GeodeticDatum { get; set; }
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3 GeodeticDatum { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Name { get; set; }
         public IfcCoordinateReferenceSystem4X3() { }
     }
     public class IfcCosineSpiral4X3
@@ -987,32 +972,32 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcCourse4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCourseTypeEnum4X3> PredefinedType { get; set; }
         public IfcCourse4X3() { }
     }
     public class IfcCourseType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCourseTypeEnum4X3> PredefinedType { get; set; }
         public IfcCourseType4X3() { }
     }
     public class IfcCovering4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoveringTypeEnum4X3> PredefinedType { get; set; }
         public IfcCovering4X3() { }
     }
     public class IfcCoveringType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoveringTypeEnum4X3> PredefinedType { get; set; }
         public IfcCoveringType4X3() { }
     }
     public class IfcCrewResource4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCrewResourceTypeEnum4X3> PredefinedType { get; set; }
         public IfcCrewResource4X3() { }
     }
     public class IfcCrewResourceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCrewResourceTypeEnum4X3> PredefinedType { get; set; }
         public IfcCrewResourceType4X3() { }
     }
     public class IfcCsgPrimitive3D4X3
@@ -1127,14 +1112,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     public class IfcDerivedUnit4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Name { get; set; }
-        public object UnitType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDerivedUnitEnum4X3> UnitType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedType { get; set; }
         public IfcDerivedUnit4X3() { }
     }
     public class IfcDerivedUnitElement4X3
     {
-        public object Exponent { get; set; }
-        public object Unit { get; set; }
+        public long Exponent { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcNamedUnit4X3 Unit { get; set; }
         public IfcDerivedUnitElement4X3() { }
     }
     public class IfcDimensionalExponents4X3
@@ -1180,12 +1165,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcDistributionBoardType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDistributionBoardTypeEnum4X3> PredefinedType { get; set; }
         public IfcDistributionBoardType4X3() { }
     }
     public class IfcDistributionChamberElement4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDistributionChamberElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcDistributionChamberElement4X3() { }
     }
     public class IfcDistributionChamberElementType4X3
@@ -1223,9 +1208,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcDistributionPort4X3
     {
-        public object FlowDirection { get; set; }
-        public object PredefinedType { get; set; }
-        public object SystemType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFlowDirectionEnum4X3> FlowDirection { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDistributionPortTypeEnum4X3> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDistributionSystemEnum4X3> SystemType { get; set; }
         public IfcDistributionPort4X3() { }
     }
     public class IfcDistributionSystem4X3
@@ -1236,7 +1221,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcDocumentInformation4X3
     {
-        public object Confidentiality { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDocumentConfidentialityEnum4X3> Confidentiality { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDateTime4X3 CreationTime { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcActorSelect4X3 DocumentOwner { get; set; }
@@ -1249,7 +1234,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Purpose { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Revision { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Scope { get; set; }
-        public object Status { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDocumentStatusEnum4X3> Status { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDate4X3 ValidFrom { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDate4X3 ValidUntil { get; set; }
         public IfcDocumentInformation4X3() { }
@@ -1266,16 +1251,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDocumentInformation4X3 ReferencedDocument { get; set; }
         public IfcDocumentReference4X3() { }
     }
-    public class IfcDocumentSelect4X3
-    {
-        public IfcDocumentSelect4X3() { }
-    }
     public class IfcDoor4X3
     {
-        public object OperationType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDoorTypeOperationEnum4X3> OperationType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 OverallHeight { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 OverallWidth { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDoorTypeEnum4X3> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedOperationType { get; set; }
         public IfcDoor4X3() { }
     }
@@ -1298,19 +1279,19 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcDoorPanelProperties4X3
     {
-        public object PanelDepth { get; set; }
-        public object PanelOperation { get; set; }
-        public object PanelPosition { get; set; }
-        public object PanelWidth { get; set; }
-        public object ShapeAspectStyle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 PanelDepth { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDoorPanelOperationEnum4X3> PanelOperation { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDoorPanelPositionEnum4X3> PanelPosition { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNormalisedRatioMeasure4X3 PanelWidth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcShapeAspect4X3 ShapeAspectStyle { get; set; }
         public IfcDoorPanelProperties4X3() { }
     }
     public class IfcDoorType4X3
     {
-        public object OperationType { get; set; }
-        public object ParameterTakesPrecedence { get; set; }
-        public object PredefinedType { get; set; }
-        public object UserDefinedOperationType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDoorTypeOperationEnum4X3> OperationType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoolean4X3 ParameterTakesPrecedence { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDoorTypeEnum4X3> PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedOperationType { get; set; }
         public IfcDoorType4X3() { }
     }
     public class IfcDraughtingPreDefinedColour4X3
@@ -1333,7 +1314,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcDuctSegment4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDuctSegmentTypeEnum4X3> PredefinedType { get; set; }
         public IfcDuctSegment4X3() { }
     }
     public class IfcDuctSegmentType4X3
@@ -1353,7 +1334,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcEarthworksCut4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEarthworksCutTypeEnum4X3> PredefinedType { get; set; }
         public IfcEarthworksCut4X3() { }
     }
     public class IfcEarthworksElement4X3
@@ -1362,13 +1343,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcEarthworksFill4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEarthworksFillTypeEnum4X3> PredefinedType { get; set; }
         public IfcEarthworksFill4X3() { }
     }
     public class IfcEdge4X3
     {
-        public object EdgeEnd { get; set; }
-        public object EdgeStart { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcVertex4X3 EdgeEnd { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcVertex4X3 EdgeStart { get; set; }
         public IfcEdge4X3() { }
     }
     public class IfcEdgeCurve4X3
@@ -1558,8 +1539,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcEventType4X3
     {
-        public object EventTriggerType { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEventTriggerTypeEnum4X3> EventTriggerType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEventTypeEnum4X3> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedEventTriggerType { get; set; }
         public IfcEventType4X3() { }
     }
@@ -1587,7 +1568,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcExternalSpatialElement4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcExternalSpatialElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcExternalSpatialElement4X3() { }
     }
     public class IfcExternalSpatialStructureElement4X3
@@ -1655,32 +1636,32 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcFacilityPart4X3
     {
-        public object UsageType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFacilityUsageEnum4X3> UsageType { get; set; }
         public IfcFacilityPart4X3() { }
     }
     public class IfcFacilityPartCommon4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFacilityPartCommonTypeEnum4X3> PredefinedType { get; set; }
         public IfcFacilityPartCommon4X3() { }
     }
     public class IfcFailureConnectionCondition4X3
     {
-        public object CompressionFailureX { get; set; }
-        public object CompressionFailureY { get; set; }
-        public object CompressionFailureZ { get; set; }
-        public object TensionFailureX { get; set; }
-        public object TensionFailureY { get; set; }
-        public object TensionFailureZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcForceMeasure4X3 CompressionFailureX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcForceMeasure4X3 CompressionFailureY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcForceMeasure4X3 CompressionFailureZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcForceMeasure4X3 TensionFailureX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcForceMeasure4X3 TensionFailureY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcForceMeasure4X3 TensionFailureZ { get; set; }
         public IfcFailureConnectionCondition4X3() { }
     }
     public class IfcFan4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFanTypeEnum4X3> PredefinedType { get; set; }
         public IfcFan4X3() { }
     }
     public class IfcFanType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFanTypeEnum4X3> PredefinedType { get; set; }
         public IfcFanType4X3() { }
     }
     public class IfcFastener4X3
@@ -1690,7 +1671,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcFastenerType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFastenerTypeEnum4X3> PredefinedType { get; set; }
         public IfcFastenerType4X3() { }
     }
     public class IfcFeatureElement4X3
@@ -1769,22 +1750,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcFlowInstrument4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFlowInstrumentTypeEnum4X3> PredefinedType { get; set; }
         public IfcFlowInstrument4X3() { }
     }
     public class IfcFlowInstrumentType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFlowInstrumentTypeEnum4X3> PredefinedType { get; set; }
         public IfcFlowInstrumentType4X3() { }
     }
     public class IfcFlowMeter4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFlowMeterTypeEnum4X3> PredefinedType { get; set; }
         public IfcFlowMeter4X3() { }
     }
     public class IfcFlowMeterType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFlowMeterTypeEnum4X3> PredefinedType { get; set; }
         public IfcFlowMeterType4X3() { }
     }
     public class IfcFlowMovingDevice4X3
@@ -1847,7 +1828,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcFurniture4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFurnitureTypeEnum4X3 PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcFurnitureTypeEnum4X3> PredefinedType { get; set; }
         public IfcFurniture4X3() { }
     }
     public class IfcFurnitureType4X3
@@ -1865,12 +1846,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcGeographicElement4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcGeographicElementTypeEnum4X3 PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcGeographicElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcGeographicElement4X3() { }
     }
     public class IfcGeographicElementType4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcGeographicElementTypeEnum4X3 PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcGeographicElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcGeographicElementType4X3() { }
     }
     public class IfcGeometricCurveSet4X3
@@ -1958,22 +1939,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcHeatExchanger4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHeatExchangerTypeEnum4X3> PredefinedType { get; set; }
         public IfcHeatExchanger4X3() { }
     }
     public class IfcHeatExchangerType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHeatExchangerTypeEnum4X3> PredefinedType { get; set; }
         public IfcHeatExchangerType4X3() { }
     }
     public class IfcHumidifier4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3> PredefinedType { get; set; }
         public IfcHumidifier4X3() { }
     }
     public class IfcHumidifierType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3> PredefinedType { get; set; }
         public IfcHumidifierType4X3() { }
     }
     public class IfcIShapeProfileDef4X3
@@ -1989,7 +1970,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcImageTexture4X3
     {
-        public object URLReference { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcURIReference4X3 URLReference { get; set; }
         public IfcImageTexture4X3() { }
     }
     public class IfcImpactProtectionDevice4X3
@@ -1999,14 +1980,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcImpactProtectionDeviceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcImpactProtectionDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcImpactProtectionDeviceType4X3() { }
     }
     public class IfcIndexedColourMap4X3
     {
-        public object Colours { get; set; }
-        public object MappedTo { get; set; }
-        public object Opacity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcColourRgbList4X3 Colours { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTessellatedFaceSet4X3 MappedTo { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNormalisedRatioMeasure4X3 Opacity { get; set; }
         public IfcIndexedColourMap4X3() { }
     }
     public class IfcIndexedPolyCurve4X3
@@ -2029,8 +2010,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcIndexedTextureMap4X3
     {
-        public object MappedTo { get; set; }
-        public object TexCoords { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTessellatedFaceSet4X3 MappedTo { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextureVertexList4X3 TexCoords { get; set; }
         public IfcIndexedTextureMap4X3() { }
     }
     public class IfcIndexedTriangleTextureMap4X3
@@ -2039,17 +2020,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcInterceptor4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInterceptorTypeEnum4X3> PredefinedType { get; set; }
         public IfcInterceptor4X3() { }
     }
     public class IfcInterceptorType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInterceptorTypeEnum4X3> PredefinedType { get; set; }
         public IfcInterceptorType4X3() { }
-    }
-    public class IfcInterceptorTypeEnum4X3
-    {
-        public IfcInterceptorTypeEnum4X3() { }
     }
     public class IfcIntersectionCurve4X3
     {
@@ -2075,17 +2052,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcJunctionBox4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcJunctionBoxTypeEnum4X3> PredefinedType { get; set; }
         public IfcJunctionBox4X3() { }
     }
     public class IfcJunctionBoxType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcJunctionBoxTypeEnum4X3> PredefinedType { get; set; }
         public IfcJunctionBoxType4X3() { }
     }
     public class IfcKerb4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcKerbTypeEnum4X3> PredefinedType { get; set; }
         public IfcKerb4X3() { }
     }
     public class IfcKerbType4X3
@@ -2126,7 +2103,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcLampType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLampTypeEnum4X3> PredefinedType { get; set; }
         public IfcLampType4X3() { }
     }
     public class IfcLibraryInformation4X3
@@ -2148,30 +2125,30 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcLightDistributionData4X3
     {
-        public object MainPlaneAngle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPlaneAngleMeasure4X3 MainPlaneAngle { get; set; }
         public IfcLightDistributionData4X3() { }
     }
     public class IfcLightFixture4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightFixtureTypeEnum4X3> PredefinedType { get; set; }
         public IfcLightFixture4X3() { }
     }
     public class IfcLightFixtureType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightFixtureTypeEnum4X3> PredefinedType { get; set; }
         public IfcLightFixtureType4X3() { }
     }
     public class IfcLightIntensityDistribution4X3
     {
-        public object LightDistributionCurve { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightDistributionCurveEnum4X3> LightDistributionCurve { get; set; }
         public IfcLightIntensityDistribution4X3() { }
     }
     public class IfcLightSource4X3
     {
-        public object AmbientIntensity { get; set; }
-        public object Intensity { get; set; }
-        public object LightColour { get; set; }
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNormalisedRatioMeasure4X3 AmbientIntensity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNormalisedRatioMeasure4X3 Intensity { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcColourRgb4X3 LightColour { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Name { get; set; }
         public IfcLightSource4X3() { }
     }
     public class IfcLightSourceAmbient4X3
@@ -2185,29 +2162,29 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcLightSourceGoniometric4X3
     {
-        public object ColourAppearance { get; set; }
-        public object ColourTemperature { get; set; }
-        public object LightDistributionDataSource { get; set; }
-        public object LightEmissionSource { get; set; }
-        public object LuminousFlux { get; set; }
-        public object Position { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcColourRgb4X3 ColourAppearance { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcThermodynamicTemperatureMeasure4X3 ColourTemperature { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightDistributionDataSourceSelect4X3 LightDistributionDataSource { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightEmissionSourceEnum4X3> LightEmissionSource { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLuminousFluxMeasure4X3 LuminousFlux { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcAxis2Placement3D4X3 Position { get; set; }
         public IfcLightSourceGoniometric4X3() { }
     }
     public class IfcLightSourcePositional4X3
     {
-        public object ConstantAttenuation { get; set; }
-        public object DistanceAttenuation { get; set; }
-        public object Position { get; set; }
-        public object QuadricAttenuation { get; set; }
-        public object Radius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReal4X3 ConstantAttenuation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReal4X3 DistanceAttenuation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCartesianPoint4X3 Position { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReal4X3 QuadricAttenuation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 Radius { get; set; }
         public IfcLightSourcePositional4X3() { }
     }
     public class IfcLightSourceSpot4X3
     {
-        public object BeamWidthAngle { get; set; }
-        public object ConcentrationExponent { get; set; }
-        public object Orientation { get; set; }
-        public object SpreadAngle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositivePlaneAngleMeasure4X3 BeamWidthAngle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReal4X3 ConcentrationExponent { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDirection4X3 Orientation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositivePlaneAngleMeasure4X3 SpreadAngle { get; set; }
         public IfcLightSourceSpot4X3() { }
     }
     public class IfcLine4X3
@@ -2232,17 +2209,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcLiquidTerminal4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLiquidTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcLiquidTerminal4X3() { }
     }
     public class IfcLiquidTerminalType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLiquidTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcLiquidTerminalType4X3() { }
     }
     public class IfcLocalPlacement4X3
     {
-        public object RelativePlacement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAxis2Placement4X3 RelativePlacement { get; set; }
         public IfcLocalPlacement4X3() { }
     }
     public class IfcLoop4X3
@@ -2266,32 +2243,26 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcMapConversionScaled4X3
     {
-        public object FactorX { get; set; }
-        public object FactorY { get; set; }
-        public object FactorZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReal4X3 FactorX { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReal4X3 FactorY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReal4X3 FactorZ { get; set; }
         public IfcMapConversionScaled4X3() { }
     }
     public class IfcMappedItem4X3
     {
-        public object MappingSource { get; set; }
-        public object MappingTarget { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcRepresentationMap4X3 MappingSource { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCartesianTransformationOperator4X3 MappingTarget { get; set; }
         public IfcMappedItem4X3() { }
     }
     public class IfcMarineFacility4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMarineFacilityTypeEnum4X3> PredefinedType { get; set; }
         public IfcMarineFacility4X3() { }
-    }
-    public enum IfcMarineFacilityTypeEnum4X3
-    {
     }
     public class IfcMarinePart4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMarinePartTypeEnum4X3> PredefinedType { get; set; }
         public IfcMarinePart4X3() { }
-    }
-    public enum IfcMarinePartTypeEnum4X3
-    {
     }
     public class IfcMaterial4X3
     {
@@ -2317,8 +2288,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcMaterialConstituentSet4X3
     {
-        public object Description { get; set; }
-        public object Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Name { get; set; }
         public IfcMaterialConstituentSet4X3() { }
     }
     public class IfcMaterialDefinition4X3
@@ -2327,7 +2298,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcMaterialDefinitionRepresentation4X3
     {
-        public object RepresentedMaterial { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterial4X3 RepresentedMaterial { get; set; }
         public IfcMaterialDefinitionRepresentation4X3() { }
     }
     public class IfcMaterialLayer4X3
@@ -2393,8 +2364,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcMaterialProfileSetUsageTapering4X3
     {
-        public object CardinalEndPoint { get; set; }
-        public object ForProfileEndSet { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCardinalPointReference4X3 CardinalEndPoint { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterialProfileSet4X3 ForProfileEndSet { get; set; }
         public IfcMaterialProfileSetUsageTapering4X3() { }
     }
     public class IfcMaterialProfileWithOffsets4X3
@@ -2426,24 +2397,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalLength { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3> PredefinedType { get; set; }
         public IfcMechanicalFastener4X3() { }
     }
     public class IfcMechanicalFastenerType4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalLength { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3> PredefinedType { get; set; }
         public IfcMechanicalFastenerType4X3() { }
     }
     public class IfcMedicalDevice4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcMedicalDevice4X3() { }
     }
     public class IfcMedicalDeviceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcMedicalDeviceType4X3() { }
     }
     public class IfcMember4X3
@@ -2475,7 +2446,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcMobileTelecommunicationsApplianceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMobileTelecommunicationsApplianceTypeEnum4X3> PredefinedType { get; set; }
         public IfcMobileTelecommunicationsApplianceType4X3() { }
     }
     public class IfcMonetaryUnit4X3
@@ -2485,38 +2456,38 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcMooringDevice4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMooringDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcMooringDevice4X3() { }
     }
     public class IfcMooringDeviceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMooringDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcMooringDeviceType4X3() { }
     }
     public class IfcMotorConnection4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMotorConnectionTypeEnum4X3> PredefinedType { get; set; }
         public IfcMotorConnection4X3() { }
     }
     public class IfcMotorConnectionType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMotorConnectionTypeEnum4X3> PredefinedType { get; set; }
         public IfcMotorConnectionType4X3() { }
     }
     public class IfcNamedUnit4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDimensionalExponents4X3 Dimensions { get; set; }
-        public object UnitType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnitEnum4X3> UnitType { get; set; }
         public IfcNamedUnit4X3() { }
     }
     public class IfcNavigationElement4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNavigationElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcNavigationElement4X3() { }
     }
     public class IfcNavigationElementType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNavigationElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcNavigationElementType4X3() { }
     }
     public class IfcObject4X3
@@ -2536,20 +2507,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     public class IfcObjective4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLogicalOperatorEnum4X3? LogicalAggregator { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcObjectiveEnum4X3? ObjectiveQualifier { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcObjectiveEnum4X3? ObjectiveQualifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedQualifier { get; set; }
         public IfcObjective4X3() { }
     }
-    public enum IfcObjectiveEnum4X3
-    {
-    }
     public class IfcOccupant4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcOccupantTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcOccupantTypeEnum4X3? PredefinedType { get; set; }
         public IfcOccupant4X3() { }
-    }
-    public enum IfcOccupantTypeEnum4X3
-    {
     }
     public class IfcOffsetCurve2D4X3
     {
@@ -2644,16 +2609,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcPavement4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPavementTypeEnum4X3> PredefinedType { get; set; }
         public IfcPavement4X3() { }
     }
     public class IfcPavementType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPavementTypeEnum4X3> PredefinedType { get; set; }
         public IfcPavementType4X3() { }
-    }
-    public enum IfcPavementTypeEnum4X3
-    {
     }
     public class IfcPcurve4X3
     {
@@ -2663,24 +2625,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcPerformanceHistory4X3
     {
-        public object LifeCyclePhase { get; set; }
-        public object PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 LifeCyclePhase { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPerformanceHistoryTypeEnum4X3> PredefinedType { get; set; }
         public IfcPerformanceHistory4X3() { }
     }
     public class IfcPermeableCoveringProperties4X3
     {
-        public object FrameDepth { get; set; }
-        public object FrameThickness { get; set; }
-        public object OperationType { get; set; }
-        public object PanelPosition { get; set; }
-        public object ShapeAspectStyle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 FrameDepth { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 FrameThickness { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPermeableCoveringOperationEnum4X3> OperationType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcWindowPanelPositionEnum4X3> PanelPosition { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcShapeAspect4X3 ShapeAspectStyle { get; set; }
         public IfcPermeableCoveringProperties4X3() { }
     }
     public class IfcPermit4X3
     {
-        public object LongDescription { get; set; }
-        public object PredefinedType { get; set; }
-        public object Status { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 LongDescription { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPermitTypeEnum4X3> PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Status { get; set; }
         public IfcPermit4X3() { }
     }
     public class IfcPerson4X3
@@ -2737,16 +2699,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcPipeSegment4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPipeSegmentTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPipeSegmentTypeEnum4X3? PredefinedType { get; set; }
         public IfcPipeSegment4X3() { }
     }
     public class IfcPipeSegmentType4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPipeSegmentTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPipeSegmentTypeEnum4X3? PredefinedType { get; set; }
         public IfcPipeSegmentType4X3() { }
-    }
-    public enum IfcPipeSegmentTypeEnum4X3
-    {
     }
     public class IfcPixelTexture4X3
     {
@@ -2777,12 +2736,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcPlate4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPlateTypeEnum4X3> PredefinedType { get; set; }
         public IfcPlate4X3() { }
     }
     public class IfcPlateType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPlateTypeEnum4X3> PredefinedType { get; set; }
         public IfcPlateType4X3() { }
     }
     public class IfcPoint4X3
@@ -2810,10 +2769,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcParameterValue4X3 PointParameterU { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcParameterValue4X3 PointParameterV { get; set; }
         public IfcPointOnSurface4X3() { }
-    }
-    public class IfcPointOrVertexPoint4X3
-    {
-        public IfcPointOrVertexPoint4X3() { }
     }
     public class IfcPolyLoop4X3
     {
@@ -2907,12 +2862,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcProcedure4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProcedureTypeEnum4X3> PredefinedType { get; set; }
         public IfcProcedure4X3() { }
     }
     public class IfcProcedureType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProcedureTypeEnum4X3> PredefinedType { get; set; }
         public IfcProcedureType4X3() { }
     }
     public class IfcProcess4X3
@@ -3050,7 +3005,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcPropertyTableValue4X3
     {
-        public object CurveInterpolation { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCurveInterpolationEnum4X3> CurveInterpolation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnit4X3 DefinedUnit { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnit4X3 DefiningUnit { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Expression { get; set; }
@@ -3091,7 +3046,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcPumpType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPumpTypeEnum4X3> PredefinedType { get; set; }
         public IfcPumpType4X3() { }
     }
     public class IfcQuantityArea4X3
@@ -3167,27 +3122,27 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcRailwayPart4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRailwayPartTypeEnum4X3> PredefinedType { get; set; }
         public IfcRailwayPart4X3() { }
     }
     public class IfcRamp4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRampTypeEnum4X3> PredefinedType { get; set; }
         public IfcRamp4X3() { }
     }
     public class IfcRampFlight4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRampFlightTypeEnum4X3> PredefinedType { get; set; }
         public IfcRampFlight4X3() { }
     }
     public class IfcRampFlightType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRampFlightTypeEnum4X3> PredefinedType { get; set; }
         public IfcRampFlightType4X3() { }
     }
     public class IfcRampType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRampTypeEnum4X3> PredefinedType { get; set; }
         public IfcRampType4X3() { }
     }
     public class IfcRationalBSplineCurveWithKnots4X3
@@ -3247,7 +3202,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcReferent4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReferentTypeEnum4X3> PredefinedType { get; set; }
         public IfcReferent4X3() { }
     }
     public class IfcRegularTimeSeries4X3
@@ -3257,13 +3212,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcReinforcedSoil4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReinforcedSoilTypeEnum4X3> PredefinedType { get; set; }
         public IfcReinforcedSoil4X3() { }
     }
     public class IfcReinforcementBarProperties4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCountMeasure4X3 BarCount { get; set; }
-        public object BarSurface { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReinforcingBarSurfaceEnum4X3> BarSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 EffectiveDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalBarDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 SteelGrade { get; set; }
@@ -3287,11 +3242,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     public class IfcReinforcingBarType4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 BarLength { get; set; }
-        public object BarSurface { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReinforcingBarSurfaceEnum4X3> BarSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 BendingShapeCode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAreaMeasure4X3 CrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalDiameter { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReinforcingBarTypeEnum4X3> PredefinedType { get; set; }
         public IfcReinforcingBarType4X3() { }
     }
     public class IfcReinforcingElement4X3
@@ -3310,7 +3265,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 LongitudinalBarSpacing { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 MeshLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 MeshWidth { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReinforcingMeshTypeEnum4X3> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAreaMeasure4X3 TransverseBarCrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 TransverseBarNominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 TransverseBarSpacing { get; set; }
@@ -3324,7 +3279,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 LongitudinalBarSpacing { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 MeshLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 MeshWidth { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReinforcingMeshTypeEnum4X3> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAreaMeasure4X3 TransverseBarCrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 TransverseBarNominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 TransverseBarSpacing { get; set; }
@@ -3404,7 +3359,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcRelAssociatesDocument4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDocumentSelect4X3 RelatingDocument { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDocumentSelect4X3 RelatingDocument { get; set; }
         public IfcRelAssociatesDocument4X3() { }
     }
     public class IfcRelAssociatesLibrary4X3
@@ -3435,8 +3390,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcRelConnectsPathElements4X3
     {
-        public object RelatedConnectionType { get; set; }
-        public object RelatingConnectionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConnectionTypeEnum4X3> RelatedConnectionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConnectionTypeEnum4X3> RelatingConnectionType { get; set; }
         public IfcRelConnectsPathElements4X3() { }
     }
     public class IfcRelConnectsPortToElement4X3
@@ -3572,7 +3527,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProcess4X3 RelatedProcess { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProcess4X3 RelatingProcess { get; set; }
-        public object SequenceType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSequenceEnum4X3> SequenceType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcLagTime4X3 TimeLag { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedSequenceType { get; set; }
         public IfcRelSequence4X3() { }
@@ -3584,7 +3539,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcRelSpaceBoundary1stLevel4X3
     {
-        public object ParentBoundary { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcRelSpaceBoundary1stLevel4X3 ParentBoundary { get; set; }
         public IfcRelSpaceBoundary1stLevel4X3() { }
     }
     public class IfcRelSpaceBoundary2ndLevel4X3
@@ -3594,17 +3549,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcRelSpaceBoundary4X3
     {
-        public object ConnectionGeometry { get; set; }
-        public object InternalOrExternalBoundary { get; set; }
-        public object PhysicalOrVirtualBoundary { get; set; }
-        public object RelatedBuildingElement { get; set; }
-        public object RelatingSpace { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcConnectionGeometry4X3 ConnectionGeometry { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInternalOrExternalEnum4X3> InternalOrExternalBoundary { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPhysicalOrVirtualEnum4X3> PhysicalOrVirtualBoundary { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElement4X3 RelatedBuildingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpaceBoundarySelect4X3 RelatingSpace { get; set; }
         public IfcRelSpaceBoundary4X3() { }
     }
     public class IfcRelVoidsElement4X3
     {
-        public object RelatedOpeningElement { get; set; }
-        public object RelatingBuildingElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcFeatureElementSubtraction4X3 RelatedOpeningElement { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElement4X3 RelatingBuildingElement { get; set; }
         public IfcRelVoidsElement4X3() { }
     }
     public class IfcRelationship4X3
@@ -3613,7 +3568,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcReparametrisedCompositeCurveSegment4X3
     {
-        public object ParamLength { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcParameterValue4X3 ParamLength { get; set; }
         public IfcReparametrisedCompositeCurveSegment4X3() { }
     }
     public class IfcRepresentation4X3
@@ -3722,46 +3677,46 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcRoof4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRoofTypeEnum4X3> PredefinedType { get; set; }
         public IfcRoof4X3() { }
     }
     public class IfcRoofType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRoofTypeEnum4X3> PredefinedType { get; set; }
         public IfcRoofType4X3() { }
     }
     public class IfcRoot4X3
     {
-        public object Description { get; set; }
-        public object GlobalId { get; set; }
-        public object Name { get; set; }
-        public object OwnerHistory { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3 Description { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcGloballyUniqueId4X3 GlobalId { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Name { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcOwnerHistory4X3 OwnerHistory { get; set; }
         public IfcRoot4X3() { }
     }
     public class IfcRoundedRectangleProfileDef4X3
     {
-        public object RoundingRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 RoundingRadius { get; set; }
         public IfcRoundedRectangleProfileDef4X3() { }
     }
     public class IfcSIUnit4X3
     {
-        public object Name { get; set; }
-        public object Prefix { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSIUnitName4X3> Name { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSIPrefix4X3> Prefix { get; set; }
         public IfcSIUnit4X3() { }
     }
     public class IfcSanitaryTerminal4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSanitaryTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcSanitaryTerminal4X3() { }
     }
     public class IfcSanitaryTerminalType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSanitaryTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcSanitaryTerminalType4X3() { }
     }
     public class IfcSchedulingTime4X3
     {
-        public object DataOrigin { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDataOriginEnum4X3> DataOrigin { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Name { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedDataOrigin { get; set; }
         public IfcSchedulingTime4X3() { }
@@ -3779,18 +3734,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSectionProperties4X3
     {
-        public object EndProfile { get; set; }
-        public object SectionType { get; set; }
-        public object StartProfile { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProfileDef4X3 EndProfile { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSectionTypeEnum4X3> SectionType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProfileDef4X3 StartProfile { get; set; }
         public IfcSectionProperties4X3() { }
     }
     public class IfcSectionReinforcementProperties4X3
     {
-        public object LongitudinalEndPosition { get; set; }
-        public object LongitudinalStartPosition { get; set; }
-        public object ReinforcementRole { get; set; }
-        public object SectionDefinition { get; set; }
-        public object TransversePosition { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 LongitudinalEndPosition { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 LongitudinalStartPosition { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReinforcingBarRoleEnum4X3> ReinforcementRole { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSectionProperties4X3 SectionDefinition { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 TransversePosition { get; set; }
         public IfcSectionReinforcementProperties4X3() { }
     }
     public class IfcSectionedSolid4X3
@@ -3804,7 +3759,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSectionedSpine4X3
     {
-        public object SpineCurve { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCompositeCurve4X3 SpineCurve { get; set; }
         public IfcSectionedSpine4X3() { }
     }
     public class IfcSectionedSurface4X3
@@ -3814,7 +3769,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSegment4X3
     {
-        public object Transition { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTransitionCode4X3> Transition { get; set; }
         public IfcSegment4X3() { }
     }
     public class IfcSegmentedReferenceCurve4X3
@@ -3847,12 +3802,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcShadingDevice4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcShadingDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcShadingDevice4X3() { }
     }
     public class IfcShadingDeviceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcShadingDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcShadingDeviceType4X3() { }
     }
     public class IfcShapeAspect4X3
@@ -3913,32 +3868,29 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSineSpiral4X3
     {
-        public object ConstantTerm { get; set; }
-        public object LinearTerm { get; set; }
-        public object SineTerm { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 ConstantTerm { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 LinearTerm { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 SineTerm { get; set; }
         public IfcSineSpiral4X3() { }
     }
     public class IfcSite4X3
     {
-        public object LandTitleNumber { get; set; }
-        public object RefElevation { get; set; }
-        public object RefLatitude { get; set; }
-        public object RefLongitude { get; set; }
-        public object SiteAddress { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 LandTitleNumber { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 RefElevation { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCompoundPlaneAngleMeasure4X3 RefLatitude { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCompoundPlaneAngleMeasure4X3 RefLongitude { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPostalAddress4X3 SiteAddress { get; set; }
         public IfcSite4X3() { }
     }
     public class IfcSlab4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSlabTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSlabTypeEnum4X3? PredefinedType { get; set; }
         public IfcSlab4X3() { }
     }
     public class IfcSlabType4X3
     {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSlabTypeEnum4X3? PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSlabTypeEnum4X3? PredefinedType { get; set; }
         public IfcSlabType4X3() { }
-    }
-    public enum IfcSlabTypeEnum4X3
-    {
     }
     public class IfcSlippageConnectionCondition4X3
     {
@@ -3954,7 +3906,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSolarDeviceType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSolarDeviceTypeEnum4X3> PredefinedType { get; set; }
         public IfcSolarDeviceType4X3() { }
     }
     public class IfcSolidModel4X3
@@ -3963,8 +3915,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSpace4X3
     {
-        public object ElevationWithFlooring { get; set; }
-        public object PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 ElevationWithFlooring { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpaceTypeEnum4X3> PredefinedType { get; set; }
         public IfcSpace4X3() { }
     }
     public class IfcSpaceHeater4X3
@@ -3974,13 +3926,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSpaceHeaterType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpaceHeaterTypeEnum4X3> PredefinedType { get; set; }
         public IfcSpaceHeaterType4X3() { }
     }
     public class IfcSpaceType4X3
     {
-        public object LongName { get; set; }
-        public object PredefinedType { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 LongName { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpaceTypeEnum4X3> PredefinedType { get; set; }
         public IfcSpaceType4X3() { }
     }
     public class IfcSpatialElement4X3
@@ -3995,7 +3947,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSpatialStructureElement4X3
     {
-        public object CompositionType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcElementCompositionEnum4X3> CompositionType { get; set; }
         public IfcSpatialStructureElement4X3() { }
     }
     public class IfcSpatialStructureElementType4X3
@@ -4030,47 +3982,47 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcStackTerminal4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStackTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcStackTerminal4X3() { }
     }
     public class IfcStackTerminalType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStackTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcStackTerminalType4X3() { }
     }
     public class IfcStair4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3> PredefinedType { get; set; }
         public IfcStair4X3() { }
     }
     public class IfcStairFlight4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInteger4X3 NumberOfRisers { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInteger4X3 NumberOfTreads { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairFlightTypeEnum4X3> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 RiserHeight { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 TreadLength { get; set; }
         public IfcStairFlight4X3() { }
     }
     public class IfcStairFlightType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairFlightTypeEnum4X3> PredefinedType { get; set; }
         public IfcStairFlightType4X3() { }
     }
     public class IfcStairType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStairTypeEnum4X3> PredefinedType { get; set; }
         public IfcStairType4X3() { }
     }
     public class IfcStructuralAction4X3
     {
-        public object DestabilizingLoad { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoolean4X3 DestabilizingLoad { get; set; }
         public IfcStructuralAction4X3() { }
     }
     public class IfcStructuralActivity4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoad4X3 AppliedLoad { get; set; }
-        public object GlobalOrLocal { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcGlobalOrLocalEnum4X3> GlobalOrLocal { get; set; }
         public IfcStructuralActivity4X3() { }
     }
     public class IfcStructuralAnalysisModel4X3
@@ -4092,8 +4044,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcStructuralCurveAction4X3
     {
-        public object PredefinedType { get; set; }
-        public object ProjectedOrTrue { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStructuralCurveActivityTypeEnum4X3> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProjectedOrTrueLengthEnum4X3> ProjectedOrTrue { get; set; }
         public IfcStructuralCurveAction4X3() { }
     }
     public class IfcStructuralCurveConnection4X3
@@ -4113,7 +4065,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcStructuralCurveReaction4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStructuralCurveActivityTypeEnum4X3> PredefinedType { get; set; }
         public IfcStructuralCurveReaction4X3() { }
     }
     public class IfcStructuralItem4X3
@@ -4194,7 +4146,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcStructuralLoadSingleForceWarping4X3
     {
-        public object WarpingMoment { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcWarpingMomentMeasure4X3 WarpingMoment { get; set; }
         public IfcStructuralLoadSingleForceWarping4X3() { }
     }
     public class IfcStructuralLoadStatic4X3
@@ -4203,9 +4155,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcStructuralLoadTemperature4X3
     {
-        public object DeltaTConstant { get; set; }
-        public object DeltaTY { get; set; }
-        public object DeltaTZ { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcThermodynamicTemperatureMeasure4X3 DeltaTConstant { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcThermodynamicTemperatureMeasure4X3 DeltaTY { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcThermodynamicTemperatureMeasure4X3 DeltaTZ { get; set; }
         public IfcStructuralLoadTemperature4X3() { }
     }
     public class IfcStructuralMember4X3
@@ -4222,7 +4174,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcStructuralPointConnection4X3
     {
-        public object ConditionCoordinateSystem { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcAxis2Placement3D4X3 ConditionCoordinateSystem { get; set; }
         public IfcStructuralPointConnection4X3() { }
     }
     public class IfcStructuralPointReaction4X3
@@ -4242,8 +4194,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcStructuralSurfaceAction4X3
     {
-        public object PredefinedType { get; set; }
-        public object ProjectedOrTrue { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStructuralSurfaceActivityTypeEnum4X3> PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProjectedOrTrueLengthEnum4X3> ProjectedOrTrue { get; set; }
         public IfcStructuralSurfaceAction4X3() { }
     }
     public class IfcStructuralSurfaceConnection4X3
@@ -4333,7 +4285,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcSurfaceStyle4X3
     {
-        public object Side { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSurfaceSide4X3> Side { get; set; }
         public IfcSurfaceStyle4X3() { }
     }
     public class IfcSurfaceStyleLighting4X3
@@ -4521,14 +4473,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcTendon4X3
     {
-        public object AnchorageSlip { get; set; }
-        public object CrossSectionArea { get; set; }
-        public object FrictionCoefficient { get; set; }
-        public object MinCurvatureRadius { get; set; }
-        public object NominalDiameter { get; set; }
-        public object PreStress { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 AnchorageSlip { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAreaMeasure4X3 CrossSectionArea { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNormalisedRatioMeasure4X3 FrictionCoefficient { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 MinCurvatureRadius { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalDiameter { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPressureMeasure4X3 PreStress { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTendonTypeEnum4X3> PredefinedType { get; set; }
-        public object TensionForce { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcForceMeasure4X3 TensionForce { get; set; }
         public IfcTendon4X3() { }
     }
     public class IfcTendonAnchor4X3
@@ -4553,10 +4505,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcTendonType4X3
     {
-        public object CrossSectionArea { get; set; }
-        public object NominalDiameter { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAreaMeasure4X3 CrossSectionArea { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 NominalDiameter { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTendonTypeEnum4X3> PredefinedType { get; set; }
-        public object SheathDiameter { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 SheathDiameter { get; set; }
         public IfcTendonType4X3() { }
     }
     public class IfcTessellatedFaceSet4X3
@@ -4571,7 +4523,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     public class IfcTextLiteral4X3
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPresentableText4X3 Literal { get; set; }
-        public object Path { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTextPath4X3> Path { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAxis2Placement4X3 Placement { get; set; }
         public IfcTextLiteral4X3() { }
     }
@@ -4583,6 +4535,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcTextStyle4X3
     {
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3 TextCharacterAppearance { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleTextModel4X3 TextStyle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTextFontSelect4X3 TextFontStyle { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoolean4X3 ModelOrDraughting { get; set; }
         public IfcTextStyle4X3() { }
     }
     public class IfcTextStyleFontModel4X3
@@ -4616,6 +4572,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcTextureCoordinateGenerator4X3
     {
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 Mode { get; set; }
         public IfcTextureCoordinateGenerator4X3() { }
     }
     public class IfcTextureCoordinateIndices4X3
@@ -4704,10 +4661,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTransformerTypeEnum4X3> PredefinedType { get; set; }
         public IfcTransformerType4X3() { }
-    }
-    public class IfcTranslationalStiffnessSelect4X3
-    {
-        public IfcTranslationalStiffnessSelect4X3() { }
     }
     public class IfcTransportElement4X3
     {
@@ -4802,12 +4755,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcUnitaryControlElement4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnitaryControlElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcUnitaryControlElement4X3() { }
     }
     public class IfcUnitaryControlElementType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnitaryControlElementTypeEnum4X3> PredefinedType { get; set; }
         public IfcUnitaryControlElementType4X3() { }
     }
     public class IfcUnitaryEquipment4X3
@@ -4817,7 +4770,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcUnitaryEquipmentType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnitaryEquipmentTypeEnum4X3> PredefinedType { get; set; }
         public IfcUnitaryEquipmentType4X3() { }
     }
     public class IfcValve4X3
@@ -4910,12 +4863,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     }
     public class IfcWasteTerminal4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcWasteTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcWasteTerminal4X3() { }
     }
     public class IfcWasteTerminalType4X3
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcWasteTerminalTypeEnum4X3> PredefinedType { get; set; }
         public IfcWasteTerminalType4X3() { }
     }
     public class IfcWellKnownText4X3
@@ -4928,8 +4881,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 OverallHeight { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 OverallWidth { get; set; }
-        public object PartitioningType { get; set; }
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcWindowTypePartitioningEnum4X3> PartitioningType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcWindowTypeEnum4X3> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 UserDefinedPartitioningType { get; set; }
         public IfcWindow4X3() { }
     }

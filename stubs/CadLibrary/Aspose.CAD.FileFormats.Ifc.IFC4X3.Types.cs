@@ -125,7 +125,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcBinary4X3
     {
-        public object Value { get; set; }
+        public long Value { get; set; }
         public IfcBinary4X3() { }
     }
     public enum IfcBoilerTypeEnum4X3
@@ -133,7 +133,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcBoolean4X3
     {
-        public object Value { get; set; }
+        public bool Value { get; set; }
         public IfcBoolean4X3() { }
     }
     public class IfcBooleanOperand4X3
@@ -453,7 +453,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcElectricCapacitanceMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcElectricCapacitanceMeasure4X3() { }
     }
     public class IfcElectricChargeMeasure4X3
@@ -463,7 +463,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcElectricConductanceMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcElectricConductanceMeasure4X3() { }
     }
     public class IfcElectricCurrentMeasure4X3
@@ -863,7 +863,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcModulusOfElasticityMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcModulusOfElasticityMeasure4X3() { }
     }
     public class IfcModulusOfLinearSubgradeReactionMeasure4X3
@@ -873,7 +873,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcModulusOfRotationalSubgradeReactionMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcModulusOfRotationalSubgradeReactionMeasure4X3() { }
     }
     public class IfcModulusOfRotationalSubgradeReactionSelect4X3
@@ -882,7 +882,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcModulusOfSubgradeReactionMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcModulusOfSubgradeReactionMeasure4X3() { }
     }
     public class IfcModulusOfSubgradeReactionSelect4X3
@@ -895,12 +895,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcMoistureDiffusivityMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcMoistureDiffusivityMeasure4X3() { }
     }
     public class IfcMolecularWeightMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcMolecularWeightMeasure4X3() { }
     }
     public class IfcMomentOfInertiaMeasure4X3
@@ -997,12 +997,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcPlanarForceMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcPlanarForceMeasure4X3() { }
     }
     public class IfcPlaneAngleMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcPlaneAngleMeasure4X3() { }
     }
     public enum IfcPlateTypeEnum4X3
@@ -1014,7 +1014,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcPositiveInteger4X3
     {
-        public object Value { get; set; }
+        public global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInteger4X3 Value { get; set; }
         public IfcPositiveInteger4X3() { }
     }
     public class IfcPositiveLengthMeasure4X3
@@ -1421,10 +1421,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcTextDecoration4X3
     {
+        public string Value { get; set; }
         public IfcTextDecoration4X3() { }
     }
     public class IfcTextFontName4X3
     {
+        public string Value { get; set; }
         public IfcTextFontName4X3() { }
     }
     public class IfcTextFontSelect4X3
@@ -1436,35 +1438,37 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcTextTransformation4X3
     {
+        public string Value { get; set; }
         public IfcTextTransformation4X3() { }
     }
     public class IfcThermalAdmittanceMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcThermalAdmittanceMeasure4X3() { }
     }
     public class IfcThermalConductivityMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcThermalConductivityMeasure4X3() { }
     }
     public class IfcThermalExpansionCoefficientMeasure4X3
     {
+        public double Value { get; set; }
         public IfcThermalExpansionCoefficientMeasure4X3() { }
     }
     public class IfcThermalResistanceMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcThermalResistanceMeasure4X3() { }
     }
     public class IfcThermalTransmittanceMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcThermalTransmittanceMeasure4X3() { }
     }
     public class IfcThermodynamicTemperatureMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcThermodynamicTemperatureMeasure4X3() { }
     }
     public class IfcTime4X3
@@ -1574,12 +1578,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcVolumeMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcVolumeMeasure4X3() { }
     }
     public class IfcVolumetricFlowRateMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcVolumetricFlowRateMeasure4X3() { }
     }
     public enum IfcWallTypeEnum4X3
@@ -1587,12 +1591,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4X3.Types
     }
     public class IfcWarpingConstantMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcWarpingConstantMeasure4X3() { }
     }
     public class IfcWarpingMomentMeasure4X3
     {
-        public object Value { get; set; }
+        public double Value { get; set; }
         public IfcWarpingMomentMeasure4X3() { }
     }
     public class IfcWarpingStiffnessSelect4X3

@@ -1,12 +1,10 @@
 // A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
 namespace Aspose.CAD.FileFormats.Iges.Drawables
 {
-    public class BezierCurve
+    public class BezierCurve : global::Aspose.CAD.FileFormats.Iges.Drawables.IgesDrawableBase, global::Aspose.CAD.FileFormats.Iges.Drawables.IBezierCurve
     {
         public BezierCurve() { }
         public BezierCurve(global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg0, global::Aspose.CAD.Primitives.Point3D[] arg1) { }
-        public object GetNewPropsDrawable(global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg0) { return default; }
-        public object GetTransformedDrawable(global::Aspose.CAD.Primitives.Point3D[] arg0) { return default; }
     }
     public interface IBezierCurve
     {
@@ -50,7 +48,7 @@ namespace Aspose.CAD.FileFormats.Iges.Drawables
         object UpperLeft { get; set; }
         object UpperRight { get; set; }
     }
-    public class IgesDrawableBase
+    public class IgesDrawableBase : global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawable, global::Aspose.CAD.FileFormats.Iges.Drawables.IIgesDrawable
     {
         public object AllPoints { get; set; }
         public object Childs { get; set; }
@@ -58,6 +56,7 @@ namespace Aspose.CAD.FileFormats.Iges.Drawables
         public string Id { get; set; }
         public object Properties { get; set; }
         public IgesDrawableBase() { }
+        public void Accept(global::Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter.IExporterVisitor arg0) { }
         public object GetNewPropsDrawable(global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg0) { return default; }
         public object GetTransformedDrawable(global::Aspose.CAD.Primitives.Point3D[] arg0) { return default; }
     }
@@ -70,12 +69,12 @@ namespace Aspose.CAD.FileFormats.Iges.Drawables
         Phantom = 4,
         Solid = 5,
     }
-    public class Polygon : global::Aspose.CAD.FileFormats.Iges.Drawables.IgesDrawableBase
+    public class Polygon : global::Aspose.CAD.FileFormats.Iges.Drawables.IgesDrawableBase, global::Aspose.CAD.Exporters.IgesExporter.IgesDrawableExporter.IPolygon
     {
         public Polygon() { }
         public Polygon(global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg0, global::Aspose.CAD.Primitives.Point3D[] arg1) { }
     }
-    public class Polyline : global::Aspose.CAD.FileFormats.Iges.Drawables.IgesDrawableBase
+    public class Polyline : global::Aspose.CAD.FileFormats.Iges.Drawables.IgesDrawableBase, global::Aspose.CAD.FileFormats.Iges.Drawables.IPolyLine
     {
         public Polyline() { }
         public Polyline(global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg0, global::Aspose.CAD.Primitives.Point3D[] arg1) { }

@@ -17,8 +17,8 @@ namespace Aspose.CAD.FileFormats.Stl.StlObjects
     }
     public class StlFace
     {
-        public object NormalInds { get; set; }
-        public object VertexInds { get; set; }
+        public global::System.Collections.Generic.List<int> NormalInds { get; set; } = new global::System.Collections.Generic.List<int>();
+        public global::System.Collections.Generic.List<int> VertexInds { get; set; } = new global::System.Collections.Generic.List<int>();
         public StlFace() { }
     }
     public class StlRoot

@@ -211,7 +211,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public double Radius { get; set; }
         public StepCylindricalSurface() { }
-        public StepCylindricalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2) { }
+        public StepCylindricalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double radius) { this.Radius = radius; }
     }
     public class StepDefinitionalRepresentation : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {

@@ -24,7 +24,7 @@ namespace Aspose.CAD.FileFormats.Tiff
         public bool HasValue { get; set; }
         public uint Offset { get; set; }
         public TiffExifIfd() { }
-        public TiffExifIfd(uint arg0) { }
+        public TiffExifIfd(uint offset) { this.Offset = offset; }
     }
     public class TiffRational
     {
@@ -33,8 +33,8 @@ namespace Aspose.CAD.FileFormats.Tiff
         public float Value { get; set; }
         public double ValueD { get; set; }
         public TiffRational() { }
-        public TiffRational(uint arg0) { }
-        public TiffRational(uint arg0, uint arg1) { }
+        public TiffRational(uint nominator) { this.Nominator = nominator; }
+        public TiffRational(uint nominator, uint denominator) { this.Nominator = nominator; this.Denominator = denominator; }
         public static object ApproximateFraction(double arg0, double arg1) { return default; }
         public static object ApproximateFraction(double arg0) { return default; }
         public static object ApproximateFraction(float arg0, double arg1) { return default; }

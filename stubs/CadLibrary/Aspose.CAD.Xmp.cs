@@ -55,17 +55,18 @@ namespace Aspose.CAD.Xmp
     }
     public class XmpPackage
     {
+        private readonly global::System.Collections.Generic.Dictionary<string, object> mValues = new global::System.Collections.Generic.Dictionary<string, object>();
         public string NamespaceUri { get; set; }
         public string Prefix { get; set; }
         public string XmlNamespace { get; set; }
         public XmpPackage() { }
-        public void AddValue(string arg0, string arg1) { }
-        public void Clear() { }
-        public bool ContainsKey(string arg0) { return default; }
+        public void AddValue(string key, string value) { mValues.Add(key, value); }
+        public void Clear() { mValues.Clear(); }
+        public bool ContainsKey(string key) { return mValues.ContainsKey(key); }
         public string GetXmlValue() { return default; }
-        public bool Remove(string arg0) { return default; }
-        public void SetValue(string arg0, global::Aspose.CAD.Xmp.IXmlValue arg1) { }
-        public void SetXmpTypeValue(string arg0, global::Aspose.CAD.Xmp.Types.XmpTypeBase arg1) { }
+        public bool Remove(string key) { return mValues.Remove(key); }
+        public void SetValue(string key, global::Aspose.CAD.Xmp.IXmlValue value) { mValues[key] = value; }
+        public void SetXmpTypeValue(string key, global::Aspose.CAD.Xmp.Types.XmpTypeBase value) { mValues[key] = value; }
     }
     public class XmpPackageBaseCollection
     {
@@ -79,18 +80,18 @@ namespace Aspose.CAD.Xmp
     }
     public class XmpPacketWrapper
     {
-        public object HeaderPi { get; set; }
+        public global::Aspose.CAD.Xmp.XmpHeaderPi HeaderPi { get; set; }
         public global::Aspose.CAD.Xmp.XmpMeta Meta { get; set; }
-        public object Packages { get; set; }
-        public int PackagesCount { get; set; }
-        public object TrailerPi { get; set; }
+        public global::System.Collections.Generic.List<global::Aspose.CAD.Xmp.XmpPackage> Packages { get; } = new global::System.Collections.Generic.List<global::Aspose.CAD.Xmp.XmpPackage>();
+        public int PackagesCount => Packages.Count;
+        public global::Aspose.CAD.Xmp.XmpTrailerPi TrailerPi { get; set; }
         public XmpPacketWrapper() { }
-        public XmpPacketWrapper(global::Aspose.CAD.Xmp.XmpHeaderPi arg0, global::Aspose.CAD.Xmp.XmpTrailerPi arg1, global::Aspose.CAD.Xmp.XmpMeta arg2) { }
-        public void AddPackage(global::Aspose.CAD.Xmp.XmpPackage arg0) { }
-        public void ClearPackages() { }
-        public bool ContainsPackage(string arg0) { return default; }
-        public object GetPackage(string arg0) { return default; }
-        public void RemovePackage(global::Aspose.CAD.Xmp.XmpPackage arg0) { }
+        public XmpPacketWrapper(global::Aspose.CAD.Xmp.XmpHeaderPi headerPi, global::Aspose.CAD.Xmp.XmpTrailerPi trailerPi, global::Aspose.CAD.Xmp.XmpMeta meta) { this.HeaderPi = headerPi; this.TrailerPi = trailerPi; this.Meta = meta; }
+        public void AddPackage(global::Aspose.CAD.Xmp.XmpPackage package) { Packages.Add(package); }
+        public void ClearPackages() { Packages.Clear(); }
+        public bool ContainsPackage(string namespaceUri) { return Packages.Exists(p => p.NamespaceUri == namespaceUri); }
+        public global::Aspose.CAD.Xmp.XmpPackage GetPackage(string namespaceUri) { return Packages.Find(p => p.NamespaceUri == namespaceUri); }
+        public void RemovePackage(global::Aspose.CAD.Xmp.XmpPackage package) { Packages.Remove(package); }
     }
     public class XmpRdfRoot
     {

@@ -7,6 +7,7 @@ using Aspose;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
+using Aspose.WrpGen.Generic;
 
 namespace Aspose.WrpGen
 {

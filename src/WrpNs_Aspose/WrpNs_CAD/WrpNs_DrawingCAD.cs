@@ -6,9 +6,14 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwg;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_CommonDefinitions;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_Entities;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {

@@ -332,11 +332,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = __target.Length;
                 }
-                // A negative end has length + 1 added, not length. For example, end -1 on a length
-                // of 5 becomes 5, not 4.
                 if (end < 0)
                 {
-        end += __target.Length + 1;
+        end += __target.Length;
     }
     if (end > __target.Length)
     {

@@ -313,10 +313,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = __target.Length;
                 }
-                // A negative end adds length + 1. For example, end -2 on a length of 4 becomes 3.
                 if (end < 0)
                 {
-        end += __target.Length + 1;
+        end += __target.Length;
     }
     if (end > __target.Length)
     {

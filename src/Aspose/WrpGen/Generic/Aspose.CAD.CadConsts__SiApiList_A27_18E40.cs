@@ -610,9 +610,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so -1 on 5 items becomes 5 and the
-                    // last item is included.
-                    end += proto_0.Count + 1;
+                    end += proto_0.Count;
                 }
                 // End is clamped to Count, so IndexOf never reads past the list.
                 if (end > proto_0.Count) { end = proto_0.Count; }

@@ -314,9 +314,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Unlike start, a negative end gains length + 1, so with a length of 5 an end
-                    // of -1 becomes 5 and the search still reaches the last element.
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 if (end > arr.Length) end = arr.Length;
                 // An empty or inverted range returns -1 without searching, the same value as not

@@ -325,7 +325,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if ((end < 0))
                 {
-                    end = (end + (inst.Length + 1));
+                    end = (end + (inst.Length));
                 }
                 // end is capped at the length, so Array.IndexOf never gets a range past the array.
                 if ((end > inst.Length))

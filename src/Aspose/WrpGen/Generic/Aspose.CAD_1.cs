@@ -485,8 +485,7 @@ public static unsafe class SiApiList_A0CD040E {
 			var arg0 = (Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell)GenericMarshaler.ToObjInstance(arg_0);
 
 			// Negative start and end are offset by Count as Python does, then clamped to the list.
-			// Note that end gets Count + 1 added here. hasStart is not read, so a start of 0
-			// stands for no start.
+			// hasStart is not read, so a start of 0 stands for no start.
 			if (start < 0) { 
 				start += inst0.Count; 
 				if (start < 0) {
@@ -495,7 +494,7 @@ public static unsafe class SiApiList_A0CD040E {
 			}
 			if (hasEnd == 0) { end = inst0.Count; }
 			if (end < 0) {
-				end += inst0.Count + 1;
+				end += inst0.Count;
 			}
 			if (end > inst0.Count) { end = inst0.Count; }
 			

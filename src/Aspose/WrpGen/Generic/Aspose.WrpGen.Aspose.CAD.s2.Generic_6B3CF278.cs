@@ -346,10 +346,8 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = obj.Count;
                 }
-                // For a negative end this adds Count + 1, not Count as Python slicing does. With
-                // Count 5 and end -1, end becomes 5 and the last item is still searched.
                 if (end < 0) {
-                    end += obj.Count + 1;
+                    end += obj.Count;
                 }
                 if (end > obj.Count) {
                     end = obj.Count;

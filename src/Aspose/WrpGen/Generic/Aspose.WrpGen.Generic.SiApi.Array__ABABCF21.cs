@@ -234,9 +234,7 @@ public static class SiApiArray_ABABCF21 {
 			if(hasEnd == 0)
 				end = list.Length;
 			if(end < 0) {
-				// A negative end gets one added beyond Length, so end -1 on 5 items gives 5, not
-				// 4.
-				end = end + list.Length + 1;
+				end = end + list.Length;
 			}
 			if(end > list.Length)
 				end = list.Length;

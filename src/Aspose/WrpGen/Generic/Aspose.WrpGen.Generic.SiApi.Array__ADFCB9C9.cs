@@ -219,8 +219,7 @@ public static class SiApiArray_ADFCB9C9 {
 			if(hasEnd == 0)
 				end = list.Length;
 			if(end < 0) {
-				// A negative end is shifted one beyond Length, so -1 on 5 items gives 5.
-				end = end + list.Length + 1;
+				end = end + list.Length;
 			}
 			if(end > list.Length)
 				end = list.Length;

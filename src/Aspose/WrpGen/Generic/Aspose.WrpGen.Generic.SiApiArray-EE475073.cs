@@ -343,8 +343,7 @@ namespace Aspose.WrpGen.Generic
 
 				if (end < 0)
 				{
-					// A negative end adds length plus one, so with length 5, end -1 becomes 5.
-					end += lst.Length + 1;
+					end += lst.Length;
 				}
 
 				if (end > lst.Length)

@@ -34,8 +34,7 @@ public static partial class SiApiArray_38D932CD
             }
             if (end < 0)
             {
-                // Adds Length+1, not Length, so for length 5 an end of -1 maps to 5 rather than 4.
-                end += self.Length + 1;
+                end += self.Length;
             }
             if (end > self.Length)
             {

@@ -120,9 +120,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if(end < 0)
                 {
-                    // A negative end gets Count + 1 added to it, which is one more than start
-                    // gets. With Count 5, end -1 becomes 5, so the last element is still searched.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // A start past Count needs no clamp, because the loop then runs zero times.
                 if(end > list.Count)

@@ -113,9 +113,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if(end < 0)
                 {
-                    // A negative end is shifted by Count + 1. With Count 4, end -1 becomes 4 and
-                    // end -6 becomes -1, which makes an empty range.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {

@@ -112,9 +112,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if(end < 0)
                 {
-                    // Note the extra +1 for a negative end. With Count 3, end -1 becomes 3, so a
-                    // negative end does not exclude the last element.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // A caller's end larger than Count is clamped so the indexer is never passed Count
                 // or beyond.

@@ -112,9 +112,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if(end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not Count. With Count 6, end -2
-                    // becomes 5, so the search covers indexes up to 4.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {

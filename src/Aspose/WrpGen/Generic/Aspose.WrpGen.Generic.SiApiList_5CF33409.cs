@@ -654,11 +654,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Count;
 				}
 
-				// A negative end adds Count+1. With Count 5, end -1 becomes 5 and end -3 becomes
-				// 3.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 
 				if (end > list.Count)

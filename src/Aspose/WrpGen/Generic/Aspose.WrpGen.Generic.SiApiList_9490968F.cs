@@ -645,9 +645,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end<0)
                 {
-                    // A negative end is shifted by Count + 1 rather than Count. For example, with
-                    // 5 items an end of -1 becomes 5, so the range still includes the last item.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 if(start<end)

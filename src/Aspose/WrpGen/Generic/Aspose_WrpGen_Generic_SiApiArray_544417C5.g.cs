@@ -256,7 +256,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					end += list.Length + 1;
+					end += list.Length;
 				}
 				if (end > list.Length)
 				{

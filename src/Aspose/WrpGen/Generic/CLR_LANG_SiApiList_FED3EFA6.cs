@@ -585,9 +585,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end gets Count+1 added, so with 5 items end -1 becomes 5 rather
-                    // than 4; the caller must pass end to match this.
-                    end += target.Count + 1;
+                    end += target.Count;
                 }
 
                 if (end > target.Count)

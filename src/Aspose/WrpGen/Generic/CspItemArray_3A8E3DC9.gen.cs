@@ -271,9 +271,7 @@ namespace Aspose.WrpGen.Generic
                     end = lst.Length;
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1, so with Length 5, -1 becomes 5 and
-                    // -2 becomes 4. This is one more than Python's own slice end.
-                    end += lst.Length + 1;
+                    end += lst.Length;
                 }
                 if (end > lst.Length)
                     end = lst.Length;

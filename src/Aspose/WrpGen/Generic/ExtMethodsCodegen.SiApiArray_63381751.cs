@@ -349,9 +349,7 @@ namespace Aspose.WrpGen.Generic
 				if(hasEnd == 0) end = list.Length;
 				if(end < 0)
 				{
-					// A negative end gets length + 1 added, not length. For example, end -1 on
-					// length 5 becomes 5.
-					end += list.Length + 1;
+					end += list.Length;
 				}
 				if(end > list.Length)
 					end = list.Length;

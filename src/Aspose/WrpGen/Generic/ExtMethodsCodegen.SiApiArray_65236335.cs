@@ -326,8 +326,7 @@ namespace Aspose.WrpGen.Generic
 				if(hasEnd == 0) end = list.Length;
 				if(end < 0)
 				{
-					// Adds length + 1. For example, end -1 on length 4 becomes 4.
-					end += list.Length + 1;
+					end += list.Length;
 				}
 				if(end > list.Length)
 					end = list.Length;

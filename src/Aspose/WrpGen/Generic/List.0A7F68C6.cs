@@ -680,7 +680,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end +=objInstance.Count+1;
+                    end +=objInstance.Count;
                 }
                 if (end > objInstance.Count)
                 {

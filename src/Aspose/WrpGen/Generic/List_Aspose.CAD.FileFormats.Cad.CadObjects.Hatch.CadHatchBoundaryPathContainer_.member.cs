@@ -720,11 +720,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1. With 5 items, -1 becomes 5 and -3
-                // becomes 3.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += (list.Count);
                 }
                 // An end past the list is pinned to Count, so IndexOf never receives a range that
                 // overruns the list.

@@ -31,7 +31,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Status 0 means success; a cast failure here still reaches the release in
                     // finally.
-                    value = (CadUcsTableObject)argLocal_0.ToObjInstanceRef();
+                    value = (CadUcsTableObject)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

@@ -29,7 +29,7 @@ namespace Aspose.WrpGen.Generic
                 int __result = GetItemField.Value(listId, index, &result0, &argLocal_0);
                 if (__result == 0)
                 {
-                    value = (Point3D)argLocal_0.ToObjInstanceRef();
+                    value = (Point3D)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

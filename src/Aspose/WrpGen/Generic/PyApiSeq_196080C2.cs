@@ -32,7 +32,7 @@ namespace Aspose.WrpGen.Generic
                 int __result = GetItemField.Value(listId, index, &result0, &argLocal_0);
                 if (__result == 0)
                 {
-                    value = (InstanceGeometry)argLocal_0.ToObjInstanceRef();
+                    value = (InstanceGeometry)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

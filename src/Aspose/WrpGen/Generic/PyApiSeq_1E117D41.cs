@@ -33,7 +33,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Status 0 means success; a wrong item type throws here, after which finally
                     // still runs.
-                    value = (ProfileBridge)argLocal_0.ToObjInstanceRef();
+                    value = (ProfileBridge)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

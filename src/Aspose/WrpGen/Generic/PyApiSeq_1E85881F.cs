@@ -30,7 +30,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Converted before finally runs, so the item reference is still held during
                     // the conversion.
-                    value = (CadFieldData)argLocal_0.ToObjInstanceRef();
+                    value = (CadFieldData)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

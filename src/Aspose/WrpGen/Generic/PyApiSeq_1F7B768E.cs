@@ -31,7 +31,7 @@ namespace Aspose.WrpGen.Generic
                 int __result = GetItemField.Value(listId, index, &result0, &argLocal_0);
                 if (__result == 0)
                 {
-                    value = (CadTableCell)argLocal_0.ToObjInstanceRef();
+                    value = (CadTableCell)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

@@ -28,7 +28,7 @@ namespace Aspose.WrpGen.Generic
                 int __result = GetItemField.Value(listId, index, &result0, &argLocal_0);
                 if (__result == 0)
                 {
-                    value = (Effect)argLocal_0.ToObjInstanceRef();
+                    value = (Effect)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

@@ -32,7 +32,7 @@ namespace Aspose.WrpGen.Generic
                 if (__result == 0)
                 {
                     // A cast failure here still reaches the release in finally.
-                    value = (StepPresentationStyleAssignment)argLocal_0.ToObjInstanceRef();
+                    value = (StepPresentationStyleAssignment)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

@@ -29,7 +29,7 @@ namespace Aspose.WrpGen.Generic
                 int __result = GetItemField.Value(listId, index, &result0, &argLocal_0);
                 if (__result == 0)
                 {
-                    value = (CadSunStudyDate)argLocal_0.ToObjInstanceRef();
+                    value = (CadSunStudyDate)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

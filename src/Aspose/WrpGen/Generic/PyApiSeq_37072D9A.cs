@@ -30,7 +30,7 @@ namespace Aspose.WrpGen.Generic
                 int __result = GetItemField.Value(listId, index, &result0, &argLocal_0);
                 if (__result == 0)
                 {
-                    value = (StepTessellatedStructuredItem)argLocal_0.ToObjInstanceRef();
+                    value = (StepTessellatedStructuredItem)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

@@ -31,7 +31,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // The item reference stays held while this conversion runs; finally releases
                     // it afterwards.
-                    value = (CadDataTableColumn)argLocal_0.ToObjInstanceRef();
+                    value = (CadDataTableColumn)GenericMarshaler.ToObjInstanceRef(argLocal_0);
                 }
                 else
                 {

@@ -236,9 +236,7 @@ namespace Aspose.WrpGen.Generic
         if (hasEnd == 0)
           end = list.Length;
         if (end < 0) {
-          // A negative end gets one more than the length added, so end -1 on a 4-element array
-          // becomes 4 and still includes the last element.
-          end += list.Length + 1;
+          end += list.Length;
         }
         if (end > list.Length) {
           end = list.Length;

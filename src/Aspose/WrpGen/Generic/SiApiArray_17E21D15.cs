@@ -232,9 +232,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // Adds one more than the length, so end -1 on length 5 becomes 5, not 4, and
-                    // the last element stays in the search.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 // Clamps a large end to the length. An end that is still negative after adjusting
                 // leaves start >= end, and the method returns -1.

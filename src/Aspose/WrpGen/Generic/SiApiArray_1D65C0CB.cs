@@ -219,10 +219,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = obj.Length;
-                // A negative end adds length plus one, so for length 5 an end of -1 becomes 5, not
-                // 4 as a Python slice would give.
                 if (end < 0)
-                    end += (obj.Length + 1);
+                    end += (obj.Length);
                 if (end > obj.Length)
                     end = obj.Length;
                 // An empty or inverted range returns -1 at once, which Array.IndexOf would reject

@@ -257,9 +257,7 @@ namespace Aspose.WrpGen.Generic {
 				if ( hasEnd == 0 )
 					end = hostArray.Length;
 				if ( end < 0 ) {
-					// A negative end is shifted by length plus one, so with length 5 an end of -1
-					// becomes 5.
-					end += hostArray.Length + 1;
+					end += hostArray.Length;
 				}
 				if ( end > hostArray.Length )
 					end = hostArray.Length;

@@ -232,10 +232,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Length;
                 
-                // A negative end has the length plus one added, so an end of -1 on a length of 5
-                // becomes 5. A result still negative is left as it is and gives an empty range.
+                // A result still negative is left as it is and gives an empty range.
                 if (end < 0)
-                    end += list.Length + 1;
+                    end += list.Length;
                 
                 if (end > list.Length)
                     end = list.Length;

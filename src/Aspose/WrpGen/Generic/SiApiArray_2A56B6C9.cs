@@ -259,9 +259,7 @@ namespace Aspose.WrpGen.Generic
 				end = list.Length;
 			}
 			if( end < 0 ) {
-				// A negative end adds length + 1, so for length 5 an end of -1 becomes 5, and an
-				// end past the array is clamped to its length.
-				end += list.Length + 1;
+				end += list.Length;
 			}
 			if( end > list.Length ) {
 				end = list.Length;

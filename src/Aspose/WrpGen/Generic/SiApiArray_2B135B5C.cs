@@ -215,9 +215,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = array.Length;
-                // A negative end adds length + 1, so with length 4, end -1 becomes 4.
                 if (end < 0)
-                    end += array.Length + 1;
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
 

@@ -233,10 +233,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = array.Length;
-                // A negative end gets length + 1 added, so with length 5, end -1 becomes 5. This
-                // is one more than Python's end-relative offset.
                 if (end < 0)
-                    end += array.Length + 1;
+                    end += array.Length;
                 if (end > array.Length)
                     end = array.Length;
 

@@ -266,9 +266,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = srcArr.Length;
                 if (end < 0)
                 {
-                    // A negative end maps as end + Length + 1, so end=-1 on length 5 gives 5 and
-                    // the search runs to the last item.
-                    end += srcArr.Length + 1;
+                    end += srcArr.Length;
                 }
                 if (end > srcArr.Length) end = srcArr.Length;
 

@@ -224,8 +224,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Host index semantics: start is used even without hasStart, a negative start counts from
-        /// the end and clamps at 0, and a negative end maps to end+Length+1.
+        /// Host index semantics: start is used even without hasStart, and a negative start counts
+        /// from the end and clamps at 0.
         /// </summary>
         public static Int32 IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, IntPtr arg_0)
         {
@@ -242,7 +242,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = srcArr.Length;
                 if (end < 0)
                 {
-                    end += srcArr.Length + 1;
+                    end += srcArr.Length;
                 }
                 if (end > srcArr.Length) end = srcArr.Length;
 

@@ -314,8 +314,7 @@ namespace Aspose.WrpGen.Generic
 	        if (hasEnd == 0)
 		        end = list.Length;
 	        if (end < 0) {
-		        // A negative end is shifted by Length + 1. Example: length 5 and end -1 give 5.
-		        end += list.Length + 1;
+		        end += list.Length;
 	        }
 	        if (end > list.Length) {
 		        end = list.Length;

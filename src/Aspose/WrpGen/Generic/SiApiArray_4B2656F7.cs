@@ -329,10 +329,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        // A negative end has length+1 added, which is one more than Python's
-                        // length offset. With a length of 5, an end of -1 becomes 5, so the last
-                        // element stays in the search range.
-                        end += _this.Length! + 1;
+                        end += _this.Length!;
                     }
                     if (end > _this.Length!)
                     {

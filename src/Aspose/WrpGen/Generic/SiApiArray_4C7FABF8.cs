@@ -309,11 +309,9 @@ namespace Aspose.WrpGen.Generic
 					end = list.Length;
 				}
 
-				// A negative end is shifted by length + 1, so with length 5 an end of -1 becomes
-				// 5.
 				if (end < 0)
 				{
-					end += list.Length + 1;
+					end += list.Length;
 				}
 
 				if (end > list.Length)

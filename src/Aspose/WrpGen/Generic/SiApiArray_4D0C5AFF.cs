@@ -322,11 +322,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = instance.Length;
 
-                // A negative end is shifted by length plus one. With a length of 5, end -1 becomes
-                // 5, so the last element is still searched.
                 if (end < 0)
                 {
-                    end += instance.Length + 1;
+                    end += instance.Length;
                 }
                 if (end > instance.Length)
                     end = instance.Length;

@@ -354,7 +354,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += lstValue.Length + 1;
+                    end += lstValue.Length;
                 }
                 // Clamps end so that end-start never runs past the array in IndexOf.
                 end = Math.Min(lstValue.Length, end);

@@ -310,9 +310,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Length + 1 added, so with Length 5 an end of -1 becomes
-                    // 5, which is the full length and not 4.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length) 
                 {

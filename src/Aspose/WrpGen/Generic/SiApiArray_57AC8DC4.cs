@@ -279,9 +279,8 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Python-style index with an optional end. A negative end is adjusted by Length + 1, so
-        /// with Length 4 an end of -2 becomes 3. hasStart is not consulted, and -1 means either not
-        /// found or an error.
+        /// Python-style index with an optional end. hasStart is not consulted, and -1 means either
+        /// not found or an error.
         /// </summary>
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ushort arg_0) 
@@ -300,7 +299,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length) 
                 {

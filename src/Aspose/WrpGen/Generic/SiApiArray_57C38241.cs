@@ -230,11 +230,10 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = list.Length;
 				}
-				// A negative end gets Length + 1 added, so -1 on a length of 5 gives 5, not
-				// Python's 4. The result is then clamped to Length.
+				// The result is then clamped to Length.
 				if (end < 0)
 				{
-					end += list.Length + 1;
+					end += list.Length;
 				}
 				if (end > list.Length)
 				{

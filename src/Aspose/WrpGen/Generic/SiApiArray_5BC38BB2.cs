@@ -310,11 +310,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = object_s.Length;
-                // A negative end is shifted by length + 1, not by length. For example, with length
-                // 5, an end of -1 becomes 5.
                 if (end < 0)
                 {
-                    end += object_s.Length + 1;
+                    end += object_s.Length;
                 }
                 if (end > object_s.Length)
                     end = object_s.Length;

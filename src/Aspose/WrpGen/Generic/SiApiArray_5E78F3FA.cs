@@ -293,10 +293,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = arrayA.Length;
 
-                // A negative end adds length + 1, so with length 5, end -1 becomes 5 and end -2
-                // becomes 4.
                 if (end < 0)
-                    end += arrayA.Length + 1;
+                    end += arrayA.Length;
                 if (end > arrayA.Length)
                     end = arrayA.Length;
 

@@ -332,9 +332,7 @@ public static class SiApiArray_6306C149
 			if (hasEnd == 0) end = list.Length;
 			if (end < 0)
 			{
-				// A negative end adds length plus 1, so -1 on a length of 5 gives 5. This is not
-				// Python's length-plus-0 rule, and the result is not clamped at 0 here.
-				end += list.Length + 1;
+				end += list.Length;
 			}
 
 			if (end > list.Length) end = list.Length;

@@ -282,7 +282,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += lst.Length + 1;
+                    end += lst.Length;
                 }
                 if (end > lst.Length)
                 {

@@ -240,10 +240,8 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (hasEnd == 0)
 					end = array.Length;
-				// With length 5, end -1 becomes 5, not 4, so a reverse-index end still includes
-				// the last element.
 				if (end < 0)
-					end += array.Length + 1; // `+1` - for reverse index (-1 as final border of slice)
+					end += array.Length;
 				if (end > array.Length)
 					end = array.Length;
 

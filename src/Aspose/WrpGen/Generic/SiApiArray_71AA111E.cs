@@ -325,11 +325,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0) end = self.Length;
 
-                // A negative end is shifted by Length + 1, not by Length. With Length 5, end = -1
-                // becomes 5.
                 if (end < 0)
                 {
-                    end += self.Length + 1;
+                    end += self.Length;
                 }
                 if (end > self.Length)
                 {

@@ -308,10 +308,9 @@ namespace Aspose.WrpGen.Generic
 
                 if (hasEnd == 0) end = self.Length;
 
-                // A negative end is shifted by Length + 1. With Length 4, end = -2 becomes 3.
                 if (end < 0)
                 {
-                    end += self.Length + 1;
+                    end += self.Length;
                 }
                 if (end > self.Length)
                 {

@@ -326,8 +326,7 @@ public static unsafe class SiApiArray_840F0DA4
             {
                 if (end < 0)
                 {
-                    // A negative end has Length + 1 added. With Length 5, -1 gives 5.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

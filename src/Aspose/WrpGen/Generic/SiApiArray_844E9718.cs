@@ -319,10 +319,10 @@ public static unsafe class SiApiArray_844E9718
             }
             else
             {
-                // With Length 4, end -1 becomes 4. An end past Length is clamped to Length.
+                // An end past Length is clamped to Length.
                 if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                     end = list.Length;

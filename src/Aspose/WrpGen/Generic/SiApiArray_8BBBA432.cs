@@ -265,7 +265,7 @@ namespace Aspose.WrpGen.Generic {
         if (hasEnd == 0)
           end = _self.Length;
         if (end < 0) {
-          end += _self.Length + 1;
+          end += _self.Length;
         }
         // An end past the array is clamped, which keeps Array.IndexOf inside its bounds.
         if (end > _self.Length)

@@ -247,7 +247,7 @@ namespace Aspose.WrpGen.Generic {
         if (hasEnd == 0)
           end = _self.Length;
         if (end < 0) {
-          end += _self.Length + 1;
+          end += _self.Length;
         }
         // Clamping end keeps the count passed to IndexOf within the array.
         if (end > _self.Length)

@@ -238,9 +238,8 @@ namespace Aspose.WrpGen.Generic
         }
         /// <summary>
         /// Python index() with an optional range. A negative start counts from the end and is
-        /// raised to 0 if still negative, e.g. length 5 and start -2 gives 3. A negative end has
-        /// Length+1 added, so end -1 with length 5 gives 5. The end is then capped at Length. An
-        /// empty range and a missing item both give -1.
+        /// raised to 0 if still negative, e.g. length 5 and start -2 gives 3. The end is capped at
+        /// Length. An empty range and a missing item both give -1.
         /// </summary>
         public static Int32 IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, IntPtr arg_0)
         {
@@ -256,7 +255,7 @@ namespace Aspose.WrpGen.Generic
                     end = arr.Length;
                 }
                 if ((end < 0)) {
-                    end = (end + (arr.Length + 1));
+                    end = (end + (arr.Length));
                 }
                 if ((end > arr.Length)) {
                     end = arr.Length;

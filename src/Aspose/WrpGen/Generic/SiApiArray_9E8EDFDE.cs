@@ -288,7 +288,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // Clamping end keeps Array.IndexOf from throwing on a range that passes the array.
                 if (end > arr.Length) end = arr.Length;

@@ -269,7 +269,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 // Clamping end keeps Array.IndexOf within the array bounds.
                 if (end > arr.Length) end = arr.Length;

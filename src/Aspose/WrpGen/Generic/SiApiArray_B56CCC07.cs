@@ -298,9 +298,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = arrToScan.Length;
                 }
-                // A negative end gets length+1 added, so with length 5 an end of -1 becomes 5
-                // rather than 4 as Python slicing would give.
-                if (end < 0) end += arrToScan.Length+1;
+                if (end < 0) end += arrToScan.Length;
                 if (end > arrToScan.Length) end = arrToScan.Length;
 
                 // An empty or inverted range finds nothing and returns -1, the same value used for

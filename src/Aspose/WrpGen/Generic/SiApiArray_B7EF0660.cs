@@ -254,10 +254,8 @@ namespace Aspose.WrpGen.Generic {
                     end = self.Length;
                 }
 
-                // A negative end adds Length+1. For example, with length 5, an end of -1 becomes
-                // 5.
                 if (end < 0) {
-                    end += self.Length + 1;
+                    end += self.Length;
                 }
 
                 if (end > self.Length) {

@@ -282,8 +282,7 @@ namespace Aspose.WrpGen.Generic {
 						end = inst.Length;
 					}
 					if (end < 0) {
-						// A negative end gets Length + 1 added, so for length 5, end -1 becomes 5.
-						end += inst.Length + 1;
+						end += inst.Length;
 					}
 					if (end > inst.Length) {
 						end = inst.Length;

@@ -303,11 +303,9 @@ public static class SiApiArray_BEF25D15
             {
                 end = list.Length;
             }
-            // For length 5 and end -1 this gives 5, and a value greater than Length is cut down to
-            // Length just after.
             if (end < 0)
             {
-                end += list.Length + 1;
+                end += list.Length;
             }
             if (end > list.Length)
             {

@@ -315,9 +315,7 @@ public static class SiApiArray_C061825E
             }
             else if (end < 0)
             {
-                // The +1 means a negative end keeps one more element than Python slicing does:
-                // with length 5, end -1 becomes 5, not 4.
-                end += ctx.Length + 1;
+                end += ctx.Length;
             }
             if (end > ctx.Length)
             {

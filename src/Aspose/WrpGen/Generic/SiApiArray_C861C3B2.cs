@@ -340,11 +340,9 @@ namespace Aspose.WrpGen.Generic
                {
                    end = arr.Length;
                }
-               // A negative end is shifted by length + 1, not length. Example: length 5 and end -1
-               // give 5.
                if (end < 0)
                {
-                   end += arr.Length + 1;
+                   end += arr.Length;
                }
                // Clamping end keeps the count passed to IndexOf inside the array.
                if (end > arr.Length)

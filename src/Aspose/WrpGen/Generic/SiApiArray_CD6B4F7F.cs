@@ -334,8 +334,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Negative ends add Length+1, so with length 5 an end of -1 becomes 5.
-                    end += lst.Length + 1;
+                    end += lst.Length;
                 }
                 if (end > lst.Length)
                 {

@@ -321,9 +321,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Length+1, so with length 4 an end of -2 becomes
-                    // 3.
-                    end += lst.Length + 1;
+                    end += lst.Length;
                 }
                 if (end > lst.Length)
                 {

@@ -279,8 +279,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if(hasEnd == 0)
 					end = olst.Length;
-				// A negative end is offset by Length + 1.
-				if (end < 0) end += olst.Length + 1;
+				if (end < 0) end += olst.Length;
 				if (end > olst.Length) end = olst.Length;
 				// The start < end guard keeps Array.IndexOf from receiving a negative count.
 				return (start < end) ? Array.IndexOf(olst, arg_0, start, end - start) : -1;

@@ -280,8 +280,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if(hasEnd == 0)
 					end = olst.Length;
-				// A negative end is offset by Length + 1 and then clamped to Length.
-				if (end < 0) end += olst.Length + 1;
+				if (end < 0) end += olst.Length;
 				if (end > olst.Length) end = olst.Length;
 				// The argument is unwrapped only when the range is non-empty. An empty range
 				// returns -1 without touching it.

@@ -266,9 +266,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = alist.Length;
                 if (end < 0)
                 {
-                    // A negative end is shifted by length+1 instead of length, so with a length of
-                    // 5, end=-1 becomes 5 and not 4.
-                    end += alist.Length + 1;
+                    end += alist.Length;
                 }
                 if (end > alist.Length) end = alist.Length;
 

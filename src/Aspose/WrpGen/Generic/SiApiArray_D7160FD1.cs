@@ -285,11 +285,9 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = ar.Length;
 				}
-				// A negative end gets length+1 added, so for length 5, end -1 becomes 5 and end -2
-				// becomes 4.
 				if (end < 0)
 				{
-					end += (ar.Length + 1);
+					end += (ar.Length);
 				}
 				if (end > ar.Length)
 				{

@@ -296,12 +296,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = self.Length;
-                // A negative end has Length + 1 added to it, so -1 on a length-5 array becomes 5,
-                // not 4. An end still below zero falls through to the start < end check and gives
-                // -1.
+                // An end still below zero falls through to the start < end check and gives -1.
                 if (end < 0)
                 {
-                    end += self.Length + 1;
+                    end += self.Length;
                 }
                 if (end > self.Length)
                     end = self.Length;

@@ -371,9 +371,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // The extra +1 makes a negative end one higher than Python's. For a length of
-                    // 5, end=-1 becomes 5, not 4.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length) { end = list.Length; }
 

@@ -320,7 +320,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += nativeList.Length + 1;
+                    end += nativeList.Length;
                 }
                 // Clamping end keeps the count passed to IndexOf inside the array, so IndexOf
                 // never throws for ranges past the end.

@@ -322,11 +322,9 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = self_AT.Length;
 				}
-				// Negative end becomes end + length + 1; for a length of 5, end -1 becomes 5, so
-				// the last element is still searched.
 				if(end < 0)
 				{
-					end += self_AT.Length + 1;
+					end += self_AT.Length;
 				}
 				if(end > self_AT.Length)
 				{

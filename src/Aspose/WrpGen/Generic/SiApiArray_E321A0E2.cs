@@ -338,14 +338,13 @@ namespace Aspose.WrpGen.Generic
 					}
 				}
 
-				// A negative end is shifted by Length + 1; with Length 5, end -1 becomes 5.
 				if (hasEnd == 0)
 				{
 					end = arr.Length;
 				}
 				else if (end < 0)
 				{
-					end += arr.Length + 1;
+					end += arr.Length;
 				}
 
 				if (end > arr.Length)

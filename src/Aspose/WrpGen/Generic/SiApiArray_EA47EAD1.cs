@@ -277,9 +277,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // Adding length + 1 makes a negative end one larger than Python would. For
-                    // example, with length 5 and end=-1 this gives end=5, not 4.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -278,9 +278,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added. For example, with length 4, end=-2
-                    // becomes 3.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length)
                 {

@@ -323,11 +323,9 @@ namespace Aspose.WrpGen.Generic
                     end = __self__.Length;
                 }
 
-                // A negative end has length plus one added, so with length 5 an end of -1 becomes
-                // 5 and the last element stays inside the searched range.
                 if (end < 0)
                 {
-                    end += __self__.Length + 1;
+                    end += __self__.Length;
                 }
 
                 // An end past the array is clamped to its length, so Array.IndexOf always gets a

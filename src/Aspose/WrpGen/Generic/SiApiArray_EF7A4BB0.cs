@@ -294,10 +294,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = arr.Length;
                 }
-                // A negative end gets Length + 1 added. For example, with Length 5, -1 becomes 5.
                 // A result that is still negative gives an empty range.
                 if (end < 0) {
-                    end += arr.Length + 1;
+                    end += arr.Length;
                 }
                 if (end > arr.Length) 
                     end = arr.Length;

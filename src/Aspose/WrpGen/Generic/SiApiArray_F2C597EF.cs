@@ -321,8 +321,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Length;
                 if (end < 0)
                 {
-                    // Adds length + 1 rather than length, so end -1 with length 5 gives 5.
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
 
                 // end is clamped to the length so that Array.IndexOf never reads past the array.

@@ -315,9 +315,8 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is ignored. Negative indexes are normalised as in the CadEntityBase version,
-        /// including the +1 on end: for a length of 4, end=-1 becomes 4. -1 means either not found
-        /// or an error.
+        /// hasStart is ignored. Negative indexes are normalised as in the CadEntityBase version. -1
+        /// means either not found or an error.
         /// </summary>
         public static unsafe int IndexBy(
             IntPtr listPtr,
@@ -343,7 +342,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    end += list.Length + 1;
+                    end += list.Length;
                 }
                 if (end > list.Length) { end = list.Length; }
 

@@ -296,9 +296,7 @@ namespace Aspose.WrpGen.Generic
                 var target = ((global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer[])(targetHandle.Target));
                 if (start < 0) { start += target.Length; if (start < 0) start = 0; };
                 if (hasEnd == 0) { end = target.Length ; }
-                // The +1 makes end=-1 cover the whole array. With Length=5, end=-1 becomes 5,
-                // whereas in Python it would become 4.
-                if (end < 0) { end += target.Length + 1; }
+                if (end < 0) { end += target.Length; }
                 if (end > target.Length) { end = target.Length; }
                 // An empty or inverted range returns -1, the same value as "not found" and as
                 // failure.

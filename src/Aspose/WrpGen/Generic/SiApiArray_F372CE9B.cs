@@ -272,7 +272,7 @@ namespace Aspose.WrpGen.Generic
                 var target = ((object[])(targetHandle.Target));
                 if (start < 0) { start += target.Length; if (start < 0) start = 0; };
                 if (hasEnd == 0) { end = target.Length ; }
-                if (end < 0) { end += target.Length + 1; }
+                if (end < 0) { end += target.Length; }
                 if (end > target.Length) { end = target.Length; }
                 if (start < end)
                     return Array.IndexOf(target, VariantMarshaler.ToVariant(arg_0, PyExceptionOrigin.PyInterrupt), start, end - start);

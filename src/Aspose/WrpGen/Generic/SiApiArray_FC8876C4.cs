@@ -264,9 +264,7 @@ public static unsafe class SiApiArray_FC8876C4
 
             if (end < 0)
             {
-                // A negative end has length + 1 added to it. For example, with length 5, end -1
-                // becomes 5, not 4 as Python slicing would give.
-                end += thisPtr.Length + 1;
+                end += thisPtr.Length;
             }
             if (end > thisPtr.Length)
             {

@@ -332,9 +332,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (end < 0)
                 {
-                    // A negative end gets length + 1 added. For example, with length 5, end -1
-                    // becomes 5.
-                    end += list.Length + 1; //python's list slice, allow end = len(list) + 1
+                    end += list.Length;
                 }
                 
                 // Clamping keeps the IndexOf count inside the array.

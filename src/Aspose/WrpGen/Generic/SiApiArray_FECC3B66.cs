@@ -326,11 +326,9 @@ namespace Aspose.WrpGen.Generic
                 
                 if (hasEnd == 0)
                     end = list.Length;
-                // A negative end gets length + 1 added. For example, with length 3, end -2 becomes
-                // 2.
                 if (end < 0)
                 {
-                    end += list.Length + 1; //python's list slice, allow end = len(list) + 1
+                    end += list.Length;
                 }
                 
                 // Clamping keeps start + count within the array for Array.IndexOf.

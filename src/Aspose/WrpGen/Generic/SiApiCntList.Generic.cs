@@ -423,9 +423,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end is offset by Count+1, not Count. Example: with Count 5, end
-                    // -1 becomes 5, which is the whole list.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
                 item = (WrpItem)GenericMarshaler.ToObjInstance(arg_0);

@@ -284,9 +284,7 @@ public static class SiApiCntList_110A8374 {
 
 			if (hasEnd == 0) end = list.Count;
 			if (end < 0) {
-				// A negative end is shifted by Count + 1 rather than Count, so -1 on a 5-item list
-				// gives an end of 5.
-				end += list.Count + 1;
+				end += list.Count;
 			}
 
 			if (end > list.Count) end = list.Count;

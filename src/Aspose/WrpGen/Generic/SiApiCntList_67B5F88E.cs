@@ -407,7 +407,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 if (end > self.Count)
                 {

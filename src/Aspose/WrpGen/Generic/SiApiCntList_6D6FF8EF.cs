@@ -500,7 +500,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     if (end < 0)
                     {
-                        end += _XList.Count + 1;
+                        end += _XList.Count;
                     }
 
                     if (end > _XList.Count)

@@ -449,11 +449,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(hasEnd==0)
                     end = obj.Count;
-                // A negative end becomes end + Count + 1. Example: with Count 5, -1 becomes 5, so
-                // the last item is still searched.
                 if (end < 0)
                 {
-                    end += obj.Count + 1;
+                    end += obj.Count;
                 }
                 if (end > obj.Count)
                     end = obj.Count;

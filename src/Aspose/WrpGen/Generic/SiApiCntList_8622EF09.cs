@@ -341,9 +341,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 				{ end = list.Count; }
 				if (end < 0) {
-					// A negative end is shifted by Count plus one, not Count, so an end of -1 maps
-					// to Count and -2 to Count minus one.
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{ end = list.Count; }

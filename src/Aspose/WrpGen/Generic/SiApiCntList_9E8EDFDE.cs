@@ -466,8 +466,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is not read, since start is used as given. For a negative end, Count+1 is
-        /// added, so with Count 5 an end of -1 becomes 5 rather than 4.
+        /// hasStart is not read, since start is used as given.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
         {
@@ -489,7 +488,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 }
                 if(end > instance.Count)
                 {

@@ -447,8 +447,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is ignored. A negative end has Count+1 added, e.g. with Count 5, -2 becomes 4,
-        /// and the result is then clamped to Count.
+        /// hasStart is ignored. The end is clamped to Count.
         /// </summary>
         public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ArgInt32T arg_0)
         {
@@ -470,7 +469,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if(end < 0)
                 {
-                    end += instance.Count + 1;
+                    end += instance.Count;
                 }
                 if(end > instance.Count)
                 {

@@ -525,10 +525,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = pyList.Count;
                 }
-                // A negative end is shifted by Count + 1, so -1 maps to Count.
                 if (end < 0)
                 {
-                    end = end + pyList.Count + 1;
+                    end = end + pyList.Count;
                 }
                 if (end > pyList.Count)
                 {

@@ -248,9 +248,7 @@ namespace Aspose.WrpGen.Generic
                 // list.
                 if (start < 0) { start += list.Count; if (start < 0) { start = 0; } }
                 if (hasEnd == 0) { end = list.Count; }
-                // A negative end has Count+1 added to it rather than Count. Example: with Count=5
-                // and end=-1, end becomes 5.
-                if (end < 0) { end += (list.Count + 1); }
+                if (end < 0) { end += (list.Count); }
                 if (end > list.Count) { end = list.Count; }
                 var item = SiApiArray_FCB07591.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
                 // A full-range search uses the list's own IndexOf. A partial range is scanned by

@@ -514,9 +514,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // Negative end is offset by Count+1, not Count: with Count 5, end -1 becomes
-                    // 5.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

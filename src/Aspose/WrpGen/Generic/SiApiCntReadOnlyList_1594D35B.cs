@@ -128,10 +128,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // For Count 5, end -1 becomes 5 here, so the last element stays in range.
                 if (end < 0)
                 {
-                    end += list.Count + 1; // +1 because we don't want the last element index to be excluded
+                    end += list.Count;
                 }
                 // An end past the list is cut to Count, so the indexer is not read beyond the last
                 // element.

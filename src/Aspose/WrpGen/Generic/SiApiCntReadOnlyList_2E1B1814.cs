@@ -101,10 +101,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = thisRef.Count;
                 }
-                // A negative end gets Count + 1 added, which differs from start's adjustment. With
-                // Count 5, end -1 becomes 5, so the last item is still searched.
                 if (end < 0) {
-                    end += thisRef.Count + 1;
+                    end += thisRef.Count;
                 }
                 // The end is clamped so that thisRef[i] can never go past the last item.
                 if (end > thisRef.Count) {

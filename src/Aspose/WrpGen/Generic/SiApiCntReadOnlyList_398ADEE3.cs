@@ -123,11 +123,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // End -1 with Count 4 gives 4, so the search covers up to the last item. Large
-                // negative ends stay negative and the loop does not run.
+                // Large negative ends stay negative and the loop does not run.
                 if (end < 0)
                 {
-                    end += list.Count + 1; // +1 because we don't want the last element index to be excluded
+                    end += list.Count;
                 }
                 // End is capped at Count so list[i] stays in range.
                 if (end > list.Count)

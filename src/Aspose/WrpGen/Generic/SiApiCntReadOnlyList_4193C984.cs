@@ -93,10 +93,8 @@ public static class SiApiCntReadOnlyList_4193C984
             if (hasEnd == 0) {
                 end = collection.Count;
             }
-            // A negative end adds Count + 1, so with Count 5, end -1 becomes 5 and end -2 becomes
-            // 4; an end still negative afterwards makes the loop run zero times.
             if (end < 0) {
-                end += collection.Count + 1;
+                end += collection.Count;
             }
             if (end > collection.Count) {
                 end = collection.Count;

@@ -90,10 +90,9 @@ public static class SiApiCntReadOnlyList_4427DE9D
             if (hasEnd == 0) {
                 end = collection.Count;
             }
-            // Adds Count + 1 rather than Count: with Count 4, end -1 becomes 4 and covers the last
-            // item. A start beyond end simply finds nothing.
+            // A start beyond end simply finds nothing.
             if (end < 0) {
-                end += collection.Count + 1;
+                end += collection.Count;
             }
             if (end > collection.Count) {
                 end = collection.Count;

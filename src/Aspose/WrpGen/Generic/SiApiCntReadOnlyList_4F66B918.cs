@@ -90,10 +90,8 @@ public static class SiApiCntReadOnlyList_4F66B918
             if (hasEnd == 0) {
                 end = collection.Count;
             }
-            // The extra + 1 means end -1 covers the whole list: with Count 6 it becomes 6, and end
-            // -3 becomes 4.
             if (end < 0) {
-                end += collection.Count + 1;
+                end += collection.Count;
             }
             if (end > collection.Count) {
                 end = collection.Count;

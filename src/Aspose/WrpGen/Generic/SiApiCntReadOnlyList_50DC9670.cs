@@ -118,7 +118,7 @@ public static class SiApiCntReadOnlyList_50DC9670
 			}
 			if (end < 0)
 			{
-				end += list.Count + 1;
+				end += list.Count;
 			}
 			if (end > list.Count)
 			{

@@ -116,7 +116,7 @@ public static class SiApiCntReadOnlyList_54AA7BEF
 			}
 			if (end < 0)
 			{
-				end += list.Count + 1;
+				end += list.Count;
 			}
 			if (end > list.Count)
 			{

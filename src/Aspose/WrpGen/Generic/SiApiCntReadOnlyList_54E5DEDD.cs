@@ -115,7 +115,7 @@ public static class SiApiCntReadOnlyList_54E5DEDD
 			}
 			if (end < 0)
 			{
-				end += list.Count + 1;
+				end += list.Count;
 			}
 			if (end > list.Count)
 			{

@@ -115,12 +115,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 // Without an end the search runs to Count, whatever value end carries.
                 if (hasEnd == 0) end = (int)obj_self.Count;
-                // A negative end gets Count+1 added, so with Count 5 an end of -1 becomes 5 and an
-                // end of -2 becomes 4; a value still negative afterwards makes the loop run zero
-                // times.
                 if (end < 0)
                 {
-                    end += obj_self.Count + 1;
+                    end += obj_self.Count;
                 }
                 // Clamping end to Count keeps the loop inside the list; a start past Count also
                 // yields no iterations and a -1 result.

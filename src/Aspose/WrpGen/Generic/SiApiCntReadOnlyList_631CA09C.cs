@@ -92,10 +92,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = thisRef.Count;
                 }
-                // End is shifted by Count + 1, so with Count 4, end -1 becomes 4 and the last item
-                // is included.
                 if (end < 0) {
-                    end += thisRef.Count + 1;
+                    end += thisRef.Count;
                 }
                 // The clamp keeps the loop inside the list when end exceeds Count.
                 if (end > thisRef.Count) {

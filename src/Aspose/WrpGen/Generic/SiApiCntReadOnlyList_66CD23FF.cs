@@ -103,11 +103,9 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = (int)obj_self.Count;
-                // Adding Count+1 maps end -1 to Count, so with Count 4 end -1 becomes 4 and the
-                // last item is searched.
                 if (end < 0)
                 {
-                    end += obj_self.Count + 1;
+                    end += obj_self.Count;
                 }
                 if (end > obj_self.Count) end = obj_self.Count;
                 var x_0 = (Aspose.CAD.FileFormats.GLB.Accessor)GenericMarshaler.ToObjInstance(arg_0);

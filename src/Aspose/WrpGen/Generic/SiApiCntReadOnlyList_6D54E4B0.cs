@@ -103,11 +103,9 @@ namespace Aspose.WrpGen.Generic
                     if (start < 0) start = 0;
                 }
                 if (hasEnd == 0) end = (int)obj_self.Count;
-                // A negative end gets Count+1 added, so with Count 3 end -1 becomes 3; results
-                // still negative run no iterations.
                 if (end < 0)
                 {
-                    end += obj_self.Count + 1;
+                    end += obj_self.Count;
                 }
                 if (end > obj_self.Count) end = obj_self.Count;
                 var x_0 = (Aspose.CAD.FileFormats.GLB.MeshPrimitive)GenericMarshaler.ToObjInstance(arg_0);

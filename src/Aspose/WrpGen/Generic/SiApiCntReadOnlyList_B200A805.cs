@@ -110,9 +110,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // Unlike start, a negative end wraps with one extra: for a count of 5, end -1
-                    // becomes 5 and end -2 becomes 4.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // Only the upper bound is clamped; an end still negative after wrapping leaves the
                 // loop empty, giving -1.

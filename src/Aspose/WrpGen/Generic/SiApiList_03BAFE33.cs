@@ -688,7 +688,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				else if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

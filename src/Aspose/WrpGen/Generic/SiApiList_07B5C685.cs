@@ -634,9 +634,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added to it. With 5 items, an end of -1 becomes
-                    // 5, not 4.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

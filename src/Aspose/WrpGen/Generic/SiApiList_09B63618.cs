@@ -560,11 +560,9 @@ namespace Aspose.WrpGen.Generic
 				}
 
 				if (hasEnd == 0) end = list.Count;
-				// A negative end has list.Count + 1 added, not list.Count. For a list of 5, end -1
-				// becomes 5.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) end = list.Count;
 

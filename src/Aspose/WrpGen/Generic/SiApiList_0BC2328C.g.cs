@@ -675,7 +675,7 @@ public static class SiApiList_0BC2328C
             }
             if(end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
             }
             if(end > list.Count)
             {

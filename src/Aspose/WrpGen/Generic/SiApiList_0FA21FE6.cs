@@ -598,10 +598,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end gets Count+1 added, not Count. With Count 5, end -1 becomes 5 and
-                // covers the last item.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count) end = list.Count;
                 // An empty or inverted range returns -1, the same value that an error or a missing
                 // item gives.

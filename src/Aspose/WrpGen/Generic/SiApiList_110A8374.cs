@@ -406,9 +406,7 @@ else { list.Sort(); } } }
 ((global::System.Collections.Generic.List<UInt32>)handle.Target); if(start < 0) {
 start += list.Count; if(start < 0) { start = 0; } }
 if(hasEnd == 0) { end = list.Count; }
-// A negative end is offset by Count+1, so -1 maps to Count and the last item stays inside the
-// range.
-if(end < 0) { end += (list.Count + 1); }
+if(end < 0) { end += (list.Count); }
 if(end > list.Count) { end = list.Count; }
  if(start < end) { return list.IndexOf(arg_0, start, end - start); }
 else { return -1;} } }

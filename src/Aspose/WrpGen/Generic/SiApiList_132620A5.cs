@@ -745,9 +745,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // The +1 here differs from the wrap applied to start. For example, with Count
-                    // 5, an end of -1 becomes 5, not 4.
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 }
 
                 if (end > list.Count)

@@ -606,7 +606,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += listProto.Count + 1;
+                    end += listProto.Count;
                 }
                 if (end > listProto.Count)
                     end = listProto.Count;

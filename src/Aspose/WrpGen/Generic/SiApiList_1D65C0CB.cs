@@ -560,9 +560,8 @@ namespace Aspose.WrpGen.Generic {
                     end = repeata.Count;
                 }
                 
-                // A negative end has Count + 1 added, so -1 on five items becomes 5.
                 if (end < 0) {
-                    end += repeata.Count + 1;
+                    end += repeata.Count;
                 }
                 if (end > repeata.Count) {
                     end = repeata.Count;

@@ -647,11 +647,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = lst.Count;
                 }
-                // A negative end is shifted by Count + 1. With 5 items, -1 becomes 5 and -3
-                // becomes 3.
                 if (end < 0)
                 {
-                    end += lst.Count + 1;
+                    end += lst.Count;
                 }
                 if (end > lst.Count)
                 {

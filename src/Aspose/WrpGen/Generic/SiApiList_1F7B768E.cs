@@ -686,9 +686,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // For a negative end, the code adds Count + 1, not Count. With 5 items, end -1
-                    // gives 5.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -708,9 +708,7 @@ namespace Aspose.WrpGen.Generic
                 
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added. With Count 5, end -1 becomes 5 and end
-                    // -2 becomes 4.
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 }
                 
                 if (end > list.Count)

@@ -733,9 +733,7 @@ public static class SiApiList_29031FB9
             }
             if (end < 0)
             {
-                // Adds Count + 1, not Count, so a negative end maps one place further than in
-                // Python slicing; for 5 items, end -1 becomes 5.
-                end += listObj.Count + 1;
+                end += listObj.Count;
             }
             if (end > listObj.Count)
             {

@@ -666,9 +666,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// A negative end is shifted by Count + 1 rather than by Count. With Count 5,
-					// an end of -1 becomes 5, so the search reaches the last element.
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -597,11 +597,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = origin.Count;
                 }
-                // A negative end is shifted by Count + 1. For example, with Count 5, end -1
-                // becomes 5.
                 if (end < 0)
                 {
-                    end += origin.Count + 1;
+                    end += origin.Count;
                 }
                 if (end > origin.Count)
                 {

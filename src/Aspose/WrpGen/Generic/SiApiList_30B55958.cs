@@ -638,9 +638,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if ( end < 0 )
 				{
-					// A negative end counts from the list end plus one, so on 5 items an end of -1
-					// becomes 5 and every item is included.
-					end += l.Count + 1;
+					end += l.Count;
 				}
 				if ( end > l.Count )
 				{

@@ -505,9 +505,8 @@ public static class SiApiList_4FE1CCCC {
             if(hasEnd == 0) { 
                 end = l_12521105.Count;
             }
-            // A negative end gets Count + 1 added, so with 5 items end -1 becomes 5 rather than 4.
             if (end < 0) { 
-                end += l_12521105.Count + 1;
+                end += l_12521105.Count;
             }
             if (end > l_12521105.Count) { 
                 end = l_12521105.Count;

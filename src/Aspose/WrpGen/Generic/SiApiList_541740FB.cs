@@ -623,10 +623,9 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0) { 
                     end = @that.Count;
                 }
-                // A negative end is offset by Count + 1. With Count 5, end -1 becomes 5 and end -2
-                // becomes 4. Values past Count are then capped at Count.
+                // Values past Count are then capped at Count.
                 if (end < 0) {
-                    end += @that.Count + 1;
+                    end += @that.Count;
                 }
                 if (end > @that.Count)
                 {

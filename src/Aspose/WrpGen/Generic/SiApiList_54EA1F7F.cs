@@ -666,10 +666,9 @@ static readonly IComparer<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> btp_mHiTo
 				{
 					end = list.Count;
 				}
-				// A negative end gets Count plus 1 added. Example: end -1 on 5 items becomes 5.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -544,7 +544,7 @@ public static unsafe class SiApiList_57AC8DC4
 
             if (end < 0)
             {
-                end += list.Count + 1;
+                end += list.Count;
                 if (end < 0) end = 0;
             }
 

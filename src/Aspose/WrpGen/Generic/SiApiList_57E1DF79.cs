@@ -515,8 +515,7 @@ namespace Aspose.WrpGen.Generic
                     end = protoObj.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added, so with Count 5 an end of -1 becomes 5.
-                    end += protoObj.Count + 1;
+                    end += protoObj.Count;
                 }
                 if (end > protoObj.Count)
                     end = protoObj.Count;

@@ -621,10 +621,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The + 1 makes an end of -1 mean the whole list, one place more than Python's
-                    // list.index gives for the same bound. For a list of 5 and end -1, end becomes
-                    // 5.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

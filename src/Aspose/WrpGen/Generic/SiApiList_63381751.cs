@@ -654,7 +654,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if(end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {

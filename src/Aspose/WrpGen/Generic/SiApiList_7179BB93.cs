@@ -504,10 +504,8 @@ namespace Aspose.WrpGen.Generic {
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end counts back from Count+1. For example, with Count 5, end -1
-                // becomes 5 and end -3 becomes 3.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;

@@ -585,7 +585,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = self.Count;
                 if (end < 0)
                 {
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 if (end > self.Count) end = self.Count;
                 // IndexOf is given a start and a count, so the search covers start up to end-1.

@@ -634,8 +634,7 @@ public static class SiApiList_72A2D234
       }
       if (end<0) 
       { 
-        // A negative end is offset by Count+1, so with 5 items -1 becomes 5 and -2 becomes 4.
-        end += list.Count + 1;
+        end += list.Count;
       }
       if (end > list.Count) 
       { 

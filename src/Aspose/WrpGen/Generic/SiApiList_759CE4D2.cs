@@ -640,9 +640,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1. For example, with 5 items an end of
-                    // -1 becomes 5 and an end of -3 becomes 3.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // An end past the list is clamped to Count, so IndexOf never reads beyond the last
                 // item.

@@ -673,9 +673,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // Adds Count + 1, not Count, so with Count 5 an end of -1 becomes 5 and the
-                    // last element is still searched.
-                    end += listObj.Count + 1;
+                    end += listObj.Count;
                 }
                 if (end > listObj.Count)
                 {

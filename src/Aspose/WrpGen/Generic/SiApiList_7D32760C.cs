@@ -724,11 +724,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end gets one added before counting from the end, so with 5 items, -1
-                // maps to 5 and -2 maps to 4.
                 if ((end < 0))
                 {
-                    end = (list.Count + (end + 1));
+                    end = (list.Count + end);
                 }
                 if ((end > list.Count))
                 {

@@ -761,11 +761,10 @@ namespace Aspose.WrpGen.Generic
 
                   }
 
-                  // A negative end has Count+1 added, so with Count 5 an end of -1 becomes 5. It
-                  // is then capped at Count.
+                  // It is then capped at Count.
                   if (end < 0) {
 
-                  end += self_count_0.Count+1;
+                  end += self_count_0.Count;
 
                   }
 

@@ -583,9 +583,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // An absent end is replaced by the count before the negative adjustment.
                 if(hasEnd == (int)PyCastResult.False) { end = list.Count; }
-                // A negative end is moved by count+1, so with 5 items end -1 becomes 5 rather than
-                // 4.
-                if(end < 0) { end += list.Count + 1; }
+                if(end < 0) { end += list.Count; }
                 if(end > list.Count) { end = list.Count; }
                 
                 // An empty or inverted range returns -1 without searching; -1 is also the

@@ -619,11 +619,9 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = listObjX.Count;
-                // A negative end becomes Count + end + 1, which differs from start. For example,
-                // with a Count of 5, an end of -1 gives 5.
                 if (end < 0)
                 {
-                    end += listObjX.Count + 1;
+                    end += listObjX.Count;
                 }
                 if (end > listObjX.Count)
                     end = listObjX.Count;

@@ -636,10 +636,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0)
                     end = list.Count;
 
-                // A negative end has Count + 1 added to it, so -1 maps to Count. This is one more
-                // than Python's end + len would give.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
 

@@ -647,7 +647,7 @@ public static class SiApiList_853FA7B2
             }
             if (end < 0)
             {
-                end += listInstance.Count + 1;
+                end += listInstance.Count;
             }
             if (end > listInstance.Count)
             {

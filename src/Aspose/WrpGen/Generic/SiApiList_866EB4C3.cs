@@ -655,7 +655,7 @@ public static class SiApiList_866EB4C3
 				end = list.Count;
 			if (end < 0)
 			{
-				end += list.Count+1;
+				end += list.Count;
 			}
 			// End is clamped to the count, so IndexOf never reads past the last item.
 			if (end > list.Count)
@@ -716,7 +716,7 @@ public static class SiApiList_866EB4C3
 	/// </summary>
 	internal static unsafe System.Collections.Generic.List<Aspose.CAD.Primitives.Point2D> ToProtoList(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
 	{
-		switch((Aspose.WrpGen.Interop.VariantKind)arg->Kind)
+		switch((int)arg->Kind)
 		{
 		case Aspose.WrpGen.Interop.VariantKind.Object:
 			return (System.Collections.Generic.List<Aspose.CAD.Primitives.Point2D>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg->Value); // may rise InvalidCastException

@@ -534,10 +534,8 @@ namespace Aspose.WrpGen.Generic
                 if(hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, not by Count: with 5 items, end -1 gives
-                // 5, so the last element stays in the search range.
                 if(end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count) {
                     end = list.Count;

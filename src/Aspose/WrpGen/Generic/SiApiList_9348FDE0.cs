@@ -653,8 +653,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) { end = lst.Count; }
 				if (end < 0)
 				{
-					// A negative end is shifted by Count+1, not Count. With Count 5, -1 becomes 5.
-					end += lst.Count + 1;
+					end += lst.Count;
 				}
 				if (end > lst.Count) { end = lst.Count; }
 				// An empty or inverted range gives -1 without unmarshaling the argument.

@@ -666,9 +666,8 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1. For example, with Count 5, end -1
-                    // becomes 5 and end -3 becomes 3. The result is then capped at Count.
-                    end = end + sharp.Count + 1;
+                    // The result is then capped at Count.
+                    end = end + sharp.Count;
                 }
 
                 if (end > sharp.Count)

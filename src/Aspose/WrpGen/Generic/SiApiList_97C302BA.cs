@@ -651,7 +651,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) { end = list.Count; }
                 // An empty or inverted range finds nothing, and it is never passed to IndexOf,

@@ -627,8 +627,7 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end has Count + 1 added, so with Count 5 an end of -1 becomes 5.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count) end = list.Count;

@@ -700,7 +700,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list_o1.Count + 1;
+                    end += list_o1.Count;
                 }
                 if (end > list_o1.Count)
                 {

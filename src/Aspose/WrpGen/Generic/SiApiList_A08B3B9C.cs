@@ -490,9 +490,7 @@ namespace Aspose.WrpGen.Generic {
                     end = list.Count;
                 }
                 if (end < 0) {
-                    // A negative end has Count+1 added, so -1 maps to Count. This is not Python's
-                    // end+Count.
-                    end = end + list.Count + 1;
+                    end = end + list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;

@@ -703,9 +703,7 @@ public static class SiApiList_A21C367B
 			}
 			if (end < 0)
 			{
-				// A negative end gets Count + 1 added, not Count. Example: end -1 with Count 5
-				// becomes 5, not 4.
-				end += list_t.Count + 1;
+				end += list_t.Count;
 			}
 			if (end > list_t.Count)
 			{

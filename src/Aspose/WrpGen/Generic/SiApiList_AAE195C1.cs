@@ -693,7 +693,7 @@ namespace Aspose.WrpGen.Generic
                 // normalize end
                 if (end < 0)
                 {
-                    end += obj.Count + 1;
+                    end += obj.Count;
                 }
                 // An end past the list is clamped to Count so that IndexOf stays within range.
                 if (end > obj.Count) end = obj.Count;

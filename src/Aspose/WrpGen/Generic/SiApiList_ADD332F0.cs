@@ -651,9 +651,7 @@ namespace Aspose.WrpGen.Generic
                     end = self.Count;
                 }
                 if (end < 0) {
-                    // A negative end adds Count + 1, so -1 maps to Count and the whole tail is
-                    // searched.
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 if (end > self.Count) {
                     end = self.Count;

@@ -482,8 +482,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end adds Count + 1, so -1 on 5 items gives 5, not 4.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if(end > list.Count)
                 {

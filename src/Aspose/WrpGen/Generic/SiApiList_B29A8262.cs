@@ -552,10 +552,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1 rather than Count. With Count = 5,
-                    // end = -1 becomes 5, so the search runs through the last item; end = -6
-                    // becomes 0, which leaves an empty range.
-                    end += list.Count + 1; // Yes, CPython really does this
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

@@ -597,11 +597,10 @@ public static class SiApiList_B8D39D84
       {
         end = list.Count;
       }
-      // A negative end is shifted by Count + 1, so with Count 5, end -1 becomes 5 and end -3
-      // becomes 3. Any end beyond Count is then clamped to Count.
+      // Any end beyond Count is then clamped to Count.
       if(end < 0)
       {
-        end += (list.Count+1);
+        end += (list.Count);
       }
       if(end > list.Count)
       {

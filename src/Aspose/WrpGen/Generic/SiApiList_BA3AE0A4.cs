@@ -670,10 +670,9 @@ public static class SiApiList_BA3AE0A4
             {
                 end = listPtr_.Count;
             }
-            // A negative end is shifted by Count+1. On 5 items, -1 becomes 5 and -3 becomes 3.
             if (end < 0)
             {
-                end += listPtr_.Count + 1;
+                end += listPtr_.Count;
             }
             if (end > listPtr_.Count)
             {

@@ -772,11 +772,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = thisPtr.Count;
                 }
-                // A negative end gets Count + 1 added. On 5 items, -1 becomes 5. The result is
-                // then capped at Count.
+                // The result is then capped at Count.
                 if (end < 0)
                 {
-                    end += thisPtr.Count + 1;
+                    end += thisPtr.Count;
                 }
                 if (end > thisPtr.Count)
                 {

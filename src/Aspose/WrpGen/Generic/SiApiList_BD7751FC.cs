@@ -655,7 +655,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // The end is capped at Count so IndexOf never reads past the list.
                 if (end > list.Count)

@@ -722,7 +722,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 // The end is clamped to Count so that IndexOf never receives a range past the

@@ -482,8 +482,7 @@ namespace Aspose.WrpGen.Generic
                     end = self.Count;
                 }
                 if (end < 0) {
-                    // A negative end has Count + 1 added, so with 5 items end -1 becomes 5.
-                    end += self.Count + 1;
+                    end += self.Count;
                 }
                 if (end > self.Count) {
                     end = self.Count;

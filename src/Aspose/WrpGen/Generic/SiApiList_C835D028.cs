@@ -455,7 +455,7 @@ namespace Aspose.WrpGen.Generic
 					end = nativeObj.Count;
 				}
 				if (end < 0) {
-					end += nativeObj.Count + 1;
+					end += nativeObj.Count;
 				}
 				if (end > nativeObj.Count) {
 					end = nativeObj.Count;

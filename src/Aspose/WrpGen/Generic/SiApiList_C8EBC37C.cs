@@ -331,10 +331,9 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle argOut_0 = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex> argOut_1 = (List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex>)(argOut_0.Target);
-                // Only start and end are adjusted; hasStart is not read. A negative end gets Count
-                // + 1 added, then end is capped at Count. An empty or inverted range returns -1
-                // without searching.
-                if(start < 0) { start += argOut_1.Count; if (start < 0) { start = 0; } } if(hasEnd == 0) { end = argOut_1.Count; } if (end < 0) { end += argOut_1.Count + 1; } if (end > argOut_1.Count) { end = argOut_1.Count; }
+                // Only start and end are adjusted; hasStart is not read. An empty or inverted range
+                // returns -1 without searching.
+                if(start < 0) { start += argOut_1.Count; if (start < 0) { start = 0; } } if(hasEnd == 0) { end = argOut_1.Count; } if (end < 0) { end += argOut_1.Count; } if (end > argOut_1.Count) { end = argOut_1.Count; }
                 // The index returned is absolute within the whole list, not relative to start.
                 if(start < end) { return (int)(argOut_1.IndexOf((Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex)(GenericMarshaler.ToObjInstance(arg_0)), start, end - start)); }
                 return -1;

@@ -659,8 +659,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (end < 0)
 				{
-					// Note that the +1 here makes -1 map to Count rather than Count-1.
-					end = end + list.Count + 1;
+					end = end + list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -586,11 +586,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end has Count+1 added to it. With 5 items, -1 becomes 5 and -3
-                // becomes 3. The end is then capped at Count.
+                // The end is then capped at Count.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += (list.Count);
                 }
                 end = (end <= list.Count) ? end : list.Count;
                 // An empty or inverted range returns -1, the same value as not found and as an

@@ -640,11 +640,9 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = list.Count;
 				}
-				// Negative end is offset by Count + 1, not Count, so for 5 items an end of -1
-				// becomes 5.
 				if(end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if(end > list.Count)
 				{

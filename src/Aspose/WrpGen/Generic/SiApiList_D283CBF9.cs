@@ -682,7 +682,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (end < 0)
                 {
-                    end = end + obj.Count + 1;
+                    end = end + obj.Count;
                 }
 
                 // An end past Count is clamped, so the range passed to IndexOf always stays within

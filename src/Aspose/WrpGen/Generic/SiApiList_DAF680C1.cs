@@ -591,9 +591,7 @@ namespace Aspose.WrpGen.Generic
 					end = protoThis.Count;
 				if (end < 0)
 				{
-					// A negative end is shifted by Count + 1, not Count, so with Count 5 an end of
-					// -1 becomes 5. This differs from Python's list.index, where -1 would mean 4.
-					end  += protoThis.Count + 1;
+					end  += protoThis.Count;
 				}
 				if (end > protoThis.Count)
 					end = protoThis.Count;

@@ -709,11 +709,9 @@ namespace Aspose.WrpGen.Generic
 				{
 					end = list.Count;
 				}
-				// A negative end gets Count + 1 added, not Count. Example: Count 5 with end -1
-				// gives 5, so the last item stays inside the search range.
 				if (end < 0)
 				{
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count)
 				{

@@ -671,7 +671,7 @@ namespace Aspose.WrpGen.Generic
         // fix the index after end to include some edge conditions.
         if ( end < 0 )
         {
-            end += list.Count + 1;
+            end += list.Count;
         }
         // values of > count were treated as the size of the list(namely, -1 in list).
         if ( end > list.Count )

@@ -680,9 +680,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end gets Count + 1 added, so with 5 items an end of -1 becomes 5.
-                    // This differs from the adjustment used for start.
-                    end += obj.Count + 1;
+                    end += obj.Count;
                 }
                 if (end > obj.Count)
                 {

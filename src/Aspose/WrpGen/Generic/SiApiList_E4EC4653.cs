@@ -537,9 +537,7 @@ IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
           end = values.Count;
         }
         if (end < 0) {
-          // The extra +1 makes the end limit one larger than Python's own negative index rule
-          // would give. For example, with Count 5, an end of -1 becomes 5, not 4.
-          end += values.Count + 1;
+          end += values.Count;
         }
         if (end > values.Count) {
           end = values.Count;

@@ -562,10 +562,8 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = list.Count;
                 }
-                // A negative end gets Count + 1 added, so with Count 5 an end of -1 becomes 5 and
-                // -2 becomes 4.
                 if (end < 0) {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count) {
                     end = list.Count;

@@ -429,7 +429,7 @@ namespace Aspose.WrpGen.Generic
                     end = lst .Count;
                 }
                 if (end < 0) {
-                    end += lst .Count + 1;
+                    end += lst .Count;
                 }
                 if (end > lst .Count) {
                     end = lst .Count;

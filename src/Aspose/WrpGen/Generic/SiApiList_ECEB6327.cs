@@ -479,9 +479,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) end = list.Count;
 				if (end < 0)
 				{
-					// A negative end gets Count + 1 added, one more than start gets. Example: end
-					// -1 on 5 items becomes 5.
-					end += list.Count + 1;
+					end += list.Count;
 				}
 				if (end > list.Count) end = list.Count;
 

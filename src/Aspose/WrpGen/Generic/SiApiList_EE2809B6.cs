@@ -636,10 +636,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, so with Count 5 an end of -1 becomes 5.
                 if (end < 0)
                 {
-                    end += (list.Count + 1);
+                    end += (list.Count);
                 }
                 if (end > list.Count)
                 {

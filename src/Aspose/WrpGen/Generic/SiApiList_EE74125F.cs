@@ -733,9 +733,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so with 5 items an end of -1 becomes
-                    // 5.
-                    end += obj.Count + 1;
+                    end += obj.Count;
                 }
 
                 // The end is clamped to Count so that IndexOf never reads past the list.

@@ -402,7 +402,7 @@ namespace Aspose.WrpGen.Generic
                 // With no end given, the search runs to the end of the list.
                 if (hasEnd==0) { end = list.Count; }
 	            if (end<0) { // make end pos absolute
-                    end += list.Count+1;
+                    end += list.Count;
                 }
                 if (end>list.Count) { end = list.Count; }
 	            // An empty or inverted range returns -1, the same as no match. IndexOf returns an

@@ -496,7 +496,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0)
 					end = objItr.Count;
 				if (end < 0)
-					end += objItr.Count + 1;
+					end += objItr.Count;
 				if (end > objItr.Count)
 					end = objItr.Count;
 				if (start < end)

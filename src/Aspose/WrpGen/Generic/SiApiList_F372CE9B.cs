@@ -632,10 +632,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (hasEnd == 0)
                     end = list.Count;
-                // A negative end is shifted by Count+1, not by Count, so for Count 5 an end of -1
-                // becomes 5 and the search includes the last element.
                 if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                 if (end > list.Count)
                     end = list.Count;
                 // An empty or inverted range is never searched and returns -1.

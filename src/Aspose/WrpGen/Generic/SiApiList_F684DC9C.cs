@@ -653,9 +653,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, not Count, so with Count 5 an end of
-                    // -1 becomes 5 and the search reaches the last element, while -2 becomes 4.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

@@ -649,8 +649,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // A negative end is shifted by Count + 1, so -1 with 5 items becomes 5.
-                    end += (lst.Count + 1);
+                    end += (lst.Count);
                 }
                 if (end > lst.Count)
                 {

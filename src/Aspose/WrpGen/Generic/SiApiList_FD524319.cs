@@ -533,9 +533,7 @@ public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, i
         }
         else {
             if (end < 0) {
-                // A negative end has one added beyond the count. For example, with 5 items an end
-                // of -1 becomes 5.
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count) {
                 end = list.Count;

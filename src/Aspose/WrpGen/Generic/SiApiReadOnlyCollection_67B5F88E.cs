@@ -133,8 +133,7 @@ namespace Aspose.WrpGen.Generic
 				if (hasEnd == 0) { end = lst.Count; }
 				if (end < 0)
 				{
-					// Count+1 is added here as in the list version. With Count 4, -1 becomes 4.
-					end += lst.Count + 1;
+					end += lst.Count;
 				}
 				if (end > lst.Count) { end = lst.Count; }
 				var inst_item = (Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint)GenericMarshaler.ToObjInstance(arg_0);

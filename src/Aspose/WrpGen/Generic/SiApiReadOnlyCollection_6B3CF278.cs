@@ -169,11 +169,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end is shifted by Count + 1. With a Count of 5, -1 becomes 5 and -3
-                // becomes 3. An end that stays negative leaves the search range empty.
+                // An end that stays negative leaves the search range empty.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)
@@ -192,8 +191,6 @@ namespace Aspose.WrpGen.Generic
                 else
                 {
                     // The returned index is counted from the start of the list, not from start.
-                    // For example, if an item matches at position 4 when start is 2, the result is
-                    // 4, not 2.
                     for (int i = start; i < end; i++)
                     {
                         if (EqualityComparer<DgnDrawingElementBase>.Default.Equals(list[i], arg0))

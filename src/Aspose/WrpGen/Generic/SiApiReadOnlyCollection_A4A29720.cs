@@ -165,11 +165,10 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 }
 
-                // A negative end is shifted by Count + 1. With a Count of 5, -1 becomes 5 and -3
-                // becomes 3. An end that stays negative makes the range empty.
+                // An end that stays negative makes the range empty.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
 
                 if (end > list.Count)

@@ -146,11 +146,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1. With Count 5, end -1 becomes 5 and end
-                // -3 becomes 3.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // end is clamped to Count so that list[i] stays in range. A start at or beyond end
                 // skips the loop and returns -1.
@@ -457,10 +455,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // A negative end is shifted by Count + 1, so with Count 5, end -1 becomes 5.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // This clamp keeps list[i] inside the list when end is too large.
                 if (end > list.Count)
@@ -726,7 +723,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// hasStart is not read. With Count 4, end -2 becomes 3 after the Count + 1 shift.
+        /// hasStart is not read.
         /// </summary>
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly]
         public static int IndexBy(/* System.Collections.Generic.IReadOnlyList<Aspose.CAD.FileFormats.GLB.Camera> */ nint listPtr, int hasStart, int start, int hasEnd, int end, /* Aspose.CAD.FileFormats.GLB.Camera */ nint arg_0)
@@ -752,7 +749,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 // end is clamped to Count, so a start beyond it returns -1 without scanning.
                 if (end > list.Count)
@@ -1048,10 +1045,9 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = list.Count;
                 }
-                // With Count 5, end -1 becomes 5 through the Count + 1 shift.
                 if (end < 0)
                 {
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                     end = list.Count;

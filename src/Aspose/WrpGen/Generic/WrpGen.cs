@@ -154,10 +154,8 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
                // carries.
                if (hasEnd == 0)
                     end = list.Count;
-               // A negative end counts from the back with one extra step, so for five items an end
-               // of -1 becomes 5 and an end of -3 becomes 3.
                if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                // Clamping here keeps the loop below inside the list, so an end past the last item
                // never makes the indexer throw.
                if (end > list.Count)
@@ -326,9 +324,8 @@ static public class SiApiReadOnlyCollection_EA47EAD1
                }
                if (hasEnd == 0)
                     end = list.Count;
-               // For five items, an end of -1 becomes 5, the same as in the other classes.
                if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                if (end > list.Count)
                     end = list.Count;
                var item = (DgnPointItem)GenericMarshaler.ToObjInstance(arg_0);
@@ -485,9 +482,8 @@ static public class SiApiReadOnlyCollection_F345129B
                }
                if (hasEnd == 0)
                     end = list.Count;
-               // For five items, an end of -1 becomes 5, the same as in the other classes.
                if (end < 0)
-                    end += list.Count + 1;
+                    end += list.Count;
                if (end > list.Count)
                     end = list.Count;
                var item = (DwfWhipLayerItem)GenericMarshaler.ToObjInstance(arg_0);

@@ -689,9 +689,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 if (end < 0)
                 {
-                    // The +1 on a negative end makes the bound one larger than the usual host
-                    // wrap. For Count 5, end -1 becomes 5, not 4.
-                    end += list.Count + 1;
+                    end += list.Count;
                 }
                 if (end > list.Count)
                 {

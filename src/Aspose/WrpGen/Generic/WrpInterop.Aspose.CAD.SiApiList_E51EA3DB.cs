@@ -329,9 +329,7 @@ public static class SiApiList_E51EA3DB {
             if (hasEnd == 0)
                 end = list.Count;
             if (end < 0) {
-                // Negative end gets Count + 1 added, so with 5 items, end -1 becomes 5, which then
-                // covers the last item.
-                end += list.Count + 1;
+                end += list.Count;
             }
             if (end > list.Count)
                 end = list.Count;

@@ -539,8 +539,8 @@ public static class SiApiList_2D740645
 
 	/// <summary>
 	/// Finds the first match in the window [start, end) and returns -1 when it is absent or the
-	/// window is empty. A negative start counts from the end and is clamped at 0. A negative end is
-	/// shifted by Count + 1, and end is capped at Count.
+	/// window is empty. A negative start counts from the end and is clamped at 0, and end is
+	/// capped at Count.
 	/// </summary>
 	public static int IndexBy(nint listPtr
 		, int hasStart
@@ -564,7 +564,7 @@ public static class SiApiList_2D740645
 				end = li_temp.Count;
 			}
 			if (end < 0) {
-				end += li_temp.Count + 1;
+				end += li_temp.Count;
 			}
 			if (end > li_temp.Count) {
 				end = li_temp.Count;

@@ -329,10 +329,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 else if (end < 0)
                 {
-                    // A negative end is shifted by Length + 1, not Length, so for a 5-element
-                    // array end -1 becomes 5 and end -2 becomes 4. A negative result is not
-                    // clamped and falls through to the start < end test.
-                    end += list.Length + 1;
+                    // A negative result is not clamped and falls through to the start < end test.
+                    end += list.Length;
                 }
 
                 if (end > list.Length)

@@ -356,13 +356,11 @@ namespace Aspose.WrpGen.Generic
                     final_start = start;
                 }
 
-                // Without an end the search runs to the array length. A negative end is shifted by
-                // length + 1, so for a length of 5 an end of -1 becomes 5, and an end past the
-                // length is cut back to it.
+                // Without an end the search runs to the array length.
                 int final_end = hasEnd == 0 ? typed_self.Length : end;
                 if (final_end < 0)
                 {
-                    final_end += typed_self.Length + 1;
+                    final_end += typed_self.Length;
                 }
 
                 if (final_end > typed_self.Length)

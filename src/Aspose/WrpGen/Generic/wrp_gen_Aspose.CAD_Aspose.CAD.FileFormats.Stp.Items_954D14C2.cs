@@ -489,10 +489,9 @@ namespace Aspose.WrpGen.Generic
                 if (hasEnd == 0) {
                     end = @this.Count;
                 }
-                // A negative end has Count + 1 added, so with Count 5 an end of -1 becomes 5. An
-                // end past Count is cut to Count.
+                // An end past Count is cut to Count.
                 if (end < 0) {
-                    end += @this.Count + 1;
+                    end += @this.Count;
                 }
                 if (end > @this.Count) {
                     end = @this.Count;

@@ -1,4 +1,3 @@
-using WrpCs_Fields = Aspose.WrpGen.Interop.Exports.CsBase.WrpCs_Fields;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif

@@ -1,4 +1,3 @@
-using WrpCs_Props = Aspose.WrpGen.Interop.Exports.CsBase.WrpCs_Props;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif.WrpNs_Enums

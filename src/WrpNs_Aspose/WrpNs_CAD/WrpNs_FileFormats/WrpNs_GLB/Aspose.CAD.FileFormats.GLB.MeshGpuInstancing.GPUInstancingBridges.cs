@@ -1,13 +1,11 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB;
 
 using WrpGen = global::Aspose.WrpGen.Interop;
-using WrpCpo = global::Aspose.PyGC.WrpCpo;
 using WrpCs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB;
 using WrpPyCs = global::Aspose.CAD.FileFormats.GLB.MeshGpuInstancing;
 
 using WrpRef.Interop;
 using WrpRef.Interop.attributes;
-using WrpRef.Interop.core;
 
 using WrpValueTypes = global::Aspose.PyGC.WrpValueTypes;
 

@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
           // handle target of some other type throws, and the exception is reported.
           try
           {
-              ((global::Aspose.CAD.FileFormats.GLB.ExtraProperties)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Extras = arg_0->Kind == global::Aspose.WrpGen.Interop.VariantKind.OBJECT_REF ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<WrpLib_FileFormats_GLB_IO_JsonContent_O>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (WrpLib_FileFormats_GLB_IO_JsonContent_O)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+              ((global::Aspose.CAD.FileFormats.GLB.ExtraProperties)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Extras = arg_0->Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<WrpLib_FileFormats_GLB_IO_JsonContent_O>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (WrpLib_FileFormats_GLB_IO_JsonContent_O)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
           }
           catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
           {

@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
 {
     using Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Interop.Attributes;
-    using Aspose.WrpGen.Utils;
     using Aspose.CAD.FileFormats.GLB.Memory;
     using Aspose.CAD.FileFormats.GLB;
 

@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB{
 		/// Otherwise the handle target is the boxed struct itself.
 		/// </summary>
 		public static unsafe void call_001_SetMorphWeights(nint arg_self ,Aspose.WrpGen.Interop.VariantArg* arg_0){
-			{try { ((Aspose.CAD.FileFormats.GLB.Mesh)GenericMarshaler.ToObjInstance(arg_self)!).SetMorphWeights((arg_0->Kind == VariantKind.RawClrPtr) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target!).Value : ((Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target!)); }
+			{try { ((Aspose.CAD.FileFormats.GLB.Mesh)GenericMarshaler.ToObjInstance(arg_self)!).SetMorphWeights((arg_0->Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target!).Value : ((Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target!)); }
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException) { }
 			catch(System.Exception x) { ExchangeHost.ReportException(x); }
 			}

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
             {
                 // The self handle is cast straight to Scene, so a handle to another type raises
                 // InvalidCastException, which is reported and turns into 0.
-                return ReferenceMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Scene)ReferenceMarshaler.ToObjInstance(arg_self)).CreateNode(StringMarshaler.ToString(arg_0)));
+                return ReferenceMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Scene)ReferenceMarshaler.ToObjInstance(arg_self)).CreateNode(GenericMarshaler.ToString(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
             {
                 // CastTo returns 1 on success, 0 when the value is not a Scene, and -1 when an
                 // exception was caught; the host must check for -1 before it reads argOut_1.
-                object objVar = VariantMarshaler.ToVarInstance(arg_0);
+                object objVar = GenericMarshaler.ToVarInstance(arg_0);
                 if (objVar == null)
                 {
                     // Preserve null as null.

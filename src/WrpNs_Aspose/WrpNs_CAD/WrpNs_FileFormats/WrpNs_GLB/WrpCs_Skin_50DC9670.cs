@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
             {
                 // The result codes are the same as for Scene: 1 for a cast or null, 0 for another
                 // type, -1 on error.
-                object objVar = VariantMarshaler.ToVarInstance(arg_0);
+                object objVar = GenericMarshaler.ToVarInstance(arg_0);
                 if (objVar == null)
                 {
                     // Preserve null as null.

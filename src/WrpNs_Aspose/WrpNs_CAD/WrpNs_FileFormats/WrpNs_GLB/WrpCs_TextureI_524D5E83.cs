@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
         {
             try
             {
-                object objVar = VariantMarshaler.ToVarInstance(arg_0);
+                object objVar = GenericMarshaler.ToVarInstance(arg_0);
                 // Only a boxed TextureInterpolationFilter matches; a boxed plain int, or another
                 // enum with the same value, gives 0.
                 if (objVar is global::Aspose.CAD.FileFormats.GLB.TextureInterpolationFilter objSelf)

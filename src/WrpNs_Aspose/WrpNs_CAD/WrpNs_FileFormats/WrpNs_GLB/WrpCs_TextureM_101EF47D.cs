@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
         {
             try
             {
-                object objVar = VariantMarshaler.ToVarInstance(arg_0);
+                object objVar = GenericMarshaler.ToVarInstance(arg_0);
                 // The type pattern matches only a boxed TextureMipMapFilter; boxed ints give 0.
                 if (objVar is global::Aspose.CAD.FileFormats.GLB.TextureMipMapFilter objSelf)
                 {

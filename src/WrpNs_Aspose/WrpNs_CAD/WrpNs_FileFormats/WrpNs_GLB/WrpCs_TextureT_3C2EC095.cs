@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
             try
             {
                 // The result codes are 1 for a cast or null, 0 for another type, and -1 on error.
-                object objVar = VariantMarshaler.ToVarInstance(arg_0);
+                object objVar = GenericMarshaler.ToVarInstance(arg_0);
                 if (objVar == null)
                 {
                     // Preserve null as null.

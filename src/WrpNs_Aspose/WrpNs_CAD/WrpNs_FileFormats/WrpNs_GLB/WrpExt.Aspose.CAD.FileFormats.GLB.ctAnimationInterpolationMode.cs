@@ -2,6 +2,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
 {
     using Aspose.CAD.FileFormats.GLB;
     using Aspose.WrpGen.Interop;
+    using Aspose.PyGC.WrpValueTypes;
     using System;
     //##################################
     //137927 WrpCs_UniEnum Aspose.CAD.FileFormats.GLB.AnimationInterpolationMode
@@ -557,6 +558,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
 {
     using Aspose.CAD.FileFormats.GLB;
     using Aspose.WrpGen.Interop;
+    using Aspose.PyGC.WrpValueTypes;
     using System;
 
     //137894 WrpCs_UniEnum Aspose.CAD.FileFormats.GLB.BufferMode

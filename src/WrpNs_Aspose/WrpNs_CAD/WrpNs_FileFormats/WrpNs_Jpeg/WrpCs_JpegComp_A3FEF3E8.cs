@@ -1,5 +1,4 @@
 using System;
-using Aspose.PyGC.BridLib;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

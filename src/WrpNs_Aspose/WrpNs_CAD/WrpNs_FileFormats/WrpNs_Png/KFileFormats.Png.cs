@@ -10,7 +10,6 @@ using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using static Aspose.WrpGen.Interop.ExchangeHost;
 using Aspose.WrpGen;
-using Aspose.WrpGen.Reflection;
 
 
 /// <summary>

@@ -3,7 +3,6 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Runtime;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 using System.Numerics;
 
 using Aspose.WrpGen.Interop;

@@ -54,7 +54,7 @@ public static class WrpCs_Inherita_D94C6FD4
       Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)SiInterop.GenericMarshaler.ToObjInstance(arg_0);
       // The host array is turned into an Int32 array first; a failure while converting surfaces as
       // an interrupt and lands in the first catch.
-      System.Int32[] le_1 = SiGeneric.SiApiArray_17754122.ToProtoArray(arg_1, SiInterop.PyExceptionOrigin.PyInterrupt);
+      Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] le_1 = SiGeneric.SiApiArray_17754122.ToProtoArray(arg_1, SiInterop.PyExceptionOrigin.PyInterrupt);
       // The count is passed on unchanged beside the array, so the host is expected to keep it
       // matched to the number of values it sent.
       Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter(le_0, le_1, arg_2);
@@ -140,7 +140,7 @@ public static class WrpCs_Inherita_D94C6FD4
       Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
       // The array reference is marshalled as it is, and a null array goes through FromObjInstance
       // rather than the non-null variant.
-      System.Int32[] ret_alloc = ctx_self.Values;
+      Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] ret_alloc = ctx_self.Values;
       return SiInterop.GenericMarshaler.FromObjInstance(ret_alloc);
     } // try.
     catch (SiInterop.PyInterruptContextException)
@@ -162,7 +162,7 @@ public static class WrpCs_Inherita_D94C6FD4
       Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
       // The same array conversion as the two-array constructor; the converted array replaces
       // Values as a whole.
-      System.Int32[] le_0 = SiGeneric.SiApiArray_17754122.ToProtoArray(arg_0, SiInterop.PyExceptionOrigin.PyInterrupt);
+      Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] le_0 = SiGeneric.SiApiArray_17754122.ToProtoArray(arg_0, SiInterop.PyExceptionOrigin.PyInterrupt);
       ctx_self.Values = le_0;
     } // try.
     catch (SiInterop.PyInterruptContextException)

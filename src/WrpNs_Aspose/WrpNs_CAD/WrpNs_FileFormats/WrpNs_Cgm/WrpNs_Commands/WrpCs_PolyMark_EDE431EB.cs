@@ -226,7 +226,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             {
                 // The host array is copied into a new list first, so a bad element leaves the
                 // existing points unchanged.
-                point = Aspose.WrpGen.Generic.SiApiArray_EC47961A.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
+                point = Aspose.WrpGen.Generic.SiApiList_EC47961A.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
 
                 ((Aspose.CAD.FileFormats.Cgm.Commands.PolyMarker)GenericMarshaler.ToObjInstance(arg_self)).Points = point;
                 

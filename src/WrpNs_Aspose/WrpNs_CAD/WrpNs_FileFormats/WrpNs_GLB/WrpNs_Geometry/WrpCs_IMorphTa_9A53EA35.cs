@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                VertexGeometryDelta v_1 = (*arg_1).Kind == VariantKind.IntPtr ? ((SiApiStruct<VertexGeometryDelta>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexGeometryDelta)GCHandle.FromIntPtr((*arg_1).Value).Target;
+                VertexGeometryDelta v_1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexGeometryDelta>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexGeometryDelta)GCHandle.FromIntPtr((*arg_1).Value).Target;
                 ((IMorphTargetBuilder)GenericMarshaler.ToObjInstance(arg_self)).SetVertexDelta((IVertexGeometry)GenericMarshaler.ToVarInstance(arg_0), (VertexGeometryDelta)v_1);
             }
             catch (PyInterruptContextException pyEx)
@@ -83,8 +83,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                VertexGeometryDelta v_1 = (*arg_1).Kind == VariantKind.IntPtr ? ((SiApiStruct<VertexGeometryDelta>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexGeometryDelta)GCHandle.FromIntPtr((*arg_1).Value).Target;
-                VertexMaterialDelta v_2 = (*arg_2).Kind == VariantKind.IntPtr ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_2).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_2).Value).Target;
+                VertexGeometryDelta v_1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexGeometryDelta>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexGeometryDelta)GCHandle.FromIntPtr((*arg_1).Value).Target;
+                VertexMaterialDelta v_2 = (*arg_2).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_2).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_2).Value).Target;
                 ((IMorphTargetBuilder)GenericMarshaler.ToObjInstance(arg_self)).SetVertexDelta((IVertexGeometry)GenericMarshaler.ToVarInstance(arg_0), (VertexGeometryDelta)v_1, (VertexMaterialDelta)v_2);
             }
             catch (PyInterruptContextException pyEx)

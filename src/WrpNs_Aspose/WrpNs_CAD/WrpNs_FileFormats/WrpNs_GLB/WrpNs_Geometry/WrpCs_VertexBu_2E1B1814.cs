@@ -11,8 +11,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
     using _AsGe_ = global::Aspose.WrpGen.Interop;
     using _PgCo_ = global::Aspose.PyGC;
     using _PgWr_ = global::Aspose.PyGC.WrpValueTypes;
-    using _PgWrStVa_ = global::Aspose.PyGC.WrpValueTypes.StVa_;
-    using _PgWrTp_ = global::Aspose.PyGC.WrpValueTypes.Tp_;
 
     /// <summary>
     /// Static entry points the host calls for VertexBufferColumns. Every method catches all

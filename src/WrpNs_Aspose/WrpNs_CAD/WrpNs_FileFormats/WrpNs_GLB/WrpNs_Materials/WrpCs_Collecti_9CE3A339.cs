@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Materials
 {
     using Aspose.PyGC.WrpValueTypes;
-    using Aspose.WrpGen.Common;
     using Aspose.WrpGen.Interop;
     using System;
     using System.Runtime.CompilerServices;

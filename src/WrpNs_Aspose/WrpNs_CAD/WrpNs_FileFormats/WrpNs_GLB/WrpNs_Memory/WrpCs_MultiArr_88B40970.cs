@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Dynamic;
 using Aspose.PyGC;
-using Aspose.PyGC.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory

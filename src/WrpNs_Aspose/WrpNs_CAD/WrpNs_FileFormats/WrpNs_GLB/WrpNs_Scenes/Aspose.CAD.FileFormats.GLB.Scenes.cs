@@ -8,7 +8,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
 	using Aspose.WrpGen;
 	using Aspose.WrpGen.Generic;
 	using Aspose.WrpGen.Interop;
-	using Aspose.WrpGen.Internal;
 	using Aspose.CAD;
 	using Aspose.CAD.FileFormats;
 	using Aspose.CAD.FileFormats.GLB;

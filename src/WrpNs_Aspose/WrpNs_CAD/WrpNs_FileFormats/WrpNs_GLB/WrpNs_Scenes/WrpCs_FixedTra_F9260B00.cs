@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 // The upcast to ContentTransformer is needed because DeepClone is reached through
                 // the base type. The outer cast throws InvalidCastException if the handle holds
                 // some other type, and that exception goes to the general catch.
-                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)((global::Aspose.CAD.FileFormats.GLB.Scenes.FixedTransformer)GenericMarshaler.ToObjInstance(arg_self)!)).DeepClone((((VariantShape)arg_0->Kind) == VariantShape.ValueType) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : (((global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext)GCHandle.FromIntPtr(arg_0->Value).Target!))));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)((global::Aspose.CAD.FileFormats.GLB.Scenes.FixedTransformer)GenericMarshaler.ToObjInstance(arg_self)!)).DeepClone(((arg_0->Kind) == VariantKind.SiApiStruct) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : (((global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext)GCHandle.FromIntPtr(arg_0->Value).Target!))));
             }
             catch (PyInterruptContextException)
             {
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)((global::Aspose.CAD.FileFormats.GLB.Scenes.FixedTransformer)GenericMarshaler.ToObjInstance(arg_self)!)).Extras = (((VariantShape)arg_0->Kind) == VariantShape.ValueType) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.IO.JsonContent>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : ((global::Aspose.CAD.FileFormats.GLB.IO.JsonContent)GCHandle.FromIntPtr(arg_0->Value).Target!);
+                ((global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)((global::Aspose.CAD.FileFormats.GLB.Scenes.FixedTransformer)GenericMarshaler.ToObjInstance(arg_self)!)).Extras = ((arg_0->Kind) == VariantKind.SiApiStruct) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.IO.JsonContent>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : ((global::Aspose.CAD.FileFormats.GLB.IO.JsonContent)GCHandle.FromIntPtr(arg_0->Value).Target!);
             }
             catch (PyInterruptContextException)
             {
@@ -200,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.GLB.Scenes.FixedTransformer)GenericMarshaler.ToObjInstance(arg_self)!).ChildTransform = (((VariantShape)arg_0->Kind) == VariantShape.ValueType) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : ((global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)GCHandle.FromIntPtr(arg_0->Value).Target!);
+                ((global::Aspose.CAD.FileFormats.GLB.Scenes.FixedTransformer)GenericMarshaler.ToObjInstance(arg_self)!).ChildTransform = ((arg_0->Kind) == VariantKind.SiApiStruct) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : ((global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)GCHandle.FromIntPtr(arg_0->Value).Target!);
             }
             catch (PyInterruptContextException)
             {

@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Scenes.InstanceBuilder)GenericMarshaler.ToObjInstance(arg_self)!).WithExtras((((VariantShape)arg_0->Kind) == VariantShape.ValueType) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.IO.JsonContent>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : ((global::Aspose.CAD.FileFormats.GLB.IO.JsonContent)GCHandle.FromIntPtr(arg_0->Value).Target!)));
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Scenes.InstanceBuilder)GenericMarshaler.ToObjInstance(arg_self)!).WithExtras(((arg_0->Kind) == VariantKind.SiApiStruct) ? (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.IO.JsonContent>)GCHandle.FromIntPtr(arg_0->Value).Target!)).Value : ((global::Aspose.CAD.FileFormats.GLB.IO.JsonContent)GCHandle.FromIntPtr(arg_0->Value).Target!)));
             }
             catch (PyInterruptContextException)
             {

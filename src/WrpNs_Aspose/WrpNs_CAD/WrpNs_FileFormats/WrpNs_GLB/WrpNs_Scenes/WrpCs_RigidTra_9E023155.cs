@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 
-using ExchInterop = Aspose.WrpGen.Interop.ExchangeIface;
 using ExchHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes

@@ -9,7 +9,6 @@ using Aspose.CAD.FileFormats.GLB.Scenes;
 using Aspose.CAD.FileFormats.GLB.Transforms;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Common;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 

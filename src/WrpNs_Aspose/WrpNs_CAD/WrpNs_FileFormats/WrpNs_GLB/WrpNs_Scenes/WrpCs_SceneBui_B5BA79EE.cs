@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.GLB.Scenes;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.WrpGen.Common;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes

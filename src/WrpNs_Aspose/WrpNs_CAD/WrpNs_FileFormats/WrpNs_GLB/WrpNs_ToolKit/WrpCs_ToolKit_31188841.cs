@@ -220,7 +220,7 @@ public static class WrpCs_Toolkit_31188841
             // its Value. Otherwise the target is the MaterialChannel itself and is unboxed
             // directly. Testing only ExtValue means any other kind is treated as a plain boxed
             // value, so a mismatched kind fails the cast and goes to ReportException.
-            Toolkit.CopyTo(arg_0->Kind == VariantArgKind.ExtValue ? ((SiApiStruct<MaterialChannel>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (MaterialChannel)(GCHandle.FromIntPtr(arg_0->Value).Target)
+            Toolkit.CopyTo(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<MaterialChannel>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (MaterialChannel)(GCHandle.FromIntPtr(arg_0->Value).Target)
                         , (Materials.ChannelBuilder)GenericMarshaler.ToObjInstance(arg_1)
                     );
             }
@@ -258,7 +258,7 @@ public static class WrpCs_Toolkit_31188841
             // second argument. The source and destination order is the reverse of that overload:
             // the builder comes first, then the channel.
             Toolkit.CopyTo((Materials.ChannelBuilder)GenericMarshaler.ToObjInstance(arg_0)
-                        , arg_1->Kind == VariantArgKind.ExtValue ? ((SiApiStruct<MaterialChannel>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (MaterialChannel)(GCHandle.FromIntPtr(arg_1->Value).Target)
+                        , arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<MaterialChannel>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (MaterialChannel)(GCHandle.FromIntPtr(arg_1->Value).Target)
                     );
             }
             catch (PyInterruptContextException)
@@ -309,7 +309,7 @@ public static class WrpCs_Toolkit_31188841
             {
                 return GenericMarshaler.FromObjInstance(
                     Toolkit.WithLocalTransform((Node)GenericMarshaler.ToObjInstance(arg_0)
-, arg_1->Kind == VariantArgKind.ExtValue ? ((SiApiStruct<AffineTransform>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (AffineTransform)(GCHandle.FromIntPtr(arg_1->Value).Target)
+, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<AffineTransform>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (AffineTransform)(GCHandle.FromIntPtr(arg_1->Value).Target)
                         ));
             }
             catch (PyInterruptContextException)
@@ -710,7 +710,7 @@ public static class WrpCs_Toolkit_31188841
             {
                 return GenericMarshaler.FromObjInstance(
                     Toolkit.UseImageWithContent((GlbData)GenericMarshaler.ToObjInstance(arg_0)
-, arg_1->Kind == VariantArgKind.ExtValue ? ((SiApiStruct<MemoryImage>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (MemoryImage)(GCHandle.FromIntPtr(arg_1->Value).Target)
+, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<MemoryImage>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (MemoryImage)(GCHandle.FromIntPtr(arg_1->Value).Target)
                         ));
             }
             catch (PyInterruptContextException)

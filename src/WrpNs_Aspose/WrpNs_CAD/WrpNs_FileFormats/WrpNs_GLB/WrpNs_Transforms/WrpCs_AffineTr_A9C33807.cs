@@ -1,4 +1,3 @@
-using System;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 

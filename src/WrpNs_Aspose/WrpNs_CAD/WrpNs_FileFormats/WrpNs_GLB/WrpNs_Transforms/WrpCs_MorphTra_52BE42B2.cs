@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
             {
                 // A struct argument arrives either boxed inside SiApiStruct (Kind is IntPtr) or as
                 // the boxed struct itself; both paths unwrap to a SparseWeight8 value.
-                SparseWeight8 a0 = (*arg_0).Kind == VariantKind.IntPtr ? ((SiApiStruct<SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                SparseWeight8 a0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target;
                 ((MorphTransform)GenericMarshaler.ToObjInstance(arg_self)).Update((SparseWeight8)a0, arg_1);
             }
             catch (PyInterruptContextException pyEx)

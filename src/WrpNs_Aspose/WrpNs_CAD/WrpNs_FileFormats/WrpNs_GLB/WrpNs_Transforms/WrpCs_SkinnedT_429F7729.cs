@@ -41,8 +41,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
             {
                 // Argument order is kept: v_0 is passed first and v_1 second to
                 // CalculateInverseBinding, so swapping them changes the result.
-                Matrix4x4Double v_0 = (*arg_0).Kind == VariantKind.IntPtr ? ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target;
-                Matrix4x4Double v_1 = (*arg_1).Kind == VariantKind.IntPtr ? ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Matrix4x4Double)GCHandle.FromIntPtr((*arg_1).Value).Target;
+                Matrix4x4Double v_0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                Matrix4x4Double v_1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Matrix4x4Double)GCHandle.FromIntPtr((*arg_1).Value).Target;
                 return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Matrix4x4Double>(SkinnedTransform.CalculateInverseBinding((Matrix4x4Double)v_0, (Matrix4x4Double)v_1)));
             }
             catch (PyInterruptContextException pyEx)

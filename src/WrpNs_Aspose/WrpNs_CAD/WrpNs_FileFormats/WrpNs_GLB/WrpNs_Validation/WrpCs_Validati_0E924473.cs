@@ -5,7 +5,6 @@ using Aspose.WrpGen;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.WrpValueTypes.Helpers;
 
 
 

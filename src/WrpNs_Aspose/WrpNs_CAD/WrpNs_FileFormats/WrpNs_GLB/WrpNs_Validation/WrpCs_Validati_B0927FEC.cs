@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Aspose.PyGC.WrpValueTypes.Helpers;
 
 
 

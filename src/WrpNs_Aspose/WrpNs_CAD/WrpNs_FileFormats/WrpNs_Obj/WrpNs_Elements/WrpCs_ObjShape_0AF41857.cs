@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Aspose.PyGC.BridLib;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 

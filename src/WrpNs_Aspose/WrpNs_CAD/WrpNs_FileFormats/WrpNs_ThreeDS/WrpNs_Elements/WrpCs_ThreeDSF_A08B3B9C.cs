@@ -1,15 +1,10 @@
 using System;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
-using i18n = Aspose.WrpGen.Interop.Resources.Res;
-using WrpAtr_Aspose_WrpGen_DefArgsCtorTag_Attribute = global::Aspose.WrpGen.DefArgsCtorTag;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using Aspose.PyGC.Realization;
 using Aspose.WrpGen;
-using Aspose.WrpGen.DomainModels;
 using Aspose.CAD.FileFormats.ThreeDS.Elements;
-using Aspose.WrpGen.DomainModels.AssemblyTypeProps;
 
 using SCH_OBJ_LATE_T = nint;
 using SCH_OBJ_PRM_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup;

@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
         /// directly to a boxed Vector3F. A handle holding neither type throws an
         /// InvalidCastException, which is reported, and the colour is left unchanged.
         /// </summary>
-        public static unsafe void set_AmbientColor(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).AmbientColor = arg_0->Kind == VariantArgKind.StrongHandle ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
+        public static unsafe void set_AmbientColor(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).AmbientColor = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
         /// <summary>
         /// get_DiffuseColor
         /// </summary>
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
         /// This accepts the same two handle forms as set_AmbientColor: either the wrapper struct or
         /// a bare boxed Vector3F.
         /// </summary>
-        public static unsafe void set_DiffuseColor(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).DiffuseColor = arg_0->Kind == VariantArgKind.StrongHandle ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
+        public static unsafe void set_DiffuseColor(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).DiffuseColor = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
         /// <summary>
         /// get_SpecularColor
         /// </summary>
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
         /// This accepts the same two handle forms as set_AmbientColor: either the wrapper struct or
         /// a bare boxed Vector3F.
         /// </summary>
-        public static unsafe void set_SpecularColor(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).SpecularColor = arg_0->Kind == VariantArgKind.StrongHandle ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
+        public static unsafe void set_SpecularColor(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).SpecularColor = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Vector3F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((Vector3F)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
         /// <summary>
         /// get_ShininessPercent
         /// </summary>
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
         /// The texture is unwrapped the same way as the colours. A StrongHandle holds the
         /// SiApiStruct that get_Texture returns, and any other kind must be a boxed ThreeDSTexture.
         /// </summary>
-        public static unsafe void set_Texture(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).Texture = arg_0->Kind == VariantArgKind.StrongHandle ? ((SiApiStruct<ThreeDSTexture>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((ThreeDSTexture)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
+        public static unsafe void set_Texture(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0) {try { ((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_self)).Texture = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSTexture>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : ((ThreeDSTexture)GCHandle.FromIntPtr(arg_0->Value).Target); } catch (PyInterruptContextException) {} catch (Exception ex) { ExchangeHost.ReportException(ex); } }
         #region btp模塊導出
         /// <summary>
         /// This returns 1 on success, 0 when the value is not a ThreeDSMaterial, and -1 on an

@@ -3,7 +3,6 @@ using Aspose.CAD;
 using Aspose.CAD.FileFormats.Tiff.TiffTagTypes;
 using Aspose.CAD.FileFormats.Tiff.Enums;
 using Aspose.WrpGen.Interop;
-using Aspose.WrpGen.Interop.Inh;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManagement;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums;

@@ -4,8 +4,6 @@ using Aspose.PyGC.WrpValueTypes;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 {
 	using IntP = System.IntPtr;
-	using BForceCast_CsApi = Aspose.WrpGen.Interop.forceCast;
-	using CallStatus_CsApi = Aspose.WrpGen.Interop.CallStatus;
 
 	using GLib_WrpCs_TypeRef = System.Int32;
 	using GLib_WrpCs_ObjectRef = System.IntPtr;

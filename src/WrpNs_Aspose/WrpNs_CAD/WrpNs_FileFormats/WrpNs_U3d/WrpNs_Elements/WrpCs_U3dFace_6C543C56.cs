@@ -6,8 +6,6 @@ using Aspose.PyGC.WrpValueTypes;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 {
 	using IntP = System.IntPtr;
-	using BForceCast_CsApi = Aspose.WrpGen.Interop.forceCast;
-	using CallStatus_CsApi = Aspose.WrpGen.Interop.CallStatus;
 
 	using GLib_WrpCs_TypeRef = System.Int32;
 	using GLib_WrpCs_ObjectRef = System.IntPtr;
@@ -108,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Positions = (arg_0->Kind == (int)Aspose.WrpGen.Interop.ContentKind.ObjectHandle) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Positions = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -141,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Normals = (arg_0->Kind == (int)Aspose.WrpGen.Interop.ContentKind.ObjectHandle) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Normals = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -171,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.DiffuseColors = (arg_0->Kind == (int)Aspose.WrpGen.Interop.ContentKind.ObjectHandle) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.DiffuseColors = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -201,7 +199,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.SpecularColors = (arg_0->Kind == (int)Aspose.WrpGen.Interop.ContentKind.ObjectHandle) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.SpecularColors = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -231,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.TexCoords = (arg_0->Kind == (int)Aspose.WrpGen.Interop.ContentKind.ObjectHandle) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.TexCoords = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -2,9 +2,6 @@ using System;
 using System.Numerics;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using WrpFixedString = Aspose.WrpGen.Interop.FixedStringArg;
-using WrpWString = Aspose.WrpGen.Interop.WStringArg;
-using WrpAnsiString = Aspose.WrpGen.Interop.AnsiStringArg;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements
 {

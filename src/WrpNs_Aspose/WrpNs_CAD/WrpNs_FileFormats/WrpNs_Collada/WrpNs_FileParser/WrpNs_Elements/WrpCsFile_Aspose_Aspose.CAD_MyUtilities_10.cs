@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Aspose.WrpGen.Python;
-using Aspose.WrpGen.Python.Intrusion;
 using Aspose.PyGC;
 
 using WrpCsDt_string = System.String;

@@ -1,6 +1,4 @@
 using System;
-using SDIUF = Aspose.WrpGen.Interop.Api.Unsafe.ForwardDeclInteropApiBridge;
-using IEDIUF = Aspose.WrpGen.Interop.Api.Unsafe.ExtraFuncsDeclInteropApiBridge;
 using Aspose.WrpGen.Interop;
 using AW = Aspose.WrpGen;
 

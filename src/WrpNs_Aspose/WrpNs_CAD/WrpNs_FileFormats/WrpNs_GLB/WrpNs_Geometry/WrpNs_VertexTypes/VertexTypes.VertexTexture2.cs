@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using SC1 = Aspose.WrpGen.Interop.ShutdownContext;
 using Aspose.WrpGen.Generic;
 
 

@@ -11,8 +11,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
     using _AsGe_ = global::Aspose.WrpGen.Interop;
     using _PgCo_ = global::Aspose.PyGC;
     using _PgWr_ = global::Aspose.PyGC.WrpValueTypes;
-    using _PgWrStVa_ = global::Aspose.PyGC.WrpValueTypes.StVa_;
-    using _PgWrTp_ = global::Aspose.PyGC.WrpValueTypes.Tp_;
 
     /// <summary>
     /// Entry points for the IVertexMaterial interface; the delta handling matches IVertexGeometry.
@@ -48,11 +46,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta deltaValue;
 
-                switch ((_AsGe_::VariantTypes)arg_0->Kind)
+                switch (arg_0->Kind)
                 {
                     // This unwraps the SiApiStruct form produced by Subtract; the default branch
                     // expects a plain boxed VertexMaterialDelta.
-                    case _AsGe_::VariantTypes.PyPlainStruct:
+                    case _AsGe_::VariantKind.SiApiStruct:
                     {
                         deltaValue = ((_PgWr_::SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)_RuIn_::GCHandle.FromIntPtr(arg_0->Value).Target).Value;
                         break;

@@ -1,7 +1,6 @@
 //Description: Body of wrapper functions for "VertexColor2Texture2" class
 using System;
 using System.Runtime.InteropServices;
-using Aspose.WrpGen.Common;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 

@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // The argument arrives either boxed in the SiApiStruct wrapper or as the bare
                 // struct behind a GCHandle, and Kind selects which unwrap to use; a mismatched
                 // Kind makes the cast throw and the call report an error.
-                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.ArgKind.SiApiStructInst ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
                 return m_ret;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 ref var m_self = ref ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value;
                 // The weight argument is unwrapped the same way as in Equals, depending on whether
                 // it came boxed in a wrapper or bare.
-                var m_arg_0 =  (*arg_0).Kind == Aspose.WrpGen.Interop.ArgKind.SiApiStructInst ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var m_arg_0 =  (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 // The argument is passed by ref to match the CAD signature; m_arg_0 is a local
                 // copy, so the host's weight object is not changed by it.
                 m_self.SetBindings(ref m_arg_0);

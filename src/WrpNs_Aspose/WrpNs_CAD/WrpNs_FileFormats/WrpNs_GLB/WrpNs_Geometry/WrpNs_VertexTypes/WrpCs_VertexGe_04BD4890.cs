@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Equals compares against another delta only; the argument is unwrapped by Kind in
                 // the same way as the other struct arguments.
-                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.ArgKind.SiApiStructInst ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
                 return m_ret;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -102,8 +102,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Each operand is unwrapped on its own, so one may come boxed in a wrapper and the
                 // other bare.
-                var m_arg_0 =  (*arg_0).Kind == Aspose.WrpGen.Interop.ArgKind.SiApiStructInst ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
-                var m_arg_1 =  (*arg_1).Kind == Aspose.WrpGen.Interop.ArgKind.SiApiStructInst ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
+                var m_arg_0 =  (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var m_arg_1 =  (*arg_1).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
                 // AreEqual takes its operands by ref, but these are local copies, so nothing it
                 // might change reaches the host's values.
                 var m_ret = Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta.AreEqual(ref m_arg_0, ref m_arg_1);
@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // The ref local lets Add accumulate into the wrapper's stored value, so the host's
                 // instance holds the sum afterward.
                 ref var m_self = ref ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value;
-                var m_arg_0 =  (*arg_0).Kind == Aspose.WrpGen.Interop.ArgKind.SiApiStructInst ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var m_arg_0 =  (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 // Add changes only m_self; m_arg_0 is a copy of the argument, so the host's
                 // argument stays the same.
                 m_self.Add(ref m_arg_0);

@@ -18,9 +18,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 object __target = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // There is no null branch as in the class casts. A null input simply fails the
                 // type test and returns 0.
-                if (__target is @global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)
+                if (__target is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)
                 {
-                    global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3 __enum = (@global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)__target;
+                    global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3 __enum = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)__target;
                     *argOut_1 = (int)__enum;
                     return 1;
                 }
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 object __target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__target is @global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)
+                if (__target is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)
                 {
                     global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3 __enum = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)__target;
                     *argOut_1 = (int)__enum;
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(@global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)).ToPointer();
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -17,9 +17,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 object __target = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // Null fails this type test, so a null input gives 0 and is not passed through.
-                if (__target is @global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)
+                if (__target is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)
                 {
-                    global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3 __enum = (@global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)__target;
+                    global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3 __enum = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)__target;
                     *argOut_1 = (int)__enum;
                     return 1;
                 }
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 object __target = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__target is @global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)
+                if (__target is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)
                 {
                     global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3 __enum = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)__target;
                     *argOut_1 = (int)__enum;
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(@global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)).ToPointer();
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcColumnTypeEnum2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -25,13 +25,13 @@ var __1_0 = (GenericMarshaler.ToVarInstance(arg_0));
 // Null gets past the type test on purpose, so the host can hand a null through a parameter of this
 // type.
 if((__1_0 == (default(object)))) {
-((*argOut_1) = GenericMarshaler.FromObjInstance(__1_0).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(__1_0).ToPointer();
 return 1;
 }
 else {
 var __1_1 = (__1_0 as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3);
 if((__1_1 != (default(object)))) {
-((*argOut_1) = GenericMarshaler.FromObjInstance(__1_1).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(__1_1).ToPointer();
 return 1;
 }
 }
@@ -52,7 +52,7 @@ public unsafe static int btp_CastAs(nint arg_0, void * * argOut_1) {
 try {
 var __1 = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3);
 if((__1 != (default(object)))) {
-((*argOut_1) = GenericMarshaler.FromObjInstance(__1).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(__1).ToPointer();
 return 1;
 }
 return 0;
@@ -78,7 +78,7 @@ return 1;
 /// </summary>
 public unsafe static int btp_ReInterpretObj(nint arg_0, void * * argOut_1) {
 try {
-((*argOut_1) = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException ex) {
@@ -91,7 +91,7 @@ return 0;
 }
 public unsafe static int btp_TypeOf(void * * argOut_0) {
 try {
-((*argOut_0) = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3)).ToPointer());
+(*argOut_0) = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException ex) {

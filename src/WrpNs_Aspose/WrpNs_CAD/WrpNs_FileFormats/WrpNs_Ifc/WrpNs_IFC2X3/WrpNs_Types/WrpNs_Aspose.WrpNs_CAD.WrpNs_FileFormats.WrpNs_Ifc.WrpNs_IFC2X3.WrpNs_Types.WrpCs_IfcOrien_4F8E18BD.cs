@@ -22,13 +22,13 @@ public unsafe static int btp_CastTo(VariantArg * arg_0, void * * argOut_1) {
 try {
 var __1_0 = (GenericMarshaler.ToVarInstance(arg_0));
 if((__1_0 == (default(object)))) {
-((*argOut_1) = GenericMarshaler.FromObjInstance(__1_0).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(__1_0).ToPointer();
 return 1;
 }
 else {
 var __1_1 = (__1_0 as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcOrientationSelect2X3);
 if((__1_1 != (default(object)))) {
-((*argOut_1) = GenericMarshaler.FromObjInstance(__1_1).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(__1_1).ToPointer();
 return 1;
 }
 }
@@ -49,7 +49,7 @@ public unsafe static int btp_CastAs(nint arg_0, void * * argOut_1) {
 try {
 var __1 = (GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcOrientationSelect2X3);
 if((__1 != (default(object)))) {
-((*argOut_1) = GenericMarshaler.FromObjInstance(__1).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(__1).ToPointer();
 return 1;
 }
 return 0;
@@ -74,7 +74,7 @@ return 1;
 /// </summary>
 public unsafe static int btp_ReInterpretObj(nint arg_0, void * * argOut_1) {
 try {
-((*argOut_1) = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcOrientationSelect2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
+(*argOut_1) = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcOrientationSelect2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException ex) {
@@ -87,7 +87,7 @@ return 0;
 }
 public unsafe static int btp_TypeOf(void * * argOut_0) {
 try {
-((*argOut_0) = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcOrientationSelect2X3)).ToPointer());
+(*argOut_0) = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcOrientationSelect2X3)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException ex) {

@@ -8,7 +8,7 @@ var __1_0 = (GenericMarshaler.ToVarInstance(arg_0));
 // Matches only a boxed value of this enum. An int of the same number returns 0.
 if((__1_0 is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)) {
 var __1_1 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)__1_0));
-((*argOut_1) = ((int)__1_1));
+(*argOut_1) = ((int)__1_1);
 return 1;
 }
 return 0;
@@ -29,7 +29,7 @@ try {
 var __1_1 = (GenericMarshaler.ToNotNullInstance(arg_0));
 if((__1_1 is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)) {
 var __1_2 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)__1_1));
-((*argOut_1) = ((int)__1_2));
+(*argOut_1) = ((int)__1_2);
 return 1;
 }
 return 0;
@@ -54,7 +54,7 @@ return 1;
 /// </summary>
 public unsafe static int btp_ReInterpretObj(nint arg_0, int * argOut_1) {
 try {
-((*argOut_1) = ((int)((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)GenericMarshaler.ToObjInstance(arg_0))));
+(*argOut_1) = ((int)((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)GenericMarshaler.ToObjInstance(arg_0)));
 return 1;
 }
 catch (PyInterruptContextException ex) {
@@ -70,7 +70,7 @@ return 0;
 /// </summary>
 public unsafe static int btp_AsUniEnum(int arg_self, void * * argOut_0) {
 try {
-((*argOut_0) = GenericMarshaler.FromObjInstance(((object)((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)arg_self))).ToPointer());
+(*argOut_0) = GenericMarshaler.FromObjInstance(((object)((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)arg_self))).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException ex) {
@@ -83,7 +83,7 @@ return 0;
 }
 public unsafe static int btp_TypeOf(void * * argOut_0) {
 try {
-((*argOut_0) = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)).ToPointer());
+(*argOut_0) = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException ex) {
@@ -99,7 +99,7 @@ return 0;
 /// </summary>
 public unsafe static int btp_GetType(int arg_self, void * * argOut_0) {
 try {
-((*argOut_0) = GenericMarshaler.FromObjInstance(((object)((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)arg_self)).GetType()).ToPointer());
+(*argOut_0) = GenericMarshaler.FromObjInstance(((object)((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)arg_self)).GetType()).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException ex) {

@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }

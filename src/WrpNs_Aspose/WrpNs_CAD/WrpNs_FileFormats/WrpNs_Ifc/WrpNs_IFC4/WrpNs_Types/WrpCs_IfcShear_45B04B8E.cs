@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return IntPtr.Zero;
             }
         }
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0d;
             }
         }
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
             }
         }
 
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -174,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -192,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }

@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return IntPtr.Zero;
             }
         }
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }

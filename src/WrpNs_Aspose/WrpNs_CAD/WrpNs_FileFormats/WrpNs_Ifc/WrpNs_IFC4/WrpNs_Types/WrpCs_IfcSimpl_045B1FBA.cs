@@ -28,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return IntPtr.Zero;
             }
         }
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -98,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }

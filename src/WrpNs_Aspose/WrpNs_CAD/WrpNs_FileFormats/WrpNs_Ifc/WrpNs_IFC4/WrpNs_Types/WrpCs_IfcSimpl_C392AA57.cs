@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -75,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return -1;
             }
         }
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (Exception x)
             {
-                _ = ExchangeHost.ReportException(x);
+                ExchangeHost.ReportException(x);
                 return 0;
             }
         }

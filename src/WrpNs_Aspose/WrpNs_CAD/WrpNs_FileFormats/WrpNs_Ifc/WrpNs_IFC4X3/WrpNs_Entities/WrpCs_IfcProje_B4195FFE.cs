@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 }
 
 
-                (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectionElement4X3)(GenericMarshaler.ToObjInstance(arg_self))).PredefinedType = a0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectionElement4X3)(GenericMarshaler.ToObjInstance(arg_self))).PredefinedType = a0;
             }
             catch(PyInterruptContextException)
             {

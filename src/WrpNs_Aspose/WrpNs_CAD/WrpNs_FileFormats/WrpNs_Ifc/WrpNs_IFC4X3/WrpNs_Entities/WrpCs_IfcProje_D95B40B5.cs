@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).VerticalDatum = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0))));
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).VerticalDatum = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch(PyInterruptContextException)
             {
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).MapProjection = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0))));
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).MapProjection = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch(PyInterruptContextException)
             {
@@ -146,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).MapZone = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0))));
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).MapZone = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch(PyInterruptContextException)
             {
@@ -188,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).MapUnit = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcNamedUnit4X3)(GenericMarshaler.ToObjInstance(arg_0))));
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProjectedCRS4X3)(GenericMarshaler.ToObjInstance(arg_self))).MapUnit = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcNamedUnit4X3)(GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch(PyInterruptContextException)
             {

@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 }
 
 
-                (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPropertySetTemplate4X3)(GenericMarshaler.ToObjInstance(arg_self))).TemplateType = a0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPropertySetTemplate4X3)(GenericMarshaler.ToObjInstance(arg_self))).TemplateType = a0;
             }
             catch(PyInterruptContextException)
             {
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPropertySetTemplate4X3)(GenericMarshaler.ToObjInstance(arg_self))).ApplicableEntity = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0))));
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPropertySetTemplate4X3)(GenericMarshaler.ToObjInstance(arg_self))).ApplicableEntity = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)(GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch(PyInterruptContextException)
             {

@@ -87,13 +87,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // host receives a null handle and not a failure.
                 if (var_0 == null)
                 {
-                    ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_0)).ToPointer();
+                    ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_0));
                     return 1;
                 }
 
                     if (var_0 is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRadioActivityMeasure4X3 var_1)
                     {
-                        ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_1)).ToPointer();
+                        ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_1));
                     return 1;
                 }
                 else
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRadioActivityMeasure4X3 var_1)
                 {
-                    ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_1)).ToPointer();
+                    ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(var_1));
                     return 1;
                 }
                 else
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRadioActivityMeasure4X3)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))))).ToPointer();
+                ((IntPtr*)argOut_1)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRadioActivityMeasure4X3)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)))));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRadioActivityMeasure4X3))).ToPointer();
+                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRadioActivityMeasure4X3)));
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRailwayTypeEnum4X3)(arg_self)))).ToPointer();
+                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRailwayTypeEnum4X3)(arg_self))));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRailwayTypeEnum4X3))).ToPointer();
+                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRailwayTypeEnum4X3)));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRailwayTypeEnum4X3)(arg_self)).GetType())).ToPointer();
+                ((IntPtr*)argOut_0)[0] = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcRailwayTypeEnum4X3)(arg_self)).GetType()));
                 return 1;
             }
             catch (PyInterruptContextException)

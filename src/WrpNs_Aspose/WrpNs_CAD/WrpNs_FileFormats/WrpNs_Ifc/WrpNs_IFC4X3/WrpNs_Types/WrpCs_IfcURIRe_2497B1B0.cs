@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        return new DotNetApi.IfcURIReference4X3().ToNotNullPyObjPointer();
+        return new DotNetApi.IfcURIReference4X3().FromNotNullInstance();
       }
       catch(PyInterruptContextException)
       {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       {
         // The cast throws when the handle wraps some other type, and that exception is reported by
         // the catch below.
-        return ((DotNetApi.IfcURIReference4X3)arg_self.ToObjInstance()).Value.ToPyString(PyExceptionOrigin.PyInterrupt);
+        return ((DotNetApi.IfcURIReference4X3)arg_self.ToObjInstance()).Value.FromString(PyExceptionOrigin.PyInterrupt);
       }
       catch(PyInterruptContextException)
       {
@@ -82,14 +82,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         // 1 does not mean the output is non-null.
         if (varobj == null)
         {
-          *argOut_1 = varobj.ToObjInstance().ToPointer();
+          *argOut_1 = varobj.FromObjInstance().ToPointer();
           return 1;
         }
         // Uses "as" so a value of another type gives 0 rather than throwing.
         DotNetApi.IfcURIReference4X3 casted_varobj = varobj as DotNetApi.IfcURIReference4X3;
         if (casted_varobj != null)
         {
-          *argOut_1 = casted_varobj.ToObjInstance().ToPointer();
+          *argOut_1 = casted_varobj.FromObjInstance().ToPointer();
           return 1;
         }
         return 0;
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         DotNetApi.IfcURIReference4X3 casted_objarg = arg_0.ToNotNullInstance() as DotNetApi.IfcURIReference4X3;
         if (casted_objarg != null)
         {
-          *argOut_1 = casted_objarg.ToObjInstance().ToPointer();
+          *argOut_1 = casted_objarg.FromObjInstance().ToPointer();
           return 1;
         }
         return 0;
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // The direct cast throws when the type does not match, so a mismatch returns 0.
       try
       {
-        *argOut_1 = ((DotNetApi.IfcURIReference4X3)arg_0.ToObjInstance()).ToObjInstance().ToPointer();
+        *argOut_1 = ((DotNetApi.IfcURIReference4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcURIReference4X3).ToObjInstance().ToPointer();
+        *argOut_0 = typeof(DotNetApi.IfcURIReference4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        return new DotNetApi.IfcUnit4X3().ToNotNullPyObjPointer();
+        return new DotNetApi.IfcUnit4X3().FromNotNullInstance();
       }
       catch(PyInterruptContextException)
       {
@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         // 1 does not mean the output is non-null.
         if (varobj == null)
         {
-          *argOut_1 = varobj.ToObjInstance().ToPointer();
+          *argOut_1 = varobj.FromObjInstance().ToPointer();
           return 1;
         }
         // Uses "as" so a value of another type gives 0 rather than throwing; -1 is kept for
@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         DotNetApi.IfcUnit4X3 casted_varobj = varobj as DotNetApi.IfcUnit4X3;
         if (casted_varobj != null)
         {
-          *argOut_1 = casted_varobj.ToObjInstance().ToPointer();
+          *argOut_1 = casted_varobj.FromObjInstance().ToPointer();
           return 1;
         }
         return 0;
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         DotNetApi.IfcUnit4X3 casted_objarg = arg_0.ToNotNullInstance() as DotNetApi.IfcUnit4X3;
         if (casted_objarg != null)
         {
-          *argOut_1 = casted_objarg.ToObjInstance().ToPointer();
+          *argOut_1 = casted_objarg.FromObjInstance().ToPointer();
           return 1;
         }
         return 0;
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // result as an interrupt.
       try
       {
-        *argOut_1 = ((DotNetApi.IfcUnit4X3)arg_0.ToObjInstance()).ToObjInstance().ToPointer();
+        *argOut_1 = ((DotNetApi.IfcUnit4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcUnit4X3).ToObjInstance().ToPointer();
+        *argOut_0 = typeof(DotNetApi.IfcUnit4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = ((DotNetApi.IfcUnitEnum4X3)arg_self).ToObjInstance().ToPointer();
+        *argOut_0 = ((DotNetApi.IfcUnitEnum4X3)arg_self).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcUnitEnum4X3).ToObjInstance().ToPointer();
+        *argOut_0 = typeof(DotNetApi.IfcUnitEnum4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = ((DotNetApi.IfcUnitEnum4X3)arg_self).GetType().ToObjInstance().ToPointer();
+        *argOut_0 = ((DotNetApi.IfcUnitEnum4X3)arg_self).GetType().FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = ((DotNetApi.IfcUnitaryControlElementTypeEnum4X3)arg_self).ToObjInstance().ToPointer();
+        *argOut_0 = ((DotNetApi.IfcUnitaryControlElementTypeEnum4X3)arg_self).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcUnitaryControlElementTypeEnum4X3).ToObjInstance().ToPointer();
+        *argOut_0 = typeof(DotNetApi.IfcUnitaryControlElementTypeEnum4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = ((DotNetApi.IfcUnitaryControlElementTypeEnum4X3)arg_self).GetType().ToObjInstance().ToPointer();
+        *argOut_0 = ((DotNetApi.IfcUnitaryControlElementTypeEnum4X3)arg_self).GetType().FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

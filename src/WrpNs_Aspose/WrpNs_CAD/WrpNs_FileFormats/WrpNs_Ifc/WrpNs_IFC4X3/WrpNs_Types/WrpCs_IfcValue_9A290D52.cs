@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        return new DotNetApi.IfcValue4X3().ToNotNullPyObjPointer();
+        return new DotNetApi.IfcValue4X3().FromNotNullInstance();
       }
       catch(PyInterruptContextException)
       {
@@ -40,14 +40,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         // 1 does not mean the output is non-null.
         if (varobj == null)
         {
-          *argOut_1 = varobj.ToObjInstance().ToPointer();
+          *argOut_1 = varobj.FromObjInstance().ToPointer();
           return 1;
         }
         // Uses "as" so a value of another type gives 0 rather than throwing.
         DotNetApi.IfcValue4X3 casted_varobj = varobj as DotNetApi.IfcValue4X3;
         if (casted_varobj != null)
         {
-          *argOut_1 = casted_varobj.ToObjInstance().ToPointer();
+          *argOut_1 = casted_varobj.FromObjInstance().ToPointer();
           return 1;
         }
         return 0;
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         DotNetApi.IfcValue4X3 casted_objarg = arg_0.ToNotNullInstance() as DotNetApi.IfcValue4X3;
         if (casted_objarg != null)
         {
-          *argOut_1 = casted_objarg.ToObjInstance().ToPointer();
+          *argOut_1 = casted_objarg.FromObjInstance().ToPointer();
           return 1;
         }
         return 0;
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // The direct cast throws when the type does not match, so a mismatch returns 0.
       try
       {
-        *argOut_1 = ((DotNetApi.IfcValue4X3)arg_0.ToObjInstance()).ToObjInstance().ToPointer();
+        *argOut_1 = ((DotNetApi.IfcValue4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcValue4X3).ToObjInstance().ToPointer();
+        *argOut_0 = typeof(DotNetApi.IfcValue4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

@@ -1,8 +1,0 @@
-// A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
-namespace Aspose.CAD.FileFormats.GLB.Memory.WrpValueTypes
-{
-    public class SiApiStruct<T>
-    {
-        public SiApiStruct() { }
-    }
-}
