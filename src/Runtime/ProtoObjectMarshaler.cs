@@ -48,9 +48,11 @@ namespace Aspose.WrpGen.Interop
             FromProtoImplInstance(pInstance, argRes);
         }
 
-        public static void FromProtoInhInstance<T>(T pInstance, PyCollectionArg* argRes)
+        /// <summary>As FromProtoImplInstance; returns the value written to the out slot.</summary>
+        public static nint FromProtoInhInstance<T>(T pInstance, PyCollectionArg* argRes)
         {
             FromProtoImplInstance((object)pInstance, argRes);
+            return argRes->Value;
         }
 
         public static void FromProtoInhInstance<T>(T pInstance, PyCollectionArg* argRes, PyExceptionOrigin origin)

@@ -1,20 +1,10 @@
 // A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
 namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
 {
-    public class IfcAbsorbedDoseMeasure
-    {
-        public double Value { get; set; }
-        public IfcAbsorbedDoseMeasure() { }
-    }
     public class IfcAbsorbedDoseMeasure2X3
     {
         public double Value { get; set; }
         public IfcAbsorbedDoseMeasure2X3() { }
-    }
-    public class IfcAccelerationMeasure
-    {
-        public double Value { get; set; }
-        public IfcAccelerationMeasure() { }
     }
     public class IfcAccelerationMeasure2X3
     {
@@ -56,11 +46,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcAlarmTypeEnum2X3
     {
     }
-    public class IfcAmountOfSubstanceMeasure
-    {
-        public double Value { get; set; }
-        public IfcAmountOfSubstanceMeasure() { }
-    }
     public class IfcAmountOfSubstanceMeasure2X3
     {
         public double Value { get; set; }
@@ -72,19 +57,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcAnalysisTheoryTypeEnum2X3
     {
     }
-    public class IfcAngularVelocityMeasure
-    {
-        public double Value { get; set; }
-        public IfcAngularVelocityMeasure() { }
-    }
     public class IfcAngularVelocityMeasure2X3
     {
         public double Value { get; set; }
         public IfcAngularVelocityMeasure2X3() { }
-    }
-    public class IfcAppliedValueSelect
-    {
-        public IfcAppliedValueSelect() { }
     }
     public class IfcAppliedValueSelect2X3
     {
@@ -103,12 +79,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcArithmeticOperatorEnum2X3
     {
     }
-    public enum IfcAssemblyPlaceEnum
-    {
-        FACTORY = 0,
-        NOTDEFINED = 1,
-        SITE = 2,
-    }
     public enum IfcAssemblyPlaceEnum2X3
     {
     }
@@ -120,15 +90,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public IfcAxis2Placement2X3() { }
     }
-    public enum IfcBSplineCurveForm
-    {
-        CIRCULAR_ARC = 0,
-        ELLIPTIC_ARC = 1,
-        HYPERBOLIC_ARC = 2,
-        PARABOLIC_ARC = 3,
-        POLYLINE_FORM = 4,
-        UNSPECIFIED = 5,
-    }
     public enum IfcBSplineCurveForm2X3
     {
     }
@@ -137,13 +98,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public enum IfcBenchmarkEnum2X3
     {
-    }
-    public enum IfcBoilerTypeEnum
-    {
-        NOTDEFINED = 0,
-        STEAM = 1,
-        USERDEFINED = 2,
-        WATER = 3,
     }
     public enum IfcBoilerTypeEnum2X3
     {
@@ -158,27 +112,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public bool Value { get; set; }
         public IfcBoolean2X3() { }
     }
-    public class IfcBooleanOperand
-    {
-        public IfcBooleanOperand() { }
-    }
     public class IfcBooleanOperand2X3
     {
         public IfcBooleanOperand2X3() { }
     }
-    public enum IfcBooleanOperator
-    {
-        DIFFERENCE = 0,
-        INTERSECTION = 1,
-        UNION = 2,
-    }
     public enum IfcBooleanOperator2X3
     {
-    }
-    public class IfcBoxAlignment
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Value { get; set; }
-        public IfcBoxAlignment() { }
     }
     public class IfcBoxAlignment2X3
     {
@@ -197,15 +136,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcCableSegmentTypeEnum2X3
     {
     }
-    public enum IfcChangeActionEnum
-    {
-    }
     public enum IfcChangeActionEnum2X3
     {
-    }
-    public class IfcCharacterStyleSelect
-    {
-        public IfcCharacterStyleSelect() { }
     }
     public class IfcCharacterStyleSelect2X3
     {
@@ -214,10 +146,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcChillerTypeEnum2X3
     {
     }
-    public class IfcClassificationNotationSelect
-    {
-        public IfcClassificationNotationSelect() { }
-    }
     public class IfcClassificationNotationSelect2X3
     {
         public IfcClassificationNotationSelect2X3() { }
@@ -225,59 +153,30 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcCoilTypeEnum2X3
     {
     }
-    public class IfcColour
-    {
-        public IfcColour() { }
-    }
     public class IfcColour2X3
     {
         public IfcColour2X3() { }
-    }
-    public class IfcColourOrFactor
-    {
-        public IfcColourOrFactor() { }
     }
     public class IfcColourOrFactor2X3
     {
         public IfcColourOrFactor2X3() { }
     }
-    public enum IfcColumnTypeEnum
-    {
-    }
     public enum IfcColumnTypeEnum2X3
     {
-    }
-    public class IfcComplexNumber
-    {
-        public IfcComplexNumber() { }
     }
     public class IfcComplexNumber2X3
     {
         public IfcComplexNumber2X3() { }
     }
-    public class IfcCompoundPlaneAngleMeasure
-    {
-        public IfcCompoundPlaneAngleMeasure() { }
-    }
     public class IfcCompoundPlaneAngleMeasure2X3
     {
         public IfcCompoundPlaneAngleMeasure2X3() { }
     }
-    public enum IfcCompressorTypeEnum
-    {
-    }
     public enum IfcCompressorTypeEnum2X3
-    {
-    }
-    public enum IfcCondenserTypeEnum
     {
     }
     public enum IfcCondenserTypeEnum2X3
     {
-    }
-    public class IfcConditionCriterionSelect
-    {
-        public IfcConditionCriterionSelect() { }
     }
     public class IfcConditionCriterionSelect2X3
     {
@@ -286,16 +185,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcConnectionTypeEnum2X3
     {
     }
-    public enum IfcConstraintEnum
-    {
-    }
     public enum IfcConstraintEnum2X3
     {
-    }
-    public class IfcContextDependentMeasure
-    {
-        public double Value { get; set; }
-        public IfcContextDependentMeasure() { }
     }
     public class IfcContextDependentMeasure2X3
     {
@@ -337,18 +228,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcCoolingTowerTypeEnum2X3
     {
     }
-    public enum IfcCostScheduleTypeEnum
-    {
-        BUDGET = 0,
-        COSTPLAN = 1,
-        ESTIMATE = 2,
-        NOTDEFINED = 3,
-        PRICEDBILLOFQUANTITIES = 4,
-        SCHEDULEOFRATES = 5,
-        TENDER = 6,
-        UNPRICEDBILLOFQUANTITIES = 7,
-        USERDEFINED = 8,
-    }
     public enum IfcCostScheduleTypeEnum2X3
     {
     }
@@ -362,25 +241,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcCountMeasure2X3() { }
     }
-    public enum IfcCoveringTypeEnum
-    {
-        CEILING = 0,
-        CLADDING = 1,
-        FLOORING = 2,
-        INSULATION = 3,
-        MEMBRANE = 4,
-        NOTDEFINED = 5,
-        ROOFING = 6,
-        SLEEVING = 7,
-        USERDEFINED = 8,
-        WRAPPING = 9,
-    }
     public enum IfcCoveringTypeEnum2X3
     {
-    }
-    public class IfcCsgSelect
-    {
-        public IfcCsgSelect() { }
     }
     public class IfcCsgSelect2X3
     {
@@ -409,9 +271,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public IfcCurveOrEdgeCurve2X3() { }
     }
-    public enum IfcDataOriginEnum
-    {
-    }
     public class IfcDateTimeSelect
     {
         public IfcDateTimeSelect() { }
@@ -433,10 +292,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public class IfcDefinedSymbolSelect2X3
     {
         public IfcDefinedSymbolSelect2X3() { }
-    }
-    public class IfcDerivedMeasureValue
-    {
-        public IfcDerivedMeasureValue() { }
     }
     public class IfcDerivedMeasureValue2X3
     {
@@ -471,10 +326,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcDocumentConfidentialityEnum2X3
     {
     }
-    public class IfcDocumentSelect
-    {
-        public IfcDocumentSelect() { }
-    }
     public class IfcDocumentSelect2X3
     {
         public IfcDocumentSelect2X3() { }
@@ -499,46 +350,15 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcDoseEquivalentMeasure2X3() { }
     }
-    public class IfcDraughtingCalloutElement
-    {
-        public IfcDraughtingCalloutElement() { }
-    }
     public class IfcDraughtingCalloutElement2X3
     {
         public IfcDraughtingCalloutElement2X3() { }
     }
-    public enum IfcDuctFittingTypeEnum
-    {
-        BEND = 0,
-        CONNECTOR = 1,
-        ENTRY = 2,
-        EXIT = 3,
-        JUNCTION = 4,
-        NOTDEFINED = 5,
-        OBSTRUCTION = 6,
-        TRANSITION = 7,
-        USERDEFINED = 8,
-    }
     public enum IfcDuctFittingTypeEnum2X3
     {
     }
-    public enum IfcDuctSegmentTypeEnum
-    {
-        FLEXIBLESEGMENT = 0,
-        NOTDEFINED = 1,
-        RIGIDSEGMENT = 2,
-        USERDEFINED = 3,
-    }
     public enum IfcDuctSegmentTypeEnum2X3
     {
-    }
-    public enum IfcDuctSilencerTypeEnum
-    {
-        FLATOVAL = 0,
-        NOTDEFINED = 1,
-        RECTANGULAR = 2,
-        ROUND = 3,
-        USERDEFINED = 4,
     }
     public enum IfcDuctSilencerTypeEnum2X3
     {
@@ -547,9 +367,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public double Value { get; set; }
         public IfcDynamicViscosityMeasure2X3() { }
-    }
-    public enum IfcElectricApplianceTypeEnum
-    {
     }
     public enum IfcElectricApplianceTypeEnum2X3
     {
@@ -569,23 +386,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcElectricConductanceMeasure2X3() { }
     }
-    public enum IfcElectricCurrentEnum
-    {
-    }
     public enum IfcElectricCurrentEnum2X3
     {
-    }
-    public class IfcElectricCurrentMeasure
-    {
-        public IfcElectricCurrentMeasure() { }
     }
     public class IfcElectricCurrentMeasure2X3
     {
         public double Value { get; set; }
         public IfcElectricCurrentMeasure2X3() { }
-    }
-    public enum IfcElectricDistributionPointFunctionEnum
-    {
     }
     public enum IfcElectricDistributionPointFunctionEnum2X3
     {
@@ -600,9 +407,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
     }
     public enum IfcElectricGeneratorTypeEnum2X3
-    {
-    }
-    public enum IfcElectricHeaterTypeEnum
     {
     }
     public enum IfcElectricHeaterTypeEnum2X3
@@ -624,10 +428,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public enum IfcElectricTimeControlTypeEnum2X3
     {
-    }
-    public class IfcElectricVoltageMeasure
-    {
-        public IfcElectricVoltageMeasure() { }
     }
     public class IfcElectricVoltageMeasure2X3
     {
@@ -660,38 +460,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcElementCompositionEnum2X3
     {
     }
-    public class IfcEnergyMeasure
-    {
-        public double Value { get; set; }
-        public IfcEnergyMeasure() { }
-    }
     public class IfcEnergyMeasure2X3
     {
         public double Value { get; set; }
         public IfcEnergyMeasure2X3() { }
     }
-    public enum IfcEnergySequenceEnum
-    {
-        AUXILIARY = 0,
-        NOTDEFINED = 1,
-        PRIMARY = 2,
-        SECONDARY = 3,
-        TERTIARY = 4,
-        USERDEFINED = 5,
-    }
     public enum IfcEnergySequenceEnum2X3
     {
-    }
-    public enum IfcEnvironmentalImpactCategoryEnum
-    {
-        COMBINEDVALUE = 0,
-        DISPOSAL = 1,
-        EXTRACTION = 2,
-        INSTALLATION = 3,
-        MANUFACTURE = 4,
-        NOTDEFINED = 5,
-        TRANSPORTATION = 6,
-        USERDEFINED = 7,
     }
     public enum IfcEnvironmentalImpactCategoryEnum2X3
     {
@@ -726,99 +501,28 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcEvaporatorTypeEnum2X3
     {
     }
-    public static class IfcFanTypeEnum
-    {
-        public static int CENTRIFUGALAIRFOIL { get; set; }
-        public static int CENTRIFUGALBACKWARDINCLINEDCURVED { get; set; }
-        public static int CENTRIFUGALFORWARDCURVED { get; set; }
-        public static int CENTRIFUGALRADIAL { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int PROPELLORAXIAL { get; set; }
-        public static int TUBEAXIAL { get; set; }
-        public static int USERDEFINED { get; set; }
-        public static int VANEAXIAL { get; set; }
-    }
     public enum IfcFanTypeEnum2X3
     {
-    }
-    public class IfcFillAreaStyleTileShapeSelect
-    {
-        public IfcFillAreaStyleTileShapeSelect() { }
     }
     public class IfcFillAreaStyleTileShapeSelect2X3
     {
         public IfcFillAreaStyleTileShapeSelect2X3() { }
     }
-    public class IfcFillStyleSelect
-    {
-        public IfcFillStyleSelect() { }
-    }
     public class IfcFillStyleSelect2X3
     {
         public IfcFillStyleSelect2X3() { }
     }
-    public static class IfcFilterTypeEnum
-    {
-        public static int AIRPARTICLEFILTER { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int ODORFILTER { get; set; }
-        public static int OILFILTER { get; set; }
-        public static int STRAINER { get; set; }
-        public static int USERDEFINED { get; set; }
-        public static int WATERFILTER { get; set; }
-    }
     public enum IfcFilterTypeEnum2X3
     {
-    }
-    public static class IfcFireSuppressionTerminalTypeEnum
-    {
-        public static int BREECHINGINLET { get; set; }
-        public static int FIREHYDRANT { get; set; }
-        public static int HOSEREEL { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int SPRINKLER { get; set; }
-        public static int SPRINKLERDEFLECTOR { get; set; }
-        public static int USERDEFINED { get; set; }
     }
     public enum IfcFireSuppressionTerminalTypeEnum2X3
     {
     }
-    public enum IfcFlowDirectionEnum
-    {
-        NOTDEFINED = 0,
-        SINK = 1,
-        SOURCE = 2,
-        SOURCEANDSINK = 3,
-    }
     public enum IfcFlowDirectionEnum2X3
     {
     }
-    public static class IfcFlowInstrumentTypeEnum
-    {
-        public static int AMMETER { get; set; }
-        public static int FREQUENCYMETER { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int PHASEANGLEMETER { get; set; }
-        public static int POWERFACTORMETER { get; set; }
-        public static int PRESSUREGAUGE { get; set; }
-        public static int THERMOMETER { get; set; }
-        public static int USERDEFINED { get; set; }
-        public static int VOLTMETER_PEAK { get; set; }
-        public static int VOLTMETER_RMS { get; set; }
-    }
     public enum IfcFlowInstrumentTypeEnum2X3
     {
-    }
-    public static class IfcFlowMeterTypeEnum
-    {
-        public static int ELECTRICMETER { get; set; }
-        public static int ENERGYMETER { get; set; }
-        public static int FLOWMETER { get; set; }
-        public static int GASMETER { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int OILMETER { get; set; }
-        public static int USERDEFINED { get; set; }
-        public static int WATERMETER { get; set; }
     }
     public enum IfcFlowMeterTypeEnum2X3
     {
@@ -838,45 +542,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public string Value { get; set; }
         public IfcFontWeight2X3() { }
     }
-    public enum IfcFootingTypeEnum
-    {
-        FOOTING_BEAM = 0,
-        NOTDEFINED = 1,
-        PAD_FOOTING = 2,
-        PILE_CAP = 3,
-        STRIP_FOOTING = 4,
-        USERDEFINED = 5,
-    }
     public enum IfcFootingTypeEnum2X3
     {
-    }
-    public class IfcForceMeasure
-    {
-        public double Value { get; set; }
-        public IfcForceMeasure() { }
     }
     public class IfcForceMeasure2X3
     {
         public double Value { get; set; }
         public IfcForceMeasure2X3() { }
     }
-    public class IfcFrequencyMeasure
-    {
-        public double Value { get; set; }
-        public IfcFrequencyMeasure() { }
-    }
     public class IfcFrequencyMeasure2X3
     {
         public double Value { get; set; }
         public IfcFrequencyMeasure2X3() { }
-    }
-    public enum IfcGasTerminalTypeEnum
-    {
-        GASAPPLIANCE = 0,
-        GASBOOSTER = 1,
-        GASBURNER = 2,
-        NOTDEFINED = 3,
-        USERDEFINED = 4,
     }
     public enum IfcGasTerminalTypeEnum2X3
     {
@@ -904,74 +581,35 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public IfcGeometricSetSelect2X3() { }
     }
-    public enum IfcGlobalOrLocalEnum
-    {
-        GLOBAL_COORDS = 0,
-        LOCAL_COORDS = 1,
-    }
     public enum IfcGlobalOrLocalEnum2X3
     {
-    }
-    public class IfcGloballyUniqueId
-    {
-        public string Value { get; set; }
-        public IfcGloballyUniqueId() { }
     }
     public class IfcGloballyUniqueId2X3
     {
         public string Value { get; set; }
         public IfcGloballyUniqueId2X3() { }
     }
-    public class IfcHatchLineDistanceSelect
-    {
-        public IfcHatchLineDistanceSelect() { }
-    }
     public class IfcHatchLineDistanceSelect2X3
     {
         public IfcHatchLineDistanceSelect2X3() { }
     }
-    public enum IfcHeatExchangerTypeEnum
-    {
-        NOTDEFINED = 0,
-        PLATE = 1,
-        SHELLANDTUBE = 2,
-        USERDEFINED = 3,
-    }
     public enum IfcHeatExchangerTypeEnum2X3
     {
-    }
-    public class IfcHeatFluxDensityMeasure
-    {
-        public double Value { get; set; }
-        public IfcHeatFluxDensityMeasure() { }
     }
     public class IfcHeatFluxDensityMeasure2X3
     {
         public double Value { get; set; }
         public IfcHeatFluxDensityMeasure2X3() { }
     }
-    public class IfcHeatingValueMeasure
-    {
-        public double Value { get; set; }
-        public IfcHeatingValueMeasure() { }
-    }
     public class IfcHeatingValueMeasure2X3
     {
         public double Value { get; set; }
         public IfcHeatingValueMeasure2X3() { }
     }
-    public class IfcHourInDay
-    {
-        public int Value { get; set; }
-        public IfcHourInDay() { }
-    }
     public class IfcHourInDay2X3
     {
         public long Value { get; set; }
         public IfcHourInDay2X3() { }
-    }
-    public enum IfcHumidifierTypeEnum
-    {
     }
     public enum IfcHumidifierTypeEnum2X3
     {
@@ -986,20 +624,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public string Value { get; set; }
         public IfcIdentifier2X3() { }
     }
-    public class IfcIlluminanceMeasure
-    {
-        public double Value { get; set; }
-        public IfcIlluminanceMeasure() { }
-    }
     public class IfcIlluminanceMeasure2X3
     {
         public double Value { get; set; }
         public IfcIlluminanceMeasure2X3() { }
-    }
-    public class IfcInductanceMeasure
-    {
-        public double Value { get; set; }
-        public IfcInductanceMeasure() { }
     }
     public class IfcInductanceMeasure2X3
     {
@@ -1011,42 +639,21 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public long Value { get; set; }
         public IfcInteger2X3() { }
     }
-    public class IfcIntegerCountRateMeasure
-    {
-        public long Value { get; set; }
-        public IfcIntegerCountRateMeasure() { }
-    }
     public class IfcIntegerCountRateMeasure2X3
     {
         public long Value { get; set; }
         public IfcIntegerCountRateMeasure2X3() { }
     }
-    public enum IfcInternalOrExternalEnum
-    {
-    }
     public enum IfcInternalOrExternalEnum2X3
-    {
-    }
-    public enum IfcInventoryTypeEnum
     {
     }
     public enum IfcInventoryTypeEnum2X3
     {
     }
-    public class IfcIonConcentrationMeasure
-    {
-        public double Value { get; set; }
-        public IfcIonConcentrationMeasure() { }
-    }
     public class IfcIonConcentrationMeasure2X3
     {
         public double Value { get; set; }
         public IfcIonConcentrationMeasure2X3() { }
-    }
-    public class IfcIsothermalMoistureCapacityMeasure
-    {
-        public double Value { get; set; }
-        public IfcIsothermalMoistureCapacityMeasure() { }
     }
     public class IfcIsothermalMoistureCapacityMeasure2X3
     {
@@ -1055,11 +662,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public enum IfcJunctionBoxTypeEnum2X3
     {
-    }
-    public class IfcKinematicViscosityMeasure
-    {
-        public double Value { get; set; }
-        public IfcKinematicViscosityMeasure() { }
     }
     public class IfcKinematicViscosityMeasure2X3
     {
@@ -1081,10 +683,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public enum IfcLayerSetDirectionEnum2X3
     {
-    }
-    public class IfcLayeredItem
-    {
-        public IfcLayeredItem() { }
     }
     public class IfcLayeredItem2X3
     {
@@ -1127,18 +725,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcLinearMomentMeasure2X3() { }
     }
-    public class IfcLinearStiffnessMeasure
-    {
-        public IfcLinearStiffnessMeasure() { }
-    }
     public class IfcLinearStiffnessMeasure2X3
     {
         public double Value { get; set; }
         public IfcLinearStiffnessMeasure2X3() { }
-    }
-    public class IfcLinearVelocityMeasure
-    {
-        public IfcLinearVelocityMeasure() { }
     }
     public class IfcLinearVelocityMeasure2X3
     {
@@ -1152,9 +742,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public global::System.Nullable<bool> Value { get; set; }
         public IfcLogical2X3() { }
-    }
-    public enum IfcLogicalOperatorEnum
-    {
     }
     public enum IfcLogicalOperatorEnum2X3
     {
@@ -1184,10 +771,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcMagneticFluxMeasure2X3() { }
     }
-    public class IfcMassDensityMeasure
-    {
-        public IfcMassDensityMeasure() { }
-    }
     public class IfcMassDensityMeasure2X3
     {
         public double Value { get; set; }
@@ -1198,177 +781,80 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcMassFlowRateMeasure2X3() { }
     }
-    public class IfcMassMeasure
-    {
-        public double Value { get; set; }
-        public IfcMassMeasure() { }
-    }
     public class IfcMassMeasure2X3
     {
         public double Value { get; set; }
         public IfcMassMeasure2X3() { }
-    }
-    public class IfcMassPerLengthMeasure
-    {
-        public double Value { get; set; }
-        public IfcMassPerLengthMeasure() { }
     }
     public class IfcMassPerLengthMeasure2X3
     {
         public double Value { get; set; }
         public IfcMassPerLengthMeasure2X3() { }
     }
-    public class IfcMaterialSelect
-    {
-        public IfcMaterialSelect() { }
-    }
     public class IfcMaterialSelect2X3
     {
         public IfcMaterialSelect2X3() { }
-    }
-    public class IfcMeasureValue
-    {
-        public IfcMeasureValue() { }
     }
     public class IfcMeasureValue2X3
     {
         public IfcMeasureValue2X3() { }
     }
-    public enum IfcMemberTypeEnum
-    {
-        BRACE = 0,
-        CHORD = 1,
-        COLLAR = 2,
-        MEMBER = 3,
-        MULLION = 4,
-        NOTDEFINED = 5,
-        PLATE = 6,
-        POST = 7,
-        PURLIN = 8,
-        RAFTER = 9,
-        STRINGER = 10,
-        STRUT = 11,
-        STUD = 12,
-        USERDEFINED = 13,
-    }
     public enum IfcMemberTypeEnum2X3
     {
-    }
-    public class IfcMetricValueSelect
-    {
-        public IfcMetricValueSelect() { }
     }
     public class IfcMetricValueSelect2X3
     {
         public IfcMetricValueSelect2X3() { }
-    }
-    public class IfcMinuteInHour
-    {
-        public int Value { get; set; }
-        public IfcMinuteInHour() { }
     }
     public class IfcMinuteInHour2X3
     {
         public long Value { get; set; }
         public IfcMinuteInHour2X3() { }
     }
-    public class IfcModulusOfElasticityMeasure
-    {
-        public double Value { get; set; }
-        public IfcModulusOfElasticityMeasure() { }
-    }
     public class IfcModulusOfElasticityMeasure2X3
     {
         public double Value { get; set; }
         public IfcModulusOfElasticityMeasure2X3() { }
-    }
-    public class IfcModulusOfLinearSubgradeReactionMeasure
-    {
-        public double Value { get; set; }
-        public IfcModulusOfLinearSubgradeReactionMeasure() { }
     }
     public class IfcModulusOfLinearSubgradeReactionMeasure2X3
     {
         public double Value { get; set; }
         public IfcModulusOfLinearSubgradeReactionMeasure2X3() { }
     }
-    public class IfcModulusOfRotationalSubgradeReactionMeasure
-    {
-        public double Value { get; set; }
-        public IfcModulusOfRotationalSubgradeReactionMeasure() { }
-    }
     public class IfcModulusOfRotationalSubgradeReactionMeasure2X3
     {
         public double Value { get; set; }
         public IfcModulusOfRotationalSubgradeReactionMeasure2X3() { }
-    }
-    public class IfcModulusOfSubgradeReactionMeasure
-    {
-        public double Value { get; set; }
-        public IfcModulusOfSubgradeReactionMeasure() { }
     }
     public class IfcModulusOfSubgradeReactionMeasure2X3
     {
         public double Value { get; set; }
         public IfcModulusOfSubgradeReactionMeasure2X3() { }
     }
-    public class IfcMoistureDiffusivityMeasure
-    {
-        public double Value { get; set; }
-        public IfcMoistureDiffusivityMeasure() { }
-    }
     public class IfcMoistureDiffusivityMeasure2X3
     {
         public double Value { get; set; }
         public IfcMoistureDiffusivityMeasure2X3() { }
-    }
-    public class IfcMolecularWeightMeasure
-    {
-        public double Value { get; set; }
-        public IfcMolecularWeightMeasure() { }
     }
     public class IfcMolecularWeightMeasure2X3
     {
         public double Value { get; set; }
         public IfcMolecularWeightMeasure2X3() { }
     }
-    public class IfcMomentOfInertiaMeasure
-    {
-        public double Value { get; set; }
-        public IfcMomentOfInertiaMeasure() { }
-    }
     public class IfcMomentOfInertiaMeasure2X3
     {
         public double Value { get; set; }
         public IfcMomentOfInertiaMeasure2X3() { }
-    }
-    public class IfcMonetaryMeasure
-    {
-        public double Value { get; set; }
-        public IfcMonetaryMeasure() { }
     }
     public class IfcMonetaryMeasure2X3
     {
         public double Value { get; set; }
         public IfcMonetaryMeasure2X3() { }
     }
-    public class IfcMonthInYearNumber
-    {
-        public int Value { get; set; }
-        public IfcMonthInYearNumber() { }
-    }
     public class IfcMonthInYearNumber2X3
     {
         public long Value { get; set; }
         public IfcMonthInYearNumber2X3() { }
-    }
-    public enum IfcMotorConnectionTypeEnum
-    {
-        BELTDRIVE = 0,
-        COUPLING = 1,
-        DIRECTDRIVE = 2,
-        NOTDEFINED = 3,
-        USERDEFINED = 4,
     }
     public enum IfcMotorConnectionTypeEnum2X3
     {
@@ -1451,39 +937,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcOccupantTypeEnum2X3
     {
     }
-    public class IfcOrientationSelect
-    {
-        public IfcOrientationSelect() { }
-    }
     public class IfcOrientationSelect2X3
     {
         public IfcOrientationSelect2X3() { }
     }
-    public enum IfcOutletTypeEnum
-    {
-        AUDIOVISUALOUTLET = 0,
-        COMMUNICATIONSOUTLET = 1,
-        NOTDEFINED = 2,
-        POWEROUTLET = 3,
-        USERDEFINED = 4,
-    }
     public enum IfcOutletTypeEnum2X3
     {
-    }
-    public class IfcPHMeasure
-    {
-        public double Value { get; set; }
-        public IfcPHMeasure() { }
     }
     public class IfcPHMeasure2X3
     {
         public double Value { get; set; }
         public IfcPHMeasure2X3() { }
-    }
-    public class IfcParameterValue
-    {
-        public double Value { get; set; }
-        public IfcParameterValue() { }
     }
     public class IfcParameterValue2X3
     {
@@ -1501,98 +965,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcPermeableCoveringOperationEnum2X3
     {
     }
-    public enum IfcPhysicalOrVirtualEnum
-    {
-        NOTDEFINED = 0,
-        PHYSICAL = 1,
-        VIRTUAL = 2,
-    }
     public enum IfcPhysicalOrVirtualEnum2X3
     {
-    }
-    public static class IfcPileConstructionEnum
-    {
-        public static int CAST_IN_PLACE { get; set; }
-        public static int COMPOSITE { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int PRECAST_CONCRETE { get; set; }
-        public static int PREFAB_STEEL { get; set; }
-        public static int USERDEFINED { get; set; }
     }
     public enum IfcPileConstructionEnum2X3
     {
     }
-    public static class IfcPileTypeEnum
-    {
-        public static int COHESION { get; set; }
-        public static int FRICTION { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int SUPPORT { get; set; }
-        public static int USERDEFINED { get; set; }
-    }
     public enum IfcPileTypeEnum2X3
     {
-    }
-    public static class IfcPipeFittingTypeEnum
-    {
-        public static int BEND { get; set; }
-        public static int CONNECTOR { get; set; }
-        public static int ENTRY { get; set; }
-        public static int EXIT { get; set; }
-        public static int JUNCTION { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int OBSTRUCTION { get; set; }
-        public static int TRANSITION { get; set; }
-        public static int USERDEFINED { get; set; }
     }
     public enum IfcPipeFittingTypeEnum2X3
     {
     }
-    public static class IfcPipeSegmentTypeEnum
-    {
-        public static int FLEXIBLESEGMENT { get; set; }
-        public static int GUTTER { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int RIGIDSEGMENT { get; set; }
-        public static int SPOOL { get; set; }
-        public static int USERDEFINED { get; set; }
-    }
     public enum IfcPipeSegmentTypeEnum2X3
     {
-    }
-    public class IfcPlanarForceMeasure
-    {
-        public double Value { get; set; }
-        public IfcPlanarForceMeasure() { }
     }
     public class IfcPlanarForceMeasure2X3
     {
         public double Value { get; set; }
         public IfcPlanarForceMeasure2X3() { }
     }
-    public class IfcPlaneAngleMeasure
-    {
-        public double Value { get; set; }
-        public IfcPlaneAngleMeasure() { }
-    }
     public class IfcPlaneAngleMeasure2X3
     {
         public double Value { get; set; }
         public IfcPlaneAngleMeasure2X3() { }
     }
-    public static class IfcPlateTypeEnum
-    {
-        public static int CURTAIN_PANEL { get; set; }
-        public static int NOTDEFINED { get; set; }
-        public static int SHEET { get; set; }
-        public static int USERDEFINED { get; set; }
-    }
     public enum IfcPlateTypeEnum2X3
     {
-    }
-    public class IfcPointOrVertexPoint
-    {
-        public IfcPointOrVertexPoint() { }
     }
     public class IfcPointOrVertexPoint2X3
     {
@@ -1607,11 +1006,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3 Value { get; set; }
         public IfcPositiveLengthMeasure2X3() { }
-    }
-    public class IfcPositivePlaneAngleMeasure
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPlaneAngleMeasure Value { get; set; }
-        public IfcPositivePlaneAngleMeasure() { }
     }
     public class IfcPositivePlaneAngleMeasure2X3
     {
@@ -1628,55 +1022,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRatioMeasure2X3 Value { get; set; }
         public IfcPositiveRatioMeasure2X3() { }
     }
-    public class IfcPowerMeasure
-    {
-        public double Value { get; set; }
-        public IfcPowerMeasure() { }
-    }
     public class IfcPowerMeasure2X3
     {
         public double Value { get; set; }
         public IfcPowerMeasure2X3() { }
-    }
-    public class IfcPresentableText
-    {
-        public string Value { get; set; }
-        public IfcPresentableText() { }
     }
     public class IfcPresentableText2X3
     {
         public string Value { get; set; }
         public IfcPresentableText2X3() { }
     }
-    public class IfcPresentationStyleSelect
-    {
-        public IfcPresentationStyleSelect() { }
-    }
     public class IfcPresentationStyleSelect2X3
     {
         public IfcPresentationStyleSelect2X3() { }
-    }
-    public class IfcPressureMeasure
-    {
-        public double Value { get; set; }
-        public IfcPressureMeasure() { }
     }
     public class IfcPressureMeasure2X3
     {
         public double Value { get; set; }
         public IfcPressureMeasure2X3() { }
-    }
-    public enum IfcProcedureTypeEnum
-    {
-        ADVICE_CAUTION = 0,
-        ADVICE_NOTE = 1,
-        ADVICE_WARNING = 2,
-        CALIBRATION = 3,
-        DIAGNOSTIC = 4,
-        NOTDEFINED = 5,
-        SHUTDOWN = 6,
-        STARTUP = 7,
-        USERDEFINED = 8,
     }
     public enum IfcProcedureTypeEnum2X3
     {
@@ -1689,51 +1052,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcProfileTypeEnum2X3
     {
     }
-    public enum IfcProjectOrderRecordTypeEnum
-    {
-        CHANGE = 0,
-        MAINTENANCE = 1,
-        MOVE = 2,
-        NOTDEFINED = 3,
-        PURCHASE = 4,
-        USERDEFINED = 5,
-        WORK = 6,
-    }
     public enum IfcProjectOrderRecordTypeEnum2X3
     {
-    }
-    public enum IfcProjectOrderTypeEnum
-    {
-        CHANGEORDER = 0,
-        MAINTENANCEWORKORDER = 1,
-        MOVEORDER = 2,
-        NOTDEFINED = 3,
-        PURCHASEORDER = 4,
-        USERDEFINED = 5,
-        WORKORDER = 6,
     }
     public enum IfcProjectOrderTypeEnum2X3
     {
     }
-    public enum IfcProjectedOrTrueLengthEnum
-    {
-        PROJECTED_LENGTH = 0,
-        TRUE_LENGTH = 1,
-    }
     public enum IfcProjectedOrTrueLengthEnum2X3
     {
-    }
-    public enum IfcPropertySourceEnum
-    {
-        ASBUILT = 0,
-        COMMISSIONING = 1,
-        DESIGN = 2,
-        DESIGNMAXIMUM = 3,
-        DESIGNMINIMUM = 4,
-        MEASURED = 5,
-        NOTKNOWN = 6,
-        SIMULATED = 7,
-        USERDEFINED = 8,
     }
     public enum IfcPropertySourceEnum2X3
     {
@@ -1765,47 +1091,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcPumpTypeEnum2X3
     {
     }
-    public class IfcRadioActivityMeasure
-    {
-        public object Value { get; set; }
-        public IfcRadioActivityMeasure() { }
-    }
     public class IfcRadioActivityMeasure2X3
     {
         public double Value { get; set; }
         public IfcRadioActivityMeasure2X3() { }
     }
-    public enum IfcRailingTypeEnum
-    {
-        BALUSTRADE = 0,
-        GUARDRAIL = 1,
-        HANDRAIL = 2,
-        NOTDEFINED = 3,
-        USERDEFINED = 4,
-    }
     public enum IfcRailingTypeEnum2X3
     {
     }
-    public enum IfcRampFlightTypeEnum
-    {
-        NOTDEFINED = 0,
-        SPIRAL = 1,
-        STRAIGHT = 2,
-        USERDEFINED = 3,
-    }
     public enum IfcRampFlightTypeEnum2X3
     {
-    }
-    public enum IfcRampTypeEnum
-    {
-        HALF_TURN_RAMP = 0,
-        NOTDEFINED = 1,
-        QUARTER_TURN_RAMP = 2,
-        SPIRAL_RAMP = 3,
-        STRAIGHT_RUN_RAMP = 4,
-        TWO_QUARTER_TURN_RAMP = 5,
-        TWO_STRAIGHT_RUN_RAMP = 6,
-        USERDEFINED = 7,
     }
     public enum IfcRampTypeEnum2X3
     {
@@ -1820,28 +1115,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcRatioMeasure2X3() { }
     }
-    public class IfcReal
-    {
-        public object Value { get; set; }
-        public IfcReal() { }
-    }
     public class IfcReal2X3
     {
         public double Value { get; set; }
         public IfcReal2X3() { }
-    }
-    public enum IfcReflectanceMethodEnum
-    {
-        BLINN = 0,
-        FLAT = 1,
-        GLASS = 2,
-        MATT = 3,
-        METAL = 4,
-        MIRROR = 5,
-        NOTDEFINED = 6,
-        PHONG = 7,
-        PLASTIC = 8,
-        STRAUSS = 9,
     }
     public enum IfcReflectanceMethodEnum2X3
     {
@@ -1861,32 +1138,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcReinforcingBarRoleEnum2X3
     {
     }
-    public enum IfcReinforcingBarSurfaceEnum
-    {
-        PLAIN = 0,
-        TEXTURED = 1,
-    }
     public enum IfcReinforcingBarSurfaceEnum2X3
     {
     }
-    public enum IfcResourceConsumptionEnum
-    {
-        CONSUMED = 0,
-        NOTCONSUMED = 1,
-        NOTDEFINED = 2,
-        NOTOCCUPIED = 3,
-        OCCUPIED = 4,
-        PARTIALLYCONSUMED = 5,
-        PARTIALLYOCCUPIED = 6,
-        USERDEFINED = 7,
-    }
     public enum IfcResourceConsumptionEnum2X3
     {
-    }
-    public enum IfcRibPlateDirectionEnum
-    {
-        DIRECTION_X = 0,
-        DIRECTION_Y = 1,
     }
     public enum IfcRibPlateDirectionEnum2X3
     {
@@ -1970,40 +1226,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcRotationalStiffnessMeasure2X3() { }
     }
-    public enum IfcSIPrefix
-    {
-    }
     public enum IfcSIPrefix2X3
-    {
-    }
-    public enum IfcSIUnitName
     {
     }
     public enum IfcSIUnitName2X3
     {
     }
-    public enum IfcSanitaryTerminalTypeEnum
-    {
-        BATH = 0,
-        BIDET = 1,
-        CISTERN = 2,
-        NOTDEFINED = 3,
-        SANITARYFOUNTAIN = 4,
-        SHOWER = 5,
-        SINK = 6,
-        TOILETPAN = 7,
-        URINAL = 8,
-        USERDEFINED = 9,
-        WASHHANDBASIN = 10,
-        WCSEAT = 11,
-    }
     public enum IfcSanitaryTerminalTypeEnum2X3
     {
-    }
-    public class IfcSecondInMinute
-    {
-        public double Value { get; set; }
-        public IfcSecondInMinute() { }
     }
     public class IfcSecondInMinute2X3
     {
@@ -2025,14 +1255,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public enum IfcSensorTypeEnum2X3
     {
-    }
-    public enum IfcSequenceEnum
-    {
-        FINISH_FINISH = 0,
-        FINISH_START = 1,
-        NOTDEFINED = 2,
-        START_FINISH = 3,
-        START_START = 4,
     }
     public enum IfcSequenceEnum2X3
     {
@@ -2060,9 +1282,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public IfcSizeSelect2X3() { }
     }
-    public enum IfcSlabTypeEnum
-    {
-    }
     public enum IfcSlabTypeEnum2X3
     {
     }
@@ -2081,27 +1300,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcSoundPressureMeasure2X3() { }
     }
-    public enum IfcSoundScaleEnum
-    {
-    }
     public enum IfcSoundScaleEnum2X3
-    {
-    }
-    public enum IfcSpaceHeaterTypeEnum
     {
     }
     public enum IfcSpaceHeaterTypeEnum2X3
     {
     }
-    public enum IfcSpaceTypeEnum
-    {
-    }
     public enum IfcSpaceTypeEnum2X3
     {
-    }
-    public class IfcSpecificHeatCapacityMeasure
-    {
-        public IfcSpecificHeatCapacityMeasure() { }
     }
     public class IfcSpecificHeatCapacityMeasure2X3
     {
@@ -2112,10 +1318,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public double Value { get; set; }
         public IfcSpecularExponent2X3() { }
-    }
-    public class IfcSpecularHighlightSelect
-    {
-        public IfcSpecularHighlightSelect() { }
     }
     public class IfcSpecularHighlightSelect2X3
     {
@@ -2137,55 +1339,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcStackTerminalTypeEnum2X3
     {
     }
-    public enum IfcStairFlightTypeEnum
-    {
-        CURVED = 0,
-        FREEFORM = 1,
-        NOTDEFINED = 2,
-        SPIRAL = 3,
-        STRAIGHT = 4,
-        USERDEFINED = 5,
-        WINDER = 6,
-    }
     public enum IfcStairFlightTypeEnum2X3
     {
-    }
-    public enum IfcStairTypeEnum
-    {
-        CURVED_RUN_STAIR = 0,
-        DOUBLE_RETURN_STAIR = 1,
-        HALF_TURN_STAIR = 2,
-        HALF_WINDING_STAIR = 3,
-        NOTDEFINED = 4,
-        QUARTER_TURN_STAIR = 5,
-        QUARTER_WINDING_STAIR = 6,
-        SPIRAL_STAIR = 7,
-        STRAIGHT_RUN_STAIR = 8,
-        THREE_QUARTER_TURN_STAIR = 9,
-        THREE_QUARTER_WINDING_STAIR = 10,
-        TWO_CURVED_RUN_STAIR = 11,
-        TWO_QUARTER_TURN_STAIR = 12,
-        TWO_QUARTER_WINDING_STAIR = 13,
-        TWO_STRAIGHT_RUN_STAIR = 14,
-        USERDEFINED = 15,
     }
     public enum IfcStairTypeEnum2X3
     {
     }
-    public enum IfcStateEnum
-    {
-        LOCKED = 0,
-        READONLY = 1,
-        READONLYLOCKED = 2,
-        READWRITE = 3,
-        READWRITELOCKED = 4,
-    }
     public enum IfcStateEnum2X3
     {
-    }
-    public class IfcStructuralActivityAssignmentSelect
-    {
-        public IfcStructuralActivityAssignmentSelect() { }
     }
     public class IfcStructuralActivityAssignmentSelect2X3
     {
@@ -2197,19 +1358,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcStructuralSurfaceTypeEnum2X3
     {
     }
-    public class IfcSurfaceOrFaceSurface
-    {
-        public IfcSurfaceOrFaceSurface() { }
-    }
     public class IfcSurfaceOrFaceSurface2X3
     {
         public IfcSurfaceOrFaceSurface2X3() { }
-    }
-    public enum IfcSurfaceSide
-    {
-        BOTH = 0,
-        NEGATIVE = 1,
-        POSITIVE = 2,
     }
     public enum IfcSurfaceSide2X3
     {
@@ -2218,27 +1369,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public IfcSurfaceStyleElementSelect2X3() { }
     }
-    public enum IfcSurfaceTextureEnum
-    {
-        BUMP = 0,
-        NOTDEFINED = 1,
-        OPACITY = 2,
-        REFLECTION = 3,
-        SELFILLUMINATION = 4,
-        SHININESS = 5,
-        SPECULAR = 6,
-        TEXTURE = 7,
-        TRANSPARENCYMAP = 8,
-    }
     public enum IfcSurfaceTextureEnum2X3
     {
     }
     public enum IfcSwitchingDeviceTypeEnum2X3
     {
-    }
-    public class IfcSymbolStyleSelect
-    {
-        public IfcSymbolStyleSelect() { }
     }
     public class IfcSymbolStyleSelect2X3
     {
@@ -2251,15 +1386,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     {
         public double Value { get; set; }
         public IfcTemperatureGradientMeasure2X3() { }
-    }
-    public enum IfcTendonTypeEnum
-    {
-        BAR = 0,
-        COATED = 1,
-        NOTDEFINED = 2,
-        STRAND = 3,
-        USERDEFINED = 4,
-        WIRE = 5,
     }
     public enum IfcTendonTypeEnum2X3
     {
@@ -2274,155 +1400,67 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public string Value { get; set; }
         public IfcText2X3() { }
     }
-    public class IfcTextAlignment
-    {
-        public string Value { get; set; }
-        public IfcTextAlignment() { }
-    }
     public class IfcTextAlignment2X3
     {
         public string Value { get; set; }
         public IfcTextAlignment2X3() { }
-    }
-    public class IfcTextDecoration
-    {
-        public string Value { get; set; }
-        public IfcTextDecoration() { }
     }
     public class IfcTextDecoration2X3
     {
         public string Value { get; set; }
         public IfcTextDecoration2X3() { }
     }
-    public class IfcTextFontName
-    {
-        public string Value { get; set; }
-        public IfcTextFontName() { }
-    }
     public class IfcTextFontName2X3
     {
         public string Value { get; set; }
         public IfcTextFontName2X3() { }
     }
-    public class IfcTextFontSelect
-    {
-        public IfcTextFontSelect() { }
-    }
     public class IfcTextFontSelect2X3
     {
         public IfcTextFontSelect2X3() { }
     }
-    public enum IfcTextPath
-    {
-        DOWN = 0,
-        LEFT = 1,
-        RIGHT = 2,
-        UP = 3,
-    }
     public enum IfcTextPath2X3
     {
-    }
-    public class IfcTextStyleSelect
-    {
-        public IfcTextStyleSelect() { }
     }
     public class IfcTextStyleSelect2X3
     {
         public IfcTextStyleSelect2X3() { }
-    }
-    public class IfcTextTransformation
-    {
-        public string Value { get; set; }
-        public IfcTextTransformation() { }
     }
     public class IfcTextTransformation2X3
     {
         public string Value { get; set; }
         public IfcTextTransformation2X3() { }
     }
-    public class IfcThermalAdmittanceMeasure
-    {
-        public double Value { get; set; }
-        public IfcThermalAdmittanceMeasure() { }
-    }
     public class IfcThermalAdmittanceMeasure2X3
     {
         public double Value { get; set; }
         public IfcThermalAdmittanceMeasure2X3() { }
-    }
-    public class IfcThermalConductivityMeasure
-    {
-        public double Value { get; set; }
-        public IfcThermalConductivityMeasure() { }
     }
     public class IfcThermalConductivityMeasure2X3
     {
         public double Value { get; set; }
         public IfcThermalConductivityMeasure2X3() { }
     }
-    public class IfcThermalExpansionCoefficientMeasure
-    {
-        public double Value { get; set; }
-        public IfcThermalExpansionCoefficientMeasure() { }
-    }
     public class IfcThermalExpansionCoefficientMeasure2X3
     {
         public double Value { get; set; }
         public IfcThermalExpansionCoefficientMeasure2X3() { }
     }
-    public enum IfcThermalLoadSourceEnum
-    {
-        AIREXCHANGERATE = 0,
-        DRYBULBTEMPERATURE = 1,
-        EQUIPMENT = 2,
-        EXHAUSTAIR = 3,
-        INFILTRATION = 4,
-        LIGHTING = 5,
-        NOTDEFINED = 6,
-        PEOPLE = 7,
-        RECIRCULATEDAIR = 8,
-        RELATIVEHUMIDITY = 9,
-        USERDEFINED = 10,
-        VENTILATIONINDOORAIR = 11,
-        VENTILATIONOUTSIDEAIR = 12,
-    }
     public enum IfcThermalLoadSourceEnum2X3
     {
     }
-    public enum IfcThermalLoadTypeEnum
-    {
-        LATENT = 0,
-        NOTDEFINED = 1,
-        RADIANT = 2,
-        SENSIBLE = 3,
-    }
     public enum IfcThermalLoadTypeEnum2X3
     {
-    }
-    public class IfcThermalResistanceMeasure
-    {
-        public double Value { get; set; }
-        public IfcThermalResistanceMeasure() { }
     }
     public class IfcThermalResistanceMeasure2X3
     {
         public double Value { get; set; }
         public IfcThermalResistanceMeasure2X3() { }
     }
-    public class IfcThermalTransmittanceMeasure
-    {
-        public double Value { get; set; }
-        public IfcThermalTransmittanceMeasure() { }
-    }
     public class IfcThermalTransmittanceMeasure2X3
     {
         public double Value { get; set; }
         public IfcThermalTransmittanceMeasure2X3() { }
-    }
-    public class IfcThermodynamicTemperatureMeasure
-    {
-        public double Value { get; set; }
-        public IfcThermodynamicTemperatureMeasure() { }
     }
     public class IfcThermodynamicTemperatureMeasure2X3
     {
@@ -2439,21 +1477,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcTimeMeasure2X3() { }
     }
-    public enum IfcTimeSeriesDataTypeEnum
-    {
-    }
     public enum IfcTimeSeriesDataTypeEnum2X3
-    {
-    }
-    public enum IfcTimeSeriesScheduleTypeEnum
     {
     }
     public enum IfcTimeSeriesScheduleTypeEnum2X3
     {
-    }
-    public class IfcTimeStamp
-    {
-        public IfcTimeStamp() { }
     }
     public class IfcTimeStamp2X3
     {
@@ -2465,19 +1493,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
         public double Value { get; set; }
         public IfcTorqueMeasure2X3() { }
     }
-    public enum IfcTransformerTypeEnum
-    {
-    }
     public enum IfcTransformerTypeEnum2X3
     {
     }
-    public enum IfcTransitionCode
-    {
-    }
     public enum IfcTransitionCode2X3
-    {
-    }
-    public enum IfcTransportElementTypeEnum
     {
     }
     public enum IfcTransportElementTypeEnum2X3
@@ -2493,16 +1512,9 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcTubeBundleTypeEnum2X3
     {
     }
-    public class IfcUnit
-    {
-        public IfcUnit() { }
-    }
     public class IfcUnit2X3
     {
         public IfcUnit2X3() { }
-    }
-    public enum IfcUnitEnum
-    {
     }
     public enum IfcUnitEnum2X3
     {
@@ -2517,19 +1529,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcValveTypeEnum2X3
     {
     }
-    public class IfcVaporPermeabilityMeasure
-    {
-        public double Value { get; set; }
-        public IfcVaporPermeabilityMeasure() { }
-    }
     public class IfcVaporPermeabilityMeasure2X3
     {
         public double Value { get; set; }
         public IfcVaporPermeabilityMeasure2X3() { }
-    }
-    public class IfcVectorOrDirection
-    {
-        public IfcVectorOrDirection() { }
     }
     public class IfcVectorOrDirection2X3
     {
@@ -2538,20 +1541,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcVibrationIsolatorTypeEnum2X3
     {
     }
-    public class IfcVolumeMeasure
-    {
-        public double Value { get; set; }
-        public IfcVolumeMeasure() { }
-    }
     public class IfcVolumeMeasure2X3
     {
         public double Value { get; set; }
         public IfcVolumeMeasure2X3() { }
-    }
-    public class IfcVolumetricFlowRateMeasure
-    {
-        public double Value { get; set; }
-        public IfcVolumetricFlowRateMeasure() { }
     }
     public class IfcVolumetricFlowRateMeasure2X3
     {
@@ -2561,20 +1554,10 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     public enum IfcWallTypeEnum2X3
     {
     }
-    public class IfcWarpingConstantMeasure
-    {
-        public double Value { get; set; }
-        public IfcWarpingConstantMeasure() { }
-    }
     public class IfcWarpingConstantMeasure2X3
     {
         public double Value { get; set; }
         public IfcWarpingConstantMeasure2X3() { }
-    }
-    public class IfcWarpingMomentMeasure
-    {
-        public double Value { get; set; }
-        public IfcWarpingMomentMeasure() { }
     }
     public class IfcWarpingMomentMeasure2X3
     {
@@ -2601,11 +1584,6 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC2X3.Types
     }
     public enum IfcWorkControlTypeEnum2X3
     {
-    }
-    public class IfcYearNumber
-    {
-        public int Value { get; set; }
-        public IfcYearNumber() { }
     }
     public class IfcYearNumber2X3
     {

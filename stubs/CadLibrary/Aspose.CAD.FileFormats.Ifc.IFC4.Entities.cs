@@ -1,27 +1,14 @@
 // A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
 namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
 {
-    public class IfcActionRequest
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText LongDescription { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActionRequestTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Status { get; set; }
-        public IfcActionRequest() { }
-    }
-    public class IfcActionRequest4
+    public class IfcActionRequest4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionRequestTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
         public IfcActionRequest4() { }
     }
-    public enum IfcActionRequestTypeEnum
-    {
-    }
     public enum IfcActionSourceTypeEnum
-    {
-    }
-    public enum IfcActionTypeEnum
     {
     }
     public class IfcActor
@@ -29,7 +16,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcActorSelect TheActor { get; set; }
         public IfcActor() { }
     }
-    public class IfcActor4
+    public class IfcActor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 TheActor { get; set; }
         public IfcActor4() { }
@@ -41,29 +28,19 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel UserDefinedRole { get; set; }
         public IfcActorRole() { }
     }
-    public class IfcActorRole4
+    public class IfcActorRole4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public object Role { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedRole { get; set; }
         public IfcActorRole4() { }
     }
-    public class IfcActuator
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActuatorTypeEnum PredefinedType { get; set; }
-        public IfcActuator() { }
-    }
-    public class IfcActuator4
+    public class IfcActuator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public object PredefinedType { get; set; }
         public IfcActuator4() { }
     }
-    public class IfcActuatorType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActuatorTypeEnum PredefinedType { get; set; }
-        public IfcActuatorType() { }
-    }
-    public class IfcActuatorType4
+    public class IfcActuatorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public object PredefinedType { get; set; }
         public IfcActuatorType4() { }
@@ -71,14 +48,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcActuatorTypeEnum
     {
     }
-    public class IfcAddress
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAddressTypeEnum Purpose { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedPurpose { get; set; }
-        public IfcAddress() { }
-    }
-    public class IfcAddress4
+    public class IfcAddress4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public object Purpose { get; set; }
@@ -88,56 +58,29 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcAddressTypeEnum
     {
     }
-    public class IfcAdvancedBrep
-    {
-        public IfcAdvancedBrep() { }
-    }
-    public class IfcAdvancedBrep4
+    public class IfcAdvancedBrep4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcAdvancedBrep4() { }
     }
-    public class IfcAdvancedBrepWithVoids
-    {
-        public IfcAdvancedBrepWithVoids() { }
-    }
-    public class IfcAdvancedBrepWithVoids4
+    public class IfcAdvancedBrepWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcAdvancedBrepWithVoids4() { }
     }
-    public class IfcAdvancedFace
-    {
-        public IfcAdvancedFace() { }
-    }
-    public class IfcAdvancedFace4
+    public class IfcAdvancedFace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcAdvancedFace4() { }
     }
-    public class IfcAirTerminal
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAirTerminalTypeEnum PredefinedType { get; set; }
-        public IfcAirTerminal() { }
-    }
-    public class IfcAirTerminal4
+    public class IfcAirTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminal4() { }
     }
-    public class IfcAirTerminalBox
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAirTerminalBoxTypeEnum PredefinedType { get; set; }
-        public IfcAirTerminalBox() { }
-    }
-    public class IfcAirTerminalBox4
+    public class IfcAirTerminalBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalBoxTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminalBox4() { }
     }
-    public class IfcAirTerminalBoxType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAirTerminalBoxTypeEnum PredefinedType { get; set; }
-        public IfcAirTerminalBoxType() { }
-    }
-    public class IfcAirTerminalBoxType4
+    public class IfcAirTerminalBoxType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalBoxTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminalBoxType4() { }
@@ -145,12 +88,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcAirTerminalBoxTypeEnum
     {
     }
-    public class IfcAirTerminalType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAirTerminalTypeEnum PredefinedType { get; set; }
-        public IfcAirTerminalType() { }
-    }
-    public class IfcAirTerminalType4
+    public class IfcAirTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminalType4() { }
@@ -158,46 +96,36 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcAirTerminalTypeEnum
     {
     }
-    public class IfcAirToAirHeatRecovery4
+    public class IfcAirToAirHeatRecovery4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirToAirHeatRecoveryTypeEnum4> PredefinedType { get; set; }
         public IfcAirToAirHeatRecovery4() { }
     }
-    public class IfcAirToAirHeatRecoveryType4
+    public class IfcAirToAirHeatRecoveryType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirToAirHeatRecoveryTypeEnum4> PredefinedType { get; set; }
         public IfcAirToAirHeatRecoveryType4() { }
     }
-    public class IfcAlarm4
+    public class IfcAlarm4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAlarmTypeEnum4> PredefinedType { get; set; }
         public IfcAlarm4() { }
     }
-    public class IfcAlarmType4
+    public class IfcAlarmType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAlarmTypeEnum4> PredefinedType { get; set; }
         public IfcAlarmType4() { }
     }
-    public enum IfcAnalysisModelTypeEnum
-    {
-    }
-    public enum IfcAnalysisTheoryTypeEnum
-    {
-    }
-    public class IfcAnnotation4
+    public class IfcAnnotation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcAnnotation4() { }
     }
-    public class IfcAnnotationFillArea4
+    public class IfcAnnotationFillArea4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 OuterBoundary { get; set; }
         public IfcAnnotationFillArea4() { }
     }
-    public class IfcApplication
-    {
-        public IfcApplication() { }
-    }
-    public class IfcApplication4
+    public class IfcApplication4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4 ApplicationDeveloper { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ApplicationFullName { get; set; }
@@ -205,7 +133,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Version { get; set; }
         public IfcApplication4() { }
     }
-    public class IfcAppliedValue4
+    public class IfcAppliedValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 ApplicableDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAppliedValueSelect4 AppliedValue { get; set; }
@@ -222,7 +150,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcApproval() { }
     }
-    public class IfcApproval4
+    public class IfcApproval4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 GivingApproval { get; set; }
@@ -235,26 +163,26 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 TimeOfApproval { get; set; }
         public IfcApproval4() { }
     }
-    public class IfcApprovalRelationship4
+    public class IfcApprovalRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval4 RelatingApproval { get; set; }
         public IfcApprovalRelationship4() { }
     }
-    public class IfcArbitraryClosedProfileDef4
+    public class IfcArbitraryClosedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 OuterCurve { get; set; }
         public IfcArbitraryClosedProfileDef4() { }
     }
-    public class IfcArbitraryOpenProfileDef4
+    public class IfcArbitraryOpenProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4 Curve { get; set; }
         public IfcArbitraryOpenProfileDef4() { }
     }
-    public class IfcArbitraryProfileDefWithVoids4
+    public class IfcArbitraryProfileDefWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcArbitraryProfileDefWithVoids4() { }
     }
-    public class IfcAsset4
+    public class IfcAsset4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 CurrentValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 DepreciatedValue { get; set; }
@@ -267,23 +195,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 User { get; set; }
         public IfcAsset4() { }
     }
-    public class IfcAsymmetricIShapeProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure BottomFlangeEdgeRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure BottomFlangeFilletRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure BottomFlangeSlope { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure BottomFlangeThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure BottomFlangeWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure OverallDepth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure TopFlangeEdgeRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure TopFlangeFilletRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure TopFlangeSlope { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TopFlangeThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TopFlangeWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure WebThickness { get; set; }
-        public IfcAsymmetricIShapeProfileDef() { }
-    }
-    public class IfcAsymmetricIShapeProfileDef4
+    public class IfcAsymmetricIShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 BottomFlangeEdgeRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 BottomFlangeFilletRadius { get; set; }
@@ -299,59 +211,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcAsymmetricIShapeProfileDef4() { }
     }
-    public class IfcAudioVisualAppliance
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum PredefinedType { get; set; }
-        public IfcAudioVisualAppliance() { }
-    }
-    public class IfcAudioVisualAppliance4
+    public class IfcAudioVisualAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4? PredefinedType { get; set; }
         public IfcAudioVisualAppliance4() { }
     }
-    public class IfcAudioVisualApplianceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum PredefinedType { get; set; }
-        public IfcAudioVisualApplianceType() { }
-    }
-    public class IfcAudioVisualApplianceType4
+    public class IfcAudioVisualApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcAudioVisualApplianceType4() { }
     }
-    public class IfcAxis1Placement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection Axis { get; set; }
-        public IfcAxis1Placement() { }
-    }
-    public class IfcAxis1Placement4
+    public class IfcAxis1Placement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public IfcAxis1Placement4() { }
     }
-    public class IfcAxis2Placement2D
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection RefDirection { get; set; }
-        public IfcAxis2Placement2D() { }
-    }
-    public class IfcAxis2Placement2D4
+    public class IfcAxis2Placement2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 RefDirection { get; set; }
         public IfcAxis2Placement2D4() { }
     }
-    public class IfcAxis2Placement3D
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection Axis { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection RefDirection { get; set; }
-        public IfcAxis2Placement3D() { }
-    }
-    public class IfcAxis2Placement3D4
+    public class IfcAxis2Placement3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 RefDirection { get; set; }
         public IfcAxis2Placement3D4() { }
     }
-    public class IfcBSplineCurve4
+    public class IfcBSplineCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 ClosedCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBSplineCurveForm4? CurveForm { get; set; }
@@ -359,27 +245,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcBSplineCurve4() { }
     }
-    public class IfcBSplineCurveWithKnots
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKnotType KnotSpec { get; set; }
-        public IfcBSplineCurveWithKnots() { }
-    }
-    public class IfcBSplineCurveWithKnots4
+    public class IfcBSplineCurveWithKnots4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKnotType4> KnotSpec { get; set; }
         public IfcBSplineCurveWithKnots4() { }
     }
-    public class IfcBSplineSurface
-    {
-        public object SelfIntersect { get; set; }
-        public object SurfaceForm { get; set; }
-        public object UClosed { get; set; }
-        public object UDegree { get; set; }
-        public object VClosed { get; set; }
-        public object VDegree { get; set; }
-        public IfcBSplineSurface() { }
-    }
-    public class IfcBSplineSurface4
+    public class IfcBSplineSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBSplineSurfaceForm4? SurfaceForm { get; set; }
@@ -389,107 +260,69 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 VDegree { get; set; }
         public IfcBSplineSurface4() { }
     }
-    public class IfcBSplineSurfaceWithKnots
-    {
-        public object KnotSpec { get; set; }
-        public IfcBSplineSurfaceWithKnots() { }
-    }
-    public class IfcBSplineSurfaceWithKnots4
+    public class IfcBSplineSurfaceWithKnots4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKnotType4? KnotSpec { get; set; }
         public IfcBSplineSurfaceWithKnots4() { }
     }
-    public class IfcBeam
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBeamTypeEnum PredefinedType { get; set; }
-        public IfcBeam() { }
-    }
-    public class IfcBeam4
+    public class IfcBeam4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBeamTypeEnum4? PredefinedType { get; set; }
         public IfcBeam4() { }
     }
-    public class IfcBeamStandardCase
-    {
-        public IfcBeamStandardCase() { }
-    }
-    public class IfcBeamStandardCase4
+    public class IfcBeamStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcBeamStandardCase4() { }
     }
-    public class IfcBeamType
-    {
-        public object PredefinedType { get; set; }
-        public IfcBeamType() { }
-    }
-    public class IfcBeamType4
+    public class IfcBeamType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBeamTypeEnum4> PredefinedType { get; set; }
         public IfcBeamType4() { }
     }
-    public class IfcBinary
-    {
-        public IfcBinary() { }
-    }
-    public class IfcBlobTexture
-    {
-        public object RasterCode { get; set; }
-        public object RasterFormat { get; set; }
-        public IfcBlobTexture() { }
-    }
-    public class IfcBlobTexture4
+    public class IfcBlobTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBinary4 RasterCode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 RasterFormat { get; set; }
         public IfcBlobTexture4() { }
     }
-    public class IfcBlock4
+    public class IfcBlock4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 XLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 YLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ZLength { get; set; }
         public IfcBlock4() { }
     }
-    public class IfcBoiler
-    {
-        public object PredefinedType { get; set; }
-        public IfcBoiler() { }
-    }
-    public class IfcBoiler4
+    public class IfcBoiler4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoilerTypeEnum4> PredefinedType { get; set; }
         public IfcBoiler4() { }
     }
-    public class IfcBoilerType4
+    public class IfcBoilerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoilerTypeEnum4> PredefinedType { get; set; }
         public IfcBoilerType4() { }
     }
-    public class IfcBooleanClippingResult4
+    public class IfcBooleanClippingResult4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcBooleanClippingResult4() { }
     }
-    public class IfcBooleanResult4
+    public class IfcBooleanResult4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBooleanOperand4 FirstOperand { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBooleanOperator4> Operator { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBooleanOperand4 SecondOperand { get; set; }
         public IfcBooleanResult4() { }
     }
-    public class IfcBoundaryCondition4
+    public class IfcBoundaryCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcBoundaryCondition4() { }
     }
-    public class IfcBoundaryCurve
-    {
-        public IfcBoundaryCurve() { }
-    }
-    public class IfcBoundaryCurve4
+    public class IfcBoundaryCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcBoundaryCurve4() { }
     }
-    public class IfcBoundaryEdgeCondition4
+    public class IfcBoundaryEdgeCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfRotationalSubgradeReactionSelect4 RotationalStiffnessByLengthX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfRotationalSubgradeReactionSelect4 RotationalStiffnessByLengthY { get; set; }
@@ -499,14 +332,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfTranslationalSubgradeReactionSelect4 TranslationalStiffnessByLengthZ { get; set; }
         public IfcBoundaryEdgeCondition4() { }
     }
-    public class IfcBoundaryFaceCondition4
+    public class IfcBoundaryFaceCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfSubgradeReactionSelect4 TranslationalStiffnessByAreaX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfSubgradeReactionSelect4 TranslationalStiffnessByAreaY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfSubgradeReactionSelect4 TranslationalStiffnessByAreaZ { get; set; }
         public IfcBoundaryFaceCondition4() { }
     }
-    public class IfcBoundaryNodeCondition4
+    public class IfcBoundaryNodeCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRotationalStiffnessSelect4 RotationalStiffnessX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRotationalStiffnessSelect4 RotationalStiffnessY { get; set; }
@@ -516,20 +349,20 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTranslationalStiffnessSelect4 TranslationalStiffnessZ { get; set; }
         public IfcBoundaryNodeCondition4() { }
     }
-    public class IfcBoundaryNodeConditionWarping4
+    public class IfcBoundaryNodeConditionWarping4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingStiffnessSelect4 WarpingStiffness { get; set; }
         public IfcBoundaryNodeConditionWarping4() { }
     }
-    public class IfcBoundedCurve4
+    public class IfcBoundedCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcBoundedCurve4() { }
     }
-    public class IfcBoundedSurface4
+    public class IfcBoundedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcBoundedSurface4() { }
     }
-    public class IfcBoundingBox4
+    public class IfcBoundingBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint4 Corner { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 XDim { get; set; }
@@ -537,79 +370,47 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ZDim { get; set; }
         public IfcBoundingBox4() { }
     }
-    public class IfcBoxedHalfSpace4
+    public class IfcBoxedHalfSpace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundingBox4 Enclosure { get; set; }
         public IfcBoxedHalfSpace4() { }
     }
-    public class IfcBuilding
-    {
-        public object BuildingAddress { get; set; }
-        public object ElevationOfRefHeight { get; set; }
-        public object ElevationOfTerrain { get; set; }
-        public IfcBuilding() { }
-    }
-    public class IfcBuilding4
+    public class IfcBuilding4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPostalAddress4 BuildingAddress { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 ElevationOfRefHeight { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 ElevationOfTerrain { get; set; }
         public IfcBuilding4() { }
     }
-    public class IfcBuildingElement4
+    public class IfcBuildingElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public IfcBuildingElement4() { }
     }
-    public class IfcBuildingElementPart
-    {
-        public object PredefinedType { get; set; }
-        public IfcBuildingElementPart() { }
-    }
-    public class IfcBuildingElementPart4
+    public class IfcBuildingElementPart4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementPartTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementPart4() { }
     }
-    public class IfcBuildingElementPartType
-    {
-        public object PredefinedType { get; set; }
-        public IfcBuildingElementPartType() { }
-    }
-    public class IfcBuildingElementPartType4
+    public class IfcBuildingElementPartType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementPartTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementPartType4() { }
     }
-    public class IfcBuildingElementProxy
-    {
-        public object PredefinedType { get; set; }
-        public IfcBuildingElementProxy() { }
-    }
-    public class IfcBuildingElementProxy4
+    public class IfcBuildingElementProxy4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementProxyTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementProxy4() { }
     }
-    public class IfcBuildingElementProxyType
-    {
-        public object PredefinedType { get; set; }
-        public IfcBuildingElementProxyType() { }
-    }
-    public class IfcBuildingElementProxyType4
+    public class IfcBuildingElementProxyType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementProxyTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementProxyType4() { }
     }
-    public class IfcBuildingElementType4
+    public class IfcBuildingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcBuildingElementType4() { }
     }
-    public class IfcBuildingStorey
-    {
-        public object Elevation { get; set; }
-        public IfcBuildingStorey() { }
-    }
-    public class IfcBuildingStorey4
+    public class IfcBuildingStorey4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Elevation { get; set; }
         public IfcBuildingStorey4() { }
@@ -620,33 +421,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcBuildingSystem() { }
     }
-    public class IfcBuildingSystem4
+    public class IfcBuildingSystem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingSystemTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingSystem4() { }
     }
-    public class IfcBurner
-    {
-        public object PredefinedType { get; set; }
-        public IfcBurner() { }
-    }
-    public class IfcBurner4
+    public class IfcBurner4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBurnerTypeEnum4> PredefinedType { get; set; }
         public IfcBurner4() { }
     }
-    public class IfcBurnerType
-    {
-        public object PredefinedType { get; set; }
-        public IfcBurnerType() { }
-    }
-    public class IfcBurnerType4
+    public class IfcBurnerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBurnerTypeEnum4> PredefinedType { get; set; }
         public IfcBurnerType4() { }
     }
-    public class IfcCShapeProfileDef4
+    public class IfcCShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Girth { get; set; }
@@ -655,167 +446,83 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Width { get; set; }
         public IfcCShapeProfileDef4() { }
     }
-    public class IfcCableCarrierFitting
-    {
-        public object PredefinedType { get; set; }
-        public IfcCableCarrierFitting() { }
-    }
-    public class IfcCableCarrierFitting4
+    public class IfcCableCarrierFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierFitting4() { }
     }
-    public class IfcCableCarrierFittingType
-    {
-        public object PredefinedType { get; set; }
-        public IfcCableCarrierFittingType() { }
-    }
-    public class IfcCableCarrierFittingType4
+    public class IfcCableCarrierFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierFittingType4() { }
     }
-    public class IfcCableCarrierSegment
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum PredefinedType { get; set; }
-        public IfcCableCarrierSegment() { }
-    }
-    public class IfcCableCarrierSegment4
+    public class IfcCableCarrierSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierSegment4() { }
     }
-    public class IfcCableCarrierSegmentType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum PredefinedType { get; set; }
-        public IfcCableCarrierSegmentType() { }
-    }
-    public class IfcCableCarrierSegmentType4
+    public class IfcCableCarrierSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierSegmentType4() { }
     }
-    public class IfcCableFitting
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum PredefinedType { get; set; }
-        public IfcCableFitting() { }
-    }
-    public class IfcCableFitting4
+    public class IfcCableFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableFitting4() { }
     }
-    public class IfcCableFittingType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum PredefinedType { get; set; }
-        public IfcCableFittingType() { }
-    }
-    public class IfcCableFittingType4
+    public class IfcCableFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableFittingType4() { }
     }
-    public class IfcCableSegment
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum PredefinedType { get; set; }
-        public IfcCableSegment() { }
-    }
-    public class IfcCableSegment4
+    public class IfcCableSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableSegment4() { }
     }
-    public class IfcCableSegmentType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum PredefinedType { get; set; }
-        public IfcCableSegmentType() { }
-    }
-    public class IfcCableSegmentType4
+    public class IfcCableSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableSegmentType4() { }
     }
-    public class IfcCartesianPoint
-    {
-        public IfcCartesianPoint() { }
-    }
-    public class IfcCartesianPoint4
+    public class IfcCartesianPoint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCartesianPoint4() { }
     }
-    public class IfcCartesianPointList
-    {
-        public IfcCartesianPointList() { }
-    }
-    public class IfcCartesianPointList2D
-    {
-        public IfcCartesianPointList2D() { }
-    }
-    public class IfcCartesianPointList2D4
+    public class IfcCartesianPointList2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCartesianPointList2D4() { }
     }
-    public class IfcCartesianPointList3D
-    {
-        public IfcCartesianPointList3D() { }
-    }
-    public class IfcCartesianPointList3D4
+    public class IfcCartesianPointList3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCartesianPointList3D4() { }
     }
-    public class IfcCartesianPointList4
+    public class IfcCartesianPointList4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCartesianPointList4() { }
     }
-    public class IfcCartesianTransformationOperator
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection Axis1 { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection Axis2 { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint LocalOrigin { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal Scale { get; set; }
-        public IfcCartesianTransformationOperator() { }
-    }
-    public class IfcCartesianTransformationOperator2D
-    {
-        public IfcCartesianTransformationOperator2D() { }
-    }
-    public class IfcCartesianTransformationOperator2D4
+    public class IfcCartesianTransformationOperator2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCartesianTransformationOperator2D4() { }
     }
-    public class IfcCartesianTransformationOperator2DnonUniform
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal Scale2 { get; set; }
-        public IfcCartesianTransformationOperator2DnonUniform() { }
-    }
-    public class IfcCartesianTransformationOperator2DnonUniform4
+    public class IfcCartesianTransformationOperator2DnonUniform4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale2 { get; set; }
         public IfcCartesianTransformationOperator2DnonUniform4() { }
     }
-    public class IfcCartesianTransformationOperator3D
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection Axis3 { get; set; }
-        public IfcCartesianTransformationOperator3D() { }
-    }
-    public class IfcCartesianTransformationOperator3D4
+    public class IfcCartesianTransformationOperator3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis3 { get; set; }
         public IfcCartesianTransformationOperator3D4() { }
     }
-    public class IfcCartesianTransformationOperator3DnonUniform
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal Scale2 { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal Scale3 { get; set; }
-        public IfcCartesianTransformationOperator3DnonUniform() { }
-    }
-    public class IfcCartesianTransformationOperator3DnonUniform4
+    public class IfcCartesianTransformationOperator3DnonUniform4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale2 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale3 { get; set; }
         public IfcCartesianTransformationOperator3DnonUniform4() { }
     }
-    public class IfcCartesianTransformationOperator4
+    public class IfcCartesianTransformationOperator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis1 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis2 { get; set; }
@@ -823,70 +530,55 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale { get; set; }
         public IfcCartesianTransformationOperator4() { }
     }
-    public class IfcCenterLineProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Thickness { get; set; }
-        public IfcCenterLineProfileDef() { }
-    }
-    public class IfcCenterLineProfileDef4
+    public class IfcCenterLineProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Thickness { get; set; }
         public IfcCenterLineProfileDef4() { }
     }
-    public class IfcChiller
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum PredefinedType { get; set; }
-        public IfcChiller() { }
-    }
-    public class IfcChiller4
+    public class IfcChiller4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum4> PredefinedType { get; set; }
         public IfcChiller4() { }
     }
-    public class IfcChillerType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum PredefinedType { get; set; }
-        public IfcChillerType() { }
-    }
-    public class IfcChillerType4
+    public class IfcChillerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum4> PredefinedType { get; set; }
         public IfcChillerType4() { }
     }
-    public class IfcChimney4
+    public class IfcChimney4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChimneyTypeEnum4> PredefinedType { get; set; }
         public IfcChimney4() { }
     }
-    public class IfcChimneyType4
+    public class IfcChimneyType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChimneyTypeEnum4> PredefinedType { get; set; }
         public IfcChimneyType4() { }
     }
-    public class IfcCircle4
+    public class IfcCircle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcCircle4() { }
     }
-    public class IfcCircleHollowProfileDef4
+    public class IfcCircleHollowProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WallThickness { get; set; }
         public IfcCircleHollowProfileDef4() { }
     }
-    public class IfcCircleProfileDef4
+    public class IfcCircleProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcCircleProfileDef4() { }
     }
-    public class IfcCivilElement4
+    public class IfcCivilElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCivilElement4() { }
     }
-    public class IfcCivilElementType4
+    public class IfcCivilElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCivilElementType4() { }
     }
-    public class IfcClassification4
+    public class IfcClassification4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Edition { get; set; }
@@ -896,148 +588,88 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Source { get; set; }
         public IfcClassification4() { }
     }
-    public class IfcClassificationReference4
+    public class IfcClassificationReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcClassificationReferenceSelect4 ReferencedSource { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Sort { get; set; }
         public IfcClassificationReference4() { }
     }
-    public class IfcClosedShell4
+    public class IfcClosedShell4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcClosedShell4() { }
     }
-    public class IfcCoil4
+    public class IfcCoil4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoilTypeEnum4> PredefinedType { get; set; }
         public IfcCoil4() { }
     }
-    public class IfcCoilType4
+    public class IfcCoilType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoilTypeEnum4? PredefinedType { get; set; }
         public IfcCoilType4() { }
     }
-    public class IfcColourRgb
-    {
-        public IfcColourRgb() { }
-    }
-    public class IfcColourRgb4
+    public class IfcColourRgb4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Blue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Green { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Red { get; set; }
         public IfcColourRgb4() { }
     }
-    public class IfcColourRgbList4
+    public class IfcColourRgbList4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcColourRgbList4() { }
     }
-    public class IfcColourSpecification
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public IfcColourSpecification() { }
-    }
-    public class IfcColourSpecification4
+    public class IfcColourSpecification4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcColourSpecification4() { }
     }
-    public class IfcColumn
-    {
-        public object PredefinedType { get; set; }
-        public IfcColumn() { }
-    }
-    public class IfcColumn4
+    public class IfcColumn4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColumnTypeEnum4? PredefinedType { get; set; }
         public IfcColumn4() { }
     }
-    public class IfcColumnStandardCase
-    {
-        public IfcColumnStandardCase() { }
-    }
-    public class IfcColumnStandardCase4
+    public class IfcColumnStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcColumnStandardCase4() { }
     }
-    public class IfcColumnType
-    {
-        public object PredefinedType { get; set; }
-        public IfcColumnType() { }
-    }
-    public class IfcColumnType4
+    public class IfcColumnType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColumnTypeEnum4? PredefinedType { get; set; }
         public IfcColumnType4() { }
     }
-    public class IfcCommunicationsAppliance
-    {
-        public object PredefinedType { get; set; }
-        public IfcCommunicationsAppliance() { }
-    }
-    public class IfcCommunicationsAppliance4
+    public class IfcCommunicationsAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCommunicationsApplianceTypeEnum4? PredefinedType { get; set; }
         public IfcCommunicationsAppliance4() { }
     }
-    public class IfcCommunicationsApplianceType
-    {
-        public object PredefinedType { get; set; }
-        public IfcCommunicationsApplianceType() { }
-    }
-    public class IfcCommunicationsApplianceType4
+    public class IfcCommunicationsApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCommunicationsApplianceTypeEnum4? PredefinedType { get; set; }
         public IfcCommunicationsApplianceType4() { }
     }
-    public class IfcComplexProperty
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier UsageName { get; set; }
-        public IfcComplexProperty() { }
-    }
-    public class IfcComplexProperty4
+    public class IfcComplexProperty4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 UsageName { get; set; }
         public IfcComplexProperty4() { }
     }
-    public class IfcComplexPropertyTemplate
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcComplexPropertyTemplateTypeEnum TemplateType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UsageName { get; set; }
-        public IfcComplexPropertyTemplate() { }
-    }
-    public class IfcComplexPropertyTemplate4
+    public class IfcComplexPropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcComplexPropertyTemplateTypeEnum4> TemplateType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UsageName { get; set; }
         public IfcComplexPropertyTemplate4() { }
     }
-    public class IfcCompositeCurve
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical SelfIntersect { get; set; }
-        public IfcCompositeCurve() { }
-    }
-    public class IfcCompositeCurve4
+    public class IfcCompositeCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcCompositeCurve4() { }
     }
-    public class IfcCompositeCurveOnSurface
-    {
-        public IfcCompositeCurveOnSurface() { }
-    }
-    public class IfcCompositeCurveOnSurface4
+    public class IfcCompositeCurveOnSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCompositeCurveOnSurface4() { }
     }
-    public class IfcCompositeCurveSegment
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve ParentCurve { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean SameSense { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransitionCode Transition { get; set; }
-        public IfcCompositeCurveSegment() { }
-    }
-    public class IfcCompositeCurveSegment4
+    public class IfcCompositeCurveSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 ParentCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
@@ -1049,57 +681,32 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Label { get; set; }
         public IfcCompositeProfileDef() { }
     }
-    public class IfcCompositeProfileDef4
+    public class IfcCompositeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Label { get; set; }
         public IfcCompositeProfileDef4() { }
     }
-    public class IfcCompressor
-    {
-        public object PredefinedType { get; set; }
-        public IfcCompressor() { }
-    }
-    public class IfcCompressor4
+    public class IfcCompressor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCompressorTypeEnum4> PredefinedType { get; set; }
         public IfcCompressor4() { }
     }
-    public class IfcCompressorType
-    {
-        public object PredefinedType { get; set; }
-        public IfcCompressorType() { }
-    }
-    public class IfcCompressorType4
+    public class IfcCompressorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCompressorTypeEnum4> PredefinedType { get; set; }
         public IfcCompressorType4() { }
     }
-    public class IfcCondenser
-    {
-        public object PredefinedType { get; set; }
-        public IfcCondenser() { }
-    }
-    public class IfcCondenser4
+    public class IfcCondenser4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCondenserTypeEnum4> PredefinedType { get; set; }
         public IfcCondenser4() { }
     }
-    public class IfcCondenserType
-    {
-        public object PredefinedType { get; set; }
-        public IfcCondenserType() { }
-    }
-    public class IfcCondenserType4
+    public class IfcCondenserType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCondenserTypeEnum4> PredefinedType { get; set; }
         public IfcCondenserType4() { }
     }
-    public class IfcConic
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement Position { get; set; }
-        public IfcConic() { }
-    }
-    public class IfcConic4
+    public class IfcConic4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Position { get; set; }
         public IfcConic4() { }
@@ -1108,11 +715,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcConnectedFaceSet() { }
     }
-    public class IfcConnectedFaceSet4
+    public class IfcConnectedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcConnectedFaceSet4() { }
     }
-    public class IfcConnectionCurveGeometry4
+    public class IfcConnectionCurveGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4 CurveOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4 CurveOnRelatingElement { get; set; }
@@ -1122,24 +729,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcConnectionGeometry() { }
     }
-    public class IfcConnectionGeometry4
+    public class IfcConnectionGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcConnectionGeometry4() { }
     }
-    public class IfcConnectionPointEccentricity4
+    public class IfcConnectionPointEccentricity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInZ { get; set; }
         public IfcConnectionPointEccentricity4() { }
     }
-    public class IfcConnectionPointGeometry4
+    public class IfcConnectionPointGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPointOrVertexPoint4 PointOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPointOrVertexPoint4 PointOnRelatingElement { get; set; }
         public IfcConnectionPointGeometry4() { }
     }
-    public class IfcConnectionSurfaceGeometry4
+    public class IfcConnectionSurfaceGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceOrFaceSurface4 SurfaceOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceOrFaceSurface4 SurfaceOnRelatingElement { get; set; }
@@ -1151,24 +758,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolidOrShell VolumeOnRelatingElement { get; set; }
         public IfcConnectionVolumeGeometry() { }
     }
-    public class IfcConnectionVolumeGeometry4
+    public class IfcConnectionVolumeGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolidOrShell4 VolumeOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolidOrShell4 VolumeOnRelatingElement { get; set; }
         public IfcConnectionVolumeGeometry4() { }
     }
-    public class IfcConstraint
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstraintEnum ConstraintGrade { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ConstraintSource { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect CreatingActor { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime CreationTime { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedGrade { get; set; }
-        public IfcConstraint() { }
-    }
-    public class IfcConstraint4
+    public class IfcConstraint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstraintEnum4> ConstraintGrade { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ConstraintSource { get; set; }
@@ -1179,53 +775,27 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedGrade { get; set; }
         public IfcConstraint4() { }
     }
-    public class IfcConstructionEquipmentResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum PredefinedType { get; set; }
-        public IfcConstructionEquipmentResource() { }
-    }
-    public class IfcConstructionEquipmentResource4
+    public class IfcConstructionEquipmentResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionEquipmentResource4() { }
     }
-    public class IfcConstructionEquipmentResourceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum PredefinedType { get; set; }
-        public IfcConstructionEquipmentResourceType() { }
-    }
-    public class IfcConstructionEquipmentResourceType4
+    public class IfcConstructionEquipmentResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionEquipmentResourceType4() { }
     }
-    public class IfcConstructionMaterialResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRatioMeasure UsageRatio { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum PredefinedType { get; set; }
-        public IfcConstructionMaterialResource() { }
-    }
-    public class IfcConstructionMaterialResource4
+    public class IfcConstructionMaterialResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionMaterialResource4() { }
     }
-    public class IfcConstructionMaterialResourceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum PredefinedType { get; set; }
-        public IfcConstructionMaterialResourceType() { }
-    }
-    public class IfcConstructionMaterialResourceType4
+    public class IfcConstructionMaterialResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionMaterialResourceType4() { }
     }
-    public class IfcConstructionProductResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum PredefinedType { get; set; }
-        public IfcConstructionProductResource() { }
-    }
-    public class IfcConstructionProductResource4
+    public class IfcConstructionProductResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionProductResource4() { }
@@ -1235,21 +805,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum PredefinedType { get; set; }
         public IfcConstructionProductResourceType() { }
     }
-    public class IfcConstructionProductResourceType4
+    public class IfcConstructionProductResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionProductResourceType4() { }
     }
-    public class IfcConstructionResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMeasureWithUnit BaseQuantity { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcResourceConsumptionEnum ResourceConsumption { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel ResourceGroup { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier ResourceIdentifier { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceTime Usage { get; set; }
-        public IfcConstructionResource() { }
-    }
-    public class IfcConstructionResource4
+    public class IfcConstructionResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity4 BaseQuantity { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceTime4 Usage { get; set; }
@@ -1260,7 +821,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity BaseQuantity { get; set; }
         public IfcConstructionResourceType() { }
     }
-    public class IfcConstructionResourceType4
+    public class IfcConstructionResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity4 BaseQuantity { get; set; }
         public IfcConstructionResourceType4() { }
@@ -1273,7 +834,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcUnitAssignment UnitsInContext { get; set; }
         public IfcContext() { }
     }
-    public class IfcContext4
+    public class IfcContext4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ObjectType { get; set; }
@@ -1286,7 +847,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Name { get; set; }
         public IfcContextDependentUnit() { }
     }
-    public class IfcContextDependentUnit4
+    public class IfcContextDependentUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcContextDependentUnit4() { }
@@ -1296,7 +857,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Identification { get; set; }
         public IfcControl() { }
     }
-    public class IfcControl4
+    public class IfcControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public IfcControl4() { }
@@ -1306,7 +867,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcControllerTypeEnum PredefinedType { get; set; }
         public IfcController() { }
     }
-    public class IfcController4
+    public class IfcController4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcControllerTypeEnum4? PredefinedType { get; set; }
         public IfcController4() { }
@@ -1316,94 +877,49 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcControllerTypeEnum PredefinedType { get; set; }
         public IfcControllerType() { }
     }
-    public class IfcControllerType4
+    public class IfcControllerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcControllerTypeEnum4? PredefinedType { get; set; }
         public IfcControllerType4() { }
     }
-    public class IfcConversionBasedUnit
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMeasureWithUnit ConversionFactor { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Name { get; set; }
-        public IfcConversionBasedUnit() { }
-    }
-    public class IfcConversionBasedUnit4
+    public class IfcConversionBasedUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMeasureWithUnit4 ConversionFactor { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcConversionBasedUnit4() { }
     }
-    public class IfcConversionBasedUnitWithOffset
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal ConversionOffset { get; set; }
-        public IfcConversionBasedUnitWithOffset() { }
-    }
-    public class IfcConversionBasedUnitWithOffset4
+    public class IfcConversionBasedUnitWithOffset4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 ConversionOffset { get; set; }
         public IfcConversionBasedUnitWithOffset4() { }
     }
-    public class IfcCooledBeam
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum PredefinedType { get; set; }
-        public IfcCooledBeam() { }
-    }
-    public class IfcCooledBeam4
+    public class IfcCooledBeam4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4> PredefinedType { get; set; }
         public IfcCooledBeam4() { }
     }
-    public class IfcCooledBeamType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCooledBeamTypeEnum PredefinedType { get; set; }
-        public IfcCooledBeamType() { }
-    }
-    public class IfcCooledBeamType4
+    public class IfcCooledBeamType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4> PredefinedType { get; set; }
         public IfcCooledBeamType4() { }
     }
-    public class IfcCoolingTower
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum PredefinedType { get; set; }
-        public IfcCoolingTower() { }
-    }
-    public class IfcCoolingTower4
+    public class IfcCoolingTower4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4> PredefinedType { get; set; }
         public IfcCoolingTower4() { }
     }
-    public class IfcCoolingTowerType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoolingTowerTypeEnum PredefinedType { get; set; }
-        public IfcCoolingTowerType() { }
-    }
-    public class IfcCoolingTowerType4
+    public class IfcCoolingTowerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4> PredefinedType { get; set; }
         public IfcCoolingTowerType4() { }
     }
-    public class IfcCoordinateOperation
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect SourceCRS { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCoordinateReferenceSystem TargetCRS { get; set; }
-        public IfcCoordinateOperation() { }
-    }
-    public class IfcCoordinateOperation4
+    public class IfcCoordinateOperation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4 SourceCRS { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCoordinateReferenceSystem4 TargetCRS { get; set; }
         public IfcCoordinateOperation4() { }
     }
-    public class IfcCoordinateReferenceSystem
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier GeodeticDatum { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier VerticalDatum { get; set; }
-        public IfcCoordinateReferenceSystem() { }
-    }
-    public class IfcCoordinateReferenceSystem4
+    public class IfcCoordinateReferenceSystem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 GeodeticDatum { get; set; }
@@ -1411,28 +927,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 VerticalDatum { get; set; }
         public IfcCoordinateReferenceSystem4() { }
     }
-    public class IfcCostItem
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCostItemTypeEnum PredefinedType { get; set; }
-        public IfcCostItem() { }
-    }
-    public class IfcCostItem4
+    public class IfcCostItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCostItemTypeEnum4> PredefinedType { get; set; }
         public IfcCostItem4() { }
     }
-    public class IfcCostSchedule
-    {
-        public object ID { get; set; }
-        public object PredefinedType { get; set; }
-        public object PreparedBy { get; set; }
-        public object Status { get; set; }
-        public object SubmittedBy { get; set; }
-        public object SubmittedOn { get; set; }
-        public object UpdateDate { get; set; }
-        public IfcCostSchedule() { }
-    }
-    public class IfcCostSchedule4
+    public class IfcCostSchedule4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCostScheduleTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
@@ -1440,75 +940,41 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 UpdateDate { get; set; }
         public IfcCostSchedule4() { }
     }
-    public class IfcCostValue
-    {
-        public IfcCostValue() { }
-    }
-    public class IfcCostValue4
+    public class IfcCostValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCostValue4() { }
     }
-    public class IfcCovering
-    {
-        public object PredefinedType { get; set; }
-        public IfcCovering() { }
-    }
-    public class IfcCovering4
+    public class IfcCovering4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4> PredefinedType { get; set; }
         public IfcCovering4() { }
     }
-    public class IfcCoveringType
-    {
-        public object PredefinedType { get; set; }
-        public IfcCoveringType() { }
-    }
-    public class IfcCoveringType4
+    public class IfcCoveringType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4> PredefinedType { get; set; }
         public IfcCoveringType4() { }
     }
-    public class IfcCrewResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum PredefinedType { get; set; }
-        public IfcCrewResource() { }
-    }
-    public class IfcCrewResource4
+    public class IfcCrewResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4> PredefinedType { get; set; }
         public IfcCrewResource4() { }
     }
-    public class IfcCrewResourceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum PredefinedType { get; set; }
-        public IfcCrewResourceType() { }
-    }
-    public class IfcCrewResourceType4
+    public class IfcCrewResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4> PredefinedType { get; set; }
         public IfcCrewResourceType4() { }
     }
-    public class IfcCsgPrimitive3D
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D Position { get; set; }
-        public IfcCsgPrimitive3D() { }
-    }
-    public class IfcCsgPrimitive3D4
+    public class IfcCsgPrimitive3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcCsgPrimitive3D4() { }
     }
-    public class IfcCsgSolid
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect TreeRootExpression { get; set; }
-        public IfcCsgSolid() { }
-    }
-    public class IfcCsgSolid4
+    public class IfcCsgSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4 TreeRootExpression { get; set; }
         public IfcCsgSolid4() { }
     }
-    public class IfcCurrencyRelationship4
+    public class IfcCurrencyRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 ExchangeRate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 RateDateTime { get; set; }
@@ -1517,12 +983,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMonetaryUnit4 RelatingMonetaryUnit { get; set; }
         public IfcCurrencyRelationship4() { }
     }
-    public class IfcCurtainWall4
+    public class IfcCurtainWall4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4? PredefinedType { get; set; }
         public IfcCurtainWall4() { }
     }
-    public class IfcCurtainWallType4
+    public class IfcCurtainWallType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4? PredefinedType { get; set; }
         public IfcCurtainWallType4() { }
@@ -1531,27 +997,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcCurve() { }
     }
-    public class IfcCurve4
+    public class IfcCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcCurve4() { }
     }
-    public class IfcCurveBoundedPlane4
+    public class IfcCurveBoundedPlane4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlane4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 OuterBoundary { get; set; }
         public IfcCurveBoundedPlane4() { }
     }
-    public class IfcCurveBoundedSurface4
+    public class IfcCurveBoundedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ImplicitOuter { get; set; }
         public IfcCurveBoundedSurface4() { }
     }
-    public class IfcCurveStyle
-    {
-        public IfcCurveStyle() { }
-    }
-    public class IfcCurveStyle4
+    public class IfcCurveStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 CurveColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveFontOrScaledCurveFontSelect4 CurveFont { get; set; }
@@ -1559,7 +1021,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ModelOrDraughting { get; set; }
         public IfcCurveStyle4() { }
     }
-    public class IfcCurveStyleFont4
+    public class IfcCurveStyleFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcCurveStyleFont4() { }
@@ -1571,108 +1033,54 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
         public IfcCurveStyleFontAndScaling() { }
     }
-    public class IfcCurveStyleFontAndScaling4
+    public class IfcCurveStyleFontAndScaling4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4 CurveFont { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 CurveFontScaling { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcCurveStyleFontAndScaling4() { }
     }
-    public class IfcCurveStyleFontPattern
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure InvisibleSegmentLength { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure VisibleSegmentLength { get; set; }
-        public IfcCurveStyleFontPattern() { }
-    }
-    public class IfcCurveStyleFontPattern4
+    public class IfcCurveStyleFontPattern4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 InvisibleSegmentLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 VisibleSegmentLength { get; set; }
         public IfcCurveStyleFontPattern4() { }
     }
-    public class IfcCylindricalSurface
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Radius { get; set; }
-        public IfcCylindricalSurface() { }
-    }
-    public class IfcCylindricalSurface4
+    public class IfcCylindricalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcCylindricalSurface4() { }
     }
-    public class IfcDamper
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum PredefinedType { get; set; }
-        public IfcDamper() { }
-    }
-    public class IfcDamper4
+    public class IfcDamper4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum4> PredefinedType { get; set; }
         public IfcDamper4() { }
     }
-    public class IfcDamperType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum PredefinedType { get; set; }
-        public IfcDamperType() { }
-    }
-    public class IfcDamperType4
+    public class IfcDamperType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum4> PredefinedType { get; set; }
         public IfcDamperType4() { }
     }
-    public class IfcDerivedProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Label { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator2D Operator { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef ParentProfile { get; set; }
-        public IfcDerivedProfileDef() { }
-    }
-    public class IfcDerivedProfileDef4
+    public class IfcDerivedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Label { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator2D4 Operator { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 ParentProfile { get; set; }
         public IfcDerivedProfileDef4() { }
     }
-    public class IfcDerivedUnit
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDerivedUnitEnum UnitType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedType { get; set; }
-        public IfcDerivedUnit() { }
-    }
-    public class IfcDerivedUnit4
+    public class IfcDerivedUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDerivedUnitEnum4? UnitType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedType { get; set; }
         public IfcDerivedUnit4() { }
     }
-    public class IfcDerivedUnitElement
-    {
-        public int Exponent { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit Unit { get; set; }
-        public IfcDerivedUnitElement() { }
-    }
-    public class IfcDerivedUnitElement4
+    public class IfcDerivedUnitElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public long Exponent { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4 Unit { get; set; }
         public IfcDerivedUnitElement4() { }
     }
-    public enum IfcDerivedUnitEnum
-    {
-    }
-    public class IfcDimensionalExponents
-    {
-        public int AmountOfSubstanceExponent { get; set; }
-        public int ElectricCurrentExponent { get; set; }
-        public int LengthExponent { get; set; }
-        public int LuminousIntensityExponent { get; set; }
-        public int MassExponent { get; set; }
-        public int ThermodynamicTemperatureExponent { get; set; }
-        public int TimeExponent { get; set; }
-        public IfcDimensionalExponents() { }
-    }
-    public class IfcDimensionalExponents4
+    public class IfcDimensionalExponents4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public long AmountOfSubstanceExponent { get; set; }
         public long ElectricCurrentExponent { get; set; }
@@ -1687,126 +1095,72 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcDirection() { }
     }
-    public class IfcDirection4
+    public class IfcDirection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDirection4() { }
     }
-    public class IfcDiscreteAccessory
-    {
-        public object PredefinedType { get; set; }
-        public IfcDiscreteAccessory() { }
-    }
-    public class IfcDiscreteAccessory4
+    public class IfcDiscreteAccessory4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4> PredefinedType { get; set; }
         public IfcDiscreteAccessory4() { }
     }
-    public class IfcDiscreteAccessoryType
-    {
-        public object PredefinedType { get; set; }
-        public IfcDiscreteAccessoryType() { }
-    }
-    public class IfcDiscreteAccessoryType4
+    public class IfcDiscreteAccessoryType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4> PredefinedType { get; set; }
         public IfcDiscreteAccessoryType4() { }
     }
-    public class IfcDistributionChamberElement
-    {
-        public object PredefinedType { get; set; }
-        public IfcDistributionChamberElement() { }
-    }
-    public class IfcDistributionChamberElement4
+    public class IfcDistributionChamberElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4> PredefinedType { get; set; }
         public IfcDistributionChamberElement4() { }
     }
-    public class IfcDistributionChamberElementType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum PredefinedType { get; set; }
-        public IfcDistributionChamberElementType() { }
-    }
-    public class IfcDistributionChamberElementType4
+    public class IfcDistributionChamberElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4> PredefinedType { get; set; }
         public IfcDistributionChamberElementType4() { }
     }
-    public class IfcDistributionCircuit
-    {
-        public IfcDistributionCircuit() { }
-    }
-    public class IfcDistributionCircuit4
+    public class IfcDistributionCircuit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDistributionCircuit4() { }
     }
-    public class IfcDistributionControlElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier ControlElementId { get; set; }
-        public IfcDistributionControlElement() { }
-    }
-    public class IfcDistributionControlElement4
+    public class IfcDistributionControlElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDistributionControlElement4() { }
     }
-    public class IfcDistributionControlElementType4
+    public class IfcDistributionControlElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDistributionControlElementType4() { }
     }
-    public class IfcDistributionElement
-    {
-        public IfcDistributionElement() { }
-    }
-    public class IfcDistributionElement4
+    public class IfcDistributionElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDistributionElement4() { }
     }
-    public class IfcDistributionElementType
-    {
-        public IfcDistributionElementType() { }
-    }
-    public class IfcDistributionElementType4
+    public class IfcDistributionElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDistributionElementType4() { }
     }
-    public class IfcDistributionFlowElement
-    {
-        public IfcDistributionFlowElement() { }
-    }
-    public class IfcDistributionFlowElement4
+    public class IfcDistributionFlowElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDistributionFlowElement4() { }
     }
-    public class IfcDistributionFlowElementType4
+    public class IfcDistributionFlowElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDistributionFlowElementType4() { }
     }
-    public class IfcDistributionPort
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcFlowDirectionEnum FlowDirection { get; set; }
-        public object PredefinedType { get; set; }
-        public object SystemType { get; set; }
-        public IfcDistributionPort() { }
-    }
-    public class IfcDistributionPort4
+    public class IfcDistributionPort4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowDirectionEnum4> FlowDirection { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionPortTypeEnum4> PredefinedType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4> SystemType { get; set; }
         public IfcDistributionPort4() { }
     }
-    public class IfcDistributionSystem
-    {
-        public object LongName { get; set; }
-        public object PredefinedType { get; set; }
-        public IfcDistributionSystem() { }
-    }
-    public class IfcDistributionSystem4
+    public class IfcDistributionSystem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4> PredefinedType { get; set; }
         public IfcDistributionSystem4() { }
     }
-    public class IfcDocumentInformation4
+    public class IfcDocumentInformation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentConfidentialityEnum4> Confidentiality { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 CreationTime { get; set; }
@@ -1826,28 +1180,19 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 ValidUntil { get; set; }
         public IfcDocumentInformation4() { }
     }
-    public class IfcDocumentInformationRelationship4
+    public class IfcDocumentInformationRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDocumentInformation4 RelatingDocument { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 RelationshipType { get; set; }
         public IfcDocumentInformationRelationship4() { }
     }
-    public class IfcDocumentReference4
+    public class IfcDocumentReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDocumentInformation4 ReferencedDocument { get; set; }
         public IfcDocumentReference4() { }
     }
-    public class IfcDoor
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorTypeOperationEnum OperationType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure OverallHeight { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure OverallWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedOperationType { get; set; }
-        public IfcDoor() { }
-    }
-    public class IfcDoor4
+    public class IfcDoor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorTypeOperationEnum4> OperationType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 OverallHeight { get; set; }
@@ -1856,24 +1201,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedOperationType { get; set; }
         public IfcDoor4() { }
     }
-    public class IfcDoorLiningProperties
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure CasingDepth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure CasingThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure LiningDepth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure LiningOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure LiningThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect ShapeAspectStyle { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure ThresholdDepth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure ThresholdOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure ThresholdThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure TransomOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure TransomThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure LiningToPanelOffsetX { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure LiningToPanelOffsetY { get; set; }
-        public IfcDoorLiningProperties() { }
-    }
-    public class IfcDoorLiningProperties4
+    public class IfcDoorLiningProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 CasingDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 CasingThickness { get; set; }
@@ -1899,7 +1227,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect ShapeAspectStyle { get; set; }
         public IfcDoorPanelProperties() { }
     }
-    public class IfcDoorPanelProperties4
+    public class IfcDoorPanelProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 PanelDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorPanelOperationEnum4? PanelOperation { get; set; }
@@ -1912,7 +1240,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcDoorStandardCase() { }
     }
-    public class IfcDoorStandardCase4
+    public class IfcDoorStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDoorStandardCase4() { }
     }
@@ -1924,7 +1252,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean Sizeable { get; set; }
         public IfcDoorStyle() { }
     }
-    public class IfcDoorStyle4
+    public class IfcDoorStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorStyleConstructionEnum4? ConstructionType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorStyleOperationEnum4? OperationType { get; set; }
@@ -1938,15 +1266,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcDoorStyleOperationEnum
     {
     }
-    public class IfcDoorType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorTypeOperationEnum OperationType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean ParameterTakesPrecedence { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedOperationType { get; set; }
-        public IfcDoorType() { }
-    }
-    public class IfcDoorType4
+    public class IfcDoorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorTypeOperationEnum4> OperationType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ParameterTakesPrecedence { get; set; }
@@ -1954,205 +1274,116 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedOperationType { get; set; }
         public IfcDoorType4() { }
     }
-    public class IfcDraughtingPreDefinedColour
-    {
-        public IfcDraughtingPreDefinedColour() { }
-    }
-    public class IfcDraughtingPreDefinedColour4
+    public class IfcDraughtingPreDefinedColour4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDraughtingPreDefinedColour4() { }
     }
-    public class IfcDraughtingPreDefinedCurveFont
-    {
-        public IfcDraughtingPreDefinedCurveFont() { }
-    }
-    public class IfcDraughtingPreDefinedCurveFont4
+    public class IfcDraughtingPreDefinedCurveFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcDraughtingPreDefinedCurveFont4() { }
     }
-    public class IfcDuctFitting
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctFittingTypeEnum PredefinedType { get; set; }
-        public IfcDuctFitting() { }
-    }
-    public class IfcDuctFitting4
+    public class IfcDuctFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctFittingTypeEnum4> PredefinedType { get; set; }
         public IfcDuctFitting4() { }
     }
-    public class IfcDuctFittingType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctFittingTypeEnum PredefinedType { get; set; }
-        public IfcDuctFittingType() { }
-    }
-    public class IfcDuctFittingType4
+    public class IfcDuctFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctFittingTypeEnum4> PredefinedType { get; set; }
         public IfcDuctFittingType4() { }
     }
-    public class IfcDuctSegment
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum PredefinedType { get; set; }
-        public IfcDuctSegment() { }
-    }
-    public class IfcDuctSegment4
+    public class IfcDuctSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSegment4() { }
     }
-    public class IfcDuctSegmentType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum PredefinedType { get; set; }
-        public IfcDuctSegmentType() { }
-    }
-    public class IfcDuctSegmentType4
+    public class IfcDuctSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSegmentType4() { }
     }
-    public class IfcDuctSilencer
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum PredefinedType { get; set; }
-        public IfcDuctSilencer() { }
-    }
-    public class IfcDuctSilencer4
+    public class IfcDuctSilencer4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSilencer4() { }
     }
-    public class IfcDuctSilencerType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum PredefinedType { get; set; }
-        public IfcDuctSilencerType() { }
-    }
-    public class IfcDuctSilencerType4
+    public class IfcDuctSilencerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSilencerType4() { }
     }
-    public class IfcEdge
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertex EdgeEnd { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertex EdgeStart { get; set; }
-        public IfcEdge() { }
-    }
-    public class IfcEdge4
+    public class IfcEdge4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4 EdgeEnd { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4 EdgeStart { get; set; }
         public IfcEdge4() { }
     }
-    public class IfcEdgeCurve
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve EdgeGeometry { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean SameSense { get; set; }
-        public IfcEdgeCurve() { }
-    }
-    public class IfcEdgeCurve4
+    public class IfcEdgeCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 EdgeGeometry { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
         public IfcEdgeCurve4() { }
     }
-    public class IfcEdgeLoop
-    {
-        public IfcEdgeLoop() { }
-    }
-    public class IfcEdgeLoop4
+    public class IfcEdgeLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcEdgeLoop4() { }
     }
-    public class IfcElectricAppliance
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricApplianceTypeEnum PredefinedType { get; set; }
-        public IfcElectricAppliance() { }
-    }
-    public class IfcElectricAppliance4
+    public class IfcElectricAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricAppliance4() { }
     }
-    public class IfcElectricApplianceType4
+    public class IfcElectricApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricApplianceType4() { }
     }
-    public class IfcElectricDistributionBoard
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricDistributionBoardTypeEnum PredefinedType { get; set; }
-        public IfcElectricDistributionBoard() { }
-    }
-    public class IfcElectricDistributionBoard4
+    public class IfcElectricDistributionBoard4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricDistributionBoardTypeEnum4> PredefinedType { get; set; }
         public IfcElectricDistributionBoard4() { }
     }
-    public class IfcElectricDistributionBoardType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricDistributionBoardTypeEnum PredefinedType { get; set; }
-        public IfcElectricDistributionBoardType() { }
-    }
-    public class IfcElectricDistributionBoardType4
+    public class IfcElectricDistributionBoardType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricDistributionBoardTypeEnum4> PredefinedType { get; set; }
         public IfcElectricDistributionBoardType4() { }
     }
-    public class IfcElectricFlowStorageDevice
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricFlowStorageDeviceTypeEnum PredefinedType { get; set; }
-        public IfcElectricFlowStorageDevice() { }
-    }
-    public class IfcElectricFlowStorageDevice4
+    public class IfcElectricFlowStorageDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricFlowStorageDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricFlowStorageDevice4() { }
     }
-    public class IfcElectricFlowStorageDeviceType4
+    public class IfcElectricFlowStorageDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricFlowStorageDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricFlowStorageDeviceType4() { }
     }
-    public class IfcElectricGenerator
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricGeneratorTypeEnum PredefinedType { get; set; }
-        public IfcElectricGenerator() { }
-    }
-    public class IfcElectricGenerator4
+    public class IfcElectricGenerator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricGeneratorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricGenerator4() { }
     }
-    public class IfcElectricGeneratorType4
+    public class IfcElectricGeneratorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricGeneratorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricGeneratorType4() { }
     }
-    public class IfcElectricMotor
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum PredefinedType { get; set; }
-        public IfcElectricMotor() { }
-    }
-    public class IfcElectricMotor4
+    public class IfcElectricMotor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricMotor4() { }
     }
-    public class IfcElectricMotorType4
+    public class IfcElectricMotorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricMotorType4() { }
     }
-    public class IfcElectricTimeControl
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricTimeControlTypeEnum PredefinedType { get; set; }
-        public IfcElectricTimeControl() { }
-    }
-    public class IfcElectricTimeControl4
+    public class IfcElectricTimeControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricTimeControlTypeEnum4> PredefinedType { get; set; }
         public IfcElectricTimeControl4() { }
     }
-    public class IfcElectricTimeControlType4
+    public class IfcElectricTimeControlType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricTimeControlTypeEnum4> PredefinedType { get; set; }
         public IfcElectricTimeControlType4() { }
@@ -2162,155 +1393,96 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Tag { get; set; }
         public IfcElement() { }
     }
-    public class IfcElement4
+    public class IfcElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Tag { get; set; }
         public IfcElement4() { }
     }
-    public class IfcElementAssembly4
+    public class IfcElementAssembly4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAssemblyPlaceEnum4> AssemblyPlace { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementAssemblyTypeEnum4> PredefinedType { get; set; }
         public IfcElementAssembly4() { }
     }
-    public class IfcElementAssemblyType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementAssemblyTypeEnum PredefinedType { get; set; }
-        public IfcElementAssemblyType() { }
-    }
-    public class IfcElementAssemblyType4
+    public class IfcElementAssemblyType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementAssemblyTypeEnum4> PredefinedType { get; set; }
         public IfcElementAssemblyType4() { }
     }
-    public class IfcElementComponent4
+    public class IfcElementComponent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcElementComponent4() { }
     }
-    public class IfcElementComponentType4
+    public class IfcElementComponentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcElementComponentType4() { }
     }
-    public class IfcElementQuantity4
+    public class IfcElementQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 MethodOfMeasurement { get; set; }
         public IfcElementQuantity4() { }
     }
-    public class IfcElementType4
+    public class IfcElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ElementType { get; set; }
         public IfcElementType4() { }
     }
-    public class IfcElementarySurface4
+    public class IfcElementarySurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcElementarySurface4() { }
     }
-    public class IfcEllipse
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure SemiAxis1 { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure SemiAxis2 { get; set; }
-        public IfcEllipse() { }
-    }
-    public class IfcEllipse4
+    public class IfcEllipse4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis1 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis2 { get; set; }
         public IfcEllipse4() { }
     }
-    public class IfcEllipseProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure SemiAxis1 { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure SemiAxis2 { get; set; }
-        public IfcEllipseProfileDef() { }
-    }
-    public class IfcEllipseProfileDef4
+    public class IfcEllipseProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis1 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis2 { get; set; }
         public IfcEllipseProfileDef4() { }
     }
-    public class IfcEnergyConversionDevice
-    {
-        public IfcEnergyConversionDevice() { }
-    }
-    public class IfcEnergyConversionDevice4
+    public class IfcEnergyConversionDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcEnergyConversionDevice4() { }
     }
-    public class IfcEnergyConversionDeviceType4
+    public class IfcEnergyConversionDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcEnergyConversionDeviceType4() { }
     }
-    public class IfcEngine
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEngineTypeEnum PredefinedType { get; set; }
-        public IfcEngine() { }
-    }
-    public class IfcEngine4
+    public class IfcEngine4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEngineTypeEnum4> PredefinedType { get; set; }
         public IfcEngine4() { }
     }
-    public class IfcEngineType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEngineTypeEnum PredefinedType { get; set; }
-        public IfcEngineType() { }
-    }
-    public class IfcEngineType4
+    public class IfcEngineType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEngineTypeEnum4? PredefinedType { get; set; }
         public IfcEngineType4() { }
     }
-    public class IfcEvaporativeCooler
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum PredefinedType { get; set; }
-        public IfcEvaporativeCooler() { }
-    }
-    public class IfcEvaporativeCooler4
+    public class IfcEvaporativeCooler4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporativeCooler4() { }
     }
-    public class IfcEvaporativeCoolerType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum PredefinedType { get; set; }
-        public IfcEvaporativeCoolerType() { }
-    }
-    public class IfcEvaporativeCoolerType4
+    public class IfcEvaporativeCoolerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporativeCoolerType4() { }
     }
-    public class IfcEvaporator
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum PredefinedType { get; set; }
-        public IfcEvaporator() { }
-    }
-    public class IfcEvaporator4
+    public class IfcEvaporator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporator4() { }
     }
-    public class IfcEvaporatorType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum PredefinedType { get; set; }
-        public IfcEvaporatorType() { }
-    }
-    public class IfcEvaporatorType4
+    public class IfcEvaporatorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporatorType4() { }
     }
-    public class IfcEvent
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEventTime EventOccurenceTime { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTriggerTypeEnum EventTriggerType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedEventTriggerType { get; set; }
-        public IfcEvent() { }
-    }
-    public class IfcEvent4
+    public class IfcEvent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEventTime4 EventOccurenceTime { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTriggerTypeEnum4> EventTriggerType { get; set; }
@@ -2318,15 +1490,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedEventTriggerType { get; set; }
         public IfcEvent4() { }
     }
-    public class IfcEventTime
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime ActualDate { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime EarlyDate { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime LateDate { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime ScheduleDate { get; set; }
-        public IfcEventTime() { }
-    }
-    public class IfcEventTime4
+    public class IfcEventTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 EarlyDate { get; set; }
@@ -2334,125 +1498,68 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ScheduleDate { get; set; }
         public IfcEventTime4() { }
     }
-    public class IfcEventType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTriggerTypeEnum EventTriggerType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedEventTriggerType { get; set; }
-        public IfcEventType() { }
-    }
-    public class IfcEventType4
+    public class IfcEventType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTriggerTypeEnum4> EventTriggerType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedEventTriggerType { get; set; }
         public IfcEventType4() { }
     }
-    public class IfcExtendedProperties
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Name { get; set; }
-        public IfcExtendedProperties() { }
-    }
-    public class IfcExtendedProperties4
+    public class IfcExtendedProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Name { get; set; }
         public IfcExtendedProperties4() { }
     }
-    public class IfcExternalInformation4
+    public class IfcExternalInformation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcExternalInformation4() { }
     }
-    public class IfcExternalReference
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Identification { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference Location { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public IfcExternalReference() { }
-    }
-    public class IfcExternalReference4
+    public class IfcExternalReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference4 Location { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcExternalReference4() { }
     }
-    public class IfcExternalReferenceRelationship
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference RelatingReference { get; set; }
-        public IfcExternalReferenceRelationship() { }
-    }
-    public class IfcExternalReferenceRelationship4
+    public class IfcExternalReferenceRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4 RelatingReference { get; set; }
         public IfcExternalReferenceRelationship4() { }
     }
-    public class IfcExternalSpatialElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcExternalSpatialElementTypeEnum PredefinedType { get; set; }
-        public IfcExternalSpatialElement() { }
-    }
-    public class IfcExternalSpatialElement4
+    public class IfcExternalSpatialElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcExternalSpatialElementTypeEnum4> PredefinedType { get; set; }
         public IfcExternalSpatialElement4() { }
     }
-    public class IfcExternalSpatialStructureElement4
+    public class IfcExternalSpatialStructureElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcExternalSpatialStructureElement4() { }
     }
-    public class IfcExternallyDefinedHatchStyle
-    {
-        public IfcExternallyDefinedHatchStyle() { }
-    }
-    public class IfcExternallyDefinedHatchStyle4
+    public class IfcExternallyDefinedHatchStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcExternallyDefinedHatchStyle4() { }
     }
-    public class IfcExternallyDefinedSurfaceStyle
-    {
-        public IfcExternallyDefinedSurfaceStyle() { }
-    }
-    public class IfcExternallyDefinedSurfaceStyle4
+    public class IfcExternallyDefinedSurfaceStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcExternallyDefinedSurfaceStyle4() { }
     }
-    public class IfcExternallyDefinedTextFont
-    {
-        public IfcExternallyDefinedTextFont() { }
-    }
-    public class IfcExternallyDefinedTextFont4
+    public class IfcExternallyDefinedTextFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcExternallyDefinedTextFont4() { }
     }
-    public class IfcExtrudedAreaSolid
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Depth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection ExtrudedDirection { get; set; }
-        public IfcExtrudedAreaSolid() { }
-    }
-    public class IfcExtrudedAreaSolid4
+    public class IfcExtrudedAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 ExtrudedDirection { get; set; }
         public IfcExtrudedAreaSolid4() { }
     }
-    public class IfcExtrudedAreaSolidTapered
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef EndSweptArea { get; set; }
-        public IfcExtrudedAreaSolidTapered() { }
-    }
-    public class IfcExtrudedAreaSolidTapered4
+    public class IfcExtrudedAreaSolidTapered4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 EndSweptArea { get; set; }
         public IfcExtrudedAreaSolidTapered4() { }
     }
-    public class IfcFace
-    {
-        public IfcFace() { }
-    }
-    public class IfcFace4
+    public class IfcFace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFace4() { }
     }
@@ -2460,7 +1567,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFaceBasedSurfaceModel() { }
     }
-    public class IfcFaceBasedSurfaceModel4
+    public class IfcFaceBasedSurfaceModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFaceBasedSurfaceModel4() { }
     }
@@ -2470,7 +1577,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean Orientation { get; set; }
         public IfcFaceBound() { }
     }
-    public class IfcFaceBound4
+    public class IfcFaceBound4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLoop4 Bound { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Orientation { get; set; }
@@ -2480,7 +1587,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFaceOuterBound() { }
     }
-    public class IfcFaceOuterBound4
+    public class IfcFaceOuterBound4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFaceOuterBound4() { }
     }
@@ -2490,7 +1597,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean SameSense { get; set; }
         public IfcFaceSurface() { }
     }
-    public class IfcFaceSurface4
+    public class IfcFaceSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 FaceSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
@@ -2500,7 +1607,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFacetedBrep() { }
     }
-    public class IfcFacetedBrep4
+    public class IfcFacetedBrep4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFacetedBrep4() { }
     }
@@ -2508,21 +1615,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFacetedBrepWithVoids() { }
     }
-    public class IfcFacetedBrepWithVoids4
+    public class IfcFacetedBrepWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFacetedBrepWithVoids4() { }
     }
-    public class IfcFailureConnectionCondition
-    {
-        public object CompressionFailureX { get; set; }
-        public object CompressionFailureY { get; set; }
-        public object CompressionFailureZ { get; set; }
-        public object TensionFailureX { get; set; }
-        public object TensionFailureY { get; set; }
-        public object TensionFailureZ { get; set; }
-        public IfcFailureConnectionCondition() { }
-    }
-    public class IfcFailureConnectionCondition4
+    public class IfcFailureConnectionCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 CompressionFailureX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 CompressionFailureY { get; set; }
@@ -2532,90 +1629,46 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionFailureZ { get; set; }
         public IfcFailureConnectionCondition4() { }
     }
-    public class IfcFan
-    {
-        public object PredefinedType { get; set; }
-        public IfcFan() { }
-    }
-    public class IfcFan4
+    public class IfcFan4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFanTypeEnum4> PredefinedType { get; set; }
         public IfcFan4() { }
     }
-    public class IfcFanType
-    {
-        public object PredefinedType { get; set; }
-        public IfcFanType() { }
-    }
-    public class IfcFanType4
+    public class IfcFanType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFanTypeEnum4> PredefinedType { get; set; }
         public IfcFanType4() { }
     }
-    public class IfcFastener
-    {
-        public object PredefinedType { get; set; }
-        public IfcFastener() { }
-    }
-    public class IfcFastener4
+    public class IfcFastener4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcFastener4() { }
     }
-    public class IfcFastenerType
-    {
-        public object PredefinedType { get; set; }
-        public IfcFastenerType() { }
-    }
-    public class IfcFastenerType4
+    public class IfcFastenerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcFastenerType4() { }
     }
-    public class IfcFeatureElement4
+    public class IfcFeatureElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public IfcFeatureElement4() { }
     }
-    public class IfcFeatureElementAddition
+    public class IfcFeatureElementAddition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElement4
     {
-        public object ProjectsElements { get; set; }
-        public IfcFeatureElementAddition() { }
-    }
-    public class IfcFeatureElementAddition4
-    {
-        public global::System.Collections.Generic.IList<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelProjectsElement4> ProjectsElements { get; set; }
+        public global::System.Collections.Generic.IList<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelProjectsElement4> ProjectsElements { get; set; } = new global::Aspose.CAD.FileFormats.Ifc.IfcCollection<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelProjectsElement4>();
         public IfcFeatureElementAddition4() { }
     }
-    public class IfcFeatureElementSubtraction
+    public class IfcFeatureElementSubtraction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
-        public object VoidsElements { get; set; }
-        public IfcFeatureElementSubtraction() { }
-    }
-    public class IfcFeatureElementSubtraction4
-    {
-        public global::System.Collections.Generic.IList<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelVoidsElement4> VoidsElements { get; set; }
+        public global::System.Collections.Generic.IList<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelVoidsElement4> VoidsElements { get; set; } = new global::Aspose.CAD.FileFormats.Ifc.IfcCollection<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelVoidsElement4>();
         public IfcFeatureElementSubtraction4() { }
     }
-    public class IfcFillAreaStyle
-    {
-        public object ModelorDraughting { get; set; }
-        public IfcFillAreaStyle() { }
-    }
-    public class IfcFillAreaStyle4
+    public class IfcFillAreaStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ModelorDraughting { get; set; }
         public IfcFillAreaStyle4() { }
     }
-    public class IfcFillAreaStyleHatching
-    {
-        public object HatchLineAngle { get; set; }
-        public object HatchLineAppearance { get; set; }
-        public object PatternStart { get; set; }
-        public object PointOfReferenceHatchLine { get; set; }
-        public object StartOfNextHatchLine { get; set; }
-        public IfcFillAreaStyleHatching() { }
-    }
-    public class IfcFillAreaStyleHatching4
+    public class IfcFillAreaStyleHatching4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 HatchLineAngle { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurveStyle4 HatchLineAppearance { get; set; }
@@ -2624,65 +1677,32 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHatchLineDistanceSelect4 StartOfNextHatchLine { get; set; }
         public IfcFillAreaStyleHatching4() { }
     }
-    public class IfcFillAreaStyleTiles
-    {
-        public object TilingScale { get; set; }
-        public IfcFillAreaStyleTiles() { }
-    }
-    public class IfcFillAreaStyleTiles4
+    public class IfcFillAreaStyleTiles4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 TilingScale { get; set; }
         public IfcFillAreaStyleTiles4() { }
     }
-    public class IfcFilter
-    {
-        public object PredefinedType { get; set; }
-        public IfcFilter() { }
-    }
-    public class IfcFilter4
+    public class IfcFilter4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFilterTypeEnum4> PredefinedType { get; set; }
         public IfcFilter4() { }
     }
-    public class IfcFilterType
-    {
-        public object PredefinedType { get; set; }
-        public IfcFilterType() { }
-    }
-    public class IfcFilterType4
+    public class IfcFilterType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFilterTypeEnum4> PredefinedType { get; set; }
         public IfcFilterType4() { }
     }
-    public class IfcFireSuppressionTerminal
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFireSuppressionTerminalTypeEnum PredefinedType { get; set; }
-        public IfcFireSuppressionTerminal() { }
-    }
-    public class IfcFireSuppressionTerminal4
+    public class IfcFireSuppressionTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFireSuppressionTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcFireSuppressionTerminal4() { }
     }
-    public class IfcFireSuppressionTerminalType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFireSuppressionTerminalTypeEnum PredefinedType { get; set; }
-        public IfcFireSuppressionTerminalType() { }
-    }
-    public class IfcFireSuppressionTerminalType4
+    public class IfcFireSuppressionTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFireSuppressionTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcFireSuppressionTerminalType4() { }
     }
-    public class IfcFixedReferenceSweptAreaSolid
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve Directrix { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue EndParam { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection FixedReference { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue StartParam { get; set; }
-        public IfcFixedReferenceSweptAreaSolid() { }
-    }
-    public class IfcFixedReferenceSweptAreaSolid4
+    public class IfcFixedReferenceSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Directrix { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 EndParam { get; set; }
@@ -2690,194 +1710,126 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 StartParam { get; set; }
         public IfcFixedReferenceSweptAreaSolid4() { }
     }
-    public class IfcFlowController
-    {
-        public IfcFlowController() { }
-    }
-    public class IfcFlowController4
+    public class IfcFlowController4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowController4() { }
     }
-    public class IfcFlowControllerType4
+    public class IfcFlowControllerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowControllerType4() { }
     }
-    public class IfcFlowFitting
-    {
-        public IfcFlowFitting() { }
-    }
-    public class IfcFlowFitting4
+    public class IfcFlowFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowFitting4() { }
     }
-    public class IfcFlowFittingType4
+    public class IfcFlowFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowFittingType4() { }
     }
-    public class IfcFlowInstrument
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowInstrumentTypeEnum PredefinedType { get; set; }
-        public IfcFlowInstrument() { }
-    }
-    public class IfcFlowInstrument4
+    public class IfcFlowInstrument4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowInstrumentTypeEnum4> PredefinedType { get; set; }
         public IfcFlowInstrument4() { }
     }
-    public class IfcFlowInstrumentType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowInstrumentTypeEnum PredefinedType { get; set; }
-        public IfcFlowInstrumentType() { }
-    }
-    public class IfcFlowInstrumentType4
+    public class IfcFlowInstrumentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowInstrumentTypeEnum4> PredefinedType { get; set; }
         public IfcFlowInstrumentType4() { }
     }
-    public class IfcFlowMeter
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowMeterTypeEnum PredefinedType { get; set; }
-        public IfcFlowMeter() { }
-    }
-    public class IfcFlowMeter4
+    public class IfcFlowMeter4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowMeterTypeEnum4> PredefinedType { get; set; }
         public IfcFlowMeter4() { }
     }
-    public class IfcFlowMeterType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowMeterTypeEnum PredefinedType { get; set; }
-        public IfcFlowMeterType() { }
-    }
-    public class IfcFlowMeterType4
+    public class IfcFlowMeterType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowMeterTypeEnum4> PredefinedType { get; set; }
         public IfcFlowMeterType4() { }
     }
-    public class IfcFlowMovingDevice
-    {
-        public IfcFlowMovingDevice() { }
-    }
-    public class IfcFlowMovingDevice4
+    public class IfcFlowMovingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowMovingDevice4() { }
     }
-    public class IfcFlowMovingDeviceType4
+    public class IfcFlowMovingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowMovingDeviceType4() { }
     }
-    public class IfcFlowSegment
-    {
-        public IfcFlowSegment() { }
-    }
-    public class IfcFlowSegment4
+    public class IfcFlowSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowSegment4() { }
     }
-    public class IfcFlowSegmentType4
+    public class IfcFlowSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowSegmentType4() { }
     }
-    public class IfcFlowStorageDevice
-    {
-        public IfcFlowStorageDevice() { }
-    }
-    public class IfcFlowStorageDevice4
+    public class IfcFlowStorageDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowStorageDevice4() { }
     }
-    public class IfcFlowStorageDeviceType4
+    public class IfcFlowStorageDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowStorageDeviceType4() { }
     }
-    public class IfcFlowTerminal
-    {
-        public IfcFlowTerminal() { }
-    }
-    public class IfcFlowTerminal4
+    public class IfcFlowTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowTerminal4() { }
     }
-    public class IfcFlowTerminalType4
+    public class IfcFlowTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowTerminalType4() { }
     }
-    public class IfcFlowTreatmentDevice
-    {
-        public IfcFlowTreatmentDevice() { }
-    }
-    public class IfcFlowTreatmentDevice4
+    public class IfcFlowTreatmentDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowTreatmentDevice4() { }
     }
-    public class IfcFlowTreatmentDeviceType4
+    public class IfcFlowTreatmentDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFlowTreatmentDeviceType4() { }
     }
-    public class IfcFooting4
+    public class IfcFooting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFootingTypeEnum4> PredefinedType { get; set; }
         public IfcFooting4() { }
     }
-    public class IfcFootingType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFootingTypeEnum PredefinedType { get; set; }
-        public IfcFootingType() { }
-    }
-    public class IfcFootingType4
+    public class IfcFootingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFootingTypeEnum4> PredefinedType { get; set; }
         public IfcFootingType4() { }
     }
-    public class IfcFurnishingElement4
+    public class IfcFurnishingElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFurnishingElement4() { }
     }
-    public class IfcFurnishingElementType4
+    public class IfcFurnishingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcFurnishingElementType4() { }
     }
-    public class IfcFurniture
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFurnitureTypeEnum PredefinedType { get; set; }
-        public IfcFurniture() { }
-    }
-    public class IfcFurniture4
+    public class IfcFurniture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFurnitureTypeEnum4> PredefinedType { get; set; }
         public IfcFurniture4() { }
     }
-    public class IfcFurnitureType4
+    public class IfcFurnitureType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAssemblyPlaceEnum4> AssemblyPlace { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFurnitureTypeEnum4> PredefinedType { get; set; }
         public IfcFurnitureType4() { }
     }
-    public class IfcGeographicElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGeographicElementTypeEnum PredefinedType { get; set; }
-        public IfcGeographicElement() { }
-    }
-    public class IfcGeographicElement4
+    public class IfcGeographicElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGeographicElementTypeEnum4> PredefinedType { get; set; }
         public IfcGeographicElement4() { }
     }
-    public class IfcGeographicElementType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGeographicElementTypeEnum PredefinedType { get; set; }
-        public IfcGeographicElementType() { }
-    }
-    public class IfcGeographicElementType4
+    public class IfcGeographicElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGeographicElementTypeEnum4> PredefinedType { get; set; }
         public IfcGeographicElementType4() { }
     }
-    public class IfcGeometricCurveSet4
+    public class IfcGeometricCurveSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcGeometricCurveSet4() { }
     }
-    public class IfcGeometricRepresentationContext4
+    public class IfcGeometricRepresentationContext4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4 CoordinateSpaceDimension { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Precision { get; set; }
@@ -2885,11 +1837,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 WorldCoordinateSystem { get; set; }
         public IfcGeometricRepresentationContext4() { }
     }
-    public class IfcGeometricRepresentationItem4
+    public class IfcGeometricRepresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcGeometricRepresentationItem4() { }
     }
-    public class IfcGeometricRepresentationSubContext4
+    public class IfcGeometricRepresentationSubContext4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationContext4 ParentContext { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 TargetScale { get; set; }
@@ -2897,90 +1849,59 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedTargetView { get; set; }
         public IfcGeometricRepresentationSubContext4() { }
     }
-    public class IfcGeometricSet4
+    public class IfcGeometricSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcGeometricSet4() { }
     }
-    public class IfcGrid4
+    public class IfcGrid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGridTypeEnum4? PredefinedType { get; set; }
         public IfcGrid4() { }
     }
-    public class IfcGridAxis4
+    public class IfcGridAxis4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 AxisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 AxisTag { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
         public IfcGridAxis4() { }
     }
-    public class IfcGridPlacement4
+    public class IfcGridPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVirtualGridIntersection4 PlacementLocation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGridPlacementDirectionSelect4 PlacementRefDirection { get; set; }
         public IfcGridPlacement4() { }
     }
-    public class IfcGridPlacementDirectionSelect
-    {
-        public IfcGridPlacementDirectionSelect() { }
-    }
-    public enum IfcGridTypeEnum
-    {
-    }
-    public class IfcGroup
-    {
-        public IfcGroup() { }
-    }
-    public class IfcGroup4
+    public class IfcGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcGroup4() { }
     }
-    public class IfcHalfSpaceSolid4
+    public class IfcHalfSpaceSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 AgreementFlag { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BaseSurface { get; set; }
         public IfcHalfSpaceSolid4() { }
     }
-    public class IfcHatchLineDistanceSelect
-    {
-        public IfcHatchLineDistanceSelect() { }
-    }
-    public class IfcHeatExchanger
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcHeatExchangerTypeEnum PredefinedType { get; set; }
-        public IfcHeatExchanger() { }
-    }
-    public class IfcHeatExchanger4
+    public class IfcHeatExchanger4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHeatExchangerTypeEnum4> PredefinedType { get; set; }
         public IfcHeatExchanger4() { }
     }
-    public class IfcHeatExchangerType4
+    public class IfcHeatExchangerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHeatExchangerTypeEnum4> PredefinedType { get; set; }
         public IfcHeatExchangerType4() { }
     }
-    public class IfcHumidifier4
+    public class IfcHumidifier4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHumidifierTypeEnum4> PredefinedType { get; set; }
         public IfcHumidifier4() { }
     }
-    public class IfcHumidifierType4
+    public class IfcHumidifierType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHumidifierTypeEnum4> PredefinedType { get; set; }
         public IfcHumidifierType4() { }
     }
-    public class IfcIShapeProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure FilletRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure FlangeEdgeRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure FlangeSlope { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure FlangeThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure OverallDepth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure OverallWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure WebThickness { get; set; }
-        public IfcIShapeProfileDef() { }
-    }
-    public class IfcIShapeProfileDef4
+    public class IfcIShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 FilletRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 FlangeEdgeRadius { get; set; }
@@ -2991,57 +1912,57 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcIShapeProfileDef4() { }
     }
-    public class IfcImageTexture4
+    public class IfcImageTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference4 URLReference { get; set; }
         public IfcImageTexture4() { }
     }
-    public class IfcIndexedColourMap4
+    public class IfcIndexedColourMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgbList4 Colours { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4 MappedTo { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Opacity { get; set; }
         public IfcIndexedColourMap4() { }
     }
-    public class IfcIndexedPolyCurve4
+    public class IfcIndexedPolyCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList4 Points { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SelfIntersect { get; set; }
         public IfcIndexedPolyCurve4() { }
     }
-    public class IfcIndexedPolygonalFace4
+    public class IfcIndexedPolygonalFace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcIndexedPolygonalFace4() { }
     }
-    public class IfcIndexedPolygonalFaceWithVoids4
+    public class IfcIndexedPolygonalFaceWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcIndexedPolygonalFaceWithVoids4() { }
     }
-    public class IfcIndexedTextureMap4
+    public class IfcIndexedTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4 MappedTo { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextureVertexList4 TexCoords { get; set; }
         public IfcIndexedTextureMap4() { }
     }
-    public class IfcIndexedTriangleTextureMap4
+    public class IfcIndexedTriangleTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcIndexedTriangleTextureMap4() { }
     }
-    public class IfcInterceptor4
+    public class IfcInterceptor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInterceptorTypeEnum4> PredefinedType { get; set; }
         public IfcInterceptor4() { }
     }
-    public class IfcInterceptorType4
+    public class IfcInterceptorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInterceptorTypeEnum4> PredefinedType { get; set; }
         public IfcInterceptorType4() { }
     }
-    public class IfcIntersectionCurve4
+    public class IfcIntersectionCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcIntersectionCurve4() { }
     }
-    public class IfcInventory4
+    public class IfcInventory4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 CurrentValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 Jurisdiction { get; set; }
@@ -3050,21 +1971,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInventoryTypeEnum4> PredefinedType { get; set; }
         public IfcInventory4() { }
     }
-    public class IfcIrregularTimeSeries4
+    public class IfcIrregularTimeSeries4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcIrregularTimeSeries4() { }
     }
-    public class IfcIrregularTimeSeriesValue4
+    public class IfcIrregularTimeSeriesValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 TimeStamp { get; set; }
         public IfcIrregularTimeSeriesValue4() { }
     }
-    public class IfcJunctionBox
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum PredefinedType { get; set; }
-        public IfcJunctionBox() { }
-    }
-    public class IfcJunctionBox4
+    public class IfcJunctionBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4> PredefinedType { get; set; }
         public IfcJunctionBox4() { }
@@ -3074,12 +1990,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum PredefinedType { get; set; }
         public IfcJunctionBoxType() { }
     }
-    public class IfcJunctionBoxType4
+    public class IfcJunctionBoxType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4> PredefinedType { get; set; }
         public IfcJunctionBoxType4() { }
     }
-    public class IfcLShapeProfileDef4
+    public class IfcLShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 EdgeRadius { get; set; }
@@ -3089,69 +2005,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Width { get; set; }
         public IfcLShapeProfileDef4() { }
     }
-    public class IfcLaborResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLaborResourceTypeEnum PredefinedType { get; set; }
-        public IfcLaborResource() { }
-    }
-    public class IfcLaborResource4
+    public class IfcLaborResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLaborResourceTypeEnum4> PredefinedType { get; set; }
         public IfcLaborResource4() { }
     }
-    public class IfcLaborResourceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLaborResourceTypeEnum PredefinedType { get; set; }
-        public IfcLaborResourceType() { }
-    }
-    public class IfcLaborResourceType4
+    public class IfcLaborResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLaborResourceTypeEnum4> PredefinedType { get; set; }
         public IfcLaborResourceType4() { }
     }
-    public class IfcLagTime
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskDurationEnum DurationType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeOrRatioSelect LagValue { get; set; }
-        public IfcLagTime() { }
-    }
-    public class IfcLagTime4
+    public class IfcLagTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskDurationEnum4> DurationType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeOrRatioSelect4 LagValue { get; set; }
         public IfcLagTime4() { }
     }
-    public class IfcLamp
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLampTypeEnum PredefinedType { get; set; }
-        public IfcLamp() { }
-    }
-    public class IfcLamp4
+    public class IfcLamp4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLampTypeEnum4> PredefinedType { get; set; }
         public IfcLamp4() { }
     }
-    public class IfcLampType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLampTypeEnum PredefinedType { get; set; }
-        public IfcLampType() { }
-    }
-    public class IfcLampType4
+    public class IfcLampType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLampTypeEnum4> PredefinedType { get; set; }
         public IfcLampType4() { }
     }
-    public class IfcLibraryInformation
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference Location { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect Publisher { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Version { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime VersionDate { get; set; }
-        public IfcLibraryInformation() { }
-    }
-    public class IfcLibraryInformation4
+    public class IfcLibraryInformation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference4 Location { get; set; }
@@ -3161,34 +2041,34 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 VersionDate { get; set; }
         public IfcLibraryInformation4() { }
     }
-    public class IfcLibraryReference4
+    public class IfcLibraryReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLanguageId4 Language { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLibraryInformation4 ReferencedLibrary { get; set; }
         public IfcLibraryReference4() { }
     }
-    public class IfcLightDistributionData4
+    public class IfcLightDistributionData4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 MainPlaneAngle { get; set; }
         public IfcLightDistributionData4() { }
     }
-    public class IfcLightFixture4
+    public class IfcLightFixture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightFixtureTypeEnum4> PredefinedType { get; set; }
         public IfcLightFixture4() { }
     }
-    public class IfcLightFixtureType4
+    public class IfcLightFixtureType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightFixtureTypeEnum4> PredefinedType { get; set; }
         public IfcLightFixtureType4() { }
     }
-    public class IfcLightIntensityDistribution4
+    public class IfcLightIntensityDistribution4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightDistributionCurveEnum4> LightDistributionCurve { get; set; }
         public IfcLightIntensityDistribution4() { }
     }
-    public class IfcLightSource4
+    public class IfcLightSource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 AmbientIntensity { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Intensity { get; set; }
@@ -3196,16 +2076,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcLightSource4() { }
     }
-    public class IfcLightSourceAmbient4
+    public class IfcLightSourceAmbient4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcLightSourceAmbient4() { }
     }
-    public class IfcLightSourceDirectional4
+    public class IfcLightSourceDirectional4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Orientation { get; set; }
         public IfcLightSourceDirectional4() { }
     }
-    public class IfcLightSourceGoniometric4
+    public class IfcLightSourceGoniometric4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 ColourAppearance { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 ColourTemperature { get; set; }
@@ -3215,7 +2095,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcLightSourceGoniometric4() { }
     }
-    public class IfcLightSourcePositional4
+    public class IfcLightSourcePositional4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 ConstantAttenuation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 DistanceAttenuation { get; set; }
@@ -3224,7 +2104,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcLightSourcePositional4() { }
     }
-    public class IfcLightSourceSpot4
+    public class IfcLightSourceSpot4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositivePlaneAngleMeasure4 BeamWidthAngle { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 ConcentrationExponent { get; set; }
@@ -3232,16 +2112,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositivePlaneAngleMeasure4 SpreadAngle { get; set; }
         public IfcLightSourceSpot4() { }
     }
-    public class IfcLine4
+    public class IfcLine4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVector4 Dir { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint4 Pnt { get; set; }
         public IfcLine4() { }
     }
-    public enum IfcLoadGroupTypeEnum
-    {
-    }
-    public class IfcLocalPlacement4
+    public class IfcLocalPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectPlacement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectPlacement4 PlacementRelTo { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 RelativePlacement { get; set; }
@@ -3251,16 +2128,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcLoop() { }
     }
-    public class IfcLoop4
+    public class IfcLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcLoop4() { }
     }
-    public class IfcManifoldSolidBrep4
+    public class IfcManifoldSolidBrep4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcClosedShell4 Outer { get; set; }
         public IfcManifoldSolidBrep4() { }
     }
-    public class IfcMapConversion4
+    public class IfcMapConversion4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Eastings { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Northings { get; set; }
@@ -3270,7 +2147,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 XAxisOrdinate { get; set; }
         public IfcMapConversion4() { }
     }
-    public class IfcMappedItem4
+    public class IfcMappedItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationMap4 MappingSource { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator4 MappingTarget { get; set; }
@@ -3280,19 +2157,19 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcMaterial() { }
     }
-    public class IfcMaterial4
+    public class IfcMaterial4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcMaterial4() { }
     }
-    public class IfcMaterialClassificationRelationship4
+    public class IfcMaterialClassificationRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial4 ClassifiedMaterial { get; set; }
         public IfcMaterialClassificationRelationship4() { }
     }
-    public class IfcMaterialConstituent4
+    public class IfcMaterialConstituent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -3302,34 +2179,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object ToMaterialConstituentSet { get; set; }
         public IfcMaterialConstituent4() { }
     }
-    public class IfcMaterialConstituentSet4
+    public class IfcMaterialConstituentSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcMaterialConstituentSet4() { }
     }
-    public class IfcMaterialDefinition4
+    public class IfcMaterialDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcMaterialDefinition4() { }
     }
-    public class IfcMaterialDefinitionRepresentation4
+    public class IfcMaterialDefinitionRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial4 RepresentedMaterial { get; set; }
         public IfcMaterialDefinitionRepresentation4() { }
     }
-    public class IfcMaterialLayer
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Category { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical IsVentilated { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure LayerThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial Material { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger Priority { get; set; }
-        public object ToMaterialLayerSet { get; set; }
-        public IfcMaterialLayer() { }
-    }
-    public class IfcMaterialLayer4
+    public class IfcMaterialLayer4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -3341,28 +2206,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object ToMaterialLayerSet { get; set; }
         public IfcMaterialLayer4() { }
     }
-    public class IfcMaterialLayerSet
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel LayerSetName { get; set; }
-        public IfcMaterialLayerSet() { }
-    }
-    public class IfcMaterialLayerSet4
+    public class IfcMaterialLayerSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LayerSetName { get; set; }
         public IfcMaterialLayerSet4() { }
     }
-    public class IfcMaterialLayerSetUsage
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum DirectionSense { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerSet ForLayerSet { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum LayerSetDirection { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure OffsetFromReferenceLine { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure ReferenceExtent { get; set; }
-        public IfcMaterialLayerSetUsage() { }
-    }
-    public class IfcMaterialLayerSetUsage4
+    public class IfcMaterialLayerSetUsage4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4> DirectionSense { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerSet4 ForLayerSet { get; set; }
@@ -3371,36 +2221,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ReferenceExtent { get; set; }
         public IfcMaterialLayerSetUsage4() { }
     }
-    public class IfcMaterialLayerWithOffsets
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum OffsetDirection { get; set; }
-        public IfcMaterialLayerWithOffsets() { }
-    }
-    public class IfcMaterialLayerWithOffsets4
+    public class IfcMaterialLayerWithOffsets4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum4? OffsetDirection { get; set; }
         public IfcMaterialLayerWithOffsets4() { }
     }
-    public class IfcMaterialList
-    {
-        public IfcMaterialList() { }
-    }
-    public class IfcMaterialList4
+    public class IfcMaterialList4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcMaterialList4() { }
     }
-    public class IfcMaterialProfile
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Category { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial Material { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger Priority { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef Profile { get; set; }
-        public object ToMaterialProfileSet { get; set; }
-        public IfcMaterialProfile() { }
-    }
-    public class IfcMaterialProfile4
+    public class IfcMaterialProfile4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -3411,121 +2241,90 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object ToMaterialProfileSet { get; set; }
         public IfcMaterialProfile4() { }
     }
-    public class IfcMaterialProfileSet4
+    public class IfcMaterialProfileSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeProfileDef4 CompositeProfile { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcMaterialProfileSet4() { }
     }
-    public class IfcMaterialProfileSetUsage4
+    public class IfcMaterialProfileSetUsage4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCardinalPointReference4 CardinalPoint { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileSet4 ForProfileSet { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ReferenceExtent { get; set; }
         public IfcMaterialProfileSetUsage4() { }
     }
-    public class IfcMaterialProfileSetUsageTapering4
+    public class IfcMaterialProfileSetUsageTapering4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCardinalPointReference4 CardinalEndPoint { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileSet4 ForProfileEndSet { get; set; }
         public IfcMaterialProfileSetUsageTapering4() { }
     }
-    public class IfcMaterialProfileWithOffsets4
+    public class IfcMaterialProfileWithOffsets4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcMaterialProfileWithOffsets4() { }
     }
-    public class IfcMaterialProperties4
+    public class IfcMaterialProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4 Material { get; set; }
         public IfcMaterialProperties4() { }
     }
-    public class IfcMaterialRelationship4
+    public class IfcMaterialRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Expression { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial4 RelatingMaterial { get; set; }
         public IfcMaterialRelationship4() { }
     }
-    public class IfcMaterialUsageDefinition4
+    public class IfcMaterialUsageDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcMaterialUsageDefinition4() { }
     }
-    public class IfcMeasureWithUnit
-    {
-        public IfcMeasureWithUnit() { }
-    }
-    public class IfcMeasureWithUnit4
+    public class IfcMeasureWithUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 UnitComponent { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 ValueComponent { get; set; }
         public IfcMeasureWithUnit4() { }
     }
-    public class IfcMechanicalFastener4
+    public class IfcMechanicalFastener4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcMechanicalFastener4() { }
     }
-    public class IfcMechanicalFastenerType4
+    public class IfcMechanicalFastenerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcMechanicalFastenerType4() { }
     }
-    public class IfcMedicalDevice4
+    public class IfcMedicalDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcMedicalDevice4() { }
     }
-    public class IfcMedicalDeviceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum PredefinedType { get; set; }
-        public IfcMedicalDeviceType() { }
-    }
-    public class IfcMedicalDeviceType4
+    public class IfcMedicalDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcMedicalDeviceType4() { }
     }
-    public class IfcMember
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMemberTypeEnum PredefinedType { get; set; }
-        public IfcMember() { }
-    }
-    public class IfcMember4
+    public class IfcMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMemberTypeEnum4? PredefinedType { get; set; }
         public IfcMember4() { }
     }
-    public class IfcMemberStandardCase
-    {
-        public IfcMemberStandardCase() { }
-    }
-    public class IfcMemberStandardCase4
+    public class IfcMemberStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcMemberStandardCase4() { }
     }
-    public class IfcMemberType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMemberTypeEnum PredefinedType { get; set; }
-        public IfcMemberType() { }
-    }
-    public class IfcMemberType4
+    public class IfcMemberType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMemberTypeEnum4? PredefinedType { get; set; }
         public IfcMemberType4() { }
     }
-    public class IfcMetric
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBenchmarkEnum Benchmark { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect DataValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReference ReferencePath { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ValueSource { get; set; }
-        public IfcMetric() { }
-    }
-    public class IfcMetric4
+    public class IfcMetric4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBenchmarkEnum4? Benchmark { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect4 DataValue { get; set; }
@@ -3533,71 +2332,37 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ValueSource { get; set; }
         public IfcMetric4() { }
     }
-    public class IfcMirroredProfileDef
-    {
-        public IfcMirroredProfileDef() { }
-    }
-    public class IfcMirroredProfileDef4
+    public class IfcMirroredProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcMirroredProfileDef4() { }
     }
-    public class IfcMonetaryUnit
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurrencyEnum Currency { get; set; }
-        public IfcMonetaryUnit() { }
-    }
-    public class IfcMonetaryUnit4
+    public class IfcMonetaryUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Currency { get; set; }
         public IfcMonetaryUnit4() { }
     }
-    public class IfcMotorConnection
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMotorConnectionTypeEnum PredefinedType { get; set; }
-        public IfcMotorConnection() { }
-    }
-    public class IfcMotorConnection4
+    public class IfcMotorConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMotorConnectionTypeEnum4> PredefinedType { get; set; }
         public IfcMotorConnection4() { }
     }
-    public class IfcMotorConnectionType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMotorConnectionTypeEnum PredefinedType { get; set; }
-        public IfcMotorConnectionType() { }
-    }
-    public class IfcMotorConnectionType4
+    public class IfcMotorConnectionType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMotorConnectionTypeEnum4> PredefinedType { get; set; }
         public IfcMotorConnectionType4() { }
     }
-    public class IfcNamedUnit
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDimensionalExponents Dimensions { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitEnum UnitType { get; set; }
-        public IfcNamedUnit() { }
-    }
-    public class IfcNamedUnit4
+    public class IfcNamedUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDimensionalExponents4 Dimensions { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitEnum4> UnitType { get; set; }
         public IfcNamedUnit4() { }
     }
-    public class IfcObject
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ObjectType { get; set; }
-        public IfcObject() { }
-    }
-    public class IfcObject4
+    public class IfcObject4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ObjectType { get; set; }
         public IfcObject4() { }
     }
-    public class IfcObjectDefinition
-    {
-        public IfcObjectDefinition() { }
-    }
-    public class IfcObjectDefinition4
+    public class IfcObjectDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRoot4
     {
         public IfcObjectDefinition4() { }
     }
@@ -3605,42 +2370,30 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcObjectPlacement() { }
     }
-    public class IfcObjectPlacement4
+    public class IfcObjectPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcObjectPlacement4() { }
     }
-    public class IfcObjective
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogicalOperatorEnum LogicalAggregator { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectiveEnum ObjectiveQualifier { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedQualifier { get; set; }
-        public IfcObjective() { }
-    }
-    public class IfcObjective4
+    public class IfcObjective4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogicalOperatorEnum4> LogicalAggregator { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectiveEnum4> ObjectiveQualifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedQualifier { get; set; }
         public IfcObjective4() { }
     }
-    public class IfcOccupant
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOccupantTypeEnum PredefinedType { get; set; }
-        public IfcOccupant() { }
-    }
-    public class IfcOccupant4
+    public class IfcOccupant4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOccupantTypeEnum4> PredefinedType { get; set; }
         public IfcOccupant4() { }
     }
-    public class IfcOffsetCurve2D4
+    public class IfcOffsetCurve2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Distance { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcOffsetCurve2D4() { }
     }
-    public class IfcOffsetCurve3D4
+    public class IfcOffsetCurve3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Distance { get; set; }
@@ -3648,20 +2401,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcOffsetCurve3D4() { }
     }
-    public class IfcOpenShell4
+    public class IfcOpenShell4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcOpenShell4() { }
     }
-    public class IfcOpeningElement
-    {
-        public IfcOpeningElement() { }
-    }
-    public class IfcOpeningElement4
+    public class IfcOpeningElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOpeningElementTypeEnum4> PredefinedType { get; set; }
         public IfcOpeningElement4() { }
     }
-    public class IfcOpeningStandardCase4
+    public class IfcOpeningStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcOpeningStandardCase4() { }
     }
@@ -3669,51 +2418,39 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcOrganization() { }
     }
-    public class IfcOrganization4
+    public class IfcOrganization4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcOrganization4() { }
     }
-    public class IfcOrganizationRelationship4
+    public class IfcOrganizationRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4 RelatingOrganization { get; set; }
         public IfcOrganizationRelationship4() { }
     }
-    public class IfcOrientedEdge4
+    public class IfcOrientedEdge4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4 EdgeElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Orientation { get; set; }
         public IfcOrientedEdge4() { }
     }
-    public class IfcOuterBoundaryCurve4
+    public class IfcOuterBoundaryCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcOuterBoundaryCurve4() { }
     }
-    public class IfcOutlet4
+    public class IfcOutlet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOutletTypeEnum4> PredefinedType { get; set; }
         public IfcOutlet4() { }
     }
-    public class IfcOutletType4
+    public class IfcOutletType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOutletTypeEnum4> PredefinedType { get; set; }
         public IfcOutletType4() { }
     }
-    public class IfcOwnerHistory
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChangeActionEnum ChangeAction { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeStamp CreationDate { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeStamp LastModifiedDate { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApplication LastModifyingApplication { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPersonAndOrganization LastModifyingUser { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApplication OwningApplication { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPersonAndOrganization OwningUser { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStateEnum State { get; set; }
-        public IfcOwnerHistory() { }
-    }
-    public class IfcOwnerHistory4
+    public class IfcOwnerHistory4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChangeActionEnum4> ChangeAction { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeStamp4 CreationDate { get; set; }
@@ -3725,31 +2462,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStateEnum4> State { get; set; }
         public IfcOwnerHistory4() { }
     }
-    public class IfcParameterizedProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement2D Position { get; set; }
-        public IfcParameterizedProfileDef() { }
-    }
-    public class IfcParameterizedProfileDef4
+    public class IfcParameterizedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement2D4 Position { get; set; }
         public IfcParameterizedProfileDef4() { }
     }
-    public class IfcPath
-    {
-        public IfcPath() { }
-    }
-    public class IfcPath4
+    public class IfcPath4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPath4() { }
     }
-    public class IfcPcurve
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface BasisSurface { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve ReferenceCurve { get; set; }
-        public IfcPcurve() { }
-    }
-    public class IfcPcurve4
+    public class IfcPcurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 ReferenceCurve { get; set; }
@@ -3761,7 +2483,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPerformanceHistoryTypeEnum PredefinedType { get; set; }
         public IfcPerformanceHistory() { }
     }
-    public class IfcPerformanceHistory4
+    public class IfcPerformanceHistory4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LifeCyclePhase { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPerformanceHistoryTypeEnum4> PredefinedType { get; set; }
@@ -3776,7 +2498,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect ShapeAspectStyle { get; set; }
         public IfcPermeableCoveringProperties() { }
     }
-    public class IfcPermeableCoveringProperties4
+    public class IfcPermeableCoveringProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameThickness { get; set; }
@@ -3785,14 +2507,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect4 ShapeAspectStyle { get; set; }
         public IfcPermeableCoveringProperties4() { }
     }
-    public class IfcPermit
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText LongDescription { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Status { get; set; }
-        public IfcPermit() { }
-    }
-    public class IfcPermit4
+    public class IfcPermit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4> PredefinedType { get; set; }
@@ -3806,7 +2521,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Identification { get; set; }
         public IfcPerson() { }
     }
-    public class IfcPerson4
+    public class IfcPerson4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 FamilyName { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 GivenName { get; set; }
@@ -3819,20 +2534,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPerson ThePerson { get; set; }
         public IfcPersonAndOrganization() { }
     }
-    public class IfcPersonAndOrganization4
+    public class IfcPersonAndOrganization4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4 TheOrganization { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPerson4 ThePerson { get; set; }
         public IfcPersonAndOrganization4() { }
     }
-    public class IfcPhysicalComplexQuantity
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Discrimination { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Quality { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Usage { get; set; }
-        public IfcPhysicalComplexQuantity() { }
-    }
-    public class IfcPhysicalComplexQuantity4
+    public class IfcPhysicalComplexQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Discrimination { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Quality { get; set; }
@@ -3845,165 +2553,122 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
         public IfcPhysicalQuantity() { }
     }
-    public class IfcPhysicalQuantity4
+    public class IfcPhysicalQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcPhysicalQuantity4() { }
     }
-    public class IfcPhysicalSimpleQuantity
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit Unit { get; set; }
-        public IfcPhysicalSimpleQuantity() { }
-    }
-    public class IfcPhysicalSimpleQuantity4
+    public class IfcPhysicalSimpleQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4 Unit { get; set; }
         public IfcPhysicalSimpleQuantity4() { }
     }
-    public class IfcPile
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileConstructionEnum ConstructionType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileTypeEnum PredefinedType { get; set; }
-        public IfcPile() { }
-    }
-    public class IfcPile4
+    public class IfcPile4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileConstructionEnum4? ConstructionType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileTypeEnum4? PredefinedType { get; set; }
         public IfcPile4() { }
     }
-    public class IfcPileType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileTypeEnum PredefinedType { get; set; }
-        public IfcPileType() { }
-    }
-    public class IfcPileType4
+    public class IfcPileType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileTypeEnum4? PredefinedType { get; set; }
         public IfcPileType4() { }
     }
-    public class IfcPipeFitting
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeFittingTypeEnum PredefinedType { get; set; }
-        public IfcPipeFitting() { }
-    }
-    public class IfcPipeFitting4
+    public class IfcPipeFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeFittingTypeEnum4? PredefinedType { get; set; }
         public IfcPipeFitting4() { }
     }
-    public class IfcPipeFittingType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeFittingTypeEnum PredefinedType { get; set; }
-        public IfcPipeFittingType() { }
-    }
-    public class IfcPipeFittingType4
+    public class IfcPipeFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeFittingTypeEnum4? PredefinedType { get; set; }
         public IfcPipeFittingType4() { }
     }
-    public class IfcPipeSegment
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum PredefinedType { get; set; }
-        public IfcPipeSegment() { }
-    }
-    public class IfcPipeSegment4
+    public class IfcPipeSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcPipeSegment4() { }
     }
-    public class IfcPipeSegmentType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum PredefinedType { get; set; }
-        public IfcPipeSegmentType() { }
-    }
-    public class IfcPipeSegmentType4
+    public class IfcPipeSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcPipeSegmentType4() { }
     }
-    public class IfcPixelTexture
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger ColourComponents { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger Height { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger Width { get; set; }
-        public IfcPixelTexture() { }
-    }
-    public class IfcPixelTexture4
+    public class IfcPixelTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 ColourComponents { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Height { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Width { get; set; }
         public IfcPixelTexture4() { }
     }
-    public class IfcPlacement4
+    public class IfcPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint4 Location { get; set; }
         public IfcPlacement4() { }
     }
-    public class IfcPlanarBox4
+    public class IfcPlanarBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Placement { get; set; }
         public IfcPlanarBox4() { }
     }
-    public class IfcPlanarExtent4
+    public class IfcPlanarExtent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SizeInX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SizeInY { get; set; }
         public IfcPlanarExtent4() { }
     }
-    public class IfcPlane4
+    public class IfcPlane4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPlane4() { }
     }
-    public class IfcPlate4
+    public class IfcPlate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlateTypeEnum4> PredefinedType { get; set; }
         public IfcPlate4() { }
     }
-    public class IfcPlateStandardCase4
+    public class IfcPlateStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPlateStandardCase4() { }
     }
-    public class IfcPlateType4
+    public class IfcPlateType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlateTypeEnum4> PredefinedType { get; set; }
         public IfcPlateType4() { }
     }
-    public class IfcPoint4
+    public class IfcPoint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPoint4() { }
     }
-    public class IfcPointOnCurve4
+    public class IfcPointOnCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 PointParameter { get; set; }
         public IfcPointOnCurve4() { }
     }
-    public class IfcPointOnSurface4
+    public class IfcPointOnSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 PointParameterU { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 PointParameterV { get; set; }
         public IfcPointOnSurface4() { }
     }
-    public class IfcPolyLoop4
+    public class IfcPolyLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPolyLoop4() { }
     }
-    public class IfcPolygonalBoundedHalfSpace4
+    public class IfcPolygonalBoundedHalfSpace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4 PolygonalBoundary { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcPolygonalBoundedHalfSpace4() { }
     }
-    public class IfcPolygonalFaceSet4
+    public class IfcPolygonalFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Closed { get; set; }
         public IfcPolygonalFaceSet4() { }
     }
-    public class IfcPolyline4
+    public class IfcPolyline4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPolyline4() { }
     }
@@ -4011,15 +2676,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcPort() { }
     }
-    public class IfcPort4
+    public class IfcPort4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPort4() { }
     }
-    public class IfcPostalAddress
-    {
-        public IfcPostalAddress() { }
-    }
-    public class IfcPostalAddress4
+    public class IfcPostalAddress4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Country { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 InternalLocation { get; set; }
@@ -4029,89 +2690,85 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Town { get; set; }
         public IfcPostalAddress4() { }
     }
-    public class IfcPreDefinedColour4
+    public class IfcPreDefinedColour4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPreDefinedColour4() { }
     }
-    public class IfcPreDefinedCurveFont4
+    public class IfcPreDefinedCurveFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPreDefinedCurveFont4() { }
     }
-    public class IfcPreDefinedItem4
+    public class IfcPreDefinedItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcPreDefinedItem4() { }
     }
-    public class IfcPreDefinedProperties4
+    public class IfcPreDefinedProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPreDefinedProperties4() { }
     }
-    public class IfcPreDefinedPropertySet4
+    public class IfcPreDefinedPropertySet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPreDefinedPropertySet4() { }
     }
-    public class IfcPreDefinedTextFont4
+    public class IfcPreDefinedTextFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPreDefinedTextFont4() { }
     }
-    public class IfcPresentationItem4
+    public class IfcPresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPresentationItem4() { }
     }
-    public class IfcPresentationLayerAssignment4
+    public class IfcPresentationLayerAssignment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcPresentationLayerAssignment4() { }
     }
-    public class IfcPresentationLayerWithStyle4
+    public class IfcPresentationLayerWithStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 LayerBlocked { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 LayerFrozen { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 LayerOn { get; set; }
         public IfcPresentationLayerWithStyle4() { }
     }
-    public class IfcPresentationStyle4
+    public class IfcPresentationStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcPresentationStyle4() { }
     }
-    public class IfcPresentationStyleAssignment4
+    public class IfcPresentationStyleAssignment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPresentationStyleAssignment4() { }
     }
-    public class IfcProcedure4
+    public class IfcProcedure4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcedureTypeEnum4> PredefinedType { get; set; }
         public IfcProcedure4() { }
     }
-    public class IfcProcedureType4
+    public class IfcProcedureType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcedureTypeEnum4> PredefinedType { get; set; }
         public IfcProcedureType4() { }
     }
-    public class IfcProcess
-    {
-        public IfcProcess() { }
-    }
-    public class IfcProcess4
+    public class IfcProcess4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public IfcProcess4() { }
     }
-    public class IfcProduct4
+    public class IfcProduct4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectPlacement4 ObjectPlacement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProductRepresentation4 Representation { get; set; }
         public IfcProduct4() { }
     }
-    public class IfcProductDefinitionShape4
+    public class IfcProductDefinitionShape4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcProductDefinitionShape4() { }
     }
-    public class IfcProductRepresentation4
+    public class IfcProductRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
@@ -4123,88 +2780,56 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProfileTypeEnum ProfileType { get; set; }
         public IfcProfileDef() { }
     }
-    public class IfcProfileDef4
+    public class IfcProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ProfileName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProfileTypeEnum4> ProfileType { get; set; }
         public IfcProfileDef4() { }
     }
-    public class IfcProfileProperties4
+    public class IfcProfileProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 ProfileDefinition { get; set; }
         public IfcProfileProperties4() { }
     }
-    public class IfcProject4
+    public class IfcProject4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public int UnitTypeUnified { get; set; }
         public IfcProject4() { }
     }
-    public class IfcProjectLibrary
-    {
-        public IfcProjectLibrary() { }
-    }
-    public class IfcProjectLibrary4
+    public class IfcProjectLibrary4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcProjectLibrary4() { }
     }
-    public class IfcProjectOrder
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText LongDescription { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectOrderTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Status { get; set; }
-        public IfcProjectOrder() { }
-    }
-    public class IfcProjectOrder4
+    public class IfcProjectOrder4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectOrderTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
         public IfcProjectOrder4() { }
     }
-    public class IfcProjectedCRS
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier MapProjection { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit MapUnit { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier MapZone { get; set; }
-        public IfcProjectedCRS() { }
-    }
-    public class IfcProjectedCRS4
+    public class IfcProjectedCRS4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 MapProjection { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4 MapUnit { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 MapZone { get; set; }
         public IfcProjectedCRS4() { }
     }
-    public class IfcProjectionElement4
+    public class IfcProjectionElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementAddition4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectionElementTypeEnum4> PredefinedType { get; set; }
         public IfcProjectionElement4() { }
     }
-    public class IfcProperty
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier Name { get; set; }
-        public IfcProperty() { }
-    }
-    public class IfcProperty4
+    public class IfcProperty4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Name { get; set; }
         public IfcProperty4() { }
     }
-    public class IfcPropertyAbstraction4
+    public class IfcPropertyAbstraction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPropertyAbstraction4() { }
     }
-    public class IfcPropertyBoundedValue
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue LowerBoundValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue SetPointValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit Unit { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue UpperBoundValue { get; set; }
-        public IfcPropertyBoundedValue() { }
-    }
-    public class IfcPropertyBoundedValue4
+    public class IfcPropertyBoundedValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 LowerBoundValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 SetPointValue { get; set; }
@@ -4212,115 +2837,60 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 UpperBoundValue { get; set; }
         public IfcPropertyBoundedValue4() { }
     }
-    public class IfcPropertyDefinition4
+    public class IfcPropertyDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPropertyDefinition4() { }
     }
-    public class IfcPropertyDependencyRelationship
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty DependantProperty { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty DependingProperty { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText Expression { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Name { get; set; }
-        public IfcPropertyDependencyRelationship() { }
-    }
-    public class IfcPropertyDependencyRelationship4
+    public class IfcPropertyDependencyRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4 DependantProperty { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4 DependingProperty { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Expression { get; set; }
         public IfcPropertyDependencyRelationship4() { }
     }
-    public class IfcPropertyEnumeratedValue
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyEnumeration EnumerationReference { get; set; }
-        public IfcPropertyEnumeratedValue() { }
-    }
-    public class IfcPropertyEnumeratedValue4
+    public class IfcPropertyEnumeratedValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyEnumeration4 EnumerationReference { get; set; }
         public IfcPropertyEnumeratedValue4() { }
     }
-    public class IfcPropertyEnumeration
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnit Unit { get; set; }
-        public IfcPropertyEnumeration() { }
-    }
-    public class IfcPropertyEnumeration4
+    public class IfcPropertyEnumeration4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcPropertyEnumeration4() { }
     }
-    public class IfcPropertyListValue
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnit Unit { get; set; }
-        public IfcPropertyListValue() { }
-    }
-    public class IfcPropertyListValue4
+    public class IfcPropertyListValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcPropertyListValue4() { }
     }
-    public class IfcPropertyReferenceValue
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect PropertyReference { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel UsageName { get; set; }
-        public IfcPropertyReferenceValue() { }
-    }
-    public class IfcPropertyReferenceValue4
+    public class IfcPropertyReferenceValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectReferenceSelect4 PropertyReference { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 UsageName { get; set; }
         public IfcPropertyReferenceValue4() { }
     }
-    public class IfcPropertySet
-    {
-        public IfcPropertySet() { }
-    }
-    public class IfcPropertySet4
+    public class IfcPropertySet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPropertySet4() { }
     }
-    public class IfcPropertySetDefinition4
+    public class IfcPropertySetDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPropertySetDefinition4() { }
     }
-    public class IfcPropertySetTemplate
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier ApplicableEntity { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPropertySetTemplateTypeEnum TemplateType { get; set; }
-        public IfcPropertySetTemplate() { }
-    }
-    public class IfcPropertySetTemplate4
+    public class IfcPropertySetTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 ApplicableEntity { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPropertySetTemplateTypeEnum4> TemplateType { get; set; }
         public IfcPropertySetTemplate4() { }
     }
-    public class IfcPropertySingleValue
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue NominalValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnit Unit { get; set; }
-        public IfcPropertySingleValue() { }
-    }
-    public class IfcPropertySingleValue4
+    public class IfcPropertySingleValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 NominalValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcPropertySingleValue4() { }
     }
-    public class IfcPropertyTableValue
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnit DefinedUnit { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnit DefiningUnit { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcText Expression { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveInterpolationEnum CurveInterpolation { get; set; }
-        public IfcPropertyTableValue() { }
-    }
-    public class IfcPropertyTableValue4
+    public class IfcPropertyTableValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveInterpolationEnum4? CurveInterpolation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 DefinedUnit { get; set; }
@@ -4328,72 +2898,41 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Expression { get; set; }
         public IfcPropertyTableValue4() { }
     }
-    public class IfcPropertyTemplate4
+    public class IfcPropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPropertyTemplate4() { }
     }
-    public class IfcPropertyTemplateDefinition4
+    public class IfcPropertyTemplateDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcPropertyTemplateDefinition4() { }
     }
-    public class IfcProtectiveDevice
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTypeEnum PredefinedType { get; set; }
-        public IfcProtectiveDevice() { }
-    }
-    public class IfcProtectiveDevice4
+    public class IfcProtectiveDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDevice4() { }
     }
-    public class IfcProtectiveDeviceTrippingUnit
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTrippingUnitTypeEnum PredefinedType { get; set; }
-        public IfcProtectiveDeviceTrippingUnit() { }
-    }
-    public class IfcProtectiveDeviceTrippingUnit4
+    public class IfcProtectiveDeviceTrippingUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTrippingUnitTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDeviceTrippingUnit4() { }
     }
-    public class IfcProtectiveDeviceTrippingUnitType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTrippingUnitTypeEnum PredefinedType { get; set; }
-        public IfcProtectiveDeviceTrippingUnitType() { }
-    }
-    public class IfcProtectiveDeviceTrippingUnitType4
+    public class IfcProtectiveDeviceTrippingUnitType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTrippingUnitTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDeviceTrippingUnitType4() { }
     }
-    public class IfcProtectiveDeviceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcProtectiveDeviceTypeEnum PredefinedType { get; set; }
-        public IfcProtectiveDeviceType() { }
-    }
-    public class IfcProtectiveDeviceType4
+    public class IfcProtectiveDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDeviceType4() { }
     }
-    public class IfcProxy
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectTypeEnum ProxyType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Tag { get; set; }
-        public IfcProxy() { }
-    }
-    public class IfcProxy4
+    public class IfcProxy4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectTypeEnum4> ProxyType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Tag { get; set; }
         public IfcProxy4() { }
     }
-    public class IfcPump
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPumpTypeEnum PredefinedType { get; set; }
-        public IfcPump() { }
-    }
-    public class IfcPump4
+    public class IfcPump4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPumpTypeEnum4? PredefinedType { get; set; }
         public IfcPump4() { }
@@ -4403,18 +2942,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPumpTypeEnum PredefinedType { get; set; }
         public IfcPumpType() { }
     }
-    public class IfcPumpType4
+    public class IfcPumpType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPumpTypeEnum4? PredefinedType { get; set; }
         public IfcPumpType4() { }
     }
-    public class IfcQuantityArea
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure AreaValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
-        public IfcQuantityArea() { }
-    }
-    public class IfcQuantityArea4
+    public class IfcQuantityArea4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 AreaValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
@@ -4426,7 +2959,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
         public IfcQuantityCount() { }
     }
-    public class IfcQuantityCount4
+    public class IfcQuantityCount4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4 CountValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
@@ -4438,106 +2971,65 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
         public IfcQuantityLength() { }
     }
-    public class IfcQuantityLength4
+    public class IfcQuantityLength4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 LengthValue { get; set; }
         public IfcQuantityLength4() { }
     }
-    public class IfcQuantitySet4
+    public class IfcQuantitySet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcQuantitySet4() { }
     }
-    public class IfcQuantityTime
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTimeMeasure TimeValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
-        public IfcQuantityTime() { }
-    }
-    public class IfcQuantityTime4
+    public class IfcQuantityTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeMeasure4 TimeValue { get; set; }
         public IfcQuantityTime4() { }
     }
-    public class IfcQuantityVolume
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcVolumeMeasure VolumeValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
-        public IfcQuantityVolume() { }
-    }
-    public class IfcQuantityVolume4
+    public class IfcQuantityVolume4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4 VolumeValue { get; set; }
         public IfcQuantityVolume4() { }
     }
-    public class IfcQuantityWeight
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMassMeasure WeightValue { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
-        public IfcQuantityWeight() { }
-    }
-    public class IfcQuantityWeight4
+    public class IfcQuantityWeight4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMassMeasure4 WeightValue { get; set; }
         public IfcQuantityWeight4() { }
     }
-    public class IfcRailing
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRailingTypeEnum PredefinedType { get; set; }
-        public IfcRailing() { }
-    }
-    public class IfcRailing4
+    public class IfcRailing4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRailingTypeEnum4> PredefinedType { get; set; }
         public IfcRailing4() { }
     }
-    public class IfcRailingType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRailingTypeEnum PredefinedType { get; set; }
-        public IfcRailingType() { }
-    }
-    public class IfcRailingType4
+    public class IfcRailingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRailingTypeEnum4? PredefinedType { get; set; }
         public IfcRailingType4() { }
     }
-    public class IfcRamp4
+    public class IfcRamp4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampTypeEnum4? PredefinedType { get; set; }
         public IfcRamp4() { }
     }
-    public class IfcRampFlight4
+    public class IfcRampFlight4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampFlightTypeEnum4? PredefinedType { get; set; }
         public IfcRampFlight4() { }
     }
-    public class IfcRampFlightType4
+    public class IfcRampFlightType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampFlightTypeEnum4? PredefinedType { get; set; }
         public IfcRampFlightType4() { }
     }
-    public class IfcRampType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampTypeEnum PredefinedType { get; set; }
-        public IfcRampType() { }
-    }
-    public class IfcRampType4
+    public class IfcRampType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampTypeEnum4? PredefinedType { get; set; }
         public IfcRampType4() { }
     }
-    public class IfcRationalBSplineCurveWithKnots
-    {
-        public IfcRationalBSplineCurveWithKnots() { }
-    }
-    public class IfcRationalBSplineSurfaceWithKnots
-    {
-        public IfcRationalBSplineSurfaceWithKnots() { }
-    }
-    public class IfcRectangularTrimmedSurface4
+    public class IfcRectangularTrimmedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 U1 { get; set; }
@@ -4556,7 +3048,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRecurrenceTypeEnum RecurrenceType { get; set; }
         public IfcRecurrencePattern() { }
     }
-    public class IfcRecurrencePattern4
+    public class IfcRecurrencePattern4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Interval { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Occurrences { get; set; }
@@ -4564,15 +3056,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRecurrenceTypeEnum4> RecurrenceType { get; set; }
         public IfcRecurrencePattern4() { }
     }
-    public class IfcReference
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier AttributeIdentifier { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReference InnerReference { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel InstanceName { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier TypeIdentifier { get; set; }
-        public IfcReference() { }
-    }
-    public class IfcReference4
+    public class IfcReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 AttributeIdentifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReference4 InnerReference { get; set; }
@@ -4580,12 +3064,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 TypeIdentifier { get; set; }
         public IfcReference4() { }
     }
-    public class IfcRegularTimeSeries4
+    public class IfcRegularTimeSeries4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeMeasure4 TimeStep { get; set; }
         public IfcRegularTimeSeries4() { }
     }
-    public class IfcReinforcementBarProperties4
+    public class IfcReinforcementBarProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4 BarCount { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
@@ -4595,12 +3079,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 TotalCrossSectionArea { get; set; }
         public IfcReinforcementBarProperties4() { }
     }
-    public class IfcReinforcementDefinitionProperties4
+    public class IfcReinforcementDefinitionProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 DefinitionType { get; set; }
         public IfcReinforcementDefinitionProperties4() { }
     }
-    public class IfcReinforcingBar4
+    public class IfcReinforcingBar4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BarLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
@@ -4609,17 +3093,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarTypeEnum4> PredefinedType { get; set; }
         public IfcReinforcingBar4() { }
     }
-    public class IfcReinforcingBarType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure BarLength { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum BarSurface { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel BendingShapeCode { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure CrossSectionArea { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure NominalDiameter { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarTypeEnum PredefinedType { get; set; }
-        public IfcReinforcingBarType() { }
-    }
-    public class IfcReinforcingBarType4
+    public class IfcReinforcingBarType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BarLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
@@ -4629,29 +3103,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarTypeEnum4> PredefinedType { get; set; }
         public IfcReinforcingBarType4() { }
     }
-    public class IfcReinforcingElement4
+    public class IfcReinforcingElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 SteelGrade { get; set; }
         public IfcReinforcingElement4() { }
     }
-    public class IfcReinforcingElementType4
+    public class IfcReinforcingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcReinforcingElementType4() { }
     }
-    public class IfcReinforcingMesh
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure LongitudinalBarCrossSectionArea { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure LongitudinalBarNominalDiameter { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure LongitudinalBarSpacing { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure MeshLength { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure MeshWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingMeshTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure TransverseBarCrossSectionArea { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TransverseBarNominalDiameter { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TransverseBarSpacing { get; set; }
-        public IfcReinforcingMesh() { }
-    }
-    public class IfcReinforcingMesh4
+    public class IfcReinforcingMesh4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 LongitudinalBarCrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 LongitudinalBarNominalDiameter { get; set; }
@@ -4664,21 +3125,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TransverseBarSpacing { get; set; }
         public IfcReinforcingMesh4() { }
     }
-    public class IfcReinforcingMeshType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel BendingShapeCode { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure LongitudinalBarCrossSectionArea { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure LongitudinalBarNominalDiameter { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure LongitudinalBarSpacing { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure MeshLength { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure MeshWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingMeshTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure TransverseBarCrossSectionArea { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TransverseBarNominalDiameter { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TransverseBarSpacing { get; set; }
-        public IfcReinforcingMeshType() { }
-    }
-    public class IfcReinforcingMeshType4
+    public class IfcReinforcingMeshType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 BendingShapeCode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 LongitudinalBarCrossSectionArea { get; set; }
@@ -4692,22 +3139,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TransverseBarSpacing { get; set; }
         public IfcReinforcingMeshType4() { }
     }
-    public class IfcRelAggregates
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition RelatingObject { get; set; }
-        public IfcRelAggregates() { }
-    }
-    public class IfcRelAggregates4
+    public class IfcRelAggregates4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition4 RelatingObject { get; set; }
         public IfcRelAggregates4() { }
     }
-    public class IfcRelAssigns
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectTypeEnum RelatedObjectsType { get; set; }
-        public IfcRelAssigns() { }
-    }
-    public class IfcRelAssigns4
+    public class IfcRelAssigns4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectTypeEnum4> RelatedObjectsType { get; set; }
         public IfcRelAssigns4() { }
@@ -4718,60 +3155,34 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActor RelatingActor { get; set; }
         public IfcRelAssignsToActor() { }
     }
-    public class IfcRelAssignsToActor4
+    public class IfcRelAssignsToActor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActorRole4 ActingRole { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActor4 RelatingActor { get; set; }
         public IfcRelAssignsToActor4() { }
     }
-    public class IfcRelAssignsToControl
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl RelatingControl { get; set; }
-        public IfcRelAssignsToControl() { }
-    }
-    public class IfcRelAssignsToControl4
+    public class IfcRelAssignsToControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4 RelatingControl { get; set; }
         public IfcRelAssignsToControl4() { }
     }
-    public class IfcRelAssignsToGroup
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup RelatingGroup { get; set; }
-        public IfcRelAssignsToGroup() { }
-    }
-    public class IfcRelAssignsToGroup4
+    public class IfcRelAssignsToGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4 RelatingGroup { get; set; }
         public IfcRelAssignsToGroup4() { }
     }
-    public class IfcRelAssignsToGroupByFactor
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRatioMeasure Factor { get; set; }
-        public IfcRelAssignsToGroupByFactor() { }
-    }
-    public class IfcRelAssignsToGroupByFactor4
+    public class IfcRelAssignsToGroupByFactor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRatioMeasure4 Factor { get; set; }
         public IfcRelAssignsToGroupByFactor4() { }
     }
-    public class IfcRelAssignsToProcess
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMeasureWithUnit QuantityInProcess { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcessSelect RelatingProcess { get; set; }
-        public IfcRelAssignsToProcess() { }
-    }
-    public class IfcRelAssignsToProcess4
+    public class IfcRelAssignsToProcess4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMeasureWithUnit4 QuantityInProcess { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcessSelect4 RelatingProcess { get; set; }
         public IfcRelAssignsToProcess4() { }
     }
-    public class IfcRelAssignsToProduct
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProductSelect RelatingProduct { get; set; }
-        public IfcRelAssignsToProduct() { }
-    }
-    public class IfcRelAssignsToProduct4
+    public class IfcRelAssignsToProduct4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProductSelect4 RelatingProduct { get; set; }
         public IfcRelAssignsToProduct4() { }
@@ -4781,78 +3192,47 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcResourceSelect RelatingResource { get; set; }
         public IfcRelAssignsToResource() { }
     }
-    public class IfcRelAssignsToResource4
+    public class IfcRelAssignsToResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcResourceSelect4 RelatingResource { get; set; }
         public IfcRelAssignsToResource4() { }
     }
-    public class IfcRelAssociates4
+    public class IfcRelAssociates4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcRelAssociates4() { }
     }
-    public class IfcRelAssociatesApproval
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval RelatingApproval { get; set; }
-        public IfcRelAssociatesApproval() { }
-    }
-    public class IfcRelAssociatesApproval4
+    public class IfcRelAssociatesApproval4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval4 RelatingApproval { get; set; }
         public IfcRelAssociatesApproval4() { }
     }
-    public class IfcRelAssociatesClassification
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcClassificationSelect RelatingClassification { get; set; }
-        public IfcRelAssociatesClassification() { }
-    }
-    public class IfcRelAssociatesClassification4
+    public class IfcRelAssociatesClassification4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcClassificationSelect4 RelatingClassification { get; set; }
         public IfcRelAssociatesClassification4() { }
     }
-    public class IfcRelAssociatesConstraint
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Intent { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstraint RelatingConstraint { get; set; }
-        public IfcRelAssociatesConstraint() { }
-    }
-    public class IfcRelAssociatesConstraint4
+    public class IfcRelAssociatesConstraint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Intent { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstraint4 RelatingConstraint { get; set; }
         public IfcRelAssociatesConstraint4() { }
     }
-    public class IfcRelAssociatesDocument
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect RelatingDocument { get; set; }
-        public IfcRelAssociatesDocument() { }
-    }
-    public class IfcRelAssociatesDocument4
+    public class IfcRelAssociatesDocument4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4 RelatingDocument { get; set; }
         public IfcRelAssociatesDocument4() { }
     }
-    public class IfcRelAssociatesLibrary
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLibrarySelect RelatingLibrary { get; set; }
-        public IfcRelAssociatesLibrary() { }
-    }
-    public class IfcRelAssociatesLibrary4
+    public class IfcRelAssociatesLibrary4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLibrarySelect4 RelatingLibrary { get; set; }
         public IfcRelAssociatesLibrary4() { }
     }
-    public class IfcRelAssociatesMaterial
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMaterialSelect RelatingMaterial { get; set; }
-        public IfcRelAssociatesMaterial() { }
-    }
-    public class IfcRelAssociatesMaterial4
+    public class IfcRelAssociatesMaterial4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMaterialSelect4 RelatingMaterial { get; set; }
         public IfcRelAssociatesMaterial4() { }
     }
-    public class IfcRelConnects4
+    public class IfcRelConnects4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcRelConnects4() { }
     }
@@ -4863,58 +3243,39 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatingElement { get; set; }
         public IfcRelConnectsElements() { }
     }
-    public class IfcRelConnectsElements4
+    public class IfcRelConnectsElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionGeometry { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelConnectsElements4() { }
     }
-    public class IfcRelConnectsPathElements
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum RelatedConnectionType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum RelatingConnectionType { get; set; }
-        public IfcRelConnectsPathElements() { }
-    }
-    public class IfcRelConnectsPathElements4
+    public class IfcRelConnectsPathElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum4> RelatedConnectionType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum4> RelatingConnectionType { get; set; }
         public IfcRelConnectsPathElements4() { }
     }
-    public class IfcRelConnectsPortToElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatedElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort RelatingPort { get; set; }
-        public IfcRelConnectsPortToElement() { }
-    }
-    public class IfcRelConnectsPortToElement4
+    public class IfcRelConnectsPortToElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4 RelatingPort { get; set; }
         public IfcRelConnectsPortToElement4() { }
     }
-    public class IfcRelConnectsPorts
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RealizingElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort RelatedPort { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort RelatingPort { get; set; }
-        public IfcRelConnectsPorts() { }
-    }
-    public class IfcRelConnectsPorts4
+    public class IfcRelConnectsPorts4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RealizingElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4 RelatedPort { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4 RelatingPort { get; set; }
         public IfcRelConnectsPorts4() { }
     }
-    public class IfcRelConnectsStructuralActivity4
+    public class IfcRelConnectsStructuralActivity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralActivity4 RelatedStructuralActivity { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralActivityAssignmentSelect4 RelatingElement { get; set; }
         public IfcRelConnectsStructuralActivity4() { }
     }
-    public class IfcRelConnectsStructuralMember4
+    public class IfcRelConnectsStructuralMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralConnectionCondition4 AdditionalConditions { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCondition4 AppliedCondition { get; set; }
@@ -4924,96 +3285,76 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SupportedLength { get; set; }
         public IfcRelConnectsStructuralMember4() { }
     }
-    public class IfcRelConnectsWithEccentricity4
+    public class IfcRelConnectsWithEccentricity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionConstraint { get; set; }
         public IfcRelConnectsWithEccentricity4() { }
     }
-    public class IfcRelConnectsWithRealizingElements4
+    public class IfcRelConnectsWithRealizingElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ConnectionType { get; set; }
         public IfcRelConnectsWithRealizingElements4() { }
     }
-    public class IfcRelContainedInSpatialStructure4
+    public class IfcRelContainedInSpatialStructure4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4 RelatingStructure { get; set; }
         public IfcRelContainedInSpatialStructure4() { }
     }
-    public class IfcRelCoversBldgElements4
+    public class IfcRelCoversBldgElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingBuildingElement { get; set; }
         public IfcRelCoversBldgElements4() { }
     }
-    public class IfcRelCoversSpaces4
+    public class IfcRelCoversSpaces4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpace4 RelatingSpace { get; set; }
         public IfcRelCoversSpaces4() { }
     }
-    public class IfcRelDeclares4
+    public class IfcRelDeclares4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcContext4 RelatingContext { get; set; }
         public IfcRelDeclares4() { }
     }
-    public class IfcRelDecomposes4
+    public class IfcRelDecomposes4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelationship4
     {
         public IfcRelDecomposes4() { }
     }
-    public class IfcRelDefines4
+    public class IfcRelDefines4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcRelDefines4() { }
     }
-    public class IfcRelDefinesByObject4
+    public class IfcRelDefinesByObject4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4 RelatingObject { get; set; }
         public IfcRelDefinesByObject4() { }
     }
-    public class IfcRelDefinesByProperties4
+    public class IfcRelDefinesByProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPropertySetDefinitionSelect4 RelatingPropertyDefinition { get; set; }
         public IfcRelDefinesByProperties4() { }
     }
-    public class IfcRelDefinesByTemplate4
+    public class IfcRelDefinesByTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertySetTemplate4 RelatingTemplate { get; set; }
         public IfcRelDefinesByTemplate4() { }
     }
-    public class IfcRelDefinesByType4
+    public class IfcRelDefinesByType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeObject4 RelatingType { get; set; }
         public IfcRelDefinesByType4() { }
     }
-    public class IfcRelFillsElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatedBuildingElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOpeningElement RelatingOpeningElement { get; set; }
-        public IfcRelFillsElement() { }
-    }
-    public class IfcRelFillsElement4
+    public class IfcRelFillsElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatedBuildingElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOpeningElement4 RelatingOpeningElement { get; set; }
         public IfcRelFillsElement4() { }
     }
-    public class IfcRelFlowControlElements
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement RelatingFlowElement { get; set; }
-        public IfcRelFlowControlElements() { }
-    }
-    public class IfcRelFlowControlElements4
+    public class IfcRelFlowControlElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4 RelatingFlowElement { get; set; }
         public IfcRelFlowControlElements4() { }
     }
-    public class IfcRelInterferesElements
-    {
-        public global::System.Nullable<bool> ImpliedOrder { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry InterferenceGeometry { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier InterferenceType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatedElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatingElement { get; set; }
-        public IfcRelInterferesElements() { }
-    }
-    public class IfcRelInterferesElements4
+    public class IfcRelInterferesElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<bool> ImpliedOrder { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 InterferenceGeometry { get; set; }
@@ -5022,48 +3363,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelInterferesElements4() { }
     }
-    public class IfcRelNests
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition RelatingObject { get; set; }
-        public IfcRelNests() { }
-    }
-    public class IfcRelNests4
+    public class IfcRelNests4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition4 RelatingObject { get; set; }
         public IfcRelNests4() { }
     }
-    public class IfcRelProjectsElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementAddition RelatedFeatureElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatingElement { get; set; }
-        public IfcRelProjectsElement() { }
-    }
-    public class IfcRelProjectsElement4
+    public class IfcRelProjectsElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDecomposes4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementAddition4 RelatedFeatureElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelProjectsElement4() { }
     }
-    public class IfcRelReferencedInSpatialStructure
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement RelatingStructure { get; set; }
-        public IfcRelReferencedInSpatialStructure() { }
-    }
-    public class IfcRelReferencedInSpatialStructure4
+    public class IfcRelReferencedInSpatialStructure4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4 RelatingStructure { get; set; }
         public IfcRelReferencedInSpatialStructure4() { }
     }
-    public class IfcRelSequence
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess RelatedProcess { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess RelatingProcess { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSequenceEnum SequenceType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLagTime TimeLag { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedSequenceType { get; set; }
-        public IfcRelSequence() { }
-    }
-    public class IfcRelSequence4
+    public class IfcRelSequence4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4 RelatedProcess { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4 RelatingProcess { get; set; }
@@ -5072,46 +3388,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedSequenceType { get; set; }
         public IfcRelSequence4() { }
     }
-    public class IfcRelServicesBuildings
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem RelatingSystem { get; set; }
-        public IfcRelServicesBuildings() { }
-    }
-    public class IfcRelServicesBuildings4
+    public class IfcRelServicesBuildings4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem4 RelatingSystem { get; set; }
         public IfcRelServicesBuildings4() { }
     }
-    public class IfcRelSpaceBoundary
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry ConnectionGeometry { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInternalOrExternalEnum InternalOrExternalBoundary { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPhysicalOrVirtualEnum PhysicalOrVirtualBoundary { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatedBuildingElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceBoundarySelect RelatingSpace { get; set; }
-        public IfcRelSpaceBoundary() { }
-    }
-    public class IfcRelSpaceBoundary1stLevel
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary1stLevel ParentBoundary { get; set; }
-        public IfcRelSpaceBoundary1stLevel() { }
-    }
-    public class IfcRelSpaceBoundary1stLevel4
+    public class IfcRelSpaceBoundary1stLevel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary1stLevel4 ParentBoundary { get; set; }
         public IfcRelSpaceBoundary1stLevel4() { }
     }
-    public class IfcRelSpaceBoundary2ndLevel
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary2ndLevel CorrespondingBoundary { get; set; }
-        public IfcRelSpaceBoundary2ndLevel() { }
-    }
-    public class IfcRelSpaceBoundary2ndLevel4
+    public class IfcRelSpaceBoundary2ndLevel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary2ndLevel4 CorrespondingBoundary { get; set; }
         public IfcRelSpaceBoundary2ndLevel4() { }
     }
-    public class IfcRelSpaceBoundary4
+    public class IfcRelSpaceBoundary4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionGeometry { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInternalOrExternalEnum4? InternalOrExternalBoundary { get; set; }
@@ -5120,111 +3412,67 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceBoundarySelect4 RelatingSpace { get; set; }
         public IfcRelSpaceBoundary4() { }
     }
-    public class IfcRelVoidsElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementSubtraction RelatedOpeningElement { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatingBuildingElement { get; set; }
-        public IfcRelVoidsElement() { }
-    }
-    public class IfcRelVoidsElement4
+    public class IfcRelVoidsElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementSubtraction4 RelatedOpeningElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingBuildingElement { get; set; }
         public IfcRelVoidsElement4() { }
     }
-    public class IfcRelationship4
+    public class IfcRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRoot4
     {
         public IfcRelationship4() { }
     }
-    public class IfcReparametrisedCompositeCurveSegment
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue ParamLength { get; set; }
-        public IfcReparametrisedCompositeCurveSegment() { }
-    }
-    public class IfcReparametrisedCompositeCurveSegment4
+    public class IfcReparametrisedCompositeCurveSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 ParamLength { get; set; }
         public IfcReparametrisedCompositeCurveSegment4() { }
     }
-    public class IfcRepresentation
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationContext ContextOfItems { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel RepresentationIdentifier { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel RepresentationType { get; set; }
-        public IfcRepresentation() { }
-    }
-    public class IfcRepresentation4
+    public class IfcRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationContext4 ContextOfItems { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 RepresentationIdentifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 RepresentationType { get; set; }
         public IfcRepresentation4() { }
     }
-    public class IfcRepresentationContext
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ContextIdentifier { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ContextType { get; set; }
-        public IfcRepresentationContext() { }
-    }
-    public class IfcRepresentationContext4
+    public class IfcRepresentationContext4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ContextIdentifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ContextType { get; set; }
         public IfcRepresentationContext4() { }
     }
-    public class IfcRepresentationItem
-    {
-        public IfcRepresentationItem() { }
-    }
-    public class IfcRepresentationItem4
+    public class IfcRepresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcRepresentationItem4() { }
     }
-    public class IfcRepresentationMap
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentation MappedRepresentation { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement MappingOrigin { get; set; }
-        public IfcRepresentationMap() { }
-    }
-    public class IfcRepresentationMap4
+    public class IfcRepresentationMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentation4 MappedRepresentation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 MappingOrigin { get; set; }
         public IfcRepresentationMap4() { }
     }
-    public class IfcResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Identification { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText LongDescription { get; set; }
-        public IfcResource() { }
-    }
-    public class IfcResource4
+    public class IfcResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public IfcResource4() { }
     }
-    public class IfcResourceApprovalRelationship4
+    public class IfcResourceApprovalRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval4 RelatingApproval { get; set; }
         public IfcResourceApprovalRelationship4() { }
     }
-    public class IfcResourceConstraintRelationship4
+    public class IfcResourceConstraintRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstraint4 RelatingConstraint { get; set; }
         public IfcResourceConstraintRelationship4() { }
     }
-    public class IfcResourceLevelRelationship4
+    public class IfcResourceLevelRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcResourceLevelRelationship4() { }
     }
-    public class IfcResourceTime
-    {
-        public IfcResourceTime() { }
-    }
-    public class IfcResourceTime4
+    public class IfcResourceTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualFinish { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualStart { get; set; }
@@ -5243,45 +3491,40 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 StatusTime { get; set; }
         public IfcResourceTime4() { }
     }
-    public class IfcRevolvedAreaSolid4
+    public class IfcRevolvedAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 Angle { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis1Placement4 Axis { get; set; }
         public IfcRevolvedAreaSolid4() { }
     }
-    public class IfcRevolvedAreaSolidTapered4
+    public class IfcRevolvedAreaSolidTapered4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 EndSweptArea { get; set; }
         public IfcRevolvedAreaSolidTapered4() { }
     }
-    public class IfcRightCircularCone4
+    public class IfcRightCircularCone4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BottomRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Height { get; set; }
         public IfcRightCircularCone4() { }
     }
-    public class IfcRightCircularCylinder4
+    public class IfcRightCircularCylinder4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Height { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcRightCircularCylinder4() { }
     }
-    public class IfcRoof4
+    public class IfcRoof4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRoofTypeEnum4> PredefinedType { get; set; }
         public IfcRoof4() { }
     }
-    public class IfcRoofType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRoofTypeEnum PredefinedType { get; set; }
-        public IfcRoofType() { }
-    }
-    public class IfcRoofType4
+    public class IfcRoofType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRoofTypeEnum4> PredefinedType { get; set; }
         public IfcRoofType4() { }
     }
-    public class IfcRoot4
+    public class IfcRoot4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGloballyUniqueId4 GlobalId { get; set; }
@@ -5293,57 +3536,35 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcRotationalStiffnessSelect() { }
     }
-    public class IfcRoundedRectangleProfileDef4
+    public class IfcRoundedRectangleProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 RoundingRadius { get; set; }
         public IfcRoundedRectangleProfileDef4() { }
     }
-    public class IfcSIUnit
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIUnitName Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIPrefix Prefix { get; set; }
-        public IfcSIUnit() { }
-    }
-    public class IfcSIUnit4
+    public class IfcSIUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIUnitName4> Name { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIPrefix4> Prefix { get; set; }
         public IfcSIUnit4() { }
     }
-    public class IfcSanitaryTerminal
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSanitaryTerminalTypeEnum PredefinedType { get; set; }
-        public IfcSanitaryTerminal() { }
-    }
-    public class IfcSanitaryTerminal4
+    public class IfcSanitaryTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSanitaryTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcSanitaryTerminal4() { }
     }
-    public class IfcSanitaryTerminalType4
+    public class IfcSanitaryTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSanitaryTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcSanitaryTerminalType4() { }
     }
-    public class IfcSchedulingTime
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDataOriginEnum DataOrigin { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedDataOrigin { get; set; }
-        public IfcSchedulingTime() { }
-    }
-    public class IfcSchedulingTime4
+    public class IfcSchedulingTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDataOriginEnum4> DataOrigin { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedDataOrigin { get; set; }
         public IfcSchedulingTime4() { }
     }
-    public class IfcSeamCurve
-    {
-        public IfcSeamCurve() { }
-    }
-    public class IfcSeamCurve4
+    public class IfcSeamCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSeamCurve4() { }
     }
@@ -5354,7 +3575,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef StartProfile { get; set; }
         public IfcSectionProperties() { }
     }
-    public class IfcSectionProperties4
+    public class IfcSectionProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 EndProfile { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSectionTypeEnum4> SectionType { get; set; }
@@ -5370,7 +3591,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object TransversePosition { get; set; }
         public IfcSectionReinforcementProperties() { }
     }
-    public class IfcSectionReinforcementProperties4
+    public class IfcSectionReinforcementProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 LongitudinalEndPosition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 LongitudinalStartPosition { get; set; }
@@ -5379,12 +3600,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 TransversePosition { get; set; }
         public IfcSectionReinforcementProperties4() { }
     }
-    public class IfcSectionedSpine
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeCurve SpineCurve { get; set; }
-        public IfcSectionedSpine() { }
-    }
-    public class IfcSectionedSpine4
+    public class IfcSectionedSpine4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeCurve4 SpineCurve { get; set; }
         public IfcSectionedSpine4() { }
@@ -5394,7 +3610,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcSensor() { }
     }
-    public class IfcSensor4
+    public class IfcSensor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSensorTypeEnum4> PredefinedType { get; set; }
         public IfcSensor4() { }
@@ -5404,17 +3620,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcSensorType() { }
     }
-    public class IfcSensorType4
+    public class IfcSensorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSensorTypeEnum4> PredefinedType { get; set; }
         public IfcSensorType4() { }
     }
-    public class IfcShadingDevice
-    {
-        public object PredefinedType { get; set; }
-        public IfcShadingDevice() { }
-    }
-    public class IfcShadingDevice4
+    public class IfcShadingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcShadingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcShadingDevice4() { }
@@ -5424,7 +3635,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcShadingDeviceType() { }
     }
-    public class IfcShadingDeviceType4
+    public class IfcShadingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcShadingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcShadingDeviceType4() { }
@@ -5437,7 +3648,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object ProductDefinitional { get; set; }
         public IfcShapeAspect() { }
     }
-    public class IfcShapeAspect4
+    public class IfcShapeAspect4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
@@ -5445,43 +3656,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 ProductDefinitional { get; set; }
         public IfcShapeAspect4() { }
     }
-    public class IfcShapeModel4
+    public class IfcShapeModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcShapeModel4() { }
     }
-    public class IfcShapeRepresentation
-    {
-        public IfcShapeRepresentation() { }
-    }
-    public class IfcShapeRepresentation4
+    public class IfcShapeRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcShapeRepresentation4() { }
     }
-    public class IfcShellBasedSurfaceModel
-    {
-        public IfcShellBasedSurfaceModel() { }
-    }
-    public class IfcShellBasedSurfaceModel4
+    public class IfcShellBasedSurfaceModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcShellBasedSurfaceModel4() { }
     }
-    public class IfcSimpleProperty4
+    public class IfcSimpleProperty4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSimpleProperty4() { }
     }
-    public class IfcSimplePropertyTemplate
-    {
-        public object AccessState { get; set; }
-        public object Enumerators { get; set; }
-        public object Expression { get; set; }
-        public object PrimaryMeasureType { get; set; }
-        public object PrimaryUnit { get; set; }
-        public object SecondaryMeasureType { get; set; }
-        public object SecondaryUnit { get; set; }
-        public object TemplateType { get; set; }
-        public IfcSimplePropertyTemplate() { }
-    }
-    public class IfcSimplePropertyTemplate4
+    public class IfcSimplePropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStateEnum4> AccessState { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyEnumeration4 Enumerators { get; set; }
@@ -5493,16 +3684,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSimplePropertyTemplateTypeEnum4> TemplateType { get; set; }
         public IfcSimplePropertyTemplate4() { }
     }
-    public class IfcSite
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel LandTitleNumber { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure RefElevation { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCompoundPlaneAngleMeasure RefLatitude { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCompoundPlaneAngleMeasure RefLongitude { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPostalAddress SiteAddress { get; set; }
-        public IfcSite() { }
-    }
-    public class IfcSite4
+    public class IfcSite4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LandTitleNumber { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 RefElevation { get; set; }
@@ -5511,119 +3693,62 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPostalAddress4 SiteAddress { get; set; }
         public IfcSite4() { }
     }
-    public class IfcSlab
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum PredefinedType { get; set; }
-        public IfcSlab() { }
-    }
-    public class IfcSlab4
+    public class IfcSlab4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum4> PredefinedType { get; set; }
         public IfcSlab4() { }
     }
-    public class IfcSlabElementedCase
-    {
-        public IfcSlabElementedCase() { }
-    }
-    public class IfcSlabElementedCase4
+    public class IfcSlabElementedCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSlabElementedCase4() { }
     }
-    public class IfcSlabStandardCase
-    {
-        public IfcSlabStandardCase() { }
-    }
-    public class IfcSlabStandardCase4
+    public class IfcSlabStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSlabStandardCase4() { }
     }
-    public class IfcSlabType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum PredefinedType { get; set; }
-        public IfcSlabType() { }
-    }
-    public class IfcSlabType4
+    public class IfcSlabType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum4> PredefinedType { get; set; }
         public IfcSlabType4() { }
     }
-    public class IfcSlippageConnectionCondition
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure SlippageX { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure SlippageY { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure SlippageZ { get; set; }
-        public IfcSlippageConnectionCondition() { }
-    }
-    public class IfcSlippageConnectionCondition4
+    public class IfcSlippageConnectionCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SlippageX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SlippageY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SlippageZ { get; set; }
         public IfcSlippageConnectionCondition4() { }
     }
-    public class IfcSolarDevice
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolarDeviceTypeEnum PredefinedType { get; set; }
-        public IfcSolarDevice() { }
-    }
-    public class IfcSolarDevice4
+    public class IfcSolarDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolarDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSolarDevice4() { }
     }
-    public class IfcSolarDeviceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolarDeviceTypeEnum PredefinedType { get; set; }
-        public IfcSolarDeviceType() { }
-    }
-    public class IfcSolarDeviceType4
+    public class IfcSolarDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolarDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSolarDeviceType4() { }
     }
-    public class IfcSolidModel4
+    public class IfcSolidModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSolidModel4() { }
     }
-    public class IfcSpace
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure ElevationWithFlooring { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceTypeEnum PredefinedType { get; set; }
-        public IfcSpace() { }
-    }
-    public class IfcSpace4
+    public class IfcSpace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 ElevationWithFlooring { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceTypeEnum4> PredefinedType { get; set; }
         public IfcSpace4() { }
     }
-    public class IfcSpaceHeater
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum PredefinedType { get; set; }
-        public IfcSpaceHeater() { }
-    }
-    public class IfcSpaceHeater4
+    public class IfcSpaceHeater4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum4> PredefinedType { get; set; }
         public IfcSpaceHeater4() { }
     }
-    public class IfcSpaceHeaterType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum PredefinedType { get; set; }
-        public IfcSpaceHeaterType() { }
-    }
-    public class IfcSpaceHeaterType4
+    public class IfcSpaceHeaterType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum4> PredefinedType { get; set; }
         public IfcSpaceHeaterType4() { }
     }
-    public class IfcSpaceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel LongName { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceTypeEnum PredefinedType { get; set; }
-        public IfcSpaceType() { }
-    }
-    public class IfcSpaceType4
+    public class IfcSpaceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceTypeEnum4> PredefinedType { get; set; }
@@ -5634,17 +3759,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel LongName { get; set; }
         public IfcSpatialElement() { }
     }
-    public class IfcSpatialElement4
+    public class IfcSpatialElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public IfcSpatialElement4() { }
     }
-    public class IfcSpatialElementType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ElementType { get; set; }
-        public IfcSpatialElementType() { }
-    }
-    public class IfcSpatialElementType4
+    public class IfcSpatialElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ElementType { get; set; }
         public IfcSpatialElementType4() { }
@@ -5654,32 +3774,21 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementCompositionEnum CompositionType { get; set; }
         public IfcSpatialStructureElement() { }
     }
-    public class IfcSpatialStructureElement4
+    public class IfcSpatialStructureElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementCompositionEnum4> CompositionType { get; set; }
         public IfcSpatialStructureElement4() { }
     }
-    public class IfcSpatialStructureElementType4
+    public class IfcSpatialStructureElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSpatialStructureElementType4() { }
     }
-    public class IfcSpatialZone
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpatialZoneTypeEnum PredefinedType { get; set; }
-        public IfcSpatialZone() { }
-    }
-    public class IfcSpatialZone4
+    public class IfcSpatialZone4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpatialZoneTypeEnum4> PredefinedType { get; set; }
         public IfcSpatialZone4() { }
     }
-    public class IfcSpatialZoneType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel LongName { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpatialZoneTypeEnum PredefinedType { get; set; }
-        public IfcSpatialZoneType() { }
-    }
-    public class IfcSpatialZoneType4
+    public class IfcSpatialZoneType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpatialZoneTypeEnum4> PredefinedType { get; set; }
@@ -5690,7 +3799,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Radius { get; set; }
         public IfcSphere() { }
     }
-    public class IfcSphere4
+    public class IfcSphere4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcSphere4() { }
@@ -5700,17 +3809,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Radius { get; set; }
         public IfcSphericalSurface() { }
     }
-    public class IfcSphericalSurface4
+    public class IfcSphericalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcSphericalSurface4() { }
     }
-    public class IfcStackTerminal
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum PredefinedType { get; set; }
-        public IfcStackTerminal() { }
-    }
-    public class IfcStackTerminal4
+    public class IfcStackTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcStackTerminal4() { }
@@ -5720,31 +3824,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum PredefinedType { get; set; }
         public IfcStackTerminalType() { }
     }
-    public class IfcStackTerminalType4
+    public class IfcStackTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcStackTerminalType4() { }
     }
-    public class IfcStair
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairTypeEnum PredefinedType { get; set; }
-        public IfcStair() { }
-    }
-    public class IfcStair4
+    public class IfcStair4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairTypeEnum4> PredefinedType { get; set; }
         public IfcStair4() { }
     }
-    public class IfcStairFlight
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger NumberOfRisers { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger NumberOfTreads { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairFlightTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure RiserHeight { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TreadLength { get; set; }
-        public IfcStairFlight() { }
-    }
-    public class IfcStairFlight4
+    public class IfcStairFlight4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 NumberOfRisers { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 NumberOfTreads { get; set; }
@@ -5753,184 +3843,92 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TreadLength { get; set; }
         public IfcStairFlight4() { }
     }
-    public class IfcStairFlightType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairFlightTypeEnum PredefinedType { get; set; }
-        public IfcStairFlightType() { }
-    }
-    public class IfcStairFlightType4
+    public class IfcStairFlightType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairFlightTypeEnum4> PredefinedType { get; set; }
         public IfcStairFlightType4() { }
     }
-    public class IfcStairType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairTypeEnum PredefinedType { get; set; }
-        public IfcStairType() { }
-    }
-    public class IfcStairType4
+    public class IfcStairType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairTypeEnum4> PredefinedType { get; set; }
         public IfcStairType4() { }
     }
-    public class IfcStructuralAction
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralReaction CausedBy { get; set; }
-        public bool DestabilizingLoad { get; set; }
-        public IfcStructuralAction() { }
-    }
-    public class IfcStructuralAction4
+    public class IfcStructuralAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 DestabilizingLoad { get; set; }
         public IfcStructuralAction4() { }
     }
-    public class IfcStructuralActivity
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoad AppliedLoad { get; set; }
-        public object AssignedToStructuralItem { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcGlobalOrLocalEnum GlobalOrLocal { get; set; }
-        public IfcStructuralActivity() { }
-    }
-    public class IfcStructuralActivity4
+    public class IfcStructuralActivity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoad4 AppliedLoad { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGlobalOrLocalEnum4> GlobalOrLocal { get; set; }
         public IfcStructuralActivity4() { }
     }
-    public class IfcStructuralAnalysisModel
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D OrientationOf2DPlane { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAnalysisModelTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectPlacement SharedPlacement { get; set; }
-        public IfcStructuralAnalysisModel() { }
-    }
-    public class IfcStructuralAnalysisModel4
+    public class IfcStructuralAnalysisModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 OrientationOf2DPlane { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAnalysisModelTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectPlacement4 SharedPlacement { get; set; }
         public IfcStructuralAnalysisModel4() { }
     }
-    public class IfcStructuralConnection
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryCondition AppliedCondition { get; set; }
-        public IfcStructuralConnection() { }
-    }
-    public class IfcStructuralConnection4
+    public class IfcStructuralConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCondition4 AppliedCondition { get; set; }
         public IfcStructuralConnection4() { }
     }
-    public class IfcStructuralConnectionCondition
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public IfcStructuralConnectionCondition() { }
-    }
-    public class IfcStructuralConnectionCondition4
+    public class IfcStructuralConnectionCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcStructuralConnectionCondition4() { }
     }
-    public class IfcStructuralCurveAction
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveActivityTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectedOrTrueLengthEnum ProjectedOrTrue { get; set; }
-        public IfcStructuralCurveAction() { }
-    }
-    public class IfcStructuralCurveAction4
+    public class IfcStructuralCurveAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveActivityTypeEnum4> PredefinedType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectedOrTrueLengthEnum4> ProjectedOrTrue { get; set; }
         public IfcStructuralCurveAction4() { }
     }
-    public class IfcStructuralCurveConnection
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection Axis { get; set; }
-        public IfcStructuralCurveConnection() { }
-    }
-    public class IfcStructuralCurveConnection4
+    public class IfcStructuralCurveConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public IfcStructuralCurveConnection4() { }
     }
-    public class IfcStructuralCurveMember
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection Axis { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveMemberTypeEnum PredefinedType { get; set; }
-        public IfcStructuralCurveMember() { }
-    }
-    public class IfcStructuralCurveMember4
+    public class IfcStructuralCurveMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveMemberTypeEnum4? PredefinedType { get; set; }
         public IfcStructuralCurveMember4() { }
     }
-    public class IfcStructuralCurveMemberVarying
-    {
-        public IfcStructuralCurveMemberVarying() { }
-    }
-    public class IfcStructuralCurveMemberVarying4
+    public class IfcStructuralCurveMemberVarying4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralCurveMemberVarying4() { }
     }
-    public class IfcStructuralCurveReaction
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveActivityTypeEnum PredefinedType { get; set; }
-        public IfcStructuralCurveReaction() { }
-    }
-    public class IfcStructuralCurveReaction4
+    public class IfcStructuralCurveReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveActivityTypeEnum4> PredefinedType { get; set; }
         public IfcStructuralCurveReaction4() { }
     }
-    public class IfcStructuralItem4
+    public class IfcStructuralItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralItem4() { }
     }
-    public class IfcStructuralLinearAction
-    {
-        public IfcStructuralLinearAction() { }
-    }
-    public class IfcStructuralLinearAction4
+    public class IfcStructuralLinearAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralLinearAction4() { }
     }
-    public class IfcStructuralLoad
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public IfcStructuralLoad() { }
-    }
-    public class IfcStructuralLoad4
+    public class IfcStructuralLoad4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcStructuralLoad4() { }
     }
-    public class IfcStructuralLoadCase
-    {
-        public IfcStructuralLoadCase() { }
-    }
-    public class IfcStructuralLoadCase4
+    public class IfcStructuralLoadCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralLoadCase4() { }
     }
-    public class IfcStructuralLoadConfiguration
-    {
-        public IfcStructuralLoadConfiguration() { }
-    }
-    public class IfcStructuralLoadConfiguration4
+    public class IfcStructuralLoadConfiguration4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralLoadConfiguration4() { }
     }
-    public class IfcStructuralLoadGroup
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActionSourceTypeEnum ActionSource { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActionTypeEnum ActionType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure Coefficient { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLoadGroupTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Purpose { get; set; }
-        public IfcStructuralLoadGroup() { }
-    }
-    public class IfcStructuralLoadGroup4
+    public class IfcStructuralLoadGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionSourceTypeEnum4> ActionSource { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionTypeEnum4> ActionType { get; set; }
@@ -5939,7 +3937,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Purpose { get; set; }
         public IfcStructuralLoadGroup4() { }
     }
-    public class IfcStructuralLoadLinearForce4
+    public class IfcStructuralLoadLinearForce4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearForceMeasure4 LinearForceX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearForceMeasure4 LinearForceY { get; set; }
@@ -5949,18 +3947,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearMomentMeasure4 LinearMomentZ { get; set; }
         public IfcStructuralLoadLinearForce4() { }
     }
-    public class IfcStructuralLoadOrResult4
+    public class IfcStructuralLoadOrResult4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralLoadOrResult4() { }
     }
-    public class IfcStructuralLoadPlanarForce4
+    public class IfcStructuralLoadPlanarForce4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlanarForceMeasure4 PlanarForceX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlanarForceMeasure4 PlanarForceY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlanarForceMeasure4 PlanarForceZ { get; set; }
         public IfcStructuralLoadPlanarForce4() { }
     }
-    public class IfcStructuralLoadSingleDisplacement4
+    public class IfcStructuralLoadSingleDisplacement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 DisplacementX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 DisplacementY { get; set; }
@@ -5970,12 +3968,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 RotationalDisplacementRZ { get; set; }
         public IfcStructuralLoadSingleDisplacement4() { }
     }
-    public class IfcStructuralLoadSingleDisplacementDistortion4
+    public class IfcStructuralLoadSingleDisplacementDistortion4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4 Distortion { get; set; }
         public IfcStructuralLoadSingleDisplacementDistortion4() { }
     }
-    public class IfcStructuralLoadSingleForce4
+    public class IfcStructuralLoadSingleForce4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 ForceX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 ForceY { get; set; }
@@ -5985,194 +3983,104 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTorqueMeasure4 MomentZ { get; set; }
         public IfcStructuralLoadSingleForce4() { }
     }
-    public class IfcStructuralLoadSingleForceWarping
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingMomentMeasure WarpingMoment { get; set; }
-        public IfcStructuralLoadSingleForceWarping() { }
-    }
-    public class IfcStructuralLoadSingleForceWarping4
+    public class IfcStructuralLoadSingleForceWarping4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingMomentMeasure4 WarpingMoment { get; set; }
         public IfcStructuralLoadSingleForceWarping4() { }
     }
-    public class IfcStructuralLoadStatic4
+    public class IfcStructuralLoadStatic4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralLoadStatic4() { }
     }
-    public class IfcStructuralLoadTemperature
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure DeltaTConstant { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure DeltaTY { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure DeltaTZ { get; set; }
-        public IfcStructuralLoadTemperature() { }
-    }
-    public class IfcStructuralLoadTemperature4
+    public class IfcStructuralLoadTemperature4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 DeltaTConstant { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 DeltaTY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 DeltaTZ { get; set; }
         public IfcStructuralLoadTemperature4() { }
     }
-    public class IfcStructuralMember
-    {
-        public IfcStructuralMember() { }
-    }
-    public class IfcStructuralMember4
+    public class IfcStructuralMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralMember4() { }
     }
-    public class IfcStructuralPlanarAction
-    {
-        public IfcStructuralPlanarAction() { }
-    }
-    public class IfcStructuralPlanarAction4
+    public class IfcStructuralPlanarAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralPlanarAction4() { }
     }
-    public class IfcStructuralPointAction
-    {
-        public IfcStructuralPointAction() { }
-    }
-    public class IfcStructuralPointAction4
+    public class IfcStructuralPointAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralPointAction4() { }
     }
-    public class IfcStructuralPointConnection
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D ConditionCoordinateSystem { get; set; }
-        public IfcStructuralPointConnection() { }
-    }
-    public class IfcStructuralPointConnection4
+    public class IfcStructuralPointConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 ConditionCoordinateSystem { get; set; }
         public IfcStructuralPointConnection4() { }
     }
-    public class IfcStructuralPointReaction
-    {
-        public IfcStructuralPointReaction() { }
-    }
-    public class IfcStructuralPointReaction4
+    public class IfcStructuralPointReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralPointReaction4() { }
     }
-    public class IfcStructuralReaction4
+    public class IfcStructuralReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralReaction4() { }
     }
-    public class IfcStructuralResultGroup
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean IsLinear { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadGroup ResultForLoadGroup { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAnalysisTheoryTypeEnum TheoryType { get; set; }
-        public IfcStructuralResultGroup() { }
-    }
-    public class IfcStructuralResultGroup4
+    public class IfcStructuralResultGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsLinear { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadGroup4 ResultForLoadGroup { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAnalysisTheoryTypeEnum4? TheoryType { get; set; }
         public IfcStructuralResultGroup4() { }
     }
-    public class IfcStructuralSurfaceAction
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceActivityTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectedOrTrueLengthEnum ProjectedOrTrue { get; set; }
-        public IfcStructuralSurfaceAction() { }
-    }
-    public class IfcStructuralSurfaceAction4
+    public class IfcStructuralSurfaceAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceActivityTypeEnum4> PredefinedType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectedOrTrueLengthEnum4> ProjectedOrTrue { get; set; }
         public IfcStructuralSurfaceAction4() { }
     }
-    public class IfcStructuralSurfaceConnection
-    {
-        public IfcStructuralSurfaceConnection() { }
-    }
-    public class IfcStructuralSurfaceConnection4
+    public class IfcStructuralSurfaceConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralSurfaceConnection4() { }
     }
-    public class IfcStructuralSurfaceMember
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceMemberTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Thickness { get; set; }
-        public IfcStructuralSurfaceMember() { }
-    }
-    public class IfcStructuralSurfaceMember4
+    public class IfcStructuralSurfaceMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceMemberTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Thickness { get; set; }
         public IfcStructuralSurfaceMember4() { }
     }
-    public class IfcStructuralSurfaceMemberVarying
-    {
-        public IfcStructuralSurfaceMemberVarying() { }
-    }
-    public class IfcStructuralSurfaceMemberVarying4
+    public class IfcStructuralSurfaceMemberVarying4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStructuralSurfaceMemberVarying4() { }
     }
-    public class IfcStructuralSurfaceReaction
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceActivityTypeEnum PredefinedType { get; set; }
-        public IfcStructuralSurfaceReaction() { }
-    }
-    public class IfcStructuralSurfaceReaction4
+    public class IfcStructuralSurfaceReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceActivityTypeEnum4? PredefinedType { get; set; }
         public IfcStructuralSurfaceReaction4() { }
     }
-    public class IfcStyleModel4
+    public class IfcStyleModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStyleModel4() { }
     }
-    public class IfcStyledItem
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationItem Item { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public IfcStyledItem() { }
-    }
-    public class IfcStyledItem4
+    public class IfcStyledItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationItem4 Item { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcStyledItem4() { }
     }
-    public class IfcStyledRepresentation
-    {
-        public IfcStyledRepresentation() { }
-    }
-    public class IfcStyledRepresentation4
+    public class IfcStyledRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcStyledRepresentation4() { }
     }
-    public class IfcSubContractResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum PredefinedType { get; set; }
-        public IfcSubContractResource() { }
-    }
-    public class IfcSubContractResource4
+    public class IfcSubContractResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4? PredefinedType { get; set; }
         public IfcSubContractResource4() { }
     }
-    public class IfcSubContractResourceType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum PredefinedType { get; set; }
-        public IfcSubContractResourceType() { }
-    }
-    public class IfcSubContractResourceType4
+    public class IfcSubContractResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4> PredefinedType { get; set; }
         public IfcSubContractResourceType4() { }
     }
-    public class IfcSubedge
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge ParentEdge { get; set; }
-        public IfcSubedge() { }
-    }
-    public class IfcSubedge4
+    public class IfcSubedge4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4 ParentEdge { get; set; }
         public IfcSubedge4() { }
@@ -6181,31 +4089,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcSurface() { }
     }
-    public class IfcSurface4
+    public class IfcSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSurface4() { }
     }
-    public class IfcSurfaceCurve
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve Curve3D { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPreferredSurfaceCurveRepresentation MasterRepresentation { get; set; }
-        public IfcSurfaceCurve() { }
-    }
-    public class IfcSurfaceCurve4
+    public class IfcSurfaceCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Curve3D { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPreferredSurfaceCurveRepresentation4> MasterRepresentation { get; set; }
         public IfcSurfaceCurve4() { }
     }
-    public class IfcSurfaceCurveSweptAreaSolid
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve Directrix { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue EndParam { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface ReferenceSurface { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue StartParam { get; set; }
-        public IfcSurfaceCurveSweptAreaSolid() { }
-    }
-    public class IfcSurfaceCurveSweptAreaSolid4
+    public class IfcSurfaceCurveSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Directrix { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 EndParam { get; set; }
@@ -6213,67 +4107,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 StartParam { get; set; }
         public IfcSurfaceCurveSweptAreaSolid4() { }
     }
-    public class IfcSurfaceFeature
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceFeatureTypeEnum PredefinedType { get; set; }
-        public IfcSurfaceFeature() { }
-    }
-    public class IfcSurfaceFeature4
+    public class IfcSurfaceFeature4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceFeatureTypeEnum4> PredefinedType { get; set; }
         public IfcSurfaceFeature4() { }
     }
-    public class IfcSurfaceOfLinearExtrusion
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure Depth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection ExtrudedDirection { get; set; }
-        public IfcSurfaceOfLinearExtrusion() { }
-    }
-    public class IfcSurfaceOfLinearExtrusion4
+    public class IfcSurfaceOfLinearExtrusion4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 ExtrudedDirection { get; set; }
         public IfcSurfaceOfLinearExtrusion4() { }
     }
-    public class IfcSurfaceOfRevolution
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis1Placement AxisPosition { get; set; }
-        public IfcSurfaceOfRevolution() { }
-    }
-    public class IfcSurfaceOfRevolution4
+    public class IfcSurfaceOfRevolution4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis1Placement4 AxisPosition { get; set; }
         public IfcSurfaceOfRevolution4() { }
     }
-    public class IfcSurfaceReinforcementArea
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRatioMeasure ShearReinforcement { get; set; }
-        public IfcSurfaceReinforcementArea() { }
-    }
-    public class IfcSurfaceReinforcementArea4
+    public class IfcSurfaceReinforcementArea4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRatioMeasure4 ShearReinforcement { get; set; }
         public IfcSurfaceReinforcementArea4() { }
     }
-    public class IfcSurfaceStyle
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceSide Side { get; set; }
-        public IfcSurfaceStyle() { }
-    }
-    public class IfcSurfaceStyle4
+    public class IfcSurfaceStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceSide4> Side { get; set; }
         public IfcSurfaceStyle4() { }
     }
-    public class IfcSurfaceStyleLighting
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb DiffuseReflectionColour { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb DiffuseTransmissionColour { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb ReflectanceColour { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb TransmissionColour { get; set; }
-        public IfcSurfaceStyleLighting() { }
-    }
-    public class IfcSurfaceStyleLighting4
+    public class IfcSurfaceStyleLighting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 DiffuseReflectionColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 DiffuseTransmissionColour { get; set; }
@@ -6281,19 +4141,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 TransmissionColour { get; set; }
         public IfcSurfaceStyleLighting4() { }
     }
-    public class IfcSurfaceStyleRefraction
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal DispersionFactor { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal RefractionIndex { get; set; }
-        public IfcSurfaceStyleRefraction() { }
-    }
-    public class IfcSurfaceStyleRefraction4
+    public class IfcSurfaceStyleRefraction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 DispersionFactor { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 RefractionIndex { get; set; }
         public IfcSurfaceStyleRefraction4() { }
     }
-    public class IfcSurfaceStyleRendering4
+    public class IfcSurfaceStyleRendering4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4 DiffuseColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4 DiffuseTransmissionColour { get; set; }
@@ -6304,17 +4158,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4 TransmissionColour { get; set; }
         public IfcSurfaceStyleRendering4() { }
     }
-    public class IfcSurfaceStyleShading4
+    public class IfcSurfaceStyleShading4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 SurfaceColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Transparency { get; set; }
         public IfcSurfaceStyleShading4() { }
     }
-    public class IfcSurfaceStyleWithTextures4
+    public class IfcSurfaceStyleWithTextures4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSurfaceStyleWithTextures4() { }
     }
-    public class IfcSurfaceTexture4
+    public class IfcSurfaceTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Mode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 RepeatS { get; set; }
@@ -6322,13 +4176,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator2D4 TextureTransform { get; set; }
         public IfcSurfaceTexture4() { }
     }
-    public class IfcSweptAreaSolid4
+    public class IfcSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 SweptArea { get; set; }
         public IfcSweptAreaSolid4() { }
     }
-    public class IfcSweptDiskSolid4
+    public class IfcSweptDiskSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Directrix { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 EndParam { get; set; }
@@ -6337,59 +4191,42 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 StartParam { get; set; }
         public IfcSweptDiskSolid4() { }
     }
-    public class IfcSweptDiskSolidPolygonal4
+    public class IfcSweptDiskSolidPolygonal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FilletRadius { get; set; }
         public IfcSweptDiskSolidPolygonal4() { }
     }
-    public class IfcSweptSurface4
+    public class IfcSweptSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 SweptCurve { get; set; }
         public IfcSweptSurface4() { }
     }
-    public class IfcSwitchingDevice4
+    public class IfcSwitchingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSwitchingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSwitchingDevice4() { }
     }
-    public class IfcSwitchingDeviceType4
+    public class IfcSwitchingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSwitchingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSwitchingDeviceType4() { }
     }
-    public class IfcSystem
-    {
-        public IfcSystem() { }
-    }
-    public class IfcSystem4
+    public class IfcSystem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcSystem4() { }
     }
-    public class IfcSystemFurnitureElement4
+    public class IfcSystemFurnitureElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSystemFurnitureElementTypeEnum4> PredefinedType { get; set; }
         public IfcSystemFurnitureElement4() { }
     }
-    public class IfcSystemFurnitureElementType4
+    public class IfcSystemFurnitureElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSystemFurnitureElementTypeEnum4> PredefinedType { get; set; }
         public IfcSystemFurnitureElementType4() { }
     }
-    public class IfcTShapeProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Depth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure FilletRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure FlangeEdgeRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure FlangeSlope { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure FlangeThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure FlangeWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure WebEdgeRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure WebSlope { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure WebThickness { get; set; }
-        public IfcTShapeProfileDef() { }
-    }
-    public class IfcTShapeProfileDef4
+    public class IfcTShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 FilletRadius { get; set; }
@@ -6402,12 +4239,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcTShapeProfileDef4() { }
     }
-    public class IfcTable4
+    public class IfcTable4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcTable4() { }
     }
-    public class IfcTableColumn4
+    public class IfcTableColumn4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identifier { get; set; }
@@ -6416,22 +4253,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcTableColumn4() { }
     }
-    public class IfcTableRow4
+    public class IfcTableRow4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsHeading { get; set; }
         public IfcTableRow4() { }
     }
-    public class IfcTank4
+    public class IfcTank4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTankTypeEnum4> PredefinedType { get; set; }
         public IfcTank4() { }
     }
-    public class IfcTankType4
+    public class IfcTankType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTankTypeEnum4> PredefinedType { get; set; }
         public IfcTankType4() { }
     }
-    public class IfcTask4
+    public class IfcTask4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsMilestone { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskTypeEnum4> PredefinedType { get; set; }
@@ -6441,7 +4278,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 WorkMethod { get; set; }
         public IfcTask4() { }
     }
-    public class IfcTaskTime4
+    public class IfcTaskTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 ActualDuration { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualFinish { get; set; }
@@ -6462,24 +4299,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 TotalFloat { get; set; }
         public IfcTaskTime4() { }
     }
-    public class IfcTaskTimeRecurring4
+    public class IfcTaskTimeRecurring4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRecurrencePattern4 Recurrence { get; set; }
         public IfcTaskTimeRecurring4() { }
     }
-    public class IfcTaskType4
+    public class IfcTaskType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 WorkMethod { get; set; }
         public IfcTaskType4() { }
     }
-    public class IfcTelecomAddress4
+    public class IfcTelecomAddress4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 PagerNumber { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference4 WWWHomePageURL { get; set; }
         public IfcTelecomAddress4() { }
     }
-    public class IfcTendon4
+    public class IfcTendon4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 AnchorageSlip { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 CrossSectionArea { get; set; }
@@ -6491,30 +4328,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionForce { get; set; }
         public IfcTendon4() { }
     }
-    public class IfcTendonAnchor4
+    public class IfcTendonAnchor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonAnchorTypeEnum4> PredefinedType { get; set; }
         public IfcTendonAnchor4() { }
     }
-    public class IfcTendonAnchorType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonAnchorTypeEnum PredefinedType { get; set; }
-        public IfcTendonAnchorType() { }
-    }
-    public class IfcTendonAnchorType4
+    public class IfcTendonAnchorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonAnchorTypeEnum4> PredefinedType { get; set; }
         public IfcTendonAnchorType4() { }
     }
-    public class IfcTendonType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure CrossSectionArea { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure NominalDiameter { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure SheathDiameter { get; set; }
-        public IfcTendonType() { }
-    }
-    public class IfcTendonType4
+    public class IfcTendonType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 CrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
@@ -6522,34 +4346,29 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SheathDiameter { get; set; }
         public IfcTendonType4() { }
     }
-    public class IfcTessellatedFaceSet
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList3D Coordinates { get; set; }
-        public IfcTessellatedFaceSet() { }
-    }
-    public class IfcTessellatedFaceSet4
+    public class IfcTessellatedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList3D4 Coordinates { get; set; }
         public IfcTessellatedFaceSet4() { }
     }
-    public class IfcTessellatedItem4
+    public class IfcTessellatedItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcTessellatedItem4() { }
     }
-    public class IfcTextLiteral4
+    public class IfcTextLiteral4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPresentableText4 Literal { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTextPath4> Path { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Placement { get; set; }
         public IfcTextLiteral4() { }
     }
-    public class IfcTextLiteralWithExtent4
+    public class IfcTextLiteralWithExtent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoxAlignment4 BoxAlignment { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlanarExtent4 Extent { get; set; }
         public IfcTextLiteralWithExtent4() { }
     }
-    public class IfcTextStyle4
+    public class IfcTextStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ModelOrDraughting { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextStyleForDefinedFont4 TextCharacterAppearance { get; set; }
@@ -6557,7 +4376,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextStyleTextModel4 TextStyle { get; set; }
         public IfcTextStyle4() { }
     }
-    public class IfcTextStyleFontModel4
+    public class IfcTextStyleFontModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 FontSize { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFontStyle4 FontStyle { get; set; }
@@ -6565,13 +4384,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFontWeight4 FontWeight { get; set; }
         public IfcTextStyleFontModel4() { }
     }
-    public class IfcTextStyleForDefinedFont4
+    public class IfcTextStyleForDefinedFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 BackgroundColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 Colour { get; set; }
         public IfcTextStyleForDefinedFont4() { }
     }
-    public class IfcTextStyleTextModel4
+    public class IfcTextStyleTextModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 LetterSpacing { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 LineHeight { get; set; }
@@ -6582,25 +4401,25 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 WordSpacing { get; set; }
         public IfcTextStyleTextModel4() { }
     }
-    public class IfcTextureCoordinate4
+    public class IfcTextureCoordinate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcTextureCoordinate4() { }
     }
-    public class IfcTextureCoordinateGenerator4
+    public class IfcTextureCoordinateGenerator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Mode { get; set; }
         public IfcTextureCoordinateGenerator4() { }
     }
-    public class IfcTextureMap4
+    public class IfcTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFace4 MappedTo { get; set; }
         public IfcTextureMap4() { }
     }
-    public class IfcTextureVertex4
+    public class IfcTextureVertex4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcTextureVertex4() { }
     }
-    public class IfcTextureVertexList4
+    public class IfcTextureVertexList4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcTextureVertexList4() { }
     }
@@ -6610,25 +4429,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTime StartTime { get; set; }
         public IfcTimePeriod() { }
     }
-    public class IfcTimePeriod4
+    public class IfcTimePeriod4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTime4 EndTime { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTime4 StartTime { get; set; }
         public IfcTimePeriod4() { }
     }
-    public class IfcTimeSeries
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDataOriginEnum DataOrigin { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText Description { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime EndTime { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime StartTime { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeSeriesDataTypeEnum TimeSeriesDataType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit Unit { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedDataOrigin { get; set; }
-        public IfcTimeSeries() { }
-    }
-    public class IfcTimeSeries4
+    public class IfcTimeSeries4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDataOriginEnum4> DataOrigin { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -6640,87 +4447,45 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedDataOrigin { get; set; }
         public IfcTimeSeries4() { }
     }
-    public class IfcTimeSeriesValue
-    {
-        public IfcTimeSeriesValue() { }
-    }
-    public class IfcTimeSeriesValue4
+    public class IfcTimeSeriesValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcTimeSeriesValue4() { }
     }
-    public class IfcTopologicalRepresentationItem4
+    public class IfcTopologicalRepresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcTopologicalRepresentationItem4() { }
     }
-    public class IfcTopologyRepresentation
-    {
-        public IfcTopologyRepresentation() { }
-    }
-    public class IfcTopologyRepresentation4
+    public class IfcTopologyRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcTopologyRepresentation4() { }
     }
-    public class IfcToroidalSurface
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure MajorRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure MinorRadius { get; set; }
-        public IfcToroidalSurface() { }
-    }
-    public class IfcToroidalSurface4
+    public class IfcToroidalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 MajorRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 MinorRadius { get; set; }
         public IfcToroidalSurface4() { }
     }
-    public class IfcTransformer
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransformerTypeEnum PredefinedType { get; set; }
-        public IfcTransformer() { }
-    }
-    public class IfcTransformer4
+    public class IfcTransformer4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransformerTypeEnum4? PredefinedType { get; set; }
         public IfcTransformer4() { }
     }
-    public class IfcTransformerType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransformerTypeEnum PredefinedType { get; set; }
-        public IfcTransformerType() { }
-    }
-    public class IfcTransformerType4
+    public class IfcTransformerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransformerTypeEnum4? PredefinedType { get; set; }
         public IfcTransformerType4() { }
     }
-    public class IfcTransportElement
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransportElementTypeEnum PredefinedType { get; set; }
-        public IfcTransportElement() { }
-    }
-    public class IfcTransportElement4
+    public class IfcTransportElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransportElementTypeEnum4? PredefinedType { get; set; }
         public IfcTransportElement4() { }
     }
-    public class IfcTransportElementType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransportElementTypeEnum PredefinedType { get; set; }
-        public IfcTransportElementType() { }
-    }
-    public class IfcTransportElementType4
+    public class IfcTransportElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransportElementTypeEnum4? PredefinedType { get; set; }
         public IfcTransportElementType4() { }
     }
-    public class IfcTrapeziumProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure BottomXDim { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure TopXDim { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure TopXOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure YDim { get; set; }
-        public IfcTrapeziumProfileDef() { }
-    }
-    public class IfcTrapeziumProfileDef4
+    public class IfcTrapeziumProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BottomXDim { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TopXDim { get; set; }
@@ -6728,46 +4493,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 YDim { get; set; }
         public IfcTrapeziumProfileDef4() { }
     }
-    public class IfcTriangulatedFaceSet
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean Closed { get; set; }
-        public IfcTriangulatedFaceSet() { }
-    }
-    public class IfcTriangulatedFaceSet4
+    public class IfcTriangulatedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Closed { get; set; }
         public IfcTriangulatedFaceSet4() { }
     }
-    public class IfcTrimmedCurve
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve BasisCurve { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTrimmingPreference MasterRepresentation { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean SenseAgreement { get; set; }
-        public IfcTrimmedCurve() { }
-    }
-    public class IfcTrimmedCurve4
+    public class IfcTrimmedCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTrimmingPreference4? MasterRepresentation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SenseAgreement { get; set; }
         public IfcTrimmedCurve4() { }
     }
-    public class IfcTubeBundle
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum PredefinedType { get; set; }
-        public IfcTubeBundle() { }
-    }
-    public class IfcTubeBundle4
+    public class IfcTubeBundle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4> PredefinedType { get; set; }
         public IfcTubeBundle4() { }
     }
-    public class IfcTubeBundleType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum PredefinedType { get; set; }
-        public IfcTubeBundleType() { }
-    }
-    public class IfcTubeBundleType4
+    public class IfcTubeBundleType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4> PredefinedType { get; set; }
         public IfcTubeBundleType4() { }
@@ -6777,50 +4520,31 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier ApplicableOccurrence { get; set; }
         public IfcTypeObject() { }
     }
-    public class IfcTypeObject4
+    public class IfcTypeObject4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 ApplicableOccurrence { get; set; }
         public IfcTypeObject4() { }
     }
-    public class IfcTypeProcess
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Identification { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText LongDescription { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ProcessType { get; set; }
-        public IfcTypeProcess() { }
-    }
-    public class IfcTypeProcess4
+    public class IfcTypeProcess4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ProcessType { get; set; }
         public IfcTypeProcess4() { }
     }
-    public class IfcTypeProduct
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Tag { get; set; }
-        public IfcTypeProduct() { }
-    }
-    public class IfcTypeProduct4
+    public class IfcTypeProduct4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Tag { get; set; }
         public IfcTypeProduct4() { }
     }
-    public class IfcTypeResource
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Identification { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText LongDescription { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel ResourceType { get; set; }
-        public IfcTypeResource() { }
-    }
-    public class IfcTypeResource4
+    public class IfcTypeResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ResourceType { get; set; }
         public IfcTypeResource4() { }
     }
-    public class IfcUShapeProfileDef4
+    public class IfcUShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 EdgeRadius { get; set; }
@@ -6835,166 +4559,112 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcUnitAssignment() { }
     }
-    public class IfcUnitAssignment4
+    public class IfcUnitAssignment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcUnitAssignment4() { }
     }
-    public class IfcUnitaryControlElement4
+    public class IfcUnitaryControlElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryControlElementTypeEnum4? PredefinedType { get; set; }
         public IfcUnitaryControlElement4() { }
     }
-    public class IfcUnitaryControlElementType4
+    public class IfcUnitaryControlElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryControlElementTypeEnum4> PredefinedType { get; set; }
         public IfcUnitaryControlElementType4() { }
     }
-    public class IfcUnitaryEquipment4
+    public class IfcUnitaryEquipment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryEquipmentTypeEnum4? PredefinedType { get; set; }
         public IfcUnitaryEquipment4() { }
     }
-    public class IfcUnitaryEquipmentType4
+    public class IfcUnitaryEquipmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryEquipmentTypeEnum4? PredefinedType { get; set; }
         public IfcUnitaryEquipmentType4() { }
     }
-    public class IfcValve4
+    public class IfcValve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValveTypeEnum4> PredefinedType { get; set; }
         public IfcValve4() { }
     }
-    public class IfcValveType4
+    public class IfcValveType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValveTypeEnum4> PredefinedType { get; set; }
         public IfcValveType4() { }
     }
-    public class IfcVector4
+    public class IfcVector4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Magnitude { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Orientation { get; set; }
         public IfcVector4() { }
     }
-    public class IfcVertex
-    {
-        public IfcVertex() { }
-    }
-    public class IfcVertex4
+    public class IfcVertex4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcVertex4() { }
     }
-    public class IfcVertexLoop4
+    public class IfcVertexLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4 LoopVertex { get; set; }
         public IfcVertexLoop4() { }
     }
-    public class IfcVertexPoint4
+    public class IfcVertexPoint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPoint4 VertexGeometry { get; set; }
         public IfcVertexPoint4() { }
     }
-    public class IfcVibrationIsolator4
+    public class IfcVibrationIsolator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4? PredefinedType { get; set; }
         public IfcVibrationIsolator4() { }
     }
-    public class IfcVibrationIsolatorType4
+    public class IfcVibrationIsolatorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4? PredefinedType { get; set; }
         public IfcVibrationIsolatorType4() { }
     }
-    public class IfcVirtualElement
-    {
-        public IfcVirtualElement() { }
-    }
-    public class IfcVirtualElement4
+    public class IfcVirtualElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcVirtualElement4() { }
     }
-    public class IfcVirtualGridIntersection
-    {
-        public IfcVirtualGridIntersection() { }
-    }
-    public class IfcVirtualGridIntersection4
+    public class IfcVirtualGridIntersection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcVirtualGridIntersection4() { }
     }
-    public class IfcVoidingFeature
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVoidingFeatureTypeEnum PredefinedType { get; set; }
-        public IfcVoidingFeature() { }
-    }
-    public class IfcVoidingFeature4
+    public class IfcVoidingFeature4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVoidingFeatureTypeEnum4> PredefinedType { get; set; }
         public IfcVoidingFeature4() { }
     }
-    public class IfcWall
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum PredefinedType { get; set; }
-        public IfcWall() { }
-    }
-    public class IfcWall4
+    public class IfcWall4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4> PredefinedType { get; set; }
         public IfcWall4() { }
     }
-    public class IfcWallElementedCase
-    {
-        public IfcWallElementedCase() { }
-    }
-    public class IfcWallElementedCase4
+    public class IfcWallElementedCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcWallElementedCase4() { }
     }
-    public class IfcWallStandardCase
-    {
-        public IfcWallStandardCase() { }
-    }
-    public class IfcWallStandardCase4
+    public class IfcWallStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcWallStandardCase4() { }
     }
-    public class IfcWallType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum PredefinedType { get; set; }
-        public IfcWallType() { }
-    }
-    public class IfcWallType4
+    public class IfcWallType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4> PredefinedType { get; set; }
         public IfcWallType4() { }
     }
-    public class IfcWasteTerminal
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWasteTerminalTypeEnum PredefinedType { get; set; }
-        public IfcWasteTerminal() { }
-    }
-    public class IfcWasteTerminal4
+    public class IfcWasteTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWasteTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcWasteTerminal4() { }
     }
-    public class IfcWasteTerminalType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWasteTerminalTypeEnum PredefinedType { get; set; }
-        public IfcWasteTerminalType() { }
-    }
-    public class IfcWasteTerminalType4
+    public class IfcWasteTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWasteTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcWasteTerminalType4() { }
     }
-    public class IfcWindow
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure OverallHeight { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure OverallWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowTypePartitioningEnum PartitioningType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedPartitioningType { get; set; }
-        public IfcWindow() { }
-    }
-    public class IfcWindow4
+    public class IfcWindow4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 OverallHeight { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 OverallWidth { get; set; }
@@ -7003,23 +4673,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedPartitioningType { get; set; }
         public IfcWindow4() { }
     }
-    public class IfcWindowLiningProperties
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure FirstMullionOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure FirstTransomOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure LiningDepth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure LiningOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure LiningThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure LiningToPanelOffsetX { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure LiningToPanelOffsetY { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure MullionThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure SecondMullionOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure SecondTransomOffset { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect ShapeAspectStyle { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure TransomThickness { get; set; }
-        public IfcWindowLiningProperties() { }
-    }
-    public class IfcWindowLiningProperties4
+    public class IfcWindowLiningProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 FirstMullionOffset { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 FirstTransomOffset { get; set; }
@@ -7035,16 +4689,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 TransomThickness { get; set; }
         public IfcWindowLiningProperties4() { }
     }
-    public class IfcWindowPanelProperties
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure FrameDepth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure FrameThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowPanelOperationEnum OperationType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcWindowPanelPositionEnum PanelPosition { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect ShapeAspectStyle { get; set; }
-        public IfcWindowPanelProperties() { }
-    }
-    public class IfcWindowPanelProperties4
+    public class IfcWindowPanelProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameThickness { get; set; }
@@ -7053,23 +4698,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect4 ShapeAspectStyle { get; set; }
         public IfcWindowPanelProperties4() { }
     }
-    public class IfcWindowStandardCase
-    {
-        public IfcWindowStandardCase() { }
-    }
-    public class IfcWindowStandardCase4
+    public class IfcWindowStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public IfcWindowStandardCase4() { }
     }
-    public class IfcWindowStyle
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleConstructionEnum ConstructionType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleOperationEnum OperationType { get; set; }
-        public bool ParameterTakesPrecedence { get; set; }
-        public bool Sizeable { get; set; }
-        public IfcWindowStyle() { }
-    }
-    public class IfcWindowStyle4
+    public class IfcWindowStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleConstructionEnum4> ConstructionType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleOperationEnum4> OperationType { get; set; }
@@ -7077,15 +4710,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Sizeable { get; set; }
         public IfcWindowStyle4() { }
     }
-    public class IfcWindowType
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean ParameterTakesPrecedence { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowTypePartitioningEnum PartitioningType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowTypeEnum PredefinedType { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel UserDefinedPartitioningType { get; set; }
-        public IfcWindowType() { }
-    }
-    public class IfcWindowType4
+    public class IfcWindowType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ParameterTakesPrecedence { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowTypePartitioningEnum4? PartitioningType { get; set; }
@@ -7093,12 +4718,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedPartitioningType { get; set; }
         public IfcWindowType4() { }
     }
-    public class IfcWorkCalendar
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkCalendarTypeEnum PredefinedType { get; set; }
-        public IfcWorkCalendar() { }
-    }
-    public class IfcWorkCalendar4
+    public class IfcWorkCalendar4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkCalendarTypeEnum4? PredefinedType { get; set; }
         public IfcWorkCalendar4() { }
@@ -7116,7 +4736,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcWorkControlTypeEnum WorkControlType { get; set; }
         public IfcWorkControl() { }
     }
-    public class IfcWorkControl4
+    public class IfcWorkControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 CreationDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 Duration { get; set; }
@@ -7131,7 +4751,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkPlanTypeEnum PredefinedType { get; set; }
         public IfcWorkPlan() { }
     }
-    public class IfcWorkPlan4
+    public class IfcWorkPlan4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkPlanTypeEnum4> PredefinedType { get; set; }
         public IfcWorkPlan4() { }
@@ -7141,7 +4761,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkScheduleTypeEnum PredefinedType { get; set; }
         public IfcWorkSchedule() { }
     }
-    public class IfcWorkSchedule4
+    public class IfcWorkSchedule4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkScheduleTypeEnum4> PredefinedType { get; set; }
         public IfcWorkSchedule4() { }
@@ -7153,24 +4773,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate Start { get; set; }
         public IfcWorkTime() { }
     }
-    public class IfcWorkTime4
+    public class IfcWorkTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 Finish { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRecurrencePattern4 RecurrencePattern { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 Start { get; set; }
         public IfcWorkTime4() { }
     }
-    public class IfcZShapeProfileDef
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Depth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure EdgeRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure FilletRadius { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure FlangeThickness { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure FlangeWidth { get; set; }
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure WebThickness { get; set; }
-        public IfcZShapeProfileDef() { }
-    }
-    public class IfcZShapeProfileDef4
+    public class IfcZShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 EdgeRadius { get; set; }
@@ -7180,12 +4790,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcZShapeProfileDef4() { }
     }
-    public class IfcZone
-    {
-        public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel LongName { get; set; }
-        public IfcZone() { }
-    }
-    public class IfcZone4
+    public class IfcZone4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public IfcZone4() { }

@@ -36,11 +36,4 @@ namespace Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item
     {
         object LineRepresentation { get; set; }
     }
-    public interface IIFCItem
-    {
-        void AdjustPlacement(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0);
-        void Scale(double arg0);
-        void TransformCoord(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg1);
-        void TransformCoord(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg1, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg2);
-    }
 }

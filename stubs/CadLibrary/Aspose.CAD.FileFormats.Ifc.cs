@@ -12,18 +12,30 @@ namespace Aspose.CAD.FileFormats.Ifc
     public interface IIfcType
     {
     }
-    public class IfcCollection
+    public interface IfcCollection
     {
-        public object TypeOfT { get; set; }
-        public IfcCollection() { }
-        public bool TryAddItemAsObject(object arg0) { return default; }
+        object TypeOfT { get; }
+        bool TryAddItemAsObject(object arg0);
+    }
+    // The list-valued attributes of the IFC entities hold one of these: it adds an item of its
+    // element type and refuses anything else.
+    public class IfcCollection<T> : global::System.Collections.Generic.List<T>, IfcCollection
+    {
+        public object TypeOfT => typeof(T);
+        public bool TryAddItemAsObject(object arg0)
+        {
+            if (arg0 is not T item)
+                return false;
+            Add(item);
+            return true;
+        }
     }
     public class IfcEntity
     {
         public int EntityLabel { get; set; }
         public IfcEntity() { }
     }
-    public class IfcEntityBase
+    public class IfcEntityBase : global::Aspose.CAD.FileFormats.Ifc.IIfcEntity
     {
         public object Childs { get; set; }
         public int EntityLabel { get; set; }

@@ -37,7 +37,7 @@ public unsafe class FoundationTests
         using (var arg = TestHost.Str(path))
         {
             Assert.True(WrpCs_Image_27DE151A.call_000_CanLoad(arg.Ptr));
-            Assert.Equal(Aspose.CAD.FileFormat.DXFCadR015, (Aspose.CAD.FileFormat)WrpCs_Image_27DE151A.call_000_GetFileFormat(arg.Ptr));
+            Assert.Equal(Aspose.CAD.FileFormat.DXFCadR2000, (Aspose.CAD.FileFormat)WrpCs_Image_27DE151A.call_000_GetFileFormat(arg.Ptr));
         }
         nint byPath = LoadByPath(path);
         Assert.NotEqual(0, byPath);

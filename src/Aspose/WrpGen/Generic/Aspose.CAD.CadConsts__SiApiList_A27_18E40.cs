@@ -534,10 +534,7 @@ namespace Aspose.WrpGen.Generic
                 if (step == -1) { proto_0.RemoveRange(start, length); }
                 else
                 {
-                    // Start moves by step after every removal, while each removal shifts later
-                    // items down by one, so the caller must give start and step for the list as it
-                    // shrinks.
-                    for (var i = 0; i < length; ++i, start += step) { proto_0.RemoveAt(start); }
+                    for (var i = 0; i < length; ++i, start += step > 0 ? step - 1 : step) { proto_0.RemoveAt(start); }
                 }
 
                 return;

@@ -588,13 +588,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 else // Remove items by slice step
                 {
-                    // Each RemoveAt shifts the later items down by one, so the next index is found
-                    // by adding step to the shifted positions.
                     int v0 = start;
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(v0);
-                        v0 += step;
+                        v0 += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -428,12 +428,9 @@ public static unsafe class SiApiList_A0CD040E {
 			if (step == -1) {
 				inst0.RemoveRange(start, length);
 			} else {
-				// Every RemoveAt shifts the later items down by one. The index moves by step from
-				// the shifted position, so the host must pass a start and step that allow for
-				// this.
 				for(int x = 0, i = start; x < length; ++x) { 
 					inst0.RemoveAt(i);
-					i += step;
+					i += step > 0 ? step - 1 : step;
 				}
 			}
 		} catch(PyInterruptContextException cause) { 

@@ -286,15 +286,14 @@ namespace Aspose.WrpGen.Generic {
         }
 
         /// <summary>
-        /// Deletes length items, starting at start and moving by step. Each RemoveAt shifts the
-        /// later items down by one, so the caller's step must already allow for that.
+        /// Deletes length items, starting at start and moving by step.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
             try {
                 IList<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase> obj = (IList<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 for (int i = 0, j = start; i < length; i++) {
                     obj.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             } catch (PyInterruptContextException) {
             } catch (Exception ex) {

@@ -575,7 +575,7 @@ namespace Aspose.WrpGen.Generic
 					for (int n = 0, i = start; n < length; n++)
 					{
 						list.RemoveAt(i);
-						i += step;
+						i += step > 0 ? step - 1 : step;
 					}
 				}
 			}

@@ -553,14 +553,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     var i = 0;
                     var k = start;
-                    // Each RemoveAt shifts the later items down by one, so k advances by step over
-                    // positions that have already moved. For example, start 0, step 2 and length 2
-                    // removes the original items 0 and 3, not 0 and 2. The caller's start and step
-                    // must already allow for this shift.
                     for (; i < length; ++i)
                     {
                         list.RemoveAt(k);
-                        k += step;
+                        k += step > 0 ? step - 1 : step;
                     }
                 }
                 return;

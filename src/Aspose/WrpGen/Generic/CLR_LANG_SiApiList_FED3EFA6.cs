@@ -497,9 +497,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items left, so p indexes the list as it is
-                    // after the earlier removals; the caller's start and step must allow for that.
-                    for (int i = 0, p = start; i < length; i++, p += step)
+                    for (int i = 0, p = start; i < length; i++, p += step > 0 ? step - 1 : step)
                     {
                         target.RemoveAt(p);
                     }

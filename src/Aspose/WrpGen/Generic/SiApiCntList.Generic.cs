@@ -345,10 +345,6 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Indices are not adjusted after each removal, so the caller must pass a start and step
-        /// that fit the shrinking list.
-        /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
@@ -357,7 +353,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, j = start; i < length; i++)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -235,9 +235,7 @@ public static class SiApiCntList_110A8374 {
 	public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
 		try {
 			IList<uint> list = (IList<uint>)GCHandle.FromIntPtr(listPtr).Target;
-			// Removes at start, start+step, ... without adjusting for the shift each removal
-			// causes, so the positions passed in must already account for it.
-			for (int i = 0, n = start; i < length; i += 1, n += step) list.RemoveAt(n);
+			for (int i = 0, n = start; i < length; i += 1, n += step > 0 ? step - 1 : step) list.RemoveAt(n);
 		} catch (PyInterruptContextException) {
 		} catch (Exception ex) {
 			ExchangeHost.ReportException(ex);

@@ -338,10 +338,6 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Each RemoveAt shifts the later elements down by one. The next index is computed from
-        /// start and step against the list as it shrinks.
-        /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
@@ -349,7 +345,7 @@ namespace Aspose.WrpGen.Generic
                 var self = (IList<Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint>)GCHandle.FromIntPtr(listPtr).Target;
                 var i = 0;
                 var index = start;
-                for (;i < length;++i, index += step)
+                for (;i < length;++i, index += step > 0 ? step - 1 : step)
                 {
                     self.RemoveAt(index);
                 }

@@ -417,7 +417,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h;
                 h = GCHandle.FromIntPtr(listPtr);
                 var _this = (IList<Aspose.CAD.FileFormats.Cad.CadObjects.CadClassEntity>)h.Target;
-                for (int i = 0, idx = start; i < length; ++i, idx += step)
+                for (int i = 0, idx = start; i < length; ++i, idx += step > 0 ? step - 1 : step)
                 {
                     _this.RemoveAt(idx);
                 }

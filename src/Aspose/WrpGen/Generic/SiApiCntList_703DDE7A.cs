@@ -367,12 +367,10 @@ namespace Aspose.WrpGen.Generic
                 var obj = (IList<global::Aspose.CAD.FileFormats.SHX.ShxCodePage>)handle.Target;
                 {
                     int index = start;
-                    // Each removal shifts the later items down by one, so index + step reaches the
-                    // original item only when the caller's step already allows for that shift.
                     for (int i = 0; i < length; ++i)
                     {
                         obj.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

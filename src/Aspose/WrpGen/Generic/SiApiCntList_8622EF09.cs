@@ -293,10 +293,8 @@ namespace Aspose.WrpGen.Generic
 				var list = (System.Collections.Generic.IList<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>)listHndl.Target;
 				System.Int32 index = start;
 				for (System.Int32 i = 0; i < length; i++) {
-					// Each RemoveAt shifts the later elements down one, so start and step are
-					// taken as positions in the list as it shrinks.
 					list.RemoveAt(index);
-					index += step;
+					index += step > 0 ? step - 1 : step;
 				}
 			} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			} catch (System.Exception e) {

@@ -401,10 +401,6 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Each RemoveAt shifts the later elements down, so idx moves over the shifted list, not
-        /// the original indices.
-        /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
@@ -413,7 +409,7 @@ namespace Aspose.WrpGen.Generic
                 for(int i = 0, idx = start; i < length; ++i)
                 {
                     instance.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -382,10 +382,6 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Removal runs in place and the following elements shift after each removal, so step is
-        /// applied to the shrinking list.
-        /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
@@ -394,7 +390,7 @@ namespace Aspose.WrpGen.Generic
                 for(int i = 0, idx = start; i < length; ++i)
                 {
                     instance.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -444,12 +444,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var mListPtr = GCHandle.FromIntPtr(listPtr);
                 var pyList = (IList<Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>)mListPtr.Target;
-                // Each removal happens at the current j and then j advances by step. Indexes after
-                // a removal shift down by one.
                 for (int i = 0, j = start; i < length; i++)
                 {
                     pyList.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

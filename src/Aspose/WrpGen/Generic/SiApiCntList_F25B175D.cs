@@ -200,10 +200,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<float[]?>)handle.Target!;
-                // pos moves forward by step after each removal, and the items after each removed
-                // one shift down by one. The caller has to supply start and step with that shift
-                // in mind.
-                for (int i = 0, pos = start; i < length; i++) { list.RemoveAt(pos); pos += step; }
+                for (int i = 0, pos = start; i < length; i++) { list.RemoveAt(pos); pos += step > 0 ? step - 1 : step; }
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return; }

@@ -429,16 +429,12 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        /// <summary>
-        /// Removes one at a time from the live list, so every removal shifts later elements down;
-        /// the start, length and step passed in must already allow for that shift.
-        /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
             try
             {
                 var list = (IList<float>)GCHandle.FromIntPtr(listPtr).Target;
-                for (int i = 0, index = start; i < length; ++i, index += step)
+                for (int i = 0, index = start; i < length; ++i, index += step > 0 ? step - 1 : step)
                 {
                     list.RemoveAt(index);
                 }

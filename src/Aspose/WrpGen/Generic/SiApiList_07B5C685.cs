@@ -541,8 +541,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>)gcHandle.Target;
 
                 // With step -1 the removed slice is treated as the contiguous block
-                // start..start+length-1. For any other step, each RemoveAt shifts the later items
-                // left, so the following index is computed against the list after that shift.
+                // start..start+length-1.
                 if (step == -1)
                 {
                     list.RemoveRange(start, length);
@@ -553,7 +552,7 @@ namespace Aspose.WrpGen.Generic
                     for (var i = 0; i < length; i++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

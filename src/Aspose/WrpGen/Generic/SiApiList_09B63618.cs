@@ -484,9 +484,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items left by one. The index j therefore
-					// advances by step from the shifted positions, not from the original ones.
-					for(int i = 0, j = start; i < length; i++, j += step)
+					for(int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
 					{
 						list.RemoveAt(j);
 					}

@@ -587,7 +587,7 @@ public static class SiApiList_0BC2328C
                 for(var valIdx = 0; valIdx < length; valIdx++)
                 {
                     list.RemoveAt(listIdx);
-                    listIdx += step;
+                    listIdx += step > 0 ? step - 1 : step;
                 }
             }
         }

@@ -529,12 +529,10 @@ namespace Aspose.WrpGen.Generic
                     list.RemoveRange(start, length);
                 else
                 {
-                    // For other steps, each RemoveAt shifts the items after it down by one, so j
-                    // here counts positions in the list as it shrinks, not in the original list.
                     for (int i = 0, j = start; i < length; i++)
                     {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }                
             }

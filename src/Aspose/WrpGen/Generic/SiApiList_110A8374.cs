@@ -360,9 +360,7 @@ return 0; } }
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items left by one, so n advances by step from the
-                    // shifted positions, not the original ones.
-                    for(int i=0, n=start; i < length; i++, n += step)
+                    for(int i=0, n=start; i < length; i++, n += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(n);
                     }

@@ -602,13 +602,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // After each removal the later items shift down by one. So start + step, for
-                    // step > 1, points one place past the original element; the host must pass
-                    // start and step that take this shift into account.
                     for (var j = 0; j < length; j++)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -646,10 +646,8 @@ namespace Aspose.WrpGen.Generic
                 {
                     for (var i = 0; i < length; i++)
                     {
-                        // Each RemoveAt moves the later items down by one, so the next index is
-                        // found by adding step to start after the shift.
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
 
                 }

@@ -515,7 +515,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0, index = start; i < length; i++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
             }
             catch (PyInterruptContextException ex)

@@ -527,7 +527,7 @@ namespace Aspose.WrpGen.Generic
                     listProto.RemoveRange(start, length);
                 else
                 {
-                    for (int i = 0, n = start; i < length; ++i, n += step)
+                    for (int i = 0, n = start; i < length; ++i, n += step > 0 ? step - 1 : step)
                         listProto.RemoveAt(n);
                 }
             }

@@ -472,9 +472,7 @@ namespace Aspose.WrpGen.Generic {
             }
         }
         /// <summary>
-        /// With step -1 the range is removed in one call starting at start; otherwise each removal
-        /// shifts later items down by one, so start advances by step from the already shifted
-        /// positions.
+        /// With step -1 the range is removed in one call starting at start.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
             try {
@@ -489,7 +487,7 @@ namespace Aspose.WrpGen.Generic {
                 }else {
                     for (int j = 0; j < length; j++) {
                         repeata.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }

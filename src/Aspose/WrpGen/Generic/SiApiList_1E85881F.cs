@@ -564,7 +564,7 @@ namespace Aspose.WrpGen.Generic
                 for (int i = 0, curIndex = start; i < length; i++)
                 {
                     lst.RemoveAt(curIndex);
-                    curIndex += step;
+                    curIndex += step > 0 ? step - 1 : step;
                 }
                 return;
             }

@@ -583,8 +583,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes a slice with resolved start, length and step. When step is -1, start is taken as
-        /// the lowest index of a contiguous block. In the loop, each RemoveAt shifts later items
-        /// down by one, so the caller's step must already allow for that shift.
+        /// the lowest index of a contiguous block.
         /// </summary>
         public static void MpRemoveItems(SIZE_T listPtr, INT31 start, INT31 length, INT31 step)
         {
@@ -605,7 +604,7 @@ namespace Aspose.WrpGen.Generic
                     {
                         vec.RemoveAt(index);
 
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                         i++;
                     }
                 }

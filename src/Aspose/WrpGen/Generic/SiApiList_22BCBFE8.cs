@@ -605,14 +605,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // j moves by the raw step after each removal, while the items after it shift
-                    // down by one. So with start 0 and step 2, the removals hit positions 0, 2 and
-                    // 4 of the shortened list, which are 0, 3 and 6 of the original.
                     Int32 i = 0, j = start;
                     for (; i < length; i++)
                     {
                         thisList.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }

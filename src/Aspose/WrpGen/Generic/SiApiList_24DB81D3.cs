@@ -615,10 +615,8 @@ namespace Aspose.WrpGen.Generic
                     var index = start;
                     for (; n < length; ++n)
                     {
-                        // Each RemoveAt shifts every later item down by one before the next index
-                        // is used.
                         destList.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

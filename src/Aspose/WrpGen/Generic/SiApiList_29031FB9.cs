@@ -637,13 +637,10 @@ public static class SiApiList_29031FB9
             }
             else
             {
-                // Each RemoveAt shifts later items left by one, so index advances by step from the
-                // shifted positions; for start 1, step 2, length 2 on [a,b,c,d,e] the removals hit
-                // b then d.
                 for (int i = 0, index = start; i < length; ++i)
                 {
                     self.RemoveAt(index);
-                    index += step;
+                    index += step > 0 ? step - 1 : step;
                 }
             }
         }

@@ -575,11 +575,8 @@ namespace Aspose.WrpGen.Generic
 					int num = start;
 					while (i < length)
 					{
-						// Each RemoveAt shifts every later element down by one. This loop
-						// therefore only matches the intended positions if the caller has already
-						// accounted for that shift in start and step.
 						list.RemoveAt(num);
-						num += step;
+						num += step > 0 ? step - 1 : step;
 						i++;
 					}
 				}

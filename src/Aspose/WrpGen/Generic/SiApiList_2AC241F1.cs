@@ -527,7 +527,7 @@ namespace Aspose.WrpGen.Generic
                     for (; i < length; i++)
                     {
                         origin.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }

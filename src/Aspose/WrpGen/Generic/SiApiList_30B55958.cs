@@ -558,10 +558,8 @@ namespace Aspose.WrpGen.Generic
 					int cur;
 					for ( cur = 0; cur < length; cur++ )
 					{
-						// After each RemoveAt the later items move down by one, so index + step
-						// lands on the next target only when step allows for that shift.
 						l.RemoveAt( index );
-						index += step;
+						index += step > 0 ? step - 1 : step;
 					}
 				}
 			}

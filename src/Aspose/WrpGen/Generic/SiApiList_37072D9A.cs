@@ -715,10 +715,8 @@ namespace Aspose.WrpGen.Generic {
                     int handledLength = 0;
                     int index = start;
                     for (; handledLength < length; handledLength++) {
-                        // Each RemoveAt shifts the later items left by one, and index then
-                        // advances by step from the shifted position.
                         list.RemoveAt( index );
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

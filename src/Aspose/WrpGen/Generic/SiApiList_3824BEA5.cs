@@ -535,10 +535,8 @@ namespace Aspose.WrpGen.Generic
                 if (step == -1) list.RemoveRange(start, length);
                 else for (int i = 0, index = start; i < length; ++i)
                     {
-                        // Each RemoveAt shifts later items down by one. The next index is then
-                        // advanced by step from the already shifted position.
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException )

@@ -516,13 +516,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts every later element down by one. So index advances by
-                    // step from positions that have already moved; start and step must be given
-                    // with that shift in mind.
                     for (int idx = 0, index = start; idx < length; idx++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

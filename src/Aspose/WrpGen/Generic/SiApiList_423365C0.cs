@@ -478,7 +478,7 @@ namespace Aspose.WrpGen.Generic
 					for (var i = 0; i < length; i++)
 					{
 						list.RemoveAt(start);
-						start += step;
+						start += step > 0 ? step - 1 : step;
 					}
 				}
 			}

@@ -513,10 +513,8 @@ namespace Aspose.WrpGen.Generic
                     int startVal = start;
                     for (int i = 0; i < length; i++)
                     {
-                        // Each RemoveAt shifts the later items down by one, so startVal counts
-                        // positions in the list as it stands after the earlier removals.
                         list.RemoveAt(startVal);
-                        startVal += step;
+                        startVal += step > 0 ? step - 1 : step;
                     }
                 }
             }

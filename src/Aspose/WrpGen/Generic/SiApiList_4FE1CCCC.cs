@@ -437,14 +437,11 @@ public static class SiApiList_4FE1CCCC {
                 l_12521105.RemoveRange(start, length);
             }
             else { 
-                // Each RemoveAt shifts later elements down by one, so pos advances by step from
-                // the shifted positions and the step passed in must account for removals already
-                // made.
                 int i = 0;
                 int pos = start;
                 for ( ; i < length; i++) { 
                     l_12521105.RemoveAt(pos);
-                    pos += step;
+                    pos += step > 0 ? step - 1 : step;
                 }
             }
             

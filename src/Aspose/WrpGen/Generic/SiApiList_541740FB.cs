@@ -538,13 +538,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later elements down by one. The next index is
-                    // therefore start plus step measured in the already shortened list.
                     index = start;
                     for (int i = 0; i < length; i++)
                     {
                         @that.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             } catch (PyInterruptContextException) {

@@ -559,9 +559,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// With step -1, the range start to start plus length is removed in one call. Any other
-		/// step removes one item at a time, and each RemoveAt shifts later items down before pos
-		/// advances.
+		/// With step -1, the range start to start plus length is removed in one call.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -580,7 +578,7 @@ namespace Aspose.WrpGen.Generic
 					for (; i < length; ++i)
 					{
 						list.RemoveAt(pos);
-						pos += step;
+						pos += step > 0 ? step - 1 : step;
 					}
 				}
 				return;

@@ -474,7 +474,7 @@ public static unsafe class SiApiList_57AC8DC4
                 for (var i = 0; i < length; i++)
                 {
                     list.RemoveAt(stop);
-                    stop += step;
+                    stop += step > 0 ? step - 1 : step;
                 }
             }
         }

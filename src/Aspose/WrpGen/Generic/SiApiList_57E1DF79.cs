@@ -451,9 +451,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // After each RemoveAt the later items shift down by one, so j walks indexes of
-                    // the list as it is after earlier removals, not of the original.
-                    for (int i = 0, j = start; i < length; j += step, i++)
+                    for (int i = 0, j = start; i < length; j += step > 0 ? step - 1 : step, i++)
                     {
                         protoObj.RemoveAt(j);
                     }

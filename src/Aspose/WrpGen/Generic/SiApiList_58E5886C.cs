@@ -535,10 +535,8 @@ namespace Aspose.WrpGen.Generic
                     int index = start;
                     for (int i = 0; i < length; ++i)
                     {
-                        // Each removal shifts the later items left by one, so the step passed in
-                        // must already allow for that shift.
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

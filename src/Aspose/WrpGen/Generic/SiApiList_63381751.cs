@@ -563,7 +563,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
 

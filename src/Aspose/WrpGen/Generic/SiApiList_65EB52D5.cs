@@ -638,7 +638,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    for (int i = 0, j = start; i < length; ++i, j += step)
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(j);
                     }

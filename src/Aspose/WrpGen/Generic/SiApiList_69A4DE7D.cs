@@ -535,8 +535,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A step of -1 takes RemoveRange(start, length), so here start is read as the
                 // lowest index of a contiguous block. Any other step removes elements one at a
-                // time. Each removal shifts later elements left, so index += step relies on the
-                // host passing a step that already allows for that shift.
+                // time.
                 if (step == -1)
                 {
                     list.RemoveRange(start, length);
@@ -547,7 +546,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -439,12 +439,9 @@ namespace Aspose.WrpGen.Generic {
                     return;
                 }
                 var currIndex = start;
-                // Each RemoveAt shifts the following items down one place. Every next index is
-                // therefore taken against the already shortened list. For example, start 0, step 2
-                // and length 2 remove the items first at positions 0 and 3.
                 for (int k = 0; k < length; k++) {
                     list.RemoveAt(currIndex);
-                    currIndex += step;
+                    currIndex += step > 0 ? step - 1 : step;
                 }
             } catch (PyInterruptContextException) {
                 return;

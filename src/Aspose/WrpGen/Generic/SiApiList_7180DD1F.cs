@@ -511,13 +511,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one before idx moves on by
-                    // step.
                     int idx = start;
                     for (var i = 0; i < length; i++)
                     {
                         self.RemoveAt(idx);
-                        idx += step;
+                        idx += step > 0 ? step - 1 : step;
                     }
                 }
             }

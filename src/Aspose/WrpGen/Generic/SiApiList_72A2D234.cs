@@ -557,9 +557,7 @@ public static class SiApiList_72A2D234
       }
       else
       { 
-        // Each RemoveAt shifts later items left, so indx is used as given and is not adjusted for
-        // earlier removals.
-        for (int i=0, indx=start; i<length; i++,indx+=step)
+        for (int i=0, indx=start; i<length; i++,indx += step > 0 ? step - 1 : step)
         { 
           list.RemoveAt(indx);
         }

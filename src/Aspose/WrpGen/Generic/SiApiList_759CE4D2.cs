@@ -549,11 +549,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each removal shifts later items down by one before pos advances by step.
                     for (int i = 0, pos = start; i < length; i++)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             }

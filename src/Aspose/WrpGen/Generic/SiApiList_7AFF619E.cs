@@ -571,9 +571,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Removes a slice the host has already resolved. A step of -1 is treated as one contiguous
-        /// block, so start must already be its lowest index. In the stepped loop each RemoveAt
-        /// shifts the later elements left, so step is assumed to be adjusted by the host for that
-        /// shift.
+        /// block, so start must already be its lowest index.
         /// </summary>
         public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step)
         {
@@ -590,7 +588,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0; i < length; i++)
                     {
                         list.RemoveAt(listIndex);
-                        listIndex += step;
+                        listIndex += step > 0 ? step - 1 : step;
                     }
                 }
             }

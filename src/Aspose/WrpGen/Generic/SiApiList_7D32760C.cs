@@ -630,10 +630,8 @@ namespace Aspose.WrpGen.Generic
                 {
                     for (int i = 0; (i < length); i = (i + 1))
                     {
-                        // Each RemoveAt shifts the later items down by one before start advances
-                        // by step.
                         list.RemoveAt(start);
-                        start = (start + step);
+                        start = (start + (step > 0 ? step - 1 : step));
                     }
                 }
                 return;

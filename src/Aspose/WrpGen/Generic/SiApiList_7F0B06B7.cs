@@ -666,7 +666,7 @@ namespace Aspose.WrpGen.Generic
                 for (; i < length; ++i)
                 {
                     self.RemoveAt(dst_idx);
-                    dst_idx += step;
+                    dst_idx += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

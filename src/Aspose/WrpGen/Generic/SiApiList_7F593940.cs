@@ -511,11 +511,8 @@ namespace Aspose.WrpGen.Generic
                 {
                     for(var i = 0;i < length; i++)
                     {
-                        // Each removal shifts later items left by one, so the next target index is
-                        // the old one plus step minus one; as written, start advances by the full
-                        // step after removal.
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -540,10 +540,7 @@ namespace Aspose.WrpGen.Generic
                     listObjX.RemoveRange(start, length);
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so idx stops matching the
-                    // original positions after the first removal. For start 0, step 2 and length
-                    // 2, it removes original items 0 and 3.
-                    for (int i = 0, idx = start; i < length; i++, idx += step)
+                    for (int i = 0, idx = start; i < length; i++, idx += step > 0 ? step - 1 : step)
                         listObjX.RemoveAt(idx);
                 }
             }

@@ -548,13 +548,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts later items down by one, so stIndex is computed on the
-                    // already shrunk list. Callers must supply start and step with that shift in
-                    // mind.
                     for (int i = 0, stIndex = start; i < length; i++)
                     {
                         list.RemoveAt(stIndex);
-                        stIndex += step;
+                        stIndex += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -568,7 +568,7 @@ public static class SiApiList_853FA7B2
                 for (int removed = 0; removed < length; removed++)
                 {
                     listInstance.RemoveAt(position);
-                    position += step;
+                    position += step > 0 ? step - 1 : step;
                 }
             }
         }

@@ -562,13 +562,11 @@ public static class SiApiList_866EB4C3
 				list.RemoveRange(start, length);
 			else
 			{
-				// Each RemoveAt shifts the later items left by one, so offset indexes into the
-				// list as it stands after the previous removals.
 				int offset = start;
 				for (int i=0; i<length; i++)
 				{
 					list.RemoveAt(offset);
-					offset += step;
+					offset += step > 0 ? step - 1 : step;
 				}
 			}
 		}

@@ -464,12 +464,9 @@ namespace Aspose.WrpGen.Generic
                 } else {
                     Int32 stored = 0;
                     Int32 pos = start;
-                    // Each RemoveAt shifts later elements down by one, so pos moves by step
-                    // against the already shortened list; step is expected to be adjusted by the
-                    // caller for that shift.
                     for(; stored < length; ++stored) {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             } catch (PyInterruptContextException) {

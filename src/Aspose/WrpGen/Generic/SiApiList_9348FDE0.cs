@@ -537,8 +537,7 @@ namespace Aspose.WrpGen.Generic
 		} //MpSetItems
 
 		/// <summary>
-		/// step -1 removes a contiguous range starting at start. In the other branch each RemoveAt
-		/// shifts the later items left, so the indexes are taken on the shrinking list.
+		/// step -1 removes a contiguous range starting at start.
 		/// </summary>
 		public static void MpRemoveItems
 		(
@@ -561,7 +560,7 @@ namespace Aspose.WrpGen.Generic
 					for (int i = 0, j = start; i < length; ++i)
 					{
 						lst.RemoveAt(j);
-						j += step;
+						j += step > 0 ? step - 1 : step;
 					}
 				}
 			}

@@ -582,7 +582,7 @@ namespace Aspose.WrpGen.Generic
                     return;
                 }
 
-                for (int i = 0, idx = start; i < length; i++, idx += step)
+                for (int i = 0, idx = start; i < length; i++, idx += step > 0 ? step - 1 : step)
                 {
                     sharp.RemoveAt(idx);
                 }

@@ -551,8 +551,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// With a step of -1, length items are removed in one block starting at start. Otherwise,
-        /// items are removed one at a time at index, which moves by step.
+        /// With a step of -1, length items are removed in one block starting at start.
         /// </summary>
         public static unsafe void MpRemoveItems(System.IntPtr listPtr, System.Int32 start, System.Int32 length, System.Int32 step)
         {
@@ -568,10 +567,8 @@ namespace Aspose.WrpGen.Generic
                     var index = start;
                     for (System.Int32 i = 0; i < length; i++)
                     {
-                        // Each removal shifts the later items down by one. The step supplied by
-                        // the caller is added to the index after each removal.
                         selfList.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

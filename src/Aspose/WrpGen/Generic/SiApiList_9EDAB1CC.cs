@@ -555,10 +555,8 @@ namespace Aspose.WrpGen.Generic
                     int tmp_start = start;
                     for (int tmp_length = 0; tmp_length < length; tmp_length++)
                     {
-                        // Each removal shifts later elements down one place, so the next index is
-                        // computed against the already shortened list.
                         list.RemoveAt(tmp_start);
-                        tmp_start += step;
+                        tmp_start += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -593,8 +593,7 @@ namespace Aspose.WrpGen.Generic
 
         /// <summary>
         /// Deletes the items of a slice. When step is -1, start is taken as the lowest index and
-        /// the run is removed in one call. Otherwise each RemoveAt shifts later items left by one,
-        /// so the following positions, jj, are counted in the already-shortened list.
+        /// the run is removed in one call.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
         {
@@ -613,7 +612,7 @@ namespace Aspose.WrpGen.Generic
                     while (nn++ < length)
                     {
                         list_o1.RemoveAt(jj);
-                        jj += step;
+                        jj += step > 0 ? step - 1 : step;
                     }
                 }
                 return;

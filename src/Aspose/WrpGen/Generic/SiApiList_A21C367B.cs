@@ -613,12 +613,10 @@ public static class SiApiList_A21C367B
 			}
 			else
 			{
-				// Each RemoveAt shifts the later items left by one. The index therefore advances
-				// by step from a list that is already shorter.
 				for (int i = 0, index = start; i < length; ++i)
 				{
 					list_t.RemoveAt(index);
-					index += step;
+					index += step > 0 ? step - 1 : step;
 				}
 			}
 

@@ -597,14 +597,12 @@ namespace Aspose.WrpGen.Generic
                     return;
                 }
 
-                // Each RemoveAt shifts later items down by one, so the next index is reached by
-                // adding step to cur.
                 int i = 0;
                 int cur = start;
                 for (; i < length; i++)
                 {
                     obj.RemoveAt(cur);
-                    cur += step;
+                    cur += step > 0 ? step - 1 : step;
                 }
                 return;
             }

@@ -565,12 +565,10 @@ namespace Aspose.WrpGen.Generic
                     self.RemoveRange(start, length);
                 }
                 else {
-                    // Each RemoveAt shifts later items down by one, so step here is the distance
-                    // in the already shortened list, not in the original one.
                     for(int k = 0, index = start; k < length; ++k) {
                         self.RemoveAt(index);
                         // all subsequent items are adjusted
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

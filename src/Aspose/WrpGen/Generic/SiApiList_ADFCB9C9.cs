@@ -420,12 +420,10 @@ namespace Aspose.WrpGen.Generic
                     list.RemoveRange(start, length);
                     return;
                 }
-                // Each RemoveAt shifts later items down by one, so j advances by step from the
-                // shifted position after every removal.
                 for (int i = 0, j = start; i < length; ++i)
                 {
                     list.RemoveAt(j);
-                    j += step;
+                    j += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException) { }

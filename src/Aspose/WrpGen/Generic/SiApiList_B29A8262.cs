@@ -487,11 +487,9 @@ namespace Aspose.WrpGen.Generic
                 var pos = start;
                 for (var i = 0; i < length; i++)
                 {
-                    // Each RemoveAt shifts the later items left by one, so pos advances by step
-                    // within the already shortened list.
                     list.RemoveAt(pos);
                     // We know 0 <= C(start, length, step) < Count
-                    pos += step;
+                    pos += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException) { }

@@ -710,13 +710,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later elements down by one, so targetIndex moves by
-                    // step against the shifted list.
                     int targetIndex = start;
                     for(var iii = 0; iii < length; iii++)
                     {
                         list.RemoveAt(targetIndex);
-                        targetIndex += step;
+                        targetIndex += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -520,13 +520,11 @@ public static class SiApiList_B8D39D84
       }
       else
       {
-        // Each RemoveAt shifts later items down by one, so tail indexes the list as already
-        // shortened by earlier removals.
         int tail = start;
         for(int i=0;i<length;i++)
         {
           list.RemoveAt(tail);
-          tail +=step;
+          tail += step > 0 ? step - 1 : step;
         }
       }
     }

@@ -586,7 +586,7 @@ public static class SiApiList_BA3AE0A4
                 while ((index < length))
                 {
                     listPtr_.RemoveAt(last_index);
-                    last_index += step;
+                    last_index += step > 0 ? step - 1 : step;
                     index += 1;
                 }
             }

@@ -669,12 +669,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so every following index
-                    // refers to the list as it stands after the earlier removals.
                     for (int i = 0, index = start; i < length; i++)
                     {
                         thisPtr.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

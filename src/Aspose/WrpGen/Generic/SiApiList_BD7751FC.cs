@@ -567,9 +567,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts every later item left by one, so j indexes the list as
-                    // it stands after the earlier removals.
-                    for (int i = 0, j = start; i < length; ++i, j += step)
+                    for (int i = 0, j = start; i < length; ++i, j += step > 0 ? step - 1 : step)
                     {
                         list.RemoveAt(j);
                     }

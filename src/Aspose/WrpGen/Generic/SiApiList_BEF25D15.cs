@@ -626,14 +626,11 @@ namespace Aspose.WrpGen.Generic
                     return;
                 }
 
-                // Each RemoveAt shifts the later items down by one. The positions visited are
-                // therefore start, start + step, and so on in the current list, not in the list as
-                // it was before removal began.
                 int pos = start;
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(pos);
-                    pos += step;
+                    pos += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException)

@@ -424,10 +424,8 @@ namespace Aspose.WrpGen.Generic
                 else {
                     System.Int32 i = start;
                     for (System.Int32 j = 0; j < length; j++) {
-                        // Each RemoveAt shifts every later item down by one. The next position is
-                        // counted from the list as it stands after that shift.
                         self.RemoveAt(i);
-                        i += step;
+                        i += step > 0 ? step - 1 : step;
                     }
                 }
             } catch (PyInterruptContextException) {

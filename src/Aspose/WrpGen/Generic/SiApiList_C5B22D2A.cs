@@ -515,13 +515,10 @@ namespace Aspose.WrpGen.Generic
                     return;
                 }
                 {
-                    // Each RemoveAt shifts later items down by one, so start + step addresses the
-                    // next target only when step already allows for that shift; the host must pass
-                    // a step that does this.
                     for (var i = 0; i < length; ++i)
                     {
                         list.RemoveAt(start);
-                        start += step;
+                        start += step > 0 ? step - 1 : step;
                     }
                 }
             } catch (PyInterruptContextException)

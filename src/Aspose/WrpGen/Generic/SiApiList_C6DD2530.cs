@@ -364,8 +364,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Removes length items starting at start, stepping by step. Each RemoveAt shifts the later
-        /// items left by one, so the caller's step must already allow for that shift.
+        /// Removes length items starting at start, stepping by step.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
@@ -381,7 +380,7 @@ namespace Aspose.WrpGen.Generic
                 else {
                     for(int i = 0, j = start; i < length; ++i) {
                         list.RemoveAt(j);
-                        j += step;
+                        j += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -398,7 +398,7 @@ namespace Aspose.WrpGen.Generic
 					nativeObj.RemoveRange(start, length);
 				}
 				else {
-					for (int i = 0, at = start; i < length; i++, at += step) {
+					for (int i = 0, at = start; i < length; i++, at += step > 0 ? step - 1 : step) {
 						nativeObj.RemoveAt(at);
 					}
 				}

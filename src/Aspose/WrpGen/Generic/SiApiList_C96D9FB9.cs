@@ -556,9 +556,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Deletes length elements stepping through the list. After each removal the later items
-		/// shift down by one, so a step of 2 at position p next removes what was originally at p+2
-		/// and is now at p+1. The step is applied as given.
+		/// Deletes length elements stepping through the list.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -577,7 +575,7 @@ namespace Aspose.WrpGen.Generic
 				for (int i = 0; i < length; ++i)
 				{
 					list.RemoveAt(pos);
-					pos += step;
+					pos += step > 0 ? step - 1 : step;
 				}
 			}
 			catch (PyInterruptContextException)

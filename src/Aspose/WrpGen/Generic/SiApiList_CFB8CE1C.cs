@@ -506,12 +506,10 @@ namespace Aspose.WrpGen.Generic
                 {
                     int item;
                     item = start;
-                    // Each RemoveAt moves every later item one place to the left before index item
-                    // is advanced by step.
                     for (int i = 0; i < length; ++i)
                     {
                         list.RemoveAt(item);
-                        item += step;
+                        item += step > 0 ? step - 1 : step;
                     }
                 }
             }

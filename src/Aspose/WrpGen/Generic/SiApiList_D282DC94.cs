@@ -553,11 +553,8 @@ namespace Aspose.WrpGen.Generic
 					int index = start;
 					while(i < length)
 					{
-						// Removing an item shifts the later items down by one, so index plus step
-						// after a removal lands on the next target only when the host has adjusted
-						// step for that shift.
 						list.RemoveAt(index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 						++i;
 					}
 				}

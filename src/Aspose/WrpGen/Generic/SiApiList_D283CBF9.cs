@@ -596,12 +596,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later items down by one, so index advances by step
-                    // over the already shortened list.
                     for (int i = 0, index = start; i < length; ++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -511,10 +511,7 @@ namespace Aspose.WrpGen.Generic
                     protoThis.RemoveRange(start, length);
                 else
                 {
-                    // Each RemoveAt shifts every later item down by one, so j counts positions in
-                    // the already-shortened list rather than original indices. The caller must
-                    // pass a step that already accounts for this.
-                    for (int i = 0, j = start; i < length; i++, j += step)
+                    for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step)
                         protoThis.RemoveAt(j);
                 }
             }

@@ -605,14 +605,10 @@ namespace Aspose.WrpGen.Generic
 				}
 				else
 				{
-					// Each RemoveAt shifts the later items left by one. Example: start 1, step 2,
-					// length 2 removes the original items 1 and 4, because the second removal
-					// happens at index 3 after the first shift. The caller's step has to account
-					// for this.
 					for (int i = 0, ij = start; i < length; ++i)
 					{
 						list.RemoveAt(ij);
-						ij += step;
+						ij += step > 0 ? step - 1 : step;
 					}
 				}
 			}

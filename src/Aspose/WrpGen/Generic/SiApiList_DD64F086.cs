@@ -586,10 +586,8 @@ namespace Aspose.WrpGen.Generic
           Int32 idx = start;
           for ( int i = 0;  i < length;  i++ )
           {
-            // Each RemoveAt shifts later items left, so idx counts positions in the already
-            // shortened list.
             list.RemoveAt(idx);
-            idx += step;
+            idx += step > 0 ? step - 1 : step;
           }
         }
       }

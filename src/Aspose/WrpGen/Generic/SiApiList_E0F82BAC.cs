@@ -584,12 +584,10 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 int cur = start;
-                // Each RemoveAt shifts later items down by one, so the caller's step must already
-                // allow for the earlier removals.
                 for (int i = 0; i < length; i++)
                 {
                     list.RemoveAt(cur);
-                    cur += step;
+                    cur += step > 0 ? step - 1 : step;
                 }
             }
             catch (PyInterruptContextException ex)

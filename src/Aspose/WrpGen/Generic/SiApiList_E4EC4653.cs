@@ -469,10 +469,8 @@ IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
           values.RemoveRange(start, length);
         } else {
           for (var i = 0; i < length; ++i) {
-            // Each RemoveAt shifts the later items left by one. That shift changes which item the
-            // next start position refers to.
             values.RemoveAt(start);
-            start += step;
+            start += step > 0 ? step - 1 : step;
           }
         }
       } catch (PyInterruptContextException) {

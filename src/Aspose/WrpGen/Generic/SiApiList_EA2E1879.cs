@@ -494,9 +494,7 @@ namespace Aspose.WrpGen.Generic
                     list.RemoveRange(start, length);
                     return;
                 }
-                // Each RemoveAt shifts the later elements left by one, so pIndex advances over the
-                // shifted list rather than the original positions.
-                for (global::System.Int32 deleteIndex = 0, pIndex = start; deleteIndex < length; deleteIndex++, pIndex += step) {
+                for (global::System.Int32 deleteIndex = 0, pIndex = start; deleteIndex < length; deleteIndex++, pIndex += step > 0 ? step - 1 : step) {
                     list.RemoveAt(pIndex);
                 }
             }

@@ -457,7 +457,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0, k = start; i < length; ++i)
                     {
                         target.RemoveAt(k);
-                        k += step;
+                        k += step > 0 ? step - 1 : step;
                     }
                 }
             }

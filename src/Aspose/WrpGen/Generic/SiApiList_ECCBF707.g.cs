@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
                     Int32 t = start;
                     for(;removed < length ; removed++) {
                       listInstance.RemoveAt(t);
-                      t += step;
+                      t += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -414,14 +414,11 @@ namespace Aspose.WrpGen.Generic
 				}
 				else
 				{
-					// For any other step, each RemoveAt shifts the later elements left by one
-					// before index advances by step. Example: start 0, step 2, length 2 on
-					// [a,b,c,d] removes a, then c (now at index 2), leaving [b,d].
 					var index = start;
 					for (int i = 0; i < length; i++)
 					{
 						list.RemoveAt(index);
-						index += step;
+						index += step > 0 ? step - 1 : step;
 					}
 				}
 			}

@@ -562,7 +562,7 @@ namespace Aspose.WrpGen.Generic
                     for (int i = 0; i < length; ++i)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -635,10 +635,9 @@ namespace Aspose.WrpGen.Generic
                     int objIndex = start;
                     for (; index < length; index++)
                     {
-                        // Each removal shifts the later items one place to the left.
                         obj.RemoveAt(objIndex);
 
-                        objIndex += step;
+                        objIndex += step > 0 ? step - 1 : step;
                     }
                 }
 

@@ -354,10 +354,8 @@ namespace Aspose.WrpGen.Generic
 	                int i = 0;
 		            int index = start;
 		            for (; i < length; i++) {
-		                // Each RemoveAt shifts the later items one place left before the next
-		                // index is used.
 		                listObj.RemoveAt(index);
-		                index += step;
+		                index += step > 0 ? step - 1 : step;
 		            }
                 }
 	        }

@@ -420,9 +420,8 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// A step of -1 is handled as a single contiguous RemoveRange starting at start. Other
-		/// steps remove one index at a time. The caller must supply the start, length and step so
-		/// that each index is valid after the removals before it.
+		/// A step of -1 is handled as a single contiguous RemoveRange starting at start. Other steps
+		/// remove one index at a time.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -434,7 +433,7 @@ namespace Aspose.WrpGen.Generic
 					var itemIndex = start;
 					for (int i = 0; i < length; ++i) {
 						objItr.RemoveAt(itemIndex);
-						itemIndex += step;
+						itemIndex += step > 0 ? step - 1 : step;
 					}
 				}
 			} catch (PyInterruptContextException) {

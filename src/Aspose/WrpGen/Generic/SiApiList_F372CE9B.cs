@@ -554,12 +554,10 @@ namespace Aspose.WrpGen.Generic
                     list.RemoveRange(start, length);
                 else
                 {
-                    // Each RemoveAt shifts the later elements down by one, so the caller's step
-                    // must already account for that shift.
                     for (int count = 0, index = start; count < length; count++)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -521,8 +521,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)hnd.Target;
 
                 // When step is -1, length items starting at start are removed with one RemoveRange
-                // call. Any other step removes one item at a time, at start, start + step and so
-                // on, using indices of the list as it shrinks.
+                // call.
                 if (step == -1)
                     list.RemoveRange(start, length);
                 else
@@ -532,7 +531,7 @@ namespace Aspose.WrpGen.Generic
                     while (i < length)
                     {
                         list.RemoveAt(pos);
-                        pos += step;
+                        pos += step > 0 ? step - 1 : step;
                         ++i;
                     }
                 }

@@ -577,9 +577,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // Each RemoveAt shifts the later elements down by one, so pos indexes the list
-                    // as it is after earlier removals and step must already allow for that shift.
-                    for (int i = 0, pos = start; i < length; i++, pos += step)
+                    for (int i = 0, pos = start; i < length; i++, pos += step > 0 ? step - 1 : step)
                         list.RemoveAt(pos);
                 }
                 return;

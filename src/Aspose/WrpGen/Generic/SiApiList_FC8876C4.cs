@@ -561,13 +561,11 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    // With another step, each RemoveAt shifts the later items down by one before
-                    // the index moves on by step.
                     var index = start;
                     for (var i = 0; i < length; i++)
                     {
                         proto.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

@@ -469,9 +469,7 @@ public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step
             return;
         }
 
-        // Each RemoveAt shifts the later items down by one. The step and start supplied by the
-        // caller must already account for that shift.
-        for (int i = 0, j = start; i < length; i++, j += step) {
+        for (int i = 0, j = start; i < length; i++, j += step > 0 ? step - 1 : step) {
             list.RemoveAt(j);
         }
     }

@@ -599,11 +599,8 @@ namespace Aspose.WrpGen.Generic
                     int cur = start;
                     for (int i = 0; i < length; ++i)
                     {
-                        // Each RemoveAt shifts later elements down by one, so cur is moved by step
-                        // after every removal. For a slice whose indexes are already in order, the
-                        // caller's step has to allow for that shift.
                         list.RemoveAt(cur);
-                        cur += step;
+                        cur += step > 0 ? step - 1 : step;
                     }
                 }
             }

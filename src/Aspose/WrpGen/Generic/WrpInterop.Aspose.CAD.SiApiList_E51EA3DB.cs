@@ -285,7 +285,7 @@ public static class SiApiList_E51EA3DB {
             if (step == -1)
                 curList.RemoveRange(start, length);
             else
-                for (int c1 = 0, k0 = start; c1 < length; c1++, k0 += step)
+                for (int c1 = 0, k0 = start; c1 < length; c1++, k0 += step > 0 ? step - 1 : step)
                     curList.RemoveAt(k0);
         }
         catch (WrpGen.Interop.PyInterruptContextException) { }

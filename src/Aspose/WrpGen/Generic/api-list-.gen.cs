@@ -472,9 +472,8 @@ public static class SiApiList_2D740645
 	}
 
 	/// <summary>
-	/// Deletes slice slots. For step -1 the host passes start as the lowest index, so one
-	/// RemoveRange covers the block. Otherwise each RemoveAt shifts later items down by one before
-	/// start advances by step.
+	/// Deletes slice slots. For step -1 the host passes start as the lowest index, so one RemoveRange
+	/// covers the block.
 	/// </summary>
 	public static void MpRemoveItems(nint listPtr
 		, int start
@@ -491,7 +490,7 @@ public static class SiApiList_2D740645
 				int li_i = 0;
 				for (; li_i < length; li_i++) {
 					li_temp.RemoveAt(start);
-					start += step;
+					start += step > 0 ? step - 1 : step;
 				}
 			}
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

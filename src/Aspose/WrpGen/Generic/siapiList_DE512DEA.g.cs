@@ -489,7 +489,7 @@ namespace Aspose.WrpGen.Generic
                     for(var i = 0;i < length;++i)
                     {
                         list.RemoveAt(index);
-                        index += step;
+                        index += step > 0 ? step - 1 : step;
                     }
                 }
             }

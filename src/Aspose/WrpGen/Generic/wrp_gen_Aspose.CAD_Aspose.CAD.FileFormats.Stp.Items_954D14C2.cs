@@ -433,7 +433,7 @@ namespace Aspose.WrpGen.Generic
                 var idx = start;
                 for (var i = 0; i < length; ++i) {
                     @this.RemoveAt(idx);
-                    idx += step;
+                    idx += step > 0 ? step - 1 : step;
                 }
             } catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
 

@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.OleDataEnd) = GenericMarshaler.ToString(arg_0));
+                (__o_self.OleDataEnd) = GenericMarshaler.ToString(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.BinaryData) = GenericMarshaler.ToBytes(arg_0));
+                (__o_self.BinaryData) = GenericMarshaler.ToBytes(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -185,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.BinaryDataLength2) = arg_0);
+                (__o_self.BinaryDataLength2) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -231,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.TileModeDescriptor) = arg_0);
+                (__o_self.TileModeDescriptor) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -277,7 +277,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.OleObjectType) = arg_0);
+                (__o_self.OleObjectType) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -326,7 +326,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.LowerRightCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0));
+                (__o_self.LowerRightCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -373,7 +373,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.UpperLeftCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0));
+                (__o_self.UpperLeftCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -419,7 +419,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.UpperRightCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0));
+                (__o_self.UpperRightCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -465,7 +465,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.LowerLeftCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0));
+                (__o_self.LowerLeftCorner) = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -513,7 +513,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.BinaryDataLength1) = GenericMarshaler.ToString(arg_0));
+                (__o_self.BinaryDataLength1) = GenericMarshaler.ToString(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -559,7 +559,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.VersionNumber) = arg_0);
+                (__o_self.VersionNumber) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -605,7 +605,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.Extents) = arg_0);
+                (__o_self.Extents) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -651,7 +651,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.Unknown1) = arg_0);
+                (__o_self.Unknown1) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)

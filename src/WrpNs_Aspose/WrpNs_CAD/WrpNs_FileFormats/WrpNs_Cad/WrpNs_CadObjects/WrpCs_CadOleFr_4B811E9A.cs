@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.OleDataEnd) = GenericMarshaler.ToString(arg_0));
+                (__o_self.OleDataEnd) = GenericMarshaler.ToString(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.BinaryData) = GenericMarshaler.ToBytes(arg_0));
+                (__o_self.BinaryData) = GenericMarshaler.ToBytes(arg_0);
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.BinaryDataLength) = arg_0);
+                (__o_self.BinaryDataLength) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)
@@ -220,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                ((__o_self.VersionNumber) = arg_0);
+                (__o_self.VersionNumber) = arg_0;
                 return;
             }
             catch (PyInterruptContextException __pyic_ex)

@@ -12,7 +12,6 @@ using Aspose.CAD.FileFormats.Cgm.Elements;
 using Aspose.CAD.FileFormats.Dicom;
 using Aspose.CAD.FileFormats.Ifc.IFC4;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using Aspose.CAD.FileFormats.Ifc.IFC4.Enums;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
