@@ -1,11 +1,12 @@
 // The example host: does the host's part and no more. It hands the library its callbacks through the init
-// export, loads the drawing named on the command line by path and through a host stream, prints its format and
-// size, saves it with image options to the output path, releases its handles, and shows the error the library
-// reports for a file that does not exist.
+// export, loads the drawing named on the command line by path and through a host stream, prints its format, size
+// and entity count, saves it with image options to the output path, releases its handles, and shows the error the
+// library reports for a file that does not exist.
 using System.Runtime.InteropServices;
 using System.Text;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_CAD;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions;
 
 internal static unsafe class Program
@@ -31,9 +32,9 @@ internal static unsafe class Program
             StreamSeek = &OnStreamSeek,
             StreamFlush = &OnStreamFlush,
         };
-        if (Export<delegate* unmanaged<HostCallbacks*, int>>(nameof(ExchangeHost.Initialize))(&callbacks) != 1)
+        if (((delegate* unmanaged<HostCallbacks*, int>)Export(nameof(ExchangeHost.Initialize)))(&callbacks) != 1)
             return 1;
-        var release = Export<delegate* unmanaged<nint, void>>(nameof(ExchangeHost.ReleaseHandle));
+        var release = (delegate* unmanaged<nint, void>)Export(nameof(ExchangeHost.ReleaseHandle));
 
         using (var path = new Utf8Arg(args[0]))
         {
@@ -53,6 +54,13 @@ internal static unsafe class Program
         if (drawing == 0)
             return 1;
         Console.WriteLine($"size by stream: {WrpCs_Image_27DE151A.get_Width(drawing)} x {WrpCs_Image_27DE151A.get_Height(drawing)}");
+        if (WrpCs_CadImage_8121358E.btp_IsAssignable(drawing) == 1)
+        {
+            PyCollectionArg entities;
+            WrpCs_CadImage_8121358E.get_Entities(drawing, &entities);
+            Console.WriteLine($"entities: {Aspose.WrpGen.Generic.SiApiList_DE512DEA.SqLength(entities.Value)}");
+            release(entities.Value);
+        }
 
         nint options = WrpCs_PngOptio_A08A6C26.ctor_000_PngOptions();
         using (var output = new Utf8Arg(args[1]))
@@ -69,11 +77,8 @@ internal static unsafe class Program
         return 0;
     }
 
-    private static T Export<T>(string name) where T : unmanaged
-    {
-        nint fn = typeof(ExchangeHost).GetMethod(name).MethodHandle.GetFunctionPointer();
-        return *(T*)&fn;
-    }
+    // The host finds an export by its entry point; here, the method behind it.
+    private static nint Export(string name) => typeof(ExchangeHost).GetMethod(name).MethodHandle.GetFunctionPointer();
 
     private sealed class Utf8Arg : IDisposable
     {
