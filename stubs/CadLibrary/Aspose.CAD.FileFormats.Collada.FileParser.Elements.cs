@@ -111,7 +111,7 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
     }
     public class CameraOpticsTechniqueCommonOrthographic
     {
-        public object Items { get; set; }
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat[] Items { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat[0];
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.EnumOrthograthicItems[] ItemsElementName { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.EnumOrthograthicItems[0];
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat Zfar { get; set; }
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat Znear { get; set; }
@@ -119,7 +119,7 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
     }
     public class CameraOpticsTechniqueCommonPerspective
     {
-        public object Items { get; set; }
+        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat[] Items { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat[0];
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.EnumPerspectiveItems[] ItemsElementName { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.EnumPerspectiveItems[0];
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat Zfar { get; set; }
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat Znear { get; set; }

@@ -11,6 +11,8 @@ using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_CommonDefinitions;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {

@@ -3,7 +3,7 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// SiApi methods for arrays of <see cref="Aspose.CAD.FileFormats.Collada.FileParser.Elements.TargetableFloat" />
     /// </summary>
-    public static class SiApiArray_696C6C7E
+    public static partial class SiApiArray_696C6C7E
     {
         /// <summary>
         /// Returns -1 both when the host is interrupted and after reporting any other exception, so
