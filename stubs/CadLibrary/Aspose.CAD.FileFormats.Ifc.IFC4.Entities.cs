@@ -31,18 +31,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcActorRole4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
-        public object Role { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRoleEnum4> Role { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedRole { get; set; }
         public IfcActorRole4() { }
     }
     public class IfcActuator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActuatorTypeEnum4> PredefinedType { get; set; }
         public IfcActuator4() { }
     }
     public class IfcActuatorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
-        public object PredefinedType { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActuatorTypeEnum4> PredefinedType { get; set; }
         public IfcActuatorType4() { }
     }
     public enum IfcActuatorTypeEnum
@@ -51,7 +51,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public class IfcAddress4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
-        public object Purpose { get; set; }
+        public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAddressTypeEnum4> Purpose { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedPurpose { get; set; }
         public IfcAddress4() { }
     }

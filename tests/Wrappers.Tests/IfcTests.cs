@@ -50,9 +50,10 @@ public unsafe class IfcTests
         // A list attribute: a projection's relations, filled through the IfcCollection export and
         // read back through the collection exports of IFC entity sequences.
         nint projection = Ifc4.WrpCs_IfcProje_EC316CA6.ctor_000_IfcProjectionElement4();
-        nint relation = Ifc4.WrpCs_IfcRelPr_94BD01EB.ctor_000_IfcRelProjectsElement4();
-        Ifc4.WrpCs_IfcRelPr_94BD01EB.set_RelatingElement(relation, wall);
-        Ifc4.WrpCs_IfcRelPr_94BD01EB.set_RelatedFeatureElement(relation, projection);
+        // The relation's wrapper is exported by entry point name.
+        nint relation = ((delegate* unmanaged<nint>)TestHost.Export("IfcRelProjectsElement4__ctor_000"))();
+        ((delegate* unmanaged<nint, nint, void>)TestHost.Export("IfcRelProjectsElement4__RelatingElement__set"))(relation, wall);
+        ((delegate* unmanaged<nint, nint, void>)TestHost.Export("IfcRelProjectsElement4__RelatedFeatureElement__set"))(relation, projection);
         nint list = Ifc4.WrpCs_IfcFeatu_F19A9ED0.get_ProjectsElements(projection);
         var item = TestHost.Var(relation);
         Assert.True(WrpCs_IfcColle_904EBBF7.call_000_TryAddItemAsObject(list, &item));
@@ -60,7 +61,8 @@ public unsafe class IfcTests
         Assert.Equal(0, SiApiEnumerable_BC42B210.GetEnumerator(list, &enumerator));
         Assert.Equal((int)MoveNextResult.HasItem, SiApiEnumerator_BC42B210.MoveNext(enumerator.Value, &current));
         Assert.Same(TestHost.Target(relation), TestHost.Target(current.Value));
-        Assert.Same(TestHost.Target(wall), TestHost.Target(Ifc4.WrpCs_IfcRelPr_94BD01EB.get_RelatingElement(current.Value)));
+        var relatingElement = (delegate* unmanaged<nint, nint>)TestHost.Export("IfcRelProjectsElement4__RelatingElement__get");
+        Assert.Same(TestHost.Target(wall), TestHost.Target(relatingElement(current.Value)));
         Assert.Equal((int)MoveNextResult.Eof, SiApiEnumerator_BC42B210.MoveNext(enumerator.Value, &current));
 
         // Cast to a base type and back to the wall.
@@ -146,9 +148,17 @@ public unsafe class IfcTests
         delegate*<VariantArg*, void**, int> castTo;
         delegate*<nint, void**, int> castAs;
         if (type == "IfcPersonAndOrganization4")
-            (ctor, castTo, castAs) = (&Ifc4.WrpCs_IfcPerso_4AAE317A.ctor_000_IfcPersonAndOrganization4, &Ifc4.WrpCs_IfcPerso_4AAE317A.btp_CastTo, &Ifc4.WrpCs_IfcPerso_4AAE317A.btp_CastAs);
+        {
+            ctor = &Ifc4.WrpCs_IfcPerso_4AAE317A.ctor_000_IfcPersonAndOrganization4;
+            castTo = &Ifc4.WrpCs_IfcPerso_4AAE317A.btp_CastTo;
+            castAs = &Ifc4.WrpCs_IfcPerso_4AAE317A.btp_CastAs;
+        }
         else
-            (ctor, castTo, castAs) = (&Ifc4X3.WrpCs_IfcRelIn_A26D3E7E.ctor_000_IfcRelInterferesElements4X3, &Ifc4X3.WrpCs_IfcRelIn_A26D3E7E.btp_CastTo, &Ifc4X3.WrpCs_IfcRelIn_A26D3E7E.btp_CastAs);
+        {
+            ctor = &Ifc4X3.WrpCs_IfcRelIn_A26D3E7E.ctor_000_IfcRelInterferesElements4X3;
+            castTo = &Ifc4X3.WrpCs_IfcRelIn_A26D3E7E.btp_CastTo;
+            castAs = &Ifc4X3.WrpCs_IfcRelIn_A26D3E7E.btp_CastAs;
+        }
         var same = TestHost.Var(ctor());
         var other = TestHost.Var(Ifc4.WrpCs_IfcWall4_B1B4C1E7.ctor_000_IfcWall4());
         void* result;
