@@ -86,10 +86,6 @@ namespace Aspose.WrpGen.Interop
     {
     }
 
-    public sealed class WrpGen_ExportAttribute : Attribute
-    {
-    }
-
     [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
     public sealed class BtpRegistrationAttribute : Attribute
     {

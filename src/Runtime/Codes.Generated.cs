@@ -21,12 +21,6 @@ namespace Aspose.WrpGen.Interop
         public const int ExceptionReported = -1;
     }
 
-    public static partial class GenericConst
-    {
-        public const int BoolTrue = 1;
-        public const int BoolFalse = 0;
-    }
-
     public static partial class PyBoolean
     {
         public const int True = 1;
