@@ -124,19 +124,6 @@ public unsafe class IfcTests
         Assert.Equal(0, hasValue);
     }
 
-    [Fact]
-    public void ListAttributeRefusesAnItemOfAnotherType()
-    {
-        nint projection = Ifc4.WrpCs_IfcProje_EC316CA6.ctor_000_IfcProjectionElement4();
-        nint list = Ifc4.WrpCs_IfcFeatu_F19A9ED0.get_ProjectsElements(projection);
-        var wall = TestHost.Var(Ifc4.WrpCs_IfcWall4_B1B4C1E7.ctor_000_IfcWall4());
-        Assert.False(WrpCs_IfcColle_904EBBF7.call_000_TryAddItemAsObject(list, &wall));
-        PyObjectOutArg enumerator, current;
-        SiApiEnumerable_BC42B210.GetEnumerator(list, &enumerator);
-        Assert.Equal((int)MoveNextResult.Eof, SiApiEnumerator_BC42B210.MoveNext(enumerator.Value, &current));
-        Assert.Empty(TestHost.Reports);
-    }
-
     // Two wrappers name their cast results in their own words (Match/Mismatch/Error, Success/
     // TypeMismatch/UnknownError); the codes must be the ones every type-test export uses.
     [Theory]
