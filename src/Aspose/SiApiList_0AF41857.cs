@@ -562,8 +562,8 @@ namespace Aspose
 						GCHandle listGCHandle = (GCHandle)listPtr;
 
 						var list = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
-						// A step of -1 is removed as one contiguous range starting at start.
-						if(step == -1)
+						// A step of 1 is removed as one contiguous range starting at start.
+						if(step == 1)
 						{   // fast route
 							list.RemoveRange(start, length);
 							return;

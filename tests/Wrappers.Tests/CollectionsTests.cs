@@ -310,6 +310,18 @@ public unsafe class CollectionsTests
     }
 
     [Fact]
+    public void RemovingASliceWithStepMinusOne_RemovesWhatPythonsDelRemoves()
+    {
+        // del a[3:0:-1] visits 3, 2, 1; del a[::-1] visits every item from the last.
+        var (_, list) = PathWithPoints((0, 0), (1, 1), (2, 2), (3, 3), (4, 4));
+        SiApiList_853FA7B2.MpRemoveItems(list, 3, 3, -1);
+        Assert.Equal(new[] { (0, 0), (4, 4) }, Points(list));
+        SiApiList_853FA7B2.MpRemoveItems(list, 1, 2, -1);
+        Assert.Empty(Points(list));
+        Assert.Empty(TestHost.Reports);
+    }
+
+    [Fact]
     public void ReverseSort_OrdersHighToLow()
     {
         nint pages = PagesOf(new[] { 2, 5, 1 });

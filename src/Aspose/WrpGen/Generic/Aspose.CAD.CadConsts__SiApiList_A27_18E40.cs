@@ -530,8 +530,8 @@ namespace Aspose.WrpGen.Generic
             {
                 var proto_0 = (List<short>)GCHandle.FromIntPtr(listPtr).Target;
 
-                // With step -1 the items are taken as one contiguous run starting at start.
-                if (step == -1) { proto_0.RemoveRange(start, length); }
+                // With step 1 the items are taken as one contiguous run starting at start.
+                if (step == 1) { proto_0.RemoveRange(start, length); }
                 else
                 {
                     for (var i = 0; i < length; ++i, start += step > 0 ? step - 1 : step) { proto_0.RemoveAt(start); }

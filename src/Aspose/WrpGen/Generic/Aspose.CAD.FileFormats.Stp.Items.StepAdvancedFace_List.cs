@@ -580,9 +580,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<Aspose.CAD.FileFormats.Stp.Items.StepAdvancedFace>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is treated as a contiguous block of length items beginning at
+                // A step of 1 is treated as a contiguous block of length items beginning at
                 // start.
-                if (step == -1) // Remove items by range
+                if (step == 1) // Remove items by range
                 {
                     list.RemoveRange(start, length);
                 }

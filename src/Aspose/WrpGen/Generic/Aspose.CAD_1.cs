@@ -423,9 +423,9 @@ public static unsafe class SiApiList_A0CD040E {
 			#pragma warning restore 168
 			var inst0 = (List<Aspose.CAD.FileFormats.Cad.CadObjects.TableStyle.CadTableStyleCell>)h0.Target;
 
-			// A step of -1 takes the contiguous RemoveRange path, so start must already be the
+			// A step of 1 takes the contiguous RemoveRange path, so start must already be the
 			// lowest index of the range.
-			if (step == -1) {
+			if (step == 1) {
 				inst0.RemoveRange(start, length);
 			} else {
 				for(int x = 0, i = start; x < length; ++x) { 

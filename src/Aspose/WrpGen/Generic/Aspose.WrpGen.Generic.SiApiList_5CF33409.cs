@@ -558,7 +558,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// step -1 removes a contiguous block of length elements through RemoveRange. Other steps
+		/// step 1 removes a contiguous block of length elements through RemoveRange. Other steps
 		/// remove one element at a time, starting at start and advancing by step.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -566,7 +566,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				List<Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCDrawItemLine> list = (List<Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCDrawItemLine>) System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

@@ -535,7 +535,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
         /// <summary>
-        /// Removes the slice given by start, length and step. The step of -1 case removes the
+        /// Removes the slice given by start, length and step. The step of 1 case removes the
         /// contiguous run of length items beginning at start with a single call. This means the
         /// caller passes start as the lowest index of that run.
         /// </summary>
@@ -545,7 +545,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory.ApplicationStructureInfo>)listHandle.Target;
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -489,9 +489,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>) (GCHandle.FromIntPtr(listPtr).Target);
-                // A step of -1 is handled as one contiguous RemoveRange from start, so for this
+                // A step of 1 is handled as one contiguous RemoveRange from start, so for this
                 // step the caller passes the lowest index of the run.
-                if (step == -1)
+                if (step == 1)
                 {
                     target.RemoveRange(start, length);
                 }

@@ -600,7 +600,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial> list = ((List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>)handle.Target);
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

@@ -540,9 +540,9 @@ namespace Aspose.WrpGen.Generic
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>)gcHandle.Target;
 
-                // With step -1 the removed slice is treated as the contiguous block
+                // With step 1 the removed slice is treated as the contiguous block
                 // start..start+length-1.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -470,7 +470,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// Removes the slice described by start, length and step. The step value of -1 is handled
+		/// Removes the slice described by start, length and step. The step value of 1 is handled
 		/// as a contiguous run through RemoveRange(start, length).
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
@@ -478,7 +478,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				List<CadObjectAttribute> list = (List<CadObjectAttribute>) ((GCHandle) listPtr).Target;
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

@@ -577,7 +577,7 @@ public static class SiApiList_0BC2328C
         {
             GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
             List<CadGridFormat> list = (List<CadGridFormat>)listHandle.Target;
-            if(step == -1)
+            if(step == 1)
             {
                 list.RemoveRange(start, length);
             }

@@ -523,9 +523,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<TableDataBreakHeight>)handle.Target;
-                // With step -1, the range start..start+length-1 is removed in one call, so the
+                // With step 1, the range start..start+length-1 is removed in one call, so the
                 // caller is expected to pass the lowest index of the slice as start.
-                if (step == -1)
+                if (step == 1)
                     list.RemoveRange(start, length);
                 else
                 {

@@ -344,7 +344,7 @@ return 0; } }
         }
 
         /// <summary>
-        /// With step == -1 the range is removed in one call, so start must then be the lowest index
+        /// With step == 1 the range is removed in one call, so start must then be the lowest index
         /// of the slice.
         /// </summary>
         public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step)
@@ -354,7 +354,7 @@ return 0; } }
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<UInt32> list = (global::System.Collections.Generic.List<UInt32>)handle.Target;
 
-                if(step == -1)
+                if(step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -594,9 +594,9 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = ((List<Aspose.CAD.FileFormats.CF2.CF2Sub>)handle.Target);
 
-                // With step -1 the host passes the lowest index as start, so the range can be
+                // With step 1 the host passes the lowest index as start, so the range can be
                 // removed in one call.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

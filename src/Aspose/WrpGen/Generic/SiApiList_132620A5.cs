@@ -625,7 +625,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// With step -1 the host passes the lowest index of the slice as start, so the run can be
+        /// With step 1 the host passes the lowest index of the slice as start, so the run can be
         /// removed with one RemoveRange.
         /// </summary>
         public static void MpRemoveItems(
@@ -638,7 +638,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member>)GCHandle.FromIntPtr(listPtr).Target;
 
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

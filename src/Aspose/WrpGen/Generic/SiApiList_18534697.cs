@@ -507,9 +507,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHdl = GCHandle.FromIntPtr(listPtr);
                 List<TableDataCellContent> list = (List<TableDataCellContent>)listHdl.Target;
-                // A step of -1 removes one contiguous block, so the items are removed as a single
+                // A step of 1 removes one contiguous block, so the items are removed as a single
                 // range.
-                if (step == -1)
+                if (step == 1)
                     list.RemoveRange(start, length);
                 else
                     for (int i = 0, index = start; i < length; i++)

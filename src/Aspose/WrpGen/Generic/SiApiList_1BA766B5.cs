@@ -523,7 +523,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listProtoPtr = GCHandle.FromIntPtr(listPtr);
                 List<Double> listProto = (List<Double>)listProtoPtr.Target;
 
-                if (step == -1)
+                if (step == 1)
                     listProto.RemoveRange(start, length);
                 else
                 {

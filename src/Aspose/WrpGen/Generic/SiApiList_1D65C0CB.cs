@@ -472,7 +472,7 @@ namespace Aspose.WrpGen.Generic {
             }
         }
         /// <summary>
-        /// With step -1 the range is removed in one call starting at start.
+        /// With step 1 the range is removed in one call starting at start.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
             try {
@@ -480,9 +480,9 @@ namespace Aspose.WrpGen.Generic {
                 
                 var repeata = (List<CgmColor>)objHnd.Target;
                 
-                // Step -1 takes the single-range path; every other step removes one item per
+                // Step 1 takes the single-range path; every other step removes one item per
                 // iteration.
-                if (step == -1) {
+                if (step == 1) {
                     repeata.RemoveRange(start, length);
                 }else {
                     for (int j = 0; j < length; j++) {

@@ -554,9 +554,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var hLst = GCHandle.FromIntPtr(listPtr);
                 var lst = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Field.CadFieldData>)hLst.Target;
-                // A step of -1 is handled as one contiguous RemoveRange from start over length
+                // A step of 1 is handled as one contiguous RemoveRange from start over length
                 // items, with no per-item loop.
-                if (step == -1)
+                if (step == 1)
                 {
                     lst.RemoveRange(start, length);
                     return;

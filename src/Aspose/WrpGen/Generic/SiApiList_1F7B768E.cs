@@ -582,7 +582,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes a slice with resolved start, length and step. When step is -1, start is taken as
+        /// Removes a slice with resolved start, length and step. When step is 1, start is taken as
         /// the lowest index of a contiguous block.
         /// </summary>
         public static void MpRemoveItems(SIZE_T listPtr, INT31 start, INT31 length, INT31 step)
@@ -592,7 +592,7 @@ namespace Aspose.WrpGen.Generic
                 var list = GCHandle.FromIntPtr(listPtr);
                 var vec = (btp_List_1F7B768E)list.Target;
 
-                if (step == -1)
+                if (step == 1)
                 {
                     vec.RemoveRange(start, length);
                 }

@@ -589,7 +589,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes a slice that the caller has already normalised. A step of -1 takes a contiguous
+        /// Removes a slice that the caller has already normalised. A step of 1 takes a contiguous
         /// block through RemoveRange.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
@@ -599,7 +599,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 var thisList = (List<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>)thisHandle.Target;
 
-                if (step == -1)
+                if (step == 1)
                 {
                     thisList.RemoveRange(start, length);
                 }

@@ -602,10 +602,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var destList = (List<CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)listHandle.Target;
-                // With step -1 the items form one contiguous run, removed in one call as length
+                // With step 1 the items form one contiguous run, removed in one call as length
                 // items starting at start. The caller must pass start as the lowest index of that
                 // run.
-                if (step == -1)
+                if (step == 1)
                 {
                     destList.RemoveRange(start, length);
                 }

@@ -629,9 +629,9 @@ public static class SiApiList_29031FB9
         {
             var selfHandle = GCHandle.FromIntPtr(listPtr);
             var self = (List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>)selfHandle.Target!;
-            // A step of -1 is removed as one contiguous range starting at start, so the caller
+            // A step of 1 is removed as one contiguous range starting at start, so the caller
             // must pass the lowest index of the slice as start in that case.
-            if (step == -1)
+            if (step == 1)
             {
                 self.RemoveRange(start, length);
             }

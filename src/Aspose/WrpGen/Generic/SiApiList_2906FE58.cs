@@ -562,10 +562,10 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle> list = (global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target;
-				// With step -1 the resolved positions form a contiguous run, so a single
+				// With step 1 the resolved positions form a contiguous run, so a single
 				// RemoveRange removes them all. This relies on the caller passing start as the
 				// lowest index of that run.
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

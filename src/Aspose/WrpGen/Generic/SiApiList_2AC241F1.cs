@@ -514,9 +514,9 @@ namespace Aspose.WrpGen.Generic
             {
                 global::System.Runtime.InteropServices.GCHandle gc_arg_0 = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.SunStudy.CadSunStudyDate> origin = (global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.SunStudy.CadSunStudyDate>)(gc_arg_0.Target);
-                // A step of -1 is handled as one contiguous RemoveRange from start. Any other step
+                // A step of 1 is handled as one contiguous RemoveRange from start. Any other step
                 // removes elements one at a time at start, start + step, and so on.
-                if (step == -1)
+                if (step == 1)
                 {
                     origin.RemoveRange(start, length);
                 }

@@ -546,9 +546,9 @@ namespace Aspose.WrpGen.Generic
 				List<TriangularFacet> l;
 				GCHandle gch = GCHandle.FromIntPtr( listPtr );
 				l = ( List<TriangularFacet> ) gch.Target;
-				// A step of -1 comes with a start that already points at the lowest index, so the
+				// A step of 1 comes with a start that already points at the lowest index, so the
 				// whole block goes in one RemoveRange call.
-				if ( step == -1 )
+				if ( step == 1 )
 				{
 					l.RemoveRange( start, length );
 				}

@@ -707,9 +707,9 @@ namespace Aspose.WrpGen.Generic {
         {
             try {
                 List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem> list = (List<Aspose.CAD.FileFormats.Stp.Items.StepTessellatedStructuredItem>)GCHandle.FromIntPtr(listPtr).Target;
-                // With a step of -1 the slice is removed as one contiguous block of length items
+                // With a step of 1 the slice is removed as one contiguous block of length items
                 // starting at start.
-                if(step==-1){
+                if(step==1){
                     list.RemoveRange(start,length);
                 } else {
                     int handledLength = 0;

@@ -531,8 +531,8 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn> list = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn>)listHandle.Target;
-                // A step of -1 is served by a single RemoveRange of length items from start.
-                if (step == -1) list.RemoveRange(start, length);
+                // A step of 1 is served by a single RemoveRange of length items from start.
+                if (step == 1) list.RemoveRange(start, length);
                 else for (int i = 0, index = start; i < length; ++i)
                     {
                         list.RemoveAt(index);

@@ -507,10 +507,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<bool>)gcHandle.Target;
-                // A step of -1 is removed as one contiguous block with RemoveRange(start, length).
+                // A step of 1 is removed as one contiguous block with RemoveRange(start, length).
                 // In that case start is expected to be the lowest index of the block, not the
                 // first one visited.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -469,7 +469,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataBreakRow>)listHandle.Target;
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

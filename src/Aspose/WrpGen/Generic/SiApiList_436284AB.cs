@@ -496,7 +496,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// A step of -1 removes length items starting at start as one contiguous block.
+        /// A step of 1 removes length items starting at start as one contiguous block.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
         {
@@ -504,7 +504,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<_Class>)listHandle.Target;
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

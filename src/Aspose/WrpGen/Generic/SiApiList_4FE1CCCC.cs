@@ -431,9 +431,9 @@ public static class SiApiList_4FE1CCCC {
             var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
-            // A step of -1 is removed as one contiguous range starting at start, so here start
+            // A step of 1 is removed as one contiguous range starting at start, so here start
             // must be the lowest index of the slice.
-            if(step == -1) { 
+            if(step == 1) { 
                 l_12521105.RemoveRange(start, length);
             }
             else { 

@@ -530,9 +530,9 @@ namespace Aspose.WrpGen.Generic
             try {
                 @that_t = GCHandle.FromIntPtr(listPtr);
                 @that = ((List<TableCustomData>)@that_t.Target);
-                // A step of -1 is taken as one contiguous block of length items beginning at
+                // A step of 1 is taken as one contiguous block of length items beginning at
                 // start.
-                if (step == -1)
+                if (step == 1)
                 {
                     @that.RemoveRange(start, length);
                 }

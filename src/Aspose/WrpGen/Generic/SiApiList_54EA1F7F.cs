@@ -559,7 +559,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 		/// <summary>
-		/// With step -1, the range start to start plus length is removed in one call.
+		/// With step 1, the range start to start plus length is removed in one call.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
@@ -567,7 +567,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle hListPtr           = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> list= (List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace>)hListPtr.Target;
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

@@ -461,8 +461,8 @@ public static unsafe class SiApiList_57AC8DC4
         try
         {
             var list = (List<ushort>)GCHandle.FromIntPtr(listPtr).Target;
-            // A step of -1 is handled as one contiguous RemoveRange from start for length items.
-            if (step == -1)
+            // A step of 1 is handled as one contiguous RemoveRange from start for length items.
+            if (step == 1)
             {
                 list.RemoveRange(start, length);
             }

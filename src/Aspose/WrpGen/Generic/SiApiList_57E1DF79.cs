@@ -443,9 +443,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var protoObj = (List<global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.IIFCDrawFigure>)handle.Target;
-                // With step -1 the indexes removed form one contiguous run, so start is expected
+                // With step 1 the indexes removed form one contiguous run, so start is expected
                 // to be the lowest index of that run.
-                if (step == -1)
+                if (step == 1)
                 {
                     protoObj.RemoveRange(start, length);
                 }

@@ -524,9 +524,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<CadXdata>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 removes a contiguous run, so it goes to RemoveRange, and start must
+                // A step of 1 removes a contiguous run, so it goes to RemoveRange, and start must
                 // then be the lowest index of that run.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

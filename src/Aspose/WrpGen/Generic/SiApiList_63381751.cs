@@ -552,9 +552,9 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<StepCartesianPoint> list = (List<StepCartesianPoint>)handle.Target;
 
-                // A step of -1 over a run removes the same positions as one contiguous range, so
+                // A step of 1 over a run removes the same positions as one contiguous range, so
                 // RemoveRange is used.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -631,8 +631,8 @@ namespace Aspose.WrpGen.Generic
                     list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase>)hnd.Target;
                 }
 
-                // With step -1, the range is removed in one call that starts at index start.
-                if (step == -1)
+                // With step 1, the range is removed in one call that starts at index start.
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

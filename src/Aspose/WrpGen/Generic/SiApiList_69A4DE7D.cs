@@ -533,10 +533,10 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataCell>)GCHandle.FromIntPtr(listPtr).Target;
 
-                // A step of -1 takes RemoveRange(start, length), so here start is read as the
+                // A step of 1 takes RemoveRange(start, length), so here start is read as the
                 // lowest index of a contiguous block. Any other step removes elements one at a
                 // time.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -432,9 +432,9 @@ namespace Aspose.WrpGen.Generic {
             try {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = ((System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadCellStyle>)handle.Target);
-                // With step -1 the removed items form one contiguous run. They are removed in a
+                // With step 1 the removed items form one contiguous run. They are removed in a
                 // single call, so start must be the lowest index of the run.
-                if (step == -1) {
+                if (step == 1) {
                     list.RemoveRange(start, length);
                     return;
                 }

@@ -497,7 +497,7 @@ namespace Aspose.WrpGen.Generic
 
 
         /// <summary>
-        /// A step of -1 takes the RemoveRange path, starting at start for length items.
+        /// A step of 1 takes the RemoveRange path, starting at start for length items.
         /// </summary>
         public static void MpRemoveItems(global::System.IntPtr listPtr, int start, int length, int step)
         {
@@ -505,7 +505,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle gcHandle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 List<CF2Property> self = (List<CF2Property>)(gcHandle.Target);
-                if (step == -1)
+                if (step == 1)
                 {
                     self.RemoveRange(start, length);
                 }

@@ -548,9 +548,9 @@ public static class SiApiList_72A2D234
   { 
     try {
       List<Aspose.CAD.FileFormats.Stl.StlObjects.StlShape> list = (List<Aspose.CAD.FileFormats.Stl.StlObjects.StlShape>)GCHandle.FromIntPtr(listPtr).Target;
-      // step -1 removes one contiguous block starting at start with RemoveRange, so start is taken
+      // step 1 removes one contiguous block starting at start with RemoveRange, so start is taken
       // as the lowest index of the block.
-      if (step==-1) 
+      if (step==1) 
       { 
         list.RemoveRange(start, length);
         return;

@@ -541,9 +541,9 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo> list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo>)handle.Target;
-                // A step of -1 is removed as one contiguous block of length items starting at
+                // A step of 1 is removed as one contiguous block of length items starting at
                 // start.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -570,7 +570,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes a slice the host has already resolved. A step of -1 is treated as one contiguous
+        /// Removes a slice the host has already resolved. A step of 1 is treated as one contiguous
         /// block, so start must already be its lowest index.
         /// </summary>
         public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step)
@@ -578,7 +578,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = ((List<CadBlockStretchActionElement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

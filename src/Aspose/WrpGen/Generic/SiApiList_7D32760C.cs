@@ -612,7 +612,7 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Removes a slice whose bounds the caller has already resolved. With step -1, start is
+        /// Removes a slice whose bounds the caller has already resolved. With step 1, start is
         /// taken as the lowest index of a contiguous run, and length items from there are removed
         /// in one call.
         /// </summary>
@@ -622,7 +622,7 @@ namespace Aspose.WrpGen.Generic
             {
                 global::System.Runtime.InteropServices.GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.MLineStyleObject.CadMLineStyleElement> list = ((global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.MLineStyleObject.CadMLineStyleElement>)(listHandle.Target));
-                if ((step == -1))
+                if ((step == 1))
                 {
                     list.RemoveRange(start, length);
                 }

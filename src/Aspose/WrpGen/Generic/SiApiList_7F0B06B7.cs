@@ -653,9 +653,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var manager_0 = GCHandle.FromIntPtr(listPtr);
                 var self = (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadMultiLineVectorBlock>)manager_0.Target;
-                // A step of -1 is handled as one contiguous RemoveRange, which takes start as the
+                // A step of 1 is handled as one contiguous RemoveRange, which takes start as the
                 // lowest index of the run.
-                if (step == -1)
+                if (step == 1)
                 {
                     self.RemoveRange(start, length);
                     return;

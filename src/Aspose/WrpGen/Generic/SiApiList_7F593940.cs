@@ -504,9 +504,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
-                // A step of -1 means the slice covers length adjacent elements, which RemoveRange
+                // A step of 1 means the slice covers length adjacent elements, which RemoveRange
                 // takes out at once starting at the lowest index.
-                if(step == -1) { list.RemoveRange(start, length); }
+                if(step == 1) { list.RemoveRange(start, length); }
                 else
                 {
                     for(var i = 0;i < length; i++)

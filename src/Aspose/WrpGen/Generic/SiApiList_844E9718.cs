@@ -533,10 +533,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listObjX = (List<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is handed to RemoveRange as a contiguous block of length items
+                // A step of 1 is handed to RemoveRange as a contiguous block of length items
                 // beginning at start, so the host has to pass the lowest index of that block as
                 // start.
-                if (step == -1)
+                if (step == 1)
                     listObjX.RemoveRange(start, length);
                 else
                 {

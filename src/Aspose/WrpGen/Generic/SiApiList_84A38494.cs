@@ -540,9 +540,9 @@ namespace Aspose.WrpGen.Generic
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = (List<List<string>>)gch.Target;
 
-                // A step of -1 is removed as one contiguous block starting at start, which covers
+                // A step of 1 is removed as one contiguous block starting at start, which covers
                 // the same elements as walking backwards.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

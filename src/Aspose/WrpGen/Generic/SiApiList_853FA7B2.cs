@@ -550,7 +550,7 @@ public static class SiApiList_853FA7B2
     }
 
     /// <summary>
-    /// Removes a slice given as a start, a count and a step. A step of -1 is removed as one
+    /// Removes a slice given as a start, a count and a step. A step of 1 is removed as one
     /// contiguous range beginning at `start`.
     /// </summary>
     public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -558,7 +558,7 @@ public static class SiApiList_853FA7B2
         try
         {
             var listInstance = (List<Point2I>)GCHandle.FromIntPtr(listPtr).Target!;
-            if (step == -1)
+            if (step == 1)
             {
                 listInstance.RemoveRange(start, length);
             }

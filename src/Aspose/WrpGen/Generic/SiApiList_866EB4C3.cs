@@ -557,8 +557,8 @@ public static class SiApiList_866EB4C3
 		try
 		{
 			System.Collections.Generic.List<Aspose.CAD.Primitives.Point2D> list = (System.Collections.Generic.List<Aspose.CAD.Primitives.Point2D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-			// A step of -1 takes the contiguous RemoveRange path with start and length as given.
-			if (step == -1)
+			// A step of 1 takes the contiguous RemoveRange path with start and length as given.
+			if (step == 1)
 				list.RemoveRange(start, length);
 			else
 			{

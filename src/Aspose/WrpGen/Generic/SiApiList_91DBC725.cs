@@ -457,9 +457,9 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 goes through RemoveRange with start and length as given, so start
+                // A step of 1 goes through RemoveRange with start and length as given, so start
                 // is taken here as the lowest index of the range.
-                if(step == -1) {
+                if(step == 1) {
                     list.RemoveRange(start, length);
                 } else {
                     Int32 stored = 0;

@@ -537,7 +537,7 @@ namespace Aspose.WrpGen.Generic
 		} //MpSetItems
 
 		/// <summary>
-		/// step -1 removes a contiguous range starting at start.
+		/// step 1 removes a contiguous range starting at start.
 		/// </summary>
 		public static void MpRemoveItems
 		(
@@ -551,7 +551,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var h = GCHandle.FromIntPtr(listPtr);
 				var lst = (List<Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem>)h.Target;
-				if (step == -1)
+				if (step == 1)
 				{
 					lst.RemoveRange(start, length);
 				}

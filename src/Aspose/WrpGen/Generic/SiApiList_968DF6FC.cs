@@ -567,7 +567,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Removes a slice given as start, length and step. For step -1 the whole run from start to
+        /// Removes a slice given as start, length and step. For step 1 the whole run from start to
         /// start + length - 1 is removed in a single RemoveRange call.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
@@ -576,7 +576,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<TriangularFacet> sharp = (List<TriangularFacet>?)listHandle.Target;
-                if (step == -1)
+                if (step == 1)
                 {
                     sharp.RemoveRange(start, length);
                     return;

@@ -551,14 +551,14 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// With a step of -1, length items are removed in one block starting at start.
+        /// With a step of 1, length items are removed in one block starting at start.
         /// </summary>
         public static unsafe void MpRemoveItems(System.IntPtr listPtr, System.Int32 start, System.Int32 length, System.Int32 step)
         {
             try
             {
                 var selfList = (List<ThreeDSVectorUV>)GCHandle.FromIntPtr(listPtr).Target;
-                if (step == -1)
+                if (step == 1)
                 {
                     selfList.RemoveRange(start, length);
                 }

@@ -544,9 +544,9 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHnd = GCHandle.FromIntPtr(listPtr);
                 List<ObjMaterial> list = (List<ObjMaterial>) listHnd.Target;
-                // A step of -1 removes a contiguous range from start with one call; any other step
+                // A step of 1 removes a contiguous range from start with one call; any other step
                 // removes one index at a time.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

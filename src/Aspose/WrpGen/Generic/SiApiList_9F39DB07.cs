@@ -592,7 +592,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes the items of a slice. When step is -1, start is taken as the lowest index and
+        /// Deletes the items of a slice. When step is 1, start is taken as the lowest index and
         /// the run is removed in one call.
         /// </summary>
         public static void MpRemoveItems(nint listPtr, int start, int length, int step)
@@ -601,7 +601,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHnd = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo> list_o1 = (List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo>)listHnd.Target;
-                if (step == -1)
+                if (step == 1)
                 {
                     list_o1.RemoveRange(start, length);
                 }

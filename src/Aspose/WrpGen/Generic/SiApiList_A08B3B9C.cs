@@ -422,9 +422,9 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = ((List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup>)gch.Target);
-                // The step == -1 case removes one contiguous block with RemoveRange, using start as
+                // The step == 1 case removes one contiguous block with RemoveRange, using start as
                 // the lowest index. Any other step removes one item at a time.
-                if (step == -1) {
+                if (step == 1) {
                     list.RemoveRange(start, length);
                 } else {
                     for (var i = 0; i < length; ++i, start += step > 0 ? step - 1 : step) {

@@ -596,7 +596,7 @@ public static class SiApiList_A21C367B
 	
 
 	/// <summary>
-	/// Removes a slice of length items, beginning at start and advancing by step. A step of -1 is
+	/// Removes a slice of length items, beginning at start and advancing by step. A step of 1 is
 	/// handled with one RemoveRange from start, so start must already be the lowest index of the
 	/// block.
 	/// </summary>
@@ -607,7 +607,7 @@ public static class SiApiList_A21C367B
 			GCHandle list = GCHandle.FromIntPtr(listPtr);
 			var list_t = (List<TableStyleCellBorder>)list.Target!;
 
-			if (step == -1)
+			if (step == 1)
 			{
 				list_t.RemoveRange(start, length);
 			}

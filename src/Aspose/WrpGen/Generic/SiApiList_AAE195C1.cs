@@ -589,9 +589,9 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var obj = (List<Aspose.CAD.ImageOptions.RenderResult>)h.Target;
 
-                // A step of -1 is removed with one RemoveRange call over length items starting at
+                // A step of 1 is removed with one RemoveRange call over length items starting at
                 // start.
-                if (step == -1)
+                if (step == 1)
                 {
                     obj.RemoveRange(start, length);
                     return;

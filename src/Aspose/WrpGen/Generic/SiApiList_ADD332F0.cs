@@ -559,9 +559,9 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 
                 List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]> self = ((List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]>) handle.Target);
-                // A step of -1 removes a contiguous run, so a single RemoveRange is used from
+                // A step of 1 removes a contiguous run, so a single RemoveRange is used from
                 // start.
-                if (step == -1) {
+                if (step == 1) {
                     self.RemoveRange(start, length);
                 }
                 else {

@@ -413,9 +413,9 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<SdkColor> list = (List<SdkColor>)(handle.Target);
-                // A step of -1 is removed as one contiguous range of length items beginning at
+                // A step of 1 is removed as one contiguous range of length items beginning at
                 // start.
-                if(step == -1)
+                if(step == 1)
                 {
                     list.RemoveRange(start, length);
                     return;

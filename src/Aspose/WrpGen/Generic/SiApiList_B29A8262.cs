@@ -476,9 +476,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<List<CadParameter>>)handle.Target;
-                // A step of -1 is removed as one contiguous block, with start taken as the lowest
+                // A step of 1 is removed as one contiguous block, with start taken as the lowest
                 // index of the block.
-                if (step == -1)
+                if (step == 1)
                 {
                     // We know C(start, length) <= Count
                     list.RemoveRange(start, length);

@@ -702,9 +702,9 @@ namespace Aspose.WrpGen.Generic
 
                 List<ICadBoundaryPath> list = (List<ICadBoundaryPath>)handle.Target!;
 
-                // For step -1, the code calls RemoveRange(start, length), so start is treated as
+                // For step 1, the code calls RemoveRange(start, length), so start is treated as
                 // the lowest index of the run.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

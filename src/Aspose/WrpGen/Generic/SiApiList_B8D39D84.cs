@@ -513,8 +513,8 @@ public static class SiApiList_B8D39D84
     try
     {
       var list = (List<CadCodeValue>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-      // A step of -1 removes length items at once from start onward.
-      if(step == -1)
+      // A step of 1 removes length items at once from start onward.
+      if(step == 1)
       {
         list.RemoveRange(start, length);
       }

@@ -574,8 +574,8 @@ public static class SiApiList_BA3AE0A4
         {
             GCHandle listPtr_hnd = GCHandle.FromIntPtr(listPtr);
             List<CadReservedForFutureValues> listPtr_ = (List<CadReservedForFutureValues>)listPtr_hnd.Target;
-            // A step of -1 is removed as one contiguous range of length items beginning at start.
-            if (step == (-1))
+            // A step of 1 is removed as one contiguous range of length items beginning at start.
+            if (step == (1))
             {
                 listPtr_.RemoveRange(start, length);
             }

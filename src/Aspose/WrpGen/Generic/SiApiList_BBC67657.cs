@@ -662,8 +662,8 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint> thisPtr = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>)thisHandle.Target;
 
-                // A step of -1 removes one contiguous run in a single call.
-                if (step == -1)
+                // A step of 1 removes one contiguous run in a single call.
+                if (step == 1)
                 {
                     thisPtr.RemoveRange(start, length);
                 }

@@ -559,9 +559,9 @@ namespace Aspose.WrpGen.Generic
                 var target = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve>)target.Target;
 
-                // A step of -1 removes the contiguous block of length items starting at start in
+                // A step of 1 removes the contiguous block of length items starting at start in
                 // one call.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -620,7 +620,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity>)hList.Target;
 
                 //fast route
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                     return;

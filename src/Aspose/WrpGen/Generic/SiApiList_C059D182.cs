@@ -418,7 +418,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 System.Runtime.InteropServices.GCHandle l = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound> self = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFaceBound>)l.Target;
-                if (step == -1) {
+                if (step == 1) {
                     self.RemoveRange(start, length);
                 }
                 else {

@@ -507,9 +507,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.DimAssoc.CadOsnapPointRef>)GCHandle.FromIntPtr(listPtr).Target;
-                // With step -1 the range is removed as one contiguous block of length items
+                // With step 1 the range is removed as one contiguous block of length items
                 // beginning at start.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                     return;

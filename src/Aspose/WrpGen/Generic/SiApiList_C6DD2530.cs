@@ -372,9 +372,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem>)listHandle.Target;
-                // A step of -1 goes through the RemoveRange path with start and length as given,
+                // A step of 1 goes through the RemoveRange path with start and length as given,
                 // so the caller must pass the lowest index of the run as start.
-                if(step == -1) {
+                if(step == 1) {
                     list.RemoveRange(start, length);
                 }
                 else {

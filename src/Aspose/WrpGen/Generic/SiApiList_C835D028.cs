@@ -392,9 +392,9 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var h = GCHandle.FromIntPtr(listPtr);
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
-				// A step of -1 covers one contiguous block, so it is removed in a single
+				// A step of 1 covers one contiguous block, so it is removed in a single
 				// RemoveRange call starting at start.
-				if (step == -1) {
+				if (step == 1) {
 					nativeObj.RemoveRange(start, length);
 				}
 				else {

@@ -294,7 +294,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle argOut_0 = GCHandle.FromIntPtr(listPtr);
-                List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex> argOut_1 = (List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex>)(argOut_0.Target); if (step == -1) { argOut_1.RemoveRange(start, length); } else { int argOut_2 = start; for (int ItCounter = 0; ItCounter < length; ItCounter += 1) { argOut_1.RemoveAt(argOut_2); argOut_2 += step > 0 ? step - 1 : step; } }
+                List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex> argOut_1 = (List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex>)(argOut_0.Target); if (step == 1) { argOut_1.RemoveRange(start, length); } else { int argOut_2 = start; for (int ItCounter = 0; ItCounter < length; ItCounter += 1) { argOut_1.RemoveAt(argOut_2); argOut_2 += step > 0 ? step - 1 : step; } }
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return ; }

@@ -564,9 +564,9 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle listGh = GCHandle.FromIntPtr(listPtr);
 				List<AssocActionDependency> list = (List<AssocActionDependency>)listGh.Target;
-				// A step of -1 is taken to mean that start already marks the lowest index of one
+				// A step of 1 is taken to mean that start already marks the lowest index of one
 				// contiguous block, so a single RemoveRange removes it.
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 					return;

@@ -496,9 +496,9 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity> list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity>)handle.Target;
-                // With step -1, start and length go straight into RemoveRange, so together they
+                // With step 1, start and length go straight into RemoveRange, so together they
                 // must lie within the list.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -541,9 +541,9 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				var list = (T_Mutable_0)handle.Target;
-				// A step of -1 covers a contiguous run, so one RemoveRange clears it. The host is
+				// A step of 1 covers a contiguous run, so one RemoveRange clears it. The host is
 				// expected to pass start as the lowest index of that run.
-				if(step == -1)
+				if(step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

@@ -588,9 +588,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint>)h.Target;
-                // A step of -1 is removed as one contiguous range of length items beginning at
+                // A step of 1 is removed as one contiguous range of length items beginning at
                 // start.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

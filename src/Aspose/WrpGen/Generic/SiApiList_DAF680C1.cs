@@ -505,9 +505,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var protoThis = (System.Collections.Generic.List<int[]>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 is treated as one contiguous run starting at start. The caller must
+                // A step of 1 is treated as one contiguous run starting at start. The caller must
                 // pass start as the lowest index of that run.
-                if (step == -1)
+                if (step == 1)
                     protoThis.RemoveRange(start, length);
                 else
                 {

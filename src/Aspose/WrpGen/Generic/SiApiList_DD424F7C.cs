@@ -597,9 +597,9 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle mHandle = GCHandle.FromIntPtr(listPtr);
 				List<TableDataRow> list = (List<TableDataRow>)(mHandle.Target);
-				// Step -1 removes one contiguous range. Here start is taken to be the lowest index
+				// Step 1 removes one contiguous range. Here start is taken to be the lowest index
 				// of the slice.
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

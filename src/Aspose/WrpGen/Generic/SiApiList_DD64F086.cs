@@ -576,7 +576,7 @@ namespace Aspose.WrpGen.Generic
       {
         GCHandle listHwnd = GCHandle.FromIntPtr(listPtr);
         List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter> list = (List<global::Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>)listHwnd.Target;
-        if ( step == -1 )
+        if ( step == 1 )
         {
           // RemoveRange removes start through start + length - 1 in one call.
           list.RemoveRange(start, length);

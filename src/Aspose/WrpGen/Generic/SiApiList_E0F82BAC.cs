@@ -575,9 +575,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<SubType>)handle.Target;
-                // A step of -1 removes a contiguous block through RemoveRange, so start must then
+                // A step of 1 removes a contiguous block through RemoveRange, so start must then
                 // be the lowest index of that block.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                     return;

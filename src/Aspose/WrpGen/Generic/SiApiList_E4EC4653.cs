@@ -458,14 +458,14 @@ IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
     }
 
     /// <summary>
-    /// A step of -1 is treated as a contiguous block starting at start, so the caller passes the
+    /// A step of 1 is treated as a contiguous block starting at start, so the caller passes the
     /// lowest index of that block.
     /// </summary>
     public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
       try {
         var list = GCHandle.FromIntPtr(listPtr);
         var values = (List<Aspose.CAD.FileFormats.Stp.Items.StepCurve>)list.Target;
-        if (step == -1) {
+        if (step == 1) {
           values.RemoveRange(start, length);
         } else {
           for (var i = 0; i < length; ++i) {

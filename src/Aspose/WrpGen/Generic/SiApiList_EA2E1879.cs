@@ -488,9 +488,9 @@ namespace Aspose.WrpGen.Generic
             try {
                 global::System.Runtime.InteropServices.GCHandle handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> list = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)handle.Target;
-                // With step -1, RemoveRange(start, length) takes a contiguous run beginning at
+                // With step 1, RemoveRange(start, length) takes a contiguous run beginning at
                 // start.
-                if (step == -1) {
+                if (step == 1) {
                     list.RemoveRange(start, length);
                     return;
                 }

@@ -448,7 +448,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 var target = (List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>)(listHandle.Target);
-                if (step == -1)
+                if (step == 1)
                 {
                     target.RemoveRange(start, length);
                 }

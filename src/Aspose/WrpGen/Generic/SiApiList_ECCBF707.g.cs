@@ -365,7 +365,7 @@ namespace Aspose.WrpGen.Generic
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step) {
             try {
                 var listInstance = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)GCHandle.FromIntPtr(listPtr).Target;
-                if (step == -1) {
+                if (step == 1) {
                     listInstance.RemoveRange(start, length);
                 }
                 else {

@@ -406,9 +406,9 @@ namespace Aspose.WrpGen.Generic
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stl.StlObjects.StlFace>)handle.Target;
 
-				// A step of -1 is removed as one contiguous block with RemoveRange(start, length),
+				// A step of 1 is removed as one contiguous block with RemoveRange(start, length),
 				// so start is taken as the lowest index of the block.
-				if (step == -1)
+				if (step == 1)
 				{
 					list.RemoveRange(start, length);
 				}

@@ -550,9 +550,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 goes through one RemoveRange call starting at start; every other
+                // A step of 1 goes through one RemoveRange call starting at start; every other
                 // step removes items one index at a time.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length); // should be fast since the argment check does done in CLR
                 }

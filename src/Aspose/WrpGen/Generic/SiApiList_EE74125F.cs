@@ -623,9 +623,9 @@ namespace Aspose.WrpGen.Generic
             {
                 var bridge = GCHandle.FromIntPtr(listPtr);
                 var obj = (List<Aspose.CAD.FileFormats.CF2.CF2DrawnElement>) bridge.Target;
-                // With step -1, length items are removed as one contiguous block starting at
+                // With step 1, length items are removed as one contiguous block starting at
                 // start.
-                if (step == -1)
+                if (step == 1)
                 {
                     obj.RemoveRange(start, length);
                 }

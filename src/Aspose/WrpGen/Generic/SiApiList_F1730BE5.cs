@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
             try {
 	            var listHndl = GCHandle.FromIntPtr(listPtrArg);
 	            var listObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataColumn>)listHndl.Target;
-	            if (step==-1) {
+	            if (step==1) {
 	                listObj.RemoveRange(start, length);
 	            } else {
 	                int i = 0;

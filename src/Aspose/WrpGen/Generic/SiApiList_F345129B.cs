@@ -420,14 +420,14 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		/// <summary>
-		/// A step of -1 is handled as a single contiguous RemoveRange starting at start. Other steps
+		/// A step of 1 is handled as a single contiguous RemoveRange starting at start. Other steps
 		/// remove one index at a time.
 		/// </summary>
 		public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step)
 		{
 			try {
 				var objItr = (List<DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
-				if (step == -1) {
+				if (step == 1) {
 					objItr.RemoveRange(start, length);
 				} else {
 					var itemIndex = start;

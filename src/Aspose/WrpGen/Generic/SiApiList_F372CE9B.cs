@@ -541,7 +541,7 @@ namespace Aspose.WrpGen.Generic
         }
 
         /// <summary>
-        /// Deletes a slice described by start, length and step. When step is -1, the caller's start
+        /// Deletes a slice described by start, length and step. When step is 1, the caller's start
         /// must be the lowest index of the run, because RemoveRange deletes forward.
         /// </summary>
         public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
@@ -550,7 +550,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
                 List<Object> list = (List<Object>)h.Target;
-                if (step == -1)
+                if (step == 1)
                     list.RemoveRange(start, length);
                 else
                 {

@@ -520,9 +520,9 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)hnd.Target;
 
-                // When step is -1, length items starting at start are removed with one RemoveRange
+                // When step is 1, length items starting at start are removed with one RemoveRange
                 // call.
-                if (step == -1)
+                if (step == 1)
                     list.RemoveRange(start, length);
                 else
                 {

@@ -569,9 +569,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
-                // A step of -1 removes the range through RemoveRange, so start must then be the
+                // A step of 1 removes the range through RemoveRange, so start must then be the
                 // lowest index of the slice.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

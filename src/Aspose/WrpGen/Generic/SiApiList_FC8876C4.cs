@@ -554,8 +554,8 @@ namespace Aspose.WrpGen.Generic
             {
                 var obj = GCHandle.FromIntPtr(listPtr);
                 var proto = ((List<Aspose.CAD.Vector3F>)obj.Target);
-                // A step of -1 removes the same contiguous run as one RemoveRange call from start.
-                if (step == -1)
+                // A step of 1 removes the same contiguous run as one RemoveRange call from start.
+                if (step == 1)
                 {
                     proto.RemoveRange(start, length);
                 }

@@ -462,9 +462,9 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int star
 public static void MpRemoveItems(IntPtr listPtr, int start, int length, int step) {
     try {
         var list = (List<global::Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition>)GCHandle.FromIntPtr(listPtr).Target;
-        // With step -1 the caller passes the lowest index as start, so the run is contiguous and
+        // With step 1 the caller passes the lowest index as start, so the run is contiguous and
         // one RemoveRange is enough.
-        if (step == -1) {
+        if (step == 1) {
             list.RemoveRange(start, length);
             return;
         }

@@ -588,9 +588,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                // With step -1 the caller is expected to pass the lowest index as start, so the
+                // With step 1 the caller is expected to pass the lowest index as start, so the
                 // slice is one contiguous run and a single RemoveRange is enough.
-                if (step == -1)
+                if (step == 1)
                 {
                     list.RemoveRange(start, length);
                 }

@@ -280,9 +280,9 @@ public static class SiApiList_E51EA3DB {
     public static void MpRemoveItems(nint listPtr, int start, int length, int step) {
         try {
             List<double[]> curList = (List<double[]>)GCHandle.FromIntPtr(listPtr).Target;
-            // With step -1, the caller's start is taken as the lowest index of the run, so the
+            // With step 1, the caller's start is taken as the lowest index of the run, so the
             // whole run is removed at once.
-            if (step == -1)
+            if (step == 1)
                 curList.RemoveRange(start, length);
             else
                 for (int c1 = 0, k0 = start; c1 < length; c1++, k0 += step > 0 ? step - 1 : step)

@@ -472,7 +472,7 @@ public static class SiApiList_2D740645
 	}
 
 	/// <summary>
-	/// Deletes slice slots. For step -1 the host passes start as the lowest index, so one RemoveRange
+	/// Deletes slice slots. For step 1 the host passes start as the lowest index, so one RemoveRange
 	/// covers the block.
 	/// </summary>
 	public static void MpRemoveItems(nint listPtr
@@ -484,7 +484,7 @@ public static class SiApiList_2D740645
 				= System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp;
 			li_temp = (System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target;
-			if (step == -1) {
+			if (step == 1) {
 				li_temp.RemoveRange(start, length);
 			} else {
 				int li_i = 0;

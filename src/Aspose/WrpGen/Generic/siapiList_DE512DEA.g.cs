@@ -477,7 +477,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<CadEntityBase>)GCHandle.FromIntPtr(listPtr).Target;
-                if(step == -1)
+                if(step == 1)
                 {
                     //slice is continuous, can use RemoveRange
                     list.RemoveRange(start,length);

@@ -424,9 +424,9 @@ namespace Aspose.WrpGen.Generic
             try {
                 var listHnd = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var @this = (global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceStyleUsage>)listHnd.Target;
-                // For step -1 the positions form one contiguous block, removed in a single
+                // For step 1 the positions form one contiguous block, removed in a single
                 // RemoveRange starting at `start`.
-                if (step == -1) {
+                if (step == 1) {
                     @this.RemoveRange(start, length);
                     return;
                 }
