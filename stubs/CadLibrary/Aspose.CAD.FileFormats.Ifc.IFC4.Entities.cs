@@ -1,7 +1,7 @@
 // A stand-in for the CAD library that the wrappers call: plain types and members, generated from their call sites.
 namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
 {
-    public class IfcActionRequest4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcActionRequest4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionRequestTypeEnum4> PredefinedType { get; set; }
@@ -16,7 +16,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcActorSelect TheActor { get; set; }
         public IfcActor() { }
     }
-    public class IfcActor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcActor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 TheActor { get; set; }
         public IfcActor4() { }
@@ -35,12 +35,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedRole { get; set; }
         public IfcActorRole4() { }
     }
-    public class IfcActuator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcActuator4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActuatorTypeEnum4> PredefinedType { get; set; }
         public IfcActuator4() { }
     }
-    public class IfcActuatorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcActuatorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActuatorTypeEnum4> PredefinedType { get; set; }
         public IfcActuatorType4() { }
@@ -58,29 +58,29 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcAddressTypeEnum
     {
     }
-    public class IfcAdvancedBrep4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAdvancedBrep4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcManifoldSolidBrep4
     {
         public IfcAdvancedBrep4() { }
     }
-    public class IfcAdvancedBrepWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAdvancedBrepWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAdvancedBrep4
     {
         public IfcAdvancedBrepWithVoids4() { }
     }
-    public class IfcAdvancedFace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAdvancedFace4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFaceSurface4
     {
         public IfcAdvancedFace4() { }
     }
-    public class IfcAirTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAirTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminal4() { }
     }
-    public class IfcAirTerminalBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAirTerminalBox4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalBoxTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminalBox4() { }
     }
-    public class IfcAirTerminalBoxType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAirTerminalBoxType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalBoxTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminalBoxType4() { }
@@ -88,7 +88,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcAirTerminalBoxTypeEnum
     {
     }
-    public class IfcAirTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAirTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirTerminalTypeEnum4? PredefinedType { get; set; }
         public IfcAirTerminalType4() { }
@@ -96,31 +96,31 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcAirTerminalTypeEnum
     {
     }
-    public class IfcAirToAirHeatRecovery4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAirToAirHeatRecovery4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirToAirHeatRecoveryTypeEnum4> PredefinedType { get; set; }
         public IfcAirToAirHeatRecovery4() { }
     }
-    public class IfcAirToAirHeatRecoveryType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAirToAirHeatRecoveryType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAirToAirHeatRecoveryTypeEnum4> PredefinedType { get; set; }
         public IfcAirToAirHeatRecoveryType4() { }
     }
-    public class IfcAlarm4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAlarm4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAlarmTypeEnum4> PredefinedType { get; set; }
         public IfcAlarm4() { }
     }
-    public class IfcAlarmType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAlarmType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAlarmTypeEnum4> PredefinedType { get; set; }
         public IfcAlarmType4() { }
     }
-    public class IfcAnnotation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAnnotation4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public IfcAnnotation4() { }
     }
-    public class IfcAnnotationFillArea4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAnnotationFillArea4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 OuterBoundary { get; set; }
         public IfcAnnotationFillArea4() { }
@@ -163,26 +163,26 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 TimeOfApproval { get; set; }
         public IfcApproval4() { }
     }
-    public class IfcApprovalRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcApprovalRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval4 RelatingApproval { get; set; }
         public IfcApprovalRelationship4() { }
     }
-    public class IfcArbitraryClosedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcArbitraryClosedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 OuterCurve { get; set; }
         public IfcArbitraryClosedProfileDef4() { }
     }
-    public class IfcArbitraryOpenProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcArbitraryOpenProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4 Curve { get; set; }
         public IfcArbitraryOpenProfileDef4() { }
     }
-    public class IfcArbitraryProfileDefWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcArbitraryProfileDefWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcArbitraryClosedProfileDef4
     {
         public IfcArbitraryProfileDefWithVoids4() { }
     }
-    public class IfcAsset4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAsset4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 CurrentValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 DepreciatedValue { get; set; }
@@ -195,7 +195,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 User { get; set; }
         public IfcAsset4() { }
     }
-    public class IfcAsymmetricIShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAsymmetricIShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 BottomFlangeEdgeRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 BottomFlangeFilletRadius { get; set; }
@@ -211,33 +211,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcAsymmetricIShapeProfileDef4() { }
     }
-    public class IfcAudioVisualAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAudioVisualAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4? PredefinedType { get; set; }
         public IfcAudioVisualAppliance4() { }
     }
-    public class IfcAudioVisualApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAudioVisualApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAudioVisualApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcAudioVisualApplianceType4() { }
     }
-    public class IfcAxis1Placement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAxis1Placement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlacement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public IfcAxis1Placement4() { }
     }
-    public class IfcAxis2Placement2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAxis2Placement2D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlacement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 RefDirection { get; set; }
         public IfcAxis2Placement2D4() { }
     }
-    public class IfcAxis2Placement3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcAxis2Placement3D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlacement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 RefDirection { get; set; }
         public IfcAxis2Placement3D4() { }
     }
-    public class IfcBSplineCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBSplineCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 ClosedCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBSplineCurveForm4? CurveForm { get; set; }
@@ -245,12 +245,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcBSplineCurve4() { }
     }
-    public class IfcBSplineCurveWithKnots4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBSplineCurveWithKnots4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBSplineCurve4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKnotType4> KnotSpec { get; set; }
         public IfcBSplineCurveWithKnots4() { }
     }
-    public class IfcBSplineSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBSplineSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBSplineSurfaceForm4? SurfaceForm { get; set; }
@@ -260,53 +260,53 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 VDegree { get; set; }
         public IfcBSplineSurface4() { }
     }
-    public class IfcBSplineSurfaceWithKnots4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBSplineSurfaceWithKnots4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBSplineSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcKnotType4? KnotSpec { get; set; }
         public IfcBSplineSurfaceWithKnots4() { }
     }
-    public class IfcBeam4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBeam4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBeamTypeEnum4? PredefinedType { get; set; }
         public IfcBeam4() { }
     }
-    public class IfcBeamStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBeamStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBeam4
     {
         public IfcBeamStandardCase4() { }
     }
-    public class IfcBeamType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBeamType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBeamTypeEnum4> PredefinedType { get; set; }
         public IfcBeamType4() { }
     }
-    public class IfcBlobTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBlobTexture4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceTexture4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBinary4 RasterCode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 RasterFormat { get; set; }
         public IfcBlobTexture4() { }
     }
-    public class IfcBlock4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBlock4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCsgPrimitive3D4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 XLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 YLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ZLength { get; set; }
         public IfcBlock4() { }
     }
-    public class IfcBoiler4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoiler4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoilerTypeEnum4> PredefinedType { get; set; }
         public IfcBoiler4() { }
     }
-    public class IfcBoilerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoilerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoilerTypeEnum4> PredefinedType { get; set; }
         public IfcBoilerType4() { }
     }
-    public class IfcBooleanClippingResult4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBooleanClippingResult4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBooleanResult4
     {
         public IfcBooleanClippingResult4() { }
     }
-    public class IfcBooleanResult4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBooleanResult4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBooleanOperand4 FirstOperand { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBooleanOperator4> Operator { get; set; }
@@ -318,11 +318,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcBoundaryCondition4() { }
     }
-    public class IfcBoundaryCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundaryCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeCurveOnSurface4
     {
         public IfcBoundaryCurve4() { }
     }
-    public class IfcBoundaryEdgeCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundaryEdgeCondition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCondition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfRotationalSubgradeReactionSelect4 RotationalStiffnessByLengthX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfRotationalSubgradeReactionSelect4 RotationalStiffnessByLengthY { get; set; }
@@ -332,14 +332,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfTranslationalSubgradeReactionSelect4 TranslationalStiffnessByLengthZ { get; set; }
         public IfcBoundaryEdgeCondition4() { }
     }
-    public class IfcBoundaryFaceCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundaryFaceCondition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCondition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfSubgradeReactionSelect4 TranslationalStiffnessByAreaX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfSubgradeReactionSelect4 TranslationalStiffnessByAreaY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfSubgradeReactionSelect4 TranslationalStiffnessByAreaZ { get; set; }
         public IfcBoundaryFaceCondition4() { }
     }
-    public class IfcBoundaryNodeCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundaryNodeCondition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCondition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRotationalStiffnessSelect4 RotationalStiffnessX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRotationalStiffnessSelect4 RotationalStiffnessY { get; set; }
@@ -349,20 +349,20 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTranslationalStiffnessSelect4 TranslationalStiffnessZ { get; set; }
         public IfcBoundaryNodeCondition4() { }
     }
-    public class IfcBoundaryNodeConditionWarping4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundaryNodeConditionWarping4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryNodeCondition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingStiffnessSelect4 WarpingStiffness { get; set; }
         public IfcBoundaryNodeConditionWarping4() { }
     }
-    public class IfcBoundedCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundedCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4
     {
         public IfcBoundedCurve4() { }
     }
-    public class IfcBoundedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4
     {
         public IfcBoundedSurface4() { }
     }
-    public class IfcBoundingBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoundingBox4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint4 Corner { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 XDim { get; set; }
@@ -370,12 +370,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ZDim { get; set; }
         public IfcBoundingBox4() { }
     }
-    public class IfcBoxedHalfSpace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBoxedHalfSpace4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcHalfSpaceSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundingBox4 Enclosure { get; set; }
         public IfcBoxedHalfSpace4() { }
     }
-    public class IfcBuilding4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuilding4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialStructureElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPostalAddress4 BuildingAddress { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 ElevationOfRefHeight { get; set; }
@@ -386,31 +386,31 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcBuildingElement4() { }
     }
-    public class IfcBuildingElementPart4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuildingElementPart4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponent4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementPartTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementPart4() { }
     }
-    public class IfcBuildingElementPartType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuildingElementPartType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponentType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementPartTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementPartType4() { }
     }
-    public class IfcBuildingElementProxy4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuildingElementProxy4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementProxyTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementProxy4() { }
     }
-    public class IfcBuildingElementProxyType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuildingElementProxyType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingElementProxyTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingElementProxyType4() { }
     }
-    public class IfcBuildingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuildingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public IfcBuildingElementType4() { }
     }
-    public class IfcBuildingStorey4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuildingStorey4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialStructureElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Elevation { get; set; }
         public IfcBuildingStorey4() { }
@@ -421,23 +421,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcBuildingSystem() { }
     }
-    public class IfcBuildingSystem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBuildingSystem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBuildingSystemTypeEnum4> PredefinedType { get; set; }
         public IfcBuildingSystem4() { }
     }
-    public class IfcBurner4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBurner4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBurnerTypeEnum4> PredefinedType { get; set; }
         public IfcBurner4() { }
     }
-    public class IfcBurnerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcBurnerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBurnerTypeEnum4> PredefinedType { get; set; }
         public IfcBurnerType4() { }
     }
-    public class IfcCShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Girth { get; set; }
@@ -446,83 +446,83 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Width { get; set; }
         public IfcCShapeProfileDef4() { }
     }
-    public class IfcCableCarrierFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableCarrierFitting4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFitting4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierFitting4() { }
     }
-    public class IfcCableCarrierFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableCarrierFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFittingType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierFittingType4() { }
     }
-    public class IfcCableCarrierSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableCarrierSegment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierSegment4() { }
     }
-    public class IfcCableCarrierSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableCarrierSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableCarrierSegmentType4() { }
     }
-    public class IfcCableFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableFitting4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFitting4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableFitting4() { }
     }
-    public class IfcCableFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFittingType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4> PredefinedType { get; set; }
         public IfcCableFittingType4() { }
     }
-    public class IfcCableSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableSegment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableSegment4() { }
     }
-    public class IfcCableSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCableSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcCableSegmentType4() { }
     }
-    public class IfcCartesianPoint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianPoint4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPoint4
     {
         public IfcCartesianPoint4() { }
     }
-    public class IfcCartesianPointList2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianPointList2D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList4
     {
         public IfcCartesianPointList2D4() { }
     }
-    public class IfcCartesianPointList3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianPointList3D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList4
     {
         public IfcCartesianPointList3D4() { }
     }
-    public class IfcCartesianPointList4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianPointList4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcCartesianPointList4() { }
     }
-    public class IfcCartesianTransformationOperator2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianTransformationOperator2D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator4
     {
         public IfcCartesianTransformationOperator2D4() { }
     }
-    public class IfcCartesianTransformationOperator2DnonUniform4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianTransformationOperator2DnonUniform4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator2D4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale2 { get; set; }
         public IfcCartesianTransformationOperator2DnonUniform4() { }
     }
-    public class IfcCartesianTransformationOperator3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianTransformationOperator3D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis3 { get; set; }
         public IfcCartesianTransformationOperator3D4() { }
     }
-    public class IfcCartesianTransformationOperator3DnonUniform4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianTransformationOperator3DnonUniform4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator3D4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale2 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale3 { get; set; }
         public IfcCartesianTransformationOperator3DnonUniform4() { }
     }
-    public class IfcCartesianTransformationOperator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCartesianTransformationOperator4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis1 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis2 { get; set; }
@@ -530,55 +530,55 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Scale { get; set; }
         public IfcCartesianTransformationOperator4() { }
     }
-    public class IfcCenterLineProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCenterLineProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcArbitraryOpenProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Thickness { get; set; }
         public IfcCenterLineProfileDef4() { }
     }
-    public class IfcChiller4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcChiller4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum4> PredefinedType { get; set; }
         public IfcChiller4() { }
     }
-    public class IfcChillerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcChillerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChillerTypeEnum4> PredefinedType { get; set; }
         public IfcChillerType4() { }
     }
-    public class IfcChimney4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcChimney4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChimneyTypeEnum4> PredefinedType { get; set; }
         public IfcChimney4() { }
     }
-    public class IfcChimneyType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcChimneyType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChimneyTypeEnum4> PredefinedType { get; set; }
         public IfcChimneyType4() { }
     }
-    public class IfcCircle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCircle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConic4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcCircle4() { }
     }
-    public class IfcCircleHollowProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCircleHollowProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCircleProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WallThickness { get; set; }
         public IfcCircleHollowProfileDef4() { }
     }
-    public class IfcCircleProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCircleProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcCircleProfileDef4() { }
     }
-    public class IfcCivilElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCivilElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public IfcCivilElement4() { }
     }
-    public class IfcCivilElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCivilElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public IfcCivilElementType4() { }
     }
-    public class IfcClassification4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcClassification4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalInformation4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Edition { get; set; }
@@ -588,88 +588,88 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Source { get; set; }
         public IfcClassification4() { }
     }
-    public class IfcClassificationReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcClassificationReference4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcClassificationReferenceSelect4 ReferencedSource { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Sort { get; set; }
         public IfcClassificationReference4() { }
     }
-    public class IfcClosedShell4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcClosedShell4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectedFaceSet4
     {
         public IfcClosedShell4() { }
     }
-    public class IfcCoil4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCoil4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoilTypeEnum4> PredefinedType { get; set; }
         public IfcCoil4() { }
     }
-    public class IfcCoilType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCoilType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoilTypeEnum4? PredefinedType { get; set; }
         public IfcCoilType4() { }
     }
-    public class IfcColourRgb4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcColourRgb4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourSpecification4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Blue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Green { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Red { get; set; }
         public IfcColourRgb4() { }
     }
-    public class IfcColourRgbList4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcColourRgbList4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public IfcColourRgbList4() { }
     }
-    public class IfcColourSpecification4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcColourSpecification4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcColourSpecification4() { }
     }
-    public class IfcColumn4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcColumn4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColumnTypeEnum4? PredefinedType { get; set; }
         public IfcColumn4() { }
     }
-    public class IfcColumnStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcColumnStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColumn4
     {
         public IfcColumnStandardCase4() { }
     }
-    public class IfcColumnType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcColumnType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColumnTypeEnum4? PredefinedType { get; set; }
         public IfcColumnType4() { }
     }
-    public class IfcCommunicationsAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCommunicationsAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCommunicationsApplianceTypeEnum4? PredefinedType { get; set; }
         public IfcCommunicationsAppliance4() { }
     }
-    public class IfcCommunicationsApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCommunicationsApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCommunicationsApplianceTypeEnum4? PredefinedType { get; set; }
         public IfcCommunicationsApplianceType4() { }
     }
-    public class IfcComplexProperty4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcComplexProperty4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 UsageName { get; set; }
         public IfcComplexProperty4() { }
     }
-    public class IfcComplexPropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcComplexPropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyTemplate4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcComplexPropertyTemplateTypeEnum4> TemplateType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UsageName { get; set; }
         public IfcComplexPropertyTemplate4() { }
     }
-    public class IfcCompositeCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCompositeCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcCompositeCurve4() { }
     }
-    public class IfcCompositeCurveOnSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCompositeCurveOnSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeCurve4
     {
         public IfcCompositeCurveOnSurface4() { }
     }
-    public class IfcCompositeCurveSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCompositeCurveSegment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 ParentCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
@@ -681,32 +681,32 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Label { get; set; }
         public IfcCompositeProfileDef() { }
     }
-    public class IfcCompositeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCompositeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Label { get; set; }
         public IfcCompositeProfileDef4() { }
     }
-    public class IfcCompressor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCompressor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCompressorTypeEnum4> PredefinedType { get; set; }
         public IfcCompressor4() { }
     }
-    public class IfcCompressorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCompressorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCompressorTypeEnum4> PredefinedType { get; set; }
         public IfcCompressorType4() { }
     }
-    public class IfcCondenser4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCondenser4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCondenserTypeEnum4> PredefinedType { get; set; }
         public IfcCondenser4() { }
     }
-    public class IfcCondenserType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCondenserType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCondenserTypeEnum4> PredefinedType { get; set; }
         public IfcCondenserType4() { }
     }
-    public class IfcConic4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConic4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Position { get; set; }
         public IfcConic4() { }
@@ -715,11 +715,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcConnectedFaceSet() { }
     }
-    public class IfcConnectedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConnectedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTopologicalRepresentationItem4
     {
         public IfcConnectedFaceSet4() { }
     }
-    public class IfcConnectionCurveGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConnectionCurveGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4 CurveOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4 CurveOnRelatingElement { get; set; }
@@ -733,20 +733,20 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcConnectionGeometry4() { }
     }
-    public class IfcConnectionPointEccentricity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConnectionPointEccentricity4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionPointGeometry4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 EccentricityInZ { get; set; }
         public IfcConnectionPointEccentricity4() { }
     }
-    public class IfcConnectionPointGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConnectionPointGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPointOrVertexPoint4 PointOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPointOrVertexPoint4 PointOnRelatingElement { get; set; }
         public IfcConnectionPointGeometry4() { }
     }
-    public class IfcConnectionSurfaceGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConnectionSurfaceGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceOrFaceSurface4 SurfaceOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceOrFaceSurface4 SurfaceOnRelatingElement { get; set; }
@@ -758,7 +758,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolidOrShell VolumeOnRelatingElement { get; set; }
         public IfcConnectionVolumeGeometry() { }
     }
-    public class IfcConnectionVolumeGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConnectionVolumeGeometry4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolidOrShell4 VolumeOnRelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolidOrShell4 VolumeOnRelatingElement { get; set; }
@@ -775,27 +775,27 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedGrade { get; set; }
         public IfcConstraint4() { }
     }
-    public class IfcConstructionEquipmentResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionEquipmentResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResource4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionEquipmentResource4() { }
     }
-    public class IfcConstructionEquipmentResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionEquipmentResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResourceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionEquipmentResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionEquipmentResourceType4() { }
     }
-    public class IfcConstructionMaterialResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionMaterialResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResource4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionMaterialResource4() { }
     }
-    public class IfcConstructionMaterialResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionMaterialResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResourceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionMaterialResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionMaterialResourceType4() { }
     }
-    public class IfcConstructionProductResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionProductResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResource4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionProductResource4() { }
@@ -805,12 +805,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum PredefinedType { get; set; }
         public IfcConstructionProductResourceType() { }
     }
-    public class IfcConstructionProductResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionProductResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResourceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConstructionProductResourceTypeEnum4> PredefinedType { get; set; }
         public IfcConstructionProductResourceType4() { }
     }
-    public class IfcConstructionResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResource4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity4 BaseQuantity { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceTime4 Usage { get; set; }
@@ -821,7 +821,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity BaseQuantity { get; set; }
         public IfcConstructionResourceType() { }
     }
-    public class IfcConstructionResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConstructionResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeResource4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity4 BaseQuantity { get; set; }
         public IfcConstructionResourceType4() { }
@@ -834,7 +834,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcUnitAssignment UnitsInContext { get; set; }
         public IfcContext() { }
     }
-    public class IfcContext4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcContext4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ObjectType { get; set; }
@@ -847,7 +847,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel Name { get; set; }
         public IfcContextDependentUnit() { }
     }
-    public class IfcContextDependentUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcContextDependentUnit4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcContextDependentUnit4() { }
@@ -857,7 +857,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier Identification { get; set; }
         public IfcControl() { }
     }
-    public class IfcControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcControl4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public IfcControl4() { }
@@ -867,7 +867,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcControllerTypeEnum PredefinedType { get; set; }
         public IfcController() { }
     }
-    public class IfcController4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcController4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcControllerTypeEnum4? PredefinedType { get; set; }
         public IfcController4() { }
@@ -877,38 +877,38 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcControllerTypeEnum PredefinedType { get; set; }
         public IfcControllerType() { }
     }
-    public class IfcControllerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcControllerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcControllerTypeEnum4? PredefinedType { get; set; }
         public IfcControllerType4() { }
     }
-    public class IfcConversionBasedUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConversionBasedUnit4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMeasureWithUnit4 ConversionFactor { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcConversionBasedUnit4() { }
     }
-    public class IfcConversionBasedUnitWithOffset4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcConversionBasedUnitWithOffset4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConversionBasedUnit4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 ConversionOffset { get; set; }
         public IfcConversionBasedUnitWithOffset4() { }
     }
-    public class IfcCooledBeam4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCooledBeam4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4> PredefinedType { get; set; }
         public IfcCooledBeam4() { }
     }
-    public class IfcCooledBeamType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCooledBeamType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4> PredefinedType { get; set; }
         public IfcCooledBeamType4() { }
     }
-    public class IfcCoolingTower4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCoolingTower4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4> PredefinedType { get; set; }
         public IfcCoolingTower4() { }
     }
-    public class IfcCoolingTowerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCoolingTowerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4> PredefinedType { get; set; }
         public IfcCoolingTowerType4() { }
@@ -927,12 +927,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 VerticalDatum { get; set; }
         public IfcCoordinateReferenceSystem4() { }
     }
-    public class IfcCostItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCostItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCostItemTypeEnum4> PredefinedType { get; set; }
         public IfcCostItem4() { }
     }
-    public class IfcCostSchedule4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCostSchedule4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCostScheduleTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
@@ -940,41 +940,41 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 UpdateDate { get; set; }
         public IfcCostSchedule4() { }
     }
-    public class IfcCostValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCostValue4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAppliedValue4
     {
         public IfcCostValue4() { }
     }
-    public class IfcCovering4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCovering4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4> PredefinedType { get; set; }
         public IfcCovering4() { }
     }
-    public class IfcCoveringType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCoveringType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4> PredefinedType { get; set; }
         public IfcCoveringType4() { }
     }
-    public class IfcCrewResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCrewResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResource4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4> PredefinedType { get; set; }
         public IfcCrewResource4() { }
     }
-    public class IfcCrewResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCrewResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResourceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4> PredefinedType { get; set; }
         public IfcCrewResourceType4() { }
     }
-    public class IfcCsgPrimitive3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCsgPrimitive3D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcCsgPrimitive3D4() { }
     }
-    public class IfcCsgSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCsgSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSolidModel4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4 TreeRootExpression { get; set; }
         public IfcCsgSolid4() { }
     }
-    public class IfcCurrencyRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurrencyRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 ExchangeRate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 RateDateTime { get; set; }
@@ -983,12 +983,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMonetaryUnit4 RelatingMonetaryUnit { get; set; }
         public IfcCurrencyRelationship4() { }
     }
-    public class IfcCurtainWall4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurtainWall4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4? PredefinedType { get; set; }
         public IfcCurtainWall4() { }
     }
-    public class IfcCurtainWallType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurtainWallType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4? PredefinedType { get; set; }
         public IfcCurtainWallType4() { }
@@ -997,23 +997,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcCurve() { }
     }
-    public class IfcCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcCurve4() { }
     }
-    public class IfcCurveBoundedPlane4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurveBoundedPlane4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlane4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 OuterBoundary { get; set; }
         public IfcCurveBoundedPlane4() { }
     }
-    public class IfcCurveBoundedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurveBoundedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ImplicitOuter { get; set; }
         public IfcCurveBoundedSurface4() { }
     }
-    public class IfcCurveStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurveStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationStyle4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 CurveColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveFontOrScaledCurveFontSelect4 CurveFont { get; set; }
@@ -1021,7 +1021,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ModelOrDraughting { get; set; }
         public IfcCurveStyle4() { }
     }
-    public class IfcCurveStyleFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurveStyleFont4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcCurveStyleFont4() { }
@@ -1033,35 +1033,35 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Name { get; set; }
         public IfcCurveStyleFontAndScaling() { }
     }
-    public class IfcCurveStyleFontAndScaling4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurveStyleFontAndScaling4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4 CurveFont { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 CurveFontScaling { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcCurveStyleFontAndScaling4() { }
     }
-    public class IfcCurveStyleFontPattern4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCurveStyleFontPattern4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 InvisibleSegmentLength { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 VisibleSegmentLength { get; set; }
         public IfcCurveStyleFontPattern4() { }
     }
-    public class IfcCylindricalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcCylindricalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementarySurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcCylindricalSurface4() { }
     }
-    public class IfcDamper4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDamper4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum4> PredefinedType { get; set; }
         public IfcDamper4() { }
     }
-    public class IfcDamperType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDamperType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDamperTypeEnum4> PredefinedType { get; set; }
         public IfcDamperType4() { }
     }
-    public class IfcDerivedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDerivedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Label { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator2D4 Operator { get; set; }
@@ -1095,72 +1095,72 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcDirection() { }
     }
-    public class IfcDirection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDirection4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcDirection4() { }
     }
-    public class IfcDiscreteAccessory4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDiscreteAccessory4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponent4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4> PredefinedType { get; set; }
         public IfcDiscreteAccessory4() { }
     }
-    public class IfcDiscreteAccessoryType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDiscreteAccessoryType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponentType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4> PredefinedType { get; set; }
         public IfcDiscreteAccessoryType4() { }
     }
-    public class IfcDistributionChamberElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionChamberElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4> PredefinedType { get; set; }
         public IfcDistributionChamberElement4() { }
     }
-    public class IfcDistributionChamberElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionChamberElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4> PredefinedType { get; set; }
         public IfcDistributionChamberElementType4() { }
     }
-    public class IfcDistributionCircuit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionCircuit4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionSystem4
     {
         public IfcDistributionCircuit4() { }
     }
-    public class IfcDistributionControlElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionControlElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionElement4
     {
         public IfcDistributionControlElement4() { }
     }
-    public class IfcDistributionControlElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionControlElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionElementType4
     {
         public IfcDistributionControlElementType4() { }
     }
-    public class IfcDistributionElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public IfcDistributionElement4() { }
     }
-    public class IfcDistributionElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public IfcDistributionElementType4() { }
     }
-    public class IfcDistributionFlowElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionFlowElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionElement4
     {
         public IfcDistributionFlowElement4() { }
     }
-    public class IfcDistributionFlowElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionFlowElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionElementType4
     {
         public IfcDistributionFlowElementType4() { }
     }
-    public class IfcDistributionPort4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionPort4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowDirectionEnum4> FlowDirection { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionPortTypeEnum4> PredefinedType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4> SystemType { get; set; }
         public IfcDistributionPort4() { }
     }
-    public class IfcDistributionSystem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDistributionSystem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4> PredefinedType { get; set; }
         public IfcDistributionSystem4() { }
     }
-    public class IfcDocumentInformation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDocumentInformation4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalInformation4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentConfidentialityEnum4> Confidentiality { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 CreationTime { get; set; }
@@ -1180,13 +1180,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 ValidUntil { get; set; }
         public IfcDocumentInformation4() { }
     }
-    public class IfcDocumentInformationRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDocumentInformationRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDocumentInformation4 RelatingDocument { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 RelationshipType { get; set; }
         public IfcDocumentInformationRelationship4() { }
     }
-    public class IfcDocumentReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDocumentReference4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDocumentInformation4 ReferencedDocument { get; set; }
@@ -1201,7 +1201,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedOperationType { get; set; }
         public IfcDoor4() { }
     }
-    public class IfcDoorLiningProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDoorLiningProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedPropertySet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 CasingDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 CasingThickness { get; set; }
@@ -1227,7 +1227,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect ShapeAspectStyle { get; set; }
         public IfcDoorPanelProperties() { }
     }
-    public class IfcDoorPanelProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDoorPanelProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedPropertySet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 PanelDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorPanelOperationEnum4? PanelOperation { get; set; }
@@ -1240,7 +1240,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcDoorStandardCase() { }
     }
-    public class IfcDoorStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDoorStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDoor4
     {
         public IfcDoorStandardCase4() { }
     }
@@ -1252,7 +1252,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean Sizeable { get; set; }
         public IfcDoorStyle() { }
     }
-    public class IfcDoorStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDoorStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeProduct4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorStyleConstructionEnum4? ConstructionType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorStyleOperationEnum4? OperationType { get; set; }
@@ -1266,7 +1266,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     public enum IfcDoorStyleOperationEnum
     {
     }
-    public class IfcDoorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDoorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDoorTypeOperationEnum4> OperationType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ParameterTakesPrecedence { get; set; }
@@ -1274,116 +1274,116 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedOperationType { get; set; }
         public IfcDoorType4() { }
     }
-    public class IfcDraughtingPreDefinedColour4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDraughtingPreDefinedColour4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedColour4
     {
         public IfcDraughtingPreDefinedColour4() { }
     }
-    public class IfcDraughtingPreDefinedCurveFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDraughtingPreDefinedCurveFont4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedCurveFont4
     {
         public IfcDraughtingPreDefinedCurveFont4() { }
     }
-    public class IfcDuctFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDuctFitting4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFitting4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctFittingTypeEnum4> PredefinedType { get; set; }
         public IfcDuctFitting4() { }
     }
-    public class IfcDuctFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDuctFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFittingType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctFittingTypeEnum4> PredefinedType { get; set; }
         public IfcDuctFittingType4() { }
     }
-    public class IfcDuctSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDuctSegment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSegment4() { }
     }
-    public class IfcDuctSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDuctSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSegmentType4() { }
     }
-    public class IfcDuctSilencer4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDuctSilencer4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSilencer4() { }
     }
-    public class IfcDuctSilencerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcDuctSilencerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum4> PredefinedType { get; set; }
         public IfcDuctSilencerType4() { }
     }
-    public class IfcEdge4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEdge4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTopologicalRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4 EdgeEnd { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4 EdgeStart { get; set; }
         public IfcEdge4() { }
     }
-    public class IfcEdgeCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEdgeCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 EdgeGeometry { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
         public IfcEdgeCurve4() { }
     }
-    public class IfcEdgeLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEdgeLoop4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLoop4
     {
         public IfcEdgeLoop4() { }
     }
-    public class IfcElectricAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricAppliance4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricAppliance4() { }
     }
-    public class IfcElectricApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricApplianceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricApplianceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricApplianceType4() { }
     }
-    public class IfcElectricDistributionBoard4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricDistributionBoard4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricDistributionBoardTypeEnum4> PredefinedType { get; set; }
         public IfcElectricDistributionBoard4() { }
     }
-    public class IfcElectricDistributionBoardType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricDistributionBoardType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricDistributionBoardTypeEnum4> PredefinedType { get; set; }
         public IfcElectricDistributionBoardType4() { }
     }
-    public class IfcElectricFlowStorageDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricFlowStorageDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowStorageDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricFlowStorageDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricFlowStorageDevice4() { }
     }
-    public class IfcElectricFlowStorageDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricFlowStorageDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowStorageDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricFlowStorageDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcElectricFlowStorageDeviceType4() { }
     }
-    public class IfcElectricGenerator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricGenerator4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricGeneratorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricGenerator4() { }
     }
-    public class IfcElectricGeneratorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricGeneratorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricGeneratorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricGeneratorType4() { }
     }
-    public class IfcElectricMotor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricMotor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricMotor4() { }
     }
-    public class IfcElectricMotorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricMotorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4> PredefinedType { get; set; }
         public IfcElectricMotorType4() { }
     }
-    public class IfcElectricTimeControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricTimeControl4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricTimeControlTypeEnum4> PredefinedType { get; set; }
         public IfcElectricTimeControl4() { }
     }
-    public class IfcElectricTimeControlType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElectricTimeControlType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricTimeControlTypeEnum4> PredefinedType { get; set; }
         public IfcElectricTimeControlType4() { }
@@ -1398,91 +1398,91 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Tag { get; set; }
         public IfcElement4() { }
     }
-    public class IfcElementAssembly4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElementAssembly4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAssemblyPlaceEnum4> AssemblyPlace { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementAssemblyTypeEnum4> PredefinedType { get; set; }
         public IfcElementAssembly4() { }
     }
-    public class IfcElementAssemblyType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElementAssemblyType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementAssemblyTypeEnum4> PredefinedType { get; set; }
         public IfcElementAssemblyType4() { }
     }
-    public class IfcElementComponent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElementComponent4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public IfcElementComponent4() { }
     }
-    public class IfcElementComponentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElementComponentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public IfcElementComponentType4() { }
     }
-    public class IfcElementQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElementQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcQuantitySet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 MethodOfMeasurement { get; set; }
         public IfcElementQuantity4() { }
     }
-    public class IfcElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeProduct4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ElementType { get; set; }
         public IfcElementType4() { }
     }
-    public class IfcElementarySurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcElementarySurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcElementarySurface4() { }
     }
-    public class IfcEllipse4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEllipse4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConic4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis1 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis2 { get; set; }
         public IfcEllipse4() { }
     }
-    public class IfcEllipseProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEllipseProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis1 { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SemiAxis2 { get; set; }
         public IfcEllipseProfileDef4() { }
     }
-    public class IfcEnergyConversionDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEnergyConversionDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcEnergyConversionDevice4() { }
     }
-    public class IfcEnergyConversionDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEnergyConversionDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcEnergyConversionDeviceType4() { }
     }
-    public class IfcEngine4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEngine4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEngineTypeEnum4> PredefinedType { get; set; }
         public IfcEngine4() { }
     }
-    public class IfcEngineType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEngineType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEngineTypeEnum4? PredefinedType { get; set; }
         public IfcEngineType4() { }
     }
-    public class IfcEvaporativeCooler4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEvaporativeCooler4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporativeCooler4() { }
     }
-    public class IfcEvaporativeCoolerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEvaporativeCoolerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporativeCoolerTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporativeCoolerType4() { }
     }
-    public class IfcEvaporator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEvaporator4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporator4() { }
     }
-    public class IfcEvaporatorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEvaporatorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEvaporatorTypeEnum4> PredefinedType { get; set; }
         public IfcEvaporatorType4() { }
     }
-    public class IfcEvent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEvent4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEventTime4 EventOccurenceTime { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTriggerTypeEnum4> EventTriggerType { get; set; }
@@ -1490,7 +1490,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedEventTriggerType { get; set; }
         public IfcEvent4() { }
     }
-    public class IfcEventTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEventTime4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSchedulingTime4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 EarlyDate { get; set; }
@@ -1498,14 +1498,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ScheduleDate { get; set; }
         public IfcEventTime4() { }
     }
-    public class IfcEventType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcEventType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeProcess4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTriggerTypeEnum4> EventTriggerType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcEventTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedEventTriggerType { get; set; }
         public IfcEventType4() { }
     }
-    public class IfcExtendedProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExtendedProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyAbstraction4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Name { get; set; }
@@ -1522,44 +1522,44 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcExternalReference4() { }
     }
-    public class IfcExternalReferenceRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExternalReferenceRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4 RelatingReference { get; set; }
         public IfcExternalReferenceRelationship4() { }
     }
-    public class IfcExternalSpatialElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExternalSpatialElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalSpatialStructureElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcExternalSpatialElementTypeEnum4> PredefinedType { get; set; }
         public IfcExternalSpatialElement4() { }
     }
-    public class IfcExternalSpatialStructureElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExternalSpatialStructureElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4
     {
         public IfcExternalSpatialStructureElement4() { }
     }
-    public class IfcExternallyDefinedHatchStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExternallyDefinedHatchStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4
     {
         public IfcExternallyDefinedHatchStyle4() { }
     }
-    public class IfcExternallyDefinedSurfaceStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExternallyDefinedSurfaceStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4
     {
         public IfcExternallyDefinedSurfaceStyle4() { }
     }
-    public class IfcExternallyDefinedTextFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExternallyDefinedTextFont4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4
     {
         public IfcExternallyDefinedTextFont4() { }
     }
-    public class IfcExtrudedAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExtrudedAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSweptAreaSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 ExtrudedDirection { get; set; }
         public IfcExtrudedAreaSolid4() { }
     }
-    public class IfcExtrudedAreaSolidTapered4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcExtrudedAreaSolidTapered4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExtrudedAreaSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 EndSweptArea { get; set; }
         public IfcExtrudedAreaSolidTapered4() { }
     }
-    public class IfcFace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFace4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTopologicalRepresentationItem4
     {
         public IfcFace4() { }
     }
@@ -1567,7 +1567,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFaceBasedSurfaceModel() { }
     }
-    public class IfcFaceBasedSurfaceModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFaceBasedSurfaceModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcFaceBasedSurfaceModel4() { }
     }
@@ -1577,7 +1577,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean Orientation { get; set; }
         public IfcFaceBound() { }
     }
-    public class IfcFaceBound4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFaceBound4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTopologicalRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLoop4 Bound { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Orientation { get; set; }
@@ -1587,7 +1587,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFaceOuterBound() { }
     }
-    public class IfcFaceOuterBound4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFaceOuterBound4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFaceBound4
     {
         public IfcFaceOuterBound4() { }
     }
@@ -1597,7 +1597,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean SameSense { get; set; }
         public IfcFaceSurface() { }
     }
-    public class IfcFaceSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFaceSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFace4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 FaceSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
@@ -1607,7 +1607,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFacetedBrep() { }
     }
-    public class IfcFacetedBrep4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFacetedBrep4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcManifoldSolidBrep4
     {
         public IfcFacetedBrep4() { }
     }
@@ -1615,11 +1615,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcFacetedBrepWithVoids() { }
     }
-    public class IfcFacetedBrepWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFacetedBrepWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFacetedBrep4
     {
         public IfcFacetedBrepWithVoids4() { }
     }
-    public class IfcFailureConnectionCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFailureConnectionCondition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralConnectionCondition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 CompressionFailureX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 CompressionFailureY { get; set; }
@@ -1629,22 +1629,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionFailureZ { get; set; }
         public IfcFailureConnectionCondition4() { }
     }
-    public class IfcFan4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFan4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFanTypeEnum4> PredefinedType { get; set; }
         public IfcFan4() { }
     }
-    public class IfcFanType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFanType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFanTypeEnum4> PredefinedType { get; set; }
         public IfcFanType4() { }
     }
-    public class IfcFastener4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFastener4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponent4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcFastener4() { }
     }
-    public class IfcFastenerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFastenerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponentType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcFastenerType4() { }
@@ -1658,17 +1658,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Collections.Generic.IList<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelProjectsElement4> ProjectsElements { get; set; } = new global::Aspose.CAD.FileFormats.Ifc.IfcCollection<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelProjectsElement4>();
         public IfcFeatureElementAddition4() { }
     }
-    public class IfcFeatureElementSubtraction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFeatureElementSubtraction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElement4
     {
         public global::System.Collections.Generic.IList<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelVoidsElement4> VoidsElements { get; set; } = new global::Aspose.CAD.FileFormats.Ifc.IfcCollection<global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelVoidsElement4>();
         public IfcFeatureElementSubtraction4() { }
     }
-    public class IfcFillAreaStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFillAreaStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationStyle4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ModelorDraughting { get; set; }
         public IfcFillAreaStyle4() { }
     }
-    public class IfcFillAreaStyleHatching4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFillAreaStyleHatching4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 HatchLineAngle { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurveStyle4 HatchLineAppearance { get; set; }
@@ -1677,32 +1677,32 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHatchLineDistanceSelect4 StartOfNextHatchLine { get; set; }
         public IfcFillAreaStyleHatching4() { }
     }
-    public class IfcFillAreaStyleTiles4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFillAreaStyleTiles4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 TilingScale { get; set; }
         public IfcFillAreaStyleTiles4() { }
     }
-    public class IfcFilter4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFilter4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFilterTypeEnum4> PredefinedType { get; set; }
         public IfcFilter4() { }
     }
-    public class IfcFilterType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFilterType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFilterTypeEnum4> PredefinedType { get; set; }
         public IfcFilterType4() { }
     }
-    public class IfcFireSuppressionTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFireSuppressionTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFireSuppressionTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcFireSuppressionTerminal4() { }
     }
-    public class IfcFireSuppressionTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFireSuppressionTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFireSuppressionTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcFireSuppressionTerminalType4() { }
     }
-    public class IfcFixedReferenceSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFixedReferenceSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSweptAreaSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Directrix { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 EndParam { get; set; }
@@ -1710,126 +1710,126 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 StartParam { get; set; }
         public IfcFixedReferenceSweptAreaSolid4() { }
     }
-    public class IfcFlowController4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowController4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcFlowController4() { }
     }
-    public class IfcFlowControllerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowControllerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcFlowControllerType4() { }
     }
-    public class IfcFlowFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowFitting4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcFlowFitting4() { }
     }
-    public class IfcFlowFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcFlowFittingType4() { }
     }
-    public class IfcFlowInstrument4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowInstrument4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowInstrumentTypeEnum4> PredefinedType { get; set; }
         public IfcFlowInstrument4() { }
     }
-    public class IfcFlowInstrumentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowInstrumentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowInstrumentTypeEnum4> PredefinedType { get; set; }
         public IfcFlowInstrumentType4() { }
     }
-    public class IfcFlowMeter4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowMeter4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowMeterTypeEnum4> PredefinedType { get; set; }
         public IfcFlowMeter4() { }
     }
-    public class IfcFlowMeterType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowMeterType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowMeterTypeEnum4> PredefinedType { get; set; }
         public IfcFlowMeterType4() { }
     }
-    public class IfcFlowMovingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowMovingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcFlowMovingDevice4() { }
     }
-    public class IfcFlowMovingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowMovingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcFlowMovingDeviceType4() { }
     }
-    public class IfcFlowSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowSegment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcFlowSegment4() { }
     }
-    public class IfcFlowSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcFlowSegmentType4() { }
     }
-    public class IfcFlowStorageDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowStorageDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcFlowStorageDevice4() { }
     }
-    public class IfcFlowStorageDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowStorageDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcFlowStorageDeviceType4() { }
     }
-    public class IfcFlowTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcFlowTerminal4() { }
     }
-    public class IfcFlowTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcFlowTerminalType4() { }
     }
-    public class IfcFlowTreatmentDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowTreatmentDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4
     {
         public IfcFlowTreatmentDevice4() { }
     }
-    public class IfcFlowTreatmentDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFlowTreatmentDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElementType4
     {
         public IfcFlowTreatmentDeviceType4() { }
     }
-    public class IfcFooting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFooting4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFootingTypeEnum4> PredefinedType { get; set; }
         public IfcFooting4() { }
     }
-    public class IfcFootingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFootingType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFootingTypeEnum4> PredefinedType { get; set; }
         public IfcFootingType4() { }
     }
-    public class IfcFurnishingElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFurnishingElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public IfcFurnishingElement4() { }
     }
-    public class IfcFurnishingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFurnishingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public IfcFurnishingElementType4() { }
     }
-    public class IfcFurniture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFurniture4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFurnishingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFurnitureTypeEnum4> PredefinedType { get; set; }
         public IfcFurniture4() { }
     }
-    public class IfcFurnitureType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcFurnitureType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFurnishingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAssemblyPlaceEnum4> AssemblyPlace { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFurnitureTypeEnum4> PredefinedType { get; set; }
         public IfcFurnitureType4() { }
     }
-    public class IfcGeographicElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGeographicElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGeographicElementTypeEnum4> PredefinedType { get; set; }
         public IfcGeographicElement4() { }
     }
-    public class IfcGeographicElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGeographicElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGeographicElementTypeEnum4> PredefinedType { get; set; }
         public IfcGeographicElementType4() { }
     }
-    public class IfcGeometricCurveSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGeometricCurveSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricSet4
     {
         public IfcGeometricCurveSet4() { }
     }
-    public class IfcGeometricRepresentationContext4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGeometricRepresentationContext4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationContext4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4 CoordinateSpaceDimension { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 Precision { get; set; }
@@ -1837,11 +1837,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 WorldCoordinateSystem { get; set; }
         public IfcGeometricRepresentationContext4() { }
     }
-    public class IfcGeometricRepresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGeometricRepresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationItem4
     {
         public IfcGeometricRepresentationItem4() { }
     }
-    public class IfcGeometricRepresentationSubContext4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGeometricRepresentationSubContext4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationContext4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationContext4 ParentContext { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveRatioMeasure4 TargetScale { get; set; }
@@ -1849,11 +1849,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedTargetView { get; set; }
         public IfcGeometricRepresentationSubContext4() { }
     }
-    public class IfcGeometricSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGeometricSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcGeometricSet4() { }
     }
-    public class IfcGrid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGrid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGridTypeEnum4? PredefinedType { get; set; }
         public IfcGrid4() { }
@@ -1865,43 +1865,43 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SameSense { get; set; }
         public IfcGridAxis4() { }
     }
-    public class IfcGridPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGridPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectPlacement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVirtualGridIntersection4 PlacementLocation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGridPlacementDirectionSelect4 PlacementRefDirection { get; set; }
         public IfcGridPlacement4() { }
     }
-    public class IfcGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcGroup4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4
     {
         public IfcGroup4() { }
     }
-    public class IfcHalfSpaceSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcHalfSpaceSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 AgreementFlag { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BaseSurface { get; set; }
         public IfcHalfSpaceSolid4() { }
     }
-    public class IfcHeatExchanger4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcHeatExchanger4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHeatExchangerTypeEnum4> PredefinedType { get; set; }
         public IfcHeatExchanger4() { }
     }
-    public class IfcHeatExchangerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcHeatExchangerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHeatExchangerTypeEnum4> PredefinedType { get; set; }
         public IfcHeatExchangerType4() { }
     }
-    public class IfcHumidifier4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcHumidifier4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHumidifierTypeEnum4> PredefinedType { get; set; }
         public IfcHumidifier4() { }
     }
-    public class IfcHumidifierType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcHumidifierType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcHumidifierTypeEnum4> PredefinedType { get; set; }
         public IfcHumidifierType4() { }
     }
-    public class IfcIShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 FilletRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 FlangeEdgeRadius { get; set; }
@@ -1912,57 +1912,57 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcIShapeProfileDef4() { }
     }
-    public class IfcImageTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcImageTexture4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceTexture4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference4 URLReference { get; set; }
         public IfcImageTexture4() { }
     }
-    public class IfcIndexedColourMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIndexedColourMap4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgbList4 Colours { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4 MappedTo { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Opacity { get; set; }
         public IfcIndexedColourMap4() { }
     }
-    public class IfcIndexedPolyCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIndexedPolyCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList4 Points { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SelfIntersect { get; set; }
         public IfcIndexedPolyCurve4() { }
     }
-    public class IfcIndexedPolygonalFace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIndexedPolygonalFace4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedItem4
     {
         public IfcIndexedPolygonalFace4() { }
     }
-    public class IfcIndexedPolygonalFaceWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIndexedPolygonalFaceWithVoids4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedPolygonalFace4
     {
         public IfcIndexedPolygonalFaceWithVoids4() { }
     }
-    public class IfcIndexedTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIndexedTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextureCoordinate4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4 MappedTo { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextureVertexList4 TexCoords { get; set; }
         public IfcIndexedTextureMap4() { }
     }
-    public class IfcIndexedTriangleTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIndexedTriangleTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedTextureMap4
     {
         public IfcIndexedTriangleTextureMap4() { }
     }
-    public class IfcInterceptor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcInterceptor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInterceptorTypeEnum4> PredefinedType { get; set; }
         public IfcInterceptor4() { }
     }
-    public class IfcInterceptorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcInterceptorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInterceptorTypeEnum4> PredefinedType { get; set; }
         public IfcInterceptorType4() { }
     }
-    public class IfcIntersectionCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIntersectionCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceCurve4
     {
         public IfcIntersectionCurve4() { }
     }
-    public class IfcInventory4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcInventory4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCostValue4 CurrentValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActorSelect4 Jurisdiction { get; set; }
@@ -1971,7 +1971,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInventoryTypeEnum4> PredefinedType { get; set; }
         public IfcInventory4() { }
     }
-    public class IfcIrregularTimeSeries4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcIrregularTimeSeries4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTimeSeries4
     {
         public IfcIrregularTimeSeries4() { }
     }
@@ -1980,7 +1980,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 TimeStamp { get; set; }
         public IfcIrregularTimeSeriesValue4() { }
     }
-    public class IfcJunctionBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcJunctionBox4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFitting4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4> PredefinedType { get; set; }
         public IfcJunctionBox4() { }
@@ -1990,12 +1990,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum PredefinedType { get; set; }
         public IfcJunctionBoxType() { }
     }
-    public class IfcJunctionBoxType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcJunctionBoxType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFittingType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcJunctionBoxTypeEnum4> PredefinedType { get; set; }
         public IfcJunctionBoxType4() { }
     }
-    public class IfcLShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 EdgeRadius { get; set; }
@@ -2005,33 +2005,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Width { get; set; }
         public IfcLShapeProfileDef4() { }
     }
-    public class IfcLaborResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLaborResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResource4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLaborResourceTypeEnum4> PredefinedType { get; set; }
         public IfcLaborResource4() { }
     }
-    public class IfcLaborResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLaborResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResourceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLaborResourceTypeEnum4> PredefinedType { get; set; }
         public IfcLaborResourceType4() { }
     }
-    public class IfcLagTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLagTime4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSchedulingTime4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskDurationEnum4> DurationType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeOrRatioSelect4 LagValue { get; set; }
         public IfcLagTime4() { }
     }
-    public class IfcLamp4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLamp4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLampTypeEnum4> PredefinedType { get; set; }
         public IfcLamp4() { }
     }
-    public class IfcLampType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLampType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLampTypeEnum4> PredefinedType { get; set; }
         public IfcLampType4() { }
     }
-    public class IfcLibraryInformation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLibraryInformation4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalInformation4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference4 Location { get; set; }
@@ -2041,7 +2041,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 VersionDate { get; set; }
         public IfcLibraryInformation4() { }
     }
-    public class IfcLibraryReference4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLibraryReference4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExternalReference4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLanguageId4 Language { get; set; }
@@ -2053,12 +2053,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 MainPlaneAngle { get; set; }
         public IfcLightDistributionData4() { }
     }
-    public class IfcLightFixture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightFixture4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightFixtureTypeEnum4> PredefinedType { get; set; }
         public IfcLightFixture4() { }
     }
-    public class IfcLightFixtureType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightFixtureType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightFixtureTypeEnum4> PredefinedType { get; set; }
         public IfcLightFixtureType4() { }
@@ -2068,7 +2068,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLightDistributionCurveEnum4> LightDistributionCurve { get; set; }
         public IfcLightIntensityDistribution4() { }
     }
-    public class IfcLightSource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightSource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 AmbientIntensity { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Intensity { get; set; }
@@ -2076,16 +2076,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcLightSource4() { }
     }
-    public class IfcLightSourceAmbient4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightSourceAmbient4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightSource4
     {
         public IfcLightSourceAmbient4() { }
     }
-    public class IfcLightSourceDirectional4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightSourceDirectional4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightSource4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Orientation { get; set; }
         public IfcLightSourceDirectional4() { }
     }
-    public class IfcLightSourceGoniometric4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightSourceGoniometric4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightSource4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 ColourAppearance { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 ColourTemperature { get; set; }
@@ -2095,7 +2095,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcLightSourceGoniometric4() { }
     }
-    public class IfcLightSourcePositional4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightSourcePositional4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightSource4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 ConstantAttenuation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 DistanceAttenuation { get; set; }
@@ -2104,7 +2104,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcLightSourcePositional4() { }
     }
-    public class IfcLightSourceSpot4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLightSourceSpot4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightSourcePositional4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositivePlaneAngleMeasure4 BeamWidthAngle { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 ConcentrationExponent { get; set; }
@@ -2112,7 +2112,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositivePlaneAngleMeasure4 SpreadAngle { get; set; }
         public IfcLightSourceSpot4() { }
     }
-    public class IfcLine4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLine4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVector4 Dir { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint4 Pnt { get; set; }
@@ -2128,16 +2128,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcLoop() { }
     }
-    public class IfcLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcLoop4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTopologicalRepresentationItem4
     {
         public IfcLoop4() { }
     }
-    public class IfcManifoldSolidBrep4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcManifoldSolidBrep4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSolidModel4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcClosedShell4 Outer { get; set; }
         public IfcManifoldSolidBrep4() { }
     }
-    public class IfcMapConversion4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMapConversion4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCoordinateOperation4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Eastings { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Northings { get; set; }
@@ -2147,7 +2147,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 XAxisOrdinate { get; set; }
         public IfcMapConversion4() { }
     }
-    public class IfcMappedItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMappedItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationMap4 MappingSource { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator4 MappingTarget { get; set; }
@@ -2157,7 +2157,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcMaterial() { }
     }
-    public class IfcMaterial4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterial4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -2169,7 +2169,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial4 ClassifiedMaterial { get; set; }
         public IfcMaterialClassificationRelationship4() { }
     }
-    public class IfcMaterialConstituent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialConstituent4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -2179,7 +2179,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object ToMaterialConstituentSet { get; set; }
         public IfcMaterialConstituent4() { }
     }
-    public class IfcMaterialConstituentSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialConstituentSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
@@ -2189,12 +2189,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcMaterialDefinition4() { }
     }
-    public class IfcMaterialDefinitionRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialDefinitionRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProductRepresentation4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial4 RepresentedMaterial { get; set; }
         public IfcMaterialDefinitionRepresentation4() { }
     }
-    public class IfcMaterialLayer4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialLayer4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -2206,13 +2206,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object ToMaterialLayerSet { get; set; }
         public IfcMaterialLayer4() { }
     }
-    public class IfcMaterialLayerSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialLayerSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LayerSetName { get; set; }
         public IfcMaterialLayerSet4() { }
     }
-    public class IfcMaterialLayerSetUsage4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialLayerSetUsage4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4> DirectionSense { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerSet4 ForLayerSet { get; set; }
@@ -2221,7 +2221,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ReferenceExtent { get; set; }
         public IfcMaterialLayerSetUsage4() { }
     }
-    public class IfcMaterialLayerWithOffsets4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialLayerWithOffsets4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayer4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum4? OffsetDirection { get; set; }
         public IfcMaterialLayerWithOffsets4() { }
@@ -2230,7 +2230,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcMaterialList4() { }
     }
-    public class IfcMaterialProfile4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialProfile4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Category { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
@@ -2241,36 +2241,36 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object ToMaterialProfileSet { get; set; }
         public IfcMaterialProfile4() { }
     }
-    public class IfcMaterialProfileSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialProfileSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeProfileDef4 CompositeProfile { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcMaterialProfileSet4() { }
     }
-    public class IfcMaterialProfileSetUsage4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialProfileSetUsage4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCardinalPointReference4 CardinalPoint { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileSet4 ForProfileSet { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 ReferenceExtent { get; set; }
         public IfcMaterialProfileSetUsage4() { }
     }
-    public class IfcMaterialProfileSetUsageTapering4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialProfileSetUsageTapering4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileSetUsage4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCardinalPointReference4 CardinalEndPoint { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileSet4 ForProfileEndSet { get; set; }
         public IfcMaterialProfileSetUsageTapering4() { }
     }
-    public class IfcMaterialProfileWithOffsets4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialProfileWithOffsets4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfile4
     {
         public IfcMaterialProfileWithOffsets4() { }
     }
-    public class IfcMaterialProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExtendedProperties4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialDefinition4 Material { get; set; }
         public IfcMaterialProperties4() { }
     }
-    public class IfcMaterialRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMaterialRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Expression { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterial4 RelatingMaterial { get; set; }
@@ -2286,45 +2286,45 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 ValueComponent { get; set; }
         public IfcMeasureWithUnit4() { }
     }
-    public class IfcMechanicalFastener4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMechanicalFastener4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponent4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcMechanicalFastener4() { }
     }
-    public class IfcMechanicalFastenerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMechanicalFastenerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponentType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4> PredefinedType { get; set; }
         public IfcMechanicalFastenerType4() { }
     }
-    public class IfcMedicalDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMedicalDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcMedicalDevice4() { }
     }
-    public class IfcMedicalDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMedicalDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcMedicalDeviceType4() { }
     }
-    public class IfcMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMember4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMemberTypeEnum4? PredefinedType { get; set; }
         public IfcMember4() { }
     }
-    public class IfcMemberStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMemberStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMember4
     {
         public IfcMemberStandardCase4() { }
     }
-    public class IfcMemberType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMemberType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMemberTypeEnum4? PredefinedType { get; set; }
         public IfcMemberType4() { }
     }
-    public class IfcMetric4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMetric4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstraint4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBenchmarkEnum4? Benchmark { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect4 DataValue { get; set; }
@@ -2332,7 +2332,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ValueSource { get; set; }
         public IfcMetric4() { }
     }
-    public class IfcMirroredProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMirroredProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDerivedProfileDef4
     {
         public IfcMirroredProfileDef4() { }
     }
@@ -2341,12 +2341,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Currency { get; set; }
         public IfcMonetaryUnit4() { }
     }
-    public class IfcMotorConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMotorConnection4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMotorConnectionTypeEnum4> PredefinedType { get; set; }
         public IfcMotorConnection4() { }
     }
-    public class IfcMotorConnectionType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcMotorConnectionType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMotorConnectionTypeEnum4> PredefinedType { get; set; }
         public IfcMotorConnectionType4() { }
@@ -2374,26 +2374,26 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcObjectPlacement4() { }
     }
-    public class IfcObjective4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcObjective4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstraint4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogicalOperatorEnum4> LogicalAggregator { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectiveEnum4> ObjectiveQualifier { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedQualifier { get; set; }
         public IfcObjective4() { }
     }
-    public class IfcOccupant4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOccupant4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActor4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOccupantTypeEnum4> PredefinedType { get; set; }
         public IfcOccupant4() { }
     }
-    public class IfcOffsetCurve2D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOffsetCurve2D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Distance { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcOffsetCurve2D4() { }
     }
-    public class IfcOffsetCurve3D4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOffsetCurve3D4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Distance { get; set; }
@@ -2401,16 +2401,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 SelfIntersect { get; set; }
         public IfcOffsetCurve3D4() { }
     }
-    public class IfcOpenShell4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOpenShell4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectedFaceSet4
     {
         public IfcOpenShell4() { }
     }
-    public class IfcOpeningElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOpeningElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementSubtraction4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOpeningElementTypeEnum4> PredefinedType { get; set; }
         public IfcOpeningElement4() { }
     }
-    public class IfcOpeningStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOpeningStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOpeningElement4
     {
         public IfcOpeningStandardCase4() { }
     }
@@ -2425,27 +2425,27 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcOrganization4() { }
     }
-    public class IfcOrganizationRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOrganizationRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4 RelatingOrganization { get; set; }
         public IfcOrganizationRelationship4() { }
     }
-    public class IfcOrientedEdge4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOrientedEdge4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4 EdgeElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Orientation { get; set; }
         public IfcOrientedEdge4() { }
     }
-    public class IfcOuterBoundaryCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOuterBoundaryCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCurve4
     {
         public IfcOuterBoundaryCurve4() { }
     }
-    public class IfcOutlet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOutlet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOutletTypeEnum4> PredefinedType { get; set; }
         public IfcOutlet4() { }
     }
-    public class IfcOutletType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcOutletType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcOutletTypeEnum4> PredefinedType { get; set; }
         public IfcOutletType4() { }
@@ -2462,16 +2462,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStateEnum4> State { get; set; }
         public IfcOwnerHistory4() { }
     }
-    public class IfcParameterizedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcParameterizedProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement2D4 Position { get; set; }
         public IfcParameterizedProfileDef4() { }
     }
-    public class IfcPath4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPath4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTopologicalRepresentationItem4
     {
         public IfcPath4() { }
     }
-    public class IfcPcurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPcurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 ReferenceCurve { get; set; }
@@ -2483,7 +2483,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPerformanceHistoryTypeEnum PredefinedType { get; set; }
         public IfcPerformanceHistory() { }
     }
-    public class IfcPerformanceHistory4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPerformanceHistory4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LifeCyclePhase { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPerformanceHistoryTypeEnum4> PredefinedType { get; set; }
@@ -2498,7 +2498,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect ShapeAspectStyle { get; set; }
         public IfcPermeableCoveringProperties() { }
     }
-    public class IfcPermeableCoveringProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPermeableCoveringProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedPropertySet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameThickness { get; set; }
@@ -2507,7 +2507,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect4 ShapeAspectStyle { get; set; }
         public IfcPermeableCoveringProperties4() { }
     }
-    public class IfcPermit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPermit4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPermitTypeEnum4> PredefinedType { get; set; }
@@ -2540,7 +2540,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPerson4 ThePerson { get; set; }
         public IfcPersonAndOrganization4() { }
     }
-    public class IfcPhysicalComplexQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPhysicalComplexQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Discrimination { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Quality { get; set; }
@@ -2559,116 +2559,116 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcPhysicalQuantity4() { }
     }
-    public class IfcPhysicalSimpleQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPhysicalSimpleQuantity4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4 Unit { get; set; }
         public IfcPhysicalSimpleQuantity4() { }
     }
-    public class IfcPile4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPile4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileConstructionEnum4? ConstructionType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileTypeEnum4? PredefinedType { get; set; }
         public IfcPile4() { }
     }
-    public class IfcPileType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPileType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPileTypeEnum4? PredefinedType { get; set; }
         public IfcPileType4() { }
     }
-    public class IfcPipeFitting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPipeFitting4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFitting4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeFittingTypeEnum4? PredefinedType { get; set; }
         public IfcPipeFitting4() { }
     }
-    public class IfcPipeFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPipeFittingType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowFittingType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeFittingTypeEnum4? PredefinedType { get; set; }
         public IfcPipeFittingType4() { }
     }
-    public class IfcPipeSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPipeSegment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcPipeSegment4() { }
     }
-    public class IfcPipeSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPipeSegmentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPipeSegmentTypeEnum4> PredefinedType { get; set; }
         public IfcPipeSegmentType4() { }
     }
-    public class IfcPixelTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPixelTexture4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceTexture4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 ColourComponents { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Height { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 Width { get; set; }
         public IfcPixelTexture4() { }
     }
-    public class IfcPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPlacement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPoint4 Location { get; set; }
         public IfcPlacement4() { }
     }
-    public class IfcPlanarBox4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPlanarBox4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlanarExtent4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Placement { get; set; }
         public IfcPlanarBox4() { }
     }
-    public class IfcPlanarExtent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPlanarExtent4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SizeInX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SizeInY { get; set; }
         public IfcPlanarExtent4() { }
     }
-    public class IfcPlane4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPlane4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementarySurface4
     {
         public IfcPlane4() { }
     }
-    public class IfcPlate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPlate4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlateTypeEnum4> PredefinedType { get; set; }
         public IfcPlate4() { }
     }
-    public class IfcPlateStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPlateStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlate4
     {
         public IfcPlateStandardCase4() { }
     }
-    public class IfcPlateType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPlateType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlateTypeEnum4> PredefinedType { get; set; }
         public IfcPlateType4() { }
     }
-    public class IfcPoint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPoint4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcPoint4() { }
     }
-    public class IfcPointOnCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPointOnCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPoint4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 PointParameter { get; set; }
         public IfcPointOnCurve4() { }
     }
-    public class IfcPointOnSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPointOnSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPoint4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 PointParameterU { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 PointParameterV { get; set; }
         public IfcPointOnSurface4() { }
     }
-    public class IfcPolyLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPolyLoop4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLoop4
     {
         public IfcPolyLoop4() { }
     }
-    public class IfcPolygonalBoundedHalfSpace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPolygonalBoundedHalfSpace4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcHalfSpaceSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4 PolygonalBoundary { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public IfcPolygonalBoundedHalfSpace4() { }
     }
-    public class IfcPolygonalFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPolygonalFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Closed { get; set; }
         public IfcPolygonalFaceSet4() { }
     }
-    public class IfcPolyline4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPolyline4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4
     {
         public IfcPolyline4() { }
     }
@@ -2676,11 +2676,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcPort() { }
     }
-    public class IfcPort4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPort4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public IfcPort4() { }
     }
-    public class IfcPostalAddress4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPostalAddress4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAddress4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Country { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 InternalLocation { get; set; }
@@ -2690,28 +2690,28 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Town { get; set; }
         public IfcPostalAddress4() { }
     }
-    public class IfcPreDefinedColour4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPreDefinedColour4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedItem4
     {
         public IfcPreDefinedColour4() { }
     }
-    public class IfcPreDefinedCurveFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPreDefinedCurveFont4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedItem4
     {
         public IfcPreDefinedCurveFont4() { }
     }
-    public class IfcPreDefinedItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPreDefinedItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcPreDefinedItem4() { }
     }
-    public class IfcPreDefinedProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPreDefinedProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyAbstraction4
     {
         public IfcPreDefinedProperties4() { }
     }
-    public class IfcPreDefinedPropertySet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPreDefinedPropertySet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertySetDefinition4
     {
         public IfcPreDefinedPropertySet4() { }
     }
-    public class IfcPreDefinedTextFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPreDefinedTextFont4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedItem4
     {
         public IfcPreDefinedTextFont4() { }
     }
@@ -2726,7 +2726,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcPresentationLayerAssignment4() { }
     }
-    public class IfcPresentationLayerWithStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPresentationLayerWithStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationLayerAssignment4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 LayerBlocked { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 LayerFrozen { get; set; }
@@ -2742,17 +2742,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcPresentationStyleAssignment4() { }
     }
-    public class IfcProcedure4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProcedure4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcedureTypeEnum4> PredefinedType { get; set; }
         public IfcProcedure4() { }
     }
-    public class IfcProcedureType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProcedureType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeProcess4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcedureTypeEnum4> PredefinedType { get; set; }
         public IfcProcedureType4() { }
     }
-    public class IfcProcess4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProcess4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
@@ -2764,7 +2764,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProductRepresentation4 Representation { get; set; }
         public IfcProduct4() { }
     }
-    public class IfcProductDefinitionShape4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProductDefinitionShape4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProductRepresentation4
     {
         public IfcProductDefinitionShape4() { }
     }
@@ -2786,28 +2786,28 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProfileTypeEnum4> ProfileType { get; set; }
         public IfcProfileDef4() { }
     }
-    public class IfcProfileProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProfileProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcExtendedProperties4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 ProfileDefinition { get; set; }
         public IfcProfileProperties4() { }
     }
-    public class IfcProject4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProject4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcContext4
     {
         public int UnitTypeUnified { get; set; }
         public IfcProject4() { }
     }
-    public class IfcProjectLibrary4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProjectLibrary4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcContext4
     {
         public IfcProjectLibrary4() { }
     }
-    public class IfcProjectOrder4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProjectOrder4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectOrderTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Status { get; set; }
         public IfcProjectOrder4() { }
     }
-    public class IfcProjectedCRS4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProjectedCRS4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCoordinateReferenceSystem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 MapProjection { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4 MapUnit { get; set; }
@@ -2819,7 +2819,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectionElementTypeEnum4> PredefinedType { get; set; }
         public IfcProjectionElement4() { }
     }
-    public class IfcProperty4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProperty4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyAbstraction4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Description { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Name { get; set; }
@@ -2829,7 +2829,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcPropertyAbstraction4() { }
     }
-    public class IfcPropertyBoundedValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyBoundedValue4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSimpleProperty4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 LowerBoundValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 SetPointValue { get; set; }
@@ -2837,60 +2837,60 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 UpperBoundValue { get; set; }
         public IfcPropertyBoundedValue4() { }
     }
-    public class IfcPropertyDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRoot4
     {
         public IfcPropertyDefinition4() { }
     }
-    public class IfcPropertyDependencyRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyDependencyRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4 DependantProperty { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4 DependingProperty { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Expression { get; set; }
         public IfcPropertyDependencyRelationship4() { }
     }
-    public class IfcPropertyEnumeratedValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyEnumeratedValue4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSimpleProperty4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyEnumeration4 EnumerationReference { get; set; }
         public IfcPropertyEnumeratedValue4() { }
     }
-    public class IfcPropertyEnumeration4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyEnumeration4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyAbstraction4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcPropertyEnumeration4() { }
     }
-    public class IfcPropertyListValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyListValue4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSimpleProperty4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcPropertyListValue4() { }
     }
-    public class IfcPropertyReferenceValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyReferenceValue4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSimpleProperty4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectReferenceSelect4 PropertyReference { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 UsageName { get; set; }
         public IfcPropertyReferenceValue4() { }
     }
-    public class IfcPropertySet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertySet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertySetDefinition4
     {
         public IfcPropertySet4() { }
     }
-    public class IfcPropertySetDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertySetDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyDefinition4
     {
         public IfcPropertySetDefinition4() { }
     }
-    public class IfcPropertySetTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertySetTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyTemplateDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 ApplicableEntity { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPropertySetTemplateTypeEnum4> TemplateType { get; set; }
         public IfcPropertySetTemplate4() { }
     }
-    public class IfcPropertySingleValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertySingleValue4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSimpleProperty4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValue4 NominalValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 Unit { get; set; }
         public IfcPropertySingleValue4() { }
     }
-    public class IfcPropertyTableValue4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyTableValue4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSimpleProperty4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveInterpolationEnum4? CurveInterpolation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnit4 DefinedUnit { get; set; }
@@ -2898,41 +2898,41 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 Expression { get; set; }
         public IfcPropertyTableValue4() { }
     }
-    public class IfcPropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyTemplateDefinition4
     {
         public IfcPropertyTemplate4() { }
     }
-    public class IfcPropertyTemplateDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPropertyTemplateDefinition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyDefinition4
     {
         public IfcPropertyTemplateDefinition4() { }
     }
-    public class IfcProtectiveDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProtectiveDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDevice4() { }
     }
-    public class IfcProtectiveDeviceTrippingUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProtectiveDeviceTrippingUnit4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTrippingUnitTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDeviceTrippingUnit4() { }
     }
-    public class IfcProtectiveDeviceTrippingUnitType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProtectiveDeviceTrippingUnitType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTrippingUnitTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDeviceTrippingUnitType4() { }
     }
-    public class IfcProtectiveDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProtectiveDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProtectiveDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcProtectiveDeviceType4() { }
     }
-    public class IfcProxy4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcProxy4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectTypeEnum4> ProxyType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Tag { get; set; }
         public IfcProxy4() { }
     }
-    public class IfcPump4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPump4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDevice4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPumpTypeEnum4? PredefinedType { get; set; }
         public IfcPump4() { }
@@ -2942,12 +2942,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPumpTypeEnum PredefinedType { get; set; }
         public IfcPumpType() { }
     }
-    public class IfcPumpType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcPumpType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDeviceType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPumpTypeEnum4? PredefinedType { get; set; }
         public IfcPumpType4() { }
     }
-    public class IfcQuantityArea4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcQuantityArea4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalSimpleQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 AreaValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
@@ -2959,7 +2959,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
         public IfcQuantityCount() { }
     }
-    public class IfcQuantityCount4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcQuantityCount4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalSimpleQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4 CountValue { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
@@ -2971,65 +2971,65 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel Formula { get; set; }
         public IfcQuantityLength() { }
     }
-    public class IfcQuantityLength4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcQuantityLength4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalSimpleQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 LengthValue { get; set; }
         public IfcQuantityLength4() { }
     }
-    public class IfcQuantitySet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcQuantitySet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertySetDefinition4
     {
         public IfcQuantitySet4() { }
     }
-    public class IfcQuantityTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcQuantityTime4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalSimpleQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeMeasure4 TimeValue { get; set; }
         public IfcQuantityTime4() { }
     }
-    public class IfcQuantityVolume4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcQuantityVolume4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalSimpleQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4 VolumeValue { get; set; }
         public IfcQuantityVolume4() { }
     }
-    public class IfcQuantityWeight4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcQuantityWeight4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPhysicalSimpleQuantity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Formula { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMassMeasure4 WeightValue { get; set; }
         public IfcQuantityWeight4() { }
     }
-    public class IfcRailing4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRailing4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRailingTypeEnum4> PredefinedType { get; set; }
         public IfcRailing4() { }
     }
-    public class IfcRailingType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRailingType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRailingTypeEnum4? PredefinedType { get; set; }
         public IfcRailingType4() { }
     }
-    public class IfcRamp4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRamp4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampTypeEnum4? PredefinedType { get; set; }
         public IfcRamp4() { }
     }
-    public class IfcRampFlight4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRampFlight4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampFlightTypeEnum4? PredefinedType { get; set; }
         public IfcRampFlight4() { }
     }
-    public class IfcRampFlightType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRampFlightType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampFlightTypeEnum4? PredefinedType { get; set; }
         public IfcRampFlightType4() { }
     }
-    public class IfcRampType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRampType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRampTypeEnum4? PredefinedType { get; set; }
         public IfcRampType4() { }
     }
-    public class IfcRectangularTrimmedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRectangularTrimmedSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4 BasisSurface { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 U1 { get; set; }
@@ -3064,12 +3064,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 TypeIdentifier { get; set; }
         public IfcReference4() { }
     }
-    public class IfcRegularTimeSeries4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRegularTimeSeries4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTimeSeries4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeMeasure4 TimeStep { get; set; }
         public IfcRegularTimeSeries4() { }
     }
-    public class IfcReinforcementBarProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcementBarProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedProperties4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4 BarCount { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
@@ -3079,12 +3079,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 TotalCrossSectionArea { get; set; }
         public IfcReinforcementBarProperties4() { }
     }
-    public class IfcReinforcementDefinitionProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcementDefinitionProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedPropertySet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 DefinitionType { get; set; }
         public IfcReinforcementDefinitionProperties4() { }
     }
-    public class IfcReinforcingBar4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcingBar4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BarLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
@@ -3093,7 +3093,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarTypeEnum4> PredefinedType { get; set; }
         public IfcReinforcingBar4() { }
     }
-    public class IfcReinforcingBarType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcingBarType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BarLength { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarSurfaceEnum4> BarSurface { get; set; }
@@ -3103,16 +3103,16 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReinforcingBarTypeEnum4> PredefinedType { get; set; }
         public IfcReinforcingBarType4() { }
     }
-    public class IfcReinforcingElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcingElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponent4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 SteelGrade { get; set; }
         public IfcReinforcingElement4() { }
     }
-    public class IfcReinforcingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcingElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponentType4
     {
         public IfcReinforcingElementType4() { }
     }
-    public class IfcReinforcingMesh4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcingMesh4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 LongitudinalBarCrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 LongitudinalBarNominalDiameter { get; set; }
@@ -3125,7 +3125,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TransverseBarSpacing { get; set; }
         public IfcReinforcingMesh4() { }
     }
-    public class IfcReinforcingMeshType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReinforcingMeshType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 BendingShapeCode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 LongitudinalBarCrossSectionArea { get; set; }
@@ -3139,12 +3139,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TransverseBarSpacing { get; set; }
         public IfcReinforcingMeshType4() { }
     }
-    public class IfcRelAggregates4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAggregates4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDecomposes4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition4 RelatingObject { get; set; }
         public IfcRelAggregates4() { }
     }
-    public class IfcRelAssigns4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssigns4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelationship4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcObjectTypeEnum4> RelatedObjectsType { get; set; }
         public IfcRelAssigns4() { }
@@ -3155,34 +3155,34 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActor RelatingActor { get; set; }
         public IfcRelAssignsToActor() { }
     }
-    public class IfcRelAssignsToActor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssignsToActor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssigns4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActorRole4 ActingRole { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcActor4 RelatingActor { get; set; }
         public IfcRelAssignsToActor4() { }
     }
-    public class IfcRelAssignsToControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssignsToControl4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssigns4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4 RelatingControl { get; set; }
         public IfcRelAssignsToControl4() { }
     }
-    public class IfcRelAssignsToGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssignsToGroup4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssigns4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4 RelatingGroup { get; set; }
         public IfcRelAssignsToGroup4() { }
     }
-    public class IfcRelAssignsToGroupByFactor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssignsToGroupByFactor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssignsToGroup4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRatioMeasure4 Factor { get; set; }
         public IfcRelAssignsToGroupByFactor4() { }
     }
-    public class IfcRelAssignsToProcess4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssignsToProcess4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssigns4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMeasureWithUnit4 QuantityInProcess { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProcessSelect4 RelatingProcess { get; set; }
         public IfcRelAssignsToProcess4() { }
     }
-    public class IfcRelAssignsToProduct4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssignsToProduct4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssigns4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProductSelect4 RelatingProduct { get; set; }
         public IfcRelAssignsToProduct4() { }
@@ -3192,47 +3192,47 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcResourceSelect RelatingResource { get; set; }
         public IfcRelAssignsToResource() { }
     }
-    public class IfcRelAssignsToResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssignsToResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssigns4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcResourceSelect4 RelatingResource { get; set; }
         public IfcRelAssignsToResource4() { }
     }
-    public class IfcRelAssociates4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssociates4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelationship4
     {
         public IfcRelAssociates4() { }
     }
-    public class IfcRelAssociatesApproval4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssociatesApproval4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssociates4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval4 RelatingApproval { get; set; }
         public IfcRelAssociatesApproval4() { }
     }
-    public class IfcRelAssociatesClassification4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssociatesClassification4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssociates4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcClassificationSelect4 RelatingClassification { get; set; }
         public IfcRelAssociatesClassification4() { }
     }
-    public class IfcRelAssociatesConstraint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssociatesConstraint4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssociates4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Intent { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstraint4 RelatingConstraint { get; set; }
         public IfcRelAssociatesConstraint4() { }
     }
-    public class IfcRelAssociatesDocument4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssociatesDocument4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssociates4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4 RelatingDocument { get; set; }
         public IfcRelAssociatesDocument4() { }
     }
-    public class IfcRelAssociatesLibrary4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssociatesLibrary4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssociates4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLibrarySelect4 RelatingLibrary { get; set; }
         public IfcRelAssociatesLibrary4() { }
     }
-    public class IfcRelAssociatesMaterial4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelAssociatesMaterial4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelAssociates4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMaterialSelect4 RelatingMaterial { get; set; }
         public IfcRelAssociatesMaterial4() { }
     }
-    public class IfcRelConnects4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnects4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelationship4
     {
         public IfcRelConnects4() { }
     }
@@ -3243,39 +3243,39 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement RelatingElement { get; set; }
         public IfcRelConnectsElements() { }
     }
-    public class IfcRelConnectsElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsElements4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionGeometry { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelConnectsElements4() { }
     }
-    public class IfcRelConnectsPathElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsPathElements4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnectsElements4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum4> RelatedConnectionType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcConnectionTypeEnum4> RelatingConnectionType { get; set; }
         public IfcRelConnectsPathElements4() { }
     }
-    public class IfcRelConnectsPortToElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsPortToElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatedElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4 RelatingPort { get; set; }
         public IfcRelConnectsPortToElement4() { }
     }
-    public class IfcRelConnectsPorts4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsPorts4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RealizingElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4 RelatedPort { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPort4 RelatingPort { get; set; }
         public IfcRelConnectsPorts4() { }
     }
-    public class IfcRelConnectsStructuralActivity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsStructuralActivity4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralActivity4 RelatedStructuralActivity { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralActivityAssignmentSelect4 RelatingElement { get; set; }
         public IfcRelConnectsStructuralActivity4() { }
     }
-    public class IfcRelConnectsStructuralMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsStructuralMember4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralConnectionCondition4 AdditionalConditions { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCondition4 AppliedCondition { get; set; }
@@ -3285,32 +3285,32 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SupportedLength { get; set; }
         public IfcRelConnectsStructuralMember4() { }
     }
-    public class IfcRelConnectsWithEccentricity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsWithEccentricity4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnectsStructuralMember4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionConstraint { get; set; }
         public IfcRelConnectsWithEccentricity4() { }
     }
-    public class IfcRelConnectsWithRealizingElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelConnectsWithRealizingElements4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnectsElements4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ConnectionType { get; set; }
         public IfcRelConnectsWithRealizingElements4() { }
     }
-    public class IfcRelContainedInSpatialStructure4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelContainedInSpatialStructure4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4 RelatingStructure { get; set; }
         public IfcRelContainedInSpatialStructure4() { }
     }
-    public class IfcRelCoversBldgElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelCoversBldgElements4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingBuildingElement { get; set; }
         public IfcRelCoversBldgElements4() { }
     }
-    public class IfcRelCoversSpaces4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelCoversSpaces4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpace4 RelatingSpace { get; set; }
         public IfcRelCoversSpaces4() { }
     }
-    public class IfcRelDeclares4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelDeclares4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcContext4 RelatingContext { get; set; }
         public IfcRelDeclares4() { }
@@ -3319,42 +3319,42 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcRelDecomposes4() { }
     }
-    public class IfcRelDefines4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelDefines4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelationship4
     {
         public IfcRelDefines4() { }
     }
-    public class IfcRelDefinesByObject4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelDefinesByObject4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDefines4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4 RelatingObject { get; set; }
         public IfcRelDefinesByObject4() { }
     }
-    public class IfcRelDefinesByProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelDefinesByProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDefines4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPropertySetDefinitionSelect4 RelatingPropertyDefinition { get; set; }
         public IfcRelDefinesByProperties4() { }
     }
-    public class IfcRelDefinesByTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelDefinesByTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDefines4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertySetTemplate4 RelatingTemplate { get; set; }
         public IfcRelDefinesByTemplate4() { }
     }
-    public class IfcRelDefinesByType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelDefinesByType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDefines4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeObject4 RelatingType { get; set; }
         public IfcRelDefinesByType4() { }
     }
-    public class IfcRelFillsElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelFillsElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatedBuildingElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOpeningElement4 RelatingOpeningElement { get; set; }
         public IfcRelFillsElement4() { }
     }
-    public class IfcRelFlowControlElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelFlowControlElements4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionFlowElement4 RelatingFlowElement { get; set; }
         public IfcRelFlowControlElements4() { }
     }
-    public class IfcRelInterferesElements4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelInterferesElements4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::System.Nullable<bool> ImpliedOrder { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 InterferenceGeometry { get; set; }
@@ -3363,7 +3363,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelInterferesElements4() { }
     }
-    public class IfcRelNests4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelNests4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDecomposes4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition4 RelatingObject { get; set; }
         public IfcRelNests4() { }
@@ -3374,12 +3374,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingElement { get; set; }
         public IfcRelProjectsElement4() { }
     }
-    public class IfcRelReferencedInSpatialStructure4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelReferencedInSpatialStructure4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4 RelatingStructure { get; set; }
         public IfcRelReferencedInSpatialStructure4() { }
     }
-    public class IfcRelSequence4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelSequence4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4 RelatedProcess { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4 RelatingProcess { get; set; }
@@ -3388,22 +3388,22 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedSequenceType { get; set; }
         public IfcRelSequence4() { }
     }
-    public class IfcRelServicesBuildings4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelServicesBuildings4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem4 RelatingSystem { get; set; }
         public IfcRelServicesBuildings4() { }
     }
-    public class IfcRelSpaceBoundary1stLevel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelSpaceBoundary1stLevel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary1stLevel4 ParentBoundary { get; set; }
         public IfcRelSpaceBoundary1stLevel4() { }
     }
-    public class IfcRelSpaceBoundary2ndLevel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelSpaceBoundary2ndLevel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary1stLevel4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelSpaceBoundary2ndLevel4 CorrespondingBoundary { get; set; }
         public IfcRelSpaceBoundary2ndLevel4() { }
     }
-    public class IfcRelSpaceBoundary4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelSpaceBoundary4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConnectionGeometry4 ConnectionGeometry { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInternalOrExternalEnum4? InternalOrExternalBoundary { get; set; }
@@ -3412,7 +3412,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceBoundarySelect4 RelatingSpace { get; set; }
         public IfcRelSpaceBoundary4() { }
     }
-    public class IfcRelVoidsElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRelVoidsElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDecomposes4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementSubtraction4 RelatedOpeningElement { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4 RelatingBuildingElement { get; set; }
@@ -3422,7 +3422,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcRelationship4() { }
     }
-    public class IfcReparametrisedCompositeCurveSegment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcReparametrisedCompositeCurveSegment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeCurveSegment4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 ParamLength { get; set; }
         public IfcReparametrisedCompositeCurveSegment4() { }
@@ -3450,18 +3450,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 MappingOrigin { get; set; }
         public IfcRepresentationMap4() { }
     }
-    public class IfcResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public IfcResource4() { }
     }
-    public class IfcResourceApprovalRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcResourceApprovalRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcApproval4 RelatingApproval { get; set; }
         public IfcResourceApprovalRelationship4() { }
     }
-    public class IfcResourceConstraintRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcResourceConstraintRelationship4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcResourceLevelRelationship4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstraint4 RelatingConstraint { get; set; }
         public IfcResourceConstraintRelationship4() { }
@@ -3472,7 +3472,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcResourceLevelRelationship4() { }
     }
-    public class IfcResourceTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcResourceTime4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSchedulingTime4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualFinish { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualStart { get; set; }
@@ -3491,35 +3491,35 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 StatusTime { get; set; }
         public IfcResourceTime4() { }
     }
-    public class IfcRevolvedAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRevolvedAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSweptAreaSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 Angle { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis1Placement4 Axis { get; set; }
         public IfcRevolvedAreaSolid4() { }
     }
-    public class IfcRevolvedAreaSolidTapered4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRevolvedAreaSolidTapered4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRevolvedAreaSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 EndSweptArea { get; set; }
         public IfcRevolvedAreaSolidTapered4() { }
     }
-    public class IfcRightCircularCone4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRightCircularCone4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCsgPrimitive3D4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BottomRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Height { get; set; }
         public IfcRightCircularCone4() { }
     }
-    public class IfcRightCircularCylinder4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRightCircularCylinder4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCsgPrimitive3D4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Height { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcRightCircularCylinder4() { }
     }
-    public class IfcRoof4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRoof4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRoofTypeEnum4> PredefinedType { get; set; }
         public IfcRoof4() { }
     }
-    public class IfcRoofType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRoofType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRoofTypeEnum4> PredefinedType { get; set; }
         public IfcRoofType4() { }
@@ -3536,23 +3536,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcRotationalStiffnessSelect() { }
     }
-    public class IfcRoundedRectangleProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcRoundedRectangleProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 RoundingRadius { get; set; }
         public IfcRoundedRectangleProfileDef4() { }
     }
-    public class IfcSIUnit4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSIUnit4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcNamedUnit4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIUnitName4> Name { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSIPrefix4> Prefix { get; set; }
         public IfcSIUnit4() { }
     }
-    public class IfcSanitaryTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSanitaryTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSanitaryTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcSanitaryTerminal4() { }
     }
-    public class IfcSanitaryTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSanitaryTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSanitaryTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcSanitaryTerminalType4() { }
@@ -3564,7 +3564,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedDataOrigin { get; set; }
         public IfcSchedulingTime4() { }
     }
-    public class IfcSeamCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSeamCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceCurve4
     {
         public IfcSeamCurve4() { }
     }
@@ -3575,7 +3575,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef StartProfile { get; set; }
         public IfcSectionProperties() { }
     }
-    public class IfcSectionProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSectionProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedProperties4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 EndProfile { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSectionTypeEnum4> SectionType { get; set; }
@@ -3591,7 +3591,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object TransversePosition { get; set; }
         public IfcSectionReinforcementProperties() { }
     }
-    public class IfcSectionReinforcementProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSectionReinforcementProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedProperties4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 LongitudinalEndPosition { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 LongitudinalStartPosition { get; set; }
@@ -3600,7 +3600,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 TransversePosition { get; set; }
         public IfcSectionReinforcementProperties4() { }
     }
-    public class IfcSectionedSpine4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSectionedSpine4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCompositeCurve4 SpineCurve { get; set; }
         public IfcSectionedSpine4() { }
@@ -3610,7 +3610,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcSensor() { }
     }
-    public class IfcSensor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSensor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSensorTypeEnum4> PredefinedType { get; set; }
         public IfcSensor4() { }
@@ -3620,12 +3620,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcSensorType() { }
     }
-    public class IfcSensorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSensorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSensorTypeEnum4> PredefinedType { get; set; }
         public IfcSensorType4() { }
     }
-    public class IfcShadingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcShadingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcShadingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcShadingDevice4() { }
@@ -3635,7 +3635,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public object PredefinedType { get; set; }
         public IfcShadingDeviceType() { }
     }
-    public class IfcShadingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcShadingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcShadingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcShadingDeviceType4() { }
@@ -3656,23 +3656,23 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLogical4 ProductDefinitional { get; set; }
         public IfcShapeAspect4() { }
     }
-    public class IfcShapeModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcShapeModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentation4
     {
         public IfcShapeModel4() { }
     }
-    public class IfcShapeRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcShapeRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeModel4
     {
         public IfcShapeRepresentation4() { }
     }
-    public class IfcShellBasedSurfaceModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcShellBasedSurfaceModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcShellBasedSurfaceModel4() { }
     }
-    public class IfcSimpleProperty4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSimpleProperty4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProperty4
     {
         public IfcSimpleProperty4() { }
     }
-    public class IfcSimplePropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSimplePropertyTemplate4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyTemplate4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStateEnum4> AccessState { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPropertyEnumeration4 Enumerators { get; set; }
@@ -3684,7 +3684,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSimplePropertyTemplateTypeEnum4> TemplateType { get; set; }
         public IfcSimplePropertyTemplate4() { }
     }
-    public class IfcSite4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSite4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialStructureElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LandTitleNumber { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 RefElevation { get; set; }
@@ -3693,62 +3693,62 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPostalAddress4 SiteAddress { get; set; }
         public IfcSite4() { }
     }
-    public class IfcSlab4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSlab4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum4> PredefinedType { get; set; }
         public IfcSlab4() { }
     }
-    public class IfcSlabElementedCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSlabElementedCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSlab4
     {
         public IfcSlabElementedCase4() { }
     }
-    public class IfcSlabStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSlabStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSlab4
     {
         public IfcSlabStandardCase4() { }
     }
-    public class IfcSlabType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSlabType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSlabTypeEnum4> PredefinedType { get; set; }
         public IfcSlabType4() { }
     }
-    public class IfcSlippageConnectionCondition4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSlippageConnectionCondition4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralConnectionCondition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SlippageX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SlippageY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 SlippageZ { get; set; }
         public IfcSlippageConnectionCondition4() { }
     }
-    public class IfcSolarDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSolarDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolarDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSolarDevice4() { }
     }
-    public class IfcSolarDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSolarDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolarDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSolarDeviceType4() { }
     }
-    public class IfcSolidModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSolidModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcSolidModel4() { }
     }
-    public class IfcSpace4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpace4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialStructureElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 ElevationWithFlooring { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceTypeEnum4> PredefinedType { get; set; }
         public IfcSpace4() { }
     }
-    public class IfcSpaceHeater4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpaceHeater4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum4> PredefinedType { get; set; }
         public IfcSpaceHeater4() { }
     }
-    public class IfcSpaceHeaterType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpaceHeaterType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceHeaterTypeEnum4> PredefinedType { get; set; }
         public IfcSpaceHeaterType4() { }
     }
-    public class IfcSpaceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpaceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialStructureElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpaceTypeEnum4> PredefinedType { get; set; }
@@ -3759,12 +3759,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel LongName { get; set; }
         public IfcSpatialElement() { }
     }
-    public class IfcSpatialElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpatialElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public IfcSpatialElement4() { }
     }
-    public class IfcSpatialElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpatialElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeProduct4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ElementType { get; set; }
         public IfcSpatialElementType4() { }
@@ -3774,21 +3774,21 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementCompositionEnum CompositionType { get; set; }
         public IfcSpatialStructureElement() { }
     }
-    public class IfcSpatialStructureElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpatialStructureElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElementCompositionEnum4> CompositionType { get; set; }
         public IfcSpatialStructureElement4() { }
     }
-    public class IfcSpatialStructureElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpatialStructureElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElementType4
     {
         public IfcSpatialStructureElementType4() { }
     }
-    public class IfcSpatialZone4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpatialZone4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpatialZoneTypeEnum4> PredefinedType { get; set; }
         public IfcSpatialZone4() { }
     }
-    public class IfcSpatialZoneType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSpatialZoneType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSpatialElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpatialZoneTypeEnum4> PredefinedType { get; set; }
@@ -3799,7 +3799,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Radius { get; set; }
         public IfcSphere() { }
     }
-    public class IfcSphere4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSphere4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCsgPrimitive3D4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcSphere4() { }
@@ -3809,12 +3809,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure Radius { get; set; }
         public IfcSphericalSurface() { }
     }
-    public class IfcSphericalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSphericalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementarySurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Radius { get; set; }
         public IfcSphericalSurface4() { }
     }
-    public class IfcStackTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStackTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcStackTerminal4() { }
@@ -3824,17 +3824,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum PredefinedType { get; set; }
         public IfcStackTerminalType() { }
     }
-    public class IfcStackTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStackTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcStackTerminalType4() { }
     }
-    public class IfcStair4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStair4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairTypeEnum4> PredefinedType { get; set; }
         public IfcStair4() { }
     }
-    public class IfcStairFlight4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStairFlight4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 NumberOfRisers { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcInteger4 NumberOfTreads { get; set; }
@@ -3843,35 +3843,35 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TreadLength { get; set; }
         public IfcStairFlight4() { }
     }
-    public class IfcStairFlightType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStairFlightType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairFlightTypeEnum4> PredefinedType { get; set; }
         public IfcStairFlightType4() { }
     }
-    public class IfcStairType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStairType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStairTypeEnum4> PredefinedType { get; set; }
         public IfcStairType4() { }
     }
-    public class IfcStructuralAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralAction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralActivity4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 DestabilizingLoad { get; set; }
         public IfcStructuralAction4() { }
     }
-    public class IfcStructuralActivity4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralActivity4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoad4 AppliedLoad { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcGlobalOrLocalEnum4> GlobalOrLocal { get; set; }
         public IfcStructuralActivity4() { }
     }
-    public class IfcStructuralAnalysisModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralAnalysisModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 OrientationOf2DPlane { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAnalysisModelTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectPlacement4 SharedPlacement { get; set; }
         public IfcStructuralAnalysisModel4() { }
     }
-    public class IfcStructuralConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralConnection4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundaryCondition4 AppliedCondition { get; set; }
         public IfcStructuralConnection4() { }
@@ -3881,37 +3881,37 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcStructuralConnectionCondition4() { }
     }
-    public class IfcStructuralCurveAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralCurveAction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralAction4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveActivityTypeEnum4> PredefinedType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectedOrTrueLengthEnum4> ProjectedOrTrue { get; set; }
         public IfcStructuralCurveAction4() { }
     }
-    public class IfcStructuralCurveConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralCurveConnection4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralConnection4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public IfcStructuralCurveConnection4() { }
     }
-    public class IfcStructuralCurveMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralCurveMember4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralMember4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Axis { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveMemberTypeEnum4? PredefinedType { get; set; }
         public IfcStructuralCurveMember4() { }
     }
-    public class IfcStructuralCurveMemberVarying4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralCurveMemberVarying4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralCurveMember4
     {
         public IfcStructuralCurveMemberVarying4() { }
     }
-    public class IfcStructuralCurveReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralCurveReaction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralReaction4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralCurveActivityTypeEnum4> PredefinedType { get; set; }
         public IfcStructuralCurveReaction4() { }
     }
-    public class IfcStructuralItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProduct4
     {
         public IfcStructuralItem4() { }
     }
-    public class IfcStructuralLinearAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLinearAction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralCurveAction4
     {
         public IfcStructuralLinearAction4() { }
     }
@@ -3920,15 +3920,15 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcStructuralLoad4() { }
     }
-    public class IfcStructuralLoadCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadGroup4
     {
         public IfcStructuralLoadCase4() { }
     }
-    public class IfcStructuralLoadConfiguration4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadConfiguration4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoad4
     {
         public IfcStructuralLoadConfiguration4() { }
     }
-    public class IfcStructuralLoadGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadGroup4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionSourceTypeEnum4> ActionSource { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionTypeEnum4> ActionType { get; set; }
@@ -3937,7 +3937,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Purpose { get; set; }
         public IfcStructuralLoadGroup4() { }
     }
-    public class IfcStructuralLoadLinearForce4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadLinearForce4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadStatic4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearForceMeasure4 LinearForceX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearForceMeasure4 LinearForceY { get; set; }
@@ -3947,18 +3947,18 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearMomentMeasure4 LinearMomentZ { get; set; }
         public IfcStructuralLoadLinearForce4() { }
     }
-    public class IfcStructuralLoadOrResult4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadOrResult4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoad4
     {
         public IfcStructuralLoadOrResult4() { }
     }
-    public class IfcStructuralLoadPlanarForce4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadPlanarForce4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadStatic4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlanarForceMeasure4 PlanarForceX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlanarForceMeasure4 PlanarForceY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlanarForceMeasure4 PlanarForceZ { get; set; }
         public IfcStructuralLoadPlanarForce4() { }
     }
-    public class IfcStructuralLoadSingleDisplacement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadSingleDisplacement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadStatic4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 DisplacementX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 DisplacementY { get; set; }
@@ -3968,12 +3968,12 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlaneAngleMeasure4 RotationalDisplacementRZ { get; set; }
         public IfcStructuralLoadSingleDisplacement4() { }
     }
-    public class IfcStructuralLoadSingleDisplacementDistortion4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadSingleDisplacementDistortion4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadSingleDisplacement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4 Distortion { get; set; }
         public IfcStructuralLoadSingleDisplacementDistortion4() { }
     }
-    public class IfcStructuralLoadSingleForce4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadSingleForce4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadStatic4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 ForceX { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 ForceY { get; set; }
@@ -3983,104 +3983,104 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTorqueMeasure4 MomentZ { get; set; }
         public IfcStructuralLoadSingleForce4() { }
     }
-    public class IfcStructuralLoadSingleForceWarping4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadSingleForceWarping4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadSingleForce4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingMomentMeasure4 WarpingMoment { get; set; }
         public IfcStructuralLoadSingleForceWarping4() { }
     }
-    public class IfcStructuralLoadStatic4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadStatic4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadOrResult4
     {
         public IfcStructuralLoadStatic4() { }
     }
-    public class IfcStructuralLoadTemperature4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralLoadTemperature4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadStatic4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 DeltaTConstant { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 DeltaTY { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermodynamicTemperatureMeasure4 DeltaTZ { get; set; }
         public IfcStructuralLoadTemperature4() { }
     }
-    public class IfcStructuralMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralMember4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralItem4
     {
         public IfcStructuralMember4() { }
     }
-    public class IfcStructuralPlanarAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralPlanarAction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralSurfaceAction4
     {
         public IfcStructuralPlanarAction4() { }
     }
-    public class IfcStructuralPointAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralPointAction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralAction4
     {
         public IfcStructuralPointAction4() { }
     }
-    public class IfcStructuralPointConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralPointConnection4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralConnection4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 ConditionCoordinateSystem { get; set; }
         public IfcStructuralPointConnection4() { }
     }
-    public class IfcStructuralPointReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralPointReaction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralReaction4
     {
         public IfcStructuralPointReaction4() { }
     }
-    public class IfcStructuralReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralReaction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralActivity4
     {
         public IfcStructuralReaction4() { }
     }
-    public class IfcStructuralResultGroup4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralResultGroup4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsLinear { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadGroup4 ResultForLoadGroup { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAnalysisTheoryTypeEnum4? TheoryType { get; set; }
         public IfcStructuralResultGroup4() { }
     }
-    public class IfcStructuralSurfaceAction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralSurfaceAction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralAction4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceActivityTypeEnum4> PredefinedType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcProjectedOrTrueLengthEnum4> ProjectedOrTrue { get; set; }
         public IfcStructuralSurfaceAction4() { }
     }
-    public class IfcStructuralSurfaceConnection4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralSurfaceConnection4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralConnection4
     {
         public IfcStructuralSurfaceConnection4() { }
     }
-    public class IfcStructuralSurfaceMember4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralSurfaceMember4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralMember4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceMemberTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Thickness { get; set; }
         public IfcStructuralSurfaceMember4() { }
     }
-    public class IfcStructuralSurfaceMemberVarying4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralSurfaceMemberVarying4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralSurfaceMember4
     {
         public IfcStructuralSurfaceMemberVarying4() { }
     }
-    public class IfcStructuralSurfaceReaction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStructuralSurfaceReaction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralReaction4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStructuralSurfaceActivityTypeEnum4? PredefinedType { get; set; }
         public IfcStructuralSurfaceReaction4() { }
     }
-    public class IfcStyleModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStyleModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentation4
     {
         public IfcStyleModel4() { }
     }
-    public class IfcStyledItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStyledItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationItem4 Item { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Name { get; set; }
         public IfcStyledItem4() { }
     }
-    public class IfcStyledRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcStyledRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStyleModel4
     {
         public IfcStyledRepresentation4() { }
     }
-    public class IfcSubContractResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSubContractResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResource4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4? PredefinedType { get; set; }
         public IfcSubContractResource4() { }
     }
-    public class IfcSubContractResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSubContractResourceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcConstructionResourceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4> PredefinedType { get; set; }
         public IfcSubContractResourceType4() { }
     }
-    public class IfcSubedge4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSubedge4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4 ParentEdge { get; set; }
         public IfcSubedge4() { }
@@ -4089,17 +4089,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcSurface() { }
     }
-    public class IfcSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcSurface4() { }
     }
-    public class IfcSurfaceCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Curve3D { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPreferredSurfaceCurveRepresentation4> MasterRepresentation { get; set; }
         public IfcSurfaceCurve4() { }
     }
-    public class IfcSurfaceCurveSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceCurveSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSweptAreaSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Directrix { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 EndParam { get; set; }
@@ -4107,33 +4107,33 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 StartParam { get; set; }
         public IfcSurfaceCurveSweptAreaSolid4() { }
     }
-    public class IfcSurfaceFeature4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceFeature4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceFeatureTypeEnum4> PredefinedType { get; set; }
         public IfcSurfaceFeature4() { }
     }
-    public class IfcSurfaceOfLinearExtrusion4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceOfLinearExtrusion4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSweptSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 ExtrudedDirection { get; set; }
         public IfcSurfaceOfLinearExtrusion4() { }
     }
-    public class IfcSurfaceOfRevolution4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceOfRevolution4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSweptSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis1Placement4 AxisPosition { get; set; }
         public IfcSurfaceOfRevolution4() { }
     }
-    public class IfcSurfaceReinforcementArea4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceReinforcementArea4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcStructuralLoadOrResult4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcRatioMeasure4 ShearReinforcement { get; set; }
         public IfcSurfaceReinforcementArea4() { }
     }
-    public class IfcSurfaceStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationStyle4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSurfaceSide4> Side { get; set; }
         public IfcSurfaceStyle4() { }
     }
-    public class IfcSurfaceStyleLighting4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceStyleLighting4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 DiffuseReflectionColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 DiffuseTransmissionColour { get; set; }
@@ -4141,13 +4141,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 TransmissionColour { get; set; }
         public IfcSurfaceStyleLighting4() { }
     }
-    public class IfcSurfaceStyleRefraction4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceStyleRefraction4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 DispersionFactor { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReal4 RefractionIndex { get; set; }
         public IfcSurfaceStyleRefraction4() { }
     }
-    public class IfcSurfaceStyleRendering4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceStyleRendering4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceStyleShading4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4 DiffuseColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4 DiffuseTransmissionColour { get; set; }
@@ -4158,17 +4158,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4 TransmissionColour { get; set; }
         public IfcSurfaceStyleRendering4() { }
     }
-    public class IfcSurfaceStyleShading4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceStyleShading4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcColourRgb4 SurfaceColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 Transparency { get; set; }
         public IfcSurfaceStyleShading4() { }
     }
-    public class IfcSurfaceStyleWithTextures4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceStyleWithTextures4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public IfcSurfaceStyleWithTextures4() { }
     }
-    public class IfcSurfaceTexture4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSurfaceTexture4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Mode { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 RepeatS { get; set; }
@@ -4176,13 +4176,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianTransformationOperator2D4 TextureTransform { get; set; }
         public IfcSurfaceTexture4() { }
     }
-    public class IfcSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSweptAreaSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSolidModel4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 SweptArea { get; set; }
         public IfcSweptAreaSolid4() { }
     }
-    public class IfcSweptDiskSolid4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSweptDiskSolid4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSolidModel4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 Directrix { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 EndParam { get; set; }
@@ -4191,42 +4191,42 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcParameterValue4 StartParam { get; set; }
         public IfcSweptDiskSolid4() { }
     }
-    public class IfcSweptDiskSolidPolygonal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSweptDiskSolidPolygonal4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSweptDiskSolid4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FilletRadius { get; set; }
         public IfcSweptDiskSolidPolygonal4() { }
     }
-    public class IfcSweptSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSweptSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAxis2Placement3D4 Position { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProfileDef4 SweptCurve { get; set; }
         public IfcSweptSurface4() { }
     }
-    public class IfcSwitchingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSwitchingDevice4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSwitchingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSwitchingDevice4() { }
     }
-    public class IfcSwitchingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSwitchingDeviceType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSwitchingDeviceTypeEnum4> PredefinedType { get; set; }
         public IfcSwitchingDeviceType4() { }
     }
-    public class IfcSystem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSystem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGroup4
     {
         public IfcSystem4() { }
     }
-    public class IfcSystemFurnitureElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSystemFurnitureElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFurnishingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSystemFurnitureElementTypeEnum4> PredefinedType { get; set; }
         public IfcSystemFurnitureElement4() { }
     }
-    public class IfcSystemFurnitureElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcSystemFurnitureElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFurnishingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSystemFurnitureElementTypeEnum4> PredefinedType { get; set; }
         public IfcSystemFurnitureElementType4() { }
     }
-    public class IfcTShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 FilletRadius { get; set; }
@@ -4258,17 +4258,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsHeading { get; set; }
         public IfcTableRow4() { }
     }
-    public class IfcTank4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTank4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowStorageDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTankTypeEnum4> PredefinedType { get; set; }
         public IfcTank4() { }
     }
-    public class IfcTankType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTankType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowStorageDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTankTypeEnum4> PredefinedType { get; set; }
         public IfcTankType4() { }
     }
-    public class IfcTask4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTask4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProcess4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 IsMilestone { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskTypeEnum4> PredefinedType { get; set; }
@@ -4278,7 +4278,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 WorkMethod { get; set; }
         public IfcTask4() { }
     }
-    public class IfcTaskTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTaskTime4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSchedulingTime4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 ActualDuration { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 ActualFinish { get; set; }
@@ -4299,24 +4299,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 TotalFloat { get; set; }
         public IfcTaskTime4() { }
     }
-    public class IfcTaskTimeRecurring4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTaskTimeRecurring4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTaskTime4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRecurrencePattern4 Recurrence { get; set; }
         public IfcTaskTimeRecurring4() { }
     }
-    public class IfcTaskType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTaskType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeProcess4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTaskTypeEnum4> PredefinedType { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 WorkMethod { get; set; }
         public IfcTaskType4() { }
     }
-    public class IfcTelecomAddress4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTelecomAddress4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAddress4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 PagerNumber { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcURIReference4 WWWHomePageURL { get; set; }
         public IfcTelecomAddress4() { }
     }
-    public class IfcTendon4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTendon4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 AnchorageSlip { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 CrossSectionArea { get; set; }
@@ -4328,17 +4328,17 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcForceMeasure4 TensionForce { get; set; }
         public IfcTendon4() { }
     }
-    public class IfcTendonAnchor4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTendonAnchor4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElement4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonAnchorTypeEnum4> PredefinedType { get; set; }
         public IfcTendonAnchor4() { }
     }
-    public class IfcTendonAnchorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTendonAnchorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTendonAnchorTypeEnum4> PredefinedType { get; set; }
         public IfcTendonAnchorType4() { }
     }
-    public class IfcTendonType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTendonType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcReinforcingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAreaMeasure4 CrossSectionArea { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 NominalDiameter { get; set; }
@@ -4346,29 +4346,29 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 SheathDiameter { get; set; }
         public IfcTendonType4() { }
     }
-    public class IfcTessellatedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTessellatedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCartesianPointList3D4 Coordinates { get; set; }
         public IfcTessellatedFaceSet4() { }
     }
-    public class IfcTessellatedItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTessellatedItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public IfcTessellatedItem4() { }
     }
-    public class IfcTextLiteral4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextLiteral4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPresentableText4 Literal { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTextPath4> Path { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAxis2Placement4 Placement { get; set; }
         public IfcTextLiteral4() { }
     }
-    public class IfcTextLiteralWithExtent4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextLiteralWithExtent4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextLiteral4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoxAlignment4 BoxAlignment { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPlanarExtent4 Extent { get; set; }
         public IfcTextLiteralWithExtent4() { }
     }
-    public class IfcTextStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationStyle4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ModelOrDraughting { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextStyleForDefinedFont4 TextCharacterAppearance { get; set; }
@@ -4376,7 +4376,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextStyleTextModel4 TextStyle { get; set; }
         public IfcTextStyle4() { }
     }
-    public class IfcTextStyleFontModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextStyleFontModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedTextFont4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 FontSize { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFontStyle4 FontStyle { get; set; }
@@ -4384,13 +4384,13 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFontWeight4 FontWeight { get; set; }
         public IfcTextStyleFontModel4() { }
     }
-    public class IfcTextStyleForDefinedFont4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextStyleForDefinedFont4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 BackgroundColour { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColour4 Colour { get; set; }
         public IfcTextStyleForDefinedFont4() { }
     }
-    public class IfcTextStyleTextModel4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextStyleTextModel4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 LetterSpacing { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 LineHeight { get; set; }
@@ -4401,25 +4401,25 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSizeSelect4 WordSpacing { get; set; }
         public IfcTextStyleTextModel4() { }
     }
-    public class IfcTextureCoordinate4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextureCoordinate4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public IfcTextureCoordinate4() { }
     }
-    public class IfcTextureCoordinateGenerator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextureCoordinateGenerator4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextureCoordinate4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Mode { get; set; }
         public IfcTextureCoordinateGenerator4() { }
     }
-    public class IfcTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextureMap4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTextureCoordinate4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFace4 MappedTo { get; set; }
         public IfcTextureMap4() { }
     }
-    public class IfcTextureVertex4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextureVertex4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public IfcTextureVertex4() { }
     }
-    public class IfcTextureVertexList4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTextureVertexList4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPresentationItem4
     {
         public IfcTextureVertexList4() { }
     }
@@ -4451,41 +4451,41 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcTimeSeriesValue4() { }
     }
-    public class IfcTopologicalRepresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTopologicalRepresentationItem4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRepresentationItem4
     {
         public IfcTopologicalRepresentationItem4() { }
     }
-    public class IfcTopologyRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTopologyRepresentation4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeModel4
     {
         public IfcTopologyRepresentation4() { }
     }
-    public class IfcToroidalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcToroidalSurface4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementarySurface4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 MajorRadius { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 MinorRadius { get; set; }
         public IfcToroidalSurface4() { }
     }
-    public class IfcTransformer4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTransformer4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransformerTypeEnum4? PredefinedType { get; set; }
         public IfcTransformer4() { }
     }
-    public class IfcTransformerType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTransformerType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransformerTypeEnum4? PredefinedType { get; set; }
         public IfcTransformerType4() { }
     }
-    public class IfcTransportElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTransportElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransportElementTypeEnum4? PredefinedType { get; set; }
         public IfcTransportElement4() { }
     }
-    public class IfcTransportElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTransportElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTransportElementTypeEnum4? PredefinedType { get; set; }
         public IfcTransportElementType4() { }
     }
-    public class IfcTrapeziumProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTrapeziumProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 BottomXDim { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 TopXDim { get; set; }
@@ -4493,24 +4493,24 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 YDim { get; set; }
         public IfcTrapeziumProfileDef4() { }
     }
-    public class IfcTriangulatedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTriangulatedFaceSet4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTessellatedFaceSet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Closed { get; set; }
         public IfcTriangulatedFaceSet4() { }
     }
-    public class IfcTrimmedCurve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTrimmedCurve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBoundedCurve4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCurve4 BasisCurve { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTrimmingPreference4? MasterRepresentation { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 SenseAgreement { get; set; }
         public IfcTrimmedCurve4() { }
     }
-    public class IfcTubeBundle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTubeBundle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4> PredefinedType { get; set; }
         public IfcTubeBundle4() { }
     }
-    public class IfcTubeBundleType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTubeBundleType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTubeBundleTypeEnum4> PredefinedType { get; set; }
         public IfcTubeBundleType4() { }
@@ -4520,31 +4520,31 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier ApplicableOccurrence { get; set; }
         public IfcTypeObject() { }
     }
-    public class IfcTypeObject4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTypeObject4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcObjectDefinition4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 ApplicableOccurrence { get; set; }
         public IfcTypeObject4() { }
     }
-    public class IfcTypeProcess4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTypeProcess4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ProcessType { get; set; }
         public IfcTypeProcess4() { }
     }
-    public class IfcTypeProduct4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTypeProduct4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 Tag { get; set; }
         public IfcTypeProduct4() { }
     }
-    public class IfcTypeResource4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcTypeResource4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeObject4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcIdentifier4 Identification { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4 LongDescription { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 ResourceType { get; set; }
         public IfcTypeResource4() { }
     }
-    public class IfcUShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcUShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 EdgeRadius { get; set; }
@@ -4563,67 +4563,67 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcUnitAssignment4() { }
     }
-    public class IfcUnitaryControlElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcUnitaryControlElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryControlElementTypeEnum4? PredefinedType { get; set; }
         public IfcUnitaryControlElement4() { }
     }
-    public class IfcUnitaryControlElementType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcUnitaryControlElementType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryControlElementTypeEnum4> PredefinedType { get; set; }
         public IfcUnitaryControlElementType4() { }
     }
-    public class IfcUnitaryEquipment4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcUnitaryEquipment4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDevice4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryEquipmentTypeEnum4? PredefinedType { get; set; }
         public IfcUnitaryEquipment4() { }
     }
-    public class IfcUnitaryEquipmentType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcUnitaryEquipmentType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEnergyConversionDeviceType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcUnitaryEquipmentTypeEnum4? PredefinedType { get; set; }
         public IfcUnitaryEquipmentType4() { }
     }
-    public class IfcValve4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcValve4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowController4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValveTypeEnum4> PredefinedType { get; set; }
         public IfcValve4() { }
     }
-    public class IfcValveType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcValveType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowControllerType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcValveTypeEnum4> PredefinedType { get; set; }
         public IfcValveType4() { }
     }
-    public class IfcVector4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVector4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcGeometricRepresentationItem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4 Magnitude { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDirection4 Orientation { get; set; }
         public IfcVector4() { }
     }
-    public class IfcVertex4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVertex4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTopologicalRepresentationItem4
     {
         public IfcVertex4() { }
     }
-    public class IfcVertexLoop4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVertexLoop4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLoop4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4 LoopVertex { get; set; }
         public IfcVertexLoop4() { }
     }
-    public class IfcVertexPoint4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVertexPoint4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPoint4 VertexGeometry { get; set; }
         public IfcVertexPoint4() { }
     }
-    public class IfcVibrationIsolator4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVibrationIsolator4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponent4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4? PredefinedType { get; set; }
         public IfcVibrationIsolator4() { }
     }
-    public class IfcVibrationIsolatorType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVibrationIsolatorType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElementComponentType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4? PredefinedType { get; set; }
         public IfcVibrationIsolatorType4() { }
     }
-    public class IfcVirtualElement4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVirtualElement4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElement4
     {
         public IfcVirtualElement4() { }
     }
@@ -4631,7 +4631,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
     {
         public IfcVirtualGridIntersection4() { }
     }
-    public class IfcVoidingFeature4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcVoidingFeature4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFeatureElementSubtraction4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVoidingFeatureTypeEnum4> PredefinedType { get; set; }
         public IfcVoidingFeature4() { }
@@ -4641,30 +4641,30 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4> PredefinedType { get; set; }
         public IfcWall4() { }
     }
-    public class IfcWallElementedCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWallElementedCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWall4
     {
         public IfcWallElementedCase4() { }
     }
-    public class IfcWallStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWallStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWall4
     {
         public IfcWallStandardCase4() { }
     }
-    public class IfcWallType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWallType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWallTypeEnum4> PredefinedType { get; set; }
         public IfcWallType4() { }
     }
-    public class IfcWasteTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWasteTerminal4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminal4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWasteTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcWasteTerminal4() { }
     }
-    public class IfcWasteTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWasteTerminalType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTerminalType4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWasteTerminalTypeEnum4> PredefinedType { get; set; }
         public IfcWasteTerminalType4() { }
     }
-    public class IfcWindow4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWindow4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 OverallHeight { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 OverallWidth { get; set; }
@@ -4673,7 +4673,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedPartitioningType { get; set; }
         public IfcWindow4() { }
     }
-    public class IfcWindowLiningProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWindowLiningProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedPropertySet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 FirstMullionOffset { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNormalisedRatioMeasure4 FirstTransomOffset { get; set; }
@@ -4689,7 +4689,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 TransomThickness { get; set; }
         public IfcWindowLiningProperties4() { }
     }
-    public class IfcWindowPanelProperties4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWindowPanelProperties4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPreDefinedPropertySet4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameDepth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 FrameThickness { get; set; }
@@ -4698,11 +4698,11 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcShapeAspect4 ShapeAspectStyle { get; set; }
         public IfcWindowPanelProperties4() { }
     }
-    public class IfcWindowStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWindowStandardCase4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWindow4
     {
         public IfcWindowStandardCase4() { }
     }
-    public class IfcWindowStyle4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWindowStyle4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcTypeProduct4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleConstructionEnum4> ConstructionType { get; set; }
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowStyleOperationEnum4> OperationType { get; set; }
@@ -4710,7 +4710,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 Sizeable { get; set; }
         public IfcWindowStyle4() { }
     }
-    public class IfcWindowType4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWindowType4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementType4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBoolean4 ParameterTakesPrecedence { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWindowTypePartitioningEnum4? PartitioningType { get; set; }
@@ -4718,7 +4718,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 UserDefinedPartitioningType { get; set; }
         public IfcWindowType4() { }
     }
-    public class IfcWorkCalendar4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWorkCalendar4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkCalendarTypeEnum4? PredefinedType { get; set; }
         public IfcWorkCalendar4() { }
@@ -4736,7 +4736,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcWorkControlTypeEnum WorkControlType { get; set; }
         public IfcWorkControl() { }
     }
-    public class IfcWorkControl4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWorkControl4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcControl4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDateTime4 CreationDate { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuration4 Duration { get; set; }
@@ -4751,7 +4751,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkPlanTypeEnum PredefinedType { get; set; }
         public IfcWorkPlan() { }
     }
-    public class IfcWorkPlan4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWorkPlan4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWorkControl4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkPlanTypeEnum4> PredefinedType { get; set; }
         public IfcWorkPlan4() { }
@@ -4761,7 +4761,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkScheduleTypeEnum PredefinedType { get; set; }
         public IfcWorkSchedule() { }
     }
-    public class IfcWorkSchedule4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWorkSchedule4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcWorkControl4
     {
         public global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWorkScheduleTypeEnum4> PredefinedType { get; set; }
         public IfcWorkSchedule4() { }
@@ -4773,14 +4773,14 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate Start { get; set; }
         public IfcWorkTime() { }
     }
-    public class IfcWorkTime4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcWorkTime4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSchedulingTime4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 Finish { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRecurrencePattern4 RecurrencePattern { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDate4 Start { get; set; }
         public IfcWorkTime4() { }
     }
-    public class IfcZShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcZShapeProfileDef4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcParameterizedProfileDef4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 Depth { get; set; }
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNonNegativeLengthMeasure4 EdgeRadius { get; set; }
@@ -4790,7 +4790,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFC4.Entities
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4 WebThickness { get; set; }
         public IfcZShapeProfileDef4() { }
     }
-    public class IfcZone4 : global::Aspose.CAD.FileFormats.Ifc.IfcEntityBase
+    public class IfcZone4 : global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSystem4
     {
         public global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4 LongName { get; set; }
         public IfcZone4() { }
