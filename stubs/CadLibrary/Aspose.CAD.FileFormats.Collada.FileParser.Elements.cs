@@ -777,14 +777,10 @@ namespace Aspose.CAD.FileFormats.Collada.FileParser.Elements
         public string CameraNode { get; set; }
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[] Extra { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Extra[0];
         public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering InstanceMaterial { get; set; }
-        public global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.RenderLayer[] Layer { get; set; } = new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.RenderLayer[0];
+        public string[] Layer { get; set; } = new string[0];
         public string Name { get; set; }
         public string Sid { get; set; }
         public Render() { }
-    }
-    public class RenderLayer
-    {
-        public RenderLayer() { }
     }
     public class Rotate
     {

@@ -35,6 +35,7 @@ namespace Aspose.CAD.FileFormats.GLB.Scenes
         public object GetLightAsset() { return default; }
         public struct DeepCloneContext
         {
+            public global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder GetNode(global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder arg0) { return default; }
         }
     }
     public class FixedTransformer : global::Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer

@@ -1,7 +1,10 @@
+using System.Collections;
+using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_Mtl;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes;
@@ -22,10 +25,24 @@ namespace Wrappers.Tests;
 /// </summary>
 public unsafe class FormatsTests
 {
+    // The host's generic callback for lists of strings: (type offset, slot 0) = GetItem.
+    private const int StringListOffset = 161;
+
     public FormatsTests()
     {
         TestHost.Init();
         TestHost.ClearReports();
+        TestHost.SetGenericCallback(StringListOffset, 0, (nint)(delegate* unmanaged<nint, int, PyStringArg*, int>)&ListGetString);
+    }
+
+    /// <summary>A host list of strings, each held in UTF-8 as the host holds it; any other item fails (-1).</summary>
+    [UnmanagedCallersOnly]
+    private static int ListGetString(nint list, int index, PyStringArg* item)
+    {
+        if (TestHost.Get(list) is not IList items || index < 0 || index >= items.Count || items[index] is not TestHost.NativeArg<PyStringArg> text)
+            return -1;
+        *item = *text.Ptr;
+        return 0;
     }
 
     private static string HostString(nint id) => (string)TestHost.Get(id);
@@ -171,6 +188,45 @@ public unsafe class FormatsTests
         Assert.Equal(0, none);
         Assert.Empty(TestHost.Reports);
         foreach (nint h in new[] { transform, withChild, withoutChild, child })
+            TestHost.Release(h);
+    }
+
+    [Fact]
+    public void GlbCameraTypeTests_AndColladaRenderLayersFromAHostList()
+    {
+        nint camera = WrpCs_Orthogra_875AEB72.ctor_000_Orthographic(2f, 2f, 0.1f, 100f);
+        nint light = WrpCs_Directio_7817AC7B.ctor_000_Directional();
+        var cameraArg = TestHost.Var(camera);
+        var lightArg = TestHost.Var(light);
+        var noneArg = TestHost.Var(0);
+        void* asCamera, castAs, none = (void*)1, untouched = (void*)1;
+
+        Assert.Equal(1, WrpCs_CameraBu_F4F535D6.btp_CastTo(&cameraArg, &asCamera));
+        Assert.Equal(1, WrpCs_CameraBu_F4F535D6.btp_CastAs(camera, &castAs));
+        Assert.Equal(1, WrpCs_CameraBu_F4F535D6.btp_CastTo(&noneArg, &none));
+        Assert.Equal(0, WrpCs_CameraBu_F4F535D6.btp_CastTo(&lightArg, &untouched));
+        Assert.Equal(0, WrpCs_CameraBu_F4F535D6.btp_CastAs(light, &untouched));
+        Assert.Same(TestHost.Target(camera), TestHost.Target((nint)asCamera));
+        Assert.Same(TestHost.Target(camera), TestHost.Target((nint)castAs));
+        Assert.Equal((0, 1), ((nint)none, (nint)untouched));
+
+        nint render = WrpCs_Render_487549B3.ctor_000_Render();
+        using var walls = TestHost.Str("Walls");
+        using var doors = TestHost.Str("Doors");
+        var layersArg = TestHost.Var(TestHost.NewObject(new List<object> { walls, doors }), VariantKind.PyList);
+        WrpCs_Render_487549B3.set_Layer(render, &layersArg);
+        nint layers = WrpCs_Render_487549B3.get_Layer(render);
+        var names = new string[SiApiArray_CBE911FC.SqLength(layers)];
+        for (int i = 0; i < names.Length; i++)
+        {
+            void* name;
+            Assert.Equal(0, SiApiArray_CBE911FC.SqGetItem(layers, i, &name));
+            names[i] = HostString((nint)name);
+        }
+
+        Assert.Equal(new[] { "Walls", "Doors" }, names);
+        Assert.Empty(TestHost.Reports);
+        foreach (nint h in new[] { camera, light, (nint)asCamera, (nint)castAs, render, layers })
             TestHost.Release(h);
     }
 }

@@ -129,12 +129,18 @@ public static class WrpCs_CameraBu_F4F535D6
     {
         try
         {
-            object obj;
-            return (obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0)) != null ?
-                obj is Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder obj_ ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj_).ToPointer(), 1) :
-                0 :
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer(), 1);
+            object obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+            if (obj == null)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            if (obj is Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder obj_)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj_).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {
@@ -153,9 +159,12 @@ public static class WrpCs_CameraBu_F4F535D6
         {
             // Unlike CastTo, a null input goes through ToNotNullInstance, so it is handled there
             // rather than passed through as success.
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder obj ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer(), 1) :
-                0;
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder obj)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {

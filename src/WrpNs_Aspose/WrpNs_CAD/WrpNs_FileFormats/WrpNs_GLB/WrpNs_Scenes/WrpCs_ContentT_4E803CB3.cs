@@ -15,7 +15,7 @@ public static class WrpCs_ContentT_4E803CB3
         try
         {
             return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)
-                Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DeepClone(arg_0->Kind == Aspose.WrpGen.Interop.VariantArgKind.GcRoot ?
+                Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DeepClone(arg_0->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?
                 ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value :
                 (Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target));
         }
@@ -161,7 +161,7 @@ public static class WrpCs_ContentT_4E803CB3
         {
             ((Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Extras = arg_0->Kind ==
-                Aspose.WrpGen.Interop.VariantArgKind.GcRoot ?
+                Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?
                 ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.IO.JsonContent>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value :
                 (Aspose.CAD.FileFormats.GLB.IO.JsonContent)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
             return;
@@ -207,12 +207,18 @@ public static class WrpCs_ContentT_4E803CB3
     {
         try
         {
-            object obj;
-            return (obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0)) != null ?
-                obj is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer obj_ ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj_).ToPointer(), 1) :
-                0 :
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer(), 1);
+            object obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+            if (obj == null)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            if (obj is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer obj_)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj_).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {
@@ -229,9 +235,12 @@ public static class WrpCs_ContentT_4E803CB3
     {
         try
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer obj ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer(), 1) :
-                0;
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer obj)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {

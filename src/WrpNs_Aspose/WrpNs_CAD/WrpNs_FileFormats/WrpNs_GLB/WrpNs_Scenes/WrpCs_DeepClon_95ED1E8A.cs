@@ -57,10 +57,13 @@ public static class WrpCs_DeepClon_95ED1E8A
     {
         try
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext __pyd_Value ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>(__pyd_Value)).ToPointer(), 1) :
-                0;
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext __pyd_Value)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
+                new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>(__pyd_Value)).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {
@@ -80,10 +83,13 @@ public static class WrpCs_DeepClon_95ED1E8A
     {
         try
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext __pyd_Value ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
-                new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>(__pyd_Value)).ToPointer(), 1) :
-                0;
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext __pyd_Value)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(
+                new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>(__pyd_Value)).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {

@@ -57,12 +57,18 @@ public static class WrpCs_Directio_7817AC7B
     {
         try
         {
-            object obj;
-            return (obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0)) != null ?
-                obj is Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Directional obj_ ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj_).ToPointer(), 1) :
-                0 :
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer(), 1);
+            object obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+            if (obj == null)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            if (obj is Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Directional obj_)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj_).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {
@@ -79,9 +85,12 @@ public static class WrpCs_Directio_7817AC7B
     {
         try
         {
-            return Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Directional obj ?
-                (*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer(), 1) :
-                0;
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Directional obj)
+            {
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                return 1;
+            }
+            return 0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException ex)
         {

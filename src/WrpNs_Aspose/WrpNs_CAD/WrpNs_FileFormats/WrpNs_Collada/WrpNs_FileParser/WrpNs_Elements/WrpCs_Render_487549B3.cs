@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 Aspose.CAD.FileFormats.Collada.FileParser.Elements.Render self = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Render)GenericMarshaler.ToObjInstance(arg_self);
-                Aspose.CAD.FileFormats.Collada.FileParser.Elements.RenderLayer[] propVal = self.Layer;
+                string[] propVal = self.Layer;
                 result = GenericMarshaler.FromObjInstance(propVal);
             }
             catch (PyInterruptContextException)
@@ -68,9 +68,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 Aspose.CAD.FileFormats.Collada.FileParser.Elements.Render self = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Render)GenericMarshaler.ToObjInstance(arg_self);
-                // The host sequence is turned into a RenderLayer array by its own array helper,
+                // The host sequence is turned into a string array by the string-array helper,
                 // separate from the one used for Extra.
-                Aspose.CAD.FileFormats.Collada.FileParser.Elements.RenderLayer[] value = SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+                string[] value = SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
                 self.Layer = value;
             }
             catch (PyInterruptContextException)
