@@ -6,7 +6,7 @@ namespace Aspose.CAD.Exporters.CadApsEntitiesExporter.CadAps3D
         public TransformationMatrix() { }
         public TransformationMatrix(double[] arg0, bool arg1) { }
         public static object Axonometric(double arg0, double arg1) { return default; }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public static object Copy(global::Aspose.CAD.Exporters.CadApsEntitiesExporter.CadAps3D.TransformationMatrix arg0) { return default; }
         public double Determinant() { return default; }
         public static object FromAxis(global::Aspose.CAD.Primitives.Point3D arg0, global::Aspose.CAD.Primitives.Point3D arg1, global::Aspose.CAD.Primitives.Point3D arg2) { return default; }

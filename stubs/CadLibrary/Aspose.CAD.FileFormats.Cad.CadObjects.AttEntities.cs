@@ -22,7 +22,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.AttEntities
         public short? VersionNumber { get; set; }
         public short VerticalJustification { get; set; }
         public CadAttDef() { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
     }
     public class CadAttrib : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {

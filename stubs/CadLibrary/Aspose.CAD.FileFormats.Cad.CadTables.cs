@@ -165,7 +165,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadTables
         public string SubClass { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadCodeValue> SymbolTableParameters { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadCodeValue>();
         public CadSymbolTableGroupCodes() { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public void Init() { }
     }
     public class CadUcsTableObject

@@ -18,7 +18,7 @@ namespace Aspose.CAD.FileFormats.Cad
     public class CadAcdsList
     {
         public CadAcdsList() { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
     }
     public class CadAppIdDictionary
     {
@@ -27,7 +27,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object ValuesTyped { get; set; }
         public CadAppIdDictionary() { }
         public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject arg1) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
         public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject arg1) { arg1 = default; return default; }
@@ -50,7 +50,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object ValuesTyped { get; set; }
         public CadBlockDictionary() { }
         public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity arg1) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
         public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity arg1) { arg1 = default; return default; }
@@ -60,7 +60,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes CadSymbolTableGroupCodes { get; set; }
         public CadBlockRecordList() { }
         public void AddRange(global::Aspose.CAD.FileFormats.Cad.CadTables.CadBlockTableObject[] arg0) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public object GetBlockByLayoutHandle(string arg0) { return default; }
     }
     public class CadBoolAttribute
@@ -71,7 +71,7 @@ namespace Aspose.CAD.FileFormats.Cad
     public class CadClassList
     {
         public CadClassList() { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
     }
     public class CadCodeValue
     {
@@ -95,7 +95,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object ValuesTyped { get; set; }
         public CadDimensionDictionary() { }
         public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable arg1) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
         public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable arg1) { arg1 = default; return default; }
@@ -465,7 +465,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.CadApplicationCodesContainer ApplicationCodesContainer { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes CadSymbolTableGroupCodes { get; set; }
         public CadLayersList() { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable GetLayer(string arg0) { return default; }
         public object GetLayersNames() { return default; }
     }
@@ -476,7 +476,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object ValuesTyped { get; set; }
         public CadLayoutDictionary() { }
         public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout arg1) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
         public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout arg1) { arg1 = default; return default; }
@@ -488,7 +488,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public object ValuesTyped { get; set; }
         public CadLineTypesDictionary() { }
         public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject arg1) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public bool ContainsKey(string arg0) { return default; }
         public bool Remove(string arg0) { return default; }
         public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject arg1) { arg1 = default; return default; }
@@ -534,7 +534,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public CadStylesList() { }
         public void AddRange(object arg0) { }
         public void AddRange(global::Aspose.CAD.FileFormats.Cad.CadTables.CadStyleTableObject[] arg0) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
     }
     public class CadUcsList
     {
@@ -542,7 +542,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public CadUcsList() { }
         public void AddRange(object arg0) { }
         public void AddRange(global::Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject[] arg0) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
     }
     public class CadViewList
     {
@@ -550,7 +550,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public CadViewList() { }
         public void AddRange(object arg0) { }
         public void AddRange(global::Aspose.CAD.FileFormats.Cad.CadTables.CadViewTableObject[] arg0) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
     }
     public class CadVportList
     {
@@ -558,7 +558,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public CadVportList() { }
         public void AddRange(global::Aspose.CAD.FileFormats.Cad.CadTables.CadVportTableObject[] arg0) { }
         public void AddRange(object arg0) { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
     }
     public class DwgImage
     {

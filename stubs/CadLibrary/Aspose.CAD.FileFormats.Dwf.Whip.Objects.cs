@@ -7,7 +7,7 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects
         public global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipTransform Transform { get; set; }
         public bool W2dChannel { get; set; }
         public DwfFileHeuristics() { }
-        public global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfFileHeuristics Clone() { return default; }
+        public global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfFileHeuristics Clone() { return (global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfFileHeuristics)MemberwiseClone(); }
     }
     public static class DwfResult
     {

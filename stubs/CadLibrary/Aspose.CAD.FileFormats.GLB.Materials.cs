@@ -51,7 +51,7 @@ namespace Aspose.CAD.FileFormats.GLB.Materials
         public MaterialBuilder(string arg0) { }
         public MaterialBuilder(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder arg0) { }
         public static bool AreEqualByContent(global::Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder arg0, global::Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder arg1) { return default; }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public static object CreateDefault() { return default; }
         public object GetChannel(global::Aspose.CAD.FileFormats.GLB.Materials.KnownChannel arg0) { return default; }
         public object GetChannel(string arg0) { return default; }

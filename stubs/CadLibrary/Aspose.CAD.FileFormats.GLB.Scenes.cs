@@ -7,7 +7,7 @@ namespace Aspose.CAD.FileFormats.GLB.Scenes
         public float ZFar { get; set; }
         public float ZNear { get; set; }
         public CameraBuilder() { }
-        public global::Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder Clone() { return default; }
+        public global::Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder Clone() { return (global::Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder)MemberwiseClone(); }
         public class Orthographic : global::Aspose.CAD.FileFormats.GLB.Scenes.CameraBuilder
         {
             public float XMag { get; set; }
@@ -58,7 +58,7 @@ namespace Aspose.CAD.FileFormats.GLB.Scenes
     {
         public float Intensity { get; set; }
         public LightBuilder() { }
-        public object Clone() { return default; }
+        public object Clone() { return MemberwiseClone(); }
         public class Directional : global::Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder
         {
             public Directional() { }

@@ -13,7 +13,7 @@ namespace Aspose.CAD.FileFormats
         public FileFormatInfo() { }
         public FileFormatInfo(global::Aspose.CAD.FileFormat arg0) { }
     }
-    public enum ImageFileType
+    public enum ImageFileType : long
     {
     }
     public class ObserverPoint

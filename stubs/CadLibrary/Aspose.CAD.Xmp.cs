@@ -70,13 +70,14 @@ namespace Aspose.CAD.Xmp
     }
     public class XmpPackageBaseCollection
     {
-        public int Count { get; set; }
+        private readonly global::System.Collections.Generic.List<global::Aspose.CAD.Xmp.XmpPackage> mPackages = new global::System.Collections.Generic.List<global::Aspose.CAD.Xmp.XmpPackage>();
+        public int Count => mPackages.Count;
         public XmpPackageBaseCollection() { }
-        public void Add(global::Aspose.CAD.Xmp.XmpPackage arg0) { }
-        public void Clear() { }
-        public object GetPackage(string arg0) { return default; }
-        public object GetPackages() { return default; }
-        public void Remove(global::Aspose.CAD.Xmp.XmpPackage arg0) { }
+        public void Add(global::Aspose.CAD.Xmp.XmpPackage arg0) { mPackages.Add(arg0); }
+        public void Clear() { mPackages.Clear(); }
+        public object GetPackage(string arg0) { return mPackages.Find(p => p.NamespaceUri == arg0); }
+        public object GetPackages() { return mPackages.ToArray(); }
+        public void Remove(global::Aspose.CAD.Xmp.XmpPackage arg0) { mPackages.Remove(arg0); }
     }
     public class XmpPacketWrapper
     {
