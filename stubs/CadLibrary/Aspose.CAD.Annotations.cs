@@ -14,7 +14,7 @@ namespace Aspose.CAD.Annotations
         public string Text { get; set; }
         public int TextSize { get; set; }
         public AnnotationEntity() { }
-        public AnnotationEntity(global::System.Guid arg0) { }
+        public AnnotationEntity(global::System.Guid arg0) { this.Id = arg0; }
     }
     public class AnnotationEntityBuilder
     {

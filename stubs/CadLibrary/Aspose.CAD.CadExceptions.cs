@@ -41,7 +41,7 @@ namespace Aspose.CAD.CadExceptions
         public long ReduceMemoryFactor { get; set; }
         public LimitMemoryException() { }
         public LimitMemoryException(string arg0) : base(arg0) { }
-        public LimitMemoryException(string arg0, long arg1) : base(arg0) { }
+        public LimitMemoryException(string arg0, long arg1) : base(arg0) { this.ReduceMemoryFactor = arg1; }
     }
     public class OperationInterruptedException : global::System.Exception
     {

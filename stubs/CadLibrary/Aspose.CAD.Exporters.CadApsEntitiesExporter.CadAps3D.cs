@@ -45,8 +45,8 @@ namespace Aspose.CAD.Exporters.CadApsEntitiesExporter.CadAps3D
         public static object CrossProduct(global::Aspose.CAD.Exporters.CadApsEntitiesExporter.CadAps3D.Point3D arg0, global::Aspose.CAD.Exporters.CadApsEntitiesExporter.CadAps3D.Point3D arg1) { return default; }
         public static object Spherical(double arg0, double arg1, double arg2) { return default; }
         public static double Distance(global::Aspose.CAD.Exporters.CadApsEntitiesExporter.CadAps3D.Point3D arg0, global::Aspose.CAD.Exporters.CadApsEntitiesExporter.CadAps3D.Point3D arg1) { return default; }
-        public Point3D(double arg0, double arg1, double arg2) { }
-        public Point3D(double arg0, double arg1, double arg2, double arg3) { }
-        public Point3D(double arg0, double arg1) { }
+        public Point3D(double arg0, double arg1, double arg2) { this.X = arg0; this.Y = arg1; this.Z = arg2; }
+        public Point3D(double arg0, double arg1, double arg2, double arg3) { this.X = arg0; this.Y = arg1; this.Z = arg2; this.W = arg3; }
+        public Point3D(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
     }
 }

@@ -107,7 +107,7 @@ namespace Aspose.CAD.FileFormats.CF2
     {
         public int IndexName { get; set; }
         public CF2PropertyStandard() { }
-        public CF2PropertyStandard(int arg0, string arg1) { }
+        public CF2PropertyStandard(int arg0, string arg1) { this.IndexName = arg0; }
     }
     public class CF2StandardMessage
     {

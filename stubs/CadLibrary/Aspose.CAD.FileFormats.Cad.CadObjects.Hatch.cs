@@ -133,6 +133,6 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects.Hatch
     {
         public double X { get; set; }
         public double Y { get; set; }
-        public Point2D(double arg0, double arg1) { }
+        public Point2D(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
     }
 }

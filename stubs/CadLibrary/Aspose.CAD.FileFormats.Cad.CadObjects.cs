@@ -6,7 +6,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public double X { get; set; }
         public double Y { get; set; }
         public Cad2DPoint() { }
-        public Cad2DPoint(double arg0, double arg1) { }
+        public Cad2DPoint(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
         public double Distance(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint arg0) { return default; }
     }
     public class Cad2LineAngularDimension : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
@@ -25,14 +25,14 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint SecondCorner { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint ThirdCorner { get; set; }
         public Cad3DFace() { }
-        public Cad3DFace(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg2, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg3) { }
+        public Cad3DFace(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg2, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg3) { this.FirstCorner = arg0; this.SecondCorner = arg1; this.ThirdCorner = arg2; this.FourthCorner = arg3; }
     }
-    public class Cad3DPoint
+    public class Cad3DPoint : global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint
     {
         public double Z { get; set; }
         public Cad3DPoint() { }
-        public Cad3DPoint(double arg0, double arg1, double arg2) { }
-        public Cad3DPoint(double arg0, double arg1) { }
+        public Cad3DPoint(double arg0, double arg1, double arg2) { this.X = arg0; this.Y = arg1; this.Z = arg2; }
+        public Cad3DPoint(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
         public static void AngleBetween3Points(object arg0, object arg1, object arg2) { }
         public static object Cross(object arg0, object arg1) { return default; }
         public void Distance(object arg0) { }
@@ -227,7 +227,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadCodeValue> CodesList { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadCodeValue>();
         public string Name { get; set; }
         public CadApplicationCodes() { }
-        public CadApplicationCodes(string arg0) { }
+        public CadApplicationCodes(string arg0) { this.Name = arg0; }
     }
     public class CadApplicationCodesContainer
     {
@@ -406,7 +406,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public double Radius { get; set; }
         public double Thickness { get; set; }
         public CadCircle() { }
-        public CadCircle(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, double arg1) { }
+        public CadCircle(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, double arg1) { this.CenterPoint = arg0; this.Radius = arg1; }
     }
     public class CadClassEntity
     {
@@ -542,7 +542,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint MajorEndPoint { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint MinorEndPoint { get; set; }
         public CadEllipse() { }
-        public CadEllipse(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1, double arg2) { }
+        public CadEllipse(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1, double arg2) { this.AxisRatio = arg2; }
     }
     public class CadEmbeddedImage : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {
@@ -839,7 +839,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint SecondPoint { get; set; }
         public double Thickness { get; set; }
         public CadLine() { }
-        public CadLine(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1) { }
+        public CadLine(global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint arg1) { this.FirstPoint = arg0; this.SecondPoint = arg1; }
     }
     public class CadLoftedSurface : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {
@@ -1476,7 +1476,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public bool IsLoaded { get; set; }
         public short ResolutionUnits { get; set; }
         public CadRasterImageDef() { }
-        public CadRasterImageDef(string arg0, int arg1, int arg2) { }
+        public CadRasterImageDef(string arg0, int arg1, int arg2) { this.FileName = arg0; }
     }
     public class CadRasterImageDefReactor
     {
@@ -1603,7 +1603,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public double Height { get; set; }
         public double Width { get; set; }
         public CadSize() { }
-        public CadSize(double arg0, double arg1) { }
+        public CadSize(double arg0, double arg1) { this.Width = arg0; this.Height = arg1; }
     }
     public class CadSkyLightBackGround
     {

@@ -6,7 +6,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute X { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Y { get; set; }
         public Cad2DPointAttribute() { }
-        public Cad2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
+        public Cad2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.X = arg0; this.Y = arg1; }
     }
     public class Cad3DPointAttribute
     {
@@ -41,8 +41,8 @@ namespace Aspose.CAD.FileFormats.Cad
     {
         public byte[] Data { get; set; } = new byte[0];
         public CadBinaryCodeValue() { }
-        public CadBinaryCodeValue(int arg0, byte[] arg1, int arg2) { }
-        public CadBinaryCodeValue(int arg0, string arg1) { }
+        public CadBinaryCodeValue(int arg0, byte[] arg1, int arg2) { this.Data = arg1; }
+        public CadBinaryCodeValue(int arg0, string arg1) { this.Value = arg1; }
     }
     public class CadBlockDictionary
     {
@@ -79,7 +79,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public int Code { get; set; }
         public string Value { get; set; }
         public CadCodeValue() { }
-        public CadCodeValue(int arg0, string arg1) { }
+        public CadCodeValue(int arg0, string arg1) { this.Value = arg1; }
         public byte[] GetBinaryData() { return default; }
         public bool GetBoolValue() { return default; }
         public double GetDoubleValue() { return default; }
@@ -520,7 +520,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Height { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Width { get; set; }
         public CadSizeAttribute() { }
-        public CadSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
+        public CadSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.Width = arg0; this.Height = arg1; }
     }
     public class CadStringAttribute
     {
@@ -576,7 +576,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute X { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Y { get; set; }
         public Dxf2DPointAttribute() { }
-        public Dxf2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
+        public Dxf2DPointAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.X = arg0; this.Y = arg1; }
     }
     public class Dxf3DPointAttribute
     {
@@ -643,7 +643,7 @@ namespace Aspose.CAD.FileFormats.Cad
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Height { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute Width { get; set; }
         public DxfSizeAttribute() { }
-        public DxfSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { }
+        public DxfSizeAttribute(global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg0, global::Aspose.CAD.FileFormats.Cad.CadEntityAttribute arg1, global::Aspose.CAD.FileFormats.Cad.CadConsts.CadParameterType arg2, string arg3) { this.Width = arg0; this.Height = arg1; }
     }
     public class DxfStringAttribute
     {

@@ -16,7 +16,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Classes
         public double X { get; set; }
         public double Y { get; set; }
         public CgmPoint() { }
-        public CgmPoint(double arg0, double arg1) { }
+        public CgmPoint(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
         public int CompareTo(global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg0) { return default; }
         public static int CompareValues(double arg0, double arg1) { return default; }
         public static bool IsSame(double arg0, double arg1) { return default; }

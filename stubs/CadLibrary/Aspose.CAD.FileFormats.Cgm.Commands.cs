@@ -13,7 +13,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public string Text { get; set; }
         public AppendText() { }
         public AppendText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public AppendText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.AppendText.FinalType arg1, string arg2) : base(arg0) { }
+        public AppendText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.AppendText.FinalType arg1, string arg2) : base(arg0) { this.Text = arg2; }
         public enum FinalType
         {
         }
@@ -24,7 +24,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Identifier { get; set; }
         public ApplicationData() { }
         public ApplicationData(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ApplicationData(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, string arg2) : base(arg0) { }
+        public ApplicationData(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, string arg2) : base(arg0) { this.Identifier = arg1; this.Data = arg2; }
     }
     public class ApplicationStructureAttribute : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -32,7 +32,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public object Data { get; set; }
         public ApplicationStructureAttribute() { }
         public ApplicationStructureAttribute(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ApplicationStructureAttribute(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord arg2) : base(arg0) { }
+        public ApplicationStructureAttribute(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord arg2) : base(arg0) { this.AttributeType = arg1; }
     }
     public class ApplicationStructureDirectory : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -120,14 +120,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public string FileName { get; set; }
         public BeginMetafile() { }
         public BeginMetafile(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginMetafile(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { }
+        public BeginMetafile(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { this.FileName = arg1; }
     }
     public class BeginPicture : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public string PictureName { get; set; }
         public BeginPicture() { }
         public BeginPicture(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginPicture(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { }
+        public BeginPicture(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { this.PictureName = arg1; }
     }
     public class BeginPictureBody : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -139,14 +139,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int RegionIndex { get; set; }
         public BeginProtectionRegion() { }
         public BeginProtectionRegion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginProtectionRegion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public BeginProtectionRegion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.RegionIndex = arg1; }
     }
     public class BeginSegment : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Id { get; set; }
         public BeginSegment() { }
         public BeginSegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public BeginSegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public BeginSegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Id = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -199,14 +199,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Factor { get; set; }
         public CharacterExpansionFactor() { }
         public CharacterExpansionFactor(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CharacterExpansionFactor(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public CharacterExpansionFactor(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Factor = arg1; }
     }
     public class CharacterHeight : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Height { get; set; }
         public CharacterHeight() { }
         public CharacterHeight(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CharacterHeight(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public CharacterHeight(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Height = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -245,7 +245,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Space { get; set; }
         public CharacterSpacing() { }
         public CharacterSpacing(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CharacterSpacing(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public CharacterSpacing(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Space = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -256,7 +256,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Radius { get; set; }
         public CircleElement() { }
         public CircleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CircleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, double arg2) : base(arg0) { }
+        public CircleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, double arg2) : base(arg0) { this.Radius = arg2; }
     }
     public class CircularArc3Point : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -265,7 +265,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint P3 { get; set; }
         public CircularArc3Point() { }
         public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg3) : base(arg0) { }
+        public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg3) : base(arg0) { this.P1 = arg1; this.P2 = arg2; this.P3 = arg3; }
         public CircularArc3Point(global::Aspose.CAD.FileFormats.Cgm.Commands.CommandConstructorArguments arg0) { }
     }
     public class CircularArc3PointClose : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -306,7 +306,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Flag { get; set; }
         public ClipIndicator() { }
         public ClipIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ClipIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { }
+        public ClipIndicator(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { this.Flag = arg1; }
     }
     public class ClipInheritance : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -324,7 +324,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint Point2 { get; set; }
         public ClipRectangle() { }
         public ClipRectangle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ClipRectangle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { }
+        public ClipRectangle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { this.Point1 = arg1; this.Point2 = arg2; }
     }
     public class ColourCalibration : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -366,7 +366,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Precision { get; set; }
         public ColourIndexPrecision() { }
         public ColourIndexPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourIndexPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public ColourIndexPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Precision = arg1; }
         public static string WriteValue(int arg0) { return default; }
     }
     public class ColourModel : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -384,7 +384,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Precision { get; set; }
         public ColourPrecision() { }
         public ColourPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public ColourPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Precision = arg1; }
         public static string WritValue(int arg0) { return default; }
     }
     public class ColourSelectionMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -392,7 +392,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.ColourSelectionMode.Type Mode { get; set; }
         public ColourSelectionMode() { }
         public ColourSelectionMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourSelectionMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.ColourSelectionMode.Type arg1) : base(arg0) { }
+        public ColourSelectionMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.ColourSelectionMode.Type arg1) : base(arg0) { this.Mode = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -408,7 +408,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int StartIndex { get; set; }
         public ColourTable() { }
         public ColourTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ColourTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::System.Drawing.Color[] arg2) : base(arg0) { }
+        public ColourTable(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::System.Drawing.Color[] arg2) : base(arg0) { this.StartIndex = arg1; }
         public global::System.Drawing.Color GetColor(int arg0) { return default; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
@@ -445,7 +445,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public object ElementClass { get; set; }
         public int ElementId { get; set; }
         public CommandConstructorArguments() { }
-        public CommandConstructorArguments(global::Aspose.CAD.FileFormats.Cgm.Enums.ClassCode arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { }
+        public CommandConstructorArguments(global::Aspose.CAD.FileFormats.Cgm.Enums.ClassCode arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { this.ElementId = arg1; }
     }
     public class ConnectingEdge : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -464,7 +464,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double YTranslation { get; set; }
         public CopySegment() { }
         public CopySegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public CopySegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, bool arg8) : base(arg0) { }
+        public CopySegment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7, bool arg8) : base(arg0) { this.Id = arg1; this.Flag = arg8; }
     }
     public class DashTypeCommand : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -477,7 +477,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint SecondCorner { get; set; }
         public DeviceViewport() { }
         public DeviceViewport(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public DeviceViewport(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint arg2) : base(arg0) { }
+        public DeviceViewport(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.ViewportPoint arg2) : base(arg0) { this.FirstCorner = arg1; this.SecondCorner = arg2; }
     }
     public class DeviceViewportMapping : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -486,7 +486,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Verticalalignment VerticalAlignment { get; set; }
         public DeviceViewportMapping() { }
         public DeviceViewportMapping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public DeviceViewportMapping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Horizontalalignment arg2, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Verticalalignment arg3) : base(arg0) { }
+        public DeviceViewportMapping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Horizontalalignment arg2, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportMapping.Verticalalignment arg3) : base(arg0) { this.IsotropyValue = arg1; this.HorizontalAlignment = arg2; this.VerticalAlignment = arg3; }
         public enum Horizontalalignment
         {
         }
@@ -503,7 +503,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Value { get; set; }
         public DeviceViewportSpecificationMode() { }
         public DeviceViewportSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public DeviceViewportSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportSpecificationMode.Mode arg1, double arg2) : base(arg0) { }
+        public DeviceViewportSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.DeviceViewportSpecificationMode.Mode arg1, double arg2) : base(arg0) { this.MetricScaleFactor = arg2; }
         public enum Mode
         {
         }
@@ -530,7 +530,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode Mode { get; set; }
         public EdgeClipping() { }
         public EdgeClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { }
+        public EdgeClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { this.Mode = arg1; }
     }
     public class EdgeColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -553,7 +553,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double EdgeWidth { get; set; }
         public EdgeRepresentation() { }
         public EdgeRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { }
+        public EdgeRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { this.EdgeWidth = arg3; this.EdgeColor = arg4; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -569,7 +569,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Mode { get; set; }
         public EdgeTypeContinuation() { }
         public EdgeTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public EdgeTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Mode = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -579,28 +579,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Offset { get; set; }
         public EdgeTypeInitialOffset() { }
         public EdgeTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public EdgeTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Offset = arg1; }
     }
     public class EdgeVisibility : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public bool IsVisible { get; set; }
         public EdgeVisibility() { }
         public EdgeVisibility(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeVisibility(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { }
+        public EdgeVisibility(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { this.IsVisible = arg1; }
     }
     public class EdgeWidth : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Width { get; set; }
         public EdgeWidth() { }
         public EdgeWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public EdgeWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Width = arg1; }
     }
     public class EdgeWidthSpecificationMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public EdgeWidthSpecificationMode() { }
         public EdgeWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EdgeWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
+        public EdgeWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { this.Mode = arg1; }
     }
     public class EllipseElement : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -628,7 +628,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClosureType ClosureType { get; set; }
         public EllipticalArcClose() { }
         public EllipticalArcClose(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public EllipticalArcClose(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClosureType arg1, double arg2, double arg3, double arg4, double arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg7, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg8) : base(arg0) { }
+        public EllipticalArcClose(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClosureType arg1, double arg2, double arg3, double arg4, double arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg6, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg7, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg8) : base(arg0) { this.ClosureType = arg1; }
     }
     public class EndApplicationStructure : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -681,7 +681,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Identifier { get; set; }
         public Escape() { }
         public Escape(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public Escape(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, string arg2) : base(arg0) { }
+        public Escape(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, string arg2) : base(arg0) { this.Identifier = arg1; this.DataRecord = arg2; }
     }
     public class FillBundleIndex
     {
@@ -723,7 +723,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint> Points { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>();
         public GeneralizedDrawingPrimitive() { }
         public GeneralizedDrawingPrimitive(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public GeneralizedDrawingPrimitive(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2, string arg3) : base(arg0) { }
+        public GeneralizedDrawingPrimitive(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2, string arg3) : base(arg0) { this.Identifier = arg1; this.DataRecord = arg3; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -733,7 +733,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.GeneralizedTextPathMode.TextPathMode Mode { get; set; }
         public GeneralizedTextPathMode() { }
         public GeneralizedTextPathMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public GeneralizedTextPathMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.GeneralizedTextPathMode.TextPathMode arg1) : base(arg0) { }
+        public GeneralizedTextPathMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.GeneralizedTextPathMode.TextPathMode arg1) : base(arg0) { this.Mode = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -755,7 +755,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.HatchIndex.HatchType Type { get; set; }
         public HatchIndex() { }
         public HatchIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public HatchIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchIndex.HatchType arg1) : base(arg0) { }
+        public HatchIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchIndex.HatchType arg1) : base(arg0) { this.Type = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -776,7 +776,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.HatchStyleDefinition.HatchStyle Style { get; set; }
         public HatchStyleDefinition() { }
         public HatchStyleDefinition(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public HatchStyleDefinition(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchStyleDefinition.HatchStyle arg2, double arg3, double arg4, double arg5, double arg6, double arg7, int[] arg8, int[] arg9) : base(arg0) { }
+        public HatchStyleDefinition(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.HatchStyleDefinition.HatchStyle arg2, double arg3, double arg4, double arg5, double arg6, double arg7, int[] arg8, int[] arg9) : base(arg0) { this.Index = arg1; this.Style = arg2; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -793,7 +793,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] Values { get; set; } = new global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[0];
         public InheritanceFilter() { }
         public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] arg1, int arg2) : base(arg0) { }
+        public InheritanceFilter(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter.Filter[] arg1, int arg2) : base(arg0) { this.Values = arg1; this.Setting = arg2; }
         public enum Filter
         {
         }
@@ -803,14 +803,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Precision { get; set; }
         public IntegerPrecision() { }
         public IntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public IntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public IntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Precision = arg1; }
     }
     public class InteriorStyle : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle.Style Value { get; set; }
         public InteriorStyle() { }
         public InteriorStyle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public InteriorStyle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle.Style arg1) : base(arg0) { }
+        public InteriorStyle(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyle.Style arg1) : base(arg0) { this.Value = arg1; }
         public enum Style
         {
         }
@@ -820,7 +820,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public InteriorStyleSpecificationMode() { }
         public InteriorStyleSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public InteriorStyleSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
+        public InteriorStyleSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { this.Mode = arg1; }
     }
     public class InterpolatedInterior : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -831,14 +831,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Style { get; set; }
         public InterpolatedInterior() { }
         public InterpolatedInterior(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public InterpolatedInterior(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2, object arg3, object arg4, object arg5) : base(arg0) { }
+        public InterpolatedInterior(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2, object arg3, object arg4, object arg5) : base(arg0) { this.Style = arg1; }
     }
     public class LineClipping : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode Mode { get; set; }
         public LineClipping() { }
         public LineClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { }
+        public LineClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { this.Mode = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -865,7 +865,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double LineWidth { get; set; }
         public LineRepresentation() { }
         public LineRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { }
+        public LineRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { this.LineWidth = arg3; this.Color = arg4; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -881,28 +881,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Mode { get; set; }
         public LineTypeContinuation() { }
         public LineTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public LineTypeContinuation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Mode = arg1; }
     }
     public class LineTypeInitialOffset : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Offset { get; set; }
         public LineTypeInitialOffset() { }
         public LineTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public LineTypeInitialOffset(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Offset = arg1; }
     }
     public class LineWidth : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Width { get; set; }
         public LineWidth() { }
         public LineWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public LineWidth(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Width = arg1; }
     }
     public class LineWidthSpecificationMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public LineWidthSpecificationMode() { }
         public LineWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public LineWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
+        public LineWidthSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { this.Mode = arg1; }
     }
     public class MarkerBundleIndex
     {
@@ -915,7 +915,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode Mode { get; set; }
         public MarkerClipping() { }
         public MarkerClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { }
+        public MarkerClipping(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.ClippingMode arg1) : base(arg0) { this.Mode = arg1; }
     }
     public class MarkerColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -931,28 +931,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Type { get; set; }
         public MarkerRepresentation() { }
         public MarkerRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { }
+        public MarkerRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, double arg3, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg4) : base(arg0) { this.Size = arg3; this.Color = arg4; }
     }
     public class MarkerSize : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Width { get; set; }
         public MarkerSize() { }
         public MarkerSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public MarkerSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Width = arg1; }
     }
     public class MarkerSizeSpecificationMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode Mode { get; set; }
         public MarkerSizeSpecificationMode() { }
         public MarkerSizeSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerSizeSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { }
+        public MarkerSizeSpecificationMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode arg1) : base(arg0) { this.Mode = arg1; }
     }
     public class MarkerType : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerType.Type Value { get; set; }
         public MarkerType() { }
         public MarkerType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MarkerType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerType.Type arg1) : base(arg0) { }
+        public MarkerType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerType.Type arg1) : base(arg0) { this.Value = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -965,7 +965,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Value { get; set; }
         public MaximumColourIndex() { }
         public MaximumColourIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MaximumColourIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public MaximumColourIndex(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Value = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -976,7 +976,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint SecondCorner { get; set; }
         public MaximumVdcExtent() { }
         public MaximumVdcExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MaximumVdcExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { }
+        public MaximumVdcExtent(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { this.FirstCorner = arg1; this.SecondCorner = arg2; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -986,28 +986,28 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public string Description { get; set; }
         public MetafileDescription() { }
         public MetafileDescription(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MetafileDescription(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { }
+        public MetafileDescription(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1) : base(arg0) { this.Description = arg1; }
     }
     public class MetafileVersion : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Version { get; set; }
         public MetafileVersion() { }
         public MetafileVersion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MetafileVersion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public MetafileVersion(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Version = arg1; }
     }
     public class MitreLimit : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public double Limit { get; set; }
         public MitreLimit() { }
         public MitreLimit(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public MitreLimit(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { }
+        public MitreLimit(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1) : base(arg0) { this.Limit = arg1; }
     }
     public class NamePrecision : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Precision { get; set; }
         public NamePrecision() { }
         public NamePrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public NamePrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public NamePrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Precision = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -1035,7 +1035,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public NonUniformBSpline() { }
         public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.Commands.CommandConstructorArguments arg0) { }
-        public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2, object arg3, double arg4, double arg5) : base(arg0) { }
+        public NonUniformBSpline(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2, object arg3, double arg4, double arg5) : base(arg0) { this.SplineOrder = arg1; }
     }
     public class NonUniformRationalBSpline : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1088,7 +1088,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Identifier { get; set; }
         public PickIdentifier() { }
         public PickIdentifier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PickIdentifier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public PickIdentifier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Identifier = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -1099,7 +1099,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.Type Value { get; set; }
         public PictureDirectory() { }
         public PictureDirectory(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PictureDirectory(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.Type arg1, object arg2) : base(arg0) { }
+        public PictureDirectory(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.Type arg1, object arg2) : base(arg0) { this.Value = arg1; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -1120,7 +1120,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve> Curves { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.BezierCurve>();
         public PolyBezier() { }
         public PolyBezier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PolyBezier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2) : base(arg0) { }
+        public PolyBezier(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, object arg2) : base(arg0) { this.ContinuityIndicator = arg1; }
     }
     public class PolyMarker : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1135,14 +1135,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint> Points { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>();
         public PolySymbol() { }
         public PolySymbol(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PolySymbol(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2) : base(arg0) { }
+        public PolySymbol(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg2) : base(arg0) { this.Index = arg1; }
     }
     public class PolygonElement : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] Points { get; set; } = new global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[0];
         public PolygonElement() { }
         public PolygonElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public PolygonElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg1) : base(arg0) { }
+        public PolygonElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint[] arg1) : base(arg0) { this.Points = arg1; }
     }
     public class PolygonSet : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1195,14 +1195,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::System.Drawing.RectangleF Shape { get; set; }
         public RectangleElement() { }
         public RectangleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RectangleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { }
+        public RectangleElement(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2) : base(arg0) { this.FirstCorner = arg1; this.SecondCorner = arg2; }
     }
     public class RestorePrimitiveContext : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public int Name { get; set; }
         public RestorePrimitiveContext() { }
         public RestorePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RestorePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public RestorePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Name = arg1; }
     }
     public class RestrictedText : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1211,14 +1211,14 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Final { get; set; }
         public RestrictedText() { }
         public RestrictedText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RestrictedText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, double arg3, double arg4, bool arg5) : base(arg0) { }
+        public RestrictedText(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, double arg3, double arg4, bool arg5) : base(arg0) { this.Final = arg5; }
     }
     public class RestrictedTextType : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public global::Aspose.CAD.FileFormats.Cgm.Commands.RestrictedTextType.Type Value { get; set; }
         public RestrictedTextType() { }
         public RestrictedTextType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public RestrictedTextType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.RestrictedTextType.Type arg1) : base(arg0) { }
+        public RestrictedTextType(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.RestrictedTextType.Type arg1) : base(arg0) { this.Value = arg1; }
         public enum Type
         {
         }
@@ -1228,7 +1228,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Name { get; set; }
         public SavePrimitiveContext() { }
         public SavePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SavePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public SavePrimitiveContext(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Name = arg1; }
     }
     public class ScalingMode : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1236,7 +1236,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.ScalingMode.Mode Value { get; set; }
         public ScalingMode() { }
         public ScalingMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public ScalingMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.ScalingMode.Mode arg1, double arg2) : base(arg0) { }
+        public ScalingMode(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.ScalingMode.Mode arg1, double arg2) : base(arg0) { this.Value = arg1; this.MetricScalingFactor = arg2; }
         public enum Mode
         {
         }
@@ -1255,7 +1255,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.SegmentHighlighting.Highlighting Value { get; set; }
         public SegmentHighlighting() { }
         public SegmentHighlighting(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentHighlighting(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.SegmentHighlighting.Highlighting arg2) : base(arg0) { }
+        public SegmentHighlighting(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.SegmentHighlighting.Highlighting arg2) : base(arg0) { this.Identifier = arg1; this.Value = arg2; }
         public enum Highlighting
         {
         }
@@ -1274,7 +1274,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Min { get; set; }
         public SegmentPriorityExtend() { }
         public SegmentPriorityExtend(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentPriorityExtend(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2) : base(arg0) { }
+        public SegmentPriorityExtend(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2) : base(arg0) { this.Min = arg1; this.Max = arg2; }
     }
     public class SegmentTransformation : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1287,7 +1287,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double TranslationY { get; set; }
         public SegmentTransformation() { }
         public SegmentTransformation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SegmentTransformation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7) : base(arg0) { }
+        public SegmentTransformation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, double arg2, double arg3, double arg4, double arg5, double arg6, double arg7) : base(arg0) { this.Identifier = arg1; }
     }
     public class SymbolColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1325,7 +1325,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public object Width { get; set; }
         public SymbolSize() { }
         public SymbolSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public SymbolSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.SymbolSize.ScaleIndicator arg1, double arg2, double arg3) : base(arg0) { }
+        public SymbolSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.SymbolSize.ScaleIndicator arg1, double arg2, double arg3) : base(arg0) { this.Width = arg2; this.Height = arg3; }
         public enum ScaleIndicator
         {
         }
@@ -1348,7 +1348,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.VerticalAlignmentType VerticalAlignment { get; set; }
         public TextAlignment() { }
         public TextAlignment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TextAlignment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HorizontalAlignmentType arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.VerticalAlignmentType arg2, double arg3, double arg4) : base(arg0) { }
+        public TextAlignment(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.HorizontalAlignmentType arg1, global::Aspose.CAD.FileFormats.Cgm.Commands.VerticalAlignmentType arg2, double arg3, double arg4) : base(arg0) { this.HorizontalAlignment = arg1; this.VerticalAlignment = arg2; }
         public enum HorizontalAlignmentType
         {
         }
@@ -1385,7 +1385,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.TextPath.Type Path { get; set; }
         public TextPath() { }
         public TextPath(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TextPath(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPath.Type arg1) : base(arg0) { }
+        public TextPath(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPath.Type arg1) : base(arg0) { this.Path = arg1; }
         public enum Type
         {
         }
@@ -1395,7 +1395,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType Value { get; set; }
         public TextPrecision() { }
         public TextPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TextPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType arg1) : base(arg0) { }
+        public TextPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType arg1) : base(arg0) { this.Value = arg1; }
     }
     public enum TextPrecisionType
     {
@@ -1410,7 +1410,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public double Spacing { get; set; }
         public TextRepresentation() { }
         public TextRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TextRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType arg3, double arg4, double arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg6) : base(arg0) { }
+        public TextRepresentation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1, int arg2, global::Aspose.CAD.FileFormats.Cgm.Commands.TextPrecisionType arg3, double arg4, double arg5, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg6) : base(arg0) { this.Precision = arg3; this.Color = arg6; }
         public override void ReadFromBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryReader arg0) { }
         public override void WriteAsBinary(global::Aspose.CAD.FileFormats.Cgm.IBinaryWriter arg0) { }
         public override void WriteAsClearText(global::Aspose.CAD.FileFormats.Cgm.IClearTextWriter arg0) { }
@@ -1449,7 +1449,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Flag { get; set; }
         public Transparency() { }
         public Transparency(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public Transparency(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { }
+        public Transparency(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1) : base(arg0) { this.Flag = arg1; }
     }
     public class TransparentCellColour : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
@@ -1457,12 +1457,12 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public bool Indicator { get; set; }
         public TransparentCellColour() { }
         public TransparentCellColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public TransparentCellColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg2) : base(arg0) { }
+        public TransparentCellColour(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, bool arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor arg2) : base(arg0) { this.Indicator = arg1; this.Color = arg2; }
     }
     public class UnknownCommand : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
         public UnknownCommand() { }
-        public UnknownCommand(int arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { }
+        public UnknownCommand(int arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { this.Cgm = arg2; }
         public UnknownCommand(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
     }
     public class VdcExtent : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
@@ -1478,7 +1478,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
         public int Precision { get; set; }
         public VdcIntegerPrecision() { }
         public VdcIntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
-        public VdcIntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { }
+        public VdcIntegerPrecision(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, int arg1) : base(arg0) { this.Precision = arg1; }
     }
     public class VdcRealPrecision : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {

@@ -8,6 +8,6 @@ namespace Aspose.CAD.FileFormats.Dgn.DgnTransform
         public long Y { get; set; }
         public long Z { get; set; }
         public DgnQuaternion() { }
-        public DgnQuaternion(long arg0, long arg1, long arg2, long arg3) { }
+        public DgnQuaternion(long arg0, long arg1, long arg2, long arg3) { this.X = arg0; this.Y = arg1; this.Z = arg2; this.W = arg3; }
     }
 }

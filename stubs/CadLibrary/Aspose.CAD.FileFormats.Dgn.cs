@@ -6,7 +6,7 @@ namespace Aspose.CAD.FileFormats.Dgn
         public object Center { get; set; }
         public double Radius { get; set; }
         public DgnCircle() { }
-        public DgnCircle(global::Aspose.CAD.FileFormats.Dgn.DgnPoint arg0, double arg1, global::Aspose.CAD.FileFormats.Dgn.DgnTransform.DgnQuaternion arg2) { }
+        public DgnCircle(global::Aspose.CAD.FileFormats.Dgn.DgnPoint arg0, double arg1, global::Aspose.CAD.FileFormats.Dgn.DgnTransform.DgnQuaternion arg2) { this.Radius = arg1; }
     }
     public class DgnDataPoint
     {

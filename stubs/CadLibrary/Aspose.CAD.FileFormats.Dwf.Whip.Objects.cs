@@ -41,7 +41,7 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects
     {
         public string AsciiString { get; set; }
         public DwfString() { }
-        public DwfString(string arg0) { }
+        public DwfString(string arg0) { this.AsciiString = arg0; }
     }
     public class DwfWhipAttribute
     {
@@ -70,14 +70,14 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects
         public object Max { get; set; }
         public object Min { get; set; }
         public DwfWhipLogicalBox() { }
-        public DwfWhipLogicalBox(global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint arg0, global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint arg1) { }
+        public DwfWhipLogicalBox(global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint arg0, global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint arg1) { this.Min = arg0; this.Max = arg1; }
     }
     public class DwfWhipLogicalPoint
     {
         public double X { get; set; }
         public double Y { get; set; }
         public DwfWhipLogicalPoint() { }
-        public DwfWhipLogicalPoint(double arg0, double arg1) { }
+        public DwfWhipLogicalPoint(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
     }
     public class DwfWhipObject
     {
@@ -97,7 +97,7 @@ namespace Aspose.CAD.FileFormats.Dwf.Whip.Objects
         public double XScale { get; set; }
         public double YScale { get; set; }
         public DwfWhipTransform() { }
-        public DwfWhipTransform(global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint arg0, double arg1, double arg2, long arg3) { }
+        public DwfWhipTransform(global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint arg0, double arg1, double arg2, long arg3) { this.Translate = arg0; this.Rotation = arg3; }
         public void setRotation(long arg0) { }
     }
     public class DwfWhipViewPort : global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.DwfWhipDrawable

@@ -32,8 +32,8 @@ namespace Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes
         public string Name { get; set; }
         public bool Normalized { get; set; }
         public VertexAttributeAttribute() { }
-        public VertexAttributeAttribute(string arg0) { }
-        public VertexAttributeAttribute(string arg0, global::Aspose.CAD.FileFormats.GLB.EncodingType arg1, bool arg2) { }
+        public VertexAttributeAttribute(string arg0) { this.Name = arg0; }
+        public VertexAttributeAttribute(string arg0, global::Aspose.CAD.FileFormats.GLB.EncodingType arg1, bool arg2) { this.Name = arg0; this.Normalized = arg2; }
     }
     public struct VertexColor1 : global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial
     {
@@ -117,7 +117,7 @@ namespace Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes
         public int MaxBindings { get; set; }
         public global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 GetBindings() { return default; }
         public void SetBindings(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 bindings) { }
-        public VertexJoints4(int arg0) { }
+        public VertexJoints4(int arg0) { this.MaxBindings = arg0; }
         public VertexJoints4(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 bindings) { }
         public static bool AreEqual(ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints4 a, ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints4 b) { return default; }
     }
@@ -125,7 +125,7 @@ namespace Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes
     {
         public int MaxBindings { get; set; }
         public global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 GetBindings() { return default; }
-        public VertexJoints8(int arg0) { }
+        public VertexJoints8(int arg0) { this.MaxBindings = arg0; }
         public VertexJoints8(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 bindings) { }
         public static bool AreEqual(ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints8 arg0, ref global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexJoints8 arg1) { return default; }
         public void SetBindings(ref global::Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8 arg0) { }

@@ -12,9 +12,9 @@ namespace Aspose.CAD.FileFormats.GLB.Memory
         public int ByteSize { get; set; }
         public int ByteSizePadded { get; set; }
         public AttributeFormat(global::Aspose.CAD.FileFormats.GLB.EncodingType encoding) { this.Encoding = encoding; }
-        public AttributeFormat(global::Aspose.CAD.FileFormats.GLB.DimensionType arg0) { }
-        public AttributeFormat(global::Aspose.CAD.FileFormats.GLB.DimensionType arg0, global::Aspose.CAD.FileFormats.GLB.EncodingType arg1) { }
-        public AttributeFormat(global::Aspose.CAD.FileFormats.GLB.DimensionType arg0, global::Aspose.CAD.FileFormats.GLB.EncodingType arg1, bool arg2) { }
+        public AttributeFormat(global::Aspose.CAD.FileFormats.GLB.DimensionType arg0) { this.Dimensions = arg0; }
+        public AttributeFormat(global::Aspose.CAD.FileFormats.GLB.DimensionType arg0, global::Aspose.CAD.FileFormats.GLB.EncodingType arg1) { this.Dimensions = arg0; this.Encoding = arg1; }
+        public AttributeFormat(global::Aspose.CAD.FileFormats.GLB.DimensionType arg0, global::Aspose.CAD.FileFormats.GLB.EncodingType arg1, bool arg2) { this.Dimensions = arg0; this.Encoding = arg1; this.Normalized = arg2; }
         public static bool AreEqual(global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat arg0, global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat arg1) { return default; }
     }
     public struct IntegerArray : global::System.Collections.Generic.IList<uint>

@@ -20,7 +20,7 @@ namespace Aspose.CAD.FileFormats.GLB.Scenes
             public global::System.Nullable<float> AspectRatio { get; set; }
             public float VerticalFOV { get; set; }
             public Perspective() { }
-            public Perspective(global::System.Nullable<float> arg0, float arg1, float arg2, float arg3) { }
+            public Perspective(global::System.Nullable<float> arg0, float arg1, float arg2, float arg3) { this.AspectRatio = arg0; }
         }
     }
     public class ContentTransformer

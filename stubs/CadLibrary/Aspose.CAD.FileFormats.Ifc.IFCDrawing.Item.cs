@@ -9,7 +9,7 @@ namespace Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item
         public IFCDrawItemLine() { }
         public IFCDrawItemLine(double arg0, double arg1, double arg2, double arg3) { }
         public IFCDrawItemLine(double arg0, double arg1, double arg2, double arg3, double arg4, double arg5) { }
-        public IFCDrawItemLine(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg1) { }
+        public IFCDrawItemLine(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg1) { this.Point1 = arg0; this.Point2 = arg1; }
         public void AdjustPlacement(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0) { }
         public void Scale(double arg0) { }
         public void TransformCoord(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0, global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg1) { }
@@ -21,8 +21,8 @@ namespace Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item
         public double Y { get; set; }
         public double Z { get; set; }
         public IFCPoint() { }
-        public IFCPoint(double arg0, double arg1, double arg2) { }
-        public IFCPoint(double arg0, double arg1) { }
+        public IFCPoint(double arg0, double arg1, double arg2) { this.X = arg0; this.Y = arg1; this.Z = arg2; }
+        public IFCPoint(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
         public void AdjustPlacement(global::Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IFCPoint arg0) { }
         public double GetX(global::Aspose.CAD.FileFormats.ObserverPoint arg0) { return default; }
         public double GetY(global::Aspose.CAD.FileFormats.ObserverPoint arg0) { return default; }

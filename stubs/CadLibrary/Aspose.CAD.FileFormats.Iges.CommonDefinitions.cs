@@ -15,9 +15,9 @@ namespace Aspose.CAD.FileFormats.Iges.CommonDefinitions
         public double Y { get; set; }
         public double Z { get; set; }
         public static object Zero { get; set; }
-        public Point3D(double arg0, double arg1, double arg2, double arg3) { }
-        public Point3D(double arg0, double arg1) { }
-        public Point3D(double arg0, double arg1, double arg2) { }
+        public Point3D(double arg0, double arg1, double arg2, double arg3) { this.X = arg0; this.Y = arg1; this.Z = arg2; this.W = arg3; }
+        public Point3D(double arg0, double arg1) { this.X = arg0; this.Y = arg1; }
+        public Point3D(double arg0, double arg1, double arg2) { this.X = arg0; this.Y = arg1; this.Z = arg2; }
         public object Copy() { return default; }
         public static object CrossProduct(global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg0, global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg1) { return default; }
         public static double Distance(global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg0, global::Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D arg1) { return default; }

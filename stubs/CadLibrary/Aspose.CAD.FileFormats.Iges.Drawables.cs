@@ -89,7 +89,7 @@ namespace Aspose.CAD.FileFormats.Iges.Drawables
         public object UpperLeft { get; set; }
         public object UpperRight { get; set; }
         public TextDrawable() { }
-        public TextDrawable(string arg0, global::Aspose.CAD.Primitives.Point3D arg1, double arg2, double arg3, double arg4, global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg5) { }
+        public TextDrawable(string arg0, global::Aspose.CAD.Primitives.Point3D arg1, double arg2, double arg3, double arg4, global::Aspose.CAD.FileFormats.Iges.Drawables.IDrawableProperties arg5) { this.Text = arg0; }
     }
     public enum TextMirrioring
     {

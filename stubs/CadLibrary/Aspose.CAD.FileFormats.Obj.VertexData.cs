@@ -7,7 +7,7 @@ namespace Aspose.CAD.FileFormats.Obj.VertexData
         public float Y { get; set; }
         public float Z { get; set; }
         public ObjVertex() { }
-        public ObjVertex(float arg0, float arg1, float arg2) { }
+        public ObjVertex(float arg0, float arg1, float arg2) { this.X = arg0; this.Y = arg1; this.Z = arg2; }
     }
     public class ObjVertexColor
     {

@@ -5,7 +5,7 @@ namespace Aspose.CAD.FileFormats.Obj
     {
         public global::Aspose.CAD.FileFormats.Obj.Elements.ObjRoot ObjRoot { get; set; }
         public ObjImage() { }
-        public ObjImage(global::Aspose.CAD.FileFormats.Obj.Elements.ObjRoot arg0) { }
+        public ObjImage(global::Aspose.CAD.FileFormats.Obj.Elements.ObjRoot arg0) { this.ObjRoot = arg0; }
         public object GetShapes() { return default; }
     }
 }

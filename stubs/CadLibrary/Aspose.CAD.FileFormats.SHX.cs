@@ -6,6 +6,6 @@ namespace Aspose.CAD.FileFormats.SHX
         public object CodePage { get; set; }
         public string FileName { get; set; }
         public ShxCodePage() { }
-        public ShxCodePage(string arg0, global::Aspose.CAD.CodePages arg1) { }
+        public ShxCodePage(string arg0, global::Aspose.CAD.CodePages arg1) { this.FileName = arg0; }
     }
 }

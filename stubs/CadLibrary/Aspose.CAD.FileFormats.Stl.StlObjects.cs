@@ -52,6 +52,6 @@ namespace Aspose.CAD.FileFormats.Stl.StlObjects
         public float Y { get; set; }
         public float Z { get; set; }
         public VertexDataUnit() { }
-        public VertexDataUnit(float arg0, float arg1, float arg2) { }
+        public VertexDataUnit(float arg0, float arg1, float arg2) { this.X = arg0; this.Y = arg1; this.Z = arg2; }
     }
 }

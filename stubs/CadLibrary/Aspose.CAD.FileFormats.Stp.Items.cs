@@ -10,24 +10,24 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public object Plane { get; set; }
         public StepAdvancedFace() { }
-        public StepAdvancedFace(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFaceBound> arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepPlane arg2, bool arg3) { }
+        public StepAdvancedFace(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFaceBound> arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepPlane arg2, bool arg3) { this.Name = arg0; }
     }
-    public class StepAxis2Placement
+    public class StepAxis2Placement : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public object Location { get; set; }
         public object RefDirection { get; set; }
         public StepAxis2Placement() { }
     }
-    public class StepAxis2Placement2D : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
+    public class StepAxis2Placement2D : global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement
     {
         public StepAxis2Placement2D() { }
-        public StepAxis2Placement2D(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg2) { }
+        public StepAxis2Placement2D(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg2) { this.Name = arg0; this.Location = arg1; this.RefDirection = arg2; }
     }
-    public class StepAxis2Placement3D : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
+    public class StepAxis2Placement3D : global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement
     {
         public object Axis { get; set; }
         public StepAxis2Placement3D() { }
-        public StepAxis2Placement3D(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg3) { }
+        public StepAxis2Placement3D(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg3) { this.Name = arg0; this.Location = arg1; this.Axis = arg2; this.RefDirection = arg3; }
     }
     public class StepBSplineCurve
     {
@@ -88,7 +88,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     public class StepBoundedSurface : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public StepBoundedSurface() { }
-        public StepBoundedSurface(string arg0) { }
+        public StepBoundedSurface(string arg0) { this.Name = arg0; }
     }
     public class StepBsplineSurface : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -110,13 +110,13 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement Position { get; set; }
         public double Radius { get; set; }
         public StepCircle() { }
-        public StepCircle(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement arg1, double arg2) { }
+        public StepCircle(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement arg1, double arg2) { this.Name = arg0; this.Position = arg1; this.Radius = arg2; }
     }
     public class StepClosedShell : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Faces { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepClosedShell() { }
-        public StepClosedShell(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
+        public StepClosedShell(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { this.Name = arg0; this.Faces = arg1; }
     }
     public class StepColour
     {
@@ -128,7 +128,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double Green { get; set; }
         public double Red { get; set; }
         public StepColourRGB() { }
-        public StepColourRGB(string arg0, double arg1, double arg2, double arg3) { }
+        public StepColourRGB(string arg0, double arg1, double arg2, double arg3) { this.Name = arg0; this.Red = arg1; this.Green = arg2; this.Blue = arg3; }
     }
     public class StepComplexItem : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -145,7 +145,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::System.Collections.Generic.List<int[]> TriangleFans { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public global::System.Collections.Generic.List<int[]> TriangleStrips { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepComplexTriangulatedFace() { }
-        public StepComplexTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg4, object arg5, global::System.Collections.Generic.List<int[]> arg6, global::System.Collections.Generic.List<int[]> arg7) { }
+        public StepComplexTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg4, object arg5, global::System.Collections.Generic.List<int[]> arg6, global::System.Collections.Generic.List<int[]> arg7) { this.Name = arg0; this.Coordinates = arg1; this.PNMax = arg2; this.Normals = arg3; this.GeometricLink = arg4; }
     }
     public class StepComplexTriangulatedSurfaceSet : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -156,14 +156,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::System.Collections.Generic.List<int[]> TriangleFans { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public global::System.Collections.Generic.List<int[]> TriangleStrips { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepComplexTriangulatedSurfaceSet() { }
-        public StepComplexTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::System.Collections.Generic.List<int> arg4, global::System.Collections.Generic.List<int[]> arg5, global::System.Collections.Generic.List<int[]> arg6) { }
+        public StepComplexTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::System.Collections.Generic.List<int> arg4, global::System.Collections.Generic.List<int[]> arg5, global::System.Collections.Generic.List<int[]> arg6) { this.Name = arg0; this.Coordinates = arg1; this.PNMax = arg2; this.Normals = arg3; this.PNIndex = arg4; }
     }
     public class StepCompositeCurve : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Segments { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public bool SelfIntersect { get; set; }
         public StepCompositeCurve() { }
-        public StepCompositeCurve(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1, bool arg2) { }
+        public StepCompositeCurve(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1, bool arg2) { this.Segments = arg1; this.SelfIntersect = arg2; }
     }
     public class StepCompositeCurveSegment : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -183,7 +183,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double Radius { get; set; }
         public double Semi_angle { get; set; }
         public StepConicalSurface() { }
-        public StepConicalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2, double arg3) { }
+        public StepConicalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2, double arg3) { this.Name = arg0; }
     }
     public class StepConnectedFaceSet
     {
@@ -194,7 +194,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public int NPoints { get; set; }
         public global::System.Collections.Generic.List<double[]> PositionCoords { get; set; } = new global::System.Collections.Generic.List<double[]>();
         public StepCoordinatesList() { }
-        public StepCoordinatesList(string arg0, int arg1, global::System.Collections.Generic.List<double[]> arg2) { }
+        public StepCoordinatesList(string arg0, int arg1, global::System.Collections.Generic.List<double[]> arg2) { this.Name = arg0; this.NPoints = arg1; this.PositionCoords = arg2; }
     }
     public class StepCurve
     {
@@ -218,22 +218,22 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public object DefinitionContext { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> RepresentationItems { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepDefinitionalRepresentation() { }
-        public StepDefinitionalRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
+        public StepDefinitionalRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { this.RepresentationItems = arg1; }
     }
     public class StepDirection : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public StepDirection() { }
-        public StepDirection(string arg0, double arg1, double arg2, double arg3) { }
+        public StepDirection(string arg0, double arg1, double arg2, double arg3) { this.Name = arg0; }
     }
     public class StepDraughtingPreDefinedColour : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public StepDraughtingPreDefinedColour() { }
-        public StepDraughtingPreDefinedColour(string arg0) { }
+        public StepDraughtingPreDefinedColour(string arg0) { this.Name = arg0; }
     }
     public class StepDraughtingPreDefinedCurveFont : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public StepDraughtingPreDefinedCurveFont() { }
-        public StepDraughtingPreDefinedCurveFont(string arg0) { }
+        public StepDraughtingPreDefinedCurveFont(string arg0) { this.Name = arg0; }
     }
     public class StepEdge
     {
@@ -247,7 +247,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public bool IsSameSense { get; set; }
         public int ItemType { get; set; }
         public StepEdgeCurve() { }
-        public StepEdgeCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg3, bool arg4) { }
+        public StepEdgeCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg3, bool arg4) { this.IsSameSense = arg4; }
     }
     public class StepEdgeLoop
     {
@@ -268,7 +268,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double SemiAxis1 { get; set; }
         public double SemiAxis2 { get; set; }
         public StepEllipse() { }
-        public StepEllipse(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement arg1, double arg2, double arg3) { }
+        public StepEllipse(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement arg1, double arg2, double arg3) { this.Position = arg1; this.SemiAxis1 = arg2; this.SemiAxis2 = arg3; }
     }
     public class StepFace
     {
@@ -280,7 +280,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepLoop Bound { get; set; }
         public bool Orientation { get; set; }
         public StepFaceBound() { }
-        public StepFaceBound(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepLoop arg1, bool arg2) { }
+        public StepFaceBound(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepLoop arg1, bool arg2) { this.Bound = arg1; this.Orientation = arg2; }
     }
     public class StepFaceOuterBound : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -297,7 +297,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell ClosedShell { get; set; }
         public StepFacetedBrep() { }
-        public StepFacetedBrep(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell arg1) { }
+        public StepFacetedBrep(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell arg1) { this.ClosedShell = arg1; }
     }
     public class StepFacetedBrepShapeRepresentation : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -308,13 +308,13 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> FillStyles { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepFillAreaStyle() { }
-        public StepFillAreaStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
+        public StepFillAreaStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { this.FillStyles = arg1; }
     }
     public class StepFillAreaStyleColour : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepColour Colour { get; set; }
         public StepFillAreaStyleColour() { }
-        public StepFillAreaStyleColour(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepColour arg1) { }
+        public StepFillAreaStyleColour(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepColour arg1) { this.Colour = arg1; }
     }
     public class StepFoundedItem
     {
@@ -324,7 +324,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Curves { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepGeometricCurveSet() { }
-        public StepGeometricCurveSet(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
+        public StepGeometricCurveSet(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { this.Curves = arg1; }
     }
     public class StepGeometricRepresentationItem
     {
@@ -385,21 +385,21 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> Faces { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepOpenShell() { }
-        public StepOpenShell(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
+        public StepOpenShell(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { this.Faces = arg1; }
     }
     public class StepOrientedEdge : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepEdge EdgeElement { get; set; }
         public bool Orientation { get; set; }
         public StepOrientedEdge() { }
-        public StepOrientedEdge(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepEdge arg3, bool arg4) { }
+        public StepOrientedEdge(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepVertexPoint arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepEdge arg3, bool arg4) { this.Name = arg0; this.EdgeElement = arg3; this.Orientation = arg4; }
     }
     public class StepPCurve : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public object Representation { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepElementarySurface Surface { get; set; }
         public StepPCurve() { }
-        public StepPCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepElementarySurface arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepDefinitionalRepresentation arg2) { }
+        public StepPCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepElementarySurface arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepDefinitionalRepresentation arg2) { this.Name = arg0; this.Surface = arg1; }
     }
     public class StepPlacement
     {
@@ -418,7 +418,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint> Polygon { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint>();
         public StepPolyLoop() { }
-        public StepPolyLoop(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint> arg1) { }
+        public StepPolyLoop(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint> arg1) { this.Polygon = arg1; }
     }
     public class StepPreDefinedColour
     {
@@ -431,7 +431,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> Styles { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>();
         public StepPresentationStyleAssignment() { }
-        public StepPresentationStyleAssignment(global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> arg0) { }
+        public StepPresentationStyleAssignment(global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> arg0) { this.Styles = arg0; }
     }
     public class StepProduct : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -447,21 +447,21 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public string Description { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinitionFormation ProductDefinitionFormation { get; set; }
         public StepProductDefinition() { }
-        public StepProductDefinition(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinitionFormation arg2) { }
+        public StepProductDefinition(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinitionFormation arg2) { this.ProductDefinitionFormation = arg2; }
     }
     public class StepProductDefinitionFormation : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public string Description { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepProduct Product { get; set; }
         public StepProductDefinitionFormation() { }
-        public StepProductDefinitionFormation(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProduct arg2) { }
+        public StepProductDefinitionFormation(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProduct arg2) { this.Product = arg2; }
     }
     public class StepProductDefinitionShape : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinition Definition { get; set; }
         public string Description { get; set; }
         public StepProductDefinitionShape() { }
-        public StepProductDefinitionShape(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinition arg2) { }
+        public StepProductDefinitionShape(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepProductDefinition arg2) { this.Definition = arg2; }
     }
     public class StepRationalBSplineSurface : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -513,7 +513,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public object RepresentationContext { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> ShapeItems { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>();
         public StepShapeRepresentation() { }
-        public StepShapeRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { }
+        public StepShapeRepresentation(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> arg1) { this.Name = arg0; this.ShapeItems = arg1; }
     }
     public class StepShapeRepresentationRelationship : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -521,7 +521,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem Rep2 { get; set; }
         public string Text { get; set; }
         public StepShapeRepresentationRelationship() { }
-        public StepShapeRepresentationRelationship(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg3) { }
+        public StepShapeRepresentationRelationship(string arg0, string arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg3) { this.Rep1 = arg2; this.Rep2 = arg3; }
     }
     public class StepShellBasedSurfaceModel : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -533,14 +533,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D Position { get; set; }
         public double Radius { get; set; }
         public StepSphericalSurface() { }
-        public StepSphericalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2) { }
+        public StepSphericalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2) { this.Name = arg0; this.Position = arg1; this.Radius = arg2; }
     }
     public class StepStyledItem : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem Item { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> Styles { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>();
         public StepStyledItem() { }
-        public StepStyledItem(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg2) { }
+        public StepStyledItem(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg2) { this.Name = arg0; this.Styles = arg1; this.Item = arg2; }
     }
     public class StepSurface
     {
@@ -552,7 +552,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public object Curve { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepPreferredSurfaceCurveRepresentation MasterRepresentation { get; set; }
         public StepSurfaceCurve() { }
-        public StepSurfaceCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg1, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem> arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepPreferredSurfaceCurveRepresentation arg3) { }
+        public StepSurfaceCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg1, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem> arg2, global::Aspose.CAD.FileFormats.Stp.Items.StepPreferredSurfaceCurveRepresentation arg3) { this.AssociatedGeometry = arg2; this.MasterRepresentation = arg3; }
     }
     public class StepSurfaceOfLinearExtrusion
     {
@@ -568,13 +568,13 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> StyleElements { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>();
         public StepSurfaceSideStyle() { }
-        public StepSurfaceSideStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> arg1) { }
+        public StepSurfaceSideStyle(string arg0, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> arg1) { this.StyleElements = arg1; }
     }
     public class StepSurfaceStyleFillArea : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepFillAreaStyle FillArea { get; set; }
         public StepSurfaceStyleFillArea() { }
-        public StepSurfaceStyleFillArea(global::Aspose.CAD.FileFormats.Stp.Items.StepFillAreaStyle arg0) { }
+        public StepSurfaceStyleFillArea(global::Aspose.CAD.FileFormats.Stp.Items.StepFillAreaStyle arg0) { this.FillArea = arg0; }
     }
     public class StepSurfaceStyleUsage
     {
@@ -582,7 +582,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSide Side { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSideStyle Style { get; set; }
         public StepSurfaceStyleUsage() { }
-        public StepSurfaceStyleUsage(global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSide arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSideStyle arg1) { }
+        public StepSurfaceStyleUsage(global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSide arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepSurfaceSideStyle arg1) { this.Side = arg0; this.Style = arg1; }
     }
     public class StepSweptSurface
     {
@@ -629,7 +629,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double Minor_radius { get; set; }
         public object ToroidalSurface { get; set; }
         public StepToroidalSurface() { }
-        public StepToroidalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2, double arg3) { }
+        public StepToroidalSurface(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D arg1, double arg2, double arg3) { this.Axis = arg1; }
     }
     public class StepTransformation
     {
@@ -647,7 +647,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public int PNMax { get; set; }
         public global::System.Collections.Generic.List<int[]> Triangles { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepTriangulatedFace() { }
-        public StepTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg4, object arg5, global::System.Collections.Generic.List<int[]> arg6) { }
+        public StepTriangulatedFace(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem arg4, object arg5, global::System.Collections.Generic.List<int[]> arg6) { this.Name = arg0; this.Coordinates = arg1; this.PNMax = arg2; this.Normals = arg3; this.GeometricLink = arg4; this.Triangles = arg6; }
     }
     public class StepTriangulatedSurfaceSet
     {
@@ -658,7 +658,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public int PNMax { get; set; }
         public global::System.Collections.Generic.List<int[]> Triangles { get; set; } = new global::System.Collections.Generic.List<int[]>();
         public StepTriangulatedSurfaceSet() { }
-        public StepTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, object arg4, global::System.Collections.Generic.List<int[]> arg5) { }
+        public StepTriangulatedSurfaceSet(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList arg1, int arg2, global::System.Collections.Generic.List<double[]> arg3, object arg4, global::System.Collections.Generic.List<int[]> arg5) { this.Coordinates = arg1; this.PNMax = arg2; this.Normals = arg3; this.Triangles = arg5; }
     }
     public class StepTrimmedCurve : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
@@ -670,7 +670,7 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint Trim2Point { get; set; }
         public global::Aspose.CAD.FileFormats.Stp.Items.StepTrimmingPreference TrimmingPreference { get; set; }
         public StepTrimmedCurve() { }
-        public StepTrimmedCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg2, double arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg4, double arg5, bool arg6, global::Aspose.CAD.FileFormats.Stp.Items.StepTrimmingPreference arg7) { }
+        public StepTrimmedCurve(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCurve arg1, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg2, double arg3, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg4, double arg5, bool arg6, global::Aspose.CAD.FileFormats.Stp.Items.StepTrimmingPreference arg7) { this.Name = arg0; this.Curve = arg1; this.SenseAgreement = arg6; this.TrimmingPreference = arg7; }
     }
     public enum StepTrimmingPreference
     {
@@ -687,14 +687,14 @@ namespace Aspose.CAD.FileFormats.Stp.Items
         public double CountMeasure { get; set; }
         public object ValueRepresentationItem { get; set; }
         public StepValueRepresentationItem() { }
-        public StepValueRepresentationItem(string arg0, double arg1) { }
+        public StepValueRepresentationItem(string arg0, double arg1) { this.CountMeasure = arg1; }
     }
     public class StepVector : global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepDirection Direction { get; set; }
         public double Len { get; set; }
         public StepVector() { }
-        public StepVector(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg1, double arg2) { }
+        public StepVector(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepDirection arg1, double arg2) { this.Direction = arg1; this.Len = arg2; }
     }
     public class StepVertex
     {
@@ -710,6 +710,6 @@ namespace Aspose.CAD.FileFormats.Stp.Items
     {
         public global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint Location { get; set; }
         public StepVertexPoint() { }
-        public StepVertexPoint(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg1) { }
+        public StepVertexPoint(string arg0, global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint arg1) { this.Location = arg1; }
     }
 }

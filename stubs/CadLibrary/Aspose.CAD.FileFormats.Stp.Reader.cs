@@ -6,7 +6,7 @@ namespace Aspose.CAD.FileFormats.Stp.Reader
         public int Column { get; set; }
         public int Line { get; set; }
         public StepReadException() { }
-        public StepReadException(string arg0, int arg1, int arg2) : base(arg0) { }
+        public StepReadException(string arg0, int arg1, int arg2) : base(arg0) { this.Line = arg1; this.Column = arg2; }
     }
     public enum StepSchemaTypes
     {

@@ -20,7 +20,7 @@ namespace Aspose.CAD.FileFormats.ThreeDS.Elements
         public bool HasFaces { get; set; }
         public string Name { get; set; }
         public ThreeDSFaceMaterialGroup() { }
-        public ThreeDSFaceMaterialGroup(string arg0) { }
+        public ThreeDSFaceMaterialGroup(string arg0) { this.Name = arg0; }
     }
     public class ThreeDSMaterial
     {
@@ -36,7 +36,7 @@ namespace Aspose.CAD.FileFormats.ThreeDS.Elements
         public ushort TransparencyFallofPercent { get; set; }
         public ushort TransparencyPercent { get; set; }
         public ThreeDSMaterial() { }
-        public ThreeDSMaterial(string arg0) { }
+        public ThreeDSMaterial(string arg0) { this.Name = arg0; }
     }
     public class ThreeDSMesh
     {
@@ -52,21 +52,21 @@ namespace Aspose.CAD.FileFormats.ThreeDS.Elements
         public global::System.Collections.Generic.List<global::Aspose.CAD.Vector3F> Vertices { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.Vector3F>();
         public bool Visible { get; set; }
         public ThreeDSMesh() { }
-        public ThreeDSMesh(string arg0) { }
+        public ThreeDSMesh(string arg0) { this.Name = arg0; }
     }
     public struct ThreeDSPoly
     {
         public ushort A { get; set; }
         public ushort B { get; set; }
         public ushort C { get; set; }
-        public ThreeDSPoly(ushort arg0, ushort arg1, ushort arg2) { }
+        public ThreeDSPoly(ushort arg0, ushort arg1, ushort arg2) { this.A = arg0; this.B = arg1; this.C = arg2; }
     }
     public struct ThreeDSPolygon
     {
         public ushort A { get; set; }
         public ushort B { get; set; }
         public ushort C { get; set; }
-        public ThreeDSPolygon(ushort arg0, ushort arg1, ushort arg2) { }
+        public ThreeDSPolygon(ushort arg0, ushort arg1, ushort arg2) { this.A = arg0; this.B = arg1; this.C = arg2; }
     }
     public struct ThreeDSTexture
     {
@@ -82,6 +82,6 @@ namespace Aspose.CAD.FileFormats.ThreeDS.Elements
     {
         public float U { get; set; }
         public float V { get; set; }
-        public ThreeDSVectorUV(float arg0, float arg1) { }
+        public ThreeDSVectorUV(float arg0, float arg1) { this.U = arg0; this.V = arg1; }
     }
 }

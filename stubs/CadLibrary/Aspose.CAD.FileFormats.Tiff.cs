@@ -47,8 +47,8 @@ namespace Aspose.CAD.FileFormats.Tiff
         public float Value { get; set; }
         public double ValueD { get; set; }
         public TiffSRational() { }
-        public TiffSRational(int arg0) { }
-        public TiffSRational(int arg0, int arg1) { }
+        public TiffSRational(int arg0) { this.Nominator = arg0; }
+        public TiffSRational(int arg0, int arg1) { this.Nominator = arg0; this.Denominator = arg1; }
         public static object ApproximateFraction(double arg0, double arg1) { return default; }
         public static object ApproximateFraction(double arg0) { return default; }
         public static object ApproximateFraction(float arg0, double arg1) { return default; }

@@ -119,7 +119,7 @@ namespace Aspose.CAD.FileFormats.U3d.Elements
         public uint A { get; set; }
         public uint B { get; set; }
         public uint this[int index] { get { return default; } set { } }
-        public U3dLine(uint arg0, uint arg1) { }
+        public U3dLine(uint arg0, uint arg1) { this.A = arg0; this.B = arg1; }
         public uint IndexerGet(int index) { return default; }
         public void IndexerSet(int index, uint value) { }
     }
@@ -140,7 +140,7 @@ namespace Aspose.CAD.FileFormats.U3d.Elements
         public uint B { get; set; }
         public uint C { get; set; }
         public uint this[int index] { get { return default; } set { } }
-        public U3dPoly(uint arg0, uint arg1, uint arg2) { }
+        public U3dPoly(uint arg0, uint arg1, uint arg2) { this.A = arg0; this.B = arg1; this.C = arg2; }
         public uint IndexerGet(int index) { return default; }
         public void IndexerSet(int index, uint value) { }
     }
@@ -157,7 +157,7 @@ namespace Aspose.CAD.FileFormats.U3d.Elements
         public global::System.Collections.Generic.List<global::System.Collections.Generic.List<string>> ShaderList { get; set; } = new global::System.Collections.Generic.List<global::System.Collections.Generic.List<string>>();
         public uint ShadingAttributes { get; set; }
         public U3dShadingModifier() { }
-        public U3dShadingModifier(string arg0) { }
+        public U3dShadingModifier(string arg0) { this.Name = arg0; }
     }
     public class UIntDescending
     {

@@ -6,20 +6,20 @@ namespace Aspose.CAD.FileFormats.U3d.Nodes
         public uint ModelVisibility { get; set; }
         public string ResourseName { get; set; }
         public U3dModelNode() { }
-        public U3dModelNode(string arg0) { }
+        public U3dModelNode(string arg0) { this.ResourseName = arg0; }
     }
     public class U3dNode
     {
         public string Name { get; set; }
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode> ParentNodes { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>();
         public U3dNode() { }
-        public U3dNode(string arg0) { }
+        public U3dNode(string arg0) { this.Name = arg0; }
     }
     public class U3dViewNode
     {
         public uint Attributes { get; set; }
         public string ResourseName { get; set; }
         public U3dViewNode() { }
-        public U3dViewNode(string arg0) { }
+        public U3dViewNode(string arg0) { this.ResourseName = arg0; }
     }
 }

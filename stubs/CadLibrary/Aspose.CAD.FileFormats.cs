@@ -22,7 +22,7 @@ namespace Aspose.CAD.FileFormats
         public float AngleRotateY { get; set; }
         public float AngleRotateZ { get; set; }
         public ObserverPoint() { }
-        public ObserverPoint(float arg0, float arg1, float arg2) { }
+        public ObserverPoint(float arg0, float arg1, float arg2) { this.AngleRotateX = arg0; this.AngleRotateY = arg1; this.AngleRotateZ = arg2; }
     }
     public class SupportedFileFormats
     {

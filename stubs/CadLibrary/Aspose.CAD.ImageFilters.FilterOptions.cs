@@ -21,13 +21,13 @@ namespace Aspose.CAD.ImageFilters.FilterOptions
         public int Radius { get; set; }
         public double Smooth { get; set; }
         public GaussWienerFilterOptions() { }
-        public GaussWienerFilterOptions(int arg0, double arg1) { }
+        public GaussWienerFilterOptions(int arg0, double arg1) { this.Radius = arg0; this.Smooth = arg1; }
     }
     public class MedianFilterOptions
     {
         public int Size { get; set; }
         public MedianFilterOptions() { }
-        public MedianFilterOptions(int arg0) { }
+        public MedianFilterOptions(int arg0) { this.Size = arg0; }
     }
     public class MotionWienerFilterOptions
     {
@@ -35,7 +35,7 @@ namespace Aspose.CAD.ImageFilters.FilterOptions
         public int Length { get; set; }
         public double Smooth { get; set; }
         public MotionWienerFilterOptions() { }
-        public MotionWienerFilterOptions(int arg0, double arg1, double arg2) { }
+        public MotionWienerFilterOptions(int arg0, double arg1, double arg2) { this.Length = arg0; }
     }
     public class SmallRectangularFilterOptions
     {

@@ -5,7 +5,7 @@ namespace Aspose.CAD.ImageOptions
     {
         public ApsGroupOptions() { }
     }
-    public class BmpOptions
+    public class BmpOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
         public BmpOptions() { }
         public BmpOptions(global::Aspose.CAD.ImageOptions.BmpOptions arg0) { }
@@ -13,12 +13,11 @@ namespace Aspose.CAD.ImageOptions
         public double HorizontalResolution { get; set; }
         public global::Aspose.CAD.FileFormats.Bmp.BitmapCompression Compression { get; set; }
         public int BitsPerPixel { get; set; }
-        public object TargetFormat { get; set; }
     }
     public enum CadOutputMode
     {
     }
-    public class CadRasterizationOptions
+    public class CadRasterizationOptions : global::Aspose.CAD.ImageOptions.VectorRasterizationOptions
     {
         public bool AutomaticLayoutsScaling { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadDrawTypeMode DrawType { get; set; }
@@ -222,24 +221,23 @@ namespace Aspose.CAD.ImageOptions
         public string[] PageTitles { get; set; } = new string[0];
         public int[] Pages { get; set; } = new int[0];
         public MultiPageOptions() { }
-        public MultiPageOptions(int[] arg0) { }
+        public MultiPageOptions(int[] arg0) { this.Pages = arg0; }
         public MultiPageOptions(string[] arg0) { }
         public MultiPageOptions(global::Aspose.CAD.IntRange[] arg0) { }
         public MultiPageOptions(global::Aspose.CAD.IntRange arg0) { }
         public MultiPageOptions(int arg0) { }
-        public MultiPageOptions(int[] arg0, global::Aspose.CAD.Rectangle arg1) { }
-        public MultiPageOptions(string[] arg0, global::Aspose.CAD.Rectangle arg1) { }
-        public MultiPageOptions(global::Aspose.CAD.IntRange[] arg0, global::Aspose.CAD.Rectangle arg1) { }
-        public MultiPageOptions(global::Aspose.CAD.IntRange arg0, global::Aspose.CAD.Rectangle arg1) { }
-        public MultiPageOptions(int arg0, global::Aspose.CAD.Rectangle arg1) { }
+        public MultiPageOptions(int[] arg0, global::Aspose.CAD.Rectangle arg1) { this.Pages = arg0; this.ExportArea = arg1; }
+        public MultiPageOptions(string[] arg0, global::Aspose.CAD.Rectangle arg1) { this.ExportArea = arg1; }
+        public MultiPageOptions(global::Aspose.CAD.IntRange[] arg0, global::Aspose.CAD.Rectangle arg1) { this.ExportArea = arg1; }
+        public MultiPageOptions(global::Aspose.CAD.IntRange arg0, global::Aspose.CAD.Rectangle arg1) { this.ExportArea = arg1; }
+        public MultiPageOptions(int arg0, global::Aspose.CAD.Rectangle arg1) { this.ExportArea = arg1; }
         public void InitPages(global::Aspose.CAD.IntRange[] arg0) { }
     }
-    public class ObjOptions
+    public class ObjOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
         public string MtlFileName { get; set; }
         public global::System.IO.Stream MtlFileStream { get; set; }
         public double Precision { get; set; }
-        public ulong TargetFormat { get; set; }
         public ObjOptions() { }
     }
     public enum PdfCompliance
@@ -255,7 +253,7 @@ namespace Aspose.CAD.ImageOptions
         public string Reason { get; set; }
         public global::System.DateTime SignatureDate { get; set; }
         public PdfDigitalSignatureDetailsCore() { }
-        public PdfDigitalSignatureDetailsCore(string arg0, string arg1, string arg2, string arg3, global::System.DateTime arg4, global::Aspose.CAD.ImageOptions.PdfDigitalSignatureHashAlgorithmCore arg5) { }
+        public PdfDigitalSignatureDetailsCore(string arg0, string arg1, string arg2, string arg3, global::System.DateTime arg4, global::Aspose.CAD.ImageOptions.PdfDigitalSignatureHashAlgorithmCore arg5) { this.SignatureDate = arg4; this.HashAlgorithm = arg5; }
     }
     public enum PdfDigitalSignatureHashAlgorithmCore
     {
@@ -349,7 +347,7 @@ namespace Aspose.CAD.ImageOptions
         public string Message { get; set; }
         public global::Aspose.CAD.ImageOptions.RenderErrorCode RenderCode { get; set; }
         public RenderResult() { }
-        public RenderResult(string arg0, global::Aspose.CAD.ImageOptions.RenderErrorCode arg1) { }
+        public RenderResult(string arg0, global::Aspose.CAD.ImageOptions.RenderErrorCode arg1) { this.Message = arg0; this.RenderCode = arg1; }
     }
     public class StlOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
@@ -357,12 +355,11 @@ namespace Aspose.CAD.ImageOptions
         public float PenWidth { get; set; }
         public StlOptions() { }
     }
-    public class StpOptions
+    public class StpOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
-        public long TargetFormat { get; set; }
         public StpOptions() { }
     }
-    public class SvgOptions
+    public class SvgOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
         public global::Aspose.CAD.ImageOptions.SvgOptionsParameters.ISvgResourceKeeperCallback Callback { get; set; }
         public global::Aspose.CAD.ImageOptions.SvgOptionsParameters.SvgColorMode ColorType { get; set; }
@@ -371,17 +368,15 @@ namespace Aspose.CAD.ImageOptions
         public float MinimumRelativeLinewidthRatio { get; set; }
         public bool OmitDeclaration { get; set; }
         public bool RescaleSubpixelLinewidths { get; set; }
-        public long TargetFormat { get; set; }
         public bool TextAsShapes { get; set; }
         public bool UseAbsoluteRescaling { get; set; }
         public SvgOptions() { }
     }
-    public class ThreeDSOptions
+    public class ThreeDSOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
-        public long TargetFormat { get; set; }
         public ThreeDSOptions() { }
     }
-    public class TiffOptions
+    public class TiffOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffAlphaStorage AlphaStorage { get; set; }
         public string Artist { get; set; }
@@ -407,11 +402,9 @@ namespace Aspose.CAD.ImageOptions
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffOrientations Orientation { get; set; }
         public string PageName { get; set; }
         public ushort[] PageNumber { get; set; } = new ushort[0];
-        public global::Aspose.CAD.IColorPalette Palette { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffPhotometrics Photometric { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffPlanarConfigs PlanarConfiguration { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffPredictor Predictor { get; set; }
-        public global::Aspose.CAD.ResolutionSetting ResolutionSettings { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffResolutionUnits ResolutionUnit { get; set; }
         public uint RowsPerStrip { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffSampleFormats[] SampleFormat { get; set; } = new global::Aspose.CAD.FileFormats.Tiff.Enums.TiffSampleFormats[0];
@@ -425,21 +418,19 @@ namespace Aspose.CAD.ImageOptions
         public uint[] StripOffsets { get; set; } = new uint[0];
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffNewSubFileTypes SubFileType { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] Tags { get; set; } = new global::Aspose.CAD.FileFormats.Tiff.TiffDataType[0];
-        public ulong TargetFormat { get; set; }
         public string TargetPrinter { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds Threshholding { get; set; }
         public ushort TotalPages { get; set; }
         public int ValidTagCount { get; set; }
-        public global::Aspose.CAD.XmpPacketWrapper XmpData { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.TiffRational Xposition { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.TiffRational Xresolution { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.TiffRational Yposition { get; set; }
         public global::Aspose.CAD.FileFormats.Tiff.TiffRational Yresolution { get; set; }
         public TiffOptions() { }
-        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffExpectedFormat arg0, global::Aspose.CAD.FileFormats.Tiff.Enums.TiffByteOrder arg1) { }
+        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffExpectedFormat arg0, global::Aspose.CAD.FileFormats.Tiff.Enums.TiffByteOrder arg1) { this.ByteOrder = arg1; }
         public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffExpectedFormat arg0) { }
         public TiffOptions(global::Aspose.CAD.ImageOptions.TiffOptions arg0) { }
-        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg0) { }
+        public TiffOptions(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg0) { this.Tags = arg0; }
         public void AddTag(global::Aspose.CAD.FileFormats.Tiff.TiffDataType arg0) { }
         public void AddTags(global::Aspose.CAD.FileFormats.Tiff.TiffDataType[] arg0) { }
         public object GetTagByType(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffTags arg0) { return default; }
@@ -460,7 +451,7 @@ namespace Aspose.CAD.ImageOptions
         PhotometricCompressionMismatch = 7,
         PhotometricSppMismatch = 8,
     }
-    public class U3dOptions
+    public class U3dOptions : global::Aspose.CAD.ImageOptions.ImageOptionsBase
     {
         public global::Aspose.CAD.FileFormat TargetFormat { get; set; }
         public U3dOptions() { }

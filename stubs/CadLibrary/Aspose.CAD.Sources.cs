@@ -5,14 +5,14 @@ namespace Aspose.CAD.Sources
     {
         public string FilePath { get; set; }
         public FileCreateSource() { }
-        public FileCreateSource(string arg0) { }
-        public FileCreateSource(string arg0, bool arg1) { }
+        public FileCreateSource(string arg0) { this.FilePath = arg0; }
+        public FileCreateSource(string arg0, bool arg1) { this.FilePath = arg0; this.IsTemporal = arg1; }
     }
     public class FileOpenSource : global::Aspose.CAD.Sources.FileSource
     {
         public string FilePath { get; set; }
         public FileOpenSource() { }
-        public FileOpenSource(string arg0) { }
+        public FileOpenSource(string arg0) { this.FilePath = arg0; }
     }
     public class FileSource : global::Aspose.CAD.Source
     {
@@ -25,6 +25,6 @@ namespace Aspose.CAD.Sources
         public object Stream { get; set; }
         public StreamSource() { }
         public StreamSource(global::System.IO.Stream arg0) { }
-        public StreamSource(global::System.IO.Stream arg0, bool arg1) { }
+        public StreamSource(global::System.IO.Stream arg0, bool arg1) { this.DisposeStream = arg1; }
     }
 }

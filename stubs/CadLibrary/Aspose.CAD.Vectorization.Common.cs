@@ -3,7 +3,7 @@ namespace Aspose.CAD.Vectorization.Common
 {
     public struct Curve
     {
-        public Curve(global::Aspose.CAD.Vectorization.Common.CurveKind arg0, global::Aspose.CAD.Vectorization.Common.Point2D arg1, global::Aspose.CAD.Vectorization.Common.Point2D arg2, global::Aspose.CAD.Vectorization.Common.Point2D arg3, global::Aspose.CAD.Vectorization.Common.Point2D arg4) { }
+        public Curve(global::Aspose.CAD.Vectorization.Common.CurveKind arg0, global::Aspose.CAD.Vectorization.Common.Point2D arg1, global::Aspose.CAD.Vectorization.Common.Point2D arg2, global::Aspose.CAD.Vectorization.Common.Point2D arg3, global::Aspose.CAD.Vectorization.Common.Point2D arg4) { this.Kind = arg0; }
         public global::Aspose.CAD.Vectorization.Common.Point2D B { get; set; }
         public global::Aspose.CAD.Vectorization.Common.Point2D ControlPointB { get; set; }
         public global::Aspose.CAD.Vectorization.Common.Point2D ControlPointA { get; set; }

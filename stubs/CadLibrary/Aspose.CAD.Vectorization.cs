@@ -8,7 +8,7 @@ namespace Aspose.CAD.Vectorization
         public int Size { get; set; }
         public int W { get; set; }
         public PixelMap() { }
-        public PixelMap(int arg0, int arg1) { }
+        public PixelMap(int arg0, int arg1) { this.W = arg0; this.H = arg1; }
         public bool At(int arg0, int arg1) { return default; }
         public object Copy() { return default; }
         public bool FindNext(global::Aspose.CAD.Vectorization.Common.Point2I arg0, ref global::Aspose.CAD.Vectorization.Common.Point2I arg1) { return default; }

@@ -40,7 +40,7 @@ namespace Aspose.CAD.Xmp.Schemas.XmpDm
         public global::Aspose.CAD.Xmp.Types.Derived.Rational Scale { get; set; }
         public int Value { get; set; }
         public Time() { }
-        public Time(global::Aspose.CAD.Xmp.Types.Derived.Rational arg0, int arg1) { }
+        public Time(global::Aspose.CAD.Xmp.Types.Derived.Rational arg0, int arg1) { this.Scale = arg0; this.Value = arg1; }
     }
     public class TimeFormat
     {
@@ -61,7 +61,7 @@ namespace Aspose.CAD.Xmp.Schemas.XmpDm
         public global::Aspose.CAD.Xmp.Schemas.XmpDm.TimeFormat Format { get; set; }
         public string TimeValue { get; set; }
         public Timecode() { }
-        public Timecode(global::Aspose.CAD.Xmp.Schemas.XmpDm.TimeFormat arg0, string arg1) { }
+        public Timecode(global::Aspose.CAD.Xmp.Schemas.XmpDm.TimeFormat arg0, string arg1) { this.Format = arg0; this.TimeValue = arg1; }
     }
     public class XmpDynamicMediaPackage : global::Aspose.CAD.Xmp.XmpPackage
     {

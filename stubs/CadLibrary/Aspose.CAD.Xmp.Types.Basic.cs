@@ -5,7 +5,7 @@ namespace Aspose.CAD.Xmp.Types.Basic
     {
         public bool Value { get; set; }
         public XmpBoolean() { }
-        public XmpBoolean(bool arg0) { }
+        public XmpBoolean(bool arg0) { this.Value = arg0; }
         public XmpBoolean(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
@@ -15,7 +15,7 @@ namespace Aspose.CAD.Xmp.Types.Basic
         public static string Iso8601Format { get; set; }
         public global::System.DateTime Value { get; set; }
         public XmpDate() { }
-        public XmpDate(global::System.DateTime arg0) { }
+        public XmpDate(global::System.DateTime arg0) { this.Value = arg0; }
         public XmpDate(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
@@ -23,8 +23,8 @@ namespace Aspose.CAD.Xmp.Types.Basic
     {
         public long Value { get; set; }
         public XmpInteger() { }
-        public XmpInteger(long arg0) { }
-        public XmpInteger(int arg0) { }
+        public XmpInteger(long arg0) { this.Value = arg0; }
+        public XmpInteger(int arg0) { this.Value = arg0; }
         public XmpInteger(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
@@ -32,7 +32,7 @@ namespace Aspose.CAD.Xmp.Types.Basic
     {
         public float Value { get; set; }
         public XmpReal() { }
-        public XmpReal(float arg0) { }
+        public XmpReal(float arg0) { this.Value = arg0; }
         public XmpReal(string arg0) { }
         public string GetXmpRepresentation() { return default; }
     }
@@ -40,7 +40,7 @@ namespace Aspose.CAD.Xmp.Types.Basic
     {
         public string Value { get; set; }
         public XmpText() { }
-        public XmpText(string arg0) { }
+        public XmpText(string arg0) { this.Value = arg0; }
         public string GetXmpRepresentation() { return default; }
     }
 }

@@ -30,7 +30,7 @@ namespace Aspose.CAD.Xmp.Types.Complex.Colorant
         public int B { get; set; }
         public float L { get; set; }
         public ColorantLab() { }
-        public ColorantLab(int arg0, int arg1, float arg2) { }
+        public ColorantLab(int arg0, int arg1, float arg2) { this.A = arg0; this.B = arg1; this.L = arg2; }
         public string GetXmpRepresentation() { return default; }
     }
     public class ColorantRgb
@@ -39,7 +39,7 @@ namespace Aspose.CAD.Xmp.Types.Complex.Colorant
         public byte Green { get; set; }
         public byte Red { get; set; }
         public ColorantRgb() { }
-        public ColorantRgb(byte arg0, byte arg1, byte arg2) { }
+        public ColorantRgb(byte arg0, byte arg1, byte arg2) { this.Red = arg0; this.Green = arg1; this.Blue = arg2; }
         public string GetXmpRepresentation() { return default; }
     }
 }

@@ -7,6 +7,6 @@ namespace Aspose.CAD.Xmp.Types.Complex.Dimensions
         public string Units { get; set; }
         public float Width { get; set; }
         public Dimensions() { }
-        public Dimensions(float arg0, float arg1) { }
+        public Dimensions(float arg0, float arg1) { this.Width = arg0; this.Height = arg1; }
     }
 }

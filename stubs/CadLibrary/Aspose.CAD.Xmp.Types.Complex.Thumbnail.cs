@@ -7,7 +7,7 @@ namespace Aspose.CAD.Xmp.Types.Complex.Thumbnail
         public string ImageBase64 { get; set; }
         public int Width { get; set; }
         public Thumbnail() { }
-        public Thumbnail(int arg0, int arg1) { }
+        public Thumbnail(int arg0, int arg1) { this.Width = arg0; this.Height = arg1; }
         public string GetXmpRepresentation() { return default; }
     }
 }

@@ -7,7 +7,7 @@ namespace Aspose.CAD.Xmp.Types.Derived
         public float FloatValue { get; set; }
         public int Numerator { get; set; }
         public Rational() { }
-        public Rational(int arg0, int arg1) { }
+        public Rational(int arg0, int arg1) { this.Numerator = arg0; this.Denominator = arg1; }
     }
     public class RenditionClass : global::Aspose.CAD.Xmp.Types.XmpTypeBase
     {
@@ -28,7 +28,7 @@ namespace Aspose.CAD.Xmp.Types.Derived
         public global::System.Guid Value { get; set; }
         public XmpGuid() { }
         public XmpGuid(string arg0) { }
-        public XmpGuid(global::System.Guid arg0) { }
+        public XmpGuid(global::System.Guid arg0) { this.Value = arg0; }
     }
     public class XmpLocale
     {

@@ -43,14 +43,14 @@ namespace Aspose.CAD.Xmp
     {
         public string Guid { get; set; }
         public XmpHeaderPi() { }
-        public XmpHeaderPi(string arg0) { }
+        public XmpHeaderPi(string arg0) { this.Guid = arg0; }
         public string GetXmlValue() { return default; }
     }
     public class XmpMeta : global::Aspose.CAD.Xmp.XmpElementBase
     {
         public string AdobeXmpToolkit { get; set; }
         public XmpMeta() { }
-        public XmpMeta(string arg0) { }
+        public XmpMeta(string arg0) { this.AdobeXmpToolkit = arg0; }
         public string GetXmlValue() { return default; }
     }
     public class XmpPackage
@@ -104,7 +104,7 @@ namespace Aspose.CAD.Xmp
     {
         public bool IsWritable { get; set; }
         public XmpTrailerPi() { }
-        public XmpTrailerPi(bool arg0) { }
+        public XmpTrailerPi(bool arg0) { this.IsWritable = arg0; }
         public string GetXmlValue() { return default; }
     }
 }

@@ -252,9 +252,9 @@ namespace Aspose.CAD
         public int EntriesCount { get; set; }
         public bool IsCompactPalette { get; set; }
         public ColorPalette() { }
-        public ColorPalette(int[] arg0, bool arg1) { }
+        public ColorPalette(int[] arg0, bool arg1) { this.IsCompactPalette = arg1; }
         public ColorPalette(int[] arg0) { }
-        public ColorPalette(global::Aspose.CAD.Color[] arg0, bool arg1) { }
+        public ColorPalette(global::Aspose.CAD.Color[] arg0, bool arg1) { this.IsCompactPalette = arg1; }
         public ColorPalette(global::Aspose.CAD.Color[] arg0) { }
         public static object CopyPalette(global::Aspose.CAD.IColorPalette arg0, bool arg1) { return default; }
         public static object CopyPalette(global::Aspose.CAD.IColorPalette arg0) { return default; }
@@ -437,7 +437,7 @@ namespace Aspose.CAD
         public string Mnemonic { get; set; }
         public bool Output { get; set; }
         public FileFormatMetadataAttribute() { }
-        public FileFormatMetadataAttribute(global::Aspose.CAD.FileFormatCategory arg0, string arg1, string arg2, bool arg3, bool arg4, string arg5, string[] arg6) { }
+        public FileFormatMetadataAttribute(global::Aspose.CAD.FileFormatCategory arg0, string arg1, string arg2, bool arg3, bool arg4, string arg5, string[] arg6) { this.Category = arg0; this.Extensions = arg6; }
     }
     public class FileStreamContainer
     {
@@ -819,7 +819,7 @@ namespace Aspose.CAD
         public IntRange() { }
         public IntRange(int arg0, int arg1) { }
         public IntRange(int arg0, int arg1, int arg2) { }
-        public IntRange(int[] arg0) { }
+        public IntRange(int[] arg0) { this.Range = arg0; }
         public object GetArrayOneItemFromIndex(int arg0) { return default; }
         public static object GetRange(int arg0, int arg1, int arg2) { return default; }
     }
@@ -1022,7 +1022,7 @@ namespace Aspose.CAD
         public float M31 { get; set; }
         public float M32 { get; set; }
         public Matrix() { }
-        public Matrix(float arg0, float arg1, float arg2, float arg3, float arg4, float arg5) { }
+        public Matrix(float arg0, float arg1, float arg2, float arg3, float arg4, float arg5) { this.M11 = arg0; this.M12 = arg1; this.M21 = arg2; this.M22 = arg3; this.M31 = arg4; this.M32 = arg5; }
         public Matrix(global::Aspose.CAD.RectangleF arg0, global::Aspose.CAD.PointF[] arg1) { }
         public Matrix(global::Aspose.CAD.Rectangle arg0, global::Aspose.CAD.Point[] arg1) { }
         public static bool Equals(global::Aspose.CAD.Matrix arg0, global::Aspose.CAD.Matrix arg1) { return default; }
@@ -1126,7 +1126,7 @@ namespace Aspose.CAD
     public struct Point
     {
         public static global::Aspose.CAD.Point Empty { get; set; }
-        public Point(int arg0, int arg1) { }
+        public Point(int arg0, int arg1) { this.X = arg0; this.Y = arg1; }
         public Point(global::Aspose.CAD.Size arg0) { }
         public Point(int arg0) { }
         public static global::Aspose.CAD.Point Add(global::Aspose.CAD.Point arg0, global::Aspose.CAD.Size arg1) { return default; }
@@ -1145,7 +1145,7 @@ namespace Aspose.CAD
     public struct PointF
     {
         public static global::Aspose.CAD.PointF Empty { get; set; }
-        public PointF(float arg0, float arg1) { }
+        public PointF(float arg0, float arg1) { this.X = arg0; this.Y = arg1; }
         public static global::Aspose.CAD.PointF Add(global::Aspose.CAD.PointF arg0, global::Aspose.CAD.Size arg1) { return default; }
         public static global::Aspose.CAD.PointF Add(global::Aspose.CAD.PointF arg0, global::Aspose.CAD.SizeF arg1) { return default; }
         public static global::Aspose.CAD.PointF Subtract(global::Aspose.CAD.PointF arg0, global::Aspose.CAD.Size arg1) { return default; }
@@ -1229,8 +1229,8 @@ namespace Aspose.CAD
     public struct Rectangle
     {
         public static global::Aspose.CAD.Rectangle Empty { get; set; }
-        public Rectangle(int arg0, int arg1, int arg2, int arg3) { }
-        public Rectangle(global::Aspose.CAD.Point arg0, global::Aspose.CAD.Size arg1) { }
+        public Rectangle(int arg0, int arg1, int arg2, int arg3) { this.X = arg0; this.Y = arg1; this.Width = arg2; this.Height = arg3; }
+        public Rectangle(global::Aspose.CAD.Point arg0, global::Aspose.CAD.Size arg1) { this.Location = arg0; this.Size = arg1; }
         public static global::Aspose.CAD.Rectangle Ceiling(global::Aspose.CAD.RectangleF arg0) { return default; }
         public static global::Aspose.CAD.Rectangle FromLeftTopRightBottom(int arg0, int arg1, int arg2, int arg3) { return default; }
         public static global::Aspose.CAD.Rectangle FromPoints(global::Aspose.CAD.Point arg0, global::Aspose.CAD.Point arg1) { return default; }
@@ -1265,8 +1265,8 @@ namespace Aspose.CAD
     public struct RectangleF
     {
         public static global::Aspose.CAD.RectangleF Empty { get; set; }
-        public RectangleF(float arg0, float arg1, float arg2, float arg3) { }
-        public RectangleF(global::Aspose.CAD.PointF arg0, global::Aspose.CAD.SizeF arg1) { }
+        public RectangleF(float arg0, float arg1, float arg2, float arg3) { this.X = arg0; this.Y = arg1; this.Width = arg2; this.Height = arg3; }
+        public RectangleF(global::Aspose.CAD.PointF arg0, global::Aspose.CAD.SizeF arg1) { this.Location = arg0; this.Size = arg1; }
         public static global::Aspose.CAD.RectangleF FromLeftTopRightBottom(float arg0, float arg1, float arg2, float arg3) { return default; }
         public static global::Aspose.CAD.RectangleF FromPoints(global::Aspose.CAD.PointF arg0, global::Aspose.CAD.PointF arg1) { return default; }
         public static global::Aspose.CAD.RectangleF Inflate(global::Aspose.CAD.RectangleF arg0, float arg1, float arg2) { return default; }
@@ -1344,7 +1344,7 @@ namespace Aspose.CAD
         public static global::Aspose.CAD.Size Empty { get; set; }
         public Size(object arg0) { }
         public Size(global::Aspose.CAD.Point arg0) { }
-        public Size(int arg0, int arg1) { }
+        public Size(int arg0, int arg1) { this.Width = arg0; this.Height = arg1; }
         public static global::Aspose.CAD.Size Add(global::Aspose.CAD.Size arg0, global::Aspose.CAD.Size arg1) { return default; }
         public static global::Aspose.CAD.Size Ceiling(global::Aspose.CAD.SizeF arg0) { return default; }
         public static global::Aspose.CAD.Size Round(global::Aspose.CAD.SizeF arg0) { return default; }
@@ -1362,8 +1362,8 @@ namespace Aspose.CAD
         public SizeF(object arg0) { }
         public SizeF(global::Aspose.CAD.SizeF arg0) { }
         public SizeF(global::Aspose.CAD.PointF arg0) { }
-        public SizeF(float arg0, float arg1) { }
-        public SizeF(float arg0, float arg1, float arg2) { }
+        public SizeF(float arg0, float arg1) { this.Width = arg0; this.Height = arg1; }
+        public SizeF(float arg0, float arg1, float arg2) { this.Width = arg0; this.Height = arg1; this.Depth = arg2; }
         public static global::Aspose.CAD.SizeF Add(global::Aspose.CAD.SizeF arg0, global::Aspose.CAD.SizeF arg1) { return default; }
         public static global::Aspose.CAD.SizeF Subtract(global::Aspose.CAD.SizeF arg0, global::Aspose.CAD.SizeF arg1) { return default; }
         public float Depth { get; set; }
@@ -1401,7 +1401,7 @@ namespace Aspose.CAD
         public object SyncRoot { get; set; }
         public StreamContainer() { }
         public StreamContainer(global::System.IO.Stream arg0) { }
-        public StreamContainer(global::System.IO.Stream arg0, bool arg1) { }
+        public StreamContainer(global::System.IO.Stream arg0, bool arg1) { this.IsStreamDisposedOnClose = arg1; }
         public void Flush() { }
         public int Read(byte[] arg0) { return default; }
         public int Read(byte[] arg0, int arg1, int arg2) { return default; }
@@ -1455,13 +1455,13 @@ namespace Aspose.CAD
         public float SquareLength { get; set; }
         public float X { get; set; }
         public float Y { get; set; }
-        public Vector2F(float arg0, float arg1) { }
+        public Vector2F(float arg0, float arg1) { this.X = arg0; this.Y = arg1; }
         public Vector2F(global::Aspose.CAD.Vector2F arg0) { }
         public static float DotProduct(global::Aspose.CAD.Vector2F arg0, global::Aspose.CAD.Vector2F arg1) { return default; }
     }
     public struct Vector3F
     {
-        public Vector3F(float arg0, float arg1, float arg2) { }
+        public Vector3F(float arg0, float arg1, float arg2) { this.X = arg0; this.Y = arg1; this.Z = arg2; }
         public Vector3F(global::Aspose.CAD.Vector3F arg0) { }
         public Vector3F(float arg0) { }
         public static global::Aspose.CAD.Vector3F CrossProduct(global::Aspose.CAD.Vector3F arg0, global::Aspose.CAD.Vector3F arg1) { return default; }
@@ -1490,7 +1490,7 @@ namespace Aspose.CAD
     {
         public Vector4F(object arg0) { }
         public Vector4F(float arg0) { }
-        public Vector4F(float arg0, float arg1, float arg2, float arg3) { }
+        public Vector4F(float arg0, float arg1, float arg2, float arg3) { this.X = arg0; this.Y = arg1; this.Z = arg2; this.W = arg3; }
         public static global::Aspose.CAD.Vector4F Zero() { return default; }
         public float W { get; set; }
         public float Z { get; set; }
