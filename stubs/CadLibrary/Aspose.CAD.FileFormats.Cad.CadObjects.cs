@@ -755,10 +755,11 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
     }
     public class CadLayout
     {
+        private readonly global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> mEntities = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>();
         public string BlockTableRecordHandle { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag ControlFlag { get; set; }
         public double Elevation { get; set; }
-        public object Entities { get; set; }
+        public global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> Entities => mEntities;
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint InsertionBasePoint { get; set; }
         public string LastActiveViewportHandle { get; set; }
         public string LayoutName { get; set; }
@@ -775,7 +776,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint UcsXAxis { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint UcsYAxis { get; set; }
         public CadLayout() { }
-        public void Add(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase arg0) { }
+        public void Add(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase arg0) { mEntities.Add(arg0); }
     }
     public class CadLeader : global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase
     {

@@ -22,15 +22,16 @@ namespace Aspose.CAD.FileFormats.Cad
     }
     public class CadAppIdDictionary
     {
+        private global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject> mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject>();
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes CadSymbolTableGroupCodes { get; set; }
-        public object KeysTyped { get; set; }
-        public object ValuesTyped { get; set; }
+        public global::System.Collections.Generic.ICollection<string> KeysTyped => mItems.Keys;
+        public global::System.Collections.Generic.ICollection<global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject> ValuesTyped => mItems.Values;
         public CadAppIdDictionary() { }
-        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject arg1) { }
-        public object Clone() { return MemberwiseClone(); }
-        public bool ContainsKey(string arg0) { return default; }
-        public bool Remove(string arg0) { return default; }
-        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject arg1) { arg1 = default; return default; }
+        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject arg1) { mItems.Add(arg0, arg1); }
+        public object Clone() { var clone = (CadAppIdDictionary)MemberwiseClone(); clone.mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject>(mItems); return clone; }
+        public bool ContainsKey(string arg0) { return mItems.ContainsKey(arg0); }
+        public bool Remove(string arg0) { return mItems.Remove(arg0); }
+        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject arg1) { return mItems.TryGetValue(arg0, out arg1); }
     }
     public class CadBinaryAttribute
     {
@@ -46,14 +47,15 @@ namespace Aspose.CAD.FileFormats.Cad
     }
     public class CadBlockDictionary
     {
-        public object KeysTyped { get; set; }
-        public object ValuesTyped { get; set; }
+        private global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity> mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity>();
+        public global::System.Collections.Generic.ICollection<string> KeysTyped => mItems.Keys;
+        public global::System.Collections.Generic.ICollection<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity> ValuesTyped => mItems.Values;
         public CadBlockDictionary() { }
-        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity arg1) { }
-        public object Clone() { return MemberwiseClone(); }
-        public bool ContainsKey(string arg0) { return default; }
-        public bool Remove(string arg0) { return default; }
-        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity arg1) { arg1 = default; return default; }
+        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity arg1) { mItems.Add(arg0, arg1); }
+        public object Clone() { var clone = (CadBlockDictionary)MemberwiseClone(); clone.mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity>(mItems); return clone; }
+        public bool ContainsKey(string arg0) { return mItems.ContainsKey(arg0); }
+        public bool Remove(string arg0) { return mItems.Remove(arg0); }
+        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity arg1) { return mItems.TryGetValue(arg0, out arg1); }
     }
     public class CadBlockRecordList
     {
@@ -90,15 +92,16 @@ namespace Aspose.CAD.FileFormats.Cad
     }
     public class CadDimensionDictionary
     {
+        private global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable> mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable>();
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes CadSymbolTableGroupCodes { get; set; }
-        public object KeysTyped { get; set; }
-        public object ValuesTyped { get; set; }
+        public global::System.Collections.Generic.ICollection<string> KeysTyped => mItems.Keys;
+        public global::System.Collections.Generic.ICollection<global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable> ValuesTyped => mItems.Values;
         public CadDimensionDictionary() { }
-        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable arg1) { }
-        public object Clone() { return MemberwiseClone(); }
-        public bool ContainsKey(string arg0) { return default; }
-        public bool Remove(string arg0) { return default; }
-        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable arg1) { arg1 = default; return default; }
+        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable arg1) { mItems.Add(arg0, arg1); }
+        public object Clone() { var clone = (CadDimensionDictionary)MemberwiseClone(); clone.mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable>(mItems); return clone; }
+        public bool ContainsKey(string arg0) { return mItems.ContainsKey(arg0); }
+        public bool Remove(string arg0) { return mItems.Remove(arg0); }
+        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable arg1) { return mItems.TryGetValue(arg0, out arg1); }
     }
     public class CadDoubleAttribute
     {
@@ -483,15 +486,16 @@ namespace Aspose.CAD.FileFormats.Cad
     }
     public class CadLineTypesDictionary
     {
+        private global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject> mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject>();
         public global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes CadSymbolTableGroupCodes { get; set; }
-        public object KeysTyped { get; set; }
-        public object ValuesTyped { get; set; }
+        public global::System.Collections.Generic.ICollection<string> KeysTyped => mItems.Keys;
+        public global::System.Collections.Generic.ICollection<global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject> ValuesTyped => mItems.Values;
         public CadLineTypesDictionary() { }
-        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject arg1) { }
-        public object Clone() { return MemberwiseClone(); }
-        public bool ContainsKey(string arg0) { return default; }
-        public bool Remove(string arg0) { return default; }
-        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject arg1) { arg1 = default; return default; }
+        public void Add(string arg0, global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject arg1) { mItems.Add(arg0, arg1); }
+        public object Clone() { var clone = (CadLineTypesDictionary)MemberwiseClone(); clone.mItems = new global::System.Collections.Generic.Dictionary<string, global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject>(mItems); return clone; }
+        public bool ContainsKey(string arg0) { return mItems.ContainsKey(arg0); }
+        public bool Remove(string arg0) { return mItems.Remove(arg0); }
+        public bool TryGetValue(string arg0, out global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject arg1) { return mItems.TryGetValue(arg0, out arg1); }
     }
     public class CadLongAttribute
     {

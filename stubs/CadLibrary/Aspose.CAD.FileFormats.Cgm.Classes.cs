@@ -45,8 +45,8 @@ namespace Aspose.CAD.FileFormats.Cgm.Classes
     {
         public global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member> Members { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member>();
         public StructuredDataRecord() { }
-        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType arg0, int arg1, global::System.Collections.Generic.List<object> arg2) { }
-        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType arg0, object[] arg1) { }
+        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType arg0, int arg1, global::System.Collections.Generic.List<object> arg2) { Members.Add(new global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member(arg0, arg1, arg2)); }
+        public void Add(global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType arg0, object[] arg1) { Members.Add(new global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member(arg0, arg1.Length, new global::System.Collections.Generic.List<object>(arg1))); }
         public class Member
         {
             public global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.StructuredDataType Type { get; set; }

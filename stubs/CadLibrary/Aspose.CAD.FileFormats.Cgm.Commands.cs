@@ -442,7 +442,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     public class CommandConstructorArguments
     {
         public object Container { get; set; }
-        public object ElementClass { get; set; }
+        public global::Aspose.CAD.FileFormats.Cgm.Enums.ClassCode ElementClass { get; set; }
         public int ElementId { get; set; }
         public CommandConstructorArguments() { }
         public CommandConstructorArguments(global::Aspose.CAD.FileFormats.Cgm.Enums.ClassCode arg0, int arg1, global::Aspose.CAD.FileFormats.Cgm.CgmFile arg2) { }
@@ -1310,19 +1310,19 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     }
     public class SymbolOrientation : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object BaseX { get; set; }
-        public object BaseY { get; set; }
-        public object UpX { get; set; }
-        public object UpY { get; set; }
+        public double BaseX { get; set; }
+        public double BaseY { get; set; }
+        public double UpX { get; set; }
+        public double UpY { get; set; }
         public SymbolOrientation() { }
         public SymbolOrientation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public SymbolOrientation(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, double arg1, double arg2, double arg3, double arg4) : base(arg0) { }
     }
     public class SymbolSize : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object Height { get; set; }
-        public object Indicator { get; set; }
-        public object Width { get; set; }
+        public double Height { get; set; }
+        public global::Aspose.CAD.FileFormats.Cgm.Commands.SymbolSize.ScaleIndicator Indicator { get; set; }
+        public double Width { get; set; }
         public SymbolSize() { }
         public SymbolSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public SymbolSize(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, global::Aspose.CAD.FileFormats.Cgm.Commands.SymbolSize.ScaleIndicator arg1, double arg2, double arg3) : base(arg0) { }
@@ -1332,7 +1332,7 @@ namespace Aspose.CAD.FileFormats.Cgm.Commands
     }
     public class Text : global::Aspose.CAD.FileFormats.Cgm.Commands.Command
     {
-        public object Final { get; set; }
+        public bool Final { get; set; }
         public Text() { }
         public Text(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0) : base(arg0) { }
         public Text(global::Aspose.CAD.FileFormats.Cgm.CgmFile arg0, string arg1, global::Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint arg2, bool arg3) : base(arg0) { }

@@ -31,18 +31,30 @@ namespace Aspose.CAD.FileFormats.Dgn.V8.Model.Tree
     }
     public class TreeNodeCollection
     {
+        // The nodes in order; a node's key is its Name, an added text its Text.
+        private readonly global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode> mNodes = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode>();
         public TreeNodeCollection() { }
-        public int Add(string arg0) { return default; }
-        public object Add(string arg0, string arg1) { return default; }
-        public object Add(string arg0, string arg1, int arg2) { return default; }
-        public object Add(string arg0, string arg1, string arg2) { return default; }
-        public object Add(string arg0, string arg1, string arg2, string arg3) { return default; }
-        public int Add(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode arg0) { return default; }
-        public void AddRange(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode[] arg0) { }
-        public bool ContainsKey(string arg0) { return default; }
-        public object Find(string arg0, bool arg1) { return default; }
-        public int IndexOf(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode arg0) { return default; }
-        public int IndexOfKey(string arg0) { return default; }
-        public void RemoveByKey(string arg0) { }
+        public object Add(string arg0) { return AddNode(null, arg0); }
+        public object Add(string arg0, string arg1) { return AddNode(arg0, arg1); }
+        public object Add(string arg0, string arg1, int arg2) { return AddNode(arg0, arg1); }
+        public object Add(string arg0, string arg1, string arg2) { return AddNode(arg0, arg1); }
+        public object Add(string arg0, string arg1, string arg2, string arg3) { return AddNode(arg0, arg1); }
+        public int Add(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode arg0) { mNodes.Add(arg0); return mNodes.Count - 1; }
+        public void AddRange(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode[] arg0) { mNodes.AddRange(arg0); }
+        public bool ContainsKey(string arg0) { return IndexOfKey(arg0) >= 0; }
+        public object Find(string arg0, bool arg1) { var found = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode>(); FindInto(arg0, arg1, found); return found.ToArray(); }
+        public int IndexOf(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode arg0) { return mNodes.IndexOf(arg0); }
+        public int IndexOfKey(string arg0) { return mNodes.FindIndex(n => n != null && n.Name == arg0); }
+        public void RemoveByKey(string arg0) { int i = IndexOfKey(arg0); if (i >= 0) mNodes.RemoveAt(i); }
+        private global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode AddNode(string name, string text) { var node = new global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode { Name = name, Text = text }; mNodes.Add(node); return node; }
+        private void FindInto(string key, bool searchAllChildren, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode> found)
+        {
+            foreach (var node in mNodes)
+            {
+                if (node == null) continue;
+                if (node.Name == key) found.Add(node);
+                if (searchAllChildren && node.Nodes is TreeNodeCollection children) children.FindInto(key, true, found);
+            }
+        }
     }
 }

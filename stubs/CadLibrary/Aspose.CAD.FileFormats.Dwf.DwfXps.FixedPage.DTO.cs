@@ -31,7 +31,7 @@ namespace Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO
         public string Name { get; set; }
         public double Opacity { get; set; }
         public string OpacityMask { get; set; }
-        public object RenderOptionsEdgeMode { get; set; }
+        public global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.EdgeMode RenderOptionsEdgeMode { get; set; }
         public bool RenderOptionsEdgeModeSpecified { get; set; }
         public string RenderTransform { get; set; }
         public Canvas() { }

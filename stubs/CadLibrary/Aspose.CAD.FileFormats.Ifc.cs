@@ -44,14 +44,15 @@ namespace Aspose.CAD.FileFormats.Ifc
     }
     public class IfcImage : global::Aspose.CAD.Image
     {
+        private readonly global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Ifc.IIfcEntity> mEntities = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Ifc.IIfcEntity>();
         public int Depth { get; set; }
-        public object Entities { get; set; }
+        public global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Ifc.IIfcEntity> Entities => mEntities;
         public object Header { get; set; }
         public object Layers { get; set; }
         public string LayoutName { get; set; }
         public IfcImage() { }
-        public void Add(global::Aspose.CAD.FileFormats.Ifc.IIfcEntity arg0) { }
-        public void TryRemoveEntity(global::Aspose.CAD.FileFormats.Ifc.IIfcEntity arg0) { }
+        public void Add(global::Aspose.CAD.FileFormats.Ifc.IIfcEntity arg0) { mEntities.Add(arg0); }
+        public void TryRemoveEntity(global::Aspose.CAD.FileFormats.Ifc.IIfcEntity arg0) { mEntities.Remove(arg0); }
     }
     public class IfcSelect
     {

@@ -3,7 +3,7 @@ namespace Aspose.CAD.FileFormats.SHX
 {
     public class ShxCodePage
     {
-        public object CodePage { get; set; }
+        public global::Aspose.CAD.CodePages CodePage { get; set; }
         public string FileName { get; set; }
         public ShxCodePage() { }
         public ShxCodePage(string arg0, global::Aspose.CAD.CodePages arg1) { }

@@ -1063,14 +1063,15 @@ namespace Aspose.CAD
     }
     public class NonGenericDictionary
     {
+        private readonly global::System.Collections.Generic.Dictionary<object, object> mItems = new global::System.Collections.Generic.Dictionary<object, object>();
         public bool IsFixedSize { get; set; }
         public bool IsReadOnly { get; set; }
-        public object Keys { get; set; }
-        public object Values { get; set; }
+        public global::System.Collections.ICollection Keys => mItems.Keys;
+        public global::System.Collections.ICollection Values => mItems.Values;
         public NonGenericDictionary() { }
-        public void Add(object arg0, object arg1) { }
-        public void Clear() { }
-        public void Remove(object arg0) { }
+        public void Add(object arg0, object arg1) { mItems.Add(arg0, arg1); }
+        public void Clear() { mItems.Clear(); }
+        public void Remove(object arg0) { mItems.Remove(arg0); }
     }
     public class NonGenericList
     {
