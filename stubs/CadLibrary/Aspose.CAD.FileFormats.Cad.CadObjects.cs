@@ -357,7 +357,7 @@ namespace Aspose.CAD.FileFormats.Cad.CadObjects
         public string EndBlockHandle { get; set; }
         public string EndBlockLayerName { get; set; }
         public bool EndBlockModelSegregated { get; set; }
-        public global::System.Collections.Generic.ICollection<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> Entities { get; set; }
+        public global::System.Collections.Generic.ICollection<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> Entities { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>();
         public short Flags { get; set; }
         public string LayerName { get; set; }
         public string Name { get; set; }

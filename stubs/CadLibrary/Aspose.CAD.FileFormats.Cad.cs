@@ -423,20 +423,20 @@ namespace Aspose.CAD.FileFormats.Cad
     public class CadImage : global::Aspose.CAD.Image
     {
         public object ActivePage { get; set; }
-        public global::Aspose.CAD.FileFormats.Cad.CadAppIdDictionary AppIdTables { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadAppIdDictionary AppIdTables { get; set; } = new global::Aspose.CAD.FileFormats.Cad.CadAppIdDictionary();
         public int ApplicationVersion { get; set; }
-        public global::Aspose.CAD.FileFormats.Cad.CadBlockDictionary BlockEntities { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadBlockDictionary BlockEntities { get; set; } = new global::Aspose.CAD.FileFormats.Cad.CadBlockDictionary();
         public global::Aspose.CAD.FileFormats.Cad.CadBlockRecordList BlocksTables { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadAcdsList CadAcds { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadClassList ClassEntities { get; set; }
         public string DefaultFont { get; set; }
         public float DefaultLineWeight { get; set; }
-        public global::Aspose.CAD.FileFormats.Cad.CadDimensionDictionary DimensionStyles { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadDimensionDictionary DimensionStyles { get; set; } = new global::Aspose.CAD.FileFormats.Cad.CadDimensionDictionary();
         public global::System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> Entities { get; set; } = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>();
         public global::Aspose.CAD.CodePages FileEncoding { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadObjects.CadHeader Header { get; set; }
         public global::Aspose.CAD.FileFormats.Cad.CadLayersList Layers { get; set; } = new global::Aspose.CAD.FileFormats.Cad.CadLayersList();
-        public global::Aspose.CAD.FileFormats.Cad.CadLineTypesDictionary LineTypes { get; set; }
+        public global::Aspose.CAD.FileFormats.Cad.CadLineTypesDictionary LineTypes { get; set; } = new global::Aspose.CAD.FileFormats.Cad.CadLineTypesDictionary();
         public int MaintenanceVersion { get; set; }
         public object MaxPoint { get; set; }
         public object MinPoint { get; set; }
