@@ -42,19 +42,10 @@ namespace Aspose.CAD.FileFormats.Dgn.V8.Model.Tree
         public int Add(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode arg0) { mNodes.Add(arg0); return mNodes.Count - 1; }
         public void AddRange(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode[] arg0) { mNodes.AddRange(arg0); }
         public bool ContainsKey(string arg0) { return IndexOfKey(arg0) >= 0; }
-        public object Find(string arg0, bool arg1) { var found = new global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode>(); FindInto(arg0, arg1, found); return found.ToArray(); }
+        public object Find(string arg0, bool arg1) { return mNodes.FindAll(n => n != null && n.Name == arg0).ToArray(); }
         public int IndexOf(global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode arg0) { return mNodes.IndexOf(arg0); }
         public int IndexOfKey(string arg0) { return mNodes.FindIndex(n => n != null && n.Name == arg0); }
         public void RemoveByKey(string arg0) { int i = IndexOfKey(arg0); if (i >= 0) mNodes.RemoveAt(i); }
         private global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode AddNode(string name, string text) { var node = new global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode { Name = name, Text = text }; mNodes.Add(node); return node; }
-        private void FindInto(string key, bool searchAllChildren, global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Dgn.V8.Model.Tree.TreeNode> found)
-        {
-            foreach (var node in mNodes)
-            {
-                if (node == null) continue;
-                if (node.Name == key) found.Add(node);
-                if (searchAllChildren && node.Nodes is TreeNodeCollection children) children.FindInto(key, true, found);
-            }
-        }
     }
 }
