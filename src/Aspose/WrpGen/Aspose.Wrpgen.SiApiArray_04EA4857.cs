@@ -316,8 +316,8 @@ namespace Aspose.WrpGen
 				}
 				if (end < 0)
 				{
-					// A negative end gets Length + 1 added. With a length of 5, end=-1 becomes 5.
-					end += array_8ded.Length + 1;
+					// A negative end gets Length added. With a length of 5, end=-1 becomes 4.
+					end += array_8ded.Length;
 				}
 				if (end > array_8ded.Length)
 				{
