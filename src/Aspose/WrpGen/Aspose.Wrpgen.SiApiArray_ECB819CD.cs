@@ -290,7 +290,7 @@ namespace Aspose.WrpGen
 		}
 
 		/// <summary>
-		/// hasStart is ignored. With a length of 4: start=-1 becomes 3, end=-2 becomes 3, and a
+		/// hasStart is ignored. With a length of 4: start=-1 becomes 3, end=-2 becomes 2, and a
 		/// missing end becomes 4.
 		/// </summary>
 		public static unsafe int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* arg_0)
@@ -312,7 +312,7 @@ namespace Aspose.WrpGen
 				}
 				if (end < 0)
 				{
-					end += array_8ded.Length + 1;
+					end += array_8ded.Length;
 				}
 				if (end > array_8ded.Length)
 				{
