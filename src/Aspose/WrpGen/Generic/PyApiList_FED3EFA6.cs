@@ -6,7 +6,7 @@ using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {
     /// <summary>
-    /// Reads one CadHatchPatternData element through callback slot 185.
+    /// Reads one CadHatchPatternData element through callback slot 31.
     /// </summary>
     internal static class PyApiList_FED3EFA6
     {
