@@ -156,13 +156,14 @@ namespace Aspose.WrpGen.Generic
                 // Reading and writing the same array through an enumerator would mix old and new
                 // values.
                 if ((dst == src)) {
-                    if ((step < 0)) {
-                        System.Array.Reverse(dst);
+                    DgnSplinePoleElement[] copy = ((DgnSplinePoleElement[])(dst.Clone()));
+                    if ((copy.Length != length)) {
+                        throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                     }
-                    else {
-                        for (Int32 i2 = 0; (i2 < dst.Length); i2 = (i2 + 1)) {
-                            dst[i2] = dst[i2];
-                        }
+                    Int32 index2 = start;
+                    for (Int32 i2 = 0; (i2 < length); i2 = (i2 + 1)) {
+                        dst[index2] = copy[i2];
+                        index2 = (index2 + step);
                     }
                 }
                 else {
