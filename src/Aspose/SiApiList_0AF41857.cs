@@ -656,9 +656,8 @@ namespace Aspose
 						}
 						if(end < 0)
 						{
-							// A negative end gets Count + 1 added, so on 5 items -1 becomes 5, not
-							// 4.
-							end += self.Count + 1;
+							// A negative end gets Count added, so on 5 items -1 becomes 4.
+							end += self.Count;
 						}
 						if(end > self.Count)
 						{
