@@ -138,20 +138,15 @@ namespace Aspose.WrpGen.Generic
                 var src = srcPtr->Kind == 0
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
-                // Assigning an array to a slice of itself only reverses (negative step) or
-                // rewrites each element in place; start, length and step are not used on this
-                // path.
+                // Assigning an array to a slice of itself reads from a copy, so the slots written
+                // do not change what is read.
                 if (ReferenceEquals(dst, src))
                 {
-                    if (step < 0)
-                    {
-                        Array.Reverse(dst);
-                    }
-                    else
-                    {
-                        for (var i = 0; i < dst.Length; i++)
-                            dst[i] = dst[i];
-                    }
+                    var copy = (ApCadPrim::Point3D[]) dst.Clone();
+                    if (copy.Length != length)
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    for (var i = 0; i < length; i++, start += step)
+                        dst[start] = copy[i];
                     return 1;
                 }
 
