@@ -335,20 +335,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var dst = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = GCHandle.FromIntPtr(srcPtr).Target;
-                // When the slice source is the list itself, a negative step is taken to mean
-                // reversing the whole list, and any other step leaves the contents unchanged.
+                // When the slice source is the list itself, it is read from a copy, so the slots
+                // written do not change what is read.
                 if(dst == src)
                 {
-                    if(step < 0)
+                    var copy = new List<ArgDrawableT>(dst);
+                    if(copy.Count != length)
                     {
-                        ReverseFromSrc(dst);
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
-                    else
+                    for(int i = 0, dstIndex = start; i < length; ++i, dstIndex += step)
                     {
-                        for(int i = 0; i < dst.Count; ++i)
-                        {
-                            dst[i] = dst[i];
-                        }
+                        dst[dstIndex] = copy[i];
                     }
                 }
                 else
