@@ -316,20 +316,18 @@ namespace Aspose.WrpGen.Generic
             {
                 var dst = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = GCHandle.FromIntPtr(srcPtr).Target;
-                // With the list as its own source, a negative step reverses the whole list and any
-                // other step leaves it as it is.
+                // With the list as its own source, it is read from a copy, so the slots written do
+                // not change what is read.
                 if(dst == src)
                 {
-                    if(step < 0)
+                    var copy = new List<ArgInt32T>(dst);
+                    if(copy.Count != length)
                     {
-                        ReverseFromSrc(dst);
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
                     }
-                    else
+                    for(int i = 0, dstIndex = start; i < length; ++i, dstIndex += step)
                     {
-                        for(int i = 0; i < dst.Count; ++i)
-                        {
-                            dst[i] = dst[i];
-                        }
+                        dst[dstIndex] = copy[i];
                     }
                 }
                 else
