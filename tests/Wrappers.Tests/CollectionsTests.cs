@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
+using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_Elements;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common;
@@ -293,7 +294,29 @@ public unsafe class CollectionsTests
 
         nint pages = PagesOf(new[] { 0, 1, 2, 3 });
         Assert.Equal(-1, SiApiArray_A4A29720.IndexBy(pages, 1, 1, 1, -1, 3));
+
+        // ObjRoot.Shapes, a list whose index() once added Count + 1 to a negative end.
+        nint root = WrpCs_ObjRoot_8BDA6CF7.ctor_000_ObjRoot();
+        PyCollectionArg shapes;
+        WrpCs_ObjRoot_8BDA6CF7.get_Shapes(root, &shapes);
+        nint[] shape = { WrpCs_ObjShape_0AF41857.ctor_000_ObjShape(), WrpCs_ObjShape_0AF41857.ctor_000_ObjShape() };
+        SiApiList_0AF41857.Add(shapes.Value, shape[0]);
+        SiApiList_0AF41857.Add(shapes.Value, shape[1]);
+        Assert.Equal(-1, SiApiList_0AF41857.IndexBy(shapes.Value, 1, 0, 1, -1, shape[1]));
+        Assert.Equal(0, SiApiList_0AF41857.IndexBy(shapes.Value, 1, 0, 1, -1, shape[0]));
         Assert.Empty(TestHost.Reports);
+    }
+
+    [Fact]
+    public void SliceAssignedFromTheListItself_WritesItsSlotsOrIsRefused()
+    {
+        // a[::-1] = a reverses; a[3:0:-1] = a has 3 slots for 5 items and is refused.
+        nint ints = TestHost.Handle(new List<int> { 0, 1, 2, 3, 4 });
+        Assert.Equal(1, SiApiCntList_A4A29720.MpSetItems(ints, ints, 4, 5, -1));
+        Assert.Equal(new[] { 4, 3, 2, 1, 0 }, (List<int>)TestHost.Target(ints));
+        Assert.Equal(-1, SiApiCntList_A4A29720.MpSetItems(ints, ints, 3, 3, -1));
+        Assert.Equal(new[] { 4, 3, 2, 1, 0 }, (List<int>)TestHost.Target(ints));
+        Assert.Equal(typeof(ArgumentException).FullName, Assert.Single(TestHost.Reports).TypeName);
     }
 
     [Fact]
