@@ -262,7 +262,8 @@ namespace Aspose.WrpGen.Generic
         }
         
         /// <summary>
-        /// Same range normalization as the typed version: a negative end counts from the end, -1 is Length - 1.
+        /// Same range normalization as the typed version: a negative end counts from the end, so -1
+        /// is Length - 1.
         /// </summary>
         public static unsafe int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, VariantArg* arg_0)
         {
