@@ -773,7 +773,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 
                 // arg_0 is cast to the enum without a range check. An int that matches no defined
                 // member is still stored as that numeric value.
-                LightEmissionSource = argHasValue_0 != 0 ? (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightEmissionSourceEnum4X3)arg_0 : default;
+                LightEmissionSource = argHasValue_0 != 0 ? (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightEmissionSourceEnum4X3?)arg_0 : default;
 
                 Interface.LightEmissionSource = LightEmissionSource;
             }
