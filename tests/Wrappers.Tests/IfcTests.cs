@@ -122,6 +122,14 @@ public unsafe class IfcTests
         int hasValue = -1;
         Assert.Equal(0, Ifc4.WrpCs_IfcWall4_B1B4C1E7.get_PredefinedType(wall, &hasValue));
         Assert.Equal(0, hasValue);
+
+        // The same on an IFC4X3 light source, whose setter builds the cleared value in a conditional.
+        nint light = Ifc4X3.WrpCs_IfcLight_3084CA5C.ctor_000_IfcLightSourceGoniometric4X3();
+        Ifc4X3.WrpCs_IfcLight_3084CA5C.set_LightEmissionSource(light, 1, 2);
+        Ifc4X3.WrpCs_IfcLight_3084CA5C.set_LightEmissionSource(light, 0, 2);
+        hasValue = -1;
+        Assert.Equal(0, Ifc4X3.WrpCs_IfcLight_3084CA5C.get_LightEmissionSource(light, &hasValue));
+        Assert.Equal(0, hasValue);
     }
 
     // Two wrappers name their cast results in their own words (Match/Mismatch/Error, Success/
