@@ -295,7 +295,7 @@ public unsafe class CollectionsTests
         nint pages = PagesOf(new[] { 0, 1, 2, 3 });
         Assert.Equal(-1, SiApiArray_A4A29720.IndexBy(pages, 1, 1, 1, -1, 3));
 
-        // ObjRoot.Shapes, a list whose index() once added Count + 1 to a negative end.
+        // ObjRoot.Shapes: an end of -1 leaves the last item out.
         nint root = WrpCs_ObjRoot_8BDA6CF7.ctor_000_ObjRoot();
         PyCollectionArg shapes;
         WrpCs_ObjRoot_8BDA6CF7.get_Shapes(root, &shapes);
