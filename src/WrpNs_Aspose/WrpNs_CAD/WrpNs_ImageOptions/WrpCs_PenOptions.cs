@@ -8,8 +8,8 @@ using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
 {
     /// <summary>
-    /// Wraps PenOptions. Line caps are exchanged as System.Drawing.Drawing2D.LineCap integer
-    /// values.
+    /// Wraps PenOptions. Line caps are exchanged as the integer values of the library's line cap
+    /// enum.
     /// </summary>
     public static class WrpCs_PenOptions
     {
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                ((Aspose.CAD.ImageOptions.PenOptions)GenericMarshaler.ToObjInstance(arg_self)).StartCap = (System.Drawing.Drawing2D.LineCap)arg_0;
+                ((Aspose.CAD.ImageOptions.PenOptions)GenericMarshaler.ToObjInstance(arg_self)).StartCap = (Aspose.CAD.LineCap)arg_0;
             }
             catch(PyInterruptContextException)
             {
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                ((Aspose.CAD.ImageOptions.PenOptions)GenericMarshaler.ToObjInstance(arg_self)).EndCap = (System.Drawing.Drawing2D.LineCap)arg_0;
+                ((Aspose.CAD.ImageOptions.PenOptions)GenericMarshaler.ToObjInstance(arg_self)).EndCap = (Aspose.CAD.LineCap)arg_0;
             }
             catch(PyInterruptContextException)
             {
