@@ -28,14 +28,14 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 138;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, VariantArg* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, VariantArg* argOut_0);
         /// <summary>
         /// The callback is looked up once, on first use, and the Lazy is thread-safe, so concurrent
         /// first calls resolve it only once.
         /// </summary>
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out Aspose.CAD.FileFormats.U3d.Elements.U3dLine value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out Aspose.CAD.FileFormats.U3d.Elements.U3dLine value)
         {
             // Unlike the handle-based lists, this callback fills a VariantArg so one slot can
             // carry the result either boxed in a wrapper or directly; it starts as default so the
@@ -71,10 +71,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 111;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out ObjFace value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out ObjFace value)
         {
             // Left unassigned because the callback is expected to write it; it is only read when
             // the result is zero.
@@ -97,10 +97,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 61;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out BindVertexInput value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out BindVertexInput value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -119,10 +119,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 5;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out TableCustomData value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out TableCustomData value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -141,10 +141,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 17;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out CadCellStyle value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out CadCellStyle value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -177,28 +177,28 @@ namespace Aspose.WrpGen.Generic
         const int ContainsOffset = 5;
         const int IndexOfOffset = 6;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        delegate cs_int SetItemDelegate(IntPtr listId, cs_int index, IntPtr arg_0);
+        delegate int SetItemDelegate(IntPtr listId, int index, IntPtr arg_0);
         static Lazy<SetItemDelegate> SetItemField = new Lazy<SetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<SetItemDelegate>(mTypePyApiOffset, SetItemOffset), true);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        delegate cs_int AddDelegate(IntPtr listId, IntPtr arg_0);
+        delegate int AddDelegate(IntPtr listId, IntPtr arg_0);
         static Lazy<AddDelegate> AddField = new Lazy<AddDelegate>(() => ExchangeHost.GetPyGenericCallback<AddDelegate>(mTypePyApiOffset, AddOffset), true);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        delegate cs_int InsertDelegate(IntPtr listId, cs_int index, IntPtr arg_0);
+        delegate int InsertDelegate(IntPtr listId, int index, IntPtr arg_0);
         static Lazy<InsertDelegate> InsertField = new Lazy<InsertDelegate>(() => ExchangeHost.GetPyGenericCallback<InsertDelegate>(mTypePyApiOffset, InsertOffset), true);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        delegate cs_int RemoveDelegate(IntPtr listId, IntPtr arg_0);
+        delegate int RemoveDelegate(IntPtr listId, IntPtr arg_0);
         static Lazy<RemoveDelegate> RemoveField = new Lazy<RemoveDelegate>(() => ExchangeHost.GetPyGenericCallback<RemoveDelegate>(mTypePyApiOffset, RemoveOffset), true);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        delegate cs_int ContainsDelegate(IntPtr listId, IntPtr arg_0);
+        delegate int ContainsDelegate(IntPtr listId, IntPtr arg_0);
         static Lazy<ContainsDelegate> ContainsField = new Lazy<ContainsDelegate>(() => ExchangeHost.GetPyGenericCallback<ContainsDelegate>(mTypePyApiOffset, ContainsOffset), true);
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        delegate cs_int IndexOfDelegate(IntPtr listId, IntPtr arg_0);
+        delegate int IndexOfDelegate(IntPtr listId, IntPtr arg_0);
         static Lazy<IndexOfDelegate> IndexOfField = new Lazy<IndexOfDelegate>(() => ExchangeHost.GetPyGenericCallback<IndexOfDelegate>(mTypePyApiOffset, IndexOfOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out ShxCodePage value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out ShxCodePage value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -214,7 +214,7 @@ namespace Aspose.WrpGen.Generic
         /// Replaces the item at index; the host's status code is returned as is, and no bounds
         /// check is made on the managed side.
         /// </summary>
-        internal static cs_int SetItem(IntPtr listId, cs_int index, ShxCodePage value)
+        internal static int SetItem(IntPtr listId, int index, ShxCodePage value)
         {
             var result = SetItemField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
             return result;
@@ -222,7 +222,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Appends value at the end of the list; the result is the host's status code.
         /// </summary>
-        internal static cs_int Add(IntPtr listId, ShxCodePage value)
+        internal static int Add(IntPtr listId, ShxCodePage value)
         {
             var result = AddField.Value(listId, GenericMarshaler.FromObjInstance(value));
             return result;
@@ -230,16 +230,16 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Places value at index and shifts later items; valid index range is decided by the host.
         /// </summary>
-        internal static cs_int Insert(IntPtr listId, cs_int index, ShxCodePage value)
+        internal static int Insert(IntPtr listId, int index, ShxCodePage value)
         {
             var result = InsertField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
             return result;
         }
         /// <summary>
-        /// The returned cs_int comes straight from the host; whether it reports success or a found
+        /// The returned int comes straight from the host; whether it reports success or a found
         /// flag is defined there, not here.
         /// </summary>
-        internal static cs_int Remove(IntPtr listId, ShxCodePage value)
+        internal static int Remove(IntPtr listId, ShxCodePage value)
         {
             var result = RemoveField.Value(listId, GenericMarshaler.FromObjInstance(value));
             return result;
@@ -248,7 +248,7 @@ namespace Aspose.WrpGen.Generic
         /// Membership is decided on the native side using the marshaled handle, so equality follows
         /// the host's rules rather than the managed Equals.
         /// </summary>
-        internal static cs_int Contains(IntPtr listId, ShxCodePage value)
+        internal static int Contains(IntPtr listId, ShxCodePage value)
         {
             var result = ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
             return result;
@@ -257,7 +257,7 @@ namespace Aspose.WrpGen.Generic
         /// Returns the host's result directly; unlike GetItem there is no out parameter, so the
         /// index or the not-found value is carried in the return code.
         /// </summary>
-        internal static cs_int IndexOf(IntPtr listId, ShxCodePage value)
+        internal static int IndexOf(IntPtr listId, ShxCodePage value)
         {
             var result = IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
             return result;
@@ -269,10 +269,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 89;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out Source value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out Source value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -291,10 +291,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 8;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out TableDataCell value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out TableDataCell value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -313,10 +313,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 91;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out TargetableFloat value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out TargetableFloat value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -339,14 +339,14 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 162;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, ushort* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, ushort* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out cs_ushort value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out ushort value)
         {
             // Initialized because its address is passed out; if the callback fails without
             // writing, the default stays and is not exposed anyway.
-            cs_ushort argOut_0 = default;
+            ushort argOut_0 = default;
             var result = GetItemField.Value(listId, index, &argOut_0);
             if(result == 0)
             {
@@ -363,10 +363,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 85;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out Primitives value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out Primitives value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -385,10 +385,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 125;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out StepConnectedFaceSet value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out StepConnectedFaceSet value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -407,10 +407,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 116;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out PltPlotObject value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out PltPlotObject value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -429,10 +429,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 98;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out PathFigure value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out PathFigure value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -451,10 +451,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 122;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out StepCartesianPoint value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out StepCartesianPoint value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -473,10 +473,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 26;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out CadXdata value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out CadXdata value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -498,12 +498,12 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 69;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, cs_int* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, int* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out EnumPerspectiveItems value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out EnumPerspectiveItems value)
         {
-            cs_int argOut_0 = default;
+            int argOut_0 = default;
             var result = GetItemField.Value(listId, index, &argOut_0);
             if(result == 0)
             {
@@ -522,10 +522,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 120;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out StlShape value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out StlShape value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -544,10 +544,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 73;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out InputLocal value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out InputLocal value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);
@@ -566,10 +566,10 @@ namespace Aspose.WrpGen.Generic
         const int mTypePyApiOffset = 99;
         const int GetItemOffset = 0;
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        unsafe delegate cs_int GetItemDelegate(IntPtr listId, cs_int index, IntPtr* argOut_0);
+        unsafe delegate int GetItemDelegate(IntPtr listId, int index, IntPtr* argOut_0);
         static Lazy<GetItemDelegate> GetItemField = new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset), true);
 
-        internal static unsafe cs_int GetItem(IntPtr listId, cs_int index, out DwfWhipLogicalPoint value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out DwfWhipLogicalPoint value)
         {
             IntPtr argOut_0; 
             var result = GetItemField.Value(listId, index, &argOut_0);

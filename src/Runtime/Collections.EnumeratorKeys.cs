@@ -1,7 +1,3 @@
-// Names the collection helpers (src/Aspose/WrpGen/Generic) use that nothing else defines.
-global using cs_int = System.Int32;
-global using cs_ushort = System.UInt16;
-
 using System;
 
 namespace Aspose.WrpGen.Interop
