@@ -400,4 +400,4 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         }//WrpCs_StepConi_9B7059C4.btp_TypeOf
         #endregion Type Operations - Cast, Reinterpret w/o cast, Assignability test, and Info
     }//WrpCs_StepConi_9B7059C4
-}//GarvaLin.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
+}//WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items

@@ -145,4 +145,4 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         }//WrpCs_StepConn_4FE1CCCC.btp_TypeOf
         #endregion Type Operations - Cast, Reinterpret w/o cast, Assignability test, and Info
     }//WrpCs_StepConn_4FE1CCCC
-}//GarvaLin.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
+}//WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items

@@ -299,4 +299,4 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         }//WrpCs_StepCoor_F0E312A8.btp_TypeOf
         #endregion Type Operations - Cast, Reinterpret w/o cast, Assignability test, and Info
     }//WrpCs_StepCoor_F0E312A8
-}//GarvaLin.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
+}//WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items

@@ -344,4 +344,4 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         }//WrpCs_StepCurv_3B40E8F3.btp_TypeOf
         #endregion Type Operations - Cast, Reinterpret w/o cast, Assignability test, and Info
     }//WrpCs_StepCurv_3B40E8F3
-}//GarvaLin.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
+}//WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items

@@ -194,4 +194,4 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) { try {
 public static unsafe int btp_TypeOf(void** argOut_0) { try { *(void**)argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Stp.Items.StepPolyLoop)).ToPointer(); return 1; } catch(Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; } catch(System.Exception _ex1) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(_ex1); return 0; } }
 }
 }
-//# GarvaLin.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
+//# WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
