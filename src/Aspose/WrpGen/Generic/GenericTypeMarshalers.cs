@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using wrp = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -117,7 +117,7 @@ namespace Aspose.WrpGen.Generic
 		/// No try/catch here, so any exception from ToVarNotNullInstance propagates straight to the
 		/// native caller instead of being reported through ExchangeHost.
 		/// </summary>
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			// Returns 1 when the value implements this closed IEnumerator type and 0 otherwise;
@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -214,7 +214,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -238,7 +238,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.IEnumerator<int[]>)) return 0;
@@ -295,7 +295,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -326,7 +326,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -350,7 +350,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataRow>)) return 0;
@@ -407,7 +407,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -438,7 +438,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -462,7 +462,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadParameters.CadParameter>)) return 0;
@@ -520,7 +520,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -551,7 +551,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -575,7 +575,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>)) return 0;
@@ -632,7 +632,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -663,7 +663,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -687,7 +687,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Collada.FileParser.Elements.EvaluateScene>)) return 0;
@@ -744,7 +744,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -775,7 +775,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -799,7 +799,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.FormattedTableCellRange>)) return 0;
@@ -860,7 +860,7 @@ namespace Aspose.WrpGen.Generic
 			return 1;
 		}
 
-		public static unsafe int btp_CastTo(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -896,7 +896,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_CastAs(wrp::VariantArg* arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -920,7 +920,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		public static unsafe int btp_IsAssignable(wrp::VariantArg* arg_0)
+		public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
 		{
 			var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(obj is System.Collections.Generic.IEnumerator<Aspose.CAD.CmykColor>)) return 0;

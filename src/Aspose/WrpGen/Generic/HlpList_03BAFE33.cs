@@ -4,7 +4,6 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.U3d.Elements;
-	using _TpU3dAuthorMaterial_ = Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial;
 	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>;
 
 	internal static class HlpList_03BAFE33
@@ -22,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpU3dAuthorMaterial_ itm;
+                U3dAuthorMaterial itm;
                 if (PyApiSeq_03BAFE33.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }
@@ -40,7 +39,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpU3dAuthorMaterial_ itm;
+                U3dAuthorMaterial itm;
                 if (PyApiList_03BAFE33.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }

@@ -4,7 +4,6 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Stp.Items;
-	using _TpStepRepresentationItem_ = Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem;
 	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>;
 
 	internal static class HlpList_07B5C685
@@ -22,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpStepRepresentationItem_ itm;
+                StepRepresentationItem itm;
                 if (PyApiSeq_07B5C685.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }
@@ -39,7 +38,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpStepRepresentationItem_ itm;
+                StepRepresentationItem itm;
                 if (PyApiList_07B5C685.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }

@@ -4,7 +4,6 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Obj.VertexData.Index;
-	using _TpObjVertexTextureNormalIndex_ = Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureNormalIndex;
 	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureNormalIndex>;
 
 	internal static class HlpList_0A7F68C6
@@ -21,7 +20,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpObjVertexTextureNormalIndex_ itm;
+                ObjVertexTextureNormalIndex itm;
                 if (PyApiSeq_0A7F68C6.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }
@@ -39,7 +38,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpObjVertexTextureNormalIndex_ itm;
+                ObjVertexTextureNormalIndex itm;
                 if (PyApiList_0A7F68C6.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }

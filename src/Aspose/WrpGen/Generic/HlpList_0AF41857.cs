@@ -4,7 +4,6 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Obj.Elements;
-	using _TpObjShape_ = Aspose.CAD.FileFormats.Obj.Elements.ObjShape;
 	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>;
 
 	internal static class HlpList_0AF41857
@@ -21,7 +20,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpObjShape_ itm;
+                ObjShape itm;
                 if (PyApiSeq_0AF41857.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }
@@ -38,7 +37,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpObjShape_ itm;
+                ObjShape itm;
                 if (PyApiList_0AF41857.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }

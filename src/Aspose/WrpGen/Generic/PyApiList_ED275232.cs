@@ -6,7 +6,6 @@ using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic
 {
-    using Color = Aspose.CAD.Color;
 
     /// <summary>
     /// Reads one Color element; the callback fills a VariantArg rather than a bare pointer.

@@ -5,7 +5,6 @@ using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic
 {
-    using DTO_GradientStop = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.GradientStop;
 
     /// <summary>
     /// Reads one DTO GradientStop element through callback slot 97; the alias keeps it apart from
@@ -23,7 +22,7 @@ namespace Aspose.WrpGen.Generic
         private static Lazy<GetItemDelegate> GetItemField =
             new Lazy<GetItemDelegate>(() => ExchangeHost.GetPyGenericCallback<GetItemDelegate>(mTypePyApiOffset, GetItemOffset));
         
-        internal static unsafe int GetItem(IntPtr listId, int index, out DTO_GradientStop value)
+        internal static unsafe int GetItem(IntPtr listId, int index, out GradientStop value)
         {
             void* argOut_0 = default;
             
@@ -32,7 +31,7 @@ namespace Aspose.WrpGen.Generic
             // argOut_0 is converted only when the callback returns zero.
             if (aReturn == 0)
             {
-                value = (DTO_GradientStop)GenericMarshaler.ToObjInstanceRef(argOut_0);
+                value = (GradientStop)GenericMarshaler.ToObjInstanceRef(argOut_0);
                 
                 return aReturn;
             }

@@ -8,8 +8,7 @@ using System.Runtime.Versioning;
 
 namespace Aspose.WrpGen.Generic
 {
-  using ElementArray = Aspose.CAD.FileFormats.Collada.FileParser.Elements.InputLocalOffset[];
-  using Element = Aspose.CAD.FileFormats.Collada.FileParser.Elements.InputLocalOffset;
+  using InputLocalOffset = Aspose.CAD.FileFormats.Collada.FileParser.Elements.InputLocalOffset;
   public static class SiApiArray_04F4B178
   {
 
@@ -19,7 +18,7 @@ namespace Aspose.WrpGen.Generic
     public static int SqLength (IntPtr listPtr)
     {
       try {
-        return ((ElementArray)GCHandle.FromIntPtr (listPtr).Target).Length;
+        return ((InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target).Length;
       }
       catch(PyInterruptContextException) { 
         return -1; 
@@ -34,10 +33,10 @@ namespace Aspose.WrpGen.Generic
     public static int SqContains (IntPtr listPtr, IntPtr arg_0)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
-        Element item = (Element)GenericMarshaler.ToObjInstance (arg_0);
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset item = (InputLocalOffset)GenericMarshaler.ToObjInstance (arg_0);
         for (int i = 0; i < list.Length; i++)
-          if (EqualityComparer<Element>.Default.Equals (list[i], item))
+          if (EqualityComparer<InputLocalOffset>.Default.Equals (list[i], item))
             return 1;
         return 0;
       }
@@ -58,7 +57,7 @@ namespace Aspose.WrpGen.Generic
     unsafe public static int SqGetItem (IntPtr listPtr, int index, void** argOut_0)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
         if (index < 0 || index >= list.Length)
           return 2; /*out-of-range error*/
         *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer ();
@@ -81,7 +80,7 @@ namespace Aspose.WrpGen.Generic
     public static IntPtr SqGetItemNoCheck (IntPtr listPtr, int index)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
         return GenericMarshaler.FromObjInstance(list[index]);
 
       }
@@ -101,10 +100,10 @@ namespace Aspose.WrpGen.Generic
     public static int SqSetItem (IntPtr listPtr, int index, IntPtr arg_0)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
         if (index < 0 || index >= list.Length)
           return 2; /*out-of-range error*/
-        list[index] = (Element)GenericMarshaler.ToObjInstance (arg_0);
+        list[index] = (InputLocalOffset)GenericMarshaler.ToObjInstance (arg_0);
         return 0;
       }
       catch (PyInterruptContextException) {
@@ -123,8 +122,8 @@ namespace Aspose.WrpGen.Generic
     public static void SqSetItemNoChek (IntPtr listPtr, int index, IntPtr arg_0)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
-        list[index] = (Element)GenericMarshaler.ToObjInstance (arg_0);
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
+        list[index] = (InputLocalOffset)GenericMarshaler.ToObjInstance (arg_0);
 
       }
       catch (PyInterruptContextException) {
@@ -138,7 +137,7 @@ namespace Aspose.WrpGen.Generic
     unsafe public static int MpSetItems (IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
         // Any kind other than Handle is taken to be a struct wrapper, and the array or sequence it
         // holds is unwrapped before the comparison and enumeration below.
         object src = srcPtr->Kind != VariantKind.Object
@@ -155,7 +154,7 @@ namespace Aspose.WrpGen.Generic
           }
         }
         else {
-          using (IEnumerator<Element> srcEnum = (src as IEnumerable<Element>)?.GetEnumerator ()) {
+          using (IEnumerator<InputLocalOffset> srcEnum = (src as IEnumerable<InputLocalOffset>)?.GetEnumerator ()) {
             // A source that is not a sequence of this element type assigns nothing and still
             // reports success.
             if (srcEnum == null)
@@ -191,7 +190,7 @@ namespace Aspose.WrpGen.Generic
     unsafe public static void Reverse (IntPtr listPtr)
     {
       try {
-        ElementArray array = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset[] array = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
         Array.Reverse (array);
 
       }
@@ -206,7 +205,7 @@ namespace Aspose.WrpGen.Generic
     unsafe public static void Sort (IntPtr listPtr, int reverse)
     {
       try {
-        ElementArray array = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset[] array = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
         // Only exactly 1 sorts from high to low; any other value sorts in ascending default order.
         if (reverse == 1)
           Array.Sort (array, btp_mHiToLoSort/*S*/);
@@ -224,7 +223,7 @@ namespace Aspose.WrpGen.Generic
     unsafe public static int IndexBy (IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
         // A negative start counts from the end and is clamped at zero, so start -10 on a 4-element
         // array becomes 0.
         if (start < 0) {
@@ -243,7 +242,7 @@ namespace Aspose.WrpGen.Generic
         }
         // An empty or inverted range returns -1, the same value as not found and as failure.
         if (start < end)
-          return Array.IndexOf (list, (Element)GenericMarshaler.ToObjInstance (arg_0), start, end - start);
+          return Array.IndexOf (list, (InputLocalOffset)GenericMarshaler.ToObjInstance (arg_0), start, end - start);
         else
           return -1;
       }
@@ -260,11 +259,11 @@ namespace Aspose.WrpGen.Generic
     unsafe public static int CountOf (IntPtr listPtr, IntPtr arg_0)
     {
       try {
-        ElementArray list = (ElementArray)GCHandle.FromIntPtr (listPtr).Target;
-        Element item = (Element)GenericMarshaler.ToObjInstance (arg_0);
+        InputLocalOffset[] list = (InputLocalOffset[])GCHandle.FromIntPtr (listPtr).Target;
+        InputLocalOffset item = (InputLocalOffset)GenericMarshaler.ToObjInstance (arg_0);
         int count = 0;
         for (int i = 0; i < list.Length; i++) {
-          if (EqualityComparer<Element>.Default.Equals (list[i], item))
+          if (EqualityComparer<InputLocalOffset>.Default.Equals (list[i], item))
             count++;
         }
         return count;
@@ -278,7 +277,7 @@ namespace Aspose.WrpGen.Generic
       }
     }
     
-    internal static ElementArray CreateArrayFromPySequence (IntPtr obj, PyExceptionOrigin origin)
+    internal static InputLocalOffset[] CreateArrayFromPySequence (IntPtr obj, PyExceptionOrigin origin)
     {
       // A negative length means the host has already set an error, which is raised with the given
       // origin.
@@ -287,9 +286,9 @@ namespace Aspose.WrpGen.Generic
         throw PyExceptionFactory.FromOrigin (origin);
       // Each element is fetched before being stored, so any failure throws and the partly filled
       // array is discarded.
-      ElementArray array = new Element[length];
+      InputLocalOffset[] array = new InputLocalOffset[length];
       for (int i = 0; i < length;  i++) {
-        Element item;
+        InputLocalOffset item;
         if (PyApiSeq_04F4B178.GetItem (obj, i, out item) < 0)
           throw PyExceptionFactory.FromOrigin (origin);
         array[i] = item;
@@ -298,14 +297,14 @@ namespace Aspose.WrpGen.Generic
     }
     
     
-    internal static ElementArray CreateArrayFromPyList (IntPtr obj, PyExceptionOrigin origin)
+    internal static InputLocalOffset[] CreateArrayFromPyList (IntPtr obj, PyExceptionOrigin origin)
     {
       int length = PyApiUcol.ListLength.Value (obj);
       if (length < 0)
         throw PyExceptionFactory.FromOrigin (origin);
-      ElementArray array = new Element[length];
+      InputLocalOffset[] array = new InputLocalOffset[length];
       for (int i = 0; i < length;  i++) {
-        Element item;
+        InputLocalOffset item;
         if (PyApiList_04F4B178.GetItem (obj, i, out item) < 0)
           throw PyExceptionFactory.FromOrigin (origin);
         array[i] = item;
@@ -314,12 +313,12 @@ namespace Aspose.WrpGen.Generic
     }
     
     
-    unsafe internal static ElementArray ToProtoArray (VariantArg* arg, PyExceptionOrigin origin)
+    unsafe internal static InputLocalOffset[] ToProtoArray (VariantArg* arg, PyExceptionOrigin origin)
     {
       // Only host-side lists and tuples are copied into a new array; a Handle is returned as the
       // existing array itself.
       if (arg->Kind == VariantKind.Object)
-        return (ElementArray)GenericMarshaler.ToObjInstance (arg->Value);
+        return (InputLocalOffset[])GenericMarshaler.ToObjInstance (arg->Value);
       if (arg->Kind == VariantKind.PyList)
         return CreateArrayFromPyList (arg->Value, origin);
       if (arg->Kind == VariantKind.PySequence)
@@ -338,7 +337,7 @@ namespace Aspose.WrpGen.Generic
           *argOut_1 = GenericMarshaler.FromObjInstance (res).ToPointer ();
           return 1;
         }
-        if (res is ElementArray) {
+        if (res is InputLocalOffset[]) {
           *argOut_1 = GenericMarshaler.FromObjInstance (res).ToPointer ();
           return 1;
         }
@@ -359,7 +358,7 @@ namespace Aspose.WrpGen.Generic
     {
       try {
         object res = GenericMarshaler.ToNotNullInstance (arg_0);
-        if (res is ElementArray) {
+        if (res is InputLocalOffset[]) {
           *argOut_1 = GenericMarshaler.FromObjInstance (res).ToPointer ();
           return 1;
         }
@@ -381,7 +380,7 @@ namespace Aspose.WrpGen.Generic
     public static int btp_IsAssignable (IntPtr arg_0)
     {
       object res = GenericMarshaler.ToNotNullInstance (arg_0);
-      if (res is ElementArray)
+      if (res is InputLocalOffset[])
         return 1;
       else
         return 0;
@@ -394,7 +393,7 @@ namespace Aspose.WrpGen.Generic
     unsafe public static int btp_ReInterpretObj (IntPtr arg_0, void** argOut_1)
     {
       try {
-        *argOut_1 = GenericMarshaler.FromObjInstance ((ElementArray)GenericMarshaler.ToObjInstance (arg_0)).ToPointer ();
+        *argOut_1 = GenericMarshaler.FromObjInstance ((InputLocalOffset[])GenericMarshaler.ToObjInstance (arg_0)).ToPointer ();
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -410,7 +409,7 @@ namespace Aspose.WrpGen.Generic
     unsafe public static int btp_TypeOf (void** argOut_0)
     {
       try {
-        *argOut_0 = GenericMarshaler.FromObjInstance (typeof (ElementArray)).ToPointer ();
+        *argOut_0 = GenericMarshaler.FromObjInstance (typeof (InputLocalOffset[])).ToPointer ();
         return 1;
       }
       catch (PyInterruptContextException) {
@@ -425,6 +424,6 @@ namespace Aspose.WrpGen.Generic
     /// <summary>
     /// Wraps the default comparer so that Sort can order elements from high to low.
     /// </summary>
-    private static IComparer<Element> btp_mHiToLoSort = new ReverseComparer<Element>(Comparer<Element>.Default);
+    private static IComparer<InputLocalOffset> btp_mHiToLoSort = new ReverseComparer<InputLocalOffset>(Comparer<InputLocalOffset>.Default);
   }
 }

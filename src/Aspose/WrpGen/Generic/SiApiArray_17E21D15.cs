@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using ApCadPrim = Aspose.CAD.Primitives;
+using Primitives = Aspose.CAD.Primitives;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
             // returns the method's failure code. Other exceptions are reported before the failure
             // code is returned.
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
                 return list.Length;
             }
             catch(PyInterruptContextException) {  return -1; }
@@ -31,13 +31,13 @@ namespace Aspose.WrpGen.Generic
         public static int SqContains(nint listPtr, nint arg_0)
         {
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
-                var arg = (ApCadPrim::Point3D) GenericMarshaler.ToObjInstance(arg_0);
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var arg = (Primitives::Point3D) GenericMarshaler.ToObjInstance(arg_0);
                 // Equality uses the default comparer for Point3D, the same one CountOf uses, so
                 // the two methods agree on which items match.
                 foreach (var el in list)
                     
-                    if (EqualityComparer<ApCadPrim::Point3D>.Default.Equals(el, arg))
+                    if (EqualityComparer<Primitives::Point3D>.Default.Equals(el, arg))
                         return 1;
                     return 0;
             }
@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var hand = GCHandle.FromIntPtr(listPtr);
-                var list = (ApCadPrim::Point3D[]) hand.Target;
+                var list = (Primitives::Point3D[]) hand.Target;
                 // The unsigned cast also sends negative indices to the out-of-range result 2,
                 // since -1 becomes a very large uint. Python-style negative indices must be
                 // resolved before this call.
@@ -71,7 +71,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Wraps the default comparer so Sort can order from high to low when reverse is 1.
         /// </summary>
-        private static IComparer<ApCadPrim::Point3D> btp_mHiToLoSort = new ReverseComparer<ApCadPrim::Point3D>(Comparer<ApCadPrim::Point3D>.Default);
+        private static IComparer<Primitives::Point3D> btp_mHiToLoSort = new ReverseComparer<Primitives::Point3D>(Comparer<Primitives::Point3D>.Default);
 
         /// <summary>
         /// Does no bounds check. A bad index makes the array access throw, which is reported, and
@@ -81,7 +81,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var hand = GCHandle.FromIntPtr(listPtr);
-                var list = (ApCadPrim::Point3D[]) hand.Target;
+                var list = (Primitives::Point3D[]) hand.Target;
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
             catch(PyInterruptContextException) {  return 0; }
@@ -94,12 +94,12 @@ namespace Aspose.WrpGen.Generic
         public static int SqSetItem(nint listPtr, int index, nint arg_0)
         {
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
                 // Checked before the argument is converted, so an out-of-range index returns 2
                 // even when arg_0 could not be turned into a Point3D.
                 if ((uint) index >= list.Length)
                     return 2;
-                var arg = (ApCadPrim::Point3D) GenericMarshaler.ToObjInstance(arg_0);
+                var arg = (Primitives::Point3D) GenericMarshaler.ToObjInstance(arg_0);
                 list[index] = arg;
                 return 0;
             }
@@ -117,8 +117,8 @@ namespace Aspose.WrpGen.Generic
         public static void SqSetItemNoChek(nint listPtr, int index, nint arg_0)
         {
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
-                var arg = (ApCadPrim::Point3D) GenericMarshaler.ToObjInstance(arg_0);
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var arg = (Primitives::Point3D) GenericMarshaler.ToObjInstance(arg_0);
                 list[index] = arg;
             }
             catch(PyInterruptContextException) {     }
@@ -132,7 +132,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var dstHand = GCHandle.FromIntPtr(listPtr);
-                var dst = (ApCadPrim::Point3D[]) dstHand.Target;
+                var dst = (Primitives::Point3D[]) dstHand.Target;
                 // Kind 0 holds the object directly. Any other kind holds an ISiApiStruct wrapper,
                 // whose Target is the actual source.
                 var src = srcPtr->Kind == 0
@@ -142,7 +142,7 @@ namespace Aspose.WrpGen.Generic
                 // do not change what is read.
                 if (ReferenceEquals(dst, src))
                 {
-                    var copy = (ApCadPrim::Point3D[]) dst.Clone();
+                    var copy = (Primitives::Point3D[]) dst.Clone();
                     if (copy.Length != length)
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
                     for (var i = 0; i < length; i++, start += step)
@@ -152,7 +152,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A source that is not an IEnumerable of Point3D returns 0 without reporting an
                 // error, so the caller can try another conversion.
-                if ((src as IEnumerable<ApCadPrim::Point3D>)?.GetEnumerator() is not { } enumerator)
+                if ((src as IEnumerable<Primitives::Point3D>)?.GetEnumerator() is not { } enumerator)
                     return 0;
                 try {
                     // start moves by step each time, so a negative step fills dst from the top
@@ -184,7 +184,7 @@ namespace Aspose.WrpGen.Generic
         public static void Reverse(nint listPtr)
         {
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
                 Array.Reverse(list);
             }
             catch(PyInterruptContextException) {  }
@@ -197,7 +197,7 @@ namespace Aspose.WrpGen.Generic
         public static void Sort(nint listPtr, int reverse)
         {
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
                 // Any reverse value other than 1 gives the ascending default order.
                 if (reverse == 1)
                     Array.Sort(list, btp_mHiToLoSort);
@@ -214,7 +214,7 @@ namespace Aspose.WrpGen.Generic
         public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, nint arg_0)
         {
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
                 // A negative start counts from the end and is clamped at 0. For example, start -3
                 // on length 5 gives 2, and start -9 gives 0. hasStart is not read.
                 if (start < 0)
@@ -235,7 +235,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Length;
                 if (start < end)
                 {
-                    var arg = (ApCadPrim::Point3D) GenericMarshaler.ToObjInstance(arg_0);
+                    var arg = (Primitives::Point3D) GenericMarshaler.ToObjInstance(arg_0);
                     // Array.IndexOf returns an index into the whole array, not relative to start,
                     // or -1 if arg is not found.
                     return Array.IndexOf(list, arg, start, end - start);
@@ -252,12 +252,12 @@ namespace Aspose.WrpGen.Generic
         public static int CountOf(nint listPtr, nint arg_0)
         {
             try {
-                var list = (ApCadPrim::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
-                var arg = (ApCadPrim::Point3D) GenericMarshaler.ToObjInstance(arg_0);
+                var list = (Primitives::Point3D[]) GCHandle.FromIntPtr(listPtr).Target;
+                var arg = (Primitives::Point3D) GenericMarshaler.ToObjInstance(arg_0);
                 var num = 0;
                 foreach (var el in list)
                 {
-                    if (EqualityComparer<ApCadPrim::Point3D>.Default.Equals(el, arg))
+                    if (EqualityComparer<Primitives::Point3D>.Default.Equals(el, arg))
                         ++num;
                 }
                 return num;
@@ -271,7 +271,7 @@ namespace Aspose.WrpGen.Generic
 
         // To-proto-array methods
 
-        internal static ApCadPrim::Point3D[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
+        internal static Primitives::Point3D[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
         {
             // A negative length means the Python call failed. The pending Python error is then
             // raised as an exception for origin.
@@ -281,33 +281,33 @@ namespace Aspose.WrpGen.Generic
             // The array is sized from the length reported up front, and each item is converted
             // straight into its slot. The first item that fails to convert throws, and the array
             // is discarded.
-            var list = new ApCadPrim::Point3D[len];
+            var list = new Primitives::Point3D[len];
             for (var i = 0; i < len; i ++)
                 if (PyApiSeq_17E21D15.GetItem(obj, i, out list[i]) < 0)
                     throw PyExceptionFactory.FromOrigin(origin);
             return list;
         }
 
-        internal static ApCadPrim::Point3D[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
+        internal static Primitives::Point3D[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
         {
             var len = PyApiUcol.ListLength.Value.Invoke(obj);
             if (len < 0)
                 throw PyExceptionFactory.FromOrigin(origin);
-            var list = new ApCadPrim::Point3D[len];
+            var list = new Primitives::Point3D[len];
             for (var i = 0; i < len; i++)
                 if (PyApiList_17E21D15.GetItem(obj, i, out list[i]) < 0)
                     throw PyExceptionFactory.FromOrigin(origin);
             return list;
         }
 
-        internal static unsafe ApCadPrim::Point3D[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+        internal static unsafe Primitives::Point3D[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
             // Kind 0 is an existing managed array, 2 a Python list and 3 a general Python
             // sequence. Any other kind is rejected.
             switch (arg->Kind)
             {
                 case 0:
-                    return ( ApCadPrim::Point3D[] ) GenericMarshaler.ToObjInstance(arg->Value);
+                    return ( Primitives::Point3D[] ) GenericMarshaler.ToObjInstance(arg->Value);
                 case 2:
                     return CreateArrayFromPyList(arg->Value, origin);
                 case 3:
@@ -331,7 +331,7 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer();
                     return 1;
                 }
-                if (arg is ApCadPrim::Point3D[] val)
+                if (arg is Primitives::Point3D[] val)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
                     return 1;
@@ -351,7 +351,7 @@ namespace Aspose.WrpGen.Generic
         {
             try {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is not ApCadPrim::Point3D[] val)
+                if (obj is not Primitives::Point3D[] val)
                     return 0;
                 *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
                 return 1;
@@ -370,7 +370,7 @@ namespace Aspose.WrpGen.Generic
         public static int btp_IsAssignable(nint arg_0)
         {
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is not ApCadPrim::Point3D[])
+            if (obj is not Primitives::Point3D[])
                 return 0;
             return 1;
         }
@@ -380,7 +380,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 // A non-array object makes the cast throw. That is reported, and the method
                 // returns 0.
-                var obj = (ApCadPrim::Point3D[]) GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (Primitives::Point3D[]) GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
@@ -394,7 +394,7 @@ namespace Aspose.WrpGen.Generic
         public unsafe static int btp_TypeOf(void** argOut_0)
         {
             try {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ApCadPrim::Point3D[])).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Primitives::Point3D[])).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException) {  return 0; }

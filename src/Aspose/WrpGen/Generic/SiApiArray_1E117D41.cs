@@ -6,8 +6,7 @@ namespace Aspose.WrpGen.Generic {
 	using Aspose.WrpGen.Interop;
 	using Aspose.PyGC.WrpValueTypes;
 
-	using SF = Aspose.CAD.FileFormats.Collada.FileParser.Elements;
-	using XATArrayTElements = System.Array;
+	using FileParserElements = Aspose.CAD.FileFormats.Collada.FileParser.Elements;
 
 	static public class SiApiArray_1E117D41 {
 		#region ISiApiSequence
@@ -19,7 +18,7 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-				return ((SF.ProfileBridge[])listHandle.Target).Length;
+				return ((FileParserElements.ProfileBridge[])listHandle.Target).Length;
 			}
 			catch (PyInterruptContextException) {
 				return -1;
@@ -38,10 +37,10 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-				var hostArray = (SF.ProfileBridge[])listHandle.Target;
-				var item = (SF.ProfileBridge)GenericMarshaler.ToObjInstance(value);
+				var hostArray = (FileParserElements.ProfileBridge[])listHandle.Target;
+				var item = (FileParserElements.ProfileBridge)GenericMarshaler.ToObjInstance(value);
 				foreach(var elem in hostArray) {
-					if ( EqualityComparer<SF.ProfileBridge>.Default.Equals(elem, item) ) {
+					if ( EqualityComparer<FileParserElements.ProfileBridge>.Default.Equals(elem, item) ) {
 						return 1;
 					}
 				}
@@ -64,10 +63,10 @@ namespace Aspose.WrpGen.Generic {
 		static public int SqGetItem(IntPtr listPtr, int index, void **argOut_0)
 		{
 			try {
-				SF.ProfileBridge[] hostArray;
+				FileParserElements.ProfileBridge[] hostArray;
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
 				var list = listHandle.Target;
-				hostArray = (SF.ProfileBridge[])list;
+				hostArray = (FileParserElements.ProfileBridge[])list;
 				// Negative indices are not wrapped here, so they are reported as out of range.
 				if ( index < 0 || index >= hostArray.Length ) {
 					return 2;
@@ -93,7 +92,7 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-				var hostArray = (SF.ProfileBridge[])listHandle.Target;
+				var hostArray = (FileParserElements.ProfileBridge[])listHandle.Target;
 				return GenericMarshaler.FromObjInstance(hostArray[index]);
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
@@ -110,11 +109,11 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-				var hostArray = (SF.ProfileBridge[])listHandle.Target;
+				var hostArray = (FileParserElements.ProfileBridge[])listHandle.Target;
 				if ( index < 0 || index >= hostArray.Length ) {
 					return 2;
 				}
-				var itemValue = (SF.ProfileBridge)GenericMarshaler.ToObjInstance(value);
+				var itemValue = (FileParserElements.ProfileBridge)GenericMarshaler.ToObjInstance(value);
 				hostArray[index] = itemValue;
 				return 0;
 			}
@@ -134,8 +133,8 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-				var hostArray = (SF.ProfileBridge[])listHandle.Target;
-				var itemValue = (SF.ProfileBridge)GenericMarshaler.ToObjInstance(value);
+				var hostArray = (FileParserElements.ProfileBridge[])listHandle.Target;
+				var itemValue = (FileParserElements.ProfileBridge)GenericMarshaler.ToObjInstance(value);
 				hostArray[index] = itemValue;
 			} 
 			catch ( PyInterruptContextException ) {
@@ -148,11 +147,11 @@ namespace Aspose.WrpGen.Generic {
 		unsafe
 		static public int MpSetItems(IntPtr listPtr, VariantArg *srcPtr, int start, int length, int step)
 		{
-			System.Collections.Generic.IEnumerator<SF.ProfileBridge> srcEnumerator = null;
-			SF.ProfileBridge[] hostArray;
+			System.Collections.Generic.IEnumerator<FileParserElements.ProfileBridge> srcEnumerator = null;
+			FileParserElements.ProfileBridge[] hostArray;
 			try {
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				hostArray = (SF.ProfileBridge[])listHandle.Target;
+				hostArray = (FileParserElements.ProfileBridge[])listHandle.Target;
 				object src = src = null;
 				// A source not marked as a plain object instance arrives wrapped, and the array or
 				// sequence is taken from the wrapper's Target.
@@ -174,7 +173,7 @@ namespace Aspose.WrpGen.Generic {
 							hostArray[i] = hostArray[i];
 						}
 					}
-				} else if ( src is System.Collections.Generic.IEnumerable<SF.ProfileBridge> srcIEnum ) {
+				} else if ( src is System.Collections.Generic.IEnumerable<FileParserElements.ProfileBridge> srcIEnum ) {
 					srcEnumerator = srcIEnum?.GetEnumerator();
 					if ( srcEnumerator is null ) {
 						return 0;
@@ -212,7 +211,7 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle ArrayHandle = GCHandle.FromIntPtr(listPtr);
-				XATArrayTElements.Reverse((SF.ProfileBridge[])ArrayHandle.Target);
+				Array.Reverse((FileParserElements.ProfileBridge[])ArrayHandle.Target);
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
 				ExchangeHost.ReportException(ex);
@@ -223,13 +222,13 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle ArrayHandle = GCHandle.FromIntPtr(listPtr);
-				var hostArray = (SF.ProfileBridge[])ArrayHandle.Target;
+				var hostArray = (FileParserElements.ProfileBridge[])ArrayHandle.Target;
 				// Only the value 1 gives a descending sort; any other value gives the default
 				// ascending order.
 				if ( 1 == reverse ) {
-					XATArrayTElements.Sort(hostArray, btp_mHiToLoSort);
+					Array.Sort(hostArray, btp_mHiToLoSort);
 				} else {
-					XATArrayTElements.Sort(hostArray);
+					Array.Sort(hostArray);
 				}
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
@@ -237,13 +236,13 @@ namespace Aspose.WrpGen.Generic {
 			}
 		}
 
-		static private IComparer<SF.ProfileBridge> btp_mHiToLoSort = new ReverseComparer<SF.ProfileBridge>(Comparer<SF.ProfileBridge>.Default);
+		static private IComparer<FileParserElements.ProfileBridge> btp_mHiToLoSort = new ReverseComparer<FileParserElements.ProfileBridge>(Comparer<FileParserElements.ProfileBridge>.Default);
 
 		static public int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr value)
 		{
 			try {
 				GCHandle ArrayHandle = GCHandle.FromIntPtr(listPtr);
-				var hostArray = (SF.ProfileBridge[])ArrayHandle.Target;
+				var hostArray = (FileParserElements.ProfileBridge[])ArrayHandle.Target;
 				// A negative start counts from the end, e.g. length 5 and start -2 gives 3; values
 				// still below zero clamp to 0.
 				if ( start < 0 ) {
@@ -266,7 +265,7 @@ namespace Aspose.WrpGen.Generic {
 				// An empty or inverted range finds nothing and returns -1, the same value the
 				// error path returns.
 				if ( start < end ) {
-					return XATArrayTElements.IndexOf(hostArray, (SF.ProfileBridge)GenericMarshaler.ToObjInstance(value), start, end - start);
+					return Array.IndexOf(hostArray, (FileParserElements.ProfileBridge)GenericMarshaler.ToObjInstance(value), start, end - start);
 				}
 				return -1;
 			} catch (PyInterruptContextException) {
@@ -283,11 +282,11 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				GCHandle ArrayHandle = GCHandle.FromIntPtr(listPtr);
-				var hostArray = (SF.ProfileBridge[])ArrayHandle.Target;
-				var item = (SF.ProfileBridge)GenericMarshaler.ToObjInstance(value);
+				var hostArray = (FileParserElements.ProfileBridge[])ArrayHandle.Target;
+				var item = (FileParserElements.ProfileBridge)GenericMarshaler.ToObjInstance(value);
 				int res = 0;
 				foreach(var elem in hostArray) {
-					if ( EqualityComparer<SF.ProfileBridge>.Default.Equals(elem, item) )
+					if ( EqualityComparer<FileParserElements.ProfileBridge>.Default.Equals(elem, item) )
 						++res;
 				}
 				return res;
@@ -302,15 +301,15 @@ namespace Aspose.WrpGen.Generic {
 		/// Copies a script sequence into a new array of the same length; a negative length or a
 		/// failed item read raises the pending script error for the given origin.
 		/// </summary>
-		static internal SF.ProfileBridge[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
+		static internal FileParserElements.ProfileBridge[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
 		{
 			int count = PyApiUcol.SequenceLength.Value(obj);
 			if ( count < 0 ) {
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var res = new SF.ProfileBridge[count];
+			var res = new FileParserElements.ProfileBridge[count];
 			for ( int i = 0; i < count; ++i) {
-				if ( PyApiSeq_1E117D41.GetItem(obj, i, out SF.ProfileBridge value) < 0 ) {
+				if ( PyApiSeq_1E117D41.GetItem(obj, i, out FileParserElements.ProfileBridge value) < 0 ) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				res[i] = value;
@@ -318,15 +317,15 @@ namespace Aspose.WrpGen.Generic {
 			return res;
 		}
 
-		static internal SF.ProfileBridge[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
+		static internal FileParserElements.ProfileBridge[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
 		{
 			int count = PyApiUcol.ListLength.Value(obj);
 			if ( count < 0 ) {
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var res = new SF.ProfileBridge[count];
+			var res = new FileParserElements.ProfileBridge[count];
 			for ( int i = 0; i < count; ++i) {
-				if ( PyApiList_1E117D41.GetItem(obj, i, out SF.ProfileBridge value) < 0 ) {
+				if ( PyApiList_1E117D41.GetItem(obj, i, out FileParserElements.ProfileBridge value) < 0 ) {
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
 				res[i] = value;
@@ -339,10 +338,10 @@ namespace Aspose.WrpGen.Generic {
 		/// while lists and sequences are copied into new arrays. Other kinds throw
 		/// NotSupportedException.
 		/// </summary>
-		static unsafe internal SF.ProfileBridge[] ToProtoArray(VariantArg *arg, PyExceptionOrigin origin)
+		static unsafe internal FileParserElements.ProfileBridge[] ToProtoArray(VariantArg *arg, PyExceptionOrigin origin)
 		{
 			switch( (*arg).Kind ) {
-			case VariantKind.Object: return (SF.ProfileBridge[])GenericMarshaler.ToObjInstance((*arg).Value);
+			case VariantKind.Object: return (FileParserElements.ProfileBridge[])GenericMarshaler.ToObjInstance((*arg).Value);
 			case VariantKind.PyList: return CreateArrayFromPyList((*arg).Value, origin);
 			case VariantKind.PySequence: return CreateArrayFromPySequence((*arg).Value, origin);
 			default: break;
@@ -364,7 +363,7 @@ namespace Aspose.WrpGen.Generic {
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				if ( obj is SF.ProfileBridge[] inst ) {
+				if ( obj is FileParserElements.ProfileBridge[] inst ) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
 					return 1;
 				}
@@ -385,7 +384,7 @@ namespace Aspose.WrpGen.Generic {
 		{
 			try {
 				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-				if ( obj is SF.ProfileBridge[] inst ) {
+				if ( obj is FileParserElements.ProfileBridge[] inst ) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
 					return 1;
 				}
@@ -404,7 +403,7 @@ namespace Aspose.WrpGen.Generic {
 		static public int btp_IsAssignable(IntPtr arg_0)
 		{
 			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			if ( obj is SF.ProfileBridge[] inst ) {
+			if ( obj is FileParserElements.ProfileBridge[] inst ) {
 				return 1;
 			}
 			return 0;
@@ -418,7 +417,7 @@ namespace Aspose.WrpGen.Generic {
 		static public int btp_ReInterpretObj(IntPtr arg_0, void **argOut_1)
 		{
 			try {
-				*argOut_1 = GenericMarshaler.FromObjInstance((SF.ProfileBridge[])GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((FileParserElements.ProfileBridge[])GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {
@@ -431,7 +430,7 @@ namespace Aspose.WrpGen.Generic {
 		static public int btp_TypeOf(void **argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(SF.ProfileBridge[])).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(FileParserElements.ProfileBridge[])).ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
 			} catch (Exception ex) {

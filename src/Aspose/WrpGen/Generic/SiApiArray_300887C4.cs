@@ -7,10 +7,7 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
-using SiApi = Aspose.WrpGen.Generic.SiApiArray_300887C4;
 using PyApiUcol = Aspose.WrpGen.Interop.PyApiUcol;
-using PyApiSeq = Aspose.WrpGen.Generic.PyApiSeq_300887C4;
-using PyApiList = Aspose.WrpGen.Generic.PyApiList_300887C4;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -342,7 +339,7 @@ namespace Aspose.WrpGen.Generic
 			var retObj = new global::Aspose.CAD.Vectorization.Common.Point2D[count];
 			for (int i = 0; i < count; ++i)
 			{
-				if (PyApiSeq.GetItem(obj, i, out var pyObj) < 0) throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
+				if (PyApiSeq_300887C4.GetItem(obj, i, out var pyObj) < 0) throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
 				retObj[i] = pyObj;
 			}
 			return retObj;
@@ -355,7 +352,7 @@ namespace Aspose.WrpGen.Generic
 			var retObj = new global::Aspose.CAD.Vectorization.Common.Point2D[count];
 			for (int i = 0; i < count; ++i)
 			{
-				if (PyApiList.GetItem(obj, i, out var pyObj) < 0) throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
+				if (PyApiList_300887C4.GetItem(obj, i, out var pyObj) < 0) throw Aspose.WrpGen.Interop.PyExceptionFactory.FromOrigin(origin);
 				retObj[i] = pyObj;
 			}
 			return retObj;
@@ -370,9 +367,9 @@ namespace Aspose.WrpGen.Generic
 			if ((*arg).Kind == 0)
 				return (global::Aspose.CAD.Vectorization.Common.Point2D[])GenericMarshaler.ToObjInstance((*arg).Value);
 			if ((*arg).Kind == 2)
-				return SiApi.CreateArrayFromPyList((*arg).Value, origin);
+				return SiApiArray_300887C4.CreateArrayFromPyList((*arg).Value, origin);
 			else if ((*arg).Kind == 3)
-				return SiApi.CreateArrayFromPySequence((*arg).Value, origin);
+				return SiApiArray_300887C4.CreateArrayFromPySequence((*arg).Value, origin);
 			throw new NotSupportedException();
 		}
 

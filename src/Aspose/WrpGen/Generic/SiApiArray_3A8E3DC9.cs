@@ -7,7 +7,6 @@ using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
-using PySSizeT = System.IntPtr;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -317,7 +316,7 @@ namespace Aspose.WrpGen.Generic
         /// Converting each item can fail partway through; the Python error set by the item getter
         /// is rethrown through origin, and the partly filled array is dropped.
         /// </summary>
-        internal static Node[] CreateArrayFromPySequence(PySSizeT obj, PyExceptionOrigin origin)
+        internal static Node[] CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
         {
             var seqLength = PyApiUcol.SequenceLength.Value(obj);
             // A negative length means Python has already set an error, which is turned into an
@@ -333,7 +332,7 @@ namespace Aspose.WrpGen.Generic
             }
             return result;
         }
-        internal static Node[] CreateArrayFromPyList(PySSizeT obj, PyExceptionOrigin origin)
+        internal static Node[] CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
         {
             var lstLength = PyApiUcol.ListLength.Value(obj);
             if (lstLength < 0)

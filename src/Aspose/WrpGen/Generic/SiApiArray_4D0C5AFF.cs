@@ -6,7 +6,6 @@ using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.Collada.FileParser.Elements;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using VarPtrs = Aspose.WrpGen.Generic.SiApiArray_4D0C5AFF;
 namespace Aspose.WrpGen.Generic
 {
     public static class SiApiArray_4D0C5AFF
@@ -420,9 +419,9 @@ namespace Aspose.WrpGen.Generic
             if ((*arg).Kind == VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueHint[])GenericMarshaler.ToObjInstance((*arg).Value);
             else if ((*arg).Kind == VariantKind.PyList)
-                return VarPtrs.CreateArrayFromPyList((*arg).Value, origin);
+                return SiApiArray_4D0C5AFF.CreateArrayFromPyList((*arg).Value, origin);
             if ((*arg).Kind == VariantKind.PySequence)
-                return VarPtrs.CreateArrayFromPySequence((*arg).Value, origin);
+                return SiApiArray_4D0C5AFF.CreateArrayFromPySequence((*arg).Value, origin);
             else
                 throw new NotSupportedException();
         }

@@ -4,8 +4,7 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
 
-using T_ = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Curve;
-using T_array = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Curve[];
+using Curve = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Curve;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -16,7 +15,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				return ((T_array)listHandle.Target).Length;
+				return ((Curve[])listHandle.Target).Length;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -33,11 +32,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
-				var val = (T_)arg_0.ToObjInstance();
+				var list = (Curve[])GCHandle.FromIntPtr(listPtr).Target;
+				var val = (Curve)arg_0.ToObjInstance();
 				for (int i = 0; i < list.Length; i++)
 				{
-					if (EqualityComparer<T_>.Default.Equals(list[i], val))
+					if (EqualityComparer<Curve>.Default.Equals(list[i], val))
 						return 1;
 				}
 				return 0;
@@ -58,7 +57,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_array)listHandle.Target;
+				var list = (Curve[])listHandle.Target;
 				if (index < 0 || index >= list.Length)
 				{
 					return 2;
@@ -82,7 +81,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_array)listHandle.Target;
+				var list = (Curve[])listHandle.Target;
 				return list[index].FromObjInstance();
 			}
 			catch (PyInterruptContextException)
@@ -100,12 +99,12 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
+				var list = (Curve[])GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= list.Length)
 				{
 					return 2;
 				}
-				list[index] = (T_)arg_0.ToObjInstance();
+				list[index] = (Curve)arg_0.ToObjInstance();
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -123,8 +122,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
-				list[index] = (T_)arg_0.ToObjInstance();
+				var list = (Curve[])GCHandle.FromIntPtr(listPtr).Target;
+				list[index] = (Curve)arg_0.ToObjInstance();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -137,11 +136,11 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
 		{
-			IEnumerator<T_>? srcEnumerator = null;
+			IEnumerator<Curve>? srcEnumerator = null;
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_array)listHandle.Target;
+				var list = (Curve[])listHandle.Target;
 
 				var src = (*srcPtr).Kind != VariantKind.Object
 					? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
@@ -163,7 +162,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				else
 				{
-					if (src is not IEnumerable<T_> srcEnumerable || (srcEnumerator = srcEnumerable.GetEnumerator()) == null)
+					if (src is not IEnumerable<Curve> srcEnumerable || (srcEnumerator = srcEnumerable.GetEnumerator()) == null)
 					{
 						return 0;
 					}
@@ -203,7 +202,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				System.Array.Reverse((T_array)GCHandle.FromIntPtr(listPtr).Target);
+				System.Array.Reverse((Curve[])GCHandle.FromIntPtr(listPtr).Target);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -218,7 +217,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
+				var list = (Curve[])GCHandle.FromIntPtr(listPtr).Target;
 				if (reverse == 1)
 				{
 					Array.Sort(list, btp_mHiToLoSort);
@@ -241,7 +240,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
+				var list = (Curve[])GCHandle.FromIntPtr(listPtr).Target;
 				if (start < 0)
 				{
 					start += list.Length;
@@ -264,7 +263,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (start < end)
 				{
-					return Array.IndexOf(list, (T_)arg_0.ToObjInstance(), start, end - start);
+					return Array.IndexOf(list, (Curve)arg_0.ToObjInstance(), start, end - start);
 				}
 				return -1;
 			}
@@ -283,12 +282,12 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
-				var val = (T_)arg_0.ToObjInstance();
+				var list = (Curve[])GCHandle.FromIntPtr(listPtr).Target;
+				var val = (Curve)arg_0.ToObjInstance();
 				int count = 0;
 				for (int i = 0; i < list.Length; i++)
 				{
-					if (EqualityComparer<T_>.Default.Equals(list[i], val))
+					if (EqualityComparer<Curve>.Default.Equals(list[i], val))
 						count++;
 				}
 				return count;
@@ -304,16 +303,16 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		private static IComparer<T_> btp_mHiToLoSort = new ReverseComparer<T_>(Comparer<T_>.Default);
+		private static IComparer<Curve> btp_mHiToLoSort = new ReverseComparer<Curve>(Comparer<Curve>.Default);
 
-		internal static T_array CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
+		internal static Curve[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
 		{
 			var len = PyApiUcol.SequenceLength.Value(obj);
 			if (len < 0)
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var r = new T_[(uint)len];
+			var r = new Curve[(uint)len];
 			for (int i= 0; i < len; i++)
 			{
 				if (PyApiSeq_4D92192A.GetItem(obj, i, out var it) < 0)
@@ -325,14 +324,14 @@ namespace Aspose.WrpGen.Generic
 			return r;
 		}
 
-		internal static T_array CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
+		internal static Curve[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
 		{
 			var len = PyApiUcol.ListLength.Value(obj);
 			if (len < 0)
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var r = new T_[(uint)len];
+			var r = new Curve[(uint)len];
 			for (int i= 0; i< len; i++)
 			{
 				if (PyApiList_4D92192A.GetItem(obj, i, out var it) < 0)
@@ -344,11 +343,11 @@ namespace Aspose.WrpGen.Generic
 			return r;
 		}
 
-		internal static unsafe T_array ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+		internal static unsafe Curve[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
 			if ((*arg).Kind == VariantKind.Object)
 			{
-				return (T_array)GenericMarshaler.ToObjInstance((*arg).Value);
+				return (Curve[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
 			if ((*arg).Kind == VariantKind.PyList)
 			{
@@ -373,7 +372,7 @@ namespace Aspose.WrpGen.Generic
 					return 1;
 				}
 
-				if (obj is T_array)
+				if (obj is Curve[])
 				{
 					*argOut_1 = obj.FromObjInstance().ToPointer();
 					return 1;
@@ -397,7 +396,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var obj = arg_0.ToNotNullInstance();
-				if (obj is T_array)
+				if (obj is Curve[])
 				{
 					*argOut_1 = obj.FromObjInstance().ToPointer();
 					return 1;
@@ -419,7 +418,7 @@ namespace Aspose.WrpGen.Generic
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			var obj = arg_0.ToNotNullInstance();
-			if (obj is not T_array)
+			if (obj is not Curve[])
 				return 0;
 			return 1;
 		}
@@ -428,7 +427,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var obj = (T_array)arg_0.ToObjInstance();
+				var obj = (Curve[])arg_0.ToObjInstance();
 				*argOut_1 = obj.FromObjInstance().ToPointer();
 				return 1;
 			}
@@ -447,7 +446,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = typeof(T_array).FromObjInstance().ToPointer();
+				*argOut_0 = typeof(Curve[]).FromObjInstance().ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -4,8 +4,7 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using System.Runtime.InteropServices;
 
-using T_ = global::Aspose.CAD.Exif.MakerNote;
-using T_array = global::Aspose.CAD.Exif.MakerNote[];
+using MakerNote = global::Aspose.CAD.Exif.MakerNote;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -16,7 +15,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				return ((T_array)listHandle.Target).Length;
+				return ((MakerNote[])listHandle.Target).Length;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -33,11 +32,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
-				var val = (T_)arg_0.ToObjInstance();
+				var list = (MakerNote[])GCHandle.FromIntPtr(listPtr).Target;
+				var val = (MakerNote)arg_0.ToObjInstance();
 				for (int i = 0; i < list.Length; i++)
 				{
-					if (EqualityComparer<T_>.Default.Equals(list[i], val))
+					if (EqualityComparer<MakerNote>.Default.Equals(list[i], val))
 						return 1;
 				}
 				return 0;
@@ -58,7 +57,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_array)listHandle.Target;
+				var list = (MakerNote[])listHandle.Target;
 				if (index < 0 || index >= list.Length)
 				{
 					return 2;
@@ -82,7 +81,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_array)listHandle.Target;
+				var list = (MakerNote[])listHandle.Target;
 				return list[index].FromObjInstance();
 			}
 			catch (PyInterruptContextException)
@@ -100,12 +99,12 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
+				var list = (MakerNote[])GCHandle.FromIntPtr(listPtr).Target;
 				if (index < 0 || index >= list.Length)
 				{
 					return 2;
 				}
-				list[index] = (T_)arg_0.ToObjInstance();
+				list[index] = (MakerNote)arg_0.ToObjInstance();
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -123,8 +122,8 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
-				list[index] = (T_)arg_0.ToObjInstance();
+				var list = (MakerNote[])GCHandle.FromIntPtr(listPtr).Target;
+				list[index] = (MakerNote)arg_0.ToObjInstance();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -137,11 +136,11 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
 		{
-			IEnumerator<T_>? srcEnumerator = null;
+			IEnumerator<MakerNote>? srcEnumerator = null;
 			try
 			{
 				var listHandle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_array)listHandle.Target;
+				var list = (MakerNote[])listHandle.Target;
 
 				var src = (*srcPtr).Kind != VariantKind.Object
 					? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
@@ -163,7 +162,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				else
 				{
-					if (src is not IEnumerable<T_> srcEnumerable || (srcEnumerator = srcEnumerable.GetEnumerator()) == null)
+					if (src is not IEnumerable<MakerNote> srcEnumerable || (srcEnumerator = srcEnumerable.GetEnumerator()) == null)
 					{
 						return 0;
 					}
@@ -203,7 +202,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				System.Array.Reverse((T_array)GCHandle.FromIntPtr(listPtr).Target);
+				System.Array.Reverse((MakerNote[])GCHandle.FromIntPtr(listPtr).Target);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -218,7 +217,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
+				var list = (MakerNote[])GCHandle.FromIntPtr(listPtr).Target;
 				if (reverse == 1)
 				{
 					Array.Sort(list, btp_mHiToLoSort);
@@ -241,7 +240,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
+				var list = (MakerNote[])GCHandle.FromIntPtr(listPtr).Target;
 				if (start < 0)
 				{
 					start += list.Length;
@@ -264,7 +263,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				if (start < end)
 				{
-					return Array.IndexOf(list, (T_)arg_0.ToObjInstance(), start, end - start);
+					return Array.IndexOf(list, (MakerNote)arg_0.ToObjInstance(), start, end - start);
 				}
 				return -1;
 			}
@@ -283,12 +282,12 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var list = (T_array)GCHandle.FromIntPtr(listPtr).Target;
-				var val = (T_)arg_0.ToObjInstance();
+				var list = (MakerNote[])GCHandle.FromIntPtr(listPtr).Target;
+				var val = (MakerNote)arg_0.ToObjInstance();
 				int count = 0;
 				for (int i = 0; i < list.Length; i++)
 				{
-					if (EqualityComparer<T_>.Default.Equals(list[i], val))
+					if (EqualityComparer<MakerNote>.Default.Equals(list[i], val))
 						count++;
 				}
 				return count;
@@ -304,7 +303,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		private static IComparer<T_> btp_mHiToLoSort = new ReverseComparer<T_>(Comparer<T_>.Default);
+		private static IComparer<MakerNote> btp_mHiToLoSort = new ReverseComparer<MakerNote>(Comparer<MakerNote>.Default);
 
 		public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 		{
@@ -317,7 +316,7 @@ namespace Aspose.WrpGen.Generic
 					return 1;
 				}
 
-				if (obj is T_array)
+				if (obj is MakerNote[])
 				{
 					*argOut_1 = obj.FromObjInstance().ToPointer();
 					return 1;
@@ -341,7 +340,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var obj = arg_0.ToNotNullInstance();
-				if (obj is T_array)
+				if (obj is MakerNote[])
 				{
 					*argOut_1 = obj.FromObjInstance().ToPointer();
 					return 1;
@@ -363,7 +362,7 @@ namespace Aspose.WrpGen.Generic
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			var obj = arg_0.ToNotNullInstance();
-			if (obj is not T_array)
+			if (obj is not MakerNote[])
 				return 0;
 			return 1;
 		}
@@ -372,7 +371,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var obj = (T_array)arg_0.ToObjInstance();
+				var obj = (MakerNote[])arg_0.ToObjInstance();
 				*argOut_1 = obj.FromObjInstance().ToPointer();
 				return 1;
 			}
@@ -391,7 +390,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = typeof(T_array).FromObjInstance().ToPointer();
+				*argOut_0 = typeof(MakerNote[]).FromObjInstance().ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

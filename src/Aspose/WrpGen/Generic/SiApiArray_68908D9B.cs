@@ -12,10 +12,6 @@ namespace Aspose.WrpGen.Generic
 
 	using Aspose.WrpGen.Interop;
 	
-	using clrobj = System.Object;
-	using size_t = System.IntPtr;
-	using sqitem_obj = System.IntPtr;
-	using sqsize_obj = System.IntPtr;
 
 
 	public static class SiApiArray_68908D9B
@@ -24,7 +20,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns -1 on failure; every entry point treats listPtr as a GCHandle whose Target is a
 		/// Primitives array.
 		/// </summary>
-		public static int SqLength(sqsize_obj listPtr)
+		public static int SqLength(IntPtr listPtr)
 		{
 			try { return ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]) ((GCHandle) listPtr).Target).Length; }
 			catch (PyInterruptContextException) { return -1; }
@@ -35,7 +31,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns 1 if found, 0 if not, -1 on error; comparison uses the default equality
 		/// comparer, so null matches null entries.
 		/// </summary>
-		public static int SqContains(sqsize_obj listPtr, sqitem_obj arg_0)
+		public static int SqContains(IntPtr listPtr, IntPtr arg_0)
 		{
 			try
 			{
@@ -52,7 +48,7 @@ namespace Aspose.WrpGen.Generic
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
-		public static unsafe int SqGetItem(sqsize_obj listPtr, int index, void** argOut_0)
+		public static unsafe int SqGetItem(IntPtr listPtr, int index, void** argOut_0)
 		{
 			try
 			{
@@ -73,7 +69,7 @@ namespace Aspose.WrpGen.Generic
 		/// Performs no bounds check; an out-of-range index throws, is reported, and returns
 		/// IntPtr.Zero.
 		/// </summary>
-		public static sqitem_obj SqGetItemNoCheck(sqsize_obj listPtr, int index)
+		public static IntPtr SqGetItemNoCheck(IntPtr listPtr, int index)
 		{
 			try
 			{
@@ -85,7 +81,7 @@ namespace Aspose.WrpGen.Generic
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
 		}
 
-		public static int SqSetItem(sqsize_obj listPtr, int index, sqitem_obj arg_0)
+		public static int SqSetItem(IntPtr listPtr, int index, IntPtr arg_0)
 		{
 			try
 			{
@@ -105,7 +101,7 @@ namespace Aspose.WrpGen.Generic
 		/// Performs no bounds check; failures are only reported, since there is no return value to
 		/// signal them.
 		/// </summary>
-		public static void SqSetItemNoChek(sqsize_obj listPtr, int index, sqitem_obj arg_0)
+		public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr arg_0)
 		{
 			try {
 				((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]) ((GCHandle) listPtr).Target)[index] = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives)  GenericMarshaler.ToObjInstance(arg_0);
@@ -114,14 +110,14 @@ namespace Aspose.WrpGen.Generic
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
 		}
 
-		public static unsafe int MpSetItems(sqsize_obj listPtr, VariantArg* srcPtr, int start, int length, int step)
+		public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
 		{
 			try
 			{
 				var instForHandlePtr = (GCHandle) listPtr;
 				var list = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]) instForHandlePtr.Target;
 				// Pull out underlying object (i.e. if promise return decoded promise value)
-				clrobj arg;
+				Object arg;
 				{
 					// A non-Object kind is treated as a handle to an ISiApiStruct promise whose
 					// Target holds the real value; Object kind is a handle to the value itself.
@@ -191,7 +187,7 @@ namespace Aspose.WrpGen.Generic
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
-		public static void Reverse(sqsize_obj listPtr)
+		public static void Reverse(IntPtr listPtr)
 		{
 			try {
 				Array.Reverse((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]) ((GCHandle) listPtr).Target);
@@ -209,7 +205,7 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Only reverse == 1 sorts descending; any other value sorts ascending.
 		/// </summary>
-		public static void Sort(sqsize_obj listPtr, int reverse)
+		public static void Sort(IntPtr listPtr, int reverse)
 		{
 			try
 			{
@@ -223,7 +219,7 @@ namespace Aspose.WrpGen.Generic
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
 		}
 
-		public static int IndexBy(sqsize_obj listPtr, int hasStart, int start, int hasEnd, int end, sqitem_obj arg_0)
+		public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr arg_0)
 		{
 			try
 			{
@@ -260,7 +256,7 @@ namespace Aspose.WrpGen.Generic
 		/// Returns the number of equal elements, or -1 on error, which cannot be confused with a
 		/// count.
 		/// </summary>
-		public static int CountOf(sqsize_obj listPtr, sqitem_obj arg_0)
+		public static int CountOf(IntPtr listPtr, IntPtr arg_0)
 		{
 			try
 			{
@@ -279,7 +275,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		internal static global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]
-		CreateArrayFromPySequence(sqitem_obj obj, PyExceptionOrigin origin)
+		CreateArrayFromPySequence(IntPtr obj, PyExceptionOrigin origin)
 		{
 			// A negative length means the host already set an error, which is rethrown as an
 			// exception for origin.
@@ -300,7 +296,7 @@ namespace Aspose.WrpGen.Generic
 		}
 
 		internal static global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[]
-		CreateArrayFromPyList(sqitem_obj obj, PyExceptionOrigin origin)
+		CreateArrayFromPyList(IntPtr obj, PyExceptionOrigin origin)
 		{
 			int len = PyApiUcol.ListLength.Value(obj);
 			if (len < 0)
@@ -357,7 +353,7 @@ namespace Aspose.WrpGen.Generic
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
-		public static unsafe int btp_CastAs(sqitem_obj arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
@@ -378,7 +374,7 @@ namespace Aspose.WrpGen.Generic
 		/// Unlike its neighbours this has no try block, so exceptions from conversion are not
 		/// caught here.
 		/// </summary>
-		public static int btp_IsAssignable(sqitem_obj arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (obj is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives[])

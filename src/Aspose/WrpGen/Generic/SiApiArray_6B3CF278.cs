@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Generic;
-using SiApi = Aspose.WrpGen.Generic.SiApiArray_6B3CF278;
 using PyApiUcol = Aspose.WrpGen.Interop.PyApiUcol;
 
 namespace Aspose.WrpGen.Generic

@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using interop_type = Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity;
-using net_enum = Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity;
+using CadBaseEntity = Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -20,7 +19,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type[] list = (interop_type[])(gch.Target);
+            CadBaseEntity[] list = (CadBaseEntity[])(gch.Target);
             return list.Length;
         }
         catch (PyInterruptContextException)
@@ -43,11 +42,11 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            var list = (interop_type[])(gch.Target);
-            var target = (net_enum)(GenericMarshaler.ToObjInstance(arg_0));
+            var list = (CadBaseEntity[])(gch.Target);
+            var target = (CadBaseEntity)(GenericMarshaler.ToObjInstance(arg_0));
             for (int i = 0; i < list.Length; ++i)
             {
-                if (EqualityComparer<interop_type>.Default.Equals(list[i], target))
+                if (EqualityComparer<CadBaseEntity>.Default.Equals(list[i], target))
                     return 1;
             }
             return 0;
@@ -72,7 +71,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            var list = (net_enum[])gch.Target;
+            var list = (CadBaseEntity[])gch.Target;
             // The unsigned cast also sends negative indexes to the range error, for example -1
             // becomes 4294967295.
             if ((uint)index >= (uint)list.Length)
@@ -100,7 +99,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            var list = (net_enum[])gch.Target;
+            var list = (CadBaseEntity[])gch.Target;
             return GenericMarshaler.FromObjInstance(list[index]);
         }
         catch (PyInterruptContextException)
@@ -122,7 +121,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            var list = (interop_type[])(gch.Target);
+            var list = (CadBaseEntity[])(gch.Target);
             if ((uint)index >= (uint)list.Length)
                 return 2; // index out of range
             list[index] = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity)(GenericMarshaler.ToObjInstance(arg_0));
@@ -147,8 +146,8 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            var list = (interop_type[])(gch.Target);
-            list[index] = (net_enum)(GenericMarshaler.ToObjInstance(arg_0));
+            var list = (CadBaseEntity[])(gch.Target);
+            list[index] = (CadBaseEntity)(GenericMarshaler.ToObjInstance(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -170,7 +169,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            var list = (interop_type[])(gch.Target);
+            var list = (CadBaseEntity[])(gch.Target);
 
             // A source that is not a plain object instance is unwrapped through its ISiApiStruct
             // to reach the underlying value.
@@ -193,7 +192,7 @@ public static class SiApiArray_BEF25D15
                     }
                 }
             }
-            else if (src is IEnumerable<net_enum> srcEnumerable &&
+            else if (src is IEnumerable<CadBaseEntity> srcEnumerable &&
                 (srcEnumerator = srcEnumerable.GetEnumerator()) != null)
             {
                 // j walks start, start+step, and so on; for example start 1, step 2, length 3
@@ -238,7 +237,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type[] list = (interop_type[])(gch.Target);
+            CadBaseEntity[] list = (CadBaseEntity[])(gch.Target);
             Array.Reverse(list);
         }
         catch (PyInterruptContextException)
@@ -253,7 +252,7 @@ public static class SiApiArray_BEF25D15
     /// <summary>
     /// The default comparer with its order inverted, for descending sorts.
     /// </summary>
-    private static IComparer<interop_type> btp_mHiToLoSort = new ReverseComparer<interop_type>(Comparer<interop_type>.Default);
+    private static IComparer<CadBaseEntity> btp_mHiToLoSort = new ReverseComparer<CadBaseEntity>(Comparer<CadBaseEntity>.Default);
 
     /// <summary>
     /// Only reverse == 1 sorts in descending order; any other value sorts in ascending order.
@@ -263,7 +262,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type[] list = (interop_type[])(gch.Target);
+            CadBaseEntity[] list = (CadBaseEntity[])(gch.Target);
             if (reverse == 1)
             {
                 Array.Sort(list, btp_mHiToLoSort);
@@ -291,7 +290,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             var gch = GCHandle.FromIntPtr(listPtr);
-            var list = (net_enum[])(gch.Target);
+            var list = (CadBaseEntity[])(gch.Target);
             // A negative start counts from the end and is clamped at 0; for example -2 on length 5
             // gives 3.
             if (start < 0)
@@ -313,7 +312,7 @@ public static class SiApiArray_BEF25D15
             }
             // An empty or inverted range returns -1 without calling IndexOf.
             if (start < end)
-                return Array.IndexOf(list, (net_enum)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+                return Array.IndexOf(list, (CadBaseEntity)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
             return -1;
         }
         catch (PyInterruptContextException)
@@ -335,12 +334,12 @@ public static class SiApiArray_BEF25D15
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            var list = (net_enum[])(gch.Target);
-            var target = (net_enum)(GenericMarshaler.ToObjInstance(arg_0));
+            var list = (CadBaseEntity[])(gch.Target);
+            var target = (CadBaseEntity)(GenericMarshaler.ToObjInstance(arg_0));
             int result = 0;
             for (int i = 0; i < list.Length; ++i)
             {
-                if (EqualityComparer<interop_type>.Default.Equals(list[i], target))
+                if (EqualityComparer<CadBaseEntity>.Default.Equals(list[i], target))
                     ++result;
             }
             return result;
@@ -360,13 +359,13 @@ public static class SiApiArray_BEF25D15
     /// Copies a Python sequence into a new array; a negative length or a failed item read raises
     /// the pending Python error for origin.
     /// </summary>
-    internal static interop_type[] CreateArrayFromPySequence(IntPtr obj,
+    internal static CadBaseEntity[] CreateArrayFromPySequence(IntPtr obj,
         PyExceptionOrigin origin)
     {
         var len = PyApiUcol.SequenceLength.Value(obj);
         if (len < 0)
             throw PyExceptionFactory.FromOrigin(origin);
-        Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity[] result = new interop_type[len];
+        Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity[] result = new CadBaseEntity[len];
         for (int i = 0; i < len; ++i)
         {
             Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity item;
@@ -380,13 +379,13 @@ public static class SiApiArray_BEF25D15
     /// <summary>
     /// Does the same as the sequence version, but through the list API.
     /// </summary>
-    internal static interop_type[] CreateArrayFromPyList(IntPtr obj,
+    internal static CadBaseEntity[] CreateArrayFromPyList(IntPtr obj,
         PyExceptionOrigin origin)
     {
         var len = PyApiUcol.ListLength.Value(obj);
         if (len < 0)
             throw PyExceptionFactory.FromOrigin(origin);
-        Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity[] result = new interop_type[len];
+        Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity[] result = new CadBaseEntity[len];
         for (int i = 0; i < len; ++i)
         {
             Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity item;
@@ -401,12 +400,12 @@ public static class SiApiArray_BEF25D15
     /// A managed array is returned as it is, with no copy, so writes go to the caller's array;
     /// Python lists and sequences are copied.
     /// </summary>
-    internal static unsafe interop_type[] ToProtoArray(
+    internal static unsafe CadBaseEntity[] ToProtoArray(
         VariantArg* arg, PyExceptionOrigin origin)
     {
         if (arg->Kind == VariantKind.Object)
         {
-            return (interop_type[])(GenericMarshaler.ToObjInstance(arg->Value));
+            return (CadBaseEntity[])(GenericMarshaler.ToObjInstance(arg->Value));
         }
         else if (arg->Kind == VariantKind.PyList)
         {
@@ -436,7 +435,7 @@ public static class SiApiArray_BEF25D15
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
-            var result = obj as net_enum[];
+            var result = obj as CadBaseEntity[];
             if(result != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -463,7 +462,7 @@ public static class SiApiArray_BEF25D15
         try
         {
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            var result = (obj as net_enum[]);
+            var result = (obj as CadBaseEntity[]);
             if (result != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -488,7 +487,7 @@ public static class SiApiArray_BEF25D15
     public static int btp_IsAssignable(IntPtr arg_0)
     {
         var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(obj is net_enum[]))
+        if (!(obj is CadBaseEntity[]))
             return 0;
         return 1;
     }
@@ -500,7 +499,7 @@ public static class SiApiArray_BEF25D15
     {
         try
         {
-            var obj = (net_enum[])GenericMarshaler.ToObjInstance(arg_0);
+            var obj = (CadBaseEntity[])GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
             return 1;
         }
@@ -519,7 +518,7 @@ public static class SiApiArray_BEF25D15
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(net_enum[])).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadBaseEntity[])).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -1,7 +1,6 @@
-using system = System;
-using clr = System.Runtime.InteropServices;
-using csharpapi = Aspose.WrpGen.Interop;
-using color = System.Collections.Generic;
+using InteropServices = System.Runtime.InteropServices;
+using Interop = Aspose.WrpGen.Interop;
+using CollectionsGeneric = System.Collections.Generic;
 
 namespace Aspose.WrpGen.Generic {
 using Aspose.PyGC.WrpValueTypes;
@@ -20,10 +19,10 @@ public static class SiApiArray_CA57D4E7
   /// </summary>
   public static int SqLength(nint listPtr) {
     try {
-      return ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!).Length;
+      return ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!).Length;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -36,8 +35,8 @@ public static class SiApiArray_CA57D4E7
   public static int SqContains(nint listPtr, /*Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera*/
       nint arg_0) {
     try {
-      var var_this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!;
-      var var_arg_1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)csharpapi.GenericMarshaler.ToObjInstance(arg_0)!;
+      var var_this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_arg_1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)Interop.GenericMarshaler.ToObjInstance(arg_0)!;
       for (var i = 0; i < var_this_v1.Length; ++i) {
         if (System.Collections.Generic.EqualityComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera>.Default.Equals(var_this_v1[i], var_arg_1))
         {
@@ -48,7 +47,7 @@ public static class SiApiArray_CA57D4E7
       return 0;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -60,18 +59,18 @@ public static class SiApiArray_CA57D4E7
   /// </summary>
   public static unsafe int SqGetItem(nint listPtr, int index, void** argOut_0) {
     try {
-      var this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       // Only 0..Length-1 is accepted, so any negative Python index must already have been
       // normalised by the caller.
       if (index < 0 || index >= this_v1.Length) {
         return 2;
       }
 
-      *argOut_0 = csharpapi.GenericMarshaler.FromObjInstance(this_v1[index]).ToPointer();
+      *argOut_0 = Interop.GenericMarshaler.FromObjInstance(this_v1[index]).ToPointer();
       return 0;
     } catch (PyInterruptContextException) {
       return 3;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 3;
     }
@@ -83,11 +82,11 @@ public static class SiApiArray_CA57D4E7
   /// </summary>
   public static nint SqGetItemNoCheck(nint listPtr, int index) {
     try {
-      return csharpapi.GenericMarshaler.FromObjInstance(
-          ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!)[index]);
+      return Interop.GenericMarshaler.FromObjInstance(
+          ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!)[index]);
     } catch (PyInterruptContextException) {
       return 0;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 0;
     }
@@ -100,17 +99,17 @@ public static class SiApiArray_CA57D4E7
   public static int SqSetItem(nint listPtr, int index, /*Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera*/
       nint arg_0) {
     try {
-      var this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       if (index < 0 || index >= this_v1.Length) {
         return 2;
       }
 
       this_v1[index] = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)
-            csharpapi.GenericMarshaler.ToObjInstance(arg_0)!;
+            Interop.GenericMarshaler.ToObjInstance(arg_0)!;
       return 0;
     } catch (PyInterruptContextException) {
       return 3;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 3;
     }
@@ -123,10 +122,10 @@ public static class SiApiArray_CA57D4E7
   public static void SqSetItemNoChek(nint listPtr, int index, /*Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera*/
       nint arg_0) {
     try {
-      ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!)[index] = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)
-          csharpapi.GenericMarshaler.ToObjInstance(arg_0)!;
+      ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!)[index] = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)
+          Interop.GenericMarshaler.ToObjInstance(arg_0)!;
     } catch (PyInterruptContextException) {
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
     }
   }
@@ -137,40 +136,40 @@ public static class SiApiArray_CA57D4E7
   /// handled, 0 when the source is not an InstanceCamera sequence, and -1 on error.
   /// </summary>
   public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step) {
-      color::IEnumerator<
+      CollectionsGeneric::IEnumerator<
         Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera>? obj_iter = null;
     try {
-      var var_this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       // A nonzero Kind means the handle holds a struct wrapper, so the inner Target is unwrapped
       // before the type test.
       object? var_v_src_v1 = (*srcPtr).Kind != 0
-              ? ((ISiApiStruct)clr.GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
-              : clr.GCHandle.FromIntPtr((*srcPtr).Value).Target;
+              ? ((ISiApiStruct)InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
+              : InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
       // When the source is the array itself, the only ordering that makes sense is a full reverse
       // or an unchanged copy, so start and length are not used in this branch.
       if (var_this_v1 == var_v_src_v1) {
         if (step < 0) {
-          system.Array.Reverse(var_this_v1);
+          System.Array.Reverse(var_this_v1);
         } else {
           for (int i = 0; i < var_this_v1.Length; ++i) {
             var_this_v1[i] = var_this_v1[i];
           }
         }
-      } else if (var_v_src_v1 is color::IEnumerable<
+      } else if (var_v_src_v1 is CollectionsGeneric::IEnumerable<
                     Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera> var_v_src_v2 &&
                 (obj_iter = var_v_src_v2.GetEnumerator()) != null) {
         // The source must yield exactly length items; both a shortfall and a surplus throw, and
         // the exception is reported as -1. Elements written before the throw remain assigned.
         for (int i = 0, j = start; i < length; ++i, j += step) {
           if (!obj_iter.MoveNext()) {
-            throw new system.ArgumentException("the length of extended slice not equal to sequence length");
+            throw new System.ArgumentException("the length of extended slice not equal to sequence length");
           }
 
           var_this_v1[j] = obj_iter.Current!;
         }
 
         if (obj_iter.MoveNext()) {
-          throw new system.ArgumentException("the length of extended slice not equal to sequence length");
+          throw new System.ArgumentException("the length of extended slice not equal to sequence length");
         }
       } else {
         return 0;
@@ -179,7 +178,7 @@ public static class SiApiArray_CA57D4E7
       return 1;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     } finally {
@@ -192,10 +191,10 @@ public static class SiApiArray_CA57D4E7
   #region Pub: implement ISiApiMutableSequence
   public static void Reverse(nint listPtr) {
     try {
-      system.Array.Reverse(
-          (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!);
+      System.Array.Reverse(
+          (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!);
     } catch (PyInterruptContextException) {
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
     }
   }
@@ -206,14 +205,14 @@ public static class SiApiArray_CA57D4E7
   /// </summary>
   public static void Sort(nint listPtr, int reverse) {
     try {
-      var this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       if (reverse == 1) {
-        system.Array.Sort(this_v1, btp_mHiToLoSort);
+        System.Array.Sort(this_v1, btp_mHiToLoSort);
       } else {
-        system.Array.Sort(this_v1);
+        System.Array.Sort(this_v1);
       }
     } catch (PyInterruptContextException) {
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
     }
   }
@@ -229,7 +228,7 @@ public static class SiApiArray_CA57D4E7
   public static int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, /*Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera*/
       nint arg_0) {
     try {
-      var var_this = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_this = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       if (start < 0) {
         start += var_this.Length;
         if (start < 0) {
@@ -252,15 +251,15 @@ public static class SiApiArray_CA57D4E7
       }
 
       if (start < end) {
-        return system.Array.IndexOf(var_this,
+        return System.Array.IndexOf(var_this,
             (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)
-                    csharpapi.GenericMarshaler.ToObjInstance(arg_0)!, start, end - start);
+                    Interop.GenericMarshaler.ToObjInstance(arg_0)!, start, end - start);
       } else {
         return -1;
       }
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -272,9 +271,9 @@ public static class SiApiArray_CA57D4E7
   public static int CountOf(nint listPtr, /*Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera*/
       nint arg_0) {
     try {
-      var var_this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       var var_arg = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera)
-              csharpapi.GenericMarshaler.ToObjInstance(arg_0)!;
+              Interop.GenericMarshaler.ToObjInstance(arg_0)!;
       var cnt = 0;
       for (var i = 0; i < var_this_v1.Length; ++i) {
         if (System.Collections.Generic.EqualityComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera>.Default.Equals(var_this_v1[i], var_arg))
@@ -286,7 +285,7 @@ public static class SiApiArray_CA57D4E7
       return cnt;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -338,13 +337,13 @@ public static class SiApiArray_CA57D4E7
   /// </summary>
   internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
     if ((*arg).Kind == 0) {
-      return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])csharpapi.GenericMarshaler.ToObjInstance((*arg).Value);
+      return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])Interop.GenericMarshaler.ToObjInstance((*arg).Value);
     } else if ((*arg).Kind == 2) {
       return CreateArrayFromPyList((*arg).Value, origin);
     } else if ((*arg).Kind == 3) {
       return CreateArrayFromPySequence((*arg).Value, origin);
     } else {
-      throw new system.NotImplementedException();
+      throw new System.NotImplementedException();
     }
   }
   #endregion
@@ -370,7 +369,7 @@ public static class SiApiArray_CA57D4E7
       return 0;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -385,14 +384,14 @@ public static class SiApiArray_CA57D4E7
     try {
       var proto_v_0 = GenericMarshaler.ToNotNullInstance(arg_0);
       if (proto_v_0 is Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[] x1) {
-        *argOut_1 = csharpapi.GenericMarshaler.FromObjInstance(x1).ToPointer();
+        *argOut_1 = Interop.GenericMarshaler.FromObjInstance(x1).ToPointer();
         return 1;
       }
 
       return 0;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -413,13 +412,13 @@ public static class SiApiArray_CA57D4E7
   public static unsafe int btp_ReInterpretObj(/*object*/
       nint arg_0, void** argOut_1) {
     try {
-      *argOut_1 = csharpapi.GenericMarshaler.FromObjInstance(
+      *argOut_1 = Interop.GenericMarshaler.FromObjInstance(
           (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])
-              csharpapi.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+              Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
       return 1;
     } catch (PyInterruptContextException) {
       return 0;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 0;
     }
@@ -427,11 +426,11 @@ public static class SiApiArray_CA57D4E7
 
   public static unsafe int btp_TypeOf(void** argOut_0) {
     try {
-      *argOut_0 = csharpapi.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])).ToPointer();
+      *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])).ToPointer();
       return 1;
     } catch (PyInterruptContextException) {
       return 0;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 0;
     }
@@ -442,7 +441,7 @@ public static class SiApiArray_CA57D4E7
   /// <summary>
   /// Descending comparer built from the default comparer and shared by all Sort calls.
   /// </summary>
-  private static color::IComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera> btp_mHiToLoSort = new csharpapi.ReverseComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera>(color::Comparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera>.Default);
+  private static CollectionsGeneric::IComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera> btp_mHiToLoSort = new Interop.ReverseComparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera>(CollectionsGeneric::Comparer<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera>.Default);
   #endregion Con: Internal
 }
 }

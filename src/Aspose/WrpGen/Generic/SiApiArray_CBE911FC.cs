@@ -1,6 +1,5 @@
-using system = System;
-using clr = System.Runtime.InteropServices;
-using csharpapi = Aspose.WrpGen.Interop;
+using InteropServices = System.Runtime.InteropServices;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic {
 using Aspose.PyGC.WrpValueTypes;
@@ -15,10 +14,10 @@ public static class SiApiArray_CBE911FC
   #region Pub: implement ISiApiSequence
   public static int SqLength(nint listPtr) {
     try {
-      return ((string[])clr.GCHandle.FromIntPtr(listPtr).Target!).Length;
+      return ((string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!).Length;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -30,8 +29,8 @@ public static class SiApiArray_CBE911FC
   /// </summary>
   public static unsafe int SqContains(nint listPtr, /*System.String*/ PyStringArg* arg_0) {
     try {
-      var var_this_v1 = (string[])clr.GCHandle.FromIntPtr(listPtr).Target!;
-      var var_arg_1 = /*System.String*/csharpapi.GenericMarshaler.ToString(arg_0);
+      var var_this_v1 = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_arg_1 = /*System.String*/Interop.GenericMarshaler.ToString(arg_0);
       for (var i = 0; i < var_this_v1.Length; ++i) {
         if (System.Collections.Generic.EqualityComparer<string>.Default.Equals(var_this_v1[i], var_arg_1))
         {
@@ -42,7 +41,7 @@ public static class SiApiArray_CBE911FC
       return 0;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -54,16 +53,16 @@ public static class SiApiArray_CBE911FC
   /// </summary>
   public static unsafe int SqGetItem(nint listPtr, int index, void** argOut_0) {
     try {
-      var this_v1 = (string[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var this_v1 = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       if (index < 0 || index >= this_v1.Length) {
         return 2;
       }
 
-      *argOut_0 = csharpapi.GenericMarshaler.FromString(this_v1[index], csharpapi.PyExceptionOrigin.PyInterrupt).ToPointer();
+      *argOut_0 = Interop.GenericMarshaler.FromString(this_v1[index], Interop.PyExceptionOrigin.PyInterrupt).ToPointer();
       return 0;
     } catch (PyInterruptContextException) {
       return 3;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 3;
     }
@@ -71,11 +70,11 @@ public static class SiApiArray_CBE911FC
 
   public static nint SqGetItemNoCheck(nint listPtr, int index) {
     try {
-      return csharpapi.GenericMarshaler.FromString(
-          ((string[])clr.GCHandle.FromIntPtr(listPtr).Target!)[index], csharpapi.PyExceptionOrigin.PyInterrupt);
+      return Interop.GenericMarshaler.FromString(
+          ((string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!)[index], Interop.PyExceptionOrigin.PyInterrupt);
     } catch (PyInterruptContextException) {
       return 0;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 0;
     }
@@ -83,16 +82,16 @@ public static class SiApiArray_CBE911FC
 
   public static unsafe int SqSetItem(nint listPtr, int index, /*System.String*/ PyStringArg* arg_0) {
     try {
-      var this_v1 = (string[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var this_v1 = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       if (index < 0 || index >= this_v1.Length) {
         return 2;
       }
 
-      this_v1[index] = /*System.String*/csharpapi.GenericMarshaler.ToString(arg_0)!;
+      this_v1[index] = /*System.String*/Interop.GenericMarshaler.ToString(arg_0)!;
       return 0;
     } catch (PyInterruptContextException) {
       return 3;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 3;
     }
@@ -100,9 +99,9 @@ public static class SiApiArray_CBE911FC
 
   public static unsafe void SqSetItemNoChek(nint listPtr, int index, /*System.String*/ PyStringArg* arg_0) {
     try {
-      ((string[])clr.GCHandle.FromIntPtr(listPtr).Target!)[index] = /*System.String*/csharpapi.GenericMarshaler.ToString(arg_0)!;
+      ((string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!)[index] = /*System.String*/Interop.GenericMarshaler.ToString(arg_0)!;
     } catch (PyInterruptContextException) {
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
     }
   }
@@ -112,17 +111,17 @@ public static class SiApiArray_CBE911FC
   /// source has another type, and -1 when the counts do not match or another error occurs.
   /// </summary>
   public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step) {
-    system.Collections.Generic.IEnumerator<
+    System.Collections.Generic.IEnumerator<
         string>? obj_iter = null;
     try {
-      var var_this_v1 = (string[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_this_v1 = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       object? var_v_src_v1 = (*srcPtr).Kind != 0
-          ? ((ISiApiStruct)clr.GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
-          : clr.GCHandle.FromIntPtr((*srcPtr).Value).Target;
+          ? ((ISiApiStruct)InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
+          : InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
       // When the source is the same array, the result is either a reverse or a no-op.
       if (var_this_v1 == var_v_src_v1) {
         if (step < 0) {
-          system.Array.Reverse(var_this_v1);
+          System.Array.Reverse(var_this_v1);
         } else {
           for (int i = 0; i < var_this_v1.Length; ++i) {
             var_this_v1[i] = var_this_v1[i];
@@ -134,14 +133,14 @@ public static class SiApiArray_CBE911FC
         // The source must supply exactly length items, or an exception is reported.
         for (int i = 0, j = start; i < length; ++i, j += step) {
           if (!obj_iter.MoveNext()) {
-            throw new system.ArgumentException("the length of extended slice not equal to sequence length");
+            throw new System.ArgumentException("the length of extended slice not equal to sequence length");
           }
 
           var_this_v1[j] = obj_iter.Current!;
         }
 
         if (obj_iter.MoveNext()) {
-          throw new system.ArgumentException("the length of extended slice not equal to sequence length");
+          throw new System.ArgumentException("the length of extended slice not equal to sequence length");
         }
       } else {
         return 0;
@@ -150,7 +149,7 @@ public static class SiApiArray_CBE911FC
       return 1;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     } finally {
@@ -162,10 +161,10 @@ public static class SiApiArray_CBE911FC
   #region Pub: implement ISiApiMutableSequence
   public static void Reverse(nint listPtr) {
     try {
-      system.Array.Reverse(
-          (string[])clr.GCHandle.FromIntPtr(listPtr).Target!);
+      System.Array.Reverse(
+          (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!);
     } catch (PyInterruptContextException) {
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
     }
   }
@@ -176,14 +175,14 @@ public static class SiApiArray_CBE911FC
   /// </summary>
   public static void Sort(nint listPtr, int reverse) {
     try {
-      var this_v1 = (string[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var this_v1 = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       if (reverse == 1) {
-        system.Array.Sort(this_v1, btp_mHiToLoSort);
+        System.Array.Sort(this_v1, btp_mHiToLoSort);
       } else {
-        system.Array.Sort(this_v1, system.StringComparer.Ordinal);
+        System.Array.Sort(this_v1, System.StringComparer.Ordinal);
       }
     } catch (PyInterruptContextException) {
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
     }
   }
@@ -196,7 +195,7 @@ public static class SiApiArray_CBE911FC
   /// </summary>
   public static unsafe int IndexBy(nint listPtr, int hasStart, int start, int hasEnd, int end, /*System.String*/ PyStringArg* arg_0) {
     try {
-      var var_this = (string[])clr.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_this = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       if (start < 0) {
         start += var_this.Length;
         if (start < 0) {
@@ -217,13 +216,13 @@ public static class SiApiArray_CBE911FC
       }
 
       if (start < end) {
-        return system.Array.IndexOf(var_this, /*System.String*/csharpapi.GenericMarshaler.ToString(arg_0), start, end - start);
+        return System.Array.IndexOf(var_this, /*System.String*/Interop.GenericMarshaler.ToString(arg_0), start, end - start);
       } else {
         return -1;
       }
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -231,8 +230,8 @@ public static class SiApiArray_CBE911FC
 
   public static unsafe int CountOf(nint listPtr, /*System.String*/ PyStringArg* arg_0) {
     try {
-      var var_this_v1 = (string[])clr.GCHandle.FromIntPtr(listPtr).Target!;
-      var var_arg = /*System.String*/csharpapi.GenericMarshaler.ToString(arg_0)!;
+      var var_this_v1 = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
+      var var_arg = /*System.String*/Interop.GenericMarshaler.ToString(arg_0)!;
       var cnt = 0;
       for (var i = 0; i < var_this_v1.Length; ++i) {
         if (System.Collections.Generic.EqualityComparer<string>.Default.Equals(var_this_v1[i], var_arg)) {
@@ -243,7 +242,7 @@ public static class SiApiArray_CBE911FC
       return cnt;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -294,13 +293,13 @@ public static class SiApiArray_CBE911FC
   /// </summary>
   internal static unsafe string?[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
     if ((*arg).Kind == 0) {
-      return (string?[])csharpapi.GenericMarshaler.ToObjInstance((*arg).Value);
+      return (string?[])Interop.GenericMarshaler.ToObjInstance((*arg).Value);
     } else if ((*arg).Kind == 2) {
       return CreateArrayFromPyList((*arg).Value, origin);
     } else if ((*arg).Kind == 3) {
       return CreateArrayFromPySequence((*arg).Value, origin);
     } else {
-      throw new system.NotImplementedException();
+      throw new System.NotImplementedException();
     }
   }
   #endregion
@@ -325,7 +324,7 @@ public static class SiApiArray_CBE911FC
       return 0;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -336,14 +335,14 @@ public static class SiApiArray_CBE911FC
     try {
       var proto_v_0 = GenericMarshaler.ToNotNullInstance(arg_0);
       if (proto_v_0 is string[] x1) {
-        *argOut_1 = csharpapi.GenericMarshaler.FromObjInstance(x1).ToPointer();
+        *argOut_1 = Interop.GenericMarshaler.FromObjInstance(x1).ToPointer();
         return 1;
       }
 
       return 0;
     } catch (PyInterruptContextException) {
       return -1;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return -1;
     }
@@ -360,12 +359,12 @@ public static class SiApiArray_CBE911FC
   public static unsafe int btp_ReInterpretObj(/*object*/
       nint arg_0, void** argOut_1) {
     try {
-      *argOut_1 = csharpapi.GenericMarshaler.FromObjInstance(
-          (string?[])csharpapi.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+      *argOut_1 = Interop.GenericMarshaler.FromObjInstance(
+          (string?[])Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
       return 1;
     } catch (PyInterruptContextException) {
       return 0;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 0;
     }
@@ -373,11 +372,11 @@ public static class SiApiArray_CBE911FC
 
   public static unsafe int btp_TypeOf(void** argOut_0) {
     try {
-      *argOut_0 = csharpapi.GenericMarshaler.FromObjInstance(typeof(string?[])).ToPointer();
+      *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(string?[])).ToPointer();
       return 1;
     } catch (PyInterruptContextException) {
       return 0;
-    } catch (system.Exception ex) {
+    } catch (System.Exception ex) {
       ExchangeHost.ReportException(ex);
       return 0;
     }
@@ -387,7 +386,7 @@ public static class SiApiArray_CBE911FC
   /// <summary>
   /// Ordinal comparer wrapped in reverse, used when Sort is called with reverse equal to 1.
   /// </summary>
-  private static System.Collections.Generic.IComparer<string?> btp_mHiToLoSort = new csharpapi.ReverseComparer<string?>(System.StringComparer.Ordinal);
+  private static System.Collections.Generic.IComparer<string?> btp_mHiToLoSort = new Interop.ReverseComparer<string?>(System.StringComparer.Ordinal);
   #endregion Con: Internal
 }
 }

@@ -5,7 +5,7 @@ using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic
 {
-	using Fds = Aspose.CAD.FileFormats.Collada.FileParser.Elements.Surface;
+	using Surface = Aspose.CAD.FileFormats.Collada.FileParser.Elements.Surface;
 
 	public static class SiApiArray_D7160FD1
 	{
@@ -13,7 +13,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				return ((Fds[])GCHandle.FromIntPtr(listPtr).Target).Length;
+				return ((Surface[])GCHandle.FromIntPtr(listPtr).Target).Length;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -34,11 +34,11 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				Fds[] data = (Fds[])GCHandle.FromIntPtr(listPtr).Target;
-				Fds obj = (Fds) GenericMarshaler.ToObjInstance(arg_0);
+				Surface[] data = (Surface[])GCHandle.FromIntPtr(listPtr).Target;
+				Surface obj = (Surface) GenericMarshaler.ToObjInstance(arg_0);
 				for (int i = 0; i < data.Length; i++)
 				{
-					if (EqualityComparer<Fds>.Default.Equals(data[i], obj)){
+					if (EqualityComparer<Surface>.Default.Equals(data[i], obj)){
 						return 1;
 					}
 				}
@@ -64,7 +64,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var gch = GCHandle.FromIntPtr(listPtr);
-				Fds[] data = (Fds[])gch.Target;
+				Surface[] data = (Surface[])gch.Target;
 				if (index < 0 || index >= data.Length)
 				{
 					return 2;
@@ -92,7 +92,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
-				var arr = (Fds[])gch.Target;
+				var arr = (Surface[])gch.Target;
 				nint res = GenericMarshaler.FromObjInstance(arr[index]);
 				return res;
 			}
@@ -112,12 +112,12 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var gch = GCHandle.FromIntPtr(listPtr);
-				Fds[] data = (Fds[])gch.Target;
+				Surface[] data = (Surface[])gch.Target;
 				if (index < 0 || index >= data.Length)
 				{
 					return 2;
 				}
-				data[index] = (Fds)GenericMarshaler.ToObjInstance(arg_0);
+				data[index] = (Surface)GenericMarshaler.ToObjInstance(arg_0);
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -139,8 +139,8 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
-				var arr = (Fds[])gch.Target;
-				arr[index] = (Fds)GenericMarshaler.ToObjInstance(arg_0);
+				var arr = (Surface[])gch.Target;
+				arr[index] = (Surface)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -155,11 +155,11 @@ namespace Aspose.WrpGen.Generic
 
 		public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
 		{
-			IEnumerator<Fds> srcIter = null;
+			IEnumerator<Surface> srcIter = null;
 			try
 			{
 				var gch = GCHandle.FromIntPtr(listPtr);
-				var dest = (Fds[])gch.Target;
+				var dest = (Surface[])gch.Target;
 				var src = ((*srcPtr).Kind != 0
 					? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(gch = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target
 					: (gch = GCHandle.FromIntPtr((*srcPtr).Value)).Target);
@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
 				}
 				// Returns 0 when the source does not enumerate as Fds, so the caller can fall back
 				// to another path; returns 1 on success and -1 after an exception is reported.
-				if (src is IEnumerable<Fds> movedSrc && (srcIter = movedSrc.GetEnumerator()) is not null)
+				if (src is IEnumerable<Surface> movedSrc && (srcIter = movedSrc.GetEnumerator()) is not null)
 				{
 					// Writes to start, start+step, start+2*step and so on. For example, start 4,
 					// step -2 and length 3 write indices 4, 2 and 0.
@@ -229,7 +229,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var ar = (Fds[])GCHandle.FromIntPtr(listPtr).Target;
+				var ar = (Surface[])GCHandle.FromIntPtr(listPtr).Target;
 				Array.Reverse(ar);
 			}
 			catch (PyInterruptContextException)
@@ -247,7 +247,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var ar = (Fds[])GCHandle.FromIntPtr(listPtr).Target;
+				var ar = (Surface[])GCHandle.FromIntPtr(listPtr).Target;
 				// Only the value 1 sorts in descending order; any other value sorts ascending with
 				// the default comparer.
 				if (reverse == 1)
@@ -274,7 +274,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var ar = (Fds[])GCHandle.FromIntPtr(listPtr).Target;
+				var ar = (Surface[])GCHandle.FromIntPtr(listPtr).Target;
 				// A negative start counts from the end. For length 5, start -2 becomes 3 and start
 				// -9 is clamped to 0.
 				if (start < 0 && (start += ar.Length) < 0)
@@ -296,7 +296,7 @@ namespace Aspose.WrpGen.Generic
 				// An empty or inverted range finds nothing and returns -1 without calling IndexOf.
 				if (start < end)
 				{
-					return Array.IndexOf(ar, (Fds)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+					return Array.IndexOf(ar, (Surface)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
 				}
 				return -1;
 			}
@@ -315,12 +315,12 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				Fds[] data = (Fds[])GCHandle.FromIntPtr(listPtr).Target;
-				Fds obj = (Fds) GenericMarshaler.ToObjInstance(arg_0);
+				Surface[] data = (Surface[])GCHandle.FromIntPtr(listPtr).Target;
+				Surface obj = (Surface) GenericMarshaler.ToObjInstance(arg_0);
 				int result = 0;
 				for (int i = 0; i < data.Length; i++)
 				{
-					if (EqualityComparer<Fds>.Default.Equals(data[i], obj))
+					if (EqualityComparer<Surface>.Default.Equals(data[i], obj))
 					{
 						result += 1;
 					}
@@ -342,9 +342,9 @@ namespace Aspose.WrpGen.Generic
 		/// <summary>
 		/// Shared comparer that inverts the default ordering for descending sorts.
 		/// </summary>
-		private static IComparer<Fds> btp_mHiToLoSort = new ReverseComparer<Fds>(Comparer<Fds>.Default);
+		private static IComparer<Surface> btp_mHiToLoSort = new ReverseComparer<Surface>(Comparer<Surface>.Default);
 
-		internal static Fds[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
+		internal static Surface[] CreateArrayFromPySequence(nint obj, PyExceptionOrigin origin)
 		{
 			// A negative length means the Python call failed, and the pending error is raised as a
 			// .NET exception.
@@ -353,10 +353,10 @@ namespace Aspose.WrpGen.Generic
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var result = new Fds[length];
+			var result = new Surface[length];
 			for (int i = 0; i < length; i++)
 			{
-				if (PyApiSeq_D7160FD1.GetItem(obj, i, out Fds value) < 0)
+				if (PyApiSeq_D7160FD1.GetItem(obj, i, out Surface value) < 0)
 				{
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
@@ -365,17 +365,17 @@ namespace Aspose.WrpGen.Generic
 			return result;
 		}
 
-		internal static Fds[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
+		internal static Surface[] CreateArrayFromPyList(nint obj, PyExceptionOrigin origin)
 		{
 			int length = PyApiUcol.ListLength.Value(obj);
 			if (length < 0)
 			{
 				throw PyExceptionFactory.FromOrigin(origin);
 			}
-			var result = new Fds[length];
+			var result = new Surface[length];
 			for (int i = 0; i < length; i++)
 			{
-				if (PyApiList_D7160FD1.GetItem(obj, i, out Fds value) < 0)
+				if (PyApiList_D7160FD1.GetItem(obj, i, out Surface value) < 0)
 				{
 					throw PyExceptionFactory.FromOrigin(origin);
 				}
@@ -384,13 +384,13 @@ namespace Aspose.WrpGen.Generic
 			return result;
 		}
 
-		internal static unsafe Fds[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
+		internal static unsafe Surface[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
 		{
 			// Kind 0 is an existing managed array and is returned as is, not copied; kinds 2 and 3
 			// build a new array from a Python list or sequence. Any other kind throws.
 			if ((*arg).Kind == 0)
 			{
-				return (Fds[])GenericMarshaler.ToObjInstance((*arg).Value);
+				return (Surface[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
 			else if ((*arg).Kind == 2)
 			{
@@ -416,7 +416,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				if (obj is Fds[] src)
+				if (obj is Surface[] src)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer();
 					return 1;
@@ -439,7 +439,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (obj is Fds[] src)
+				if (obj is Surface[] src)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer();
 					return 1;
@@ -463,14 +463,14 @@ namespace Aspose.WrpGen.Generic
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-			return obj is Fds[] ? 1 : 0;
+			return obj is Surface[] ? 1 : 0;
 		}
 
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 		{
 			try
 			{
-				Fds[] obj = (Fds[])GenericMarshaler.ToObjInstance(arg_0);
+				Surface[] obj = (Surface[])GenericMarshaler.ToObjInstance(arg_0);
 				*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 				return 1;
 			}
@@ -489,7 +489,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var obj = typeof(Fds[]);
+				var obj = typeof(Surface[]);
 				*argOut_0 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 				return 1;
 			}

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Aspose.PyGC;
 using Aspose.WrpGen.Interop;
-using BytesPtr = System.IntPtr;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -5,7 +5,7 @@ using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using interop_type = System.Collections.Generic.ICollection<Aspose.CAD.FileFormats.Stp.StepSchemaTypes>;
-using net_enum1 = Aspose.CAD.FileFormats.Stp.StepSchemaTypes;
+using StepSchemaTypes = Aspose.CAD.FileFormats.Stp.StepSchemaTypes;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -41,7 +41,7 @@ public static class SiApiCntCollection_81CE6741
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
             interop_type list = (interop_type)(gch.Target);
-            list.Add((net_enum1)(arg_0));
+            list.Add((StepSchemaTypes)(arg_0));
         }
         catch (PyInterruptContextException)
         {
@@ -62,7 +62,7 @@ public static class SiApiCntCollection_81CE6741
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
             interop_type list = (interop_type)(gch.Target);
             int originCount = list.Count;
-            list.Remove((net_enum1)(arg_0));
+            list.Remove((StepSchemaTypes)(arg_0));
             if (list.Count < originCount)
                 return 1;
             else
@@ -111,7 +111,7 @@ public static class SiApiCntCollection_81CE6741
             value -= 1;
             // The snapshot is needed because adding to the collection while enumerating it would
             // fail.
-            var srcInit = new net_enum1[list.Count];
+            var srcInit = new StepSchemaTypes[list.Count];
             list.CopyTo(srcInit, 0);
             for (int i = 0; i < value; ++i)
             {
@@ -129,7 +129,7 @@ public static class SiApiCntCollection_81CE6741
     /// </summary>
     public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
     {
-        IEnumerator<net_enum1> srcEnumerator = null;
+        IEnumerator<StepSchemaTypes> srcEnumerator = null;
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
@@ -142,14 +142,14 @@ public static class SiApiCntCollection_81CE6741
             {
                 InplaceRepeat(list, 2);
             }
-            else if(src is IEnumerable<net_enum1> result)
+            else if(src is IEnumerable<StepSchemaTypes> result)
             {
                 srcEnumerator = result.GetEnumerator();
                 if (srcEnumerator == null) return 0;
                 while (srcEnumerator.MoveNext())
                     list.Add(srcEnumerator.Current);
             }
-            else if((srcEnumerator = src as IEnumerator<net_enum1>) != null)
+            else if((srcEnumerator = src as IEnumerator<StepSchemaTypes>) != null)
             {
                 while (srcEnumerator.MoveNext())
                     list.Add(srcEnumerator.Current);
@@ -201,7 +201,7 @@ public static class SiApiCntCollection_81CE6741
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
             interop_type list = (interop_type)(gch.Target);
-            return list.Contains((net_enum1)(arg_0)) ? 1 : 0;
+            return list.Contains((StepSchemaTypes)(arg_0)) ? 1 : 0;
         }
         catch (PyInterruptContextException)
         {
@@ -220,11 +220,11 @@ public static class SiApiCntCollection_81CE6741
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
             interop_type list = (interop_type)(gch.Target);
-            net_enum1 target = (net_enum1)(arg_0);
+            StepSchemaTypes target = (StepSchemaTypes)(arg_0);
             int result = 0;
             foreach (var item in list)
             {
-                if (EqualityComparer<net_enum1>.Default.Equals(item, target))
+                if (EqualityComparer<StepSchemaTypes>.Default.Equals(item, target))
                     ++result;
             }
             return result;

@@ -6,7 +6,7 @@ using System.Linq;
 
 using Aspose.WrpGen.Interop;
 
-using ArgDrawableT = Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.DwfWhipDrawable;
+using DwfWhipDrawable = Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.DwfWhipDrawable;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -25,7 +25,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
                     return 2;
@@ -53,7 +53,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle instancePtr = GCHandle.FromIntPtr(listPtr);
-                return GenericMarshaler.FromObjInstance(((IList<ArgDrawableT>)instancePtr.Target)[index]);
+                return GenericMarshaler.FromObjInstance(((IList<DwfWhipDrawable>)instancePtr.Target)[index]);
             }
             catch (PyInterruptContextException)
             {
@@ -74,12 +74,12 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
                     return 2;
                 }
-                instance[index] = (ArgDrawableT)GenericMarshaler.ToObjInstance(arg_0);
+                instance[index] = (DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -97,8 +97,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
-                instance[index] = (ArgDrawableT)GenericMarshaler.ToObjInstance(arg_0);
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
+                instance[index] = (DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -117,7 +117,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 int count = instance.Count;
                 if(index < 0)
                 {
@@ -132,7 +132,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = count;
                 }
-                instance.Insert(index, (ArgDrawableT)GenericMarshaler.ToObjInstance(arg_0));
+                instance.Insert(index, (DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -147,7 +147,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
                     return 2;
@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)handle.Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)handle.Target;
                 if(instance.Count == 0)
                 {
                     return 1;
@@ -216,7 +216,7 @@ namespace Aspose.WrpGen.Generic
         /// A count of 0 or less clears the list. Otherwise baseLen is fixed first, so appended
         /// copies are never copied again; with 2 elements and value 3, 4 more are added to make 6.
         /// </summary>
-        private static void InplaceRepeat(IList<ArgDrawableT> list, int value)
+        private static void InplaceRepeat(IList<DwfWhipDrawable> list, int value)
         {
             if(value <= 0)
             {
@@ -240,10 +240,10 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int SqInplaceConcat(IntPtr listPtr, IntPtr srcPtr)
         {
-            IEnumerator<ArgDrawableT> e = null;
+            IEnumerator<DwfWhipDrawable> e = null;
             try
             {
-                IList<ArgDrawableT> dstInst = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> dstInst = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = GCHandle.FromIntPtr(srcPtr).Target;
                 // If the list is added to itself, enumerating it while appending would invalidate
                 // the enumerator, so the case is handled as repeating it twice.
@@ -253,7 +253,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
                 {
-                    var iterateInst = src as IEnumerable<ArgDrawableT>;
+                    var iterateInst = src as IEnumerable<DwfWhipDrawable>;
                     if(iterateInst != null)
                     {
                         e = iterateInst.GetEnumerator();
@@ -262,7 +262,7 @@ namespace Aspose.WrpGen.Generic
                     {
                         // A bare enumerator is accepted as the source too, and it is also disposed
                         // in the finally block.
-                        e = src as IEnumerator<ArgDrawableT>;
+                        e = src as IEnumerator<DwfWhipDrawable>;
                     }
                 }
                 if(e == null)
@@ -297,7 +297,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 InplaceRepeat(instance, value);
             }
             catch (PyInterruptContextException)
@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
         /// Swaps from both ends toward the middle; for an odd count the middle element stays where
         /// it is.
         /// </summary>
-        private static void ReverseFromSrc(IList<ArgDrawableT> list)
+        private static void ReverseFromSrc(IList<DwfWhipDrawable> list)
         {
             for (int i = 0, lastI = list.Count - 1; i < lastI; i++, lastI--)
             {
@@ -330,16 +330,16 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int MpSetItems(IntPtr listPtr, IntPtr srcPtr, int start, int length, int step)
         {
-            IEnumerator<ArgDrawableT> se = null;
+            IEnumerator<DwfWhipDrawable> se = null;
             try
             {
-                var dst = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                var dst = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = GCHandle.FromIntPtr(srcPtr).Target;
                 // When the slice source is the list itself, it is read from a copy, so the slots
                 // written do not change what is read.
                 if(dst == src)
                 {
-                    var copy = new List<ArgDrawableT>(dst);
+                    var copy = new List<DwfWhipDrawable>(dst);
                     if(copy.Count != length)
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
@@ -352,7 +352,7 @@ namespace Aspose.WrpGen.Generic
                 else
                 {
                     {
-                        var srcIter = src as IEnumerable<ArgDrawableT>;
+                        var srcIter = src as IEnumerable<DwfWhipDrawable>;
                         if(srcIter == null)
                         {
                             return 0;
@@ -403,7 +403,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 for(int i = 0, idx = start; i < length; ++i)
                 {
                     instance.RemoveAt(idx);
@@ -423,7 +423,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 ReverseFromSrc(instance);
             }
             catch (PyInterruptContextException)
@@ -439,15 +439,15 @@ namespace Aspose.WrpGen.Generic
         /// Shared comparers for ascending and descending order, built once per closed type; only
         /// reverse equal to 1 picks descending.
         /// </summary>
-        private static CntListSortHelper<ArgDrawableT> btp_mLoToHiSort = new CntListSortHelper<ArgDrawableT>();
-        private static CntListSortHelper<ArgDrawableT> btp_mHiToLoSort = new CntListSortHelper<ArgDrawableT>(true);
+        private static CntListSortHelper<DwfWhipDrawable> btp_mLoToHiSort = new CntListSortHelper<DwfWhipDrawable>();
+        private static CntListSortHelper<DwfWhipDrawable> btp_mHiToLoSort = new CntListSortHelper<DwfWhipDrawable>(true);
 
         public static void Sort(IntPtr listPtr, int reverse)
         {
             try
             {
                 var socHelper = reverse == 1 ? btp_mHiToLoSort : btp_mLoToHiSort;
-                var instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
+                var instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
                 socHelper.Sort(instance);
             }
             catch (PyInterruptContextException)
@@ -467,7 +467,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)handle.Target;
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)handle.Target;
                 if(start < 0)
                 {
                     start += instance.Count;
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = instance.Count;
                 }
-                ArgDrawableT value = (ArgDrawableT)GenericMarshaler.ToObjInstance(arg_0);
+                DwfWhipDrawable value = (DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0);
                 // A full-range search uses the list's own IndexOf, which can use a comparison
                 // other than EqualityComparer.Default in a custom IList.
                 if(start == 0 && end == instance.Count)
@@ -497,7 +497,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 for(int i = start; i < end; ++i)
                 {
-                    if(EqualityComparer<ArgDrawableT>.Default.Equals(instance[i], value))
+                    if(EqualityComparer<DwfWhipDrawable>.Default.Equals(instance[i], value))
                     {
                         return i;
                     }
@@ -524,12 +524,12 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgDrawableT> instance = (IList<ArgDrawableT>)GCHandle.FromIntPtr(listPtr).Target;
-                ArgDrawableT value = (ArgDrawableT)GenericMarshaler.ToObjInstance(arg_0);
+                IList<DwfWhipDrawable> instance = (IList<DwfWhipDrawable>)GCHandle.FromIntPtr(listPtr).Target;
+                DwfWhipDrawable value = (DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0);
                 int counter = 0;
                 for(int i = 0; i < instance.Count; ++i)
                 {
-                    if(EqualityComparer<ArgDrawableT>.Default.Equals(instance[i], value))
+                    if(EqualityComparer<DwfWhipDrawable>.Default.Equals(instance[i], value))
                     {
                         counter++;
                     }

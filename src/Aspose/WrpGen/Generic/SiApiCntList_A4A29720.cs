@@ -6,7 +6,6 @@ using System.Linq;
 
 using Aspose.WrpGen.Interop;
 
-using ArgInt32T = System.Int32;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -25,7 +24,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
                     return 2;
@@ -48,12 +47,12 @@ namespace Aspose.WrpGen.Generic
         /// Has no bounds check; a failure is reported and returns 0, which looks the same as a
         /// stored 0.
         /// </summary>
-        public static ArgInt32T SqGetItemNoCheck(IntPtr listPtr, int index)
+        public static Int32 SqGetItemNoCheck(IntPtr listPtr, int index)
         {
             try
             {
                 GCHandle instancePtr = GCHandle.FromIntPtr(listPtr);
-                return ((IList<ArgInt32T>)instancePtr.Target)[index];
+                return ((IList<Int32>)instancePtr.Target)[index];
             }
             catch (PyInterruptContextException)
             {
@@ -66,11 +65,11 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static int SqSetItem(IntPtr listPtr, int index, ArgInt32T arg_0)
+        public static int SqSetItem(IntPtr listPtr, int index, Int32 arg_0)
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
                     return 2;
@@ -89,11 +88,11 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static void SqSetItemNoChek(IntPtr listPtr, int index, ArgInt32T arg_0)
+        public static void SqSetItemNoChek(IntPtr listPtr, int index, Int32 arg_0)
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 instance[index] = arg_0;
             }
             catch (PyInterruptContextException)
@@ -108,11 +107,11 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Python-style clamping, e.g. Count 4: index -1 becomes 3, -9 becomes 0, and 7 becomes 4.
         /// </summary>
-        public static void Insert(IntPtr listPtr, int index, ArgInt32T arg_0)
+        public static void Insert(IntPtr listPtr, int index, Int32 arg_0)
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 int count = instance.Count;
                 if(index < 0)
                 {
@@ -141,7 +140,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 if(index < 0 || index >= instance.Count)
                 {
                     return 2;
@@ -168,7 +167,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 if(instance.Count == 0)
                 {
                     return 1;
@@ -205,7 +204,7 @@ namespace Aspose.WrpGen.Generic
         /// A count of 0 or less clears the list. Only the first baseLen items are copied, so [1,2]
         /// with value 3 becomes [1,2,1,2,1,2].
         /// </summary>
-        private static void InplaceRepeat(IList<ArgInt32T> list, int value)
+        private static void InplaceRepeat(IList<Int32> list, int value)
         {
             if(value <= 0)
             {
@@ -228,10 +227,10 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int SqInplaceConcat(IntPtr listPtr, IntPtr srcPtr)
         {
-            IEnumerator<ArgInt32T> e = null;
+            IEnumerator<Int32> e = null;
             try
             {
-                IList<ArgInt32T> dstInst = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> dstInst = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = GCHandle.FromIntPtr(srcPtr).Target;
                 // Self-concatenation is done as repeating the list twice, so the list is never
                 // enumerated while it grows.
@@ -241,14 +240,14 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
                 {
-                    var iterateInst = src as IEnumerable<ArgInt32T>;
+                    var iterateInst = src as IEnumerable<Int32>;
                     if(iterateInst != null)
                     {
                         e = iterateInst.GetEnumerator();
                     }
                     else
                     {
-                        e = src as IEnumerator<ArgInt32T>;
+                        e = src as IEnumerator<Int32>;
                     }
                 }
                 if(e == null)
@@ -283,7 +282,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 InplaceRepeat(instance, value);
             }
             catch (PyInterruptContextException)
@@ -295,7 +294,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        private static void ReverseFromSrc(IList<ArgInt32T> list)
+        private static void ReverseFromSrc(IList<Int32> list)
         {
             for (int i = 0, lastI = list.Count - 1; i < lastI; i++, lastI--)
             {
@@ -311,16 +310,16 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int MpSetItems(IntPtr listPtr, IntPtr srcPtr, int start, int length, int step)
         {
-            IEnumerator<ArgInt32T> se = null;
+            IEnumerator<Int32> se = null;
             try
             {
-                var dst = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                var dst = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = GCHandle.FromIntPtr(srcPtr).Target;
                 // With the list as its own source, it is read from a copy, so the slots written do
                 // not change what is read.
                 if(dst == src)
                 {
-                    var copy = new List<ArgInt32T>(dst);
+                    var copy = new List<Int32>(dst);
                     if(copy.Count != length)
                     {
                         throw new ArgumentException("the length of extended slice not equal to sequence length");
@@ -333,7 +332,7 @@ namespace Aspose.WrpGen.Generic
                 else
                 {
                     {
-                        var srcIter = src as IEnumerable<ArgInt32T>;
+                        var srcIter = src as IEnumerable<Int32>;
                         if(srcIter == null)
                         {
                             return 0;
@@ -384,7 +383,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 for(int i = 0, idx = start; i < length; ++i)
                 {
                     instance.RemoveAt(idx);
@@ -404,7 +403,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 ReverseFromSrc(instance);
             }
             catch (PyInterruptContextException)
@@ -420,15 +419,15 @@ namespace Aspose.WrpGen.Generic
         /// The ascending and descending sorters are shared statically; any reverse value other than
         /// 1 sorts ascending.
         /// </summary>
-        private static CntListSortHelper<ArgInt32T> btp_mLoToHiSort = new CntListSortHelper<ArgInt32T>();
-        private static CntListSortHelper<ArgInt32T> btp_mHiToLoSort = new CntListSortHelper<ArgInt32T>(true);
+        private static CntListSortHelper<Int32> btp_mLoToHiSort = new CntListSortHelper<Int32>();
+        private static CntListSortHelper<Int32> btp_mHiToLoSort = new CntListSortHelper<Int32>(true);
 
         public static void Sort(IntPtr listPtr, int reverse)
         {
             try
             {
                 var socHelper = reverse == 1 ? btp_mHiToLoSort : btp_mLoToHiSort;
-                var instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
+                var instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
                 socHelper.Sort(instance);
             }
             catch (PyInterruptContextException)
@@ -443,12 +442,12 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// hasStart is ignored. The end is clamped to Count.
         /// </summary>
-        public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, ArgInt32T arg_0)
+        public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, Int32 arg_0)
         {
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)handle.Target;
+                IList<Int32> instance = (IList<Int32>)handle.Target;
                 if(start < 0)
                 {
                     start += instance.Count;
@@ -469,14 +468,14 @@ namespace Aspose.WrpGen.Generic
                 {
                     end = instance.Count;
                 }
-                ArgInt32T value = arg_0;
+                Int32 value = arg_0;
                 if(start == 0 && end == instance.Count)
                 {
                     return instance.IndexOf(value);
                 }
                 for(int i = start; i < end; ++i)
                 {
-                    if(EqualityComparer<ArgInt32T>.Default.Equals(instance[i], value))
+                    if(EqualityComparer<Int32>.Default.Equals(instance[i], value))
                     {
                         return i;
                     }
@@ -497,16 +496,16 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Returns how many items equal arg_0, or -1 if an exception is caught.
         /// </summary>
-        public static int CountOf(IntPtr listPtr, ArgInt32T arg_0)
+        public static int CountOf(IntPtr listPtr, Int32 arg_0)
         {
             try
             {
-                IList<ArgInt32T> instance = (IList<ArgInt32T>)GCHandle.FromIntPtr(listPtr).Target;
-                ArgInt32T value = arg_0;
+                IList<Int32> instance = (IList<Int32>)GCHandle.FromIntPtr(listPtr).Target;
+                Int32 value = arg_0;
                 int counter = 0;
                 for(int i = 0; i < instance.Count; ++i)
                 {
-                    if(EqualityComparer<ArgInt32T>.Default.Equals(instance[i], value))
+                    if(EqualityComparer<Int32>.Default.Equals(instance[i], value))
                     {
                         counter++;
                     }

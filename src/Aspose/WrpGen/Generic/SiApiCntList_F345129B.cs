@@ -4,8 +4,8 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;
-using Wrp = Aspose.CAD.FileFormats.Dwf.Whip.Objects;
-using WrpItem = Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer;
+using WhipObjects = Aspose.CAD.FileFormats.Dwf.Whip.Objects;
+using DwfWhipLayer = Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<Wrp.DwfWhipLayer> list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<WhipObjects.DwfWhipLayer> list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 // Negative indices are not wrapped here and are treated as out of range, so the
                 // caller must normalise them first.
                 if (index < 0 || index >= list.Count) return 2;
@@ -48,7 +48,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException)
@@ -66,10 +66,10 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<Wrp.DwfWhipLayer> list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<WhipObjects.DwfWhipLayer> list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 // Same range rule as SqGetItem: only 0 through Count-1 are accepted.
                 if (index < 0 || index >= list.Count) return 2;
-                list[index] = (WrpItem)GenericMarshaler.ToObjInstance(arg_0);
+                list[index] = (DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -91,8 +91,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
-                list[index] = (WrpItem)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                list[index] = (DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -107,14 +107,14 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 // Negative indices count from the end and are clamped into 0..Count. Example: with
                 // Count 3, index -1 becomes 2 and index -10 becomes 0, while index 7 becomes 3,
                 // which appends.
                 if (index < 0) index += list.Count;
                 if (index < 0) index = 0;
                 if (index > list.Count) index = list.Count;
-                list.Insert(index, (WrpItem)GenericMarshaler.ToObjInstance(arg_0));
+                list.Insert(index, (DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -129,7 +129,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<Wrp.DwfWhipLayer> list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<WhipObjects.DwfWhipLayer> list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count) return 2;
                 list.RemoveAt(index);
                 return 0;
@@ -154,9 +154,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<Wrp.DwfWhipLayer> list;
-                Wrp.DwfWhipLayer result;
-                list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<WhipObjects.DwfWhipLayer> list;
+                WhipObjects.DwfWhipLayer result;
+                list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 if (list.Count == 0) return 1;
                 if (hasIndex == 0) index = list.Count - 1;
                 // Example: with Count 4, index -1 becomes 3, while -5 becomes -1 and fails with 2.
@@ -183,14 +183,14 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Shared ascending and descending sorters, created once and used by every call to Sort.
         /// </summary>
-        static CntListSortHelper<Wrp.DwfWhipLayer> btp_mLoToHiSort = new CntListSortHelper<Wrp.DwfWhipLayer>();
-        static CntListSortHelper<Wrp.DwfWhipLayer> btp_mHiToLoSort = new CntListSortHelper<Wrp.DwfWhipLayer>(true);
+        static CntListSortHelper<WhipObjects.DwfWhipLayer> btp_mLoToHiSort = new CntListSortHelper<WhipObjects.DwfWhipLayer>();
+        static CntListSortHelper<WhipObjects.DwfWhipLayer> btp_mHiToLoSort = new CntListSortHelper<WhipObjects.DwfWhipLayer>(true);
 
         /// <summary>
         /// Repeats the list in place, so value n leaves n copies of the items. A value of 0 or less
         /// empties the list.
         /// </summary>
-        static void InplaceRepeat(IList<Wrp.DwfWhipLayer> list, int value)
+        static void InplaceRepeat(IList<WhipObjects.DwfWhipLayer> list, int value)
         {
             int listLen;
             int i, j;
@@ -218,10 +218,10 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int SqInplaceConcat(IntPtr listPtr, IntPtr srcPtr)
         {
-            IEnumerator<Wrp.DwfWhipLayer> en = null;
+            IEnumerator<WhipObjects.DwfWhipLayer> en = null;
             try
             {
-                IList<Wrp.DwfWhipLayer> list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<WhipObjects.DwfWhipLayer> list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = GCHandle.FromIntPtr(srcPtr).Target;
                 // If a list is appended to itself, enumerating it while adding would change the
                 // collection under the enumerator, so the list is doubled instead.
@@ -230,10 +230,10 @@ namespace Aspose.WrpGen.Generic
                     InplaceRepeat(list, 2);
                     return 1;
                 }
-                if ((src as IEnumerable<Wrp.DwfWhipLayer>) != null)
-                    en = ((IEnumerable<Wrp.DwfWhipLayer>)src).GetEnumerator();
-                else if ((src as IEnumerator<Wrp.DwfWhipLayer>) != null)
-                    en = (IEnumerator<Wrp.DwfWhipLayer>)src;
+                if ((src as IEnumerable<WhipObjects.DwfWhipLayer>) != null)
+                    en = ((IEnumerable<WhipObjects.DwfWhipLayer>)src).GetEnumerator();
+                else if ((src as IEnumerator<WhipObjects.DwfWhipLayer>) != null)
+                    en = (IEnumerator<WhipObjects.DwfWhipLayer>)src;
                 if (en == null) return 0;
                 while (en.MoveNext())
                 {
@@ -262,7 +262,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                InplaceRepeat((IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target, value);
+                InplaceRepeat((IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target, value);
             }
             catch (PyInterruptContextException)
             {
@@ -273,12 +273,12 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        static void ReverseFromSrc(IList<Wrp.DwfWhipLayer> list)
+        static void ReverseFromSrc(IList<WhipObjects.DwfWhipLayer> list)
         {
             int i, j;
             for (i = 0, j = list.Count - 1; i < j; i++, j--)
             {
-                WrpItem tmp = list[i];
+                DwfWhipLayer tmp = list[i];
                 list[i] = list[j];
                 list[j] = tmp;
             }
@@ -290,10 +290,10 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static int MpSetItems(IntPtr listPtr, IntPtr srcPtr, int start, int length, int step)
         {
-            IEnumerator<Wrp.DwfWhipLayer> en = null;
+            IEnumerator<WhipObjects.DwfWhipLayer> en = null;
             try
             {
-                IList<Wrp.DwfWhipLayer> list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<WhipObjects.DwfWhipLayer> list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 object src = GCHandle.FromIntPtr(srcPtr).Target;
                 int i, j;
                 // When the source is the list itself, a negative step is treated as a full
@@ -315,8 +315,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    if ((src as IEnumerable<Wrp.DwfWhipLayer>) != null)
-                        en = ((IEnumerable<Wrp.DwfWhipLayer>)src).GetEnumerator();
+                    if ((src as IEnumerable<WhipObjects.DwfWhipLayer>) != null)
+                        en = ((IEnumerable<WhipObjects.DwfWhipLayer>)src).GetEnumerator();
                     if (en == null) return 0;
                     for (i = 0, j = start; i < length; i++)
                     {
@@ -349,7 +349,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<Wrp.DwfWhipLayer> list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                IList<WhipObjects.DwfWhipLayer> list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 for (int i = 0, j = start; i < length; i++)
                 {
                     list.RemoveAt(j);
@@ -369,7 +369,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                ReverseFromSrc((IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target);
+                ReverseFromSrc((IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -384,10 +384,10 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                CntListSortHelper<Wrp.DwfWhipLayer> sortHelper;
+                CntListSortHelper<WhipObjects.DwfWhipLayer> sortHelper;
                 // Only the value 1 selects descending order; any other value sorts ascending.
                 sortHelper = (reverse == 1) ? btp_mHiToLoSort : btp_mLoToHiSort;
-                sortHelper.Sort((IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target);
+                sortHelper.Sort((IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -406,10 +406,10 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<Wrp.DwfWhipLayer> list;
+                IList<WhipObjects.DwfWhipLayer> list;
                 int i;
-                WrpItem item;
-                list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                DwfWhipLayer item;
+                list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
                 if (start < 0)
                 {
                     start += list.Count;
@@ -422,14 +422,14 @@ namespace Aspose.WrpGen.Generic
                     end += list.Count;
                 }
                 if (end > list.Count) end = list.Count;
-                item = (WrpItem)GenericMarshaler.ToObjInstance(arg_0);
+                item = (DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0);
                 // When the whole list is searched, IndexOf is used directly. Otherwise the loop
                 // uses the default equality comparer for the item type.
                 if (start == 0 && end == list.Count)
                     return list.IndexOf(item);
                 for (i = start; i < end; i++)
                 {
-                    if (EqualityComparer<WrpItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DwfWhipLayer>.Default.Equals(list[i], item))
                         return i;
                 }
                 return -1;
@@ -453,15 +453,15 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IList<Wrp.DwfWhipLayer> list;
+                IList<WhipObjects.DwfWhipLayer> list;
                 int i, nums;
-                WrpItem item;
-                list = (IList<Wrp.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
-                item = (WrpItem)GenericMarshaler.ToObjInstance(arg_0);
+                DwfWhipLayer item;
+                list = (IList<WhipObjects.DwfWhipLayer>)GCHandle.FromIntPtr(listPtr).Target;
+                item = (DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0);
                 nums = 0;
                 for (i = 0; i < list.Count; i++)
                 {
-                    if (EqualityComparer<WrpItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DwfWhipLayer>.Default.Equals(list[i], item))
                         nums++;
                 }
                 return nums;

@@ -6,7 +6,6 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
 using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
-using net_enum = Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode;
 
 namespace Aspose.WrpGen.Generic
 {

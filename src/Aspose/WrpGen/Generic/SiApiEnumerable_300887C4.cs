@@ -6,7 +6,6 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.Vectorization.Common.Point2D>;
 using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.Vectorization.Common.Point2D>;
-using net_enum = Aspose.CAD.Vectorization.Common.Point2D;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -6,7 +6,6 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet>;
 using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet>;
-using net_enum = Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet;
 
 namespace Aspose.WrpGen.Generic
 {

@@ -6,7 +6,6 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
 using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase>;
 using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase>;
-using net_enum = Aspose.CAD.FileFormats.Cad.CadObjects.CadBase;
 
 namespace Aspose.WrpGen.Generic
 {

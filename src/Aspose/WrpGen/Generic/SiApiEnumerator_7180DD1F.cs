@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Element = Aspose.CAD.FileFormats.CF2.CF2Property;
+using CF2Property = Aspose.CAD.FileFormats.CF2.CF2Property;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<Element> target = (IEnumerator<Element>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<CF2Property> target = (IEnumerator<CF2Property>)GCHandle.FromIntPtr(arg).Target;
                 if (target.MoveNext())
                 {
                     (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(target.Current);
@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                IEnumerator<Element> enumerator = obj as IEnumerator<Element>;
+                IEnumerator<CF2Property> enumerator = obj as IEnumerator<CF2Property>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -78,7 +78,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<Element> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Element>;
+                IEnumerator<CF2Property> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<CF2Property>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -103,14 +103,14 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Element> ? 1 : 0;
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<CF2Property> ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {
-                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Element>));
+                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<CF2Property>));
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Element = Aspose.CAD.FileFormats.Collada.FileParser.Elements.InputLocal;
+using InputLocal = Aspose.CAD.FileFormats.Collada.FileParser.Elements.InputLocal;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle's target must be an IEnumerator of InputLocal, otherwise the cast
                 // throws and the call returns 2.
-                IEnumerator<Element> target = (IEnumerator<Element>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<InputLocal> target = (IEnumerator<InputLocal>)GCHandle.FromIntPtr(arg).Target;
                 if (target.MoveNext())
                 {
                     (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(target.Current);
@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                IEnumerator<Element> enumerator = obj as IEnumerator<Element>;
+                IEnumerator<InputLocal> enumerator = obj as IEnumerator<InputLocal>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -76,7 +76,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<Element> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Element>;
+                IEnumerator<InputLocal> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<InputLocal>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Element> ? 1 : 0;
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<InputLocal> ? 1 : 0;
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Element>));
+                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<InputLocal>));
                 return 1;
             }
             catch (PyInterruptContextException)

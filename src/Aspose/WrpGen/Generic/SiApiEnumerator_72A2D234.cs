@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Element = Aspose.CAD.FileFormats.Stl.StlObjects.StlShape;
+using StlShape = Aspose.CAD.FileFormats.Stl.StlObjects.StlShape;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // arg must wrap an IEnumerator of StlShape in a GCHandle; a wrong target throws on
                 // the cast and yields 2.
-                IEnumerator<Element> target = (IEnumerator<Element>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<StlShape> target = (IEnumerator<StlShape>)GCHandle.FromIntPtr(arg).Target;
                 if (target.MoveNext())
                 {
                     (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(target.Current);
@@ -50,7 +50,7 @@ namespace Aspose.WrpGen.Generic
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                IEnumerator<Element> enumerator = obj as IEnumerator<Element>;
+                IEnumerator<StlShape> enumerator = obj as IEnumerator<StlShape>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -76,7 +76,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<Element> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Element>;
+                IEnumerator<StlShape> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<StlShape>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -100,14 +100,14 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Element> ? 1 : 0;
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<StlShape> ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {
-                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Element>));
+                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<StlShape>));
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Element = Aspose.CAD.FileFormats.Dgn.DgnTag;
+using DgnTag = Aspose.CAD.FileFormats.Dgn.DgnTag;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The GCHandle target must be an IEnumerator of DgnTag; a mismatch throws on the
                 // cast and ends as 2.
-                IEnumerator<Element> target = (IEnumerator<Element>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<DgnTag> target = (IEnumerator<DgnTag>)GCHandle.FromIntPtr(arg).Target;
                 if (target.MoveNext())
                 {
                     (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(target.Current);
@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                IEnumerator<Element> enumerator = obj as IEnumerator<Element>;
+                IEnumerator<DgnTag> enumerator = obj as IEnumerator<DgnTag>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -74,7 +74,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<Element> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Element>;
+                IEnumerator<DgnTag> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<DgnTag>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -95,7 +95,7 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Element> ? 1 : 0;
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<DgnTag> ? 1 : 0;
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Element>));
+                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<DgnTag>));
                 return 1;
             }
             catch (PyInterruptContextException)

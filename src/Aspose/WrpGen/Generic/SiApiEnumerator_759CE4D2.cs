@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Element = Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo;
+using AspectSourceFlagsInfo = Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle must hold an IEnumerator of AspectSourceFlagsInfo; any other target
                 // throws on the cast and yields 2.
-                IEnumerator<Element> target = (IEnumerator<Element>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<AspectSourceFlagsInfo> target = (IEnumerator<AspectSourceFlagsInfo>)GCHandle.FromIntPtr(arg).Target;
                 if (target.MoveNext())
                 {
                     (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(target.Current);
@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                IEnumerator<Element> enumerator = obj as IEnumerator<Element>;
+                IEnumerator<AspectSourceFlagsInfo> enumerator = obj as IEnumerator<AspectSourceFlagsInfo>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -73,7 +73,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<Element> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Element>;
+                IEnumerator<AspectSourceFlagsInfo> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<AspectSourceFlagsInfo>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -94,7 +94,7 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Element> ? 1 : 0;
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<AspectSourceFlagsInfo> ? 1 : 0;
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Element>));
+                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<AspectSourceFlagsInfo>));
                 return 1;
             }
             catch (PyInterruptContextException)

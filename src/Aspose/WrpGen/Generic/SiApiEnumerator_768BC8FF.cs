@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Element = Aspose.CAD.FileFormats.Iges.Drawables.IgesDrawableBase;
+using IgesDrawableBase = Aspose.CAD.FileFormats.Iges.Drawables.IgesDrawableBase;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // arg must be a GCHandle to an IEnumerator of IgesDrawableBase, or the cast throws
                 // and the call returns 2.
-                IEnumerator<Element> target = (IEnumerator<Element>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<IgesDrawableBase> target = (IEnumerator<IgesDrawableBase>)GCHandle.FromIntPtr(arg).Target;
                 if (target.MoveNext())
                 {
                     (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(target.Current);
@@ -53,7 +53,7 @@ namespace Aspose.WrpGen.Generic
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(obj);
                     return 1;
                 }
-                IEnumerator<Element> enumerator = obj as IEnumerator<Element>;
+                IEnumerator<IgesDrawableBase> enumerator = obj as IEnumerator<IgesDrawableBase>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -79,7 +79,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<Element> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<Element>;
+                IEnumerator<IgesDrawableBase> enumerator = GenericMarshaler.ToVarNotNullInstance(arg_0) as IEnumerator<IgesDrawableBase>;
                 if (enumerator != null)
                 {
                     (*(IntPtr*)argOut_1) = GenericMarshaler.FromObjInstance(enumerator);
@@ -104,14 +104,14 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<Element> ? 1 : 0;
+            return GenericMarshaler.ToVarNotNullInstance(arg_0) is IEnumerator<IgesDrawableBase> ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {
-                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<Element>));
+                (*(IntPtr*)argOut_0) = GenericMarshaler.FromObjInstance(typeof(IEnumerator<IgesDrawableBase>));
                 return 1;
             }
             catch (PyInterruptContextException)

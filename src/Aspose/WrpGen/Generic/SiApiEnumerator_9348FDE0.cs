@@ -4,8 +4,7 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using System;
-using Wrp = Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item;
-using WrpValue = Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem;
+using IIFCDrawItem = Aspose.CAD.FileFormats.Ifc.IFCDrawing.Item.IIFCDrawItem;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -21,7 +20,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                IEnumerator<WrpValue> value = (IEnumerator<WrpValue>)GCHandle.FromIntPtr(arg).Target;
+                IEnumerator<IIFCDrawItem> value = (IEnumerator<IIFCDrawItem>)GCHandle.FromIntPtr(arg).Target;
                 if (value.MoveNext())
                 {
                     GenericMarshaler.FromImplInstance(value.Current, argOut_0);

@@ -7,24 +7,9 @@ namespace Aspose.WrpGen.Generic
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
 
-    using BOOL = System.Byte;
-    using CHAR = System.SByte;
-    using CWSTR = System.Char;
-    using INT8 = System.SByte;
-    using INT16 = System.Int16;
-    using INT31 = System.Int32;
-    using NCHAR = System.Char;
-    using UINT8 = System.Byte;
-    using UINT16 = System.UInt16;
-    using NWSTR = System.String;
-    using SIZE_T = System.IntPtr;
-    using WSTR = System.String;
 
-    using DATETIME = System.DateTime;
-    using TIMESPAN = System.TimeSpan;
-    using TYPE = System.Type;
 
-    using btp_CadTableCell = Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell;
+    using CadTableCell = Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell;
     using btp_List_1F7B768E = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell>;
 
 
@@ -33,7 +18,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Returns -1 on error, which the caller can tell apart from any real length.
         /// </summary>
-        public static INT31 SqLength(SIZE_T listPtr)
+        public static Int32 SqLength(IntPtr listPtr)
         {
             try
             {
@@ -51,12 +36,12 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static void Add(SIZE_T listPtr, SIZE_T arg_0)
+        public static void Add(IntPtr listPtr, IntPtr arg_0)
         {
             try
             {
                 btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
-                list.Add((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
+                list.Add((CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -71,13 +56,13 @@ namespace Aspose.WrpGen.Generic
         /// Returns 1 if one matching item was removed, 0 if none matched, and -1 on error. Only the
         /// first match is removed.
         /// </summary>
-        public static INT31 Remove(SIZE_T listPtr, SIZE_T arg_0)
+        public static Int32 Remove(IntPtr listPtr, IntPtr arg_0)
         {
             try
             {
                 btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
-                INT31 count = list.Count;
-                list.Remove((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
+                Int32 count = list.Count;
+                list.Remove((CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
                 return (list.Count < count) ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -91,7 +76,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static void Clear(SIZE_T listPtr)
+        public static void Clear(IntPtr listPtr)
         {
             try
             {
@@ -107,12 +92,12 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static INT31 SqContains(SIZE_T listPtr, SIZE_T arg_0)
+        public static Int32 SqContains(IntPtr listPtr, IntPtr arg_0)
         {
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                return ((btp_List_1F7B768E)list.Target).Contains((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+                return ((btp_List_1F7B768E)list.Target).Contains((CadTableCell)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -129,7 +114,7 @@ namespace Aspose.WrpGen.Generic
         /// Status codes: 0 for success, 2 for an index outside 0..Count-1, 3 for an error. Negative
         /// indexes are not wrapped here.
         /// </summary>
-        public static INT31 SqGetItem(SIZE_T listPtr, INT31 index, void** argOut_0)
+        public static Int32 SqGetItem(IntPtr listPtr, Int32 index, void** argOut_0)
         {
             try
             {
@@ -154,7 +139,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Has no range check. A bad index lands in the catch block and returns IntPtr.Zero.
         /// </summary>
-        public static SIZE_T SqGetItemNoCheck(SIZE_T listPtr, INT31 index)
+        public static IntPtr SqGetItemNoCheck(IntPtr listPtr, Int32 index)
         {
             try
             {
@@ -172,7 +157,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static INT31 SqSetItem(SIZE_T listPtr, INT31 index, SIZE_T arg_0)
+        public static Int32 SqSetItem(IntPtr listPtr, Int32 index, IntPtr arg_0)
         {
             try
             {
@@ -180,7 +165,7 @@ namespace Aspose.WrpGen.Generic
                 var vec = (btp_List_1F7B768E)list.Target;
                 if (index < 0 || index >= vec.Count)
                     return 2;
-                vec[index] = (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
+                vec[index] = (CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -197,13 +182,13 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Has no range check. An out-of-range index is reported as an exception.
         /// </summary>
-        public static void SqSetItemNoChek(SIZE_T listPtr, INT31 index, SIZE_T arg_0)
+        public static void SqSetItemNoChek(IntPtr listPtr, Int32 index, IntPtr arg_0)
         {
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
                 var vec = (btp_List_1F7B768E)list.Target;
-                vec[index] = (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
+                vec[index] = (CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -219,7 +204,7 @@ namespace Aspose.WrpGen.Generic
         /// and is then clamped to 0..Count. For example, -10 on 3 items inserts at 0, and 99
         /// inserts at the end.
         /// </summary>
-        public static void Insert(SIZE_T listPtr, INT31 index, SIZE_T arg_0)
+        public static void Insert(IntPtr listPtr, Int32 index, IntPtr arg_0)
         { 
             try
             {
@@ -230,7 +215,7 @@ namespace Aspose.WrpGen.Generic
                     index = 0;
                 if (index > list.Count)
                     index = list.Count;
-                list.Insert(index, (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
+                list.Insert(index, (CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -241,7 +226,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static INT31 RemoveAt(SIZE_T listPtr, INT31 index)
+        public static Int32 RemoveAt(IntPtr listPtr, Int32 index)
         {
             try
             {
@@ -268,7 +253,7 @@ namespace Aspose.WrpGen.Generic
         /// and 3 when an error is reported. Without an index the last item is taken. A negative
         /// index counts from the end, so -1 with 5 items gives index 4.
         /// </summary>
-        public static INT31 Pop(SIZE_T listPtr, INT31 hasIndex, INT31 index, void** argOut_0)
+        public static Int32 Pop(IntPtr listPtr, Int32 hasIndex, Int32 index, void** argOut_0)
         {
             try
             {
@@ -313,7 +298,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        static void TryEnsureCapacity(btp_List_1F7B768E list, INT31 incCapacity)
+        static void TryEnsureCapacity(btp_List_1F7B768E list, Int32 incCapacity)
         {
             if (list.Capacity < incCapacity)
                 list.Capacity = incCapacity;
@@ -322,7 +307,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// incCapacity is extra room beyond the current Count, not a total capacity.
         /// </summary>
-        public static void EnsureCapacity(SIZE_T listPtr, INT31 incCapacity)
+        public static void EnsureCapacity(IntPtr listPtr, Int32 incCapacity)
         {
             try
             {
@@ -343,7 +328,7 @@ namespace Aspose.WrpGen.Generic
         /// Repeats the list contents value times in place, like Python's *=. A count of zero or
         /// less empties the list. For example, 2 items with value 3 gives 6 items.
         /// </summary>
-        static void InplaceRepeat(btp_List_1F7B768E list, INT31 value)
+        static void InplaceRepeat(btp_List_1F7B768E list, Int32 value)
         {
             if (value <= 0)
             {
@@ -372,13 +357,13 @@ namespace Aspose.WrpGen.Generic
         static int GetLengthOf(object obj)
         {
             {
-                var seq = obj as ICollection<btp_CadTableCell>;
+                var seq = obj as ICollection<CadTableCell>;
                 if (seq != null)
                     return seq.Count;
             }
 
             {
-                var seq = obj as System.Collections.Generic.IReadOnlyCollection<btp_CadTableCell>;
+                var seq = obj as System.Collections.Generic.IReadOnlyCollection<CadTableCell>;
                 if (seq != null)
                     return seq.Count;
             }
@@ -397,9 +382,9 @@ namespace Aspose.WrpGen.Generic
         /// 0 when the source is neither an enumerable nor an enumerator of cells, and -1 when an
         /// error is reported.
         /// </summary>
-        public static INT31 SqInplaceConcat(SIZE_T listPtr, VariantArg* srcPtr)
+        public static Int32 SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
         {
-            System.Collections.Generic.IEnumerator<btp_CadTableCell> iEnumerator = null;
+            System.Collections.Generic.IEnumerator<CadTableCell> iEnumerator = null;
 
             try
             {
@@ -428,15 +413,15 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 {
-                    var seq = obj as System.Collections.Generic.IEnumerable<btp_CadTableCell>;
+                    var seq = obj as System.Collections.Generic.IEnumerable<CadTableCell>;
                     if (seq != null)
                     {
-                        iEnumerator = (System.Collections.Generic.IEnumerator<btp_CadTableCell>)seq.GetEnumerator();
+                        iEnumerator = (System.Collections.Generic.IEnumerator<CadTableCell>)seq.GetEnumerator();
                         if (iEnumerator == null) return 0;
                     }
                     else
                     {
-                        iEnumerator = obj as System.Collections.Generic.IEnumerator<btp_CadTableCell>;
+                        iEnumerator = obj as System.Collections.Generic.IEnumerator<CadTableCell>;
                         if (iEnumerator == null) return 0;
                     }
                 }
@@ -467,7 +452,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static void SqInplaceRepeat(SIZE_T listPtr, INT31 value)
+        public static void SqInplaceRepeat(IntPtr listPtr, Int32 value)
         {
             try
             {
@@ -492,9 +477,9 @@ namespace Aspose.WrpGen.Generic
         /// ArgumentException is reported and -1 returned. Writes made before the mismatch is found
         /// stay in the list.
         /// </summary>
-        public static INT31 MpSetItems(SIZE_T listPtr, VariantArg* srcPtr, INT31 start, INT31 length, INT31 step)
+        public static Int32 MpSetItems(IntPtr listPtr, VariantArg* srcPtr, Int32 start, Int32 length, Int32 step)
         {
-            System.Collections.Generic.IEnumerator<btp_CadTableCell> iEnumerator = null;
+            System.Collections.Generic.IEnumerator<CadTableCell> iEnumerator = null;
 
             try
             {
@@ -526,16 +511,16 @@ namespace Aspose.WrpGen.Generic
                     else
                     {
                         // Rewriting each slot with its own value leaves the contents unchanged.
-                        for (INT31 i = 0; i < vec.Count; i++)
+                        for (Int32 i = 0; i < vec.Count; i++)
                             vec[i] = vec[i];
                     }
                 }
                 else
                 {
-                    var seq = obj as System.Collections.Generic.IEnumerable<btp_CadTableCell>;
+                    var seq = obj as System.Collections.Generic.IEnumerable<CadTableCell>;
                     if (seq != null)
                     {
-                        iEnumerator = (System.Collections.Generic.IEnumerator<btp_CadTableCell>)seq.GetEnumerator();
+                        iEnumerator = (System.Collections.Generic.IEnumerator<CadTableCell>)seq.GetEnumerator();
                         if (iEnumerator == null) return 0;
                     }
                     else
@@ -546,7 +531,7 @@ namespace Aspose.WrpGen.Generic
                     }
 
                     {
-                        INT31 count = 0, index = start;
+                        Int32 count = 0, index = start;
                         while (count < length)
                         {
                             if (!iEnumerator.MoveNext())
@@ -585,7 +570,7 @@ namespace Aspose.WrpGen.Generic
         /// Removes a slice with resolved start, length and step. When step is 1, start is taken as
         /// the lowest index of a contiguous block.
         /// </summary>
-        public static void MpRemoveItems(SIZE_T listPtr, INT31 start, INT31 length, INT31 step)
+        public static void MpRemoveItems(IntPtr listPtr, Int32 start, Int32 length, Int32 step)
         {
             try
             {
@@ -598,8 +583,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    INT31 i = 0;
-                    INT31 index = start;
+                    Int32 i = 0;
+                    Int32 index = start;
                     while (i < length)
                     {
                         vec.RemoveAt(index);
@@ -618,7 +603,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static void Reverse(SIZE_T listPtr)
+        public static void Reverse(IntPtr listPtr)
         {
             try
             {
@@ -634,13 +619,13 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        private static System.Collections.Generic.IComparer<btp_CadTableCell> btp_mHiToLoSort = new ReverseComparer<btp_CadTableCell>(System.Collections.Generic.Comparer<btp_CadTableCell>.Default);
+        private static System.Collections.Generic.IComparer<CadTableCell> btp_mHiToLoSort = new ReverseComparer<CadTableCell>(System.Collections.Generic.Comparer<CadTableCell>.Default);
         /// <summary>
         /// A reverse value of exactly 1 sorts high to low; any other value sorts ascending. Both
         /// use the default comparer for cells, which throws if cells are not comparable; that error
         /// is reported.
         /// </summary>
-        public static void Sort(SIZE_T listPtr, INT31 reverse)
+        public static void Sort(IntPtr listPtr, Int32 reverse)
         {
             try
             {
@@ -667,7 +652,7 @@ namespace Aspose.WrpGen.Generic
         /// Python-style index(x, start, end) lookup. Returns -1 both when the item is not found and
         /// when an error is reported. Note that start is applied even when hasStart is 0.
         /// </summary>
-        public static INT31 IndexBy(SIZE_T listPtr, INT31 hasStart, INT31 start, INT31 hasEnd, INT31 end, SIZE_T arg_0)
+        public static Int32 IndexBy(IntPtr listPtr, Int32 hasStart, Int32 start, Int32 hasEnd, Int32 end, IntPtr arg_0)
         {
             try
             {
@@ -694,7 +679,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted range returns -1 without searching.
                 if (start < end)
                 {
-                    return list.IndexOf((btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+                    return list.IndexOf((CadTableCell)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
                 }
                 return -1;
             }
@@ -713,15 +698,15 @@ namespace Aspose.WrpGen.Generic
         /// Counts items equal to the argument using the default equality comparer. Returns -1 on
         /// error.
         /// </summary>
-        public static INT31 CountOf(SIZE_T listPtr, SIZE_T arg_0)
+        public static Int32 CountOf(IntPtr listPtr, IntPtr arg_0)
         {
             try
             {
                 btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
-                btp_CadTableCell el = (btp_CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
-                INT31 count = 0;
+                CadTableCell el = (CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
+                Int32 count = 0;
                 for (int i = 0; i < list.Count; i++)
-                    if (EqualityComparer<btp_CadTableCell>.Default.Equals(list[i], el))
+                    if (EqualityComparer<CadTableCell>.Default.Equals(list[i], el))
                         count++;
                 return count;
             }
@@ -760,7 +745,7 @@ namespace Aspose.WrpGen.Generic
         /// Returns 1 for a null value or a cell list, 0 for any other type, and -1 when an error is
         /// reported.
         /// </summary>
-        public static INT31 btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        public static Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {
@@ -796,7 +781,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Like btp_CastTo, but the input must be non-null.
         /// </summary>
-        public static INT31 btp_CastAs(SIZE_T arg_0, void** argOut_1)
+        public static Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -826,7 +811,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// No try/catch here, so any error raised by the marshaler reaches the caller directly.
         /// </summary>
-        public static INT31 btp_IsAssignable(SIZE_T arg_0)
+        public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
             var arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
             var val0 = arg0 as btp_List_1F7B768E;
@@ -837,7 +822,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Returns 0 if the cast fails, because the failure is reported as an exception.
         /// </summary>
-        public static INT31 btp_ReInterpretObj(SIZE_T arg_0, void** argOut_1)
+        public static Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -856,7 +841,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        public static INT31 btp_TypeOf(void** argOut_0)
+        public static Int32 btp_TypeOf(void** argOut_0)
         {
             try
             {

@@ -5,7 +5,6 @@ using System.Collections;
 using Aspose.CAD.Vectorization;
 using Aspose.PyGC.WrpValueTypes;
 
-using Red = Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.WrpGen.Interop;
 
 namespace Aspose.WrpGen.Generic {
@@ -36,7 +35,7 @@ public static class SiApiList_2D740645
 			System.Runtime.InteropServices.GCHandle li_gch
 				= System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 			((System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target).Add(
-				(Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0));
+				(Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0));
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return;
 		} catch (System.Exception exc) {
@@ -52,7 +51,7 @@ public static class SiApiList_2D740645
 			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp
 				= (System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target;
 			int li_oldCount = li_temp.Count;
-			li_temp.Remove((Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0));
+			li_temp.Remove((Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0));
 			// List.Remove drops only the first equal item. Comparing counts turns that into 1 for
 			// removed and 0 for not found.
 			return (li_temp.Count < li_oldCount) ? 1 : 0;
@@ -82,7 +81,7 @@ public static class SiApiList_2D740645
 			System.Runtime.InteropServices.GCHandle li_gch
 				= System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 			return ((System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target).Contains(
-				(Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0)) ? 1 : 0;
+				(Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return -1;
 		} catch (System.Exception exc) {
@@ -106,7 +105,7 @@ public static class SiApiList_2D740645
 			if (index < 0 || index >= li_temp.Count) {
 				return 2;
 			}
-			*argOut_0 = Red.FromObjInstance(li_temp[index]).ToPointer();
+			*argOut_0 = GenericMarshaler.FromObjInstance(li_temp[index]).ToPointer();
 			return 0;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return 3;
@@ -127,7 +126,7 @@ public static class SiApiList_2D740645
 				= System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp;
 			li_temp = (System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target;
-			return Red.FromObjInstance(li_temp[index]);
+			return GenericMarshaler.FromObjInstance(li_temp[index]);
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return (nint) 0;
 		} catch (System.Exception exc) {
@@ -147,7 +146,7 @@ public static class SiApiList_2D740645
 			if (index < 0 || index >= li_temp.Count) {
 				return 2;
 			}
-			li_temp[index] = (Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0);
+			li_temp[index] = (Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0);
 			return 0;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return 3;
@@ -164,7 +163,7 @@ public static class SiApiList_2D740645
 			System.Runtime.InteropServices.GCHandle li_gch
 				= System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
 			((System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target)[index]
-					= (Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0);
+					= (Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0);
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return;
 		} catch (System.Exception exc) {
@@ -193,7 +192,7 @@ public static class SiApiList_2D740645
 			if (index > li_temp.Count) {
 				index = li_temp.Count;
 			}
-			li_temp.Insert(index, (Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0));
+			li_temp.Insert(index, (Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0));
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return;
 		} catch (System.Exception exc) {
@@ -250,7 +249,7 @@ public static class SiApiList_2D740645
 			// The item is read before RemoveAt so it can still be handed back.
 			Aspose.CAD.Vectorization.TracePath retV = li_temp[index];
 			li_temp.RemoveAt(index);
-			*argOut_0 = Red.FromObjInstance(retV).ToPointer();
+			*argOut_0 = GenericMarshaler.FromObjInstance(retV).ToPointer();
 			return 0;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return 3;
@@ -569,7 +568,7 @@ public static class SiApiList_2D740645
 				end = li_temp.Count;
 			}
 			if (start < end) {
-				return li_temp.IndexOf((Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0)
+				return li_temp.IndexOf((Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0)
 					, start, end - start);
 			}
 			return -1;
@@ -589,7 +588,7 @@ public static class SiApiList_2D740645
 			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp;
 			li_temp = (System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) li_gch.Target;
 			Aspose.CAD.Vectorization.TracePath li_item
-				= (Aspose.CAD.Vectorization.TracePath) Red.ToObjInstance(arg_0);
+				= (Aspose.CAD.Vectorization.TracePath) GenericMarshaler.ToObjInstance(arg_0);
 			int li_result = 0;
 			for (int li_i = 0; li_i < li_temp.Count; li_i++) {
 				// The default equality comparer is used, matching what Contains and Remove use.
@@ -613,14 +612,14 @@ public static class SiApiList_2D740645
 	public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0
 		, void** argOut_1) {
 		try {
-			object li_obj = Red.ToVarInstance(arg_0);
+			object li_obj = GenericMarshaler.ToVarInstance(arg_0);
 			if (li_obj == null) {
-				*argOut_1 = Red.FromObjInstance(li_obj).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance(li_obj).ToPointer();
 				return 1;
 			}
 			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp = li_obj as System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>;
 			if (li_temp != null) {
-				*argOut_1 = Red.FromObjInstance(li_temp).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance(li_temp).ToPointer();
 				return 1;
 			}
 			return 0;
@@ -639,9 +638,9 @@ public static class SiApiList_2D740645
 	public static unsafe int btp_CastAs(nint arg_0
 		, void** argOut_1) {
 		try {
-			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp = Red.ToNotNullInstance(arg_0) as System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>;
+			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp = GenericMarshaler.ToNotNullInstance(arg_0) as System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>;
 			if (li_temp != null) {
-				*argOut_1 = Red.FromObjInstance(li_temp).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance(li_temp).ToPointer();
 				return 1;
 			}
 			return 0;
@@ -658,7 +657,7 @@ public static class SiApiList_2D740645
 	/// method.
 	/// </summary>
 	public static int btp_IsAssignable(nint arg_0) {
-		System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp = Red.ToNotNullInstance(arg_0) as System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>;
+		System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> li_temp = GenericMarshaler.ToNotNullInstance(arg_0) as System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>;
 		if (li_temp != null) {
 			return 1;
 		}
@@ -672,8 +671,8 @@ public static class SiApiList_2D740645
 		, void** argOut_1) {
 		try {
 			System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath> liTemp
-				= (System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) Red.ToObjInstance(arg_0);
-			*argOut_1 = Red.FromObjInstance(liTemp).ToPointer();
+				= (System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>) GenericMarshaler.ToObjInstance(arg_0);
+			*argOut_1 = GenericMarshaler.FromObjInstance(liTemp).ToPointer();
 			return 1;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return 0;
@@ -685,7 +684,7 @@ public static class SiApiList_2D740645
 
 	public static unsafe int btp_TypeOf(void** argOut_0) {
 		try {
-			*argOut_0 = Red.FromObjInstance(typeof(System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>)).ToPointer();
+			*argOut_0 = GenericMarshaler.FromObjInstance(typeof(System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>)).ToPointer();
 			return 1;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return 0;

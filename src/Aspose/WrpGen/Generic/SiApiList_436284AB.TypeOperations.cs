@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using Aspose.WrpGen.Interop;
 
-using _Class = Aspose.CAD.FileFormats.Cad.CadObjects.CadEmbeddedObject;
+using CadEmbeddedObject = Aspose.CAD.FileFormats.Cad.CadObjects.CadEmbeddedObject;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -25,7 +25,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
 
-                if (obj is List<_Class>)
+                if (obj is List<CadEmbeddedObject>)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -53,7 +53,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is List<_Class>)
+                if (obj is List<CadEmbeddedObject>)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -79,7 +79,7 @@ namespace Aspose.WrpGen.Generic
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is List<_Class>)
+            if (obj is List<CadEmbeddedObject>)
             {
                 return 1;
             }
@@ -95,7 +95,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                List<_Class> obj = (List<_Class>)GenericMarshaler.ToObjInstance(arg_0);
+                List<CadEmbeddedObject> obj = (List<CadEmbeddedObject>)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
@@ -117,7 +117,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<_Class>)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<CadEmbeddedObject>)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

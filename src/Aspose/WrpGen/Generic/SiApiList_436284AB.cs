@@ -5,8 +5,7 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using _Class = Aspose.CAD.FileFormats.Cad.CadObjects.CadEmbeddedObject;
-using _Select = Aspose.WrpGen.Generic.HlpList_436284AB;
+using CadEmbeddedObject = Aspose.CAD.FileFormats.Cad.CadObjects.CadEmbeddedObject;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -22,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 return list.Count;
             }
             catch (PyInterruptContextException)
@@ -41,8 +40,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
-                list.Add((_Class)GenericMarshaler.ToObjInstance(arg_0));
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
+                list.Add((CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex)
@@ -60,10 +59,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
 
                 int count = list.Count;
-                list.Remove((_Class)GenericMarshaler.ToObjInstance(arg_0));
+                list.Remove((CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0));
 
                 return (list.Count < count) ? 1 : 0;
             }
@@ -83,7 +82,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 list.Clear();
             }
             catch (PyInterruptContextException) { }
@@ -98,8 +97,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
-                return list.Contains((_Class)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
+                return list.Contains((CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -121,7 +120,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                     return 2;
                 *argOut_0 = GenericMarshaler.FromObjInstance(list[index]).ToPointer();
@@ -147,7 +146,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException)
@@ -166,10 +165,10 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                     return 2;
-                list[index] = (_Class)GenericMarshaler.ToObjInstance(arg_0);
+                list[index] = (CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -188,8 +187,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
-                list[index] = (_Class)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
+                list[index] = (CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex)
@@ -207,14 +206,14 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 if (index < 0)
                     index += list.Count;
                 if (index < 0)
                     index = 0;
                 if (index > list.Count)
                     index = list.Count;
-                list.Insert(index, (_Class)GenericMarshaler.ToObjInstance(arg_0));
+                list.Insert(index, (CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex)
@@ -228,7 +227,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 if (index < 0 || index >= list.Count)
                     return 2;
                 list.RemoveAt(index);
@@ -255,7 +254,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 if (list.Count == 0)
                     return 1;
 
@@ -289,7 +288,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Capacity only ever grows here. A smaller request leaves the list unchanged.
         /// </summary>
-        private static void TryEnsureCapacity(List<_Class> list, int incCapacity)
+        private static void TryEnsureCapacity(List<CadEmbeddedObject> list, int incCapacity)
         {
             if (list.Capacity < incCapacity)
                 list.Capacity = incCapacity;
@@ -300,7 +299,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 TryEnsureCapacity(list, list.Count + incCapacity);
             }
             catch (PyInterruptContextException) { }
@@ -315,7 +314,7 @@ namespace Aspose.WrpGen.Generic
         /// appended value-1 more times. With 2 items and value 3 the capacity is set to 6 and the
         /// list ends with 6 items.
         /// </summary>
-        private static void InplaceRepeat(List<_Class> list, int value)
+        private static void InplaceRepeat(List<CadEmbeddedObject> list, int value)
         {
             if (value <= 0)
             {
@@ -341,9 +340,9 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         private static int GetLengthOf(object obj)
         {
-            if (obj is ICollection<_Class> genericCollection)
+            if (obj is ICollection<CadEmbeddedObject> genericCollection)
                 return genericCollection.Count;
-            if (obj is IReadOnlyCollection<_Class> readonlyCollection)
+            if (obj is IReadOnlyCollection<CadEmbeddedObject> readonlyCollection)
                 return readonlyCollection.Count;
             if (obj is ICollection plainCollection)
                 return plainCollection.Count;
@@ -357,11 +356,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public unsafe static int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
         {
-            IEnumerator<_Class> enumerator = null;
+            IEnumerator<CadEmbeddedObject> enumerator = null;
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 object obj;
 
                 obj = (*srcPtr).Kind == VariantKind.Object
@@ -376,12 +375,12 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
 
-                IEnumerable<_Class> iterable = obj as IEnumerable<_Class>;
+                IEnumerable<CadEmbeddedObject> iterable = obj as IEnumerable<CadEmbeddedObject>;
                 if (iterable is null)
                 {
                     // A bare enumerator is consumed directly. The finally block disposes it, so
                     // the caller must not reuse it.
-                    enumerator = obj as IEnumerator<_Class>;
+                    enumerator = obj as IEnumerator<CadEmbeddedObject>;
                     if (enumerator is null)
                         return 0;
                 }
@@ -420,7 +419,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 InplaceRepeat(list, value);
             }
             catch (PyInterruptContextException) { }
@@ -437,11 +436,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
-            IEnumerator<_Class> enumerator = null;
+            IEnumerator<CadEmbeddedObject> enumerator = null;
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 object obj;
                 obj = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
@@ -460,7 +459,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
 
-                if (!(obj is IEnumerable<_Class> iterable && (enumerator = iterable.GetEnumerator()) != null))
+                if (!(obj is IEnumerable<CadEmbeddedObject> iterable && (enumerator = iterable.GetEnumerator()) != null))
                     return 0;
 
                 int startVal = start;
@@ -503,7 +502,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 if (step == 1)
                 {
                     list.RemoveRange(start, length);
@@ -530,7 +529,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 list.Reverse();
             }
             catch (PyInterruptContextException) { }
@@ -544,7 +543,7 @@ namespace Aspose.WrpGen.Generic
         /// Shared comparer that inverts the default ordering of the element type, used for
         /// descending sorts.
         /// </summary>
-        private static IComparer<_Class> btp_mHiToLoSort = new ReverseComparer<_Class>(Comparer<_Class>.Default);
+        private static IComparer<CadEmbeddedObject> btp_mHiToLoSort = new ReverseComparer<CadEmbeddedObject>(Comparer<CadEmbeddedObject>.Default);
 
         /// <summary>
         /// Only a reverse value of exactly 1 sorts descending. Both paths depend on the element's
@@ -555,7 +554,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 if (reverse == 1)
                     list.Sort(btp_mHiToLoSort);
                 else
@@ -578,7 +577,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
                 // A negative start is wrapped and then clamped at 0. With Count 5, -2 becomes 3
                 // and -9 becomes 0.
                 if (start < 0)
@@ -603,7 +602,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (start < end)
                 {
-                    int val = list.IndexOf((_Class)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
+                    int val = list.IndexOf((CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
                     return val;
                 }
                 return -1;
@@ -627,13 +626,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<_Class>)listHandle.Target;
+                var list = (List<CadEmbeddedObject>)listHandle.Target;
 
-                var to_count = (_Class)GenericMarshaler.ToObjInstance(arg_0);
+                var to_count = (CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0);
                 int res = 0;
                 for (int i = 0; i < list.Count; i++)
                 {
-                    res += EqualityComparer<_Class>.Default.Equals(list[i], to_count) ? 1 : 0;
+                    res += EqualityComparer<CadEmbeddedObject>.Default.Equals(list[i], to_count) ? 1 : 0;
                 }
                 return res;
             }
@@ -653,12 +652,12 @@ namespace Aspose.WrpGen.Generic
         /// scripting list or sequence. Any other kind throws NotSupportedException to the caller,
         /// because there is no catch here.
         /// </summary>
-        internal unsafe static List<_Class> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+        internal unsafe static List<CadEmbeddedObject> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
             if((* arg).Kind == VariantKind.Object)
             {
 
-                return (List<_Class>)GenericMarshaler.ToObjInstance((*arg).Value);
+                return (List<CadEmbeddedObject>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
             if ((*arg).Kind == VariantKind.PyList)
             {

@@ -5,14 +5,14 @@ using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Stp.Items;
-using SR = System.Runtime.InteropServices;
+using InteropServices = System.Runtime.InteropServices;
 
 namespace Aspose.WrpGen.Generic {
 
 public static class SiApiList_4FE1CCCC {
     public static int SqLength(System.IntPtr listPtr) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             return (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!.Count;
 
@@ -27,7 +27,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void Add(System.IntPtr listPtr, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!.Add((Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet)GenericMarshaler.ToObjInstance(arg_0)!);
 
@@ -40,7 +40,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static int Remove(System.IntPtr listPtr, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             var l_12521105 = ((GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!);
             var old_count = l_12521105.Count; 
@@ -60,7 +60,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void Clear(System.IntPtr listPtr) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!.Clear();
 
@@ -73,7 +73,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static int SqContains(System.IntPtr listPtr, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             return (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!.Contains((Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet)GenericMarshaler.ToObjInstance(arg_0)!) ? 1 : 0;
 
@@ -88,7 +88,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static unsafe int SqGetItem(System.IntPtr listPtr, int index, void** argOut_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
 
             // The uint cast sends negative indices to large values, so one comparison rejects both
@@ -114,7 +114,7 @@ public static class SiApiList_4FE1CCCC {
     /// </summary>
     public static System.IntPtr SqGetItemNoCheck(System.IntPtr listPtr, int index) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             return GenericMarshaler.FromObjInstance((GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)![index]);
 
@@ -129,7 +129,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static int SqSetItem(System.IntPtr listPtr, int index, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
 
             if( (uint)index >= (uint)l_12521105.Count ) { 
@@ -149,7 +149,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void SqSetItemNoChek(System.IntPtr listPtr, int index, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)![index] = (Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet)GenericMarshaler.ToObjInstance(arg_0)!;
 
@@ -162,7 +162,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void Insert(System.IntPtr listPtr, int index, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
 
             // Insert clamps like Python: a negative index counts from the end and anything still
@@ -187,7 +187,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static int RemoveAt(System.IntPtr listPtr, int index) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
 
             if( (uint)index >= (uint)l_12521105.Count ) { 
@@ -207,7 +207,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static unsafe int Pop(System.IntPtr listPtr, int hasIndex, int index, void** argOut_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
             // Popping an empty list returns 1, kept apart from 2 for an out-of-range index.
@@ -251,7 +251,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void EnsureCapacity(System.IntPtr listPtr, int incCapacity) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
             // incCapacity is extra room on top of the current Count, not a total. For example,
@@ -308,10 +308,10 @@ public static class SiApiList_4FE1CCCC {
         IEnumerator<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>? ee = null;
 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
-            var bindSrc = ((*srcPtr).Kind == 0 ? SR.GCHandle.FromIntPtr((*srcPtr).Value).Target : (SR.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
+            var bindSrc = ((*srcPtr).Kind == 0 ? InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
             // Concatenating the list onto itself is handled as doubling, because enumerating the
             // list while adding to it would throw once the list changes.
             if(ReferenceEquals(l_12521105, bindSrc)) { 
@@ -353,7 +353,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void SqInplaceRepeat(System.IntPtr listPtr, int value) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             InplaceRepeat((GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!, value);
 
@@ -368,10 +368,10 @@ public static class SiApiList_4FE1CCCC {
         IEnumerator<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>? ee = null;
 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
-            var bindSrc = ((*srcPtr).Kind == 0 ? SR.GCHandle.FromIntPtr((*srcPtr).Value).Target : (SR.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
+            var bindSrc = ((*srcPtr).Kind == 0 ? InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
             // When the slice source is this same list, the code does not walk the requested
             // positions. A negative step reverses the whole list, and any other step writes each
             // element back onto itself, leaving the order unchanged.
@@ -428,7 +428,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void MpRemoveItems(System.IntPtr listPtr, int start, int length, int step) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
             // A step of 1 is removed as one contiguous range starting at start, so here start
@@ -455,7 +455,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void Reverse(System.IntPtr listPtr) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             
             (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!.Reverse();
 
@@ -468,7 +468,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static void Sort(System.IntPtr listPtr, int reverse) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
 
             // Only an exact 1 sorts descending; any other value sorts ascending with the default
@@ -489,7 +489,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static int IndexBy(System.IntPtr listPtr, int hasStart, int start, int hasEnd, int end, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             // Negative start is converted Python-style: with 5 items, -2 becomes 3 and -9 is
             // clamped to 0. hasStart is not read, so the caller must pass start 0 when absent.
@@ -527,7 +527,7 @@ public static class SiApiList_4FE1CCCC {
 
     public static int CountOf(System.IntPtr listPtr, System.IntPtr arg_0) { 
         try { 
-            var GcH_12521105 = SR.GCHandle.FromIntPtr(listPtr); 
+            var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             var l_12521108 = (Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet)GenericMarshaler.ToObjInstance(arg_0)!;
             

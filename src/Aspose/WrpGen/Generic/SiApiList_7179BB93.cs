@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Collections;
 using Aspose.WrpGen.Interop;
-using Int64 = System.Int64;
 using IntPtr = System.IntPtr;
 
 namespace Aspose.WrpGen.Generic {

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using SdkColor = System.Drawing.Color;
+using DrawingColor = System.Drawing.Color;
 namespace Aspose.WrpGen.Generic
 {
     public static class SiApiList_ADFCB9C9
@@ -47,7 +47,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 return list.Count;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -58,7 +58,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 list.Add(DrawingMarshaler.ToColor(arg_0));
             }
             catch (PyInterruptContextException) { }
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 // Success is judged by the count dropping, because only the first matching item is
                 // removed.
                 int oldCount = list.Count;
@@ -87,7 +87,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 list.Clear();
             }
             catch (PyInterruptContextException) { }
@@ -98,7 +98,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 return list.Contains(DrawingMarshaler.ToColor(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException) { return -1; }
@@ -109,7 +109,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 // Indexes outside 0..Count-1 are reported as an index error code rather than
                 // thrown; no negative-index wrapping is done here.
                 if (index < 0 || index >= list.Count)
@@ -129,7 +129,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 DrawingMarshaler.FromColor(list[index], argRes);
             }
             catch (PyInterruptContextException) { }
@@ -140,7 +140,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 if (index < 0 || index >= list.Count)
                     return LIST_INDEX_ERROR_CODE;
                 list[index] = DrawingMarshaler.ToColor(arg_0);
@@ -158,7 +158,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 list[index] = DrawingMarshaler.ToColor(arg_0);
             }
             catch (PyInterruptContextException) { }
@@ -169,7 +169,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 // Insert never fails on range: negative indexes count from the end and clamp to 0,
                 // and indexes past the end clamp to Count, e.g. -10 on 3 items inserts at 0 and 7
                 // inserts at 3.
@@ -191,7 +191,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 if (index < 0 || index >= list.Count)
                     return LIST_INDEX_ERROR_CODE;
                 list.RemoveAt(index);
@@ -205,7 +205,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 if (list.Count == 0)
                     return LIST_EMPTY_ERROR_CODE;
                 // Without an index the last item is popped; a negative index counts from the end,
@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic
                     return LIST_INDEX_ERROR_CODE;
                 // The value is read before RemoveAt so it can be written to the output after
                 // removal.
-                SdkColor value = list[index];
+                DrawingColor value = list[index];
                 list.RemoveAt(index);
                 DrawingMarshaler.FromColor(value, argOut_0);
                 return LIST_SUCCESS_CODE;
@@ -231,7 +231,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Capacity only grows here; a smaller request leaves the list as it is.
         /// </summary>
-        static void TryEnsureCapacity(List<SdkColor> list, int incCapacity)
+        static void TryEnsureCapacity(List<DrawingColor> list, int incCapacity)
         {
             if (incCapacity > list.Capacity)
                 list.Capacity = incCapacity;
@@ -241,14 +241,14 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SdkColor>)handle.Target;
+                var list = (List<DrawingColor>)handle.Target;
                 // The argument is the number of extra items expected, added to the current count.
                 TryEnsureCapacity(list, list.Count + incCapacity);
             }
             catch (PyInterruptContextException) { }
             catch (Exception ex) { ExchangeHost.ReportException(ex); }
         }
-        static void InplaceRepeat(List<SdkColor> list, int value)
+        static void InplaceRepeat(List<DrawingColor> list, int value)
         {
             // A zero or negative repeat count empties the list, the same as multiplying a sequence
             // by a non-positive number.
@@ -272,9 +272,9 @@ namespace Aspose.WrpGen.Generic
         }
         static int GetLengthOf(Object obj)
         {
-            if (obj is ICollection<SdkColor> ic_gen)
+            if (obj is ICollection<DrawingColor> ic_gen)
                 return ic_gen.Count;
-            else if (obj is IReadOnlyCollection<SdkColor> roic_gen)
+            else if (obj is IReadOnlyCollection<DrawingColor> roic_gen)
                 return roic_gen.Count;
             else if (obj is ICollection ic)
                 return ic.Count;
@@ -283,11 +283,11 @@ namespace Aspose.WrpGen.Generic
         }
         public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
         {
-            IEnumerator<SdkColor> enumerator = null;
+            IEnumerator<DrawingColor> enumerator = null;
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)handle.Target;
+                List<DrawingColor> list = (List<DrawingColor>)handle.Target;
                 // Plain objects are taken from the handle directly; other kinds are wrapper
                 // structs whose Target holds the real object.
                 object obj = (srcPtr->Kind == VAR_ARG_KIND_OF_PLAIN_OBJ ? (GCHandle.FromIntPtr(srcPtr->Value).Target) : ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target);
@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic
                     InplaceRepeat(list, 2);
                     return LIST_INPLACE_CONCAT_INPLACE;
                 }
-                IEnumerable<SdkColor> ienum = (obj as IEnumerable<SdkColor>);
+                IEnumerable<DrawingColor> ienum = (obj as IEnumerable<DrawingColor>);
                 if(ienum != null)
                 {
                     enumerator = ienum.GetEnumerator();
@@ -313,7 +313,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A source that is not enumerable may still be a bare enumerator, which is
                     // consumed directly and disposed in the finally block.
-                    enumerator = (obj as IEnumerator<SdkColor>);
+                    enumerator = (obj as IEnumerator<DrawingColor>);
                     if (enumerator == null)
                     {
                         return LIST_INPLACE_CONCAT_NOT_IMPLEMENTED;
@@ -341,7 +341,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)(handle.Target);
+                List<DrawingColor> list = (List<DrawingColor>)(handle.Target);
                 InplaceRepeat(list, value);
             }
             catch (PyInterruptContextException) { }
@@ -349,11 +349,11 @@ namespace Aspose.WrpGen.Generic
         }
         public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
-            IEnumerator<SdkColor> enumerator = null;
+            IEnumerator<DrawingColor> enumerator = null;
             try
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)(listHandle.Target);
+                List<DrawingColor> list = (List<DrawingColor>)(listHandle.Target);
                 object obj = (srcPtr->Kind != VAR_ARG_KIND_OF_PLAIN_OBJ ?
                     ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target :
                     (GCHandle.FromIntPtr(srcPtr->Value).Target));
@@ -374,7 +374,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    IEnumerable<SdkColor> ienum = (obj as IEnumerable<SdkColor>);
+                    IEnumerable<DrawingColor> ienum = (obj as IEnumerable<DrawingColor>);
                     if(ienum == null)
                     {
                         return SI_FAIL;
@@ -412,7 +412,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)(handle.Target);
+                List<DrawingColor> list = (List<DrawingColor>)(handle.Target);
                 // A step of 1 is removed as one contiguous range of length items beginning at
                 // start.
                 if(step == 1)
@@ -434,7 +434,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)(handle.Target);
+                List<DrawingColor> list = (List<DrawingColor>)(handle.Target);
                 list.Reverse();
             }
             catch (PyInterruptContextException) { }
@@ -444,13 +444,13 @@ namespace Aspose.WrpGen.Generic
         /// Shared comparer that inverts the default ordering, used when a descending sort is asked
         /// for.
         /// </summary>
-        private static IComparer<SdkColor> btp_mHiToLoSort = new ReverseComparer<SdkColor>(Comparer<SdkColor>.Default);
+        private static IComparer<DrawingColor> btp_mHiToLoSort = new ReverseComparer<DrawingColor>(Comparer<DrawingColor>.Default);
         public static void Sort(nint listPtr, int reverse)
         {
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)(handle.Target);
+                List<DrawingColor> list = (List<DrawingColor>)(handle.Target);
                 // Only the value 1 sorts descending; any other value sorts ascending.
                 if (reverse == 1)
                     list.Sort(btp_mHiToLoSort);
@@ -465,7 +465,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)(handle.Target);
+                List<DrawingColor> list = (List<DrawingColor>)(handle.Target);
                 // Negative start counts from the end and clamps to 0, e.g. -2 on 5 items becomes
                 // 3.
                 if (start < 0)
@@ -503,13 +503,13 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
-                List<SdkColor> list = (List<SdkColor>)(handle.Target);
-                SdkColor value = DrawingMarshaler.ToColor(arg_0);
+                List<DrawingColor> list = (List<DrawingColor>)(handle.Target);
+                DrawingColor value = DrawingMarshaler.ToColor(arg_0);
                 int ret = 0;
                 // Counting uses the default equality comparer, the same one Remove and Contains
                 // use.
                 for (int i = 0; i < list.Count; ++i)
-                    if (EqualityComparer<SdkColor>.Default.Equals(list[i], value))
+                    if (EqualityComparer<DrawingColor>.Default.Equals(list[i], value))
                         ret += 1;
                 return ret;
             }
@@ -523,11 +523,11 @@ namespace Aspose.WrpGen.Generic
         /// Host lists and sequences are copied into a new list, while a plain object is returned as
         /// the same list instance.
         /// </summary>
-        internal static unsafe List<SdkColor> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+        internal static unsafe List<DrawingColor> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
             if (arg->Kind == VAR_ARG_KIND_OF_PLAIN_OBJ)
             {
-                return (List<SdkColor>)(GenericMarshaler.ToObjInstance(arg->Value));
+                return (List<DrawingColor>)(GenericMarshaler.ToObjInstance(arg->Value));
             }
             else if (arg->Kind == VAR_ARG_KIND_OF_PY_LIST)
             {
@@ -557,7 +557,7 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return TYPE_CAST_SUCCESS;
                 }
-                if (obj is List<SdkColor> ret)
+                if (obj is List<DrawingColor> ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return TYPE_CAST_SUCCESS;
@@ -577,7 +577,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 // Instances of List of colours match, including subclasses of it.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) as List<SdkColor> is List<SdkColor> ret)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) as List<DrawingColor> is List<DrawingColor> ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return TYPE_CAST_SUCCESS;
@@ -596,7 +596,7 @@ namespace Aspose.WrpGen.Generic
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // No try block here, so any exception raised by the lookup propagates to the caller.
-            return ((GenericMarshaler.ToNotNullInstance(arg_0) is List<SdkColor>) ? LIST_IS_ASSIGNABLE_STATUS_ASSIGANBLE : LIST_IS_ASSIGNABLE_STATUS_NOT_ASSIGANBLE);
+            return ((GenericMarshaler.ToNotNullInstance(arg_0) is List<DrawingColor>) ? LIST_IS_ASSIGNABLE_STATUS_ASSIGANBLE : LIST_IS_ASSIGNABLE_STATUS_NOT_ASSIGANBLE);
         }
         /*
          * Success return 1
@@ -607,7 +607,7 @@ namespace Aspose.WrpGen.Generic
             // it should not fail, but just in case
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((List<SdkColor>)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((List<DrawingColor>)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return TYPE_CAST_SUCCESS;
             }
             catch (PyInterruptContextException) { return TYPE_CAST_FAIL; }
@@ -620,7 +620,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<SdkColor>)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<DrawingColor>)).ToPointer();
                 return TYPE_CAST_SUCCESS;
             }
             catch(PyInterruptContextException){ return TYPE_CAST_FAIL; }

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using SysCol = System.Collections;
+using Collections = System.Collections;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
 namespace Aspose.WrpGen.Generic
@@ -453,11 +453,11 @@ namespace Aspose.WrpGen.Generic
         {
             {
                 {
-                    if (obj is SysCol.Generic.ICollection<ICadBoundaryPath> hopefullyCollection)
+                    if (obj is Collections.Generic.ICollection<ICadBoundaryPath> hopefullyCollection)
                     {
                         return hopefullyCollection.Count;
                     }
-                    else if (obj is SysCol.Generic.IReadOnlyCollection<ICadBoundaryPath> hopefullyROCollection)
+                    else if (obj is Collections.Generic.IReadOnlyCollection<ICadBoundaryPath> hopefullyROCollection)
                     {
                         return hopefullyROCollection.Count;
                     }
@@ -514,7 +514,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
                 {
-                    if (src is SysCol.Generic.IEnumerable<ICadBoundaryPath> enumerable)
+                    if (src is Collections.Generic.IEnumerable<ICadBoundaryPath> enumerable)
                     {
                         srcIterator = enumerable.GetEnumerator();
                         if (srcIterator is null)
@@ -635,7 +635,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
                 {
-                    if (src is SysCol.Generic.IEnumerable<ICadBoundaryPath> enumerable)
+                    if (src is Collections.Generic.IEnumerable<ICadBoundaryPath> enumerable)
                     {
                         srcIterator = enumerable.GetEnumerator();
                         if (srcIterator is null)

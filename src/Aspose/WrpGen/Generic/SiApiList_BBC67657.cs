@@ -6,7 +6,6 @@ using System.Security;
 
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC.WrpValueTypes;
-using ClrObject = System.Object;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -452,7 +451,7 @@ namespace Aspose.WrpGen.Generic
         /// collection, then the non-generic collection, and falls back to 0.
         /// </summary>
         static int GetLengthOf(
-            ClrObject obj)
+            Object obj)
         {
             if (obj is ICollection<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint> enumerable)
             {
@@ -484,7 +483,7 @@ namespace Aspose.WrpGen.Generic
 
                 // The source is either a plain CLR object handle or a wrapped struct whose Target
                 // holds the actual value.
-                ClrObject src = srcPtr->Kind == VariantKind.Object
+                Object src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target!
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target;
 
@@ -577,7 +576,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint> thisPtr = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint>)thisHandle.Target;
 
-                ClrObject src = srcPtr->Kind == VariantKind.Object
+                Object src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target!
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target;
 
@@ -871,7 +870,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // A null value counts as a successful cast and is passed back as null. The result
                 // is 1 on success, 0 on a type mismatch and -1 on error.
-                ClrObject obj = GenericMarshaler.ToVarInstance(arg_0);
+                Object obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(obj);

@@ -7,7 +7,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.WrpGen.Generic;
-using interop = Aspose.WrpGen.Generic;
 
 namespace Aspose.WrpGen.Generic
 {

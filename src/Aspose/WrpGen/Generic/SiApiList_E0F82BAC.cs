@@ -6,9 +6,8 @@ namespace Aspose.WrpGen.Generic
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using System.Collections.Generic;
-    using SubType = global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.FormattedTableCellRange;
+    using FormattedTableCellRange = global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.FormattedTableCellRange;
 
-    using ar0 = global::Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.FormattedTableCellRange;
     using Aspose.WrpGen.Interop;
     using System.Collections;
     using Aspose.PyGC.WrpValueTypes;
@@ -22,7 +21,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
+                var obj = (List<FormattedTableCellRange>)handle.Target;
                 return obj.Count;
             }
             catch (PyInterruptContextException ex)
@@ -46,8 +45,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
-                var ab_0 = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (List<FormattedTableCellRange>)handle.Target;
+                var ab_0 = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                 list.Add(ab_0);
             }
             catch (PyInterruptContextException ex)
@@ -66,8 +65,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
-                var ab_0 = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (List<FormattedTableCellRange>)handle.Target;
+                var ab_0 = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                 var len = list.Count;
                 list.Remove(ab_0);
                 // The return value is 1 only when an item was actually removed; List.Remove drops
@@ -92,7 +91,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 list.Clear();
             }
             catch (PyInterruptContextException ex)
@@ -111,8 +110,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
-                var sub = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (List<FormattedTableCellRange>)handle.Target;
+                var sub = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                 return obj.Contains(sub) ? 1 : 0;
             }
             catch (PyInterruptContextException ex)
@@ -132,7 +131,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
+                var obj = (List<FormattedTableCellRange>)handle.Target;
                 // Only non-negative indices inside the list are accepted; negative indices have to
                 // be resolved by the caller.
                 if (index < 0 || index >= obj.Count)
@@ -163,7 +162,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
+                var obj = (List<FormattedTableCellRange>)handle.Target;
                 return GenericMarshaler.FromObjInstance(obj[index]);
             }
             catch (PyInterruptContextException ex)
@@ -184,12 +183,12 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
+                var obj = (List<FormattedTableCellRange>)handle.Target;
                 if (index < 0 || index >= obj.Count)
                 {
                     return 2;
                 }
-                var sub = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                var sub = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                 obj[index] = sub;
                 return 0;
             }
@@ -210,8 +209,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
-                var sub = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (List<FormattedTableCellRange>)handle.Target;
+                var sub = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                 obj[index] = sub;
             }
             catch (PyInterruptContextException ex)
@@ -229,7 +228,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 // Insert follows the host's list rules: a negative index counts from the end and
                 // out-of-range values are clamped, so it never fails on index. With 3 items, -1
                 // inserts before the last item and -10 inserts at 0.
@@ -247,7 +246,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = list.Count;
                 }
-                var ab_0 = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                var ab_0 = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                 list.Insert(index, ab_0);
             }
             catch (PyInterruptContextException ex)
@@ -264,7 +263,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 if (index < 0 || index >= list.Count)
                 {
                     return 2;
@@ -289,7 +288,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 // An empty list reports KeyError before any index is resolved, even when an
                 // explicit index is passed.
                 if (list.Count == 0)
@@ -332,7 +331,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Capacity only ever grows here and is never shrunk below its current value.
         /// </summary>
-        static void TryEnsureCapacity(List<SubType> list, int incCapacity)
+        static void TryEnsureCapacity(List<FormattedTableCellRange> list, int incCapacity)
         {
             if (list.Capacity < incCapacity)
             {
@@ -345,7 +344,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 // The argument is extra room beyond the current count, not a total capacity.
                 TryEnsureCapacity(list, list.Count + incCapacity);
             }
@@ -358,7 +357,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
         
-        static void InplaceRepeat(List<SubType> list, int value)
+        static void InplaceRepeat(List<FormattedTableCellRange> list, int value)
         {
             // Zero or a negative count empties the list, as repeat does in the scripting host.
             if (value <= 0)
@@ -391,13 +390,13 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         static int GetLengthOf(object obj)
         {
-            if (obj is ICollection<SubType>)
+            if (obj is ICollection<FormattedTableCellRange>)
             {
-                return ((ICollection<SubType>)obj).Count;
+                return ((ICollection<FormattedTableCellRange>)obj).Count;
             }
-            else if (obj is IReadOnlyCollection<SubType>)
+            else if (obj is IReadOnlyCollection<FormattedTableCellRange>)
             {
-                return ((IReadOnlyCollection<SubType>)obj).Count;
+                return ((IReadOnlyCollection<FormattedTableCellRange>)obj).Count;
             }
             else if (obj is ICollection)
             {
@@ -410,11 +409,11 @@ namespace Aspose.WrpGen.Generic
         public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr)
         {
             // LIST
-            IEnumerator<SubType> iter = null;
+            IEnumerator<FormattedTableCellRange> iter = null;
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 object src;
                 src = srcPtr->Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
@@ -428,7 +427,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
                 
-                if (src is IEnumerable<SubType> iterable)
+                if (src is IEnumerable<FormattedTableCellRange> iterable)
                 {
                     iter = iterable.GetEnumerator();
                     if(iter == null)
@@ -438,7 +437,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // A source that is only an enumerator is consumed from its current position
                     // and is disposed in the finally block.
-                    iter = src as IEnumerator<SubType>;
+                    iter = src as IEnumerator<FormattedTableCellRange>;
                     if(iter == null)
                         return 0;
                 }
@@ -475,7 +474,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 InplaceRepeat(list, value);
             }
             catch (PyInterruptContextException ex)
@@ -490,12 +489,12 @@ namespace Aspose.WrpGen.Generic
         public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
             // LIST
-            IEnumerator<SubType> src_iter = null;
+            IEnumerator<FormattedTableCellRange> src_iter = null;
 
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 object src;
                 src = srcPtr->Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
@@ -518,7 +517,7 @@ namespace Aspose.WrpGen.Generic
                     }
                     return 1;
                 }
-                if (src is IEnumerable<SubType> iterable)
+                if (src is IEnumerable<FormattedTableCellRange> iterable)
                 {
                     src_iter = iterable.GetEnumerator();
                     if(src_iter == null)
@@ -574,7 +573,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 // A step of 1 removes a contiguous block through RemoveRange, so start must then
                 // be the lowest index of that block.
                 if (step == 1)
@@ -606,7 +605,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 list.Reverse();
             }
             catch (PyInterruptContextException ex)
@@ -621,7 +620,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// One shared comparer that inverts the default order, created once for descending sorts.
         /// </summary>
-        private static IComparer<SubType> btp_mHiToLoSort = new ReverseComparer<SubType>(Comparer<SubType>.Default);
+        private static IComparer<FormattedTableCellRange> btp_mHiToLoSort = new ReverseComparer<FormattedTableCellRange>(Comparer<FormattedTableCellRange>.Default);
 
         public static void Sort(IntPtr listPtr, int reverse)
         {
@@ -629,7 +628,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var list = (List<SubType>)handle.Target;
+                var list = (List<FormattedTableCellRange>)handle.Target;
                 // Only the value 1 sorts in descending order; any other value sorts ascending.
                 // Both use the default comparer, which fails if the element type has no ordering.
                 if (reverse == 1)
@@ -659,7 +658,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
+                var obj = (List<FormattedTableCellRange>)handle.Target;
 
                 // Negative bounds count from the end; with 5 items a start of -2 becomes 3, and
                 // anything still negative is clamped to 0.
@@ -690,7 +689,7 @@ namespace Aspose.WrpGen.Generic
                 // apart.
                 if (start < end)
                 {
-                    var sub = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                    var sub = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                     return obj.IndexOf(sub, start, end - start);
                 }
                 else
@@ -715,14 +714,14 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
-                var obj = (List<SubType>)handle.Target;
-                var sub = (ar0)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (List<FormattedTableCellRange>)handle.Target;
+                var sub = (FormattedTableCellRange)GenericMarshaler.ToObjInstance(arg_0);
                 var count = 0;
                 for (int i = 0; i < obj.Count; i++)
                 {
                     // Equality uses the default comparer, the same one Contains and IndexOf use,
                     // so counts agree with those searches.
-                    if (EqualityComparer<SubType>.Default.Equals(obj[i], sub))
+                    if (EqualityComparer<FormattedTableCellRange>.Default.Equals(obj[i], sub))
                         count++;
                 }
                 return count;
@@ -739,12 +738,12 @@ namespace Aspose.WrpGen.Generic
         }
 
         // For Py AGP
-        internal static unsafe List<SubType> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+        internal static unsafe List<FormattedTableCellRange> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
             // Accepts a wrapped list handle or one of two host sequence forms; any other kind
             // throws.
             if (arg->Kind == VariantKind.Object)
-                return (List<SubType>)GenericMarshaler.ToObjInstance(arg->Value);
+                return (List<FormattedTableCellRange>)GenericMarshaler.ToObjInstance(arg->Value);
             else if (arg->Kind == VariantKind.PyList)
                 return HlpList_E0F82BAC.CreateListFromPyList(arg->Value, origin);
             else if (arg->Kind == VariantKind.PySequence)
@@ -764,9 +763,9 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
 
-                if ((obj is List<SubType>))
+                if ((obj is List<FormattedTableCellRange>))
                 {
-                    var sub = (List<SubType>)obj;
+                    var sub = (List<FormattedTableCellRange>)obj;
                     *argOut_1 = GenericMarshaler.FromObjInstance(sub).ToPointer();
                     return 1;
                 }
@@ -787,9 +786,9 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if ((obj is List<SubType>))
+                if ((obj is List<FormattedTableCellRange>))
                 {
-                    var sub = (List<SubType>)obj;
+                    var sub = (List<FormattedTableCellRange>)obj;
                     *argOut_1 = GenericMarshaler.FromObjInstance(sub).ToPointer();
                     return 1;
                 }
@@ -810,7 +809,7 @@ namespace Aspose.WrpGen.Generic
             // There is no try block here, so any failure in the marshaler propagates straight to
             // the caller.
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            return (obj is List<SubType>) ? 1 : 0;
+            return (obj is List<FormattedTableCellRange>) ? 1 : 0;
         }
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
@@ -818,7 +817,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The cast throws when the target is not this list type; that failure is reported
                 // and returned as False.
-                var obj = (List<SubType>)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (List<FormattedTableCellRange>)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
@@ -836,7 +835,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<SubType>)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<FormattedTableCellRange>)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System.Runtime.InteropServices;
 	using Aspose.WrpGen.Interop;
 	using System.Collections.Generic;
-	using TSource = Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMesh;
+	using ThreeDSMesh = Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMesh;
     /// <summary>
     /// Entry points the host calls on a list of 3DS meshes held through a GCHandle; every call
     /// catches its own exceptions and reports them to the host instead of letting them cross the
@@ -18,7 +18,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
-                var list = (List<TSource>)h.Target;
+                var list = (List<ThreeDSMesh>)h.Target;
                 return list.Count;
             }
             catch (PyInterruptContextException)
@@ -36,8 +36,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
-                list.Add((TSource)GenericMarshaler.ToObjInstance(arg_0));
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
+                list.Add((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -52,9 +52,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 var count = list.Count;
-                list.Remove((TSource)GenericMarshaler.ToObjInstance(arg_0));
+                list.Remove((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0));
                 // The count is compared before and after because Remove reports success only
                 // through the list shrinking here; 1 means an item was removed, 0 that none
                 // matched, -1 an error.
@@ -75,7 +75,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 list.Clear();
             }
             catch (PyInterruptContextException)
@@ -92,8 +92,8 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
-                var list = (List<TSource>)h.Target;
-                return list.Contains((TSource)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+                var list = (List<ThreeDSMesh>)h.Target;
+                return list.Contains((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +114,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
-                var list = (List<TSource>)h.Target;
+                var list = (List<ThreeDSMesh>)h.Target;
                 // Code 2 lets the host raise an index error; code 3 means an exception that is
                 // already reported, or an interrupt.
                 if(index<0 || index>=list.Count)
@@ -144,7 +144,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
-                var list = (List<TSource>)h.Target;
+                var list = (List<ThreeDSMesh>)h.Target;
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException)
@@ -165,12 +165,12 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
                     return 2;
                 }
-                list[index] = (TSource)GenericMarshaler.ToObjInstance(arg_0);
+                list[index] = (ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -192,8 +192,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
-                list[index] = (TSource)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
+                list[index] = (ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -208,7 +208,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 // Python insert rules: a negative index counts from the end, then it is clamped to
                 // 0..Count; with Count 4, -1 inserts at 3, -10 at 0 and 9 at 4.
                 if (index < 0)
@@ -223,7 +223,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = list.Count;
                 }
-                list.Insert(index, (TSource)GenericMarshaler.ToObjInstance(arg_0));
+                list.Insert(index, (ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -238,7 +238,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                 {
                     return 2;
@@ -264,7 +264,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 int count = list.Count;
                 // Return 1 for an empty list is checked first, so an index is never validated
                 // against a count of 0.
@@ -292,7 +292,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // The item is read before RemoveAt so it can still be handed back after it leaves
                 // the list.
-                TSource v = list[index];
+                ThreeDSMesh v = list[index];
                 list.RemoveAt(index);
                 *argOut_0 = GenericMarshaler.FromObjInstance(v).ToPointer();
                 return 0;
@@ -311,7 +311,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Capacity is only ever raised, never lowered, so the items already stored are kept.
         /// </summary>
-        static void TryEnsureCapacity(List<TSource> list, int incCapacity)
+        static void TryEnsureCapacity(List<ThreeDSMesh> list, int incCapacity)
         {
             if (list.Capacity < incCapacity)
             {
@@ -327,7 +327,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 TryEnsureCapacity(list, list.Count + incCapacity);
             }
             catch (PyInterruptContextException)
@@ -339,7 +339,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        static void InplaceRepeat(List<TSource> list, int value)
+        static void InplaceRepeat(List<ThreeDSMesh> list, int value)
         {
             // Zero or a negative factor empties the list, as repeating a Python list by such a
             // number does.
@@ -367,12 +367,12 @@ namespace Aspose.WrpGen.Generic
         static int GetLengthOf(object obj)
         {
             {
-                var col = obj as System.Collections.Generic.ICollection<TSource>;
+                var col = obj as System.Collections.Generic.ICollection<ThreeDSMesh>;
                 if (col != null)
                     return col.Count;
             }
             {
-                var col = obj as System.Collections.Generic.IReadOnlyCollection<TSource>;
+                var col = obj as System.Collections.Generic.IReadOnlyCollection<ThreeDSMesh>;
                 if (col != null)
                     return col.Count;
             }
@@ -391,10 +391,10 @@ namespace Aspose.WrpGen.Generic
         public static unsafe int SqInplaceConcat(System.IntPtr listPtr, VariantArg* srcPtr)
         {
             // returns 0 - NotImplemented; 1 - Implemented; -1 - Exception
-            System.Collections.Generic.IEnumerator<TSource> enumerableToDispose = null;
+            System.Collections.Generic.IEnumerator<ThreeDSMesh> enumerableToDispose = null;
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 // A value-type argument arrives wrapped, and the wrapped object is unpacked before
                 // it is compared or enumerated.
                 var srcObj = srcPtr->Kind == VariantKind.Object
@@ -407,14 +407,14 @@ namespace Aspose.WrpGen.Generic
                     InplaceRepeat(list, 2);
                     return 1;
                 }
-                IEnumerator<TSource> cache;
-                if (srcObj is IEnumerable<TSource> enumerable)
+                IEnumerator<ThreeDSMesh> cache;
+                if (srcObj is IEnumerable<ThreeDSMesh> enumerable)
                 {
                     cache = enumerable.GetEnumerator();
                     if (cache == null)
                         return 0;
                 }
-                else if ((cache = srcObj as IEnumerator<TSource>) == null)
+                else if ((cache = srcObj as IEnumerator<ThreeDSMesh>) == null)
                 {
                     return 0;
                 }
@@ -450,7 +450,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 InplaceRepeat(list, value);
             }
             catch (PyInterruptContextException)
@@ -468,10 +468,10 @@ namespace Aspose.WrpGen.Generic
         public static unsafe int MpSetItems(System.IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
             // returns 0 - NotImplemented; 1 - Implemented; -1 - Exception
-            System.Collections.Generic.IEnumerator<TSource> enumerableToDispose = null;
+            System.Collections.Generic.IEnumerator<ThreeDSMesh> enumerableToDispose = null;
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 var srcObj = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
@@ -494,12 +494,12 @@ namespace Aspose.WrpGen.Generic
                 }
                 else
                 {
-                    var enumerable = srcObj as IEnumerable<TSource>;
+                    var enumerable = srcObj as IEnumerable<ThreeDSMesh>;
                     if (enumerable == null)
                     {
                         return 0;
                     }
-                    IEnumerator<TSource> enumerator = enumerable.GetEnumerator();
+                    IEnumerator<ThreeDSMesh> enumerator = enumerable.GetEnumerator();
                     if (enumerator == null)
                     {
                         return 0;
@@ -549,7 +549,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 // A step of 1 goes through one RemoveRange call starting at start; every other
                 // step removes items one index at a time.
                 if (step == 1)
@@ -579,7 +579,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 list.Reverse();
             }
             catch (PyInterruptContextException)
@@ -595,7 +595,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
                 // Only the exact value 1 sorts from high to low; every other value gives ascending
                 // order with the default comparer.
                 if (reverse == 1)
@@ -621,7 +621,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle h = GCHandle.FromIntPtr(listPtr);
-                var list = (List<TSource>)h.Target;
+                var list = (List<ThreeDSMesh>)h.Target;
                 // A negative start counts from the end and stops at 0; for example Count 5 and
                 // start -2 search from index 3.
                 if (start < 0)
@@ -646,7 +646,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // An empty or inverted range returns -1 without searching, which IndexOf would
                 // otherwise reject.
-                return start < end ? list.IndexOf((TSource)GenericMarshaler.ToObjInstance(arg_0), start, end - start) : -1;
+                return start < end ? list.IndexOf((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0), start, end - start) : -1;
             }
             catch (PyInterruptContextException)
             {
@@ -663,14 +663,14 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<TSource>)GCHandle.FromIntPtr(listPtr).Target;
-                var v = (TSource)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (List<ThreeDSMesh>)GCHandle.FromIntPtr(listPtr).Target;
+                var v = (ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0);
                 int cnt = 0;
                 for (int i = 0; i < list.Count; ++i)
                 {
                     // Counting uses the default equality comparer, the same one Contains and
                     // Remove use through the list.
-                    if (EqualityComparer<TSource>.Default.Equals(list[i], v))
+                    if (EqualityComparer<ThreeDSMesh>.Default.Equals(list[i], v))
                     {
                         ++cnt;
                     }
@@ -700,7 +700,7 @@ namespace Aspose.WrpGen.Generic
                     return 1;
                 }
                 {
-                    var ls = obj as List<TSource>;
+                    var ls = obj as List<ThreeDSMesh>;
                     if (ls != null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(ls).ToPointer();
@@ -728,7 +728,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 {
-                    var ls = obj as List<TSource>;
+                    var ls = obj as List<ThreeDSMesh>;
                     if (ls != null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(ls).ToPointer();
@@ -753,7 +753,7 @@ namespace Aspose.WrpGen.Generic
             // No try block here, so anything thrown while reading the instance is not turned into
             // a host report by this method.
             var objInst = GenericMarshaler.ToNotNullInstance(arg_0);
-            return objInst is List<TSource> ? 1 : 0;
+            return objInst is List<ThreeDSMesh> ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -762,7 +762,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // A value that is not a list of this element type fails the cast, is reported, and
                 // gives 0.
-                var arg_1 = (List<TSource>)GenericMarshaler.ToObjInstance(arg_0);
+                var arg_1 = (List<ThreeDSMesh>)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(arg_1).ToPointer();
                 return 1;
             }
@@ -781,7 +781,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<TSource>)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<ThreeDSMesh>)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -798,7 +798,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Shared comparer that reverses the default order, used for descending sorts.
         /// </summary>
-        static IComparer<TSource> btp_mHiToLoSort = new ReverseComparer<TSource>(Comparer<TSource>.Default);
+        static IComparer<ThreeDSMesh> btp_mHiToLoSort = new ReverseComparer<ThreeDSMesh>(Comparer<ThreeDSMesh>.Default);
     }
 }
 #pragma warning restore 1591

@@ -7,7 +7,7 @@ namespace Aspose.WrpGen.Generic
     using Aspose.WrpGen.Interop;
     using Aspose.PyGC;
     using Aspose.PyGC.WrpValueTypes;
-    using AsposeThreeDSMaterial = Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMaterial;
+    using ThreeDSMaterial = Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMaterial;
 
     /// <summary>
     /// Static entry points called by the scripting host for a List&lt;ThreeDSMaterial&gt;. Each
@@ -19,7 +19,7 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Used only by Sort when reverse is 1, to order the list from high to low.
         /// </summary>
-        private static IComparer<AsposeThreeDSMaterial> btp_mHiToLoSort = new ReverseComparer<AsposeThreeDSMaterial>(Comparer<AsposeThreeDSMaterial>.Default);
+        private static IComparer<ThreeDSMaterial> btp_mHiToLoSort = new ReverseComparer<ThreeDSMaterial>(Comparer<ThreeDSMaterial>.Default);
 
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
@@ -32,7 +32,7 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
                     return 1;
                 }
-                if (var is List<AsposeThreeDSMaterial> dstTyped)
+                if (var is List<ThreeDSMaterial> dstTyped)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(dstTyped).ToPointer();
                     return 1;
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var baseObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (baseObj is List<AsposeThreeDSMaterial> typedObj)
+                if (baseObj is List<ThreeDSMaterial> typedObj)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typedObj).ToPointer();
                     return 1;
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
             // Unlike the other entry points this has no catch, so a failure in ToNotNullInstance
             // is not reported to the host here.
-            if (obj is not List<AsposeThreeDSMaterial>) return 0;
+            if (obj is not List<ThreeDSMaterial>) return 0;
             return 1;
         }
 
@@ -88,7 +88,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((List<AsposeThreeDSMaterial>)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((List<ThreeDSMaterial>)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<AsposeThreeDSMaterial>)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<ThreeDSMaterial>)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -126,7 +126,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
-                return ((List<AsposeThreeDSMaterial>)hList.Target).Count;
+                return ((List<ThreeDSMaterial>)hList.Target).Count;
             }
             catch (PyInterruptContextException)
             {
@@ -143,7 +143,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                ((List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target).Add((AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0));
+                ((List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target).Add((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0));
                 return;
             }
             catch (PyInterruptContextException)
@@ -161,9 +161,9 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 int count = list.Count;
-                list.Remove((AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0));
+                list.Remove((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0));
                 // List.Remove takes out only the first match. Comparing the count before and after
                 // turns the result into 1 when an item was removed and 0 when none was.
                 return list.Count < count ? 1 : 0;
@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                ((List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target).Clear();
+                ((List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target).Clear();
                 return;
             }
             catch (PyInterruptContextException)
@@ -202,7 +202,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
-                return ((List<AsposeThreeDSMaterial>)hList.Target).Contains((AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0))
+                return ((List<ThreeDSMaterial>)hList.Target).Contains((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0))
                     ? 1 : 0;
             }
             catch (PyInterruptContextException)
@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 // Returns 0 on success, 2 when the index is out of range, and 3 after an
                 // exception.
                 if (index < 0 || index >= list.Count)
@@ -247,7 +247,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException)
@@ -265,10 +265,10 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                     return 2;
-                list[index] = (AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0);
+                list[index] = (ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0);
                 return 0;
             }
             catch (PyInterruptContextException)
@@ -286,8 +286,8 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
-                list[index] = (AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                list[index] = (ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0);
                 return;
             }
             catch (PyInterruptContextException)
@@ -305,13 +305,13 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 // Insert clamps like a Python list: a negative index counts from the end, then the
                 // result is limited to 0 through Count, so an index out of range never fails.
                 if (index < 0) index += list.Count;
                 if (index < 0) index = 0;
                 if (index > list.Count) index = list.Count;
-                list.Insert(index, (AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0));
+                list.Insert(index, (ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0));
                 return;
             }
             catch (PyInterruptContextException)
@@ -329,7 +329,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0 || index >= list.Count)
                     return 2;
                 list.RemoveAt(index);
@@ -350,7 +350,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 // Popping from an empty list returns 1, which the caller can report apart from 2
                 // for an index out of range.
                 if (list.Count == 0) return 1;
@@ -380,7 +380,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        static void TryEnsureCapacity(List<AsposeThreeDSMaterial> list, int incCapacity)
+        static void TryEnsureCapacity(List<ThreeDSMaterial> list, int incCapacity)
         {
             // Capacity is only ever raised here, never lowered.
             if (list.Capacity < incCapacity)
@@ -391,7 +391,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 // incCapacity is the number of extra elements, added to the current Count.
                 TryEnsureCapacity(list, list.Count + incCapacity);
             }
@@ -406,7 +406,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        static void InplaceRepeat(List<AsposeThreeDSMaterial> list, int value)
+        static void InplaceRepeat(List<ThreeDSMaterial> list, int value)
         {
             // A zero or negative repeat count empties the list.
             if (value <= 0)
@@ -433,18 +433,18 @@ namespace Aspose.WrpGen.Generic
         {
             // Collection interfaces are checked in order; a source without a known count yields 0,
             // which only affects capacity reservation.
-            if (obj is ICollection<AsposeThreeDSMaterial> coll) return coll.Count;
-            if (obj is IReadOnlyCollection<AsposeThreeDSMaterial> readonlyColl) return readonlyColl.Count;
+            if (obj is ICollection<ThreeDSMaterial> coll) return coll.Count;
+            if (obj is IReadOnlyCollection<ThreeDSMaterial> readonlyColl) return readonlyColl.Count;
             if (obj is ICollection coll2) return coll2.Count;
             return 0;
         }
 
         public static unsafe int SqInplaceConcat(nint listPtr, VariantArg* srcPtr)
         {
-            IEnumerator<AsposeThreeDSMaterial>? overalloc = null;
+            IEnumerator<ThreeDSMaterial>? overalloc = null;
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself goes through InplaceRepeat(list, 2) instead of
                 // enumerating it, because adding to a List<T> while enumerating it throws.
@@ -455,10 +455,10 @@ namespace Aspose.WrpGen.Generic
                 }
                 // The source may be a sequence or an already started enumerator; anything else
                 // returns 0 and leaves the list unchanged.
-                if (src is IEnumerable<AsposeThreeDSMaterial> srcColl)
+                if (src is IEnumerable<ThreeDSMaterial> srcColl)
                     overalloc = srcColl.GetEnumerator();
                 else
-                    overalloc = src as IEnumerator<AsposeThreeDSMaterial>;
+                    overalloc = src as IEnumerator<ThreeDSMaterial>;
                 if (overalloc is null) return 0;
                 // Capacity is reserved only when GetLengthOf knows the size; an unsized source
                 // adds 0, and the list then grows on demand.
@@ -488,7 +488,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                InplaceRepeat((List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target, value);
+                InplaceRepeat((List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target, value);
                 return;
             }
             catch (PyInterruptContextException)
@@ -504,11 +504,11 @@ namespace Aspose.WrpGen.Generic
 
         public static unsafe int MpSetItems(nint listPtr, VariantArg* srcPtr, int start, int length, int step)
         {
-            IEnumerator<AsposeThreeDSMaterial>? src = null;
+            IEnumerator<ThreeDSMaterial>? src = null;
             try
             {
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
-                var list = (List<AsposeThreeDSMaterial>)hList.Target;
+                var list = (List<ThreeDSMaterial>)hList.Target;
                 var srcObj = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : (object)GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning the list to a slice of itself is answered without reading its
                 // enumerator, since a List<T> enumerator fails once the list it walks is modified.
@@ -528,7 +528,7 @@ namespace Aspose.WrpGen.Generic
                         return 1;
                     }
                 }
-                if (srcObj is IEnumerable<AsposeThreeDSMaterial> srcColl)
+                if (srcObj is IEnumerable<ThreeDSMaterial> srcColl)
                     src = srcColl.GetEnumerator();
                 else
                     return 0;
@@ -568,7 +568,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 // A step of 1 removes the range through RemoveRange, so start must then be the
                 // lowest index of the slice.
                 if (step == 1)
@@ -597,7 +597,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                ((List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target).Reverse();
+                ((List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target).Reverse();
                 return;
             }
             catch (PyInterruptContextException)
@@ -615,7 +615,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 // Sorting uses the default comparer of ThreeDSMaterial; if it provides no
                 // comparison, Sort throws and the error goes to the host.
                 if (reverse == 1)
@@ -639,7 +639,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
                 // Only a negative start is normalized; a start past Count is left as is, and the
                 // start < end test below then returns -1 without searching.
                 if (start < 0)
@@ -657,7 +657,7 @@ namespace Aspose.WrpGen.Generic
                     end = list.Count;
                 // IndexOf takes a start and a count, so the half-open range [start, end) becomes
                 // count end - start; for start 1 and end 4 that is three elements.
-                return start < end ? list.IndexOf((AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0), start, (end - start)) : -1;
+                return start < end ? list.IndexOf((ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0), start, (end - start)) : -1;
             }
             catch (PyInterruptContextException)
             {
@@ -674,13 +674,13 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var list = (List<AsposeThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
-                var obj = (AsposeThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0);
+                var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
+                var obj = (ThreeDSMaterial)GenericMarshaler.ToObjInstance(arg_0);
                 int count = 0;
                 // Counts with the default equality comparer, so equality follows what
                 // ThreeDSMaterial defines.
                 for (int i = 0; i < list.Count; i++)
-                    if (EqualityComparer<AsposeThreeDSMaterial>.Default.Equals(list[i], obj))
+                    if (EqualityComparer<ThreeDSMaterial>.Default.Equals(list[i], obj))
                         count++;
                 return count;
             }

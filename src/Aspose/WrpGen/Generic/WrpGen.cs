@@ -5,11 +5,11 @@ using Aspose.WrpGen.Interop;
 namespace Aspose.WrpGen.Generic
 {
 // FullName: Aspose.CAD.FileFormats.Dwf.DwfPage
-using DwfPageItem = Aspose.CAD.FileFormats.Dwf.DwfPage;
+using DwfPage = Aspose.CAD.FileFormats.Dwf.DwfPage;
 // FullName: Aspose.CAD.FileFormats.Dgn.DgnPoint
-using DgnPointItem = Aspose.CAD.FileFormats.Dgn.DgnPoint;
+using DgnPoint = Aspose.CAD.FileFormats.Dgn.DgnPoint;
 // FullName: Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer
-using DwfWhipLayerItem = Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer;
+using DwfWhipLayer = Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer;
 
 /// <summary>
 /// Read-only sequence entry points for the host over a list of DwfPageItem. The two sibling classes
@@ -29,7 +29,7 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
                // wrong handle or the wrong element type fails the cast and is reported as an
                // exception.
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfPageItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfPage>)extern_instance.Target;
                return list.Count;
           }
           catch (PyInterruptContextException)
@@ -55,10 +55,10 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfPageItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfPage>)extern_instance.Target;
                // The argument is cast to the element type, so an object of another type raises an
                // exception and yields -1 instead of 0.
-               return list.Contains((DwfPageItem)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+               return list.Contains((DwfPage)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
           }
           catch (PyInterruptContextException)
           {
@@ -81,7 +81,7 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfPageItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfPage>)extern_instance.Target;
                // Only indexes 0 to Count-1 are accepted. Negative indexes are not wrapped around
                // here.
                if (index < 0 || index >= list.Count)
@@ -112,7 +112,7 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfPageItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfPage>)extern_instance.Target;
                // The index is not checked here, so an out-of-range index lands in the general
                // handler and comes back as IntPtr.Zero with the exception reported. The caller
                // must check the bounds first.
@@ -139,7 +139,7 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfPageItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfPage>)extern_instance.Target;
                if (start < 0)
                {
                     // A negative start counts from the back, so for five items a start of -2
@@ -160,7 +160,7 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
                // never makes the indexer throw.
                if (end > list.Count)
                     end = list.Count;
-               var item = (DwfPageItem)GenericMarshaler.ToObjInstance(arg_0);
+               var item = (DwfPage)GenericMarshaler.ToObjInstance(arg_0);
                // When the range covers the whole list, the collection's own IndexOf is used. It
                // gives the same answer as the loop below.
                if (start == 0 && end == list.Count)
@@ -169,7 +169,7 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
                // as not found.
                for (int i = start; i < end; i++)
                {
-                    if (EqualityComparer<DwfPageItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DwfPage>.Default.Equals(list[i], item))
                          return i;
                }
                return -1;
@@ -194,14 +194,14 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfPageItem>)extern_instance.Target;
-               var item = (DwfPageItem)GenericMarshaler.ToObjInstance(arg_0);
+               var list = (ReadOnlyCollection<DwfPage>)extern_instance.Target;
+               var item = (DwfPage)GenericMarshaler.ToObjInstance(arg_0);
                // The scan always covers the whole list, because duplicates each add one to the
                // total.
                int result = 0;
                for (int i = 0; i < list.Count; i++)
                {
-                    if (EqualityComparer<DwfPageItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DwfPage>.Default.Equals(list[i], item))
                          result++;
                }
                return result;
@@ -228,7 +228,7 @@ static public class SiApiReadOnlyCollection_EA47EAD1
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DgnPointItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DgnPoint>)extern_instance.Target;
                return list.Count;
           }
           catch (PyInterruptContextException)
@@ -247,8 +247,8 @@ static public class SiApiReadOnlyCollection_EA47EAD1
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DgnPointItem>)extern_instance.Target;
-               return list.Contains((DgnPointItem)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+               var list = (ReadOnlyCollection<DgnPoint>)extern_instance.Target;
+               return list.Contains((DgnPoint)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
           }
           catch (PyInterruptContextException)
           {
@@ -266,7 +266,7 @@ static public class SiApiReadOnlyCollection_EA47EAD1
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DgnPointItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DgnPoint>)extern_instance.Target;
                if (index < 0 || index >= list.Count)
                {
                     return 2;  // IndexError
@@ -290,7 +290,7 @@ static public class SiApiReadOnlyCollection_EA47EAD1
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DgnPointItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DgnPoint>)extern_instance.Target;
                // No bounds check here, so an out-of-range index is reported and returns
                // IntPtr.Zero.
                return GenericMarshaler.FromObjInstance(list[index]);
@@ -311,7 +311,7 @@ static public class SiApiReadOnlyCollection_EA47EAD1
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DgnPointItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DgnPoint>)extern_instance.Target;
                // Same range handling as the other classes: a negative start counts from the back
                // and is clamped at 0.
                if (start < 0)
@@ -328,12 +328,12 @@ static public class SiApiReadOnlyCollection_EA47EAD1
                     end += list.Count;
                if (end > list.Count)
                     end = list.Count;
-               var item = (DgnPointItem)GenericMarshaler.ToObjInstance(arg_0);
+               var item = (DgnPoint)GenericMarshaler.ToObjInstance(arg_0);
                if (start == 0 && end == list.Count)
                     return list.IndexOf(item);
                for (int i = start; i < end; i++)
                {
-                    if (EqualityComparer<DgnPointItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DgnPoint>.Default.Equals(list[i], item))
                          return i;
                }
                return -1;
@@ -354,12 +354,12 @@ static public class SiApiReadOnlyCollection_EA47EAD1
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DgnPointItem>)extern_instance.Target;
-               var item = (DgnPointItem)GenericMarshaler.ToObjInstance(arg_0);
+               var list = (ReadOnlyCollection<DgnPoint>)extern_instance.Target;
+               var item = (DgnPoint)GenericMarshaler.ToObjInstance(arg_0);
                int result = 0;
                for (int i = 0; i < list.Count; i++)
                {
-                    if (EqualityComparer<DgnPointItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DgnPoint>.Default.Equals(list[i], item))
                          result++;
                }
                return result;
@@ -386,7 +386,7 @@ static public class SiApiReadOnlyCollection_F345129B
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfWhipLayerItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfWhipLayer>)extern_instance.Target;
                return list.Count;
           }
           catch (PyInterruptContextException)
@@ -405,8 +405,8 @@ static public class SiApiReadOnlyCollection_F345129B
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfWhipLayerItem>)extern_instance.Target;
-               return list.Contains((DwfWhipLayerItem)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+               var list = (ReadOnlyCollection<DwfWhipLayer>)extern_instance.Target;
+               return list.Contains((DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
           }
           catch (PyInterruptContextException)
           {
@@ -424,7 +424,7 @@ static public class SiApiReadOnlyCollection_F345129B
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfWhipLayerItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfWhipLayer>)extern_instance.Target;
                if (index < 0 || index >= list.Count)
                {
                     return 2;  // IndexError
@@ -448,7 +448,7 @@ static public class SiApiReadOnlyCollection_F345129B
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfWhipLayerItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfWhipLayer>)extern_instance.Target;
                // No bounds check here, so an out-of-range index is reported and returns
                // IntPtr.Zero.
                return GenericMarshaler.FromObjInstance(list[index]);
@@ -469,7 +469,7 @@ static public class SiApiReadOnlyCollection_F345129B
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfWhipLayerItem>)extern_instance.Target;
+               var list = (ReadOnlyCollection<DwfWhipLayer>)extern_instance.Target;
                // Same range handling as the other classes: a negative start counts from the back
                // and is clamped at 0.
                if (start < 0)
@@ -486,12 +486,12 @@ static public class SiApiReadOnlyCollection_F345129B
                     end += list.Count;
                if (end > list.Count)
                     end = list.Count;
-               var item = (DwfWhipLayerItem)GenericMarshaler.ToObjInstance(arg_0);
+               var item = (DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0);
                if (start == 0 && end == list.Count)
                     return list.IndexOf(item);
                for (int i = start; i < end; i++)
                {
-                    if (EqualityComparer<DwfWhipLayerItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DwfWhipLayer>.Default.Equals(list[i], item))
                          return i;
                }
                return -1;
@@ -512,12 +512,12 @@ static public class SiApiReadOnlyCollection_F345129B
           try
           {
                var extern_instance = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
-               var list = (ReadOnlyCollection<DwfWhipLayerItem>)extern_instance.Target;
-               var item = (DwfWhipLayerItem)GenericMarshaler.ToObjInstance(arg_0);
+               var list = (ReadOnlyCollection<DwfWhipLayer>)extern_instance.Target;
+               var item = (DwfWhipLayer)GenericMarshaler.ToObjInstance(arg_0);
                int result = 0;
                for (int i = 0; i < list.Count; i++)
                {
-                    if (EqualityComparer<DwfWhipLayerItem>.Default.Equals(list[i], item))
+                    if (EqualityComparer<DwfWhipLayer>.Default.Equals(list[i], item))
                          result++;
                }
                return result;
