@@ -2,7 +2,7 @@ using System;
 
 using Aspose.WrpGen.Interop;
 
-using py_obj_mod_tp = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActionRequest2X3;
+using IfcActionRequest2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActionRequest2X3;
 
 
 
@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A new entity is never null, so the not-null marshaling path applies here.
-                return GenericMarshaler.FromNotNullInstance(new py_obj_mod_tp());
+                return GenericMarshaler.FromNotNullInstance(new IfcActionRequest2X3());
             }
             catch (PyInterruptContextException)
             {

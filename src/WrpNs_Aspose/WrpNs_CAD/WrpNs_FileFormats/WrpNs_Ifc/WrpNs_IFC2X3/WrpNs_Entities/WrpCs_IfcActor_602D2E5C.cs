@@ -2,7 +2,7 @@ using System;
 
 using Aspose.WrpGen.Interop;
 
-using py_obj_mod_tp = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActorRole2X3;
+using IfcActorRole2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActorRole2X3;
 
 
 
@@ -27,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new py_obj_mod_tp());
+                return GenericMarshaler.FromNotNullInstance(new IfcActorRole2X3());
             }
             catch (PyInterruptContextException)
             {

@@ -2,7 +2,7 @@ using System;
 
 using Aspose.WrpGen.Interop;
 
-using py_obj_mod_tp = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActor2X3;
+using IfcActor2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcActor2X3;
 
 
 
@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new py_obj_mod_tp());
+                return GenericMarshaler.FromNotNullInstance(new IfcActor2X3());
             }
             catch (PyInterruptContextException)
             {

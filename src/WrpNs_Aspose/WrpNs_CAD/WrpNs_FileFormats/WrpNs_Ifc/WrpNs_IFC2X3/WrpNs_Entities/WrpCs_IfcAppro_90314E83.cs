@@ -1,8 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using _SysIO = System.IO;
-    using _SysCol = System.Collections.Generic;
-    using _SysRuntimeIntrServ = System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
     

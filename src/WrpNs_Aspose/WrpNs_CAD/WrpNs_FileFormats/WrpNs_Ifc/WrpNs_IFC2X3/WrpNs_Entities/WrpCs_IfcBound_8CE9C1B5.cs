@@ -2,9 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using static Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryNodeCondition2X3;
-using TTypeAlias = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryNodeCondition2X3;
-using WrpMod_TArg_A__Types_IfcLinearStiffnessMeasure2X3__67e18b30 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLinearStiffnessMeasure2X3;
-using WrpMod_TArg_A__Types_IfcRotationalStiffnessMeasure2X3__180c3042 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3;
+using IfcBoundaryNodeCondition2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryNodeCondition2X3;
+using IfcLinearStiffnessMeasure2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLinearStiffnessMeasure2X3;
+using IfcRotationalStiffnessMeasure2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcRotationalStiffnessMeasure2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             
             try
             {
-                var varRet = new TTypeAlias();
+                var varRet = new IfcBoundaryNodeCondition2X3();
                 
                 // The instance was just constructed and cannot be null, so the not-null conversion
                 // is used.
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A handle that does not refer to this entity type fails the cast with
                 // InvalidCastException. That exception is reported and the method returns 0.
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.LinearStiffnessX;
                 
                 // The value may be null when the attribute is unset, so the nullable conversion is
@@ -88,10 +88,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 // A value handle of the wrong measure type makes the cast throw before the
                 // assignment, so the property keeps its old value.
-                var varValue = (WrpMod_TArg_A__Types_IfcLinearStiffnessMeasure2X3__67e18b30)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varValue = (IfcLinearStiffnessMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.LinearStiffnessX = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.LinearStiffnessY;
                 
                 retVal = varRet.FromObjInstance();
@@ -140,8 +140,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcLinearStiffnessMeasure2X3__67e18b30)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcLinearStiffnessMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.LinearStiffnessY = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -163,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.LinearStiffnessZ;
                 
                 retVal = varRet.FromObjInstance();
@@ -190,8 +190,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcLinearStiffnessMeasure2X3__67e18b30)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcLinearStiffnessMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.LinearStiffnessZ = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -214,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.RotationalStiffnessX;
                 
                 retVal = varRet.FromObjInstance();
@@ -242,8 +242,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcRotationalStiffnessMeasure2X3__180c3042)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcRotationalStiffnessMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.RotationalStiffnessX = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -265,7 +265,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.RotationalStiffnessY;
                 
                 retVal = varRet.FromObjInstance();
@@ -292,8 +292,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcRotationalStiffnessMeasure2X3__180c3042)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcRotationalStiffnessMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.RotationalStiffnessY = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -315,7 +315,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.RotationalStiffnessZ;
                 
                 retVal = varRet.FromObjInstance();
@@ -342,8 +342,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcRotationalStiffnessMeasure2X3__180c3042)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryNodeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcRotationalStiffnessMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.RotationalStiffnessZ = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -375,7 +375,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
                 // The as operator yields null for other types instead of throwing, which keeps a
                 // mismatch separate from the -1 error path.
-                var varCasted = varThis as TTypeAlias;
+                var varCasted = varThis as IfcBoundaryNodeCondition2X3;
 
                 if (varCasted != null)
                 {
@@ -406,7 +406,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var varThis = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var varCasted = varThis as TTypeAlias;
+                var varCasted = varThis as IfcBoundaryNodeCondition2X3;
 
                 if (varCasted != null)
                 {
@@ -435,7 +435,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             var obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (!(obj is TTypeAlias))
+            if (!(obj is IfcBoundaryNodeCondition2X3))
             {
                 return 0;
             }
@@ -452,7 +452,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var varObj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-                var varCasted = (TTypeAlias)varObj;
+                var varCasted = (IfcBoundaryNodeCondition2X3)varObj;
                 *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varCasted).ToPointer();
                 return 1;
             }
@@ -475,7 +475,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(TTypeAlias)).ToPointer();
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IfcBoundaryNodeCondition2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

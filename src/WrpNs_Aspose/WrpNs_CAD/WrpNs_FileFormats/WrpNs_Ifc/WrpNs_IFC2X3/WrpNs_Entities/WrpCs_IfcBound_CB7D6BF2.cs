@@ -2,8 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using static Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundedCurve2X3;
-using TTypeAlias = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundedCurve2X3;
-using TTypeAlias_Base = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurve;
+using IfcBoundedCurve2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundedCurve2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -30,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1;
                 }
 
-                var varCasted = varThis as TTypeAlias;
+                var varCasted = varThis as IfcBoundedCurve2X3;
 
                 if (varCasted != null)
                 {
@@ -60,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var varThis = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var varCasted = varThis as TTypeAlias;
+                var varCasted = varThis as IfcBoundedCurve2X3;
 
                 if (varCasted != null)
                 {
@@ -89,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             var obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (!(obj is TTypeAlias))
+            if (!(obj is IfcBoundedCurve2X3))
             {
                 return 0;
             }
@@ -105,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var varObj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-                var varCasted = (TTypeAlias)varObj;
+                var varCasted = (IfcBoundedCurve2X3)varObj;
                 *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varCasted).ToPointer();
                 return 1;
             }
@@ -127,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(TTypeAlias)).ToPointer();
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IfcBoundedCurve2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

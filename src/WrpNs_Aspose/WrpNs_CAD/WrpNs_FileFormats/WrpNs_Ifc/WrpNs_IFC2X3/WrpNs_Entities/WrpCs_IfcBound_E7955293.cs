@@ -2,9 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using static Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryEdgeCondition2X3;
-using TTypeAlias = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryEdgeCondition2X3;
-using WrpMod_TArg_A__Types_IfcModulusOfLinearSubgradeReactionMeasure2X3__cf4054a5 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfLinearSubgradeReactionMeasure2X3;
-using WrpMod_TArg_A__Types_IfcModulusOfRotationalSubgradeReactionMeasure2X3__4284eee3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfRotationalSubgradeReactionMeasure2X3;
+using IfcBoundaryEdgeCondition2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBoundaryEdgeCondition2X3;
+using IfcModulusOfLinearSubgradeReactionMeasure2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfLinearSubgradeReactionMeasure2X3;
+using IfcModulusOfRotationalSubgradeReactionMeasure2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcModulusOfRotationalSubgradeReactionMeasure2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             
             try
             {
-                var varRet = new TTypeAlias();
+                var varRet = new IfcBoundaryEdgeCondition2X3();
                 
                 retVal = varRet.FromNotNullInstance();
             }
@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A wrong entity handle throws InvalidCastException, which is reported, and the
                 // method returns 0.
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.LinearStiffnessByLengthX;
                 
                 retVal = varRet.FromObjInstance();
@@ -84,8 +84,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcModulusOfLinearSubgradeReactionMeasure2X3__cf4054a5)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcModulusOfLinearSubgradeReactionMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.LinearStiffnessByLengthX = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.LinearStiffnessByLengthY;
                 
                 retVal = varRet.FromObjInstance();
@@ -134,8 +134,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcModulusOfLinearSubgradeReactionMeasure2X3__cf4054a5)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcModulusOfLinearSubgradeReactionMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.LinearStiffnessByLengthY = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.LinearStiffnessByLengthZ;
                 
                 retVal = varRet.FromObjInstance();
@@ -184,8 +184,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcModulusOfLinearSubgradeReactionMeasure2X3__cf4054a5)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcModulusOfLinearSubgradeReactionMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.LinearStiffnessByLengthZ = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -208,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.RotationalStiffnessByLengthX;
                 
                 retVal = varRet.FromObjInstance();
@@ -236,8 +236,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcModulusOfRotationalSubgradeReactionMeasure2X3__4284eee3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcModulusOfRotationalSubgradeReactionMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.RotationalStiffnessByLengthX = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -259,7 +259,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.RotationalStiffnessByLengthY;
                 
                 retVal = varRet.FromObjInstance();
@@ -286,8 +286,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcModulusOfRotationalSubgradeReactionMeasure2X3__4284eee3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcModulusOfRotationalSubgradeReactionMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.RotationalStiffnessByLengthY = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -309,7 +309,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var varRet = varThis.RotationalStiffnessByLengthZ;
                 
                 retVal = varRet.FromObjInstance();
@@ -336,8 +336,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var varThis = (TTypeAlias)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var varValue = (WrpMod_TArg_A__Types_IfcModulusOfRotationalSubgradeReactionMeasure2X3__4284eee3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var varThis = (IfcBoundaryEdgeCondition2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
+                var varValue = (IfcModulusOfRotationalSubgradeReactionMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 varThis.RotationalStiffnessByLengthZ = varValue;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -368,7 +368,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1;
                 }
 
-                var varCasted = varThis as TTypeAlias;
+                var varCasted = varThis as IfcBoundaryEdgeCondition2X3;
 
                 if (varCasted != null)
                 {
@@ -399,7 +399,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var varThis = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var varCasted = varThis as TTypeAlias;
+                var varCasted = varThis as IfcBoundaryEdgeCondition2X3;
 
                 if (varCasted != null)
                 {
@@ -428,7 +428,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             var obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 
-            if (!(obj is TTypeAlias))
+            if (!(obj is IfcBoundaryEdgeCondition2X3))
             {
                 return 0;
             }
@@ -445,7 +445,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var varObj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-                var varCasted = (TTypeAlias)varObj;
+                var varCasted = (IfcBoundaryEdgeCondition2X3)varObj;
                 *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varCasted).ToPointer();
                 return 1;
             }
@@ -467,7 +467,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(TTypeAlias)).ToPointer();
+                *argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IfcBoundaryEdgeCondition2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

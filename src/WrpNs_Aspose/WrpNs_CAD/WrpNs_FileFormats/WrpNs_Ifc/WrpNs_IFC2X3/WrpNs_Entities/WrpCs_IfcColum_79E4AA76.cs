@@ -2,9 +2,7 @@ using System;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using F = Aspose.WrpGen.Interop.GenericMarshaler;
-using E = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using T = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -22,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // Returns a handle to a new column; a reported failure yields the default handle,
                 // zero.
                 var __result = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3();
-                return F.FromNotNullInstance(__result);
+                return GenericMarshaler.FromNotNullInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -48,11 +46,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __a = F.ToVarInstance(arg_0);
+                var __a = GenericMarshaler.ToVarInstance(arg_0);
                 // Null is written out before the type test, because the type test would treat null
                 // as a mismatch and return 0.
-                if (__a == null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
-                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3 != null) { *argOut_1 = F.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3).ToPointer(); return 1; }
+                if (__a == null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
+                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -74,8 +72,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __a = F.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3;
-                if (__a != null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
+                var __a = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3;
+                if (__a != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -96,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static int btp_IsAssignable(
             nint arg_0)
         {
-            return (F.ToNotNullInstance(arg_0) as
+            return (GenericMarshaler.ToNotNullInstance(arg_0) as
                 global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3) != null
                 ? 1
                 : 0;
@@ -110,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = F.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3)F.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -132,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = F.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcColumn2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

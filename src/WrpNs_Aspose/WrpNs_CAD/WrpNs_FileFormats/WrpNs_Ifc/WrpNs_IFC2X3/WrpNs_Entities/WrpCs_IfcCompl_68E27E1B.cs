@@ -2,9 +2,7 @@ using System;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using F = Aspose.WrpGen.Interop.GenericMarshaler;
-using E = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using T = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -20,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var __result = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3();
-                return F.FromNotNullInstance(__result);
+                return GenericMarshaler.FromNotNullInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -46,9 +44,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var __result = __self.UsageName;
-                return F.FromObjInstance(__result);
+                return GenericMarshaler.FromObjInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -71,8 +69,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // The hard cast means a handle to the wrong entity type is reported as an error
                 // instead of being ignored.
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)F.ToObjInstance(arg_self);
-                __self.UsageName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3)F.ToObjInstance(arg_0);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)GenericMarshaler.ToObjInstance(arg_self);
+                __self.UsageName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -90,11 +88,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __a = F.ToVarInstance(arg_0);
+                var __a = GenericMarshaler.ToVarInstance(arg_0);
                 // Null converts successfully, so a 1 result does not promise that argOut_1 holds
                 // an object.
-                if (__a == null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
-                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3 != null) { *argOut_1 = F.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3).ToPointer(); return 1; }
+                if (__a == null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
+                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -113,8 +111,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // The as-cast folds a wrong type and an unusable value into the same 0 result.
-                var __a = F.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3;
-                if (__a != null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
+                var __a = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3;
+                if (__a != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -133,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // There is no try block, so any exception from the handle lookup passes straight to
             // the caller.
-            return (F.ToNotNullInstance(arg_0) as
+            return (GenericMarshaler.ToNotNullInstance(arg_0) as
                 global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3) != null
                 ? 1
                 : 0;
@@ -143,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = F.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)F.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -161,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = F.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcComplexProperty2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

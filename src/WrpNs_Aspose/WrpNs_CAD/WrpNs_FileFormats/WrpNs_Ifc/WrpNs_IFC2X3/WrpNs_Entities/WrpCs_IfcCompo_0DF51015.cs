@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using F = Aspose.WrpGen.Interop.GenericMarshaler;
-using E = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using T = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -21,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var __result = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3();
-                return F.FromNotNullInstance(__result);
+                return GenericMarshaler.FromNotNullInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -46,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // argResHasValue is 1 only when the property holds a value; when it is 0 the
                 // return is false and means nothing, because null and false are both returned as
                 // false.
@@ -75,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)GenericMarshaler.ToObjInstance(arg_self);
                 __self.SelfIntersect = (argHasValue_0 == 0 ? (global::System.Nullable<global::System.Boolean>)null : arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -94,10 +92,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __a = F.ToVarInstance(arg_0);
+                var __a = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input is passed through as success, so check the output before using it.
-                if (__a == null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
-                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3 != null) { *argOut_1 = F.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3).ToPointer(); return 1; }
+                if (__a == null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
+                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -117,8 +115,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Here an object handle is tested rather than a variant, and a mismatch returns 0
                 // instead of raising an error.
-                var __a = F.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3;
-                if (__a != null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
+                var __a = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3;
+                if (__a != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -136,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             nint arg_0)
         {
             // Results are 1 or 0 only; no error code comes back because exceptions are not caught.
-            return (F.ToNotNullInstance(arg_0) as
+            return (GenericMarshaler.ToNotNullInstance(arg_0) as
                 global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3) != null
                 ? 1
                 : 0;
@@ -146,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = F.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)F.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -164,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = F.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using F = Aspose.WrpGen.Interop.GenericMarshaler;
-using E = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using T = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -21,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var __result = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3();
-                return F.FromNotNullInstance(__result);
+                return GenericMarshaler.FromNotNullInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -46,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var __result = __self.Transition;
                 *argResHasValue = __result == null ? 0 : 1;
                 // The ?? default substitution keeps the cast from throwing on a missing value.
@@ -71,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // When argHasValue_0 is zero the property is set to null and arg_0 is ignored.
                 __self.Transition = (argHasValue_0 == 0 ? (global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTransitionCode2X3>)null : (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcTransitionCode2X3)arg_0);
             }
@@ -95,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var __result = __self.SameSense;
                 return __result;
             }
@@ -117,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_self);
                 __self.SameSense = arg_0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -138,9 +136,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var __result = __self.ParentCurve;
-                return F.FromObjInstance(__result);
+                return GenericMarshaler.FromObjInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -157,10 +155,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // The argument has to be an IfcCurve2X3 or a subtype; any other type is reported
                 // and leaves the property unchanged.
-                __self.ParentCurve = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurve2X3)F.ToObjInstance(arg_0);
+                __self.ParentCurve = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurve2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -178,10 +176,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __a = F.ToVarInstance(arg_0);
+                var __a = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant converts successfully and writes a null handle to argOut_1.
-                if (__a == null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
-                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3 != null) { *argOut_1 = F.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3).ToPointer(); return 1; }
+                if (__a == null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
+                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -200,8 +198,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A mismatch returns 0, and only an exception returns -1.
-                var __a = F.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3;
-                if (__a != null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
+                var __a = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3;
+                if (__a != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -220,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // There is no exception handling, so a bad handle is not turned into a result code
             // here.
-            return (F.ToNotNullInstance(arg_0) as
+            return (GenericMarshaler.ToNotNullInstance(arg_0) as
                 global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3) != null
                 ? 1
                 : 0;
@@ -230,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = F.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)F.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -248,7 +246,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = F.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

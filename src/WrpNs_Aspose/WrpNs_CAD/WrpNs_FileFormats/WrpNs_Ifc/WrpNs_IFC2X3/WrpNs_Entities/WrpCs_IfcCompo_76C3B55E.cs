@@ -2,9 +2,7 @@ using System;
 using Aspose.CAD;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using F = Aspose.WrpGen.Interop.GenericMarshaler;
-using E = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using T = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -20,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var __result = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3();
-                return F.FromNotNullInstance(__result);
+                return GenericMarshaler.FromNotNullInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -45,9 +43,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)F.ToObjInstance(arg_self);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var __result = __self.Label;
-                return F.FromObjInstance(__result);
+                return GenericMarshaler.FromObjInstance(__result);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -68,8 +66,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)F.ToObjInstance(arg_self);
-                __self.Label = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)F.ToObjInstance(arg_0);
+                var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self);
+                __self.Label = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -87,11 +85,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __a = F.ToVarInstance(arg_0);
+                var __a = GenericMarshaler.ToVarInstance(arg_0);
                 // Null input returns 1 with a null handle, unlike btp_CastAs, which returns 0 for
                 // null.
-                if (__a == null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
-                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3 != null) { *argOut_1 = F.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3).ToPointer(); return 1; }
+                if (__a == null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
+                if (__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -111,8 +109,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Both a wrong type and a null object give 0, so 0 does not tell the host which
                 // one it was.
-                var __a = F.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3;
-                if (__a != null) { *argOut_1 = F.FromObjInstance(__a).ToPointer(); return 1; }
+                var __a = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3;
+                if (__a != null) { *argOut_1 = GenericMarshaler.FromObjInstance(__a).ToPointer(); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -131,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // No try block here, so exceptions from the lookup are not reported to the host but
             // propagate.
-            return (F.ToNotNullInstance(arg_0) as
+            return (GenericMarshaler.ToNotNullInstance(arg_0) as
                 global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3) != null
                 ? 1
                 : 0;
@@ -141,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = F.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)F.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -159,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = F.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeProfileDef2X3)).ToPointer();
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -10,11 +10,11 @@ using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
 ///<summary> Convenience aliases for functions, signals and nested namespaces. </summary> 
-using CsInst = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcConversionBasedUnit2X3;
+using IfcConversionBasedUnit2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcConversionBasedUnit2X3;
 
-using CsInstSub_0_0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3;
+using IfcLabel2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3;
 
-using CsInstSub_1_0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMeasureWithUnit2X3;
+using IfcMeasureWithUnit2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMeasureWithUnit2X3;
 
 
 /// <summary>
@@ -51,7 +51,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new CsInst());
+            return GenericMarshaler.FromNotNullInstance(new IfcConversionBasedUnit2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -83,7 +83,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((CsInst)GenericMarshaler.ToObjInstance(arg_self)).Name);
+            return GenericMarshaler.FromObjInstance(((IfcConversionBasedUnit2X3)GenericMarshaler.ToObjInstance(arg_self)).Name);
         }
         catch (PyInterruptContextException)
         {
@@ -117,7 +117,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).Name = (CsInstSub_0_0)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcConversionBasedUnit2X3)GenericMarshaler.ToObjInstance(arg_self)).Name = (IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -149,7 +149,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((CsInst)GenericMarshaler.ToObjInstance(arg_self)).ConversionFactor);
+            return GenericMarshaler.FromObjInstance(((IfcConversionBasedUnit2X3)GenericMarshaler.ToObjInstance(arg_self)).ConversionFactor);
         }
         catch (PyInterruptContextException)
         {
@@ -183,7 +183,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).ConversionFactor = (CsInstSub_1_0)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcConversionBasedUnit2X3)GenericMarshaler.ToObjInstance(arg_self)).ConversionFactor = (IfcMeasureWithUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -221,7 +221,7 @@ public static class WrpCs_IfcConve_A08C9264
                 *argOut_1 = GenericMarshaler.FromObjInstance(o_).ToPointer();
                 return 1;
             }
-            CsInst retVal_bht = o_ as CsInst;
+            IfcConversionBasedUnit2X3 retVal_bht = o_ as IfcConversionBasedUnit2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -258,7 +258,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            CsInst retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as CsInst;
+            IfcConversionBasedUnit2X3 retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as IfcConversionBasedUnit2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -284,7 +284,7 @@ public static class WrpCs_IfcConve_A08C9264
     [CLSCompliant(false)]
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsInst))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcConversionBasedUnit2X3))
         {
             return 0;
         }
@@ -300,7 +300,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance((CsInst)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcConversionBasedUnit2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -323,7 +323,7 @@ public static class WrpCs_IfcConve_A08C9264
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CsInst)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcConversionBasedUnit2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

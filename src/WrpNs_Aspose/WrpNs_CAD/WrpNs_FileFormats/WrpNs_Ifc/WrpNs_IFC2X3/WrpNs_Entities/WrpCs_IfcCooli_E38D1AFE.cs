@@ -10,9 +10,9 @@ using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
 ///<summary> Convenience aliases for functions, signals and nested namespaces. </summary> 
-using CsInst = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCoolingTowerType2X3;
+using IfcCoolingTowerType2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCoolingTowerType2X3;
 
-using CsInstSub_0_0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoolingTowerTypeEnum2X3;
+using IfcCoolingTowerTypeEnum2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoolingTowerTypeEnum2X3;
 
 
 /// <summary>
@@ -49,7 +49,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new CsInst());
+            return GenericMarshaler.FromNotNullInstance(new IfcCoolingTowerType2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -82,7 +82,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
     {
         try
         {
-            System.Nullable<CsInstSub_0_0> retVal_bht = ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+            System.Nullable<IfcCoolingTowerTypeEnum2X3> retVal_bht = ((IfcCoolingTowerType2X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
             *argResHasValue = retVal_bht.HasValue ? 1 : 0;
             int retVal_0 = default;
             if (retVal_bht.HasValue)
@@ -126,13 +126,13 @@ public static class WrpCs_IfcCooli_E38D1AFE
     {
         try
         {
-            System.Nullable<CsInstSub_0_0> val_1;
-            val_1 = default(System.Nullable<CsInstSub_0_0>);
+            System.Nullable<IfcCoolingTowerTypeEnum2X3> val_1;
+            val_1 = default(System.Nullable<IfcCoolingTowerTypeEnum2X3>);
             if (argHasValue_0 != 0)
             {
-                val_1 = new System.Nullable<CsInstSub_0_0>((CsInstSub_0_0)arg_0);
+                val_1 = new System.Nullable<IfcCoolingTowerTypeEnum2X3>((IfcCoolingTowerTypeEnum2X3)arg_0);
             }
-            ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = val_1;
+            ((IfcCoolingTowerType2X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = val_1;
         }
         catch (PyInterruptContextException)
         {
@@ -170,7 +170,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
                 *argOut_1 = GenericMarshaler.FromObjInstance(o_).ToPointer();
                 return 1;
             }
-            CsInst retVal_bht = o_ as CsInst;
+            IfcCoolingTowerType2X3 retVal_bht = o_ as IfcCoolingTowerType2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -207,7 +207,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
     {
         try
         {
-            CsInst retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as CsInst;
+            IfcCoolingTowerType2X3 retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as IfcCoolingTowerType2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -233,7 +233,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
     [CLSCompliant(false)]
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsInst))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcCoolingTowerType2X3))
         {
             return 0;
         }
@@ -249,7 +249,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
     {
         try
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance((CsInst)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcCoolingTowerType2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -272,7 +272,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CsInst)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCoolingTowerType2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -10,13 +10,13 @@ using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
 ///<summary> Convenience aliases for functions, signals and nested namespaces. </summary> 
-using CsInst = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCoordinatedUniversalTimeOffset2X3;
+using IfcCoordinatedUniversalTimeOffset2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCoordinatedUniversalTimeOffset2X3;
 
-using CsInstSub_0_0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcHourInDay2X3;
+using IfcHourInDay2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcHourInDay2X3;
 
-using CsInstSub_1_0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMinuteInHour2X3;
+using IfcMinuteInHour2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMinuteInHour2X3;
 
-using CsInstSub_2_0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAheadOrBehind2X3;
+using IfcAheadOrBehind2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAheadOrBehind2X3;
 
 
 /// <summary>
@@ -53,7 +53,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new CsInst());
+            return GenericMarshaler.FromNotNullInstance(new IfcCoordinatedUniversalTimeOffset2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -85,7 +85,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((CsInst)GenericMarshaler.ToObjInstance(arg_self)).HourOffset);
+            return GenericMarshaler.FromObjInstance(((IfcCoordinatedUniversalTimeOffset2X3)GenericMarshaler.ToObjInstance(arg_self)).HourOffset);
         }
         catch (PyInterruptContextException)
         {
@@ -119,7 +119,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).HourOffset = (CsInstSub_0_0)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcCoordinatedUniversalTimeOffset2X3)GenericMarshaler.ToObjInstance(arg_self)).HourOffset = (IfcHourInDay2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -151,7 +151,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((CsInst)GenericMarshaler.ToObjInstance(arg_self)).MinuteOffset);
+            return GenericMarshaler.FromObjInstance(((IfcCoordinatedUniversalTimeOffset2X3)GenericMarshaler.ToObjInstance(arg_self)).MinuteOffset);
         }
         catch (PyInterruptContextException)
         {
@@ -185,7 +185,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).MinuteOffset = (CsInstSub_1_0)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcCoordinatedUniversalTimeOffset2X3)GenericMarshaler.ToObjInstance(arg_self)).MinuteOffset = (IfcMinuteInHour2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -217,7 +217,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            System.Nullable<CsInstSub_2_0> retVal_bht = ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).Sense;
+            System.Nullable<IfcAheadOrBehind2X3> retVal_bht = ((IfcCoordinatedUniversalTimeOffset2X3)GenericMarshaler.ToObjInstance(arg_self)).Sense;
             *argResHasValue = retVal_bht.HasValue ? 1 : 0;
             int retVal_0 = default;
             if (retVal_bht.HasValue)
@@ -260,13 +260,13 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            System.Nullable<CsInstSub_2_0> val_1;
-            val_1 = default(System.Nullable<CsInstSub_2_0>);
+            System.Nullable<IfcAheadOrBehind2X3> val_1;
+            val_1 = default(System.Nullable<IfcAheadOrBehind2X3>);
             if (argHasValue_0 != 0)
             {
-                val_1 = new System.Nullable<CsInstSub_2_0>((CsInstSub_2_0)arg_0);
+                val_1 = new System.Nullable<IfcAheadOrBehind2X3>((IfcAheadOrBehind2X3)arg_0);
             }
-            ((CsInst)GenericMarshaler.ToObjInstance(arg_self)).Sense = val_1;
+            ((IfcCoordinatedUniversalTimeOffset2X3)GenericMarshaler.ToObjInstance(arg_self)).Sense = val_1;
         }
         catch (PyInterruptContextException)
         {
@@ -304,7 +304,7 @@ public static class WrpCs_IfcCoord_9CEEA633
                 *argOut_1 = GenericMarshaler.FromObjInstance(o_).ToPointer();
                 return 1;
             }
-            CsInst retVal_bht = o_ as CsInst;
+            IfcCoordinatedUniversalTimeOffset2X3 retVal_bht = o_ as IfcCoordinatedUniversalTimeOffset2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -341,7 +341,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            CsInst retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as CsInst;
+            IfcCoordinatedUniversalTimeOffset2X3 retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as IfcCoordinatedUniversalTimeOffset2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -367,7 +367,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     [CLSCompliant(false)]
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsInst))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcCoordinatedUniversalTimeOffset2X3))
         {
             return 0;
         }
@@ -383,7 +383,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance((CsInst)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcCoordinatedUniversalTimeOffset2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -406,7 +406,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CsInst)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCoordinatedUniversalTimeOffset2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -10,7 +10,7 @@ using Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
 ///<summary> Convenience aliases for functions, signals and nested namespaces. </summary> 
-using CsInst = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCostItem2X3;
+using IfcCostItem2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCostItem2X3;
 
 
 /// <summary>
@@ -47,7 +47,7 @@ public static class WrpCs_IfcCostI_01FF4F0E
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new CsInst());
+            return GenericMarshaler.FromNotNullInstance(new IfcCostItem2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -85,7 +85,7 @@ public static class WrpCs_IfcCostI_01FF4F0E
                 *argOut_1 = GenericMarshaler.FromObjInstance(o_).ToPointer();
                 return 1;
             }
-            CsInst retVal_bht = o_ as CsInst;
+            IfcCostItem2X3 retVal_bht = o_ as IfcCostItem2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -122,7 +122,7 @@ public static class WrpCs_IfcCostI_01FF4F0E
     {
         try
         {
-            CsInst retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as CsInst;
+            IfcCostItem2X3 retVal_bht = GenericMarshaler.ToNotNullInstance(arg_0) as IfcCostItem2X3;
             if (null != retVal_bht)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(retVal_bht).ToPointer();
@@ -148,7 +148,7 @@ public static class WrpCs_IfcCostI_01FF4F0E
     [CLSCompliant(false)]
     public static int btp_IsAssignable(nint arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CsInst))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcCostItem2X3))
         {
             return 0;
         }
@@ -164,7 +164,7 @@ public static class WrpCs_IfcCostI_01FF4F0E
     {
         try
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance((CsInst)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcCostItem2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -187,7 +187,7 @@ public static class WrpCs_IfcCostI_01FF4F0E
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CsInst)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCostItem2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

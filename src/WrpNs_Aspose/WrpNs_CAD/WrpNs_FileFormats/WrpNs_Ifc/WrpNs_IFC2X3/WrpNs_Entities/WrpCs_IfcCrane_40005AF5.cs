@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using static System.Runtime.CompilerServices.RuntimeHelpers;
 using Aspose.WrpGen.Interop;
 
-using sysdt = System.DateTime;
-using sysuri = System.Uri;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {

@@ -2,20 +2,12 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
-using AV = Aspose.WrpGen.Interop.VariantArg;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 using CAD = Aspose.CAD;
-using CS = System.Char;
-using EQ = System.MathF;
-using CSS = System.Text.StringBuilder;
-using DBL = System.Double;
 using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
-using FIF = Aspose.CAD.FileFormats;
-using GM = Aspose.WrpGen.Interop.GenericMarshaler;
-using I32 = System.Int32;
-using I64 = System.Int64;
-using INT = System.IntPtr;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using IO = System.IO;
-using PyInterrupt = Aspose.WrpGen.Interop.PyInterruptContextException;
+using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 
 
@@ -28,47 +20,47 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 public static class WrpCs_IfcDocum_03FA7441
 {
 // constructors
-public static INT ctor_000_IfcDocumentReference2X3() {
+public static IntPtr ctor_000_IfcDocumentReference2X3() {
 // On interruption returns a zero handle and reports nothing.
 try {
-return GM.FromNotNullInstance( /*__classCanBeInstantiated=True*/ new CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3() );
-} catch(PyInterrupt) { return default; } catch(Exception ex) { ExchangeHost.ReportException(ex); return default; }
+return GenericMarshaler.FromNotNullInstance( /*__classCanBeInstantiated=True*/ new CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3() );
+} catch(PyInterruptContextException) { return default; } catch(Exception ex) { ExchangeHost.ReportException(ex); return default; }
 }
 
 
 
 
-public static unsafe int btp_CastTo(AV* arg_0, void** argOut_1)
+public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 {
 try {
-var z0 = GM.ToVarInstance(arg_0);
+var z0 = GenericMarshaler.ToVarInstance(arg_0);
 // Null passes the cast with result 1 and a handle for null, ahead of the type test.
-if (z0 == null) { *argOut_1 = GM.FromObjInstance(z0).ToPointer(); return 1; }
-{ var z1 = z0 as CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3; if (z1 != null) { *argOut_1 = (GM.FromObjInstance(z1).ToPointer()); return 1;  } else {} }
+if (z0 == null) { *argOut_1 = GenericMarshaler.FromObjInstance(z0).ToPointer(); return 1; }
+{ var z1 = z0 as CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3; if (z1 != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(z1).ToPointer()); return 1;  } else {} }
 // Returns 0 for a non-null value of another type; -1 means an error was caught.
 return 0;
-} catch(PyInterrupt) { return -1; } catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+} catch(PyInterruptContextException) { return -1; } catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 }
 
 
-public static unsafe int btp_CastAs(INT arg_0, void** argOut_1)
+public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 {
 try {
-var z0 = GM.ToNotNullInstance(arg_0) as CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3;
+var z0 = GenericMarshaler.ToNotNullInstance(arg_0) as CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3;
 if (z0 != null) 
 {
-*argOut_1 = (GM.FromObjInstance(z0).ToPointer());
+*argOut_1 = (GenericMarshaler.FromObjInstance(z0).ToPointer());
 return 1;
 }
 return 0;
-} catch(PyInterrupt) { return -1; } catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
+} catch(PyInterruptContextException) { return -1; } catch(Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 }
 
 
-public static int btp_IsAssignable(INT arg_0)
+public static int btp_IsAssignable(IntPtr arg_0)
 {
 // Has no try block, so an exception here reaches the native caller unreported.
-var z0 = GM.ToNotNullInstance(arg_0); if (!(z0 is CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3)) {} else { return 1; }
+var z0 = GenericMarshaler.ToNotNullInstance(arg_0); if (!(z0 is CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3)) {} else { return 1; }
 return 0;
 }
 
@@ -76,22 +68,22 @@ return 0;
 /// <summary>
 /// A wrong type makes the hard cast throw; the error is reported and 0 returned.
 /// </summary>
-public static unsafe int btp_ReInterpretObj(INT arg_0, void** argOut_1)
+public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 {
 try {
-*argOut_1 = GM.FromObjInstance((CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3) GM.ToObjInstance(arg_0)).ToPointer()
+*argOut_1 = GenericMarshaler.FromObjInstance((CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3) GenericMarshaler.ToObjInstance(arg_0)).ToPointer()
 ;
 return 1;
-} catch(PyInterrupt) { return 0; } catch(Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+} catch(PyInterruptContextException) { return 0; } catch(Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 }
 
 
 
 public static unsafe int btp_TypeOf(void** argOut_0) {
 try {
-*argOut_0 = GM.FromObjInstance(typeof(CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3)).ToPointer();
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDocumentReference2X3)).ToPointer();
 return 1;
-} catch(PyInterrupt) { return 0; } catch(Exception ex) { ExchangeHost.ReportException(ex); return 0; }
+} catch(PyInterruptContextException) { return 0; } catch(Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 }
 
 

@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using AsCAD = global::Aspose.CAD;
-using AsCAD_FileFormats_Ifc_IFC2X3_Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using AsNs = global::Aspose;
+using IFC2X3Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
 #pragma warning disable CS1591
 
@@ -42,7 +40,7 @@ public static
     {
         // A direct cast, so a handle of another type throws InvalidCastException, which is
         // reported and yields 0.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3 self = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3)GenericMarshaler.ToObjInstance(arg_self);
+        IFC2X3Entities.IfcFeatureElementSubtraction2X3 self = (IFC2X3Entities.IfcFeatureElementSubtraction2X3)GenericMarshaler.ToObjInstance(arg_self);
         // The property value goes back as a handle; a null property and a failure both come back
         // as 0, so the caller cannot tell them apart.
         var __result = GenericMarshaler.FromObjInstance(self.VoidsElements);
@@ -80,7 +78,7 @@ public static
             return 1;
         }
         // "as" gives null for a wrong type, so the mismatch becomes 0 instead of an exception.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3 x = othObj as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3;
+        IFC2X3Entities.IfcFeatureElementSubtraction2X3 x = othObj as IFC2X3Entities.IfcFeatureElementSubtraction2X3;
         if (x != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(x).ToPointer();
@@ -111,7 +109,7 @@ public static
     {
         // ToNotNullInstance is used here, unlike CastTo, so a null handle goes to the catch blocks
         // and yields -1 rather than a result.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3;
+        IFC2X3Entities.IfcFeatureElementSubtraction2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcFeatureElementSubtraction2X3;
         if (self != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(self).ToPointer();
@@ -139,7 +137,7 @@ public static
     (nint arg_0)
 {
     // "is" is true for this type and for any subclass.
-    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3))
+    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcFeatureElementSubtraction2X3))
         return 0;
     return 1;
 }
@@ -154,7 +152,7 @@ public static
     {
         // Unlike CastAs, a wrong type throws and is reported; 0 means failure here, and there is
         // no -1.
-        void* arg_res = GenericMarshaler.FromObjInstance((AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        void* arg_res = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcFeatureElementSubtraction2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         *argOut_1 = arg_res;
         return 1;
     }
@@ -177,7 +175,7 @@ public static
     try
     {
         // The handle wraps the System.Type of the library class, not an instance of it.
-        void* resVal = GenericMarshaler.FromObjInstance(typeof(AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElementSubtraction2X3)).ToPointer();
+        void* resVal = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcFeatureElementSubtraction2X3)).ToPointer();
         *argOut_0 = resVal;
         return 1;
     }

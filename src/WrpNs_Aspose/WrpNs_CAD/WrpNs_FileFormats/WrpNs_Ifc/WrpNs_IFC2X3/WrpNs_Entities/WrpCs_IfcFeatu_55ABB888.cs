@@ -1,8 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsCAD = global::Aspose.CAD;
-using AsCAD_FileFormats_Ifc_IFC2X3_Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using AsNs = global::Aspose;
+using IFC2X3Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
 #pragma warning disable CS1591
 
@@ -47,7 +45,7 @@ public static
             *argOut_1 = arg_res;
             return 1;
         }
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElement2X3 x = othObj as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElement2X3;
+        IFC2X3Entities.IfcFeatureElement2X3 x = othObj as IFC2X3Entities.IfcFeatureElement2X3;
         if (x != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(x).ToPointer();
@@ -78,7 +76,7 @@ public static
     {
         // A null handle throws inside ToNotNullInstance and yields -1, while a wrong type yields
         // 0.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElement2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElement2X3;
+        IFC2X3Entities.IfcFeatureElement2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcFeatureElement2X3;
         if (self != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(self).ToPointer();
@@ -104,7 +102,7 @@ public static
 {
     // Unguarded: exceptions from ToNotNullInstance, for example on a null handle, reach the caller
     // directly.
-    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElement2X3))
+    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcFeatureElement2X3))
         return 0;
     return 1;
 }
@@ -118,7 +116,7 @@ public static
     try
     {
         // A hard cast, so a mismatch is reported as an exception and returns 0.
-        void* arg_res = GenericMarshaler.FromObjInstance((AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElement2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        void* arg_res = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcFeatureElement2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         *argOut_1 = arg_res;
         return 1;
     }
@@ -141,7 +139,7 @@ public static
     try
     {
         // This describes the wrapped type itself and needs no instance.
-        void* resVal = GenericMarshaler.FromObjInstance(typeof(AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFeatureElement2X3)).ToPointer();
+        void* resVal = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcFeatureElement2X3)).ToPointer();
         *argOut_0 = resVal;
         return 1;
     }

@@ -1,9 +1,7 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using AsCAD = global::Aspose.CAD;
-using AsCAD_FileFormats_Ifc_IFC2X3_Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using AsNs = global::Aspose;
+using IFC2X3Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
 #pragma warning disable CS1591
 
@@ -40,7 +38,7 @@ public static
     try
     {
         // FromNotNullInstance fits here because a newly constructed object is never null.
-        return GenericMarshaler.FromNotNullInstance(new AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3());
+        return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcFillAreaStyle2X3());
     }
     catch (PyInterruptContextException)
     {
@@ -69,7 +67,7 @@ public static
             *argOut_1 = arg_res;
             return 1;
         }
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3 x = othObj as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3;
+        IFC2X3Entities.IfcFillAreaStyle2X3 x = othObj as IFC2X3Entities.IfcFillAreaStyle2X3;
         if (x != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(x).ToPointer();
@@ -98,7 +96,7 @@ public static
     try
     {
         // CastAs rejects null by throwing, giving -1, while CastTo accepts it.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3;
+        IFC2X3Entities.IfcFillAreaStyle2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcFillAreaStyle2X3;
         if (self != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(self).ToPointer();
@@ -123,7 +121,7 @@ public static
     (nint arg_0)
 {
     // No exception handling, unlike the other entry points.
-    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3))
+    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcFillAreaStyle2X3))
         return 0;
     return 1;
 }
@@ -138,7 +136,7 @@ public static
     {
         // A wrong-type handle raises InvalidCastException, which is reported, and the method
         // returns 0.
-        void* arg_res = GenericMarshaler.FromObjInstance((AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        void* arg_res = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcFillAreaStyle2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         *argOut_1 = arg_res;
         return 1;
     }
@@ -161,7 +159,7 @@ public static
     try
     {
         // The host receives a handle to the System.Type object; an instance is never created.
-        void* resVal = GenericMarshaler.FromObjInstance(typeof(AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyle2X3)).ToPointer();
+        void* resVal = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcFillAreaStyle2X3)).ToPointer();
         *argOut_0 = resVal;
         return 1;
     }

@@ -1,8 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsCAD = global::Aspose.CAD;
-using AsCAD_FileFormats_Ifc_IFC2X3_Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using AsNs = global::Aspose;
+using IFC2X3Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
 #pragma warning disable CS1591
 
@@ -39,7 +37,7 @@ public static
     // null.
     try
     {
-        return GenericMarshaler.FromNotNullInstance(new AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3());
+        return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3());
     }
     catch (PyInterruptContextException)
     {
@@ -61,7 +59,7 @@ public static
     try
     {
         // A wrong handle type causes a reported cast failure and a 0 result.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 self = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)GenericMarshaler.ToObjInstance(arg_self);
+        IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 self = (IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)GenericMarshaler.ToObjInstance(arg_self);
         // A null Symbol and a failure both return 0.
         var __result = GenericMarshaler.FromObjInstance(self.Symbol);
         return __result;
@@ -89,10 +87,10 @@ public static
     {
         // The target is cast before the value, so a bad target is reported first and the value is
         // never converted.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 self = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)GenericMarshaler.ToObjInstance(arg_self);
+        IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 self = (IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)GenericMarshaler.ToObjInstance(arg_self);
         // The value must be an IfcAnnotationSymbolOccurrence2X3 or a subclass; a cast failure
         // leaves Symbol unchanged.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcAnnotationSymbolOccurrence2X3 valueTyped = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcAnnotationSymbolOccurrence2X3)GenericMarshaler.ToObjInstance(arg_0);
+        IFC2X3Entities.IfcAnnotationSymbolOccurrence2X3 valueTyped = (IFC2X3Entities.IfcAnnotationSymbolOccurrence2X3)GenericMarshaler.ToObjInstance(arg_0);
         // Reached only when both casts succeed, so a failed call never partly updates the object.
         self.Symbol = valueTyped;
     }
@@ -121,7 +119,7 @@ public static
             *argOut_1 = arg_res;
             return 1;
         }
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 x = othObj as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3;
+        IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 x = othObj as IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3;
         if (x != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(x).ToPointer();
@@ -151,7 +149,7 @@ public static
     try
     {
         // A null handle throws and returns -1; a non-null handle of another type returns 0.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3;
+        IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3;
         if (self != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(self).ToPointer();
@@ -176,7 +174,7 @@ public static
     (nint arg_0)
 {
     // Subclasses also count as assignable; exceptions are not caught here.
-    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3))
+    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3))
         return 0;
     return 1;
 }
@@ -191,7 +189,7 @@ public static
     {
         // No type check comes first; a mismatch goes through the reported-exception path and
         // returns 0.
-        void* arg_res = GenericMarshaler.FromObjInstance((AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        void* arg_res = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         *argOut_1 = arg_res;
         return 1;
     }
@@ -214,7 +212,7 @@ public static
     try
     {
         // Returns the type object handle with status 1, or 0 on failure.
-        void* resVal = GenericMarshaler.FromObjInstance(typeof(AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)).ToPointer();
+        void* resVal = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)).ToPointer();
         *argOut_0 = resVal;
         return 1;
     }

@@ -1,9 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using AsCAD = global::Aspose.CAD;
-using AsCAD_FileFormats_Ifc_IFC2X3_Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using AsNs = global::Aspose;
+using CAD = global::Aspose.CAD;
+using IFC2X3Entities = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
 #pragma warning disable CS1591
 
@@ -39,7 +38,7 @@ public static
     try
     {
         // A new default instance is returned as a non-null handle; 0 signals failure.
-        return GenericMarshaler.FromNotNullInstance(new AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3());
+        return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcFillAreaStyleTiles2X3());
     }
     catch (PyInterruptContextException)
     {
@@ -62,7 +61,7 @@ public static
     {
         // A target handle of the wrong type throws InvalidCastException, which is reported, and 0
         // is returned.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3 self = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
+        IFC2X3Entities.IfcFillAreaStyleTiles2X3 self = (IFC2X3Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
         // The pattern object goes back as a handle; 0 can mean an unset value or a failure.
         var __result = GenericMarshaler.FromObjInstance(self.TilingPattern);
         return __result;
@@ -87,10 +86,10 @@ public static
     // return code.
     try
     {
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3 self = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
+        IFC2X3Entities.IfcFillAreaStyleTiles2X3 self = (IFC2X3Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
         // The value must cast to IfcOneDirectionRepeatFactor2X3; if it fails, TilingPattern keeps
         // its old value.
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcOneDirectionRepeatFactor2X3 valueTyped = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcOneDirectionRepeatFactor2X3)GenericMarshaler.ToObjInstance(arg_0);
+        IFC2X3Entities.IfcOneDirectionRepeatFactor2X3 valueTyped = (IFC2X3Entities.IfcOneDirectionRepeatFactor2X3)GenericMarshaler.ToObjInstance(arg_0);
         // Assigned only after both casts succeed, so a failure never partly updates the object.
         self.TilingPattern = valueTyped;
     }
@@ -111,7 +110,7 @@ public static
 {
     try
     {
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3 self = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
+        IFC2X3Entities.IfcFillAreaStyleTiles2X3 self = (IFC2X3Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
         // TilingScale is boxed into a handle whatever its runtime type; a failure gives 0.
         var __result = GenericMarshaler.FromObjInstance(self.TilingScale);
         return __result;
@@ -135,10 +134,10 @@ public static
     // Follows the same swallow-and-report rules as set_TilingPattern.
     try
     {
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3 self = (AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
+        IFC2X3Entities.IfcFillAreaStyleTiles2X3 self = (IFC2X3Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
         // The handle must unwrap to IfcPositiveRatioMeasure2X3; a null handle fails here if that
         // type is a value type.
-        AsCAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3 valueTyped = (AsCAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+        CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3 valueTyped = (CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveRatioMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
         // Written only after both casts succeed.
         self.TilingScale = valueTyped;
     }
@@ -167,7 +166,7 @@ public static
             *argOut_1 = arg_res;
             return 1;
         }
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3 x = othObj as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3;
+        IFC2X3Entities.IfcFillAreaStyleTiles2X3 x = othObj as IFC2X3Entities.IfcFillAreaStyleTiles2X3;
         if (x != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(x).ToPointer();
@@ -196,7 +195,7 @@ public static
     try
     {
         // CastAs treats null as an error (-1) and a wrong type as a plain mismatch (0).
-        AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3;
+        IFC2X3Entities.IfcFillAreaStyleTiles2X3 self = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcFillAreaStyleTiles2X3;
         if (self != null)
         {
             void* arg_res = GenericMarshaler.FromObjInstance(self).ToPointer();
@@ -221,7 +220,7 @@ public static
     (nint arg_0)
 {
     // Unguarded, so a marshaler exception reaches the caller.
-    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3))
+    if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcFillAreaStyleTiles2X3))
         return 0;
     return 1;
 }
@@ -235,7 +234,7 @@ public static
     try
     {
         // A hard cast: a wrong type is reported and gives 0, not the 0/-1 split of CastAs.
-        void* arg_res = GenericMarshaler.FromObjInstance((AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        void* arg_res = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         *argOut_1 = arg_res;
         return 1;
     }
@@ -258,7 +257,7 @@ public static
     try
     {
         // The handle refers to the System.Type, not to an instance.
-        void* resVal = GenericMarshaler.FromObjInstance(typeof(AsCAD_FileFormats_Ifc_IFC2X3_Entities.IfcFillAreaStyleTiles2X3)).ToPointer();
+        void* resVal = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcFillAreaStyleTiles2X3)).ToPointer();
         *argOut_0 = resVal;
         return 1;
     }

@@ -1,6 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using CADPy = global::Aspose.WrpGen.Interop;
     #pragma warning disable CS0246
     #pragma warning disable CS0467
     #pragma warning disable CS1591
@@ -8,22 +7,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     using global::System;
     using GenericMarshaler = global::Aspose.WrpGen.Interop.GenericMarshaler;
     using PyInterruptContextException = global::Aspose.WrpGen.Interop.PyInterruptContextException;
-    using _Asp_CAD_ = global::Aspose.CAD;
-    using _Asp_CAD_FileFormats_ = global::Aspose.CAD.FileFormats;
-    using _Asp_CAD_FileFormats_Ifc_ = global::Aspose.CAD.FileFormats.Ifc;
-    using _Asp_CAD_FileFormats_Ifc_IFC2X3_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3;
-    using _Asp_CAD_FileFormats_Ifc_IFC2X3_Entities_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using _Asp_CAD_FileFormats_Ifc_IFC2X3_Types_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-    using _Sys_ = global::System;
-    using _Sys_Collections_ = global::System.Collections;
-    using _Sys_Collections_Generic_ = global::System.Collections.Generic;
-    using _Sys_Drawing_ = global::System.Drawing;
-    using _Sys_IO_ = global::System.IO;
-    using _Sys_Runtime_CompilerServices_ = global::System.Runtime.CompilerServices;
-    using _Sys_Runtime_InteropServices_ = global::System.Runtime.InteropServices;
-    using _Sys_Security_Cryptography_ = global::System.Security.Cryptography;
-    using _Sys_Text_ = global::System.Text;
-    using _Sys_Text_RegularExpressions_ = global::System.Text.RegularExpressions;
 
 
     /// <summary>

@@ -3,7 +3,7 @@ using System;
 using System.Resources;
 using Aspose.CAD;
 using Aspose.PyGC;
-using srcEx = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// An interrupt raised by the host returns a zero pointer without reporting; any other
         /// exception is reported to the host first, then zero is returned.
         /// </summary>
-        public static IntPtr ctor_000_IfcGrid2X3() { try { return GenericMarshaler.FromNotNullInstance(new srcEx.IfcGrid2X3()); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
+        public static IntPtr ctor_000_IfcGrid2X3() { try { return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcGrid2X3()); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
 
         /// <summary>
         /// Returns 1 with the output set, 0 when the value is not an IfcGrid2X3, and -1 on failure.
@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // rather than a failure code.
                 if (value == null) { *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer(); return 1; }
 
-                srcEx.IfcGrid2X3? objValue = value as srcEx.IfcGrid2X3;
+                IFC2X3Entities.IfcGrid2X3? objValue = value as IFC2X3Entities.IfcGrid2X3;
                 if (objValue != null) { *argOut_1 = GenericMarshaler.FromObjInstance(objValue).ToPointer(); return 1; }
 
                 return 0;
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // Unlike the variant cast, the input must be a non-null instance, so null is not
                 // accepted here.
                 var value = GenericMarshaler.ToNotNullInstance(arg_0);
-                srcEx.IfcGrid2X3? objValue = value as srcEx.IfcGrid2X3;
+                IFC2X3Entities.IfcGrid2X3? objValue = value as IFC2X3Entities.IfcGrid2X3;
                 if (objValue != null) { *argOut_1 = GenericMarshaler.FromObjInstance(objValue).ToPointer(); return 1; }
 
                 return 0;
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             var value = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            srcEx.IfcGrid2X3? objValue = value as srcEx.IfcGrid2X3;
+            IFC2X3Entities.IfcGrid2X3? objValue = value as IFC2X3Entities.IfcGrid2X3;
             if (objValue == null) { return 0; }
 
             return 1;
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((srcEx.IfcGrid2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcGrid2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(srcEx.IfcGrid2X3)).ToPointer(); return 1;
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcGrid2X3)).ToPointer(); return 1;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

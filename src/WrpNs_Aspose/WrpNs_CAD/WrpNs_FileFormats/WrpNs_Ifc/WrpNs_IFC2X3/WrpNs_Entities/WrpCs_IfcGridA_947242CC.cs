@@ -3,7 +3,7 @@ using System;
 using System.Resources;
 using Aspose.CAD;
 using Aspose.PyGC;
-using srcEx = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -12,26 +12,26 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     /// </summary>
     public static class WrpCs_IfcGridA_947242CC
     {
-        public static IntPtr ctor_000_IfcGridAxis2X3() { try { return GenericMarshaler.FromNotNullInstance(new srcEx.IfcGridAxis2X3()); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
+        public static IntPtr ctor_000_IfcGridAxis2X3() { try { return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcGridAxis2X3()); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
 
         /// <summary>
         /// Getters return a zero pointer both on error and, through the marshaler, for a null
         /// property value, so the host cannot tell them apart by the result alone.
         /// </summary>
-        public static IntPtr get_AxisTag(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((srcEx.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisTag); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
+        public static IntPtr get_AxisTag(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisTag); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
         /// <summary>
         /// Setters return nothing; a wrong argument type makes the cast throw, which is reported to
         /// the host and leaves the property unchanged.
         /// </summary>
-        public static void set_AxisTag(IntPtr arg_self, IntPtr arg_0) { try { ((srcEx.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisTag = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0)); } catch (PyInterruptContextException) { } catch (Exception ex) { ExchangeHost.ReportException(ex); } }
-        public static IntPtr get_AxisCurve(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((srcEx.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisCurve); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
-        public static void set_AxisCurve(IntPtr arg_self, IntPtr arg_0) { try { ((srcEx.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisCurve = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurve2X3)GenericMarshaler.ToObjInstance(arg_0)); } catch (PyInterruptContextException) { } catch (Exception ex) { ExchangeHost.ReportException(ex); } }
-        public static IntPtr get_SameSense(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((srcEx.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).SameSense); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
+        public static void set_AxisTag(IntPtr arg_self, IntPtr arg_0) { try { ((IFC2X3Entities.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisTag = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0)); } catch (PyInterruptContextException) { } catch (Exception ex) { ExchangeHost.ReportException(ex); } }
+        public static IntPtr get_AxisCurve(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisCurve); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
+        public static void set_AxisCurve(IntPtr arg_self, IntPtr arg_0) { try { ((IFC2X3Entities.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).AxisCurve = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCurve2X3)GenericMarshaler.ToObjInstance(arg_0)); } catch (PyInterruptContextException) { } catch (Exception ex) { ExchangeHost.ReportException(ex); } }
+        public static IntPtr get_SameSense(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).SameSense); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
         /// <summary>
         /// SameSense is wrapped as an IfcBoolean2X3 object, not as a native bool like
         /// AgreementFlag, so it goes through the object marshaler.
         /// </summary>
-        public static void set_SameSense(IntPtr arg_self, IntPtr arg_0) { try { ((srcEx.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).SameSense = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBoolean2X3)GenericMarshaler.ToObjInstance(arg_0)); } catch (PyInterruptContextException) { } catch (Exception ex) { ExchangeHost.ReportException(ex); } }
+        public static void set_SameSense(IntPtr arg_self, IntPtr arg_0) { try { ((IFC2X3Entities.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_self)).SameSense = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcBoolean2X3)GenericMarshaler.ToObjInstance(arg_0)); } catch (PyInterruptContextException) { } catch (Exception ex) { ExchangeHost.ReportException(ex); } }
 
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // Null is passed through as a success with a null result.
                 if (value == null) { *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer(); return 1; }
 
-                srcEx.IfcGridAxis2X3? objValue = value as srcEx.IfcGridAxis2X3;
+                IFC2X3Entities.IfcGridAxis2X3? objValue = value as IFC2X3Entities.IfcGridAxis2X3;
                 if (objValue != null) { *argOut_1 = GenericMarshaler.FromObjInstance(objValue).ToPointer(); return 1; }
 
                 return 0;
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var value = GenericMarshaler.ToNotNullInstance(arg_0);
-                srcEx.IfcGridAxis2X3? objValue = value as srcEx.IfcGridAxis2X3;
+                IFC2X3Entities.IfcGridAxis2X3? objValue = value as IFC2X3Entities.IfcGridAxis2X3;
                 if (objValue != null) { *argOut_1 = GenericMarshaler.FromObjInstance(objValue).ToPointer(); return 1; }
 
                 return 0;
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             var value = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            srcEx.IfcGridAxis2X3? objValue = value as srcEx.IfcGridAxis2X3;
+            IFC2X3Entities.IfcGridAxis2X3? objValue = value as IFC2X3Entities.IfcGridAxis2X3;
             if (objValue == null) { return 0; }
 
             return 1;
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((srcEx.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcGridAxis2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(srcEx.IfcGridAxis2X3)).ToPointer(); return 1;
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcGridAxis2X3)).ToPointer(); return 1;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

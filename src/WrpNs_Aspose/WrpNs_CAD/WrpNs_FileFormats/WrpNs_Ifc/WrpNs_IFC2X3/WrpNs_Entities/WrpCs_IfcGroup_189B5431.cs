@@ -3,7 +3,7 @@ using System;
 using System.Resources;
 using Aspose.CAD;
 using Aspose.PyGC;
-using srcEx = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     /// <summary>
@@ -11,12 +11,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     /// </summary>
     public static class WrpCs_IfcGroup_189B5431
     {
-        public static IntPtr ctor_000_IfcGroup2X3() { try { return GenericMarshaler.FromNotNullInstance(new srcEx.IfcGroup2X3()); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
+        public static IntPtr ctor_000_IfcGroup2X3() { try { return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcGroup2X3()); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
 
         /// <summary>
         /// Errors and interrupts both return a zero pointer, and only errors are reported.
         /// </summary>
-        public static IntPtr get_IsGroupedBy(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((srcEx.IfcGroup2X3)GenericMarshaler.ToObjInstance(arg_self)).IsGroupedBy); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
+        public static IntPtr get_IsGroupedBy(IntPtr arg_self) { try { return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcGroup2X3)GenericMarshaler.ToObjInstance(arg_self)).IsGroupedBy); } catch (PyInterruptContextException) { return IntPtr.Zero; } catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; } }
 
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var value = GenericMarshaler.ToVarInstance(arg_0);
                 if (value == null) { *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer(); return 1; }
 
-                srcEx.IfcGroup2X3? objValue = value as srcEx.IfcGroup2X3;
+                IFC2X3Entities.IfcGroup2X3? objValue = value as IFC2X3Entities.IfcGroup2X3;
                 if (objValue != null) { *argOut_1 = GenericMarshaler.FromObjInstance(objValue).ToPointer(); return 1; }
 
                 return 0;
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A null handle is not accepted here, unlike in the variant cast.
                 var value = GenericMarshaler.ToNotNullInstance(arg_0);
-                srcEx.IfcGroup2X3? objValue = value as srcEx.IfcGroup2X3;
+                IFC2X3Entities.IfcGroup2X3? objValue = value as IFC2X3Entities.IfcGroup2X3;
                 if (objValue != null) { *argOut_1 = GenericMarshaler.FromObjInstance(objValue).ToPointer(); return 1; }
 
                 return 0;
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             var value = GenericMarshaler.ToNotNullInstance(arg_0);
 
-            srcEx.IfcGroup2X3? objValue = value as srcEx.IfcGroup2X3;
+            IFC2X3Entities.IfcGroup2X3? objValue = value as IFC2X3Entities.IfcGroup2X3;
             if (objValue == null) { return 0; }
 
             return 1;
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((srcEx.IfcGroup2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcGroup2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(srcEx.IfcGroup2X3)).ToPointer(); return 1;
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcGroup2X3)).ToPointer(); return 1;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

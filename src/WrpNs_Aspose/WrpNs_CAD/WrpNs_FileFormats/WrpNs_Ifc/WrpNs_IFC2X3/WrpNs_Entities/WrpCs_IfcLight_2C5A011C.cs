@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using ExcT = Aspose.WrpGen.Interop.PyInterruptContextException;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     //11a573f7
@@ -18,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // rather than FromObjInstance.
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightIntensityDistribution2X3());
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -59,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 argOutVal = (int)p;
                 return argOutVal;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 // An interrupt returns 0 without reporting and, as on other failures, may leave
                 // argResHasValue unwritten.
@@ -92,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 a0.LightDistributionCurve = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -128,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -154,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -186,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightIntensityDistribution2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -206,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightIntensityDistribution2X3)).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using ExcT = Aspose.WrpGen.Interop.PyInterruptContextException;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     //11a573f7
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourceDirectional2X3());
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -38,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = a0.Orientation;
                 return GenericMarshaler.FromObjInstance(a1);
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -61,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcDirection2X3)GenericMarshaler.ToObjInstance(arg_0);
                 a0.Orientation = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -94,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -120,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -150,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourceDirectional2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -170,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourceDirectional2X3)).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }

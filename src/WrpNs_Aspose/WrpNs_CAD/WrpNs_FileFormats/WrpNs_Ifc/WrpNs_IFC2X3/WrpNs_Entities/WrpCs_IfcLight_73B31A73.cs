@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using ExcT = Aspose.WrpGen.Interop.PyInterruptContextException;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     //11a573f7
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightDistributionData2X3());
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = a0.MainPlaneAngle;
                 return GenericMarshaler.FromObjInstance(a1);
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -62,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPlaneAngleMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
                 a0.MainPlaneAngle = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -96,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -122,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -152,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightDistributionData2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -172,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightDistributionData2X3)).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using ExcT = Aspose.WrpGen.Interop.PyInterruptContextException;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     //11a573f7
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourceAmbient2X3());
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -47,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -101,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourceAmbient2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -121,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourceAmbient2X3)).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using ExcT = Aspose.WrpGen.Interop.PyInterruptContextException;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
     //11a573f7
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourcePositional2X3());
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = a0.Position;
                 return GenericMarshaler.FromObjInstance(a1);
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -63,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCartesianPoint2X3)GenericMarshaler.ToObjInstance(arg_0);
                 a0.Position = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -84,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = a0.Radius;
                 return GenericMarshaler.FromObjInstance(a1);
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -107,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
                 a0.Radius = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -126,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = a0.ConstantAttenuation;
                 return GenericMarshaler.FromObjInstance(a1);
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -149,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReal2X3)GenericMarshaler.ToObjInstance(arg_0);
                 a0.ConstantAttenuation = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -168,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = a0.DistanceAttenuation;
                 return GenericMarshaler.FromObjInstance(a1);
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -189,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReal2X3)GenericMarshaler.ToObjInstance(arg_0);
                 a0.DistanceAttenuation = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -208,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = a0.QuadricAttenuation;
                 return GenericMarshaler.FromObjInstance(a1);
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -229,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var a1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReal2X3)GenericMarshaler.ToObjInstance(arg_0);
                 a0.QuadricAttenuation = a1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
             }
             catch (Exception ex)
@@ -260,7 +259,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -285,7 +284,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return 0;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return -1;
             }
@@ -314,7 +313,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_1 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourcePositional2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }
@@ -334,7 +333,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightSourcePositional2X3)).ToPointer();
                 return 1;
             }
-            catch (ExcT)
+            catch (PyInterruptContextException)
             {
                 return 0;
             }

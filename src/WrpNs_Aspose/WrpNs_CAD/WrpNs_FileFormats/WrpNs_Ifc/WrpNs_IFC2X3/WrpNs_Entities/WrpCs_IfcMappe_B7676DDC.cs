@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Api = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -19,9 +19,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3());
+                return Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3());
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 // An interrupt from the scripting side is not reported as an error; the caller
                 // gets a zero handle and is expected to handle the interrupt itself.
@@ -31,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Exceptions must not cross the native boundary, so they are handed to the host
                 // and a zero handle is returned in their place.
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -46,15 +46,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A null MappingSource goes through FromObjInstance, so a missing value comes back
                 // as whatever handle that marshaler gives for null, not as an error.
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).MappingSource);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).MappingSource);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -66,14 +66,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).MappingSource=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRepresentationMap2X3)Api.GenericMarshaler.ToObjInstance(arg_0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).MappingSource=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRepresentationMap2X3)Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -85,15 +85,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).MappingTarget);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).MappingTarget);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -105,48 +105,48 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).MappingTarget=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCartesianTransformationOperator2X3)Api.GenericMarshaler.ToObjInstance(arg_0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).MappingTarget=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCartesianTransformationOperator2X3)Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         /// <summary>
         /// Returns 1 when the output was written, 0 when the value is not an IfcMappedItem2X3, and
         /// -1 when an error was reported or an interrupt occurred.
         /// </summary>
-        public static unsafe int btp_CastTo(Api.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object src = Api.GenericMarshaler.ToVarInstance(arg_0);
+                object src = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast, and the null handle is written out so
                 // that the host sees null rather than a failure.
                 if (src is null)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(src).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(src).ToPointer();
                     return 1;
                 }
 
                 if (src is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -159,21 +159,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3 casted0)
+                if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)
                 return 1;
             return 0;
         }
@@ -197,16 +197,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = Api.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Api.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }
@@ -218,16 +218,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = Api.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMappedItem2X3)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Api = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -18,9 +18,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3());
+                return Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3());
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 // On an interrupt the caller receives a zero handle and nothing is reported.
                 return default;
@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A failure in the constructor is reported, and the caller must treat a zero
                 // handle as meaning that no object was created.
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -42,15 +42,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).Name);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).Name);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -62,48 +62,48 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).Name=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)Api.GenericMarshaler.ToObjInstance(arg_0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).Name=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         /// <summary>
         /// Codes: 1 when written, including for a null source, 0 when the value is of another type,
         /// and -1 on an error or interrupt.
         /// </summary>
-        public static unsafe int btp_CastTo(Api.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object src = Api.GenericMarshaler.ToVarInstance(arg_0);
+                object src = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // Null passes as a successful cast so that optional values can round-trip through
                 // the host.
                 if (src is null)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(src).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(src).ToPointer();
                     return 1;
                 }
 
                 if (src is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -115,21 +115,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3 casted0)
+                if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)
                 return 1;
             return 0;
         }
@@ -152,16 +152,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = Api.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Api.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }
@@ -170,16 +170,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = Api.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }

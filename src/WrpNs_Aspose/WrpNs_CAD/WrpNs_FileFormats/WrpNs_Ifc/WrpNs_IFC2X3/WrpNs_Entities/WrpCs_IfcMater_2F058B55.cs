@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Api = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -18,15 +18,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3());
+                return Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3());
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -39,15 +39,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).Material);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).Material);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -59,14 +59,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).Material=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Api.GenericMarshaler.ToObjInstance(arg_0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).Material=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -78,15 +78,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).LayerThickness);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).LayerThickness);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -99,14 +99,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).LayerThickness=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)Api.GenericMarshaler.ToObjInstance(arg_0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).LayerThickness=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -118,15 +118,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).IsVentilated);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).IsVentilated);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -138,14 +138,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).IsVentilated=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLogical2X3)Api.GenericMarshaler.ToObjInstance(arg_0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).IsVentilated=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLogical2X3)Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -159,15 +159,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A read-only property with no setter; it gives the host a way to reach the layer
                 // set from the layer.
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).ToMaterialLayerSet);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).ToMaterialLayerSet);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -176,32 +176,32 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// Returns 1 when written (null included), 0 when the value is of another type, and -1 on a
         /// reported error or an interrupt.
         /// </summary>
-        public static unsafe int btp_CastTo(Api.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object src = Api.GenericMarshaler.ToVarInstance(arg_0);
+                object src = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (src is null)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(src).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(src).ToPointer();
                     return 1;
                 }
 
                 if (src is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -213,21 +213,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3 casted0)
+                if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -237,7 +237,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)
                 return 1;
             return 0;
         }
@@ -249,16 +249,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = Api.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Api.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }
@@ -267,16 +267,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = Api.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialLayer2X3)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }

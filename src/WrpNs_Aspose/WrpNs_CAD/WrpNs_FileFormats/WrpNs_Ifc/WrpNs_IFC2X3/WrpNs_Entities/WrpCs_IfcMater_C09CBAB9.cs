@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Api = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -18,9 +18,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3());
+                return Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3());
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 // An interrupt yields a zero handle without a report.
                 return default;
@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // The exception is reported and a zero handle tells the caller that construction
                 // failed.
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -42,15 +42,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Api.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).RepresentedMaterial);
+                return Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).RepresentedMaterial);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return default;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -62,47 +62,47 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)Api.GenericMarshaler.ToObjInstance(arg_self)).RepresentedMaterial=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Api.GenericMarshaler.ToObjInstance(arg_0);
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)Interop.GenericMarshaler.ToObjInstance(arg_self)).RepresentedMaterial=(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterial2X3)Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         /// <summary>
         /// 1 means written (null counts as success), 0 means the value is of another type, and -1
         /// means an error was reported or an interrupt occurred.
         /// </summary>
-        public static unsafe int btp_CastTo(Api.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object src = Api.GenericMarshaler.ToVarInstance(arg_0);
+                object src = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null source is passed through as a successful cast.
                 if (src is null)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(src).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(src).ToPointer();
                     return 1;
                 }
 
                 if (src is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -115,21 +115,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3 casted0)
+                if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3 casted0)
                 {
-                    *argOut_1 = Api.GenericMarshaler.FromObjInstance(casted0).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(casted0).ToPointer();
                     return 1;
                 }
 
                 return 0;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return -1;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (Api.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)
                 return 1;
             return 0;
         }
@@ -151,16 +151,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = Api.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)Api.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }
@@ -169,16 +169,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = Api.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMaterialDefinitionRepresentation2X3)).ToPointer();
                 return 1;
             }
-            catch (Api.PyInterruptContextException)
+            catch (Interop.PyInterruptContextException)
             {
                 return 0;
             }
             catch (global::System.Exception exc)
             {
-                Api.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }

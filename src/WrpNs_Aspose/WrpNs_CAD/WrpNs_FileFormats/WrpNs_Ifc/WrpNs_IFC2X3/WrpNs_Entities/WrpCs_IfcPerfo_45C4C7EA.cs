@@ -5,7 +5,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-using WrpTCls_IfcPerformanceHistory2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPerformanceHistory2X3;
 
 /// <summary>
 /// Static bridge for IfcPerformanceHistory2X3. Every entry point turns failures into a sentinel
@@ -18,7 +17,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new WrpTCls_IfcPerformanceHistory2X3());
+            return GenericMarshaler.FromNotNullInstance(new IfcPerformanceHistory2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -38,7 +37,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
         {
             // If the handle refers to another type, the cast throws InvalidCastException, which is
             // reported, and IntPtr.Zero is returned.
-            return GenericMarshaler.FromObjInstance(((WrpTCls_IfcPerformanceHistory2X3)GenericMarshaler.ToObjInstance(arg_self)).LifeCyclePhase);
+            return GenericMarshaler.FromObjInstance(((IfcPerformanceHistory2X3)GenericMarshaler.ToObjInstance(arg_self)).LifeCyclePhase);
         }
         catch (PyInterruptContextException)
         {
@@ -59,7 +58,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
     {
         try
         {
-            ((WrpTCls_IfcPerformanceHistory2X3)GenericMarshaler.ToObjInstance(arg_self)).LifeCyclePhase = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcPerformanceHistory2X3)GenericMarshaler.ToObjInstance(arg_self)).LifeCyclePhase = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -84,7 +83,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
                 (*argOut_1) = GenericMarshaler.FromObjInstance<System.Object>(vObj).ToPointer();
                 return 1;
             }
-            var vEnsured = vObj as WrpTCls_IfcPerformanceHistory2X3;
+            var vEnsured = vObj as IfcPerformanceHistory2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -112,7 +111,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
         try
         {
             var vObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            var vEnsured = vObj as WrpTCls_IfcPerformanceHistory2X3;
+            var vEnsured = vObj as IfcPerformanceHistory2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -136,7 +135,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpTCls_IfcPerformanceHistory2X3))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPerformanceHistory2X3))
         {
             return 0;
         }
@@ -151,7 +150,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
     {
         try
         {
-            (*argOut_1) = GenericMarshaler.FromObjInstance(((WrpTCls_IfcPerformanceHistory2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(((IfcPerformanceHistory2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -172,7 +171,7 @@ public static class WrpCs_IfcPerfo_45C4C7EA
     {
         try
         {
-            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(WrpTCls_IfcPerformanceHistory2X3)).ToPointer();
+            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcPerformanceHistory2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -5,7 +5,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-using WrpTCls_IfcPermeableCoveringProperties2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPermeableCoveringProperties2X3;
 
 /// <summary>
 /// Static bridge for IfcPermeableCoveringProperties2X3. It follows the same error convention, and
@@ -17,7 +16,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new WrpTCls_IfcPermeableCoveringProperties2X3());
+            return GenericMarshaler.FromNotNullInstance(new IfcPermeableCoveringProperties2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -39,7 +38,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3? resVal = ((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).OperationType;
+            global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3? resVal = ((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).OperationType;
             (*argResHasValue) = resVal.HasValue ? 1 : 0;
             // The default of 0 is kept when the value is absent, so the return value is only
             // meaningful when the flag is 1.
@@ -75,7 +74,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
             {
                 arg_0_PackedValue = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPermeableCoveringOperationEnum2X3)arg_0;
             }
-            ((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).OperationType = arg_0_PackedValue;
+            ((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).OperationType = arg_0_PackedValue;
         }
         catch (PyInterruptContextException)
         {
@@ -93,7 +92,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcWindowPanelPositionEnum2X3? resVal = ((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).PanelPosition;
+            global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcWindowPanelPositionEnum2X3? resVal = ((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).PanelPosition;
             (*argResHasValue) = resVal.HasValue ? 1 : 0;
             int vBoxedRes = default(int);
             if (resVal.HasValue)
@@ -126,7 +125,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
             {
                 arg_0_PackedValue = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcWindowPanelPositionEnum2X3)arg_0;
             }
-            ((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).PanelPosition = arg_0_PackedValue;
+            ((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).PanelPosition = arg_0_PackedValue;
         }
         catch (PyInterruptContextException)
         {
@@ -141,7 +140,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameDepth);
+            return GenericMarshaler.FromObjInstance(((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameDepth);
         }
         catch (PyInterruptContextException)
         {
@@ -162,7 +161,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            ((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameDepth = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameDepth = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -177,7 +176,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameThickness);
+            return GenericMarshaler.FromObjInstance(((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameThickness);
         }
         catch (PyInterruptContextException)
         {
@@ -194,7 +193,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            ((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameThickness = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).FrameThickness = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -209,7 +208,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).ShapeAspectStyle);
+            return GenericMarshaler.FromObjInstance(((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).ShapeAspectStyle);
         }
         catch (PyInterruptContextException)
         {
@@ -229,7 +228,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            ((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).ShapeAspectStyle = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect2X3)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_self)).ShapeAspectStyle = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShapeAspect2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -254,7 +253,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
                 (*argOut_1) = GenericMarshaler.FromObjInstance<System.Object>(vObj).ToPointer();
                 return 1;
             }
-            var vEnsured = vObj as WrpTCls_IfcPermeableCoveringProperties2X3;
+            var vEnsured = vObj as IfcPermeableCoveringProperties2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -282,7 +281,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
         try
         {
             var vObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            var vEnsured = vObj as WrpTCls_IfcPermeableCoveringProperties2X3;
+            var vEnsured = vObj as IfcPermeableCoveringProperties2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -306,7 +305,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpTCls_IfcPermeableCoveringProperties2X3))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPermeableCoveringProperties2X3))
         {
             return 0;
         }
@@ -320,7 +319,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            (*argOut_1) = GenericMarshaler.FromObjInstance(((WrpTCls_IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(((IfcPermeableCoveringProperties2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -338,7 +337,7 @@ public static class WrpCs_IfcPerme_6EE24E2E
     {
         try
         {
-            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(WrpTCls_IfcPermeableCoveringProperties2X3)).ToPointer();
+            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcPermeableCoveringProperties2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

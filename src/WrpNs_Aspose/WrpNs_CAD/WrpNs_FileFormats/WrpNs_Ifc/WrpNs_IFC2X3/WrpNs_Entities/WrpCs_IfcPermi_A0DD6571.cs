@@ -5,7 +5,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-using WrpTCls_IfcPermit2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPermit2X3;
 
 /// <summary>
 /// Static bridge for IfcPermit2X3. It follows the same sentinel-return and report-to-host
@@ -17,7 +16,7 @@ public static class WrpCs_IfcPermi_A0DD6571
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new WrpTCls_IfcPermit2X3());
+            return GenericMarshaler.FromNotNullInstance(new IfcPermit2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -34,7 +33,7 @@ public static class WrpCs_IfcPermi_A0DD6571
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((WrpTCls_IfcPermit2X3)GenericMarshaler.ToObjInstance(arg_self)).PermitID);
+            return GenericMarshaler.FromObjInstance(((IfcPermit2X3)GenericMarshaler.ToObjInstance(arg_self)).PermitID);
         }
         catch (PyInterruptContextException)
         {
@@ -55,7 +54,7 @@ public static class WrpCs_IfcPermi_A0DD6571
     {
         try
         {
-            ((WrpTCls_IfcPermit2X3)GenericMarshaler.ToObjInstance(arg_self)).PermitID = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcPermit2X3)GenericMarshaler.ToObjInstance(arg_self)).PermitID = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcIdentifier2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -79,7 +78,7 @@ public static class WrpCs_IfcPermi_A0DD6571
                 (*argOut_1) = GenericMarshaler.FromObjInstance<System.Object>(vObj).ToPointer();
                 return 1;
             }
-            var vEnsured = vObj as WrpTCls_IfcPermit2X3;
+            var vEnsured = vObj as IfcPermit2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -107,7 +106,7 @@ public static class WrpCs_IfcPermi_A0DD6571
         try
         {
             var vObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            var vEnsured = vObj as WrpTCls_IfcPermit2X3;
+            var vEnsured = vObj as IfcPermit2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -131,7 +130,7 @@ public static class WrpCs_IfcPermi_A0DD6571
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpTCls_IfcPermit2X3))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPermit2X3))
         {
             return 0;
         }
@@ -145,7 +144,7 @@ public static class WrpCs_IfcPermi_A0DD6571
     {
         try
         {
-            (*argOut_1) = GenericMarshaler.FromObjInstance(((WrpTCls_IfcPermit2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(((IfcPermit2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -163,7 +162,7 @@ public static class WrpCs_IfcPermi_A0DD6571
     {
         try
         {
-            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(WrpTCls_IfcPermit2X3)).ToPointer();
+            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcPermit2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

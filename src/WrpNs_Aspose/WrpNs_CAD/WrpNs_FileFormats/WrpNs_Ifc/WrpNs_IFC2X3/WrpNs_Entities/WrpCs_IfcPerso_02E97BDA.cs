@@ -5,7 +5,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-using WrpTCls_IfcPersonAndOrganization2X3 = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPersonAndOrganization2X3;
 
 /// <summary>
 /// Static bridge for IfcPersonAndOrganization2X3, which exposes the linked person and organization
@@ -17,7 +16,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     {
         try
         {
-            return GenericMarshaler.FromNotNullInstance(new WrpTCls_IfcPersonAndOrganization2X3());
+            return GenericMarshaler.FromNotNullInstance(new IfcPersonAndOrganization2X3());
         }
         catch (PyInterruptContextException)
         {
@@ -38,7 +37,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((WrpTCls_IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).ThePerson);
+            return GenericMarshaler.FromObjInstance(((IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).ThePerson);
         }
         catch (PyInterruptContextException)
         {
@@ -59,7 +58,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     {
         try
         {
-            ((WrpTCls_IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).ThePerson = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPerson2X3)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).ThePerson = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPerson2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -74,7 +73,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     {
         try
         {
-            return GenericMarshaler.FromObjInstance(((WrpTCls_IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).TheOrganization);
+            return GenericMarshaler.FromObjInstance(((IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).TheOrganization);
         }
         catch (PyInterruptContextException)
         {
@@ -95,7 +94,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     {
         try
         {
-            ((WrpTCls_IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).TheOrganization = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcOrganization2X3)GenericMarshaler.ToObjInstance(arg_0);
+            ((IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_self)).TheOrganization = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcOrganization2X3)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -120,7 +119,7 @@ public static class WrpCs_IfcPerso_02E97BDA
                 (*argOut_1) = GenericMarshaler.FromObjInstance<System.Object>(vObj).ToPointer();
                 return 1;
             }
-            var vEnsured = vObj as WrpTCls_IfcPersonAndOrganization2X3;
+            var vEnsured = vObj as IfcPersonAndOrganization2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -148,7 +147,7 @@ public static class WrpCs_IfcPerso_02E97BDA
         try
         {
             var vObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            var vEnsured = vObj as WrpTCls_IfcPersonAndOrganization2X3;
+            var vEnsured = vObj as IfcPersonAndOrganization2X3;
             if (vEnsured != null)
             {
                 (*argOut_1) = GenericMarshaler.FromObjInstance(vEnsured).ToPointer();
@@ -172,7 +171,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
-        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpTCls_IfcPersonAndOrganization2X3))
+        if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPersonAndOrganization2X3))
         {
             return 0;
         }
@@ -186,7 +185,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     {
         try
         {
-            (*argOut_1) = GenericMarshaler.FromObjInstance(((WrpTCls_IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance(((IfcPersonAndOrganization2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -204,7 +203,7 @@ public static class WrpCs_IfcPerso_02E97BDA
     {
         try
         {
-            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(WrpTCls_IfcPersonAndOrganization2X3)).ToPointer();
+            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcPersonAndOrganization2X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

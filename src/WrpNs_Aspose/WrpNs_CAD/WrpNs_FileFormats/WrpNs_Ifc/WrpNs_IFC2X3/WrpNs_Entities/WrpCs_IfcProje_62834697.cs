@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using SystemArray = System.Collections.IList;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using WrpIfcProject2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProject2X3;
+    using IfcProject2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProject2X3;
 
     /// <summary>
     /// Host-callable bridge for the project entity. Each entry point catches every exception so
@@ -22,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // returned.
             try
             {
-                return GenericMarshaler.FromNotNullInstance<WrpIfcProject2X3>(new WrpIfcProject2X3());
+                return GenericMarshaler.FromNotNullInstance<IfcProject2X3>(new IfcProject2X3());
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -36,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // The enum is handed over as its underlying int, so the host must map numbers to
                 // names itself; zero is returned both on failure and for an enum member whose
                 // value is zero.
-                return (int)((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).UnitTypeUnified;
+                return (int)((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).UnitTypeUnified;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return 0; }
@@ -48,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A null LongName is passed through as whatever handle FromObjInstance gives for
                 // null, so a null handle alone does not tell an unset label from a reported error.
-                return GenericMarshaler.FromObjInstance(((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).LongName);
+                return GenericMarshaler.FromObjInstance(((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).LongName);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -62,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).LongName = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).LongName = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception xen) { ExchangeHost.ReportException(xen); }
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).Phase);
+                return GenericMarshaler.FromObjInstance(((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).Phase);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -86,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).Phase = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).Phase = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception xen) { ExchangeHost.ReportException(xen); }
@@ -96,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).UnitsInContext);
+                return GenericMarshaler.FromObjInstance(((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).UnitsInContext);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -110,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).UnitsInContext = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcUnitAssignment2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_self)).UnitsInContext = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcUnitAssignment2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception xen) { ExchangeHost.ReportException(xen); }
@@ -127,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // A null variant counts as a successful cast, so the host gets a null handle and
                 // result 1 rather than a type mismatch.
                 if (vTmp == null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
-                var rc_0 = vTmp as WrpIfcProject2X3;
+                var rc_0 = vTmp as IfcProject2X3;
                 if (rc_0 != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(rc_0).ToPointer(); return 1; }
                 return 0;
             }
@@ -141,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Unlike CastTo, a null input is rejected by ToNotNullInstance and ends up as -1
                 // through the catch, not as a successful cast.
-                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as WrpIfcProject2X3;
+                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as IfcProject2X3;
                 if (vTmp != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
                 return 0;
             }
@@ -155,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpIfcProject2X3)) { return 0; }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcProject2X3)) { return 0; }
             return 1;
         }
 
@@ -167,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpIfcProject2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcProject2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -182,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpIfcProject2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcProject2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using SystemArray = System.Collections.IList;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using WrpIfcProjectionElement2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProjectionElement2X3;
+    using IfcProjectionElement2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProjectionElement2X3;
 
     /// <summary>
     /// Bridge for the projection element entity. It offers only construction and the type helpers,
@@ -20,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance<WrpIfcProjectionElement2X3>(new WrpIfcProjectionElement2X3());
+                return GenericMarshaler.FromNotNullInstance<IfcProjectionElement2X3>(new IfcProjectionElement2X3());
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -35,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // A null variant is treated as castable and returns result 1 with a null handle,
                 // so callers must check the handle as well as the result.
                 if (vTmp == null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
-                var rc_0 = vTmp as WrpIfcProjectionElement2X3;
+                var rc_0 = vTmp as IfcProjectionElement2X3;
                 if (rc_0 != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(rc_0).ToPointer(); return 1; }
                 return 0;
             }
@@ -49,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A null handle throws inside ToNotNullInstance and is reported as -1; only a
                 // non-null object of the wrong type gives 0.
-                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as WrpIfcProjectionElement2X3;
+                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as IfcProjectionElement2X3;
                 if (vTmp != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
                 return 0;
             }
@@ -63,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpIfcProjectionElement2X3)) { return 0; }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcProjectionElement2X3)) { return 0; }
             return 1;
         }
 
@@ -74,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpIfcProjectionElement2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcProjectionElement2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -85,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpIfcProjectionElement2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcProjectionElement2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using SystemArray = System.Collections.IList;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using WrpIfcProjectionCurve2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProjectionCurve2X3;
+    using IfcProjectionCurve2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProjectionCurve2X3;
 
     /// <summary>
     /// Bridge for the projection curve entity, with the same construction and type-helper contract
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance<WrpIfcProjectionCurve2X3>(new WrpIfcProjectionCurve2X3());
+                return GenericMarshaler.FromNotNullInstance<IfcProjectionCurve2X3>(new IfcProjectionCurve2X3());
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -34,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // A null input succeeds with a null handle and result 1; a non-null object of a
                 // different type gives 0.
                 if (vTmp == null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
-                var rc_0 = vTmp as WrpIfcProjectionCurve2X3;
+                var rc_0 = vTmp as IfcProjectionCurve2X3;
                 if (rc_0 != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(rc_0).ToPointer(); return 1; }
                 return 0;
             }
@@ -47,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A null handle is rejected by ToNotNullInstance and ends up as -1, not 0.
-                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as WrpIfcProjectionCurve2X3;
+                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as IfcProjectionCurve2X3;
                 if (vTmp != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
                 return 0;
             }
@@ -61,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpIfcProjectionCurve2X3)) { return 0; }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcProjectionCurve2X3)) { return 0; }
             return 1;
         }
 
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpIfcProjectionCurve2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcProjectionCurve2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -83,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpIfcProjectionCurve2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcProjectionCurve2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using SystemArray = System.Collections.IList;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using WrpIfcPropertySetDefinition2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertySetDefinition2X3;
+    using IfcPropertySetDefinition2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertySetDefinition2X3;
 
     /// <summary>
     /// Bridge for the property-set-definition entity. It has no constructor entry, so the host can
@@ -22,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var vTmp = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant yields a null handle with result 1 instead of a mismatch.
                 if (vTmp == null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
-                var rc_0 = vTmp as WrpIfcPropertySetDefinition2X3;
+                var rc_0 = vTmp as IfcPropertySetDefinition2X3;
                 if (rc_0 != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(rc_0).ToPointer(); return 1; }
                 return 0;
             }
@@ -36,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Subtypes such as the property set also match, because `as` accepts derived
                 // types.
-                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as WrpIfcPropertySetDefinition2X3;
+                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as IfcPropertySetDefinition2X3;
                 if (vTmp != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
                 return 0;
             }
@@ -50,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpIfcPropertySetDefinition2X3)) { return 0; }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPropertySetDefinition2X3)) { return 0; }
             return 1;
         }
 
@@ -61,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpIfcPropertySetDefinition2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcPropertySetDefinition2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpIfcPropertySetDefinition2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcPropertySetDefinition2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using SystemArray = System.Collections.IList;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using WrpIfcPropertyReferenceValue2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyReferenceValue2X3;
+    using IfcPropertyReferenceValue2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyReferenceValue2X3;
 
     /// <summary>
     /// Bridge for the property reference value entity, with property accessors as well as the
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance<WrpIfcPropertyReferenceValue2X3>(new WrpIfcPropertyReferenceValue2X3());
+                return GenericMarshaler.FromNotNullInstance<IfcPropertyReferenceValue2X3>(new IfcPropertyReferenceValue2X3());
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -32,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // An unset UsageName is passed back as the handle for null, which the host cannot
                 // tell apart from the default returned after a reported error.
-                return GenericMarshaler.FromObjInstance(((WrpIfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).UsageName);
+                return GenericMarshaler.FromObjInstance(((IfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).UsageName);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -46,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((WrpIfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).UsageName = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).UsageName = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception xen) { ExchangeHost.ReportException(xen); }
@@ -58,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Returns the select value as a generic object handle; the host must cast it to
                 // the concrete referenced type itself.
-                return GenericMarshaler.FromObjInstance(((WrpIfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).PropertyReference);
+                return GenericMarshaler.FromObjInstance(((IfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).PropertyReference);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((WrpIfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).PropertyReference = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_self)).PropertyReference = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcObjectReferenceSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (Exception xen) { ExchangeHost.ReportException(xen); }
@@ -86,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var vTmp = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant is a successful cast with a null handle and result 1.
                 if (vTmp == null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
-                var rc_0 = vTmp as WrpIfcPropertyReferenceValue2X3;
+                var rc_0 = vTmp as IfcPropertyReferenceValue2X3;
                 if (rc_0 != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(rc_0).ToPointer(); return 1; }
                 return 0;
             }
@@ -99,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // Null input is reported as -1 through ToNotNullInstance; a wrong type gives 0.
-                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as WrpIfcPropertyReferenceValue2X3;
+                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as IfcPropertyReferenceValue2X3;
                 if (vTmp != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
                 return 0;
             }
@@ -112,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpIfcPropertyReferenceValue2X3)) { return 0; }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPropertyReferenceValue2X3)) { return 0; }
             return 1;
         }
 
@@ -123,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpIfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcPropertyReferenceValue2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -134,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpIfcPropertyReferenceValue2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcPropertyReferenceValue2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using SystemArray = System.Collections.IList;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using WrpIfcPropertySet2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertySet2X3;
+    using IfcPropertySet2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertySet2X3;
 
     /// <summary>
     /// Bridge for the property set entity, offering construction plus the shared cast and type
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance<WrpIfcPropertySet2X3>(new WrpIfcPropertySet2X3());
+                return GenericMarshaler.FromNotNullInstance<IfcPropertySet2X3>(new IfcPropertySet2X3());
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception xen) { ExchangeHost.ReportException(xen); return default; }
@@ -34,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // A null variant yields result 1 and a null handle, so the host has to test the
                 // handle as well.
                 if (vTmp == null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
-                var rc_0 = vTmp as WrpIfcPropertySet2X3;
+                var rc_0 = vTmp as IfcPropertySet2X3;
                 if (rc_0 != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(rc_0).ToPointer(); return 1; }
                 return 0;
             }
@@ -48,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A null handle becomes a reported exception and -1; a non-null object of another
                 // type becomes 0.
-                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as WrpIfcPropertySet2X3;
+                var vTmp = GenericMarshaler.ToNotNullInstance(arg_0) as IfcPropertySet2X3;
                 if (vTmp != (object)null) { *argOut_1 = GenericMarshaler.FromObjInstance(vTmp).ToPointer(); return 1; }
                 return 0;
             }
@@ -61,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpIfcPropertySet2X3)) { return 0; }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPropertySet2X3)) { return 0; }
             return 1;
         }
 
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpIfcPropertySet2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcPropertySet2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -83,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpIfcPropertySet2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcPropertySet2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,16 +2,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using AsCad = Aspose.CAD;
-	using WrpNsCAD = WrpNs_Aspose.WrpNs_CAD;
-	using AsCadFF = Aspose.CAD.FileFormats;
-	using WrpNsCadFF = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;
-	using AsCadFF_Ifc = Aspose.CAD.FileFormats.Ifc;
-	using WrpNsCadFF_Ifc = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-	using AsCadFF_Ifc_IFC2X3_Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-	using AsCadFF_Ifc_IFC2X3_Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-	using AsCadFF_Svg = Aspose.CAD.FileFormats.Svg;
-	using WrpNsCadFF_Svg = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
+	using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+	using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 /// <summary>
 /// Static entry points that the Python side calls for IfcPropertyEnumeration2X3; objects cross the
@@ -37,7 +29,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 		try
 		{
 			// FromNotNullInstance is used because a freshly constructed object can never be null.
-			return GenericMarshaler.FromNotNullInstance(new AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3());
+			return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcPropertyEnumeration2X3());
 		}
 		catch (PyInterruptContextException)
 		{
@@ -68,7 +60,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 		{
 			// A handle of another type fails this cast with InvalidCastException, which is
 			// reported to the host.
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// FromObjInstance, unlike the constructor path, accepts a null Name and returns a null
 			// handle for it.
 			return GenericMarshaler.FromObjInstance(self.Name);
@@ -94,10 +86,10 @@ public static class WrpCs_IfcPrope_3967F5C1
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// A null handle passes through the cast and sets Name to null; a wrong type is
 			// reported, and Name keeps its old value.
-			self.Name = (AsCadFF_Ifc_IFC2X3_Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.Name = (IFC2X3Types.IfcLabel2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -120,7 +112,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
 			return GenericMarshaler.FromObjInstance(self.Unit);
 		}
 		catch (PyInterruptContextException)
@@ -144,9 +136,9 @@ public static class WrpCs_IfcPrope_3967F5C1
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// The cast runs before the assignment, so a failed cast leaves Unit unchanged.
-			self.Unit = (AsCadFF_Ifc_IFC2X3_Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.Unit = (IFC2X3Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -178,7 +170,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 				*argOut_1 = GenericMarshaler.FromObjInstance(svalue).ToPointer();
 				return 1;
 			}
-			else if (svalue is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3 sobj)
+			else if (svalue is IFC2X3Entities.IfcPropertyEnumeration2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				// 1 means converted, 0 means the value is of another type, -1 means an error was
@@ -210,7 +202,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 		try
 		{
 			// Unlike CastTo, a null input is not accepted here and is reported through the catch.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3 sobj)
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyEnumeration2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -234,7 +226,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 	public static int btp_IsAssignable(nint arg_0)
 	{
 		// Not wrapped in try, so any exception from ToNotNullInstance reaches the caller directly.
-		return GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3 ? 1 : 0;
+		return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyEnumeration2X3 ? 1 : 0;
 	}
 	/* @scope:py(api)
 	@exception(python.Exception)
@@ -250,7 +242,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 		{
 			// Returns the same object under a general Python object type; a wrong type fails here
 			// and returns 0.
-			var tvalue = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_0);
+			var tvalue = (IFC2X3Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_0);
 			*argOut_1 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}
@@ -276,7 +268,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 		try
 		{
 			// The metaclass hook hands Python the .NET Type object for this entity.
-			var tvalue = typeof(AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3);
+			var tvalue = typeof(IFC2X3Entities.IfcPropertyEnumeration2X3);
 			*argOut_0 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}

@@ -2,16 +2,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using AsCad = Aspose.CAD;
-	using WrpNsCAD = WrpNs_Aspose.WrpNs_CAD;
-	using AsCadFF = Aspose.CAD.FileFormats;
-	using WrpNsCadFF = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;
-	using AsCadFF_Ifc = Aspose.CAD.FileFormats.Ifc;
-	using WrpNsCadFF_Ifc = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-	using AsCadFF_Ifc_IFC2X3_Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-	using AsCadFF_Ifc_IFC2X3_Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-	using AsCadFF_Svg = Aspose.CAD.FileFormats.Svg;
-	using WrpNsCadFF_Svg = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
+	using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+	using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 /// <summary>
 /// Static entry points that the Python side calls for IfcPropertyBoundedValue2X3, with the same
@@ -35,7 +27,7 @@ public static class WrpCs_IfcPrope_78E86FED
 		try
 		{
 			// A new object with bounds and unit unset.
-			return GenericMarshaler.FromNotNullInstance(new AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3());
+			return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcPropertyBoundedValue2X3());
 		}
 		catch (PyInterruptContextException)
 		{
@@ -61,7 +53,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// A null bound returns a null handle, which Python sees as None.
 			return GenericMarshaler.FromObjInstance(self.UpperBoundValue);
 		}
@@ -86,10 +78,10 @@ public static class WrpCs_IfcPrope_78E86FED
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// Upper and lower bounds are set on their own; nothing here checks that lower is not
 			// above upper.
-			self.UpperBoundValue = (AsCadFF_Ifc_IFC2X3_Types.IfcValue2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.UpperBoundValue = (IFC2X3Types.IfcValue2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -112,7 +104,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			return GenericMarshaler.FromObjInstance(self.LowerBoundValue);
 		}
 		catch (PyInterruptContextException)
@@ -136,10 +128,10 @@ public static class WrpCs_IfcPrope_78E86FED
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// A null handle clears the lower bound; a handle that is not an IfcValue2X3 is
 			// reported, and the bound keeps its old value.
-			self.LowerBoundValue = (AsCadFF_Ifc_IFC2X3_Types.IfcValue2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.LowerBoundValue = (IFC2X3Types.IfcValue2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -162,7 +154,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// One unit covers both bounds.
 			return GenericMarshaler.FromObjInstance(self.Unit);
 		}
@@ -187,9 +179,9 @@ public static class WrpCs_IfcPrope_78E86FED
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// A handle that is not an IfcUnit2X3 fails the cast before the assignment.
-			self.Unit = (AsCadFF_Ifc_IFC2X3_Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.Unit = (IFC2X3Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -219,7 +211,7 @@ public static class WrpCs_IfcPrope_78E86FED
 				*argOut_1 = GenericMarshaler.FromObjInstance(svalue).ToPointer();
 				return 1;
 			}
-			else if (svalue is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3 sobj)
+			else if (svalue is IFC2X3Entities.IfcPropertyBoundedValue2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -249,7 +241,7 @@ public static class WrpCs_IfcPrope_78E86FED
 		try
 		{
 			// ToNotNullInstance rejects null, so None can never be cast with this entry point.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3 sobj)
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyBoundedValue2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -273,7 +265,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	public static int btp_IsAssignable(nint arg_0)
 	{
 		// Throws on null rather than returning 0, since there is no try here.
-		return GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3 ? 1 : 0;
+		return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyBoundedValue2X3 ? 1 : 0;
 	}
 	/* @scope:py(api)
 	@exception(python.Exception)
@@ -288,7 +280,7 @@ public static class WrpCs_IfcPrope_78E86FED
 		try
 		{
 			// Returns the same instance; only the Python-side type view changes.
-			var tvalue = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_0);
+			var tvalue = (IFC2X3Entities.IfcPropertyBoundedValue2X3)GenericMarshaler.ToObjInstance(arg_0);
 			*argOut_1 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}
@@ -314,7 +306,7 @@ public static class WrpCs_IfcPrope_78E86FED
 		try
 		{
 			// Returns the Type object used as the Python metaclass.
-			var tvalue = typeof(AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyBoundedValue2X3);
+			var tvalue = typeof(IFC2X3Entities.IfcPropertyBoundedValue2X3);
 			*argOut_0 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}

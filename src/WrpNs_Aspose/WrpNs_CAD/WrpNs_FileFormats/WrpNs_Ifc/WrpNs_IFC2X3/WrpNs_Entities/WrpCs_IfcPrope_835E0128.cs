@@ -2,15 +2,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using AsCad = Aspose.CAD;
-	using WrpNsCAD = WrpNs_Aspose.WrpNs_CAD;
-	using AsCadFF = Aspose.CAD.FileFormats;
-	using WrpNsCadFF = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;
-	using AsCadFF_Ifc = Aspose.CAD.FileFormats.Ifc;
-	using WrpNsCadFF_Ifc = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-	using AsCadFF_Ifc_IFC2X3_Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-	using AsCadFF_Svg = Aspose.CAD.FileFormats.Svg;
-	using WrpNsCadFF_Svg = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
+	using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
 /// <summary>
 /// Static entry points that the Python side calls for IfcPropertyEnumeratedValue2X3.
@@ -33,7 +25,7 @@ public static class WrpCs_IfcPrope_835E0128
 		try
 		{
 			// The EnumerationReference of the new value is not set.
-			return GenericMarshaler.FromNotNullInstance(new AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3());
+			return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcPropertyEnumeratedValue2X3());
 		}
 		catch (PyInterruptContextException)
 		{
@@ -58,7 +50,7 @@ public static class WrpCs_IfcPrope_835E0128
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyEnumeratedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// Returns the referenced enumeration object, or a null handle when none is set.
 			return GenericMarshaler.FromObjInstance(self.EnumerationReference);
 		}
@@ -83,10 +75,10 @@ public static class WrpCs_IfcPrope_835E0128
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyEnumeratedValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// Links the value to an IfcPropertyEnumeration2X3, which can come from that class's
 			// own wrapper; null clears the link.
-			self.EnumerationReference = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.EnumerationReference = (IFC2X3Entities.IfcPropertyEnumeration2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -117,7 +109,7 @@ public static class WrpCs_IfcPrope_835E0128
 				*argOut_1 = GenericMarshaler.FromObjInstance(svalue).ToPointer();
 				return 1;
 			}
-			else if (svalue is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3 sobj)
+			else if (svalue is IFC2X3Entities.IfcPropertyEnumeratedValue2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -148,7 +140,7 @@ public static class WrpCs_IfcPrope_835E0128
 		try
 		{
 			// Pattern match: a subclass instance also counts as a match.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3 sobj)
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyEnumeratedValue2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -172,7 +164,7 @@ public static class WrpCs_IfcPrope_835E0128
 	public static int btp_IsAssignable(nint arg_0)
 	{
 		// 1 if the object can be assigned to this type, else 0; a null input throws.
-		return GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3 ? 1 : 0;
+		return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyEnumeratedValue2X3 ? 1 : 0;
 	}
 	/* @scope:py(api)
 	@exception(python.Exception)
@@ -187,7 +179,7 @@ public static class WrpCs_IfcPrope_835E0128
 		try
 		{
 			// Fails the cast and returns 0 for any other type.
-			var tvalue = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3)GenericMarshaler.ToObjInstance(arg_0);
+			var tvalue = (IFC2X3Entities.IfcPropertyEnumeratedValue2X3)GenericMarshaler.ToObjInstance(arg_0);
 			*argOut_1 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}
@@ -213,7 +205,7 @@ public static class WrpCs_IfcPrope_835E0128
 		try
 		{
 			// Type handle for the metaclass lookup.
-			var tvalue = typeof(AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyEnumeratedValue2X3);
+			var tvalue = typeof(IFC2X3Entities.IfcPropertyEnumeratedValue2X3);
 			*argOut_0 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}

@@ -2,16 +2,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using AsCad = Aspose.CAD;
-	using WrpNsCAD = WrpNs_Aspose.WrpNs_CAD;
-	using AsCadFF = Aspose.CAD.FileFormats;
-	using WrpNsCadFF = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;
-	using AsCadFF_Ifc = Aspose.CAD.FileFormats.Ifc;
-	using WrpNsCadFF_Ifc = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-	using AsCadFF_Ifc_IFC2X3_Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-	using AsCadFF_Ifc_IFC2X3_Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-	using AsCadFF_Svg = Aspose.CAD.FileFormats.Svg;
-	using WrpNsCadFF_Svg = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
+	using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+	using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 /// <summary>
 /// Static entry points that the Python side calls for IfcPropertyTableValue2X3.
@@ -34,7 +26,7 @@ public static class WrpCs_IfcPrope_8543DB26
 		try
 		{
 			// A new table with expression and units unset.
-			return GenericMarshaler.FromNotNullInstance(new AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3());
+			return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcPropertyTableValue2X3());
 		}
 		catch (PyInterruptContextException)
 		{
@@ -59,7 +51,7 @@ public static class WrpCs_IfcPrope_8543DB26
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// A null Expression returns a null handle.
 			return GenericMarshaler.FromObjInstance(self.Expression);
 		}
@@ -84,10 +76,10 @@ public static class WrpCs_IfcPrope_8543DB26
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// Expression is IfcText2X3 while Name elsewhere is IfcLabel2X3, so a label handle
 			// fails this cast.
-			self.Expression = (AsCadFF_Ifc_IFC2X3_Types.IfcText2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.Expression = (IFC2X3Types.IfcText2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -110,7 +102,7 @@ public static class WrpCs_IfcPrope_8543DB26
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// DefiningUnit and DefinedUnit are separate properties; swapping them compiles and
 			// goes unnoticed.
 			return GenericMarshaler.FromObjInstance(self.DefiningUnit);
@@ -136,9 +128,9 @@ public static class WrpCs_IfcPrope_8543DB26
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// Sets only the defining-side unit; the defined-side unit is untouched.
-			self.DefiningUnit = (AsCadFF_Ifc_IFC2X3_Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.DefiningUnit = (IFC2X3Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -161,7 +153,7 @@ public static class WrpCs_IfcPrope_8543DB26
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// The unit for the defined side of the table.
 			return GenericMarshaler.FromObjInstance(self.DefinedUnit);
 		}
@@ -186,9 +178,9 @@ public static class WrpCs_IfcPrope_8543DB26
 	{
 		try
 		{
-			var self = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
+			var self = (IFC2X3Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_self);
 			// A null handle clears the unit.
-			self.DefinedUnit = (AsCadFF_Ifc_IFC2X3_Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
+			self.DefinedUnit = (IFC2X3Types.IfcUnit2X3)GenericMarshaler.ToObjInstance(arg_0);
 		}
 		catch (PyInterruptContextException)
 		{
@@ -218,7 +210,7 @@ public static class WrpCs_IfcPrope_8543DB26
 				*argOut_1 = GenericMarshaler.FromObjInstance(svalue).ToPointer();
 				return 1;
 			}
-			else if (svalue is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3 sobj)
+			else if (svalue is IFC2X3Entities.IfcPropertyTableValue2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -249,7 +241,7 @@ public static class WrpCs_IfcPrope_8543DB26
 		try
 		{
 			// Null input is an error here, not a cast to null.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3 sobj)
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyTableValue2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -273,7 +265,7 @@ public static class WrpCs_IfcPrope_8543DB26
 	public static int btp_IsAssignable(nint arg_0)
 	{
 		// Outside a try, so a failed conversion goes straight to the caller.
-		return GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3 ? 1 : 0;
+		return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyTableValue2X3 ? 1 : 0;
 	}
 	/* @scope:py(api)
 	@exception(python.Exception)
@@ -288,7 +280,7 @@ public static class WrpCs_IfcPrope_8543DB26
 		try
 		{
 			// A wrong type is reported and gives 0, and the out-pointer is not written.
-			var tvalue = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_0);
+			var tvalue = (IFC2X3Entities.IfcPropertyTableValue2X3)GenericMarshaler.ToObjInstance(arg_0);
 			*argOut_1 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}
@@ -314,7 +306,7 @@ public static class WrpCs_IfcPrope_8543DB26
 		try
 		{
 			// The same Type on every call.
-			var tvalue = typeof(AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyTableValue2X3);
+			var tvalue = typeof(IFC2X3Entities.IfcPropertyTableValue2X3);
 			*argOut_0 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}

@@ -2,15 +2,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 {
 	using System;
 	using Aspose.WrpGen.Interop;
-	using AsCad = Aspose.CAD;
-	using WrpNsCAD = WrpNs_Aspose.WrpNs_CAD;
-	using AsCadFF = Aspose.CAD.FileFormats;
-	using WrpNsCadFF = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;
-	using AsCadFF_Ifc = Aspose.CAD.FileFormats.Ifc;
-	using WrpNsCadFF_Ifc = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-	using AsCadFF_Ifc_IFC2X3_Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-	using AsCadFF_Svg = Aspose.CAD.FileFormats.Svg;
-	using WrpNsCadFF_Svg = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Svg;
+	using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
 /// <summary>
 /// Only cast and type entry points are given for IfcPropertyDefinition2X3, with no constructor or
@@ -38,7 +30,7 @@ public static class WrpCs_IfcPrope_9547E380
 				*argOut_1 = GenericMarshaler.FromObjInstance(svalue).ToPointer();
 				return 1;
 			}
-			else if (svalue is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyDefinition2X3 sobj)
+			else if (svalue is IFC2X3Entities.IfcPropertyDefinition2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -68,7 +60,7 @@ public static class WrpCs_IfcPrope_9547E380
 		try
 		{
 			// True for any subclass of IfcPropertyDefinition2X3, not only an exact type match.
-			if (GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyDefinition2X3 sobj)
+			if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyDefinition2X3 sobj)
 			{
 				*argOut_1 = GenericMarshaler.FromObjInstance(sobj).ToPointer();
 				return 1;
@@ -93,7 +85,7 @@ public static class WrpCs_IfcPrope_9547E380
 	{
 		// Returns 1 for this type or any subclass; a null input throws because there is no try
 		// here.
-		return GenericMarshaler.ToNotNullInstance(arg_0) is AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyDefinition2X3 ? 1 : 0;
+		return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcPropertyDefinition2X3 ? 1 : 0;
 	}
 	/* @scope:py(api)
 	@exception(python.Exception)
@@ -108,7 +100,7 @@ public static class WrpCs_IfcPrope_9547E380
 		try
 		{
 			// A value of an unrelated type fails here and returns 0 after the error is reported.
-			var tvalue = (AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyDefinition2X3)GenericMarshaler.ToObjInstance(arg_0);
+			var tvalue = (IFC2X3Entities.IfcPropertyDefinition2X3)GenericMarshaler.ToObjInstance(arg_0);
 			*argOut_1 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}
@@ -134,7 +126,7 @@ public static class WrpCs_IfcPrope_9547E380
 		try
 		{
 			// Gives Python the Type of the base definition class for its metaclass.
-			var tvalue = typeof(AsCadFF_Ifc_IFC2X3_Entities.IfcPropertyDefinition2X3);
+			var tvalue = typeof(IFC2X3Entities.IfcPropertyDefinition2X3);
 			*argOut_0 = GenericMarshaler.FromObjInstance(tvalue).ToPointer();
 			return 1;
 		}

@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using EntityType = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcQuantityVolume2X3;
-using MeasureType = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcVolumeMeasure2X3;
+using IfcQuantityVolume2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcQuantityVolume2X3;
+using IfcVolumeMeasure2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcVolumeMeasure2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static nint ctor_000_IfcQuantityVolume2X3()
         {
             try {
-                var @return = new EntityType();
+                var @return = new IfcQuantityVolume2X3();
 
                 return GenericMarshaler.FromNotNullInstance(@return);
             }
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static nint get_VolumeValue(nint arg_self)
         {
             try {
-                var self = (EntityType)GenericMarshaler.ToObjInstance(arg_self);
+                var self = (IfcQuantityVolume2X3)GenericMarshaler.ToObjInstance(arg_self);
 
                 return GenericMarshaler.FromObjInstance(self.VolumeValue);
             }
@@ -54,11 +54,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static void set_VolumeValue(nint arg_self, nint arg_0)
         {
             try {
-                var self = (EntityType)GenericMarshaler.ToObjInstance(arg_self);
+                var self = (IfcQuantityVolume2X3)GenericMarshaler.ToObjInstance(arg_self);
 
                 // Both casts run before the assignment, so a wrong-typed self or value throws
                 // InvalidCastException and leaves VolumeValue unchanged.
-                self.VolumeValue = (MeasureType)GenericMarshaler.ToObjInstance(arg_0);
+                self.VolumeValue = (IfcVolumeMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException interrupt) {
             }
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1;
                 }
 
-                if (arg_0c is EntityType result) {
+                if (arg_0c is IfcQuantityVolume2X3 result) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
                     return 1;
                 }
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // here.
                 var arg_0c = GenericMarshaler.ToNotNullInstance(arg_0);
 
-                if (arg_0c is EntityType result) {
+                if (arg_0c is IfcQuantityVolume2X3 result) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
                     return 1;
                 }
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             var arg_0c = GenericMarshaler.ToNotNullInstance(arg_0);
 
             // "is" also matches derived types, so 1 means assignable, not exact type.
-            if (!(arg_0c is EntityType)) {
+            if (!(arg_0c is IfcQuantityVolume2X3)) {
                 return 0;
             }
 
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try {
                 // A plain cast rather than a test: another type throws InvalidCastException, which
                 // is reported and yields 0.
-                var result = (EntityType)GenericMarshaler.ToObjInstance(arg_0);
+                var result = (IfcQuantityVolume2X3)GenericMarshaler.ToObjInstance(arg_0);
 
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
 
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static int btp_TypeOf(void** argOut_0)
         {
             try {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(EntityType)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcQuantityVolume2X3)).ToPointer();
 
                 return 1;
             }

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using EntityType = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRadiusDimension2X3;
+using IfcRadiusDimension2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRadiusDimension2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static nint ctor_000_IfcRadiusDimension2X3()
         {
             try {
-                var @return = new EntityType();
+                var @return = new IfcRadiusDimension2X3();
 
                 return GenericMarshaler.FromNotNullInstance(@return);
             }
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1;
                 }
 
-                if (arg_0c is EntityType result) {
+                if (arg_0c is IfcRadiusDimension2X3 result) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
                     return 1;
                 }
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // Unlike btp_CastTo, the input is taken as non-null, so there is no null branch.
                 var arg_0c = GenericMarshaler.ToNotNullInstance(arg_0);
 
-                if (arg_0c is EntityType result) {
+                if (arg_0c is IfcRadiusDimension2X3 result) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
                     return 1;
                 }
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             var arg_0c = GenericMarshaler.ToNotNullInstance(arg_0);
 
             // "is" also matches derived types, so 1 means assignable, not exact type.
-            if (!(arg_0c is EntityType)) {
+            if (!(arg_0c is IfcRadiusDimension2X3)) {
                 return 0;
             }
 
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try {
                 // A plain cast: another type throws InvalidCastException, which is reported and
                 // yields 0.
-                var result = (EntityType)GenericMarshaler.ToObjInstance(arg_0);
+                var result = (IfcRadiusDimension2X3)GenericMarshaler.ToObjInstance(arg_0);
 
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
 
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static int btp_TypeOf(void** argOut_0)
         {
             try {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(EntityType)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcRadiusDimension2X3)).ToPointer();
 
                 return 1;
             }

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using VarOrPtr = Aspose.WrpGen.Interop.VariantArg;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -283,7 +282,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// Returns 1 with the output written on success, 0 when the value is not this type and -1
         /// after an error or interrupt.
         /// </summary>
-        public static unsafe int btp_CastTo(VarOrPtr* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {

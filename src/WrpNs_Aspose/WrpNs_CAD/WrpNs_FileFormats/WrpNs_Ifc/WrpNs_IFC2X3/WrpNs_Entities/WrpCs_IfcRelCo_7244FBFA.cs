@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using VarOrPtr = Aspose.WrpGen.Interop.VariantArg;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -119,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
         }
         
-        public static unsafe int btp_CastTo(VarOrPtr* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
             {

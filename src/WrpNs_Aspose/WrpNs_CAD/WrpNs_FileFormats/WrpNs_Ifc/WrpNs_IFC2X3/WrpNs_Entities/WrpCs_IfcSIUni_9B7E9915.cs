@@ -9,7 +9,7 @@
 #nullable enable
 
 using System;
-using CppImpl = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -19,15 +19,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3());
+                return Interop::GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3());
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -36,8 +36,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var resultLocal = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).Prefix;
-                *argResHasValue = (resultLocal != null ? CppImpl::Sharpifier.WrpLogicalTrue : CppImpl::Sharpifier.WrpLogicalFalse);
+                var resultLocal = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).Prefix;
+                *argResHasValue = (resultLocal != null ? Interop::Sharpifier.WrpLogicalTrue : Interop::Sharpifier.WrpLogicalFalse);
                 int result__ = default;
                 if (resultLocal != null)
                 {
@@ -45,13 +45,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return result__;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 Nullable<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSIPrefix2X3> va0;
-                if (argHasValue_0 != CppImpl::Sharpifier.WrpLogicalFalse)
+                if (argHasValue_0 != Interop::Sharpifier.WrpLogicalFalse)
                 {
                     va0 = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSIPrefix2X3)arg_0;
                 }
@@ -69,14 +69,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 {
                     va0 = null;
                 }
-                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).Prefix = va0;
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).Prefix = va0;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
             }
         }
 
@@ -84,8 +84,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var resultLocal = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).Name;
-                *argResHasValue = (resultLocal != null ? CppImpl::Sharpifier.WrpLogicalTrue : CppImpl::Sharpifier.WrpLogicalFalse);
+                var resultLocal = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).Name;
+                *argResHasValue = (resultLocal != null ? Interop::Sharpifier.WrpLogicalTrue : Interop::Sharpifier.WrpLogicalFalse);
                 int result__ = default;
                 if (resultLocal != null)
                 {
@@ -93,13 +93,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 return result__;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 Nullable<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSIUnitName2X3> va0;
-                if (argHasValue_0 != CppImpl::Sharpifier.WrpLogicalFalse)
+                if (argHasValue_0 != Interop::Sharpifier.WrpLogicalFalse)
                 {
                     va0 = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSIUnitName2X3)arg_0;
                 }
@@ -117,41 +117,41 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 {
                     va0 = null;
                 }
-                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).Name = va0;
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).Name = va0;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
             }
         }
 
-        public static unsafe int btp_CastTo(CppImpl::VariantArg* arg_0, void** argOut_1) 
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) 
         {
             try
             {
-                var vtarg0 = CppImpl::GenericMarshaler.ToVarInstance(arg_0);
+                var vtarg0 = Interop::GenericMarshaler.ToVarInstance(arg_0);
                 if ((object?)vtarg0 == null)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(vtarg0).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(vtarg0).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
                 if ((vtarg0 as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3 result__)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(result__).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(result__).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return -1;
             }
         }
@@ -160,48 +160,48 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if ((CppImpl::GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3 result__)
+                if ((Interop::GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3 result__)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(result__).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(result__).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(nint arg_0) 
         {
-            if (!(CppImpl::GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3))
+            if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3))
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            return CppImpl::Sharpifier.WrpLogicalTrue;
+            return Interop::Sharpifier.WrpLogicalTrue;
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) 
         {
             try
             {
-                *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return CppImpl::Sharpifier.WrpLogicalTrue;
+                *argOut_1 = Interop::GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return Interop::Sharpifier.WrpLogicalTrue;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                Interop::ExchangeHost.ReportException(e);
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
         }
 
@@ -209,17 +209,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = CppImpl::GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)).ToPointer();
-                return CppImpl::Sharpifier.WrpLogicalTrue;
+                *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSIUnit2X3)).ToPointer();
+                return Interop::Sharpifier.WrpLogicalTrue;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                Interop::ExchangeHost.ReportException(e);
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
         }
     }

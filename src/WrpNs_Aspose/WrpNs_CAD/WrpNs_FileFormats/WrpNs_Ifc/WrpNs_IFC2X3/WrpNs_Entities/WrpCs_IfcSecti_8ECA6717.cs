@@ -1,8 +1,4 @@
-using std = global::System;
-using stdc = global::System.Collections;
-using clr_n_i_os = global::System.Numerics;
-using clr_ref_t = System.Reflection;
-using wrp_pygc = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
@@ -18,30 +14,30 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		
 		public static global::System.IntPtr ctor_000_IfcSectionedSpine2X3() {
 			try {
-				return wrp_pygc::GenericMarshaler
+				return Interop::GenericMarshaler
 					.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3());
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				// The host interrupt context already carries the error state, so it is not
 				// reported again; the zero pointer only tells the caller nothing was produced.
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
 		public static global::System.IntPtr get_SpineCurve(global::System.IntPtr arg_self) {
 			try {
-				return wrp_pygc::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).SpineCurve);
+				return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SpineCurve);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
@@ -51,14 +47,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static void set_SpineCurve(global::System.IntPtr arg_self, global::System.IntPtr arg_0) {
 			try {
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).SpineCurve = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SpineCurve = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurve2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
@@ -66,28 +62,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// Returns 1 when written, 0 when the object is not this type, and -1 when an exception was
 		/// reported or interrupted.
 		/// </summary>
-		public static unsafe int btp_CastTo(wrp_pygc::VariantArg* arg_0, void** argOut_1) {
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) {
 			try {
-				var obj_2 = wrp_pygc::GenericMarshaler.ToVarInstance(arg_0);
+				var obj_2 = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				// A null variant counts as a successful cast, and a null marshalled value is
 				// written out.
 				if (obj_2 is null) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
 					return 1;
 				}
 				var conv_3 = obj_2 as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3;
 				if (!(conv_3 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
@@ -95,19 +91,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			try {
 				// Unlike CastTo, a null handle is not accepted here; the not-null conversion
 				// decides what happens, and any exception turns into -1.
-				var conv_4 = wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3;
+				var conv_4 = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3;
 				if (!(conv_4 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
@@ -116,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// unreported.
 		/// </summary>
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			if (!(wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)) {
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)) {
 				return 0;
 			}
 			return 1;
@@ -127,16 +123,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1) {
 			try {
-				*argOut_1 = wrp_pygc::GenericMarshaler.
-					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.
+					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}
@@ -145,15 +141,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static unsafe int btp_TypeOf(void** argOut_0) {
 			try {
-				*argOut_0 = wrp_pygc::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionedSpine2X3)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}

@@ -1,8 +1,4 @@
-using std = global::System;
-using stdc = global::System.Collections;
-using clr_n_i_os = global::System.Numerics;
-using clr_ref_t = System.Reflection;
-using wrp_pygc = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
@@ -18,28 +14,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		
 		public static global::System.IntPtr ctor_000_IfcSectionReinforcementProperties2X3() {
 			try {
-				return wrp_pygc::GenericMarshaler
+				return Interop::GenericMarshaler
 					.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3());
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
 		public static global::System.IntPtr get_LongitudinalStartPosition(global::System.IntPtr arg_self) {
 			try {
-				return wrp_pygc::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalStartPosition);
+				return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalStartPosition);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
@@ -49,66 +45,66 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static void set_LongitudinalStartPosition(global::System.IntPtr arg_self, global::System.IntPtr arg_0) {
 			try {
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalStartPosition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalStartPosition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
 		public static global::System.IntPtr get_LongitudinalEndPosition(global::System.IntPtr arg_self) {
 			try {
-				return wrp_pygc::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalEndPosition);
+				return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalEndPosition);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
 		public static void set_LongitudinalEndPosition(global::System.IntPtr arg_self, global::System.IntPtr arg_0) {
 			try {
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalEndPosition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).LongitudinalEndPosition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
 		public static global::System.IntPtr get_TransversePosition(global::System.IntPtr arg_self) {
 			try {
-				return wrp_pygc::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).TransversePosition);
+				return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).TransversePosition);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
 		public static void set_TransversePosition(global::System.IntPtr arg_self, global::System.IntPtr arg_0) {
 			try {
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).TransversePosition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).TransversePosition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
@@ -120,19 +116,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static unsafe int get_ReinforcementRole(global::System.IntPtr arg_self, int* argResHasValue) {
 			try {
-				var result_0 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).ReinforcementRole);
+				var result_0 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).ReinforcementRole);
 				*argResHasValue = (result_0.HasValue) ? 1 : 0;
 				var result_resValue_0 = (result_0.HasValue) ? ((int)result_0.Value) : default(int);
 				return result_resValue_0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				// On failure the flag pointer is left unwritten, so the caller cannot rely on it
 				// after an error.
 				return default(int);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(int);
 			}
 		}
@@ -147,27 +143,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				if (argHasValue_0 != 0) {
 					convVal_1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcReinforcingBarRoleEnum2X3)arg_0;
 				}
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).ReinforcementRole = convVal_1;
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).ReinforcementRole = convVal_1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
 		public static global::System.IntPtr get_SectionDefinition(global::System.IntPtr arg_self) {
 			try {
-				return wrp_pygc::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).SectionDefinition);
+				return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SectionDefinition);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
@@ -177,14 +173,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static void set_SectionDefinition(global::System.IntPtr arg_self, global::System.IntPtr arg_0) {
 			try {
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).SectionDefinition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SectionDefinition = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
@@ -192,44 +188,44 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// Same contract as the other entities: 1 when cast or null, 0 when it is a different type,
 		/// and -1 on a reported error.
 		/// </summary>
-		public static unsafe int btp_CastTo(wrp_pygc::VariantArg* arg_0, void** argOut_1) {
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) {
 			try {
-				var obj_2 = wrp_pygc::GenericMarshaler.ToVarInstance(arg_0);
+				var obj_2 = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				if (obj_2 is null) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
 					return 1;
 				}
 				var conv_3 = obj_2 as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3;
 				if (!(conv_3 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
 		public static unsafe int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) {
 			try {
-				var conv_4 = wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3;
+				var conv_4 = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3;
 				if (!(conv_4 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
@@ -238,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// here.
 		/// </summary>
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			if (!(wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)) {
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)) {
 				return 0;
 			}
 			return 1;
@@ -248,30 +244,30 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1) {
 			try {
-				*argOut_1 = wrp_pygc::GenericMarshaler.
-					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.
+					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}
 		public static unsafe int btp_TypeOf(void** argOut_0) {
 			try {
-				*argOut_0 = wrp_pygc::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}

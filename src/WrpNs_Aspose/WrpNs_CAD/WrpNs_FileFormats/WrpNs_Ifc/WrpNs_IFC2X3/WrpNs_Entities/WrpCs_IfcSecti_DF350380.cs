@@ -1,8 +1,4 @@
-using std = global::System;
-using stdc = global::System.Collections;
-using clr_n_i_os = global::System.Numerics;
-using clr_ref_t = System.Reflection;
-using wrp_pygc = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
@@ -17,15 +13,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		
 		public static global::System.IntPtr ctor_000_IfcSectionProperties2X3() {
 			try {
-				return wrp_pygc::GenericMarshaler
+				return Interop::GenericMarshaler
 					.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3());
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
@@ -35,17 +31,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static unsafe int get_SectionType(global::System.IntPtr arg_self, int* argResHasValue) {
 			try {
-				var result_0 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).SectionType);
+				var result_0 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SectionType);
 				*argResHasValue = (result_0.HasValue) ? 1 : 0;
 				var result_resValue_0 = (result_0.HasValue) ? ((int)result_0.Value) : default(int);
 				return result_resValue_0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(int);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(int);
 			}
 		}
@@ -60,27 +56,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				if (argHasValue_0 != 0) {
 					convVal_1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionTypeEnum2X3)arg_0;
 				}
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).SectionType = convVal_1;
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SectionType = convVal_1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
 		public static global::System.IntPtr get_StartProfile(global::System.IntPtr arg_self) {
 			try {
-				return wrp_pygc::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).StartProfile);
+				return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartProfile);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
@@ -90,40 +86,40 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static void set_StartProfile(global::System.IntPtr arg_self, global::System.IntPtr arg_0) {
 			try {
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).StartProfile = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProfileDef2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartProfile = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProfileDef2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
 		public static global::System.IntPtr get_EndProfile(global::System.IntPtr arg_self) {
 			try {
-				return wrp_pygc::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).EndProfile);
+				return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).EndProfile);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
 		public static void set_EndProfile(global::System.IntPtr arg_self, global::System.IntPtr arg_0) {
 			try {
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).EndProfile = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProfileDef2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).EndProfile = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProfileDef2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
@@ -131,44 +127,44 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// A null variant succeeds and writes a null handle, while a non-null object of another
 		/// type returns 0 and writes nothing.
 		/// </summary>
-		public static unsafe int btp_CastTo(wrp_pygc::VariantArg* arg_0, void** argOut_1) {
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) {
 			try {
-				var obj_2 = wrp_pygc::GenericMarshaler.ToVarInstance(arg_0);
+				var obj_2 = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				if (obj_2 is null) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
 					return 1;
 				}
 				var conv_3 = obj_2 as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3;
 				if (!(conv_3 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
 		public static unsafe int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) {
 			try {
-				var conv_4 = wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3;
+				var conv_4 = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3;
 				if (!(conv_4 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
@@ -177,37 +173,37 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// method has no handler.
 		/// </summary>
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			if (!(wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)) {
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)) {
 				return 0;
 			}
 			return 1;
 		}
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1) {
 			try {
-				*argOut_1 = wrp_pygc::GenericMarshaler.
-					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.
+					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}
 		public static unsafe int btp_TypeOf(void** argOut_0) {
 			try {
-				*argOut_0 = wrp_pygc::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionProperties2X3)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}

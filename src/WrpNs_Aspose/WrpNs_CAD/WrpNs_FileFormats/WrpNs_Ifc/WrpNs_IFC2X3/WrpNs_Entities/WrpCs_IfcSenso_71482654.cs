@@ -1,8 +1,4 @@
-using std = global::System;
-using stdc = global::System.Collections;
-using clr_n_i_os = global::System.Numerics;
-using clr_ref_t = System.Reflection;
-using wrp_pygc = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
@@ -17,15 +13,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		
 		public static global::System.IntPtr ctor_000_IfcSensorType2X3() {
 			try {
-				return wrp_pygc::GenericMarshaler
+				return Interop::GenericMarshaler
 					.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3());
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(global::System.IntPtr);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(global::System.IntPtr);
 			}
 		}
@@ -35,17 +31,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static unsafe int get_PredefinedType(global::System.IntPtr arg_self, int* argResHasValue) {
 			try {
-				var result_0 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType);
+				var result_0 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType);
 				*argResHasValue = (result_0.HasValue) ? 1 : 0;
 				var result_resValue_0 = (result_0.HasValue) ? ((int)result_0.Value) : default(int);
 				return result_resValue_0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return default(int);
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return default(int);
 			}
 		}
@@ -60,14 +56,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				if (argHasValue_0 != 0) {
 					convVal_1 = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSensorTypeEnum2X3)arg_0;
 				}
-				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = convVal_1;
+				((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = convVal_1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				
 			}
 		}
@@ -75,49 +71,49 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// Return codes: 1 for a written result (including null), 0 for a different type, and -1
 		/// when an exception was reported or interrupted.
 		/// </summary>
-		public static unsafe int btp_CastTo(wrp_pygc::VariantArg* arg_0, void** argOut_1) {
+		public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) {
 			try {
-				var obj_2 = wrp_pygc::GenericMarshaler.ToVarInstance(arg_0);
+				var obj_2 = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				if (obj_2 is null) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(obj_2).ToPointer();
 					return 1;
 				}
 				var conv_3 = obj_2 as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3;
 				if (!(conv_3 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_3).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
 		public static unsafe int btp_CastAs(global::System.IntPtr arg_0, void** argOut_1) {
 			try {
-				var conv_4 = wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3;
+				var conv_4 = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3;
 				if (!(conv_4 is null)) {
-					*argOut_1 = wrp_pygc::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(conv_4).ToPointer();
 					return 1;
 				}
 				return 0;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return -1;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return -1;
 			}
 		}
 		public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-			if (!(wrp_pygc::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)) {
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)) {
 				return 0;
 			}
 			return 1;
@@ -128,30 +124,30 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1) {
 			try {
-				*argOut_1 = wrp_pygc::GenericMarshaler.
-					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)wrp_pygc::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.
+					FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}
 		public static unsafe int btp_TypeOf(void** argOut_0) {
 			try {
-				*argOut_0 = wrp_pygc::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSensorType2X3)).ToPointer();
 				return 1;
 			}
-			catch(wrp_pygc::PyInterruptContextException)
+			catch(Interop::PyInterruptContextException)
 			{
 				return 0;
 			}
 			catch(global::System.Exception e_) {
-				wrp_pygc::ExchangeHost.ReportException(e_);
+				Interop::ExchangeHost.ReportException(e_);
 				return 0;
 			}
 		}

@@ -9,7 +9,7 @@
 #nullable enable
 
 using System;
-using CppImpl = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -19,43 +19,43 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3());
+                return Interop::GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3());
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
 
-        public static unsafe int btp_CastTo(CppImpl::VariantArg* arg_0, void** argOut_1) 
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) 
         {
             try
             {
-                var vtarg0 = CppImpl::GenericMarshaler.ToVarInstance(arg_0);
+                var vtarg0 = Interop::GenericMarshaler.ToVarInstance(arg_0);
                 if ((object?)vtarg0 == null)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(vtarg0).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(vtarg0).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
                 if ((vtarg0 as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3 result__)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(result__).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(result__).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return -1;
             }
         }
@@ -64,48 +64,48 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if ((CppImpl::GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3 result__)
+                if ((Interop::GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3 result__)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(result__).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(result__).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(nint arg_0) 
         {
-            if (!(CppImpl::GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3))
+            if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3))
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            return CppImpl::Sharpifier.WrpLogicalTrue;
+            return Interop::Sharpifier.WrpLogicalTrue;
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) 
         {
             try
             {
-                *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return CppImpl::Sharpifier.WrpLogicalTrue;
+                *argOut_1 = Interop::GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return Interop::Sharpifier.WrpLogicalTrue;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                Interop::ExchangeHost.ReportException(e);
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
         }
 
@@ -113,17 +113,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = CppImpl::GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3)).ToPointer();
-                return CppImpl::Sharpifier.WrpLogicalTrue;
+                *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcShellBasedSurfaceModel2X3)).ToPointer();
+                return Interop::Sharpifier.WrpLogicalTrue;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                Interop::ExchangeHost.ReportException(e);
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
         }
     }

@@ -9,7 +9,7 @@
 #nullable enable
 
 using System;
-using CppImpl = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -19,15 +19,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3());
+                return Interop::GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3());
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -36,15 +36,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).RefLatitude);
+                return Interop::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).RefLatitude);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -53,14 +53,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).RefLatitude = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCompoundPlaneAngleMeasure2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).RefLatitude = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCompoundPlaneAngleMeasure2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
             }
         }
 
@@ -68,15 +68,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).RefLongitude);
+                return Interop::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).RefLongitude);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -85,14 +85,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).RefLongitude = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCompoundPlaneAngleMeasure2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).RefLongitude = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCompoundPlaneAngleMeasure2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
             }
         }
 
@@ -100,15 +100,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).RefElevation);
+                return Interop::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).RefElevation);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -117,14 +117,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).RefElevation = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).RefElevation = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
             }
         }
 
@@ -132,15 +132,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).LandTitleNumber);
+                return Interop::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).LandTitleNumber);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -149,14 +149,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).LandTitleNumber = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).LandTitleNumber = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
             }
         }
 
@@ -164,15 +164,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return CppImpl::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).SiteAddress);
+                return Interop::GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SiteAddress);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return 0;
             }
         }
@@ -181,41 +181,41 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_self)).SiteAddress = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPostalAddress2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SiteAddress = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPostalAddress2X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
             }
         }
 
-        public static unsafe int btp_CastTo(CppImpl::VariantArg* arg_0, void** argOut_1) 
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) 
         {
             try
             {
-                var vtarg0 = CppImpl::GenericMarshaler.ToVarInstance(arg_0);
+                var vtarg0 = Interop::GenericMarshaler.ToVarInstance(arg_0);
                 if ((object?)vtarg0 == null)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(vtarg0).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(vtarg0).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
                 if ((vtarg0 as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3 result__)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(result__).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(result__).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return -1;
             }
         }
@@ -224,48 +224,48 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if ((CppImpl::GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3 result__)
+                if ((Interop::GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3 result__)
                 {
-                    *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance(result__).ToPointer();
-                    return CppImpl::Sharpifier.WrpLogicalTrue;
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(result__).ToPointer();
+                    return Interop::Sharpifier.WrpLogicalTrue;
                 }
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
+                Interop::ExchangeHost.ReportException(e);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(nint arg_0) 
         {
-            if (!(CppImpl::GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3))
+            if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3))
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
-            return CppImpl::Sharpifier.WrpLogicalTrue;
+            return Interop::Sharpifier.WrpLogicalTrue;
         }
 
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) 
         {
             try
             {
-                *argOut_1 = CppImpl::GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)CppImpl::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return CppImpl::Sharpifier.WrpLogicalTrue;
+                *argOut_1 = Interop::GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                return Interop::Sharpifier.WrpLogicalTrue;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                Interop::ExchangeHost.ReportException(e);
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
         }
 
@@ -273,17 +273,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = CppImpl::GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)).ToPointer();
-                return CppImpl::Sharpifier.WrpLogicalTrue;
+                *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSite2X3)).ToPointer();
+                return Interop::Sharpifier.WrpLogicalTrue;
             }
-            catch (CppImpl::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
             catch (Exception e)
             {
-                CppImpl::ExchangeHost.ReportException(e);
-                return CppImpl::Sharpifier.WrpLogicalFalse;
+                Interop::ExchangeHost.ReportException(e);
+                return Interop::Sharpifier.WrpLogicalFalse;
             }
         }
     }

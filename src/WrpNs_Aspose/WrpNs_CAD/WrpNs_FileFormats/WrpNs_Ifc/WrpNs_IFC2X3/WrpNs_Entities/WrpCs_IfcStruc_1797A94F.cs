@@ -1,5 +1,5 @@
 using System;
-using CLRType = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralConnectionCondition2X3;
+using IfcStructuralConnectionCondition2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralConnectionCondition2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
     /// <summary>Wrapper for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralConnectionCondition2X3 class.</summary>
@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // non-zero result is therefore the only sign that the read succeeded.
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Name);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralConnectionCondition2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Name);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // Name keeps its old value and the error is only reported.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Name = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralConnectionCondition2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Name = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1; /* None; success */
                 }
 
-                var clrt_v = v as CLRType;
+                var clrt_v = v as IfcStructuralConnectionCondition2X3;
                 if (clrt_v != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(clrt_v).ToPointer();;
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var clrt_typed = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as CLRType;
+                var clrt_typed = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as IfcStructuralConnectionCondition2X3;
                 if (clrt_typed == null)
                 {
                     // Unlike btp_CastTo, there is no None branch. argOut_1 is written only when 1
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // This entry point has no try/catch, so an exception from the handle lookup is not
             // turned into a return code.
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is CLRType)
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is IfcStructuralConnectionCondition2X3)
             {
                 return 1;
             }
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // This is a hard cast, not 'as'. A mismatch throws InvalidCastException and yields
                 // 0, the same as an interrupt, so this method never returns -1.
-                var clrt_cv = (CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var clrt_cv = (IfcStructuralConnectionCondition2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(clrt_cv).ToPointer();;
                 return 1;
             }
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(CLRType)).ToPointer();
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IfcStructuralConnectionCondition2X3)).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException exi)

@@ -1,5 +1,5 @@
 using System;
-using CLRType = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralProfileProperties2X3;
+using IfcStructuralProfileProperties2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralProfileProperties2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
     /// <summary>Wrapper for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralProfileProperties2X3 class.</summary>
@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // new never yields null, so the not-null form of the marshaler fits here. The
                 // getters below use FromObjInstance instead.
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new CLRType());
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new IfcStructuralProfileProperties2X3());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // every getter in this class.
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalConstantX);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalConstantX);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // TorsionalConstantX unchanged.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalConstantX = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalConstantX = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // MomentOfInertiaY, MomentOfInertiaZ and TorsionalConstantX.
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaYZ);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaYZ);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // throws InvalidCastException, and the exception is reported, not returned.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaYZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaYZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaY);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaY);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // untouched and only reports the exception.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaZ);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaZ);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -181,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // untouched and only reports the exception.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MomentOfInertiaZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMomentOfInertiaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // IfcWarpingConstantMeasure2X3.
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).WarpingConstant);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).WarpingConstant);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -221,7 +221,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // section-modulus measure here throws, and the value stays as it was.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).WarpingConstant = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcWarpingConstantMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).WarpingConstant = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcWarpingConstantMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -241,7 +241,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // an interrupt.
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreZ);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreZ);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // area or modulus measures are not.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -280,7 +280,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreY);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreY);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -300,7 +300,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // property is left unchanged.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearCentreY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -318,7 +318,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaZ);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaZ);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -338,7 +338,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // this type here.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -356,7 +356,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaY);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaY);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -376,7 +376,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // leaves ShearDeformationAreaY unchanged.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ShearDeformationAreaY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -394,7 +394,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusY);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusY);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -414,7 +414,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // both axes and TorsionalSectionModulus all share this type.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -432,7 +432,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusY);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusY);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -452,7 +452,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // minimum to the maximum; each setter assigns its own value independently.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -470,7 +470,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusZ);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusZ);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -490,7 +490,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // property is left unchanged.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MaximumSectionModulusZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -508,7 +508,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusZ);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusZ);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -528,7 +528,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // MaximumSectionModulusZ.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MinimumSectionModulusZ = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -546,7 +546,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalSectionModulus);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalSectionModulus);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -567,7 +567,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // be passed to the other's setter.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalSectionModulus = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TorsionalSectionModulus = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSectionModulusMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -585,7 +585,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInX);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInX);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -605,7 +605,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // coordinates.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInX = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInX = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -623,7 +623,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInY);
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInY);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -643,7 +643,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // property is left unchanged.
             try
             {
-                ((CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CentreOfGravityInY = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLengthMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException e)
             {
@@ -670,7 +670,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1; /* None; success */
                 }
 
-                var clrt_v = v as CLRType;
+                var clrt_v = v as IfcStructuralProfileProperties2X3;
                 if (clrt_v != null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(clrt_v).ToPointer();;
@@ -698,7 +698,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var clrt_typed = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as CLRType;
+                var clrt_typed = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as IfcStructuralProfileProperties2X3;
                 if (clrt_typed == null)
                 {
                     // Unlike btp_CastTo, there is no None branch. argOut_1 is written only on the
@@ -727,7 +727,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // This entry point has no try/catch. An exception from the handle lookup leaves it
             // instead of becoming a return code, and it returns only 1 or 0.
-            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is CLRType)
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is IfcStructuralProfileProperties2X3)
             {
                 return 1;
             }
@@ -742,7 +742,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // This is a hard cast. A mismatched object throws InvalidCastException, is
                 // reported, and yields 0, so this method never returns -1.
-                var clrt_cv = (CLRType)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+                var clrt_cv = (IfcStructuralProfileProperties2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(clrt_cv).ToPointer();;
                 return 1;
             }
@@ -766,7 +766,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // 0 covers both an interrupt and a reported exception.
             try
             {
-                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(CLRType)).ToPointer();
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IfcStructuralProfileProperties2X3)).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException exi)

@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Runtime;
-using j___ = System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using t___ = System.Collections.Generic.IEnumerator<System.Int32>;
-using jj___=System.String;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
 /*Stubbing class CS_Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadSingleDisplacement2X3 */
 public static class WrpCs_IfcStruc_B17170DA

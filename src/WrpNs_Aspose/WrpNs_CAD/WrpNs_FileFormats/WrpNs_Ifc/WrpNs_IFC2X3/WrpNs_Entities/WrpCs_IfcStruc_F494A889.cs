@@ -2,8 +2,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.InteropServices;
-using __Label__ = System.Int32;
-using __Info__ = System.Int32;
 using IfcAnalysisTheoryTypeEnum2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAnalysisTheoryTypeEnum2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
@@ -200,7 +198,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_CastTo(VariantArg* o, void** i)
-        public static unsafe __Label__ btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             // Returns 1 when the cast succeeds and 0 when the type does not match. It returns -1
             // on an error, and in that case argOut_1 is not written.
@@ -228,7 +226,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_CastAs(nint o, void** i)
-        public static unsafe __Label__ btp_CastAs(nint arg_0, void** argOut_1)
+        public static unsafe Int32 btp_CastAs(nint arg_0, void** argOut_1)
         {
             // Unlike CastTo, this takes a plain handle and has no case that accepts null.
             try
@@ -254,7 +252,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_IsAssignable(nint o)
-        public static __Info__ btp_IsAssignable(nint arg_0)
+        public static Int32 btp_IsAssignable(nint arg_0)
         {
 
             // This has no try block, so any exception from ToNotNullInstance goes straight back to
@@ -264,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_ReInterpretObj(nint o, void** i)
-        public static unsafe __Label__ btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             // An unchecked cast that throws on the wrong type, then reports it and returns 0. It
             // never returns -1.
@@ -288,7 +286,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_TypeOf(void** i)
-        public static unsafe __Label__ btp_TypeOf(void** argOut_0)
+        public static unsafe Int32 btp_TypeOf(void** argOut_0)
         {
             // Writes a handle to the Type object so the host can identify this wrapper's entity
             // type.

@@ -2,8 +2,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using Aspose.WrpGen.Interop;
 using System;
-using __Label__ = System.Int32;
-using __Info__ = System.Int32;
 using IfcLabel2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
@@ -17,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_CastTo(VariantArg* o, void** i)
-        public static unsafe __Label__ btp_CastTo(VariantArg* arg_0, void** argOut_1)
+        public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             // Returns 1 on a successful cast, 0 on a mismatch and -1 on an error.
             try
@@ -43,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_CastAs(nint o, void** i)
-        public static unsafe __Label__ btp_CastAs(nint arg_0, void** argOut_1)
+        public static unsafe Int32 btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
             {
@@ -65,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_IsAssignable(nint o)
-        public static __Info__ btp_IsAssignable(nint arg_0)
+        public static Int32 btp_IsAssignable(nint arg_0)
         {
 
             // This is not wrapped in a try block, so exceptions reach the host directly.
@@ -74,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_ReInterpretObj(nint o, void** i)
-        public static unsafe __Label__ btp_ReInterpretObj(nint arg_0, void** argOut_1)
+        public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             // The cast throws on a mismatch, which results in a report and a return of 0.
             try
@@ -97,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         //BTP static interface
         //============================================================
         //================ static btp_TypeOf(void** i)
-        public static unsafe __Label__ btp_TypeOf(void** argOut_0)
+        public static unsafe Int32 btp_TypeOf(void** argOut_0)
         {
             // Gives the host a handle to the IfcStyleModel2X3 Type object.
             try

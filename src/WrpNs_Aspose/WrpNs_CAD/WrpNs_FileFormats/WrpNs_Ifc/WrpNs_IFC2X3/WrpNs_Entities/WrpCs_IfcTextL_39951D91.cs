@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using Cs = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using CsTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+    using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
     using Aspose.WrpGen.Interop;
 
     /// <summary>
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Cs.IfcTextLiteral2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcTextLiteral2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Literal);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Literal);
             }
             catch (PyInterruptContextException)
             {
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Literal = (CsTypes.IfcPresentableText2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Literal = (IFC2X3Types.IfcPresentableText2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Placement);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Placement);
             }
             catch (PyInterruptContextException)
             {
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Placement = (CsTypes.IfcAxis2Placement2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Placement = (IFC2X3Types.IfcAxis2Placement2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var result = ((Cs.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Path;
+                var result = ((IFC2X3Entities.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Path;
                 *argResHasValue = result.HasValue ? 1 : 0;
                 // Holds 0 when Path is null, so the return value is only meaningful when the flag
                 // is 1.
@@ -136,11 +136,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                CsTypes.IfcTextPath2X3? arg_0_hWV = null;
+                IFC2X3Types.IfcTextPath2X3? arg_0_hWV = null;
                 // An integer cast to an enum is not range-checked, so a number outside the defined
                 // members is stored as it is.
-                if (argHasValue_0 != 0) arg_0_hWV = (CsTypes.IfcTextPath2X3)arg_0;
-                ((Cs.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Path = arg_0_hWV;
+                if (argHasValue_0 != 0) arg_0_hWV = (IFC2X3Types.IfcTextPath2X3)arg_0;
+                ((IFC2X3Entities.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_self)).Path = arg_0_hWV;
             }
             catch (PyInterruptContextException)
             {
@@ -167,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_i692).ToPointer();
                     return 1;
                 }
-                if (arg_0_i692 is Cs.IfcTextLiteral2X3 castRes_0)
+                if (arg_0_i692 is IFC2X3Entities.IfcTextLiteral2X3 castRes_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castRes_0).ToPointer();
                     return 1;
@@ -192,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Cs.IfcTextLiteral2X3 castRes_0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcTextLiteral2X3 castRes_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castRes_0).ToPointer();
                     return 1;
@@ -215,7 +215,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Cs.IfcTextLiteral2X3) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcTextLiteral2X3) ? 1 : 0;
         }
         /// <summary>
         /// Casts without checking the type first: a mismatch throws, is reported, and returns 0.
@@ -224,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((Cs.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcTextLiteral2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -244,7 +244,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Cs.IfcTextLiteral2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcTextLiteral2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using Cs = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using CsTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+    using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
     using Aspose.WrpGen.Interop;
 
     /// <summary>
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Cs.IfcTextStyleFontModel2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcTextStyleFontModel2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontStyle);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontStyle);
             }
             catch (PyInterruptContextException)
             {
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontStyle = (CsTypes.IfcFontStyle2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontStyle = (IFC2X3Types.IfcFontStyle2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontVariant);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontVariant);
             }
             catch (PyInterruptContextException)
             {
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontVariant = (CsTypes.IfcFontVariant2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontVariant = (IFC2X3Types.IfcFontVariant2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontWeight);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontWeight);
             }
             catch (PyInterruptContextException)
             {
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontWeight = (CsTypes.IfcFontWeight2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontWeight = (IFC2X3Types.IfcFontWeight2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontSize);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontSize);
             }
             catch (PyInterruptContextException)
             {
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontSize = (CsTypes.IfcSizeSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_self)).FontSize = (IFC2X3Types.IfcSizeSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -185,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_i692).ToPointer();
                     return 1;
                 }
-                if (arg_0_i692 is Cs.IfcTextStyleFontModel2X3 castRes_0)
+                if (arg_0_i692 is IFC2X3Entities.IfcTextStyleFontModel2X3 castRes_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castRes_0).ToPointer();
                     return 1;
@@ -210,7 +210,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Cs.IfcTextStyleFontModel2X3 castRes_0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcTextStyleFontModel2X3 castRes_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castRes_0).ToPointer();
                     return 1;
@@ -232,7 +232,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Cs.IfcTextStyleFontModel2X3) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcTextStyleFontModel2X3) ? 1 : 0;
         }
         /// <summary>
         /// Performs an unchecked cast: success is 1, and a wrong type or failure is reported and
@@ -242,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((Cs.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcTextStyleFontModel2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Cs.IfcTextStyleFontModel2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcTextStyleFontModel2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
-    using Cs = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using CsTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+    using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
     using Aspose.WrpGen.Interop;
 
     /// <summary>
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Cs.IfcTextStyleForDefinedFont2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcTextStyleForDefinedFont2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).Colour);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).Colour);
             }
             catch (PyInterruptContextException)
             {
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).Colour = (CsTypes.IfcColour2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).Colour = (IFC2X3Types.IfcColour2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((Cs.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).BackgroundColour);
+                return GenericMarshaler.FromObjInstance(((IFC2X3Entities.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).BackgroundColour);
             }
             catch (PyInterruptContextException)
             {
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                ((Cs.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).BackgroundColour = (CsTypes.IfcColour2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_self)).BackgroundColour = (IFC2X3Types.IfcColour2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_i692).ToPointer();
                     return 1;
                 }
-                if (arg_0_i692 is Cs.IfcTextStyleForDefinedFont2X3 castRes_0)
+                if (arg_0_i692 is IFC2X3Entities.IfcTextStyleForDefinedFont2X3 castRes_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castRes_0).ToPointer();
                     return 1;
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Cs.IfcTextStyleForDefinedFont2X3 castRes_0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcTextStyleForDefinedFont2X3 castRes_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castRes_0).ToPointer();
                     return 1;
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Cs.IfcTextStyleForDefinedFont2X3) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcTextStyleForDefinedFont2X3) ? 1 : 0;
         }
         /// <summary>
         /// The explicit cast throws on a wrong type. That is reported, and 0 is returned with
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((Cs.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities.IfcTextStyleForDefinedFont2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -194,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Cs.IfcTextStyleForDefinedFont2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcTextStyleForDefinedFont2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

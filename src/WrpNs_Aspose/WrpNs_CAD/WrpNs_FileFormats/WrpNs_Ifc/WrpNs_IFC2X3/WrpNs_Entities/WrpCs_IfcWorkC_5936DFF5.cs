@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AssposeGenIntNs = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {

@@ -1,8 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using __ns1__ = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-using __ns2__ = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities
 {
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // The new instance is never null, so it is marshaled through the not-null path.
                 // IntPtr.Zero is returned only when construction or marshaling fails.
-                return GenericMarshaler.FromNotNullInstance(new __ns1__.IfcVertexPoint2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcVertexPoint2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // The self handle must refer to this type. Any other object throws
                 // InvalidCastException here, which is reported, and the getter returns a zero
                 // handle.
-                __ns1__.IfcVertexPoint2X3 self = (__ns1__.IfcVertexPoint2X3)GenericMarshaler.ToObjInstance(arg_self);
+                IFC2X3Entities.IfcVertexPoint2X3 self = (IFC2X3Entities.IfcVertexPoint2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // FromObjInstance is used rather than the not-null variant because VertexGeometry
                 // may be unset. An unset property therefore comes back as the marshaled null.
                 return GenericMarshaler.FromObjInstance(self.VertexGeometry);
@@ -65,10 +65,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                __ns1__.IfcVertexPoint2X3 self = (__ns1__.IfcVertexPoint2X3)GenericMarshaler.ToObjInstance(arg_self);
+                IFC2X3Entities.IfcVertexPoint2X3 self = (IFC2X3Entities.IfcVertexPoint2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // arg_0 must hold an IfcPoint2X3 or a subclass. Any other type throws, is
                 // reported, and leaves VertexGeometry unchanged.
-                self.VertexGeometry = (__ns1__.IfcPoint2X3)GenericMarshaler.ToObjInstance(arg_0);
+                self.VertexGeometry = (IFC2X3Entities.IfcPoint2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                __ns1__.IfcVertexPoint2X3 typed = value as __ns1__.IfcVertexPoint2X3;
+                IFC2X3Entities.IfcVertexPoint2X3 typed = value as IFC2X3Entities.IfcVertexPoint2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Unlike CastTo, the input here goes through ToNotNullInstance. A null handle
                 // therefore does not take the null-success path that CastTo has.
-                __ns1__.IfcVertexPoint2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as __ns1__.IfcVertexPoint2X3;
+                IFC2X3Entities.IfcVertexPoint2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcVertexPoint2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // This is a plain type test with no try/catch, so it returns 1 for this type or any
             // subclass and 0 for any other object. It returns 1 or 0 only when ToNotNullInstance
             // itself returns normally.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is __ns1__.IfcVertexPoint2X3 ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcVertexPoint2X3 ? 1 : 0;
         }
         //BTp ReInterpretObj
         /// <summary>Wrapper uses ReInterpretObj for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertexPoint2X3.</summary>
@@ -163,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // This is a hard cast, not an as-cast. An object of another type throws
                 // InvalidCastException, which is reported below and turns into a return of 0
                 // rather than a mismatch code.
-                __ns1__.IfcVertexPoint2X3 typed = (__ns1__.IfcVertexPoint2X3)GenericMarshaler.ToObjInstance(arg_0);
+                IFC2X3Entities.IfcVertexPoint2X3 typed = (IFC2X3Entities.IfcVertexPoint2X3)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                 return 1;
             }
@@ -185,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__ns1__.IfcVertexPoint2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcVertexPoint2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -210,7 +210,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new __ns1__.IfcVertexLoop2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcVertexLoop2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -230,7 +230,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // The self handle must refer to an IfcVertexLoop2X3, otherwise the cast throws and
                 // the failure is reported.
-                __ns1__.IfcVertexLoop2X3 self = (__ns1__.IfcVertexLoop2X3)GenericMarshaler.ToObjInstance(arg_self);
+                IFC2X3Entities.IfcVertexLoop2X3 self = (IFC2X3Entities.IfcVertexLoop2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // LoopVertex may be unset, so the nullable marshaling path is used. The host
                 // receives the marshaled null in that case.
                 return GenericMarshaler.FromObjInstance(self.LoopVertex);
@@ -251,10 +251,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                __ns1__.IfcVertexLoop2X3 self = (__ns1__.IfcVertexLoop2X3)GenericMarshaler.ToObjInstance(arg_self);
+                IFC2X3Entities.IfcVertexLoop2X3 self = (IFC2X3Entities.IfcVertexLoop2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // The new vertex must be an IfcVertex2X3 or a subclass. A mismatched handle is
                 // reported, and the previous LoopVertex is kept.
-                self.LoopVertex = (__ns1__.IfcVertex2X3)GenericMarshaler.ToObjInstance(arg_0);
+                self.LoopVertex = (IFC2X3Entities.IfcVertex2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -277,7 +277,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                __ns1__.IfcVertexLoop2X3 typed = value as __ns1__.IfcVertexLoop2X3;
+                IFC2X3Entities.IfcVertexLoop2X3 typed = value as IFC2X3Entities.IfcVertexLoop2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -305,7 +305,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // The input is resolved as not-null, so null input does not get CastTo's
                 // success-on-null behavior.
-                __ns1__.IfcVertexLoop2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as __ns1__.IfcVertexLoop2X3;
+                IFC2X3Entities.IfcVertexLoop2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcVertexLoop2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -327,7 +327,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <summary>Wrapper uses IsAssignable for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertexLoop2X3.</summary>
         static public int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is __ns1__.IfcVertexLoop2X3 ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcVertexLoop2X3 ? 1 : 0;
         }
         //BTp ReInterpretObj
         /// <summary>Wrapper uses ReInterpretObj for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertexLoop2X3.</summary>
@@ -337,7 +337,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A hard cast: a wrong-typed handle becomes a reported InvalidCastException and a
                 // return of 0.
-                __ns1__.IfcVertexLoop2X3 typed = (__ns1__.IfcVertexLoop2X3)GenericMarshaler.ToObjInstance(arg_0);
+                IFC2X3Entities.IfcVertexLoop2X3 typed = (IFC2X3Entities.IfcVertexLoop2X3)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                 return 1;
             }
@@ -357,7 +357,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__ns1__.IfcVertexLoop2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcVertexLoop2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -383,7 +383,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // IfcVertex2X3 exposes no properties through this wrapper, only construction, cast
                 // helpers and type lookup.
-                return GenericMarshaler.FromNotNullInstance(new __ns1__.IfcVertex2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcVertex2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -409,7 +409,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 }
                 // Subclasses of IfcVertex2X3 also pass this as-cast, so the cast succeeds for any
                 // object that is an IfcVertex2X3.
-                __ns1__.IfcVertex2X3 typed = value as __ns1__.IfcVertex2X3;
+                IFC2X3Entities.IfcVertex2X3 typed = value as IFC2X3Entities.IfcVertex2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -433,7 +433,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                __ns1__.IfcVertex2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as __ns1__.IfcVertex2X3;
+                IFC2X3Entities.IfcVertex2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcVertex2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -455,7 +455,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <summary>Wrapper uses IsAssignable for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertex2X3.</summary>
         static public int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is __ns1__.IfcVertex2X3 ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcVertex2X3 ? 1 : 0;
         }
         //BTp ReInterpretObj
         /// <summary>Wrapper uses ReInterpretObj for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertex2X3.</summary>
@@ -464,7 +464,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A hard cast: wrong-typed input is reported and yields 0.
-                __ns1__.IfcVertex2X3 typed = (__ns1__.IfcVertex2X3)GenericMarshaler.ToObjInstance(arg_0);
+                IFC2X3Entities.IfcVertex2X3 typed = (IFC2X3Entities.IfcVertex2X3)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                 return 1;
             }
@@ -484,7 +484,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__ns1__.IfcVertex2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcVertex2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -510,7 +510,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // IfcVertexBasedTextureMap2X3 exposes no properties through this wrapper, only
                 // construction, casts and type lookup.
-                return GenericMarshaler.FromNotNullInstance(new __ns1__.IfcVertexBasedTextureMap2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcVertexBasedTextureMap2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -535,7 +535,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                __ns1__.IfcVertexBasedTextureMap2X3 typed = value as __ns1__.IfcVertexBasedTextureMap2X3;
+                IFC2X3Entities.IfcVertexBasedTextureMap2X3 typed = value as IFC2X3Entities.IfcVertexBasedTextureMap2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -559,7 +559,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                __ns1__.IfcVertexBasedTextureMap2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as __ns1__.IfcVertexBasedTextureMap2X3;
+                IFC2X3Entities.IfcVertexBasedTextureMap2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcVertexBasedTextureMap2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -581,7 +581,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <summary>Wrapper uses IsAssignable for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertexBasedTextureMap2X3.</summary>
         static public int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is __ns1__.IfcVertexBasedTextureMap2X3 ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcVertexBasedTextureMap2X3 ? 1 : 0;
         }
         //BTp ReInterpretObj
         /// <summary>Wrapper uses ReInterpretObj for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVertexBasedTextureMap2X3.</summary>
@@ -590,7 +590,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A hard cast: a mismatch is reported and returns 0.
-                __ns1__.IfcVertexBasedTextureMap2X3 typed = (__ns1__.IfcVertexBasedTextureMap2X3)GenericMarshaler.ToObjInstance(arg_0);
+                IFC2X3Entities.IfcVertexBasedTextureMap2X3 typed = (IFC2X3Entities.IfcVertexBasedTextureMap2X3)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                 return 1;
             }
@@ -610,7 +610,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__ns1__.IfcVertexBasedTextureMap2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcVertexBasedTextureMap2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -636,7 +636,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A zero handle is returned on failure. A freshly built instance is otherwise
                 // never null.
-                return GenericMarshaler.FromNotNullInstance(new __ns1__.IfcVibrationIsolatorType2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcVibrationIsolatorType2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -654,11 +654,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                __ns1__.IfcVibrationIsolatorType2X3 self = (__ns1__.IfcVibrationIsolatorType2X3)GenericMarshaler.ToObjInstance(arg_self);
+                IFC2X3Entities.IfcVibrationIsolatorType2X3 self = (IFC2X3Entities.IfcVibrationIsolatorType2X3)GenericMarshaler.ToObjInstance(arg_self);
                 // PredefinedType is nullable. The getter splits it into two channels: a has-value
                 // flag written through argResHasValue, and the underlying integer as the return
                 // value.
-                __ns2__.IfcVibrationIsolatorTypeEnum2X3? value = self.PredefinedType;
+                IFC2X3Types.IfcVibrationIsolatorTypeEnum2X3? value = self.PredefinedType;
                 *argResHasValue = value.HasValue ? 1 : 0;
                 // A return of 0 is ambiguous on its own, because it is also what an unset value
                 // gives. The host must read the flag written just above to tell an unset value
@@ -687,16 +687,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // The value starts as null, so a zero has-value flag clears the property. In that
                 // case arg_0 is ignored entirely, whatever the host passed.
-                __ns2__.IfcVibrationIsolatorTypeEnum2X3? value = null;
+                IFC2X3Types.IfcVibrationIsolatorTypeEnum2X3? value = null;
                 if (argHasValue_0 != 0)
                 {
                     // A C# integer-to-enum cast does not check the range. An integer that matches
                     // no named member is still stored as that number rather than rejected here.
-                    value = (__ns2__.IfcVibrationIsolatorTypeEnum2X3)arg_0;
+                    value = (IFC2X3Types.IfcVibrationIsolatorTypeEnum2X3)arg_0;
                 }
                 // The enum value is built before self is resolved. If self fails to marshal or
                 // cast, the exception is reported and the property is left unchanged.
-                __ns1__.IfcVibrationIsolatorType2X3 self = (__ns1__.IfcVibrationIsolatorType2X3)GenericMarshaler.ToObjInstance(arg_self);
+                IFC2X3Entities.IfcVibrationIsolatorType2X3 self = (IFC2X3Entities.IfcVibrationIsolatorType2X3)GenericMarshaler.ToObjInstance(arg_self);
                 self.PredefinedType = value;
             }
             catch (PyInterruptContextException)
@@ -723,7 +723,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                __ns1__.IfcVibrationIsolatorType2X3 typed = value as __ns1__.IfcVibrationIsolatorType2X3;
+                IFC2X3Entities.IfcVibrationIsolatorType2X3 typed = value as IFC2X3Entities.IfcVibrationIsolatorType2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -747,7 +747,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                __ns1__.IfcVibrationIsolatorType2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as __ns1__.IfcVibrationIsolatorType2X3;
+                IFC2X3Entities.IfcVibrationIsolatorType2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcVibrationIsolatorType2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -769,7 +769,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <summary>Wrapper uses IsAssignable for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVibrationIsolatorType2X3.</summary>
         static public int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is __ns1__.IfcVibrationIsolatorType2X3 ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcVibrationIsolatorType2X3 ? 1 : 0;
         }
         //BTp ReInterpretObj
         /// <summary>Wrapper uses ReInterpretObj for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVibrationIsolatorType2X3.</summary>
@@ -778,7 +778,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A hard cast: a mismatch is reported and returns 0.
-                __ns1__.IfcVibrationIsolatorType2X3 typed = (__ns1__.IfcVibrationIsolatorType2X3)GenericMarshaler.ToObjInstance(arg_0);
+                IFC2X3Entities.IfcVibrationIsolatorType2X3 typed = (IFC2X3Entities.IfcVibrationIsolatorType2X3)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                 return 1;
             }
@@ -798,7 +798,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__ns1__.IfcVibrationIsolatorType2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcVibrationIsolatorType2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -824,7 +824,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // IfcVirtualElement2X3 exposes no properties through this wrapper, only
                 // construction, casts and type lookup.
-                return GenericMarshaler.FromNotNullInstance(new __ns1__.IfcVirtualElement2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Entities.IfcVirtualElement2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -849,7 +849,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                __ns1__.IfcVirtualElement2X3 typed = value as __ns1__.IfcVirtualElement2X3;
+                IFC2X3Entities.IfcVirtualElement2X3 typed = value as IFC2X3Entities.IfcVirtualElement2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -873,7 +873,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                __ns1__.IfcVirtualElement2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as __ns1__.IfcVirtualElement2X3;
+                IFC2X3Entities.IfcVirtualElement2X3 typed = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities.IfcVirtualElement2X3;
                 if ((object)typed != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -896,7 +896,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         static public int btp_IsAssignable(IntPtr arg_0)
         {
             // This is a type test with no handler of its own. Subclasses count as assignable.
-            return GenericMarshaler.ToNotNullInstance(arg_0) is __ns1__.IfcVirtualElement2X3 ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities.IfcVirtualElement2X3 ? 1 : 0;
         }
         //BTp ReInterpretObj
         /// <summary>Wrapper uses ReInterpretObj for Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcVirtualElement2X3.</summary>
@@ -905,7 +905,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A hard cast: a mismatch is reported and returns 0.
-                __ns1__.IfcVirtualElement2X3 typed = (__ns1__.IfcVirtualElement2X3)GenericMarshaler.ToObjInstance(arg_0);
+                IFC2X3Entities.IfcVirtualElement2X3 typed = (IFC2X3Entities.IfcVirtualElement2X3)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
                 return 1;
             }
@@ -925,7 +925,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__ns1__.IfcVirtualElement2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities.IfcVirtualElement2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,5 +1,4 @@
 using System;
-using WrpCs_IfcCoilTypeEnum2X3 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoilTypeEnum2X3;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
     /// <summary>

@@ -6,8 +6,7 @@ using Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
-using Ctx0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Ctx34 = System;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 /// <summary>
 /// Exports for the measure type to the host. The object crosses as an opaque nint handle, and every
@@ -17,7 +16,7 @@ public static class WrpCs_IfcElect_78A66485
 {
     public static nint ctor_000_IfcElectricChargeMeasure2X3() {
         try {
-             return GenericMarshaler.FromNotNullInstance(new Ctx0.IfcElectricChargeMeasure2X3());
+             return GenericMarshaler.FromNotNullInstance(new IFC2X3Types.IfcElectricChargeMeasure2X3());
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -35,7 +34,7 @@ public static class WrpCs_IfcElect_78A66485
         try {
             // A handle to some other type makes the cast throw. That is reported and returns 0
             // instead of a value.
-            return  ((Ctx0.IfcElectricChargeMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value;
+            return  ((IFC2X3Types.IfcElectricChargeMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value;
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -45,7 +44,7 @@ public static class WrpCs_IfcElect_78A66485
     }
     public static void set_Value(nint arg_self, double arg_0) {
         try {
-             ((Ctx0.IfcElectricChargeMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value = arg_0;
+             ((IFC2X3Types.IfcElectricChargeMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value = arg_0;
         } catch (PyInterruptContextException) {
         } catch (Exception e) {
             ExchangeHost.ReportException(e);
@@ -62,9 +61,9 @@ public static class WrpCs_IfcElect_78A66485
                 // A null variant counts as a successful cast. It is marshaled as a null object,
                 // matching reference-type cast rules.
                 case null:
-                    *argOut_1 = GenericMarshaler.FromObjInstance((Ctx34.Object)(obj)).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((System.Object)(obj)).ToPointer();
                     return 1;
-                case Ctx0.IfcElectricChargeMeasure2X3 tt0:
+                case IFC2X3Types.IfcElectricChargeMeasure2X3 tt0:
                     *argOut_1 = GenericMarshaler.FromObjInstance(tt0).ToPointer();
                     return 1;
                 default:
@@ -83,9 +82,9 @@ public static class WrpCs_IfcElect_78A66485
     /// </summary>
     public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
         try {
-            Ctx0.IfcElectricChargeMeasure2X3? tmpOut0;
+            IFC2X3Types.IfcElectricChargeMeasure2X3? tmpOut0;
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            tmpOut0 = (obj) as Ctx0.IfcElectricChargeMeasure2X3;
+            tmpOut0 = (obj) as IFC2X3Types.IfcElectricChargeMeasure2X3;
             if (tmpOut0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(tmpOut0).ToPointer();
                 return 1;
@@ -103,7 +102,7 @@ public static class WrpCs_IfcElect_78A66485
     /// the caller.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not Ctx0.IfcElectricChargeMeasure2X3 tmpOut0) {
+        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not IFC2X3Types.IfcElectricChargeMeasure2X3 tmpOut0) {
             return 0;
         }
         return 1;
@@ -114,7 +113,7 @@ public static class WrpCs_IfcElect_78A66485
     /// </summary>
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((Ctx0.IfcElectricChargeMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcElectricChargeMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -128,7 +127,7 @@ public static class WrpCs_IfcElect_78A66485
     /// </summary>
     public static unsafe int btp_TypeOf(void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance((Ctx34.Type)(typeof(Ctx0.IfcElectricChargeMeasure2X3))).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((System.Type)(typeof(IFC2X3Types.IfcElectricChargeMeasure2X3))).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;

@@ -6,8 +6,7 @@ using Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
-using Ctx0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Ctx34 = System;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 /// <summary>
 /// Exports for the capacitance measure, using the same handle and error conventions as the charge
@@ -17,7 +16,7 @@ public static class WrpCs_IfcElect_7E602C08
 {
     public static nint ctor_000_IfcElectricCapacitanceMeasure2X3() {
         try {
-             return GenericMarshaler.FromNotNullInstance(new Ctx0.IfcElectricCapacitanceMeasure2X3());
+             return GenericMarshaler.FromNotNullInstance(new IFC2X3Types.IfcElectricCapacitanceMeasure2X3());
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -31,7 +30,7 @@ public static class WrpCs_IfcElect_7E602C08
     /// </summary>
     public static double get_Value(nint arg_self) {
         try {
-            return  ((Ctx0.IfcElectricCapacitanceMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value;
+            return  ((IFC2X3Types.IfcElectricCapacitanceMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value;
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -45,7 +44,7 @@ public static class WrpCs_IfcElect_7E602C08
     /// </summary>
     public static void set_Value(nint arg_self, double arg_0) {
         try {
-             ((Ctx0.IfcElectricCapacitanceMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value = arg_0;
+             ((IFC2X3Types.IfcElectricCapacitanceMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value = arg_0;
         } catch (PyInterruptContextException) {
         } catch (Exception e) {
             ExchangeHost.ReportException(e);
@@ -60,9 +59,9 @@ public static class WrpCs_IfcElect_7E602C08
             var obj = GenericMarshaler.ToVarInstance(arg_0);
             switch (obj) {
                 case null:
-                    *argOut_1 = GenericMarshaler.FromObjInstance((Ctx34.Object)(obj)).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((System.Object)(obj)).ToPointer();
                     return 1;
-                case Ctx0.IfcElectricCapacitanceMeasure2X3 tt0:
+                case IFC2X3Types.IfcElectricCapacitanceMeasure2X3 tt0:
                     *argOut_1 = GenericMarshaler.FromObjInstance(tt0).ToPointer();
                     return 1;
                 default:
@@ -81,9 +80,9 @@ public static class WrpCs_IfcElect_7E602C08
     /// </summary>
     public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
         try {
-            Ctx0.IfcElectricCapacitanceMeasure2X3? tmpOut0;
+            IFC2X3Types.IfcElectricCapacitanceMeasure2X3? tmpOut0;
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            tmpOut0 = (obj) as Ctx0.IfcElectricCapacitanceMeasure2X3;
+            tmpOut0 = (obj) as IFC2X3Types.IfcElectricCapacitanceMeasure2X3;
             if (tmpOut0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(tmpOut0).ToPointer();
                 return 1;
@@ -100,7 +99,7 @@ public static class WrpCs_IfcElect_7E602C08
     /// Exceptions from resolving the handle are not caught here and reach the caller.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not Ctx0.IfcElectricCapacitanceMeasure2X3 tmpOut0) {
+        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not IFC2X3Types.IfcElectricCapacitanceMeasure2X3 tmpOut0) {
             return 0;
         }
         return 1;
@@ -110,7 +109,7 @@ public static class WrpCs_IfcElect_7E602C08
     /// </summary>
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((Ctx0.IfcElectricCapacitanceMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcElectricCapacitanceMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -121,7 +120,7 @@ public static class WrpCs_IfcElect_7E602C08
     }
     public static unsafe int btp_TypeOf(void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance((Ctx34.Type)(typeof(Ctx0.IfcElectricCapacitanceMeasure2X3))).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((System.Type)(typeof(IFC2X3Types.IfcElectricCapacitanceMeasure2X3))).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;

@@ -6,8 +6,7 @@ using Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
-using Ctx0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Ctx34 = System;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 /// <summary>
 /// Exports for the current measure, following the same handle, zero-on-failure and tri-state cast
@@ -17,7 +16,7 @@ public static class WrpCs_IfcElect_9BBE5AA7
 {
     public static nint ctor_000_IfcElectricCurrentMeasure2X3() {
         try {
-             return GenericMarshaler.FromNotNullInstance(new Ctx0.IfcElectricCurrentMeasure2X3());
+             return GenericMarshaler.FromNotNullInstance(new IFC2X3Types.IfcElectricCurrentMeasure2X3());
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -30,7 +29,7 @@ public static class WrpCs_IfcElect_9BBE5AA7
     /// </summary>
     public static double get_Value(nint arg_self) {
         try {
-            return  ((Ctx0.IfcElectricCurrentMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value;
+            return  ((IFC2X3Types.IfcElectricCurrentMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value;
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception e) {
@@ -44,7 +43,7 @@ public static class WrpCs_IfcElect_9BBE5AA7
     /// </summary>
     public static void set_Value(nint arg_self, double arg_0) {
         try {
-             ((Ctx0.IfcElectricCurrentMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value = arg_0;
+             ((IFC2X3Types.IfcElectricCurrentMeasure2X3)(GenericMarshaler.ToObjInstance(arg_self))).Value = arg_0;
         } catch (PyInterruptContextException) {
         } catch (Exception e) {
             ExchangeHost.ReportException(e);
@@ -58,9 +57,9 @@ public static class WrpCs_IfcElect_9BBE5AA7
             var obj = GenericMarshaler.ToVarInstance(arg_0);
             switch (obj) {
                 case null:
-                    *argOut_1 = GenericMarshaler.FromObjInstance((Ctx34.Object)(obj)).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance((System.Object)(obj)).ToPointer();
                     return 1;
-                case Ctx0.IfcElectricCurrentMeasure2X3 tt0:
+                case IFC2X3Types.IfcElectricCurrentMeasure2X3 tt0:
                     *argOut_1 = GenericMarshaler.FromObjInstance(tt0).ToPointer();
                     return 1;
                 default:
@@ -78,9 +77,9 @@ public static class WrpCs_IfcElect_9BBE5AA7
     /// </summary>
     public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
         try {
-            Ctx0.IfcElectricCurrentMeasure2X3? tmpOut0;
+            IFC2X3Types.IfcElectricCurrentMeasure2X3? tmpOut0;
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            tmpOut0 = (obj) as Ctx0.IfcElectricCurrentMeasure2X3;
+            tmpOut0 = (obj) as IFC2X3Types.IfcElectricCurrentMeasure2X3;
             if (tmpOut0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(tmpOut0).ToPointer();
                 return 1;
@@ -97,7 +96,7 @@ public static class WrpCs_IfcElect_9BBE5AA7
     /// Not wrapped in try, so handle resolution errors propagate.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not Ctx0.IfcElectricCurrentMeasure2X3 tmpOut0) {
+        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not IFC2X3Types.IfcElectricCurrentMeasure2X3 tmpOut0) {
             return 0;
         }
         return 1;
@@ -107,7 +106,7 @@ public static class WrpCs_IfcElect_9BBE5AA7
     /// </summary>
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((Ctx0.IfcElectricCurrentMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcElectricCurrentMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -118,7 +117,7 @@ public static class WrpCs_IfcElect_9BBE5AA7
     }
     public static unsafe int btp_TypeOf(void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance((Ctx34.Type)(typeof(Ctx0.IfcElectricCurrentMeasure2X3))).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((System.Type)(typeof(IFC2X3Types.IfcElectricCurrentMeasure2X3))).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;

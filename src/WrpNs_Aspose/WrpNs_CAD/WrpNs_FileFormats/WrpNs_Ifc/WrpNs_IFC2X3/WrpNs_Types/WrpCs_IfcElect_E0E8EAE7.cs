@@ -6,8 +6,7 @@ using Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
-using Ctx0 = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using Ctx34 = System;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 /// <summary>
 /// Exports for the current enum. Values pass as their int representation, with the same return
@@ -21,9 +20,9 @@ public static class WrpCs_IfcElect_E0E8EAE7
             var obj = GenericMarshaler.ToVarInstance(arg_0);
             // A null variant is not an instance of the enum type, so it returns 0 rather than
             // succeeding.
-            if (obj is Ctx0.IfcElectricCurrentEnum2X3) {
-                tmpCs0 = (Ctx0.IfcElectricCurrentEnum2X3)obj;
-                *argOut_1 = ((int)((Ctx0.IfcElectricCurrentEnum2X3)tmpCs0));
+            if (obj is IFC2X3Types.IfcElectricCurrentEnum2X3) {
+                tmpCs0 = (IFC2X3Types.IfcElectricCurrentEnum2X3)obj;
+                *argOut_1 = ((int)((IFC2X3Types.IfcElectricCurrentEnum2X3)tmpCs0));
                 return 1;
             }
             return 0;
@@ -36,12 +35,12 @@ public static class WrpCs_IfcElect_E0E8EAE7
     }
     public static unsafe int btp_CastAs(nint arg_0, int* argOut_1) {
         try {
-            Ctx0.IfcElectricCurrentEnum2X3 tmpCs0;
+            IFC2X3Types.IfcElectricCurrentEnum2X3 tmpCs0;
             // The handle must be non-null. A boxed value of another type returns 0 and leaves the
             // output unchanged.
             var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is Ctx0.IfcElectricCurrentEnum2X3) {
-                tmpCs0 = (Ctx0.IfcElectricCurrentEnum2X3)obj;
+            if (obj is IFC2X3Types.IfcElectricCurrentEnum2X3) {
+                tmpCs0 = (IFC2X3Types.IfcElectricCurrentEnum2X3)obj;
                 *argOut_1 = ((int)tmpCs0);
                 return 1;
             }
@@ -57,7 +56,7 @@ public static class WrpCs_IfcElect_E0E8EAE7
     /// Not wrapped in try, so marshaler exceptions propagate.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not Ctx0.IfcElectricCurrentEnum2X3) {
+        if ((GenericMarshaler.ToNotNullInstance(arg_0)) is not IFC2X3Types.IfcElectricCurrentEnum2X3) {
             return 0;
         }
         return 1;
@@ -67,7 +66,7 @@ public static class WrpCs_IfcElect_E0E8EAE7
     /// </summary>
     public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
         try {
-            *argOut_1 = ((int)((Ctx0.IfcElectricCurrentEnum2X3)GenericMarshaler.ToObjInstance(arg_0)));
+            *argOut_1 = ((int)((IFC2X3Types.IfcElectricCurrentEnum2X3)GenericMarshaler.ToObjInstance(arg_0)));
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -81,7 +80,7 @@ public static class WrpCs_IfcElect_E0E8EAE7
     /// </summary>
     public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance((Ctx34.Enum)((Ctx0.IfcElectricCurrentEnum2X3)arg_self)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((System.Enum)((IFC2X3Types.IfcElectricCurrentEnum2X3)arg_self)).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -92,7 +91,7 @@ public static class WrpCs_IfcElect_E0E8EAE7
     }
     public static unsafe int btp_TypeOf(void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance((Ctx34.Type)(typeof(Ctx0.IfcElectricCurrentEnum2X3))).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((System.Type)(typeof(IFC2X3Types.IfcElectricCurrentEnum2X3))).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -103,7 +102,7 @@ public static class WrpCs_IfcElect_E0E8EAE7
     }
     public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance((Ctx34.Type)(((Ctx0.IfcElectricCurrentEnum2X3)arg_self).GetType())).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((System.Type)(((IFC2X3Types.IfcElectricCurrentEnum2X3)arg_self).GetType())).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;

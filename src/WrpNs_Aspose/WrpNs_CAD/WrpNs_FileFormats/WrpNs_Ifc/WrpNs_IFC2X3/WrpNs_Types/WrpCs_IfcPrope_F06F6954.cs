@@ -1,6 +1,6 @@
 using System;
 
-using Ifc2x3_Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
 
 using Aspose.WrpGen.Interop;
@@ -40,10 +40,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 	            // reads an object handle through ToNotNullInstance.
 	            object local_0 = GenericMarshaler.ToVarInstance(arg_0);
 	            // Any other type takes the 0 branch, and *argOut_1 is left unwritten.
-	            if (local_0 is Ifc2x3_Types.IfcPropertySourceEnum2X3)
+	            if (local_0 is IFC2X3Types.IfcPropertySourceEnum2X3)
 	            {
 	                // The (int) conversion passes the member's numeric value across, not its name.
-	                Ifc2x3_Types.IfcPropertySourceEnum2X3 boxedEtArg_0 = (Ifc2x3_Types.IfcPropertySourceEnum2X3) local_0;
+	                IFC2X3Types.IfcPropertySourceEnum2X3 boxedEtArg_0 = (IFC2X3Types.IfcPropertySourceEnum2X3) local_0;
 	                *argOut_1 = (int)boxedEtArg_0;
 	                return 1;
 	            }
@@ -81,14 +81,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 	        try
 	        {
 	            // 1. For every statement cast input argument to a target type.
-	            Ifc2x3_Types.IfcPropertySourceEnum2X3 local_0;
+	            IFC2X3Types.IfcPropertySourceEnum2X3 local_0;
 	            // 2. Take in account type of input argument specified by caller.
 	            object boxedArg_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 	            // 3. Check also whether operation succeeds or not.
-	            if (boxedArg_0 is Ifc2x3_Types.IfcPropertySourceEnum2X3)
+	            if (boxedArg_0 is IFC2X3Types.IfcPropertySourceEnum2X3)
 	            {
 	                // 4. Finally assign to out parameter (if cast is successful).
-	                local_0 = (Ifc2x3_Types.IfcPropertySourceEnum2X3) boxedArg_0;
+	                local_0 = (IFC2X3Types.IfcPropertySourceEnum2X3) boxedArg_0;
 	                *argOut_1 = (int)local_0;
 	                return 1;
 	            }
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 	    {
 	        // This method returns only 1 or 0 and has no handler of its own, so an exception from
 	        // ToNotNullInstance propagates out of it.
-	        return (GenericMarshaler.ToNotNullInstance(arg_0) is Ifc2x3_Types.IfcPropertySourceEnum2X3) ? 1 : 0;
+	        return (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Types.IfcPropertySourceEnum2X3) ? 1 : 0;
 	    }
 	
 	    /// <summary>
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 	        // returned.
 	        try
 	        {
-	            *argOut_1 = (int)(Ifc2x3_Types.IfcPropertySourceEnum2X3)(GenericMarshaler.ToObjInstance(arg_0));
+	            *argOut_1 = (int)(IFC2X3Types.IfcPropertySourceEnum2X3)(GenericMarshaler.ToObjInstance(arg_0));
 	            return 1;
 	        }
 	        catch (PyInterruptContextException)
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 	        // any int value is boxed and returned.
 	        try
 	        {
-	            *argOut_0 = GenericMarshaler.FromObjInstance((Ifc2x3_Types.IfcPropertySourceEnum2X3) arg_self).ToPointer();
+	            *argOut_0 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcPropertySourceEnum2X3) arg_self).ToPointer();
 	            return 1;
 	        }
 	        catch (PyInterruptContextException)
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 	        // No instance is needed, and every call hands back the same Type.
 	        try
 	        {
-	            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ifc2x3_Types.IfcPropertySourceEnum2X3)).ToPointer();
+	            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcPropertySourceEnum2X3)).ToPointer();
 	            return 1;
 	        }
 	        catch (PyInterruptContextException)
@@ -202,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 	        // result matches btp_TypeOf.
 	        try
 	        {
-	            *argOut_0 = GenericMarshaler.FromObjInstance(((object)(Ifc2x3_Types.IfcPropertySourceEnum2X3) arg_self).GetType()).ToPointer();
+	            *argOut_0 = GenericMarshaler.FromObjInstance(((object)(IFC2X3Types.IfcPropertySourceEnum2X3) arg_self).GetType()).ToPointer();
 	            return 1;
 	        }
 	        catch (PyInterruptContextException)

@@ -4,8 +4,7 @@ using System.Security.Cryptography;
 
 using WrpGen = Aspose.WrpGen;
 
-using WrpTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using WrpBase = Aspose.CAD.FileFormats.Ifc.IFC2X3;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
 ///<summary>Type cast bridge  for the type <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/></summary>
@@ -21,9 +20,9 @@ try
 {
 var v0 = (object)WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 // The type test accepts only this enum type; every other object type falls through to 0.
-if (v0 is WrpTypes.IfcReinforcingBarSurfaceEnum2X3 v0_1)
+if (v0 is IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3 v0_1)
 {
-var v_rs = (WrpTypes.IfcReinforcingBarSurfaceEnum2X3)v0_1;
+var v_rs = (IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)v0_1;
 *(argOut_1) = (int)v_rs;
 return 1;
 }
@@ -48,12 +47,12 @@ public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 {
 try
 {
-WrpTypes.IfcReinforcingBarSurfaceEnum2X3 v_rs;
+IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3 v_rs;
 // The handle goes through ToNotNullInstance here, not ToVarInstance as in btp_CastTo.
 var v0 = (object)WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-if (v0 is WrpTypes.IfcReinforcingBarSurfaceEnum2X3)
+if (v0 is IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)
 {
-v_rs = (WrpTypes.IfcReinforcingBarSurfaceEnum2X3)v0;
+v_rs = (IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)v0;
 *(argOut_1) = (int)v_rs;
 return 1;
 }
@@ -76,7 +75,7 @@ public static int btp_IsAssignable(nint arg_0)
 {
 var v_is = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 // 1 means the instance is this enum type; any other type gives 0.
-if (!(v_is is WrpTypes.IfcReinforcingBarSurfaceEnum2X3)) return 0;
+if (!(v_is is IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)) return 0;
 return 1;
 }
 
@@ -89,7 +88,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 // success here is 1, not -1 as in the casts above.
 try
 {
-*(argOut_1) = (int)(WrpTypes.IfcReinforcingBarSurfaceEnum2X3)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+*(argOut_1) = (int)(IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)
@@ -111,7 +110,7 @@ try
 {
 // The enum cast accepts any int without checking it against the defined members, so an
 // out-of-range value still produces a boxed enum.
-var v_me_0_1 = (WrpTypes.IfcReinforcingBarSurfaceEnum2X3)arg_self;
+var v_me_0_1 = (IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)arg_self;
 *argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(v_me_0_1).ToPointer();
 return 1;
 }
@@ -133,7 +132,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(WrpTypes.IfcReinforcingBarSurfaceEnum2X3)).ToPointer();
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)).ToPointer();
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)
@@ -155,7 +154,7 @@ public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 // Boxing through object lets GetType report the enum type itself, matching btp_TypeOf.
 try
 {
-*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(WrpTypes.IfcReinforcingBarSurfaceEnum2X3)arg_self).GetType()).ToPointer();
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3)arg_self).GetType()).ToPointer();
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)

@@ -4,8 +4,7 @@ using System.Security.Cryptography;
 
 using WrpGen = Aspose.WrpGen;
 
-using WrpTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using WrpBase = Aspose.CAD.FileFormats.Ifc.IFC2X3;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
 ///<summary>Type cast bridge  for the type <see cref="WrpTypes.IfcResourceConsumptionEnum2X3"/></summary>
@@ -21,9 +20,9 @@ try
 {
 var v0 = (object)WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 // Only objects of this enum type pass; objects of any other type give 0.
-if (v0 is WrpTypes.IfcResourceConsumptionEnum2X3 v0_1)
+if (v0 is IFC2X3Types.IfcResourceConsumptionEnum2X3 v0_1)
 {
-var v_rs = (WrpTypes.IfcResourceConsumptionEnum2X3)v0_1;
+var v_rs = (IFC2X3Types.IfcResourceConsumptionEnum2X3)v0_1;
 *(argOut_1) = (int)v_rs;
 return 1;
 }
@@ -48,13 +47,13 @@ public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 {
 try
 {
-WrpTypes.IfcResourceConsumptionEnum2X3 v_rs;
+IFC2X3Types.IfcResourceConsumptionEnum2X3 v_rs;
 // Here the argument is a handle resolved by ToNotNullInstance, in contrast to the variant argument
 // of btp_CastTo.
 var v0 = (object)WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-if (v0 is WrpTypes.IfcResourceConsumptionEnum2X3)
+if (v0 is IFC2X3Types.IfcResourceConsumptionEnum2X3)
 {
-v_rs = (WrpTypes.IfcResourceConsumptionEnum2X3)v0;
+v_rs = (IFC2X3Types.IfcResourceConsumptionEnum2X3)v0;
 *(argOut_1) = (int)v_rs;
 return 1;
 }
@@ -77,7 +76,7 @@ public static int btp_IsAssignable(nint arg_0)
 {
 var v_is = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 // Returns 1 for an instance of this enum type, otherwise 0.
-if (!(v_is is WrpTypes.IfcResourceConsumptionEnum2X3)) return 0;
+if (!(v_is is IFC2X3Types.IfcResourceConsumptionEnum2X3)) return 0;
 return 1;
 }
 
@@ -90,7 +89,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 // returned; 1 signals success and a written output.
 try
 {
-*(argOut_1) = (int)(WrpTypes.IfcResourceConsumptionEnum2X3)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+*(argOut_1) = (int)(IFC2X3Types.IfcResourceConsumptionEnum2X3)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)
@@ -112,7 +111,7 @@ try
 {
 // No range check happens on the int-to-enum cast, so an integer outside the defined members, for
 // example 999, is still boxed.
-var v_me_0_1 = (WrpTypes.IfcResourceConsumptionEnum2X3)arg_self;
+var v_me_0_1 = (IFC2X3Types.IfcResourceConsumptionEnum2X3)arg_self;
 *argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(v_me_0_1).ToPointer();
 return 1;
 }
@@ -134,7 +133,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(WrpTypes.IfcResourceConsumptionEnum2X3)).ToPointer();
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcResourceConsumptionEnum2X3)).ToPointer();
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)
@@ -156,7 +155,7 @@ public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 // Because the value is boxed, GetType returns the enum type, identical to what btp_TypeOf gives.
 try
 {
-*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(WrpTypes.IfcResourceConsumptionEnum2X3)arg_self).GetType()).ToPointer();
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(IFC2X3Types.IfcResourceConsumptionEnum2X3)arg_self).GetType()).ToPointer();
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)

@@ -4,8 +4,7 @@ using System.Security.Cryptography;
 
 using WrpGen = Aspose.WrpGen;
 
-using WrpTypes = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using WrpBase = Aspose.CAD.FileFormats.Ifc.IFC2X3;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
 ///<summary>Type cast bridge  for the type <see cref="WrpTypes.IfcRibPlateDirectionEnum2X3"/></summary>
@@ -21,9 +20,9 @@ try
 {
 var v0 = (object)WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 // The test passes only for this enum type; other types return 0 without an exception.
-if (v0 is WrpTypes.IfcRibPlateDirectionEnum2X3 v0_1)
+if (v0 is IFC2X3Types.IfcRibPlateDirectionEnum2X3 v0_1)
 {
-var v_rs = (WrpTypes.IfcRibPlateDirectionEnum2X3)v0_1;
+var v_rs = (IFC2X3Types.IfcRibPlateDirectionEnum2X3)v0_1;
 *(argOut_1) = (int)v_rs;
 return 1;
 }
@@ -48,13 +47,13 @@ public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 {
 try
 {
-WrpTypes.IfcRibPlateDirectionEnum2X3 v_rs;
+IFC2X3Types.IfcRibPlateDirectionEnum2X3 v_rs;
 // The argument is a handle resolved with ToNotNullInstance, not a variant argument as in
 // btp_CastTo.
 var v0 = (object)WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-if (v0 is WrpTypes.IfcRibPlateDirectionEnum2X3)
+if (v0 is IFC2X3Types.IfcRibPlateDirectionEnum2X3)
 {
-v_rs = (WrpTypes.IfcRibPlateDirectionEnum2X3)v0;
+v_rs = (IFC2X3Types.IfcRibPlateDirectionEnum2X3)v0;
 *(argOut_1) = (int)v_rs;
 return 1;
 }
@@ -77,7 +76,7 @@ public static int btp_IsAssignable(nint arg_0)
 {
 var v_is = WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 // Returns 1 only when the instance is this enum type and 0 for all others.
-if (!(v_is is WrpTypes.IfcRibPlateDirectionEnum2X3)) return 0;
+if (!(v_is is IFC2X3Types.IfcRibPlateDirectionEnum2X3)) return 0;
 return 1;
 }
 
@@ -90,7 +89,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 // only success code here.
 try
 {
-*(argOut_1) = (int)(WrpTypes.IfcRibPlateDirectionEnum2X3)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+*(argOut_1) = (int)(IFC2X3Types.IfcRibPlateDirectionEnum2X3)WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)
@@ -112,7 +111,7 @@ try
 {
 // The cast from int to the enum performs no range check, so an undefined value such as 999 is
 // boxed like any named member.
-var v_me_0_1 = (WrpTypes.IfcRibPlateDirectionEnum2X3)arg_self;
+var v_me_0_1 = (IFC2X3Types.IfcRibPlateDirectionEnum2X3)arg_self;
 *argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(v_me_0_1).ToPointer();
 return 1;
 }
@@ -134,7 +133,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(WrpTypes.IfcRibPlateDirectionEnum2X3)).ToPointer();
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcRibPlateDirectionEnum2X3)).ToPointer();
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)
@@ -156,7 +155,7 @@ public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 // GetType on the boxed value returns the enum type, the same as btp_TypeOf.
 try
 {
-*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(WrpTypes.IfcRibPlateDirectionEnum2X3)arg_self).GetType()).ToPointer();
+*argOut_0 = WrpGen.Interop.GenericMarshaler.FromObjInstance(((object)(IFC2X3Types.IfcRibPlateDirectionEnum2X3)arg_self).GetType()).ToPointer();
 return 1;
 }
 catch (WrpGen.Interop.PyInterruptContextException)

@@ -1,6 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
-using S = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using global::System.Runtime.InteropServices;
 
 /// <summary>
@@ -12,11 +12,11 @@ public static class WrpCs_IfcSpaceTypeEnum {
     /// Returns 1 and writes the int when the variant holds this enum, 0 when it holds anything
     /// else, and -1 when an exception was raised; on 0 or -1 the output slot is left untouched.
     /// </summary>
-    public static unsafe int btp_CastTo(S.VariantArg* arg_0, int* argOut_1) {
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, int* argOut_1) {
         try
         {
             /* Marshal input parameter */
-            object arg_0_0_out = S.GenericMarshaler.ToVarInstance(arg_0);
+            object arg_0_0_out = Interop.GenericMarshaler.ToVarInstance(arg_0);
             // Unlike the class wrappers, there is no branch for a null variant: a null value fails
             // this type test and gives 0.
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3 v_net_0) {
@@ -42,7 +42,7 @@ public static class WrpCs_IfcSpaceTypeEnum {
         try
         {
             /* Marshal input parameter */
-            var arg_0_0_out = S.GenericMarshaler.ToNotNullInstance(arg_0);
+            var arg_0_0_out = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3 v_net_0) {
                 /* Marshal output parameter(s) */
                 int argOut_1_0_out = unchecked((int)v_net_0);
@@ -63,7 +63,7 @@ public static class WrpCs_IfcSpaceTypeEnum {
     /// failure while resolving the handle propagates to the caller.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if( !(S.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3) ) {
+        if( !(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3) ) {
             return 0;
         }
         return 1;
@@ -77,7 +77,7 @@ public static class WrpCs_IfcSpaceTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            int argOut_1_0_out = unchecked((int)((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3)S.GenericMarshaler.ToObjInstance(arg_0)));
+            int argOut_1_0_out = unchecked((int)((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)));
             /* Marshal output parameter(s) */
             *argOut_1 = argOut_1_0_out;
             return 1;
@@ -97,7 +97,7 @@ public static class WrpCs_IfcSpaceTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3)(arg_self)).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3)(arg_self)).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;
@@ -116,7 +116,7 @@ public static class WrpCs_IfcSpaceTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3))).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3))).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;
@@ -135,7 +135,7 @@ public static class WrpCs_IfcSpaceTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance<global::System.Type>((((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3)(arg_self)).GetType())).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance<global::System.Type>((((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpaceTypeEnum2X3)(arg_self)).GetType())).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;

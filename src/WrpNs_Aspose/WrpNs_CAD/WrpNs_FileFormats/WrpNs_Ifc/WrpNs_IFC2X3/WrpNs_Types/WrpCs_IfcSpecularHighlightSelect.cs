@@ -1,6 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
-using S = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using global::System.Runtime.InteropServices;
 
 /// <summary>
@@ -15,7 +15,7 @@ public static class WrpCs_IfcSpecularHighlightSelect {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            nint ret = S.GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3>(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3( ));
+            nint ret = Interop.GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3>(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3( ));
             /* Marshal output parameter(s) */
             return ret;
         } catch(Aspose.WrpGen.Interop.PyInterruptContextException py_exc_1) {
@@ -30,21 +30,21 @@ public static class WrpCs_IfcSpecularHighlightSelect {
     /// Codes are 1 for a matching value or for null, 0 for any other type, and -1 when an exception
     /// was reported.
     /// </summary>
-    public static unsafe int btp_CastTo(S.VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1) {
         try
         {
             /* Marshal input parameter */
-            object arg_0_0_out = S.GenericMarshaler.ToVarInstance(arg_0);
+            object arg_0_0_out = Interop.GenericMarshaler.ToVarInstance(arg_0);
             // A null variant is accepted and written out as a null handle; this test has to come
             // before the `is` test, which rejects null.
             if( arg_0_0_out == default ) {
-                void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance(arg_0_0_out).ToPointer();
+                void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance(arg_0_0_out).ToPointer();
                 *argOut_1 = argOut_1_0_out;
                 return 1;
             }
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3 v_net_0) {
                 /* Marshal output parameter(s) */
-                void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
+                void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
                 *argOut_1 = argOut_1_0_out;
                 return 1;
             }
@@ -64,10 +64,10 @@ public static class WrpCs_IfcSpecularHighlightSelect {
         try
         {
             /* Marshal input parameter */
-            var arg_0_0_out = S.GenericMarshaler.ToNotNullInstance(arg_0);
+            var arg_0_0_out = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3 v_net_0) {
                 /* Marshal output parameter(s) */
-                void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
+                void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
                 *argOut_1 = argOut_1_0_out;
                 return 1;
             }
@@ -84,7 +84,7 @@ public static class WrpCs_IfcSpecularHighlightSelect {
     /// Derived types also pass this check.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if( !(S.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3) ) {
+        if( !(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3) ) {
             return 0;
         }
         return 1;
@@ -98,7 +98,7 @@ public static class WrpCs_IfcSpecularHighlightSelect {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3)S.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_1 = argOut_1_0_out;
             return 1;
@@ -114,7 +114,7 @@ public static class WrpCs_IfcSpecularHighlightSelect {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3))).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularHighlightSelect2X3))).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;

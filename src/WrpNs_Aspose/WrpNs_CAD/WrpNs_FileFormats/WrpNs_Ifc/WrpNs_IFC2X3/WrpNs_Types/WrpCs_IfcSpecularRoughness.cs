@@ -1,6 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
-using S = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using global::System.Runtime.InteropServices;
 
 /// <summary>
@@ -15,7 +15,7 @@ public static class WrpCs_IfcSpecularRoughness {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            nint ret = S.GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3>(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3( ));
+            nint ret = Interop.GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3>(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3( ));
             /* Marshal output parameter(s) */
             return ret;
         } catch(Aspose.WrpGen.Interop.PyInterruptContextException py_exc_1) {
@@ -33,7 +33,7 @@ public static class WrpCs_IfcSpecularRoughness {
     public static double get_Value(nint arg_self) {
        try {
            /* Marshal input parameter(s) */
-           var self_0_0_out = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3)S.GenericMarshaler.ToObjInstance((arg_self));
+           var self_0_0_out = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3)Interop.GenericMarshaler.ToObjInstance((arg_self));
            /* Native method invocation */
            double ret = self_0_0_out.Value;
            /* Marshal output parameter(s) */
@@ -52,7 +52,7 @@ public static class WrpCs_IfcSpecularRoughness {
     public static void set_Value(nint arg_self, double arg_0) {
        try {
            /* Marshal input parameter(s) */
-           var self_0_0_out = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3)S.GenericMarshaler.ToObjInstance((arg_self));
+           var self_0_0_out = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3)Interop.GenericMarshaler.ToObjInstance((arg_self));
             /* Native method invocation */
            self_0_0_out.Value = arg_0;
        } catch(Aspose.WrpGen.Interop.PyInterruptContextException py_exc_1) {
@@ -65,20 +65,20 @@ public static class WrpCs_IfcSpecularRoughness {
     /// Codes are 1 for a match or for null, 0 for another type, and -1 for an exception; the output
     /// is written only when the result is 1.
     /// </summary>
-    public static unsafe int btp_CastTo(S.VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1) {
         try
         {
             /* Marshal input parameter */
-            object arg_0_0_out = S.GenericMarshaler.ToVarInstance(arg_0);
+            object arg_0_0_out = Interop.GenericMarshaler.ToVarInstance(arg_0);
             // A null variant gives a null handle with success rather than a failure code.
             if( arg_0_0_out == default ) {
-                void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance(arg_0_0_out).ToPointer();
+                void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance(arg_0_0_out).ToPointer();
                 *argOut_1 = argOut_1_0_out;
                 return 1;
             }
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3 v_net_0) {
                 /* Marshal output parameter(s) */
-                void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
+                void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
                 *argOut_1 = argOut_1_0_out;
                 return 1;
             }
@@ -98,10 +98,10 @@ public static class WrpCs_IfcSpecularRoughness {
         try
         {
             /* Marshal input parameter */
-            var arg_0_0_out = S.GenericMarshaler.ToNotNullInstance(arg_0);
+            var arg_0_0_out = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3 v_net_0) {
                 /* Marshal output parameter(s) */
-                void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
+                void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance(v_net_0).ToPointer();
                 *argOut_1 = argOut_1_0_out;
                 return 1;
             }
@@ -118,7 +118,7 @@ public static class WrpCs_IfcSpecularRoughness {
     /// A subclass instance also gives 1, because `is` accepts derived types.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if( !(S.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3) ) {
+        if( !(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3) ) {
             return 0;
         }
         return 1;
@@ -131,7 +131,7 @@ public static class WrpCs_IfcSpecularRoughness {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_1_0_out = S.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3)S.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            void* argOut_1_0_out = Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_1 = argOut_1_0_out;
             return 1;
@@ -150,7 +150,7 @@ public static class WrpCs_IfcSpecularRoughness {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3))).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcSpecularRoughness2X3))).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;

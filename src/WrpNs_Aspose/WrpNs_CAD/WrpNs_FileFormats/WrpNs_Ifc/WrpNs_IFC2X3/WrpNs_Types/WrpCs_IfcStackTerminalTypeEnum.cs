@@ -1,6 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
-using S = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using global::System.Runtime.InteropServices;
 
 /// <summary>
@@ -12,11 +12,11 @@ public static class WrpCs_IfcStackTerminalTypeEnum {
     /// Returns 1 with the int written out, 0 when the variant holds another type or null, and -1
     /// when an exception was reported.
     /// </summary>
-    public static unsafe int btp_CastTo(S.VariantArg* arg_0, int* argOut_1) {
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, int* argOut_1) {
         try
         {
             /* Marshal input parameter */
-            object arg_0_0_out = S.GenericMarshaler.ToVarInstance(arg_0);
+            object arg_0_0_out = Interop.GenericMarshaler.ToVarInstance(arg_0);
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3 v_net_0) {
                 /* Marshal output parameter(s) */
                 int argOut_1_0_out = unchecked((int)v_net_0);
@@ -39,7 +39,7 @@ public static class WrpCs_IfcStackTerminalTypeEnum {
         try
         {
             /* Marshal input parameter */
-            var arg_0_0_out = S.GenericMarshaler.ToNotNullInstance(arg_0);
+            var arg_0_0_out = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
             if( arg_0_0_out is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3 v_net_0) {
                 /* Marshal output parameter(s) */
                 int argOut_1_0_out = unchecked((int)v_net_0);
@@ -59,7 +59,7 @@ public static class WrpCs_IfcStackTerminalTypeEnum {
     /// Exceptions are not caught here, so a failure while resolving the handle reaches the caller.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-        if( !(S.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3) ) {
+        if( !(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3) ) {
             return 0;
         }
         return 1;
@@ -72,7 +72,7 @@ public static class WrpCs_IfcStackTerminalTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            int argOut_1_0_out = unchecked((int)((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3)S.GenericMarshaler.ToObjInstance(arg_0)));
+            int argOut_1_0_out = unchecked((int)((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3)Interop.GenericMarshaler.ToObjInstance(arg_0)));
             /* Marshal output parameter(s) */
             *argOut_1 = argOut_1_0_out;
             return 1;
@@ -91,7 +91,7 @@ public static class WrpCs_IfcStackTerminalTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3)(arg_self)).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3)(arg_self)).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;
@@ -107,7 +107,7 @@ public static class WrpCs_IfcStackTerminalTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3))).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance<global::System.Type>((typeof(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3))).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;
@@ -126,7 +126,7 @@ public static class WrpCs_IfcStackTerminalTypeEnum {
         try {
             /* Marshal input parameter(s) */
             /* Native method invocation */
-            void* argOut_0_0_out = S.GenericMarshaler.FromObjInstance<global::System.Type>((((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3)(arg_self)).GetType())).ToPointer();
+            void* argOut_0_0_out = Interop.GenericMarshaler.FromObjInstance<global::System.Type>((((object)(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcStackTerminalTypeEnum2X3)(arg_self)).GetType())).ToPointer();
             /* Marshal output parameter(s) */
             *argOut_0 = argOut_0_0_out;
             return 1;

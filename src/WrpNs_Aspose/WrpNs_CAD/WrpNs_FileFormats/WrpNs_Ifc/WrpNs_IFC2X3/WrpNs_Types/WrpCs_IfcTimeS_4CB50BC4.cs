@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
 #pragma warning disable CS1591
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var varInstance = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant fails this pattern, so null yields 0 rather than a converted
                 // value.
-                if (varInstance is A::IfcTimeSeriesDataTypeEnum2X3 var_0)
+                if (varInstance is IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3 var_0)
                 {
                     *argOut_1 = (int)var_0;
                     return 1;
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (notNullInstance is A::IfcTimeSeriesDataTypeEnum2X3 var_0)
+                if (notNullInstance is IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3 var_0)
                 {
                     *argOut_1 = (int)var_0;
                     return 1;
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return notNullInstance is A::IfcTimeSeriesDataTypeEnum2X3 ? 1 : 0;
+            return notNullInstance is IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3 ? 1 : 0;
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(A::IfcTimeSeriesDataTypeEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_self = (A::IfcTimeSeriesDataTypeEnum2X3)arg_self;
+                var _e_self = (IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3)arg_self;
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_self)).ToPointer();
                 return 1;
             }
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_r = typeof(A::IfcTimeSeriesDataTypeEnum2X3);
+                var _e_r = typeof(IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3);
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_self = (A::IfcTimeSeriesDataTypeEnum2X3)arg_self;
+                var _e_self = (IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3)arg_self;
                 var _e_r = _e_self.GetType();
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;

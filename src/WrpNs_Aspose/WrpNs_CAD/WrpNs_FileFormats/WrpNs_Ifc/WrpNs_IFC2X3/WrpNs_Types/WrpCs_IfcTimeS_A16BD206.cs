@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
 #pragma warning disable CS1591
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var varInstance = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant fails the pattern and yields 0, unlike the class wrappers, which
                 // accept null.
-                if (varInstance is A::IfcTimeSeriesScheduleTypeEnum2X3 var_0)
+                if (varInstance is IFC2X3Types::IfcTimeSeriesScheduleTypeEnum2X3 var_0)
                 {
                     *argOut_1 = (int)var_0;
                     return 1;
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (notNullInstance is A::IfcTimeSeriesScheduleTypeEnum2X3 var_0)
+                if (notNullInstance is IFC2X3Types::IfcTimeSeriesScheduleTypeEnum2X3 var_0)
                 {
                     *argOut_1 = (int)var_0;
                     return 1;
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return notNullInstance is A::IfcTimeSeriesScheduleTypeEnum2X3 ? 1 : 0;
+            return notNullInstance is IFC2X3Types::IfcTimeSeriesScheduleTypeEnum2X3 ? 1 : 0;
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(A::IfcTimeSeriesScheduleTypeEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC2X3Types::IfcTimeSeriesScheduleTypeEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_self = (A::IfcTimeSeriesScheduleTypeEnum2X3)arg_self;
+                var _e_self = (IFC2X3Types::IfcTimeSeriesScheduleTypeEnum2X3)arg_self;
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_self)).ToPointer();
                 return 1;
             }
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_r = typeof(A::IfcTimeSeriesScheduleTypeEnum2X3);
+                var _e_r = typeof(IFC2X3Types::IfcTimeSeriesScheduleTypeEnum2X3);
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_self = (A::IfcTimeSeriesScheduleTypeEnum2X3)arg_self;
+                var _e_self = (IFC2X3Types::IfcTimeSeriesScheduleTypeEnum2X3)arg_self;
                 var _e_r = _e_self.GetType();
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
 #pragma warning disable CS1591
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var r_e = (new A::IfcTimeStamp2X3());
+                var r_e = (new IFC2X3Types::IfcTimeStamp2X3());
                 return GenericMarshaler.FromNotNullInstance(r_e);
             }
             catch(PyInterruptContextException)
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _t_self = (A::IfcTimeStamp2X3)(GenericMarshaler.ToObjInstance(arg_self));
+                var _t_self = (IFC2X3Types::IfcTimeStamp2X3)(GenericMarshaler.ToObjInstance(arg_self));
                 return _t_self.Value;
             }
             catch(PyInterruptContextException)
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _t_self = (A::IfcTimeStamp2X3)(GenericMarshaler.ToObjInstance(arg_self));
+                var _t_self = (IFC2X3Types::IfcTimeStamp2X3)(GenericMarshaler.ToObjInstance(arg_self));
                 _t_self.Value = arg_0;
             }
             catch(PyInterruptContextException)
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(varInstance)).ToPointer();
                     return 1;
                 }
-                else if (varInstance is A::IfcTimeStamp2X3 var_0)
+                else if (varInstance is IFC2X3Types::IfcTimeStamp2X3 var_0)
                 {
                     *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0)).ToPointer();
                     return 1;
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (notNullInstance is A::IfcTimeStamp2X3 var_0)
+                if (notNullInstance is IFC2X3Types::IfcTimeStamp2X3 var_0)
                 {
                     *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0)).ToPointer();
                     return 1;
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return notNullInstance is A::IfcTimeStamp2X3 ? 1 : 0;
+            return notNullInstance is IFC2X3Types::IfcTimeStamp2X3 ? 1 : 0;
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance((A::IfcTimeStamp2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance((IFC2X3Types::IfcTimeStamp2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_r = typeof(A::IfcTimeStamp2X3);
+                var _e_r = typeof(IFC2X3Types::IfcTimeStamp2X3);
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }

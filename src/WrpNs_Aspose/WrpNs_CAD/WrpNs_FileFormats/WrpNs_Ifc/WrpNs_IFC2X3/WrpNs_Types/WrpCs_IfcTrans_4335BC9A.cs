@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
 #pragma warning disable CS1591
@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var varInstance = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant fails the pattern and gives 0.
-                if (varInstance is A::IfcTransitionCode2X3 var_0)
+                if (varInstance is IFC2X3Types::IfcTransitionCode2X3 var_0)
                 {
                     *argOut_1 = (int)var_0;
                     return 1;
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (notNullInstance is A::IfcTransitionCode2X3 var_0)
+                if (notNullInstance is IFC2X3Types::IfcTransitionCode2X3 var_0)
                 {
                     *argOut_1 = (int)var_0;
                     return 1;
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-            return notNullInstance is A::IfcTransitionCode2X3 ? 1 : 0;
+            return notNullInstance is IFC2X3Types::IfcTransitionCode2X3 ? 1 : 0;
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(A::IfcTransitionCode2X3)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC2X3Types::IfcTransitionCode2X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_self = (A::IfcTransitionCode2X3)arg_self;
+                var _e_self = (IFC2X3Types::IfcTransitionCode2X3)arg_self;
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_self)).ToPointer();
                 return 1;
             }
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_r = typeof(A::IfcTransitionCode2X3);
+                var _e_r = typeof(IFC2X3Types::IfcTransitionCode2X3);
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var _e_self = (A::IfcTransitionCode2X3)arg_self;
+                var _e_self = (IFC2X3Types::IfcTransitionCode2X3)arg_self;
                 var _e_r = _e_self.GetType();
                 *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;

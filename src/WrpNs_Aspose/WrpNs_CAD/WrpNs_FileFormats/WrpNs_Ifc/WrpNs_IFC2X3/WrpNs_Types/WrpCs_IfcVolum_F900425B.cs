@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using _cs_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using _py_ = global::WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 // A newly built instance is never null, so the not-null marshaling path applies.
-                return GenericMarshaler.FromNotNullInstance(new _cs_.IfcVolumeMeasure2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Types.IfcVolumeMeasure2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // On any failure this returns 0.0, which looks the same as a stored zero; only the
             // reported error tells them apart.
-            try { return ((_cs_.IfcVolumeMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
+            try { return ((IFC2X3Types.IfcVolumeMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }
         }
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // The hard cast runs before the assignment, so a handle of the wrong type changes
             // nothing and its cast error is reported.
-            try { ((_cs_.IfcVolumeMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
+            try { ((IFC2X3Types.IfcVolumeMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception exc) { ExchangeHost.ReportException(exc); }
         }
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1;
                 }
 
-                if (obj is _cs_.IfcVolumeMeasure2X3 cs_object)
+                if (obj is IFC2X3Types.IfcVolumeMeasure2X3 cs_object)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(cs_object).ToPointer();
                     return 1;
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Unlike the variant lookup above, this one expects a non-null handle.
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is _cs_.IfcVolumeMeasure2X3 cs_object)
+                if (obj is IFC2X3Types.IfcVolumeMeasure2X3 cs_object)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(cs_object).ToPointer();
                     return 1;
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <returns>0 if cast not supported, 1 if cast supported</returns>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is _cs_.IfcVolumeMeasure2X3 cs_object) return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Types.IfcVolumeMeasure2X3 cs_object) return 1;
             return 0;
         }
         /// <summary>
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // interrupt returns.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((_cs_.IfcVolumeMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcVolumeMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(_cs_.IfcVolumeMeasure2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcVolumeMeasure2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using _cs_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using _py_ = global::WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A new instance cannot be null, which is why the not-null marshaling call is
                 // used.
-                return GenericMarshaler.FromNotNullInstance(new _cs_.IfcWarpingMomentMeasure2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Types.IfcWarpingMomentMeasure2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // Failure returns 0.0, which is indistinguishable from a real zero moment without the
             // reported error.
-            try { return ((_cs_.IfcWarpingMomentMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
+            try { return ((IFC2X3Types.IfcWarpingMomentMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }
         }
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // The cast precedes the store, so a handle of the wrong type leaves the value as it
             // was and reports the cast error.
-            try { ((_cs_.IfcWarpingMomentMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
+            try { ((IFC2X3Types.IfcWarpingMomentMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception exc) { ExchangeHost.ReportException(exc); }
         }
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1;
                 }
 
-                if (obj is _cs_.IfcWarpingMomentMeasure2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWarpingMomentMeasure2X3 cs_object)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(cs_object).ToPointer();
                     return 1;
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // This lookup requires a non-null handle, unlike the variant path.
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is _cs_.IfcWarpingMomentMeasure2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWarpingMomentMeasure2X3 cs_object)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(cs_object).ToPointer();
                     return 1;
@@ -119,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <returns>0 if cast not supported, 1 if cast supported</returns>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is _cs_.IfcWarpingMomentMeasure2X3 cs_object) return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Types.IfcWarpingMomentMeasure2X3 cs_object) return 1;
             return 0;
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // code as an interrupt.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((_cs_.IfcWarpingMomentMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcWarpingMomentMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(_cs_.IfcWarpingMomentMeasure2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcWarpingMomentMeasure2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

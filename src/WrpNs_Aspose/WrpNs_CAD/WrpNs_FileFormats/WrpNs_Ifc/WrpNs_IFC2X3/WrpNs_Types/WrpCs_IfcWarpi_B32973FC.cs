@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using _cs_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using _py_ = global::WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // A freshly created instance is never null, so the not-null marshaling path is
                 // correct.
-                return GenericMarshaler.FromNotNullInstance(new _cs_.IfcWarpingConstantMeasure2X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC2X3Types.IfcWarpingConstantMeasure2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // On failure the result is 0.0, the same as a stored zero; the reported error is the
             // only way to tell them apart.
-            try { return ((_cs_.IfcWarpingConstantMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
+            try { return ((IFC2X3Types.IfcWarpingConstantMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
             catch (PyInterruptContextException) { return default; }
             catch (Exception exc) { ExchangeHost.ReportException(exc); return default; }
         }
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             // Because the cast happens first, a handle of the wrong type alters nothing and its
             // cast error is reported.
-            try { ((_cs_.IfcWarpingConstantMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
+            try { ((IFC2X3Types.IfcWarpingConstantMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
             catch (PyInterruptContextException) { }
             catch (Exception exc) { ExchangeHost.ReportException(exc); }
         }
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                     return 1;
                 }
 
-                if (obj is _cs_.IfcWarpingConstantMeasure2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWarpingConstantMeasure2X3 cs_object)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(cs_object).ToPointer();
                     return 1;
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // This path expects a non-null handle, in contrast to the variant lookup.
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is _cs_.IfcWarpingConstantMeasure2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWarpingConstantMeasure2X3 cs_object)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(cs_object).ToPointer();
                     return 1;
@@ -119,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <returns>0 if cast not supported, 1 if cast supported</returns>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is _cs_.IfcWarpingConstantMeasure2X3 cs_object) return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Types.IfcWarpingConstantMeasure2X3 cs_object) return 1;
             return 0;
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // also what an interrupt returns.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((_cs_.IfcWarpingConstantMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcWarpingConstantMeasure2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(_cs_.IfcWarpingConstantMeasure2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcWarpingConstantMeasure2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using _cs_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using _py_ = global::WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // Nothing handles null first, so a null variant fails here and yields 0. A boxed
                 // plain int fails too, since only the enum type itself matches.
-                if (obj is _cs_.IfcWasteTerminalTypeEnum2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWasteTerminalTypeEnum2X3 cs_object)
                 {
                     *argOut_1 = (int)cs_object;
                     return 1;
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // Requires a non-null handle, unlike the variant lookup used by the cast above.
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is _cs_.IfcWasteTerminalTypeEnum2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWasteTerminalTypeEnum2X3 cs_object)
                 {
                     *argOut_1 = (int)cs_object;
                     return 1;
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <returns>0 if cast not supported, 1 if cast supported</returns>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is _cs_.IfcWasteTerminalTypeEnum2X3 cs_object) return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Types.IfcWasteTerminalTypeEnum2X3 cs_object) return 1;
             return 0;
         }
         /// <summary>
@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // 0 comes back, just as for an interrupt.
             try
             {
-                *argOut_1 = (int)(_cs_.IfcWasteTerminalTypeEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC2X3Types.IfcWasteTerminalTypeEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // still wrapped and reported as success.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((_cs_.IfcWasteTerminalTypeEnum2X3)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcWasteTerminalTypeEnum2X3)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // Uses no instance, so nothing about the input can change the result.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(_cs_.IfcWasteTerminalTypeEnum2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcWasteTerminalTypeEnum2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // part in it.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((((_cs_.IfcWasteTerminalTypeEnum2X3)arg_self).GetType())).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((((IFC2X3Types.IfcWasteTerminalTypeEnum2X3)arg_self).GetType())).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using _cs_ = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+using IFC2X3Types = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 using _py_ = global::WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // With no null branch, a null variant fails this test and yields 0. A boxed plain
                 // int also fails, because the pattern requires the enum type itself.
-                if (obj is _cs_.IfcWindowPanelPositionEnum2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWindowPanelPositionEnum2X3 cs_object)
                 {
                     *argOut_1 = (int)cs_object;
                     return 1;
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // This lookup expects a non-null handle, unlike the variant path in the cast
                 // above.
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is _cs_.IfcWindowPanelPositionEnum2X3 cs_object)
+                if (obj is IFC2X3Types.IfcWindowPanelPositionEnum2X3 cs_object)
                 {
                     *argOut_1 = (int)cs_object;
                     return 1;
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// <returns>0 if cast not supported, 1 if cast supported</returns>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is _cs_.IfcWindowPanelPositionEnum2X3 cs_object) return 1;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Types.IfcWindowPanelPositionEnum2X3 cs_object) return 1;
             return 0;
         }
         /// <summary>
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // returned, the same code an interrupt produces.
             try
             {
-                *argOut_1 = (int)(_cs_.IfcWindowPanelPositionEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC2X3Types.IfcWindowPanelPositionEnum2X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // still succeeds and is wrapped unchanged.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((_cs_.IfcWindowPanelPositionEnum2X3)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IFC2X3Types.IfcWindowPanelPositionEnum2X3)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // Reads no instance, so the result is independent of any input.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(_cs_.IfcWindowPanelPositionEnum2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Types.IfcWindowPanelPositionEnum2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             // The returned type is always the enum type; the int's value has no effect on it.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((((_cs_.IfcWindowPanelPositionEnum2X3)arg_self).GetType())).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((((IFC2X3Types.IfcWindowPanelPositionEnum2X3)arg_self).GetType())).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

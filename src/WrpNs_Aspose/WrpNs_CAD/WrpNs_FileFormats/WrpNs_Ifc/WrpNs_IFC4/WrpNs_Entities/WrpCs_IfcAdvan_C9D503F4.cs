@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using da = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 { 
     /// <summary>
@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new da.IfcAdvancedBrepWithVoids4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcAdvancedBrepWithVoids4());
             }
             catch (PyInterruptContextException)
             {
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(__srcObj).ToPointer();
                     return 1;
                 }
-                if (__srcObj is da.IfcAdvancedBrepWithVoids4 __x0)
+                if (__srcObj is IFC4Entities.IfcAdvancedBrepWithVoids4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__srcObj is da.IfcAdvancedBrepWithVoids4 __x0)
+                if (__srcObj is IFC4Entities.IfcAdvancedBrepWithVoids4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(__srcObj is da.IfcAdvancedBrepWithVoids4)) return 0;
+            if (!(__srcObj is IFC4Entities.IfcAdvancedBrepWithVoids4)) return 0;
             return 1;
         }
         /// <summary>
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((da.IfcAdvancedBrepWithVoids4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcAdvancedBrepWithVoids4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(da.IfcAdvancedBrepWithVoids4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcAdvancedBrepWithVoids4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using V0_1 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using da = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 { 
     /// <summary>
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new da.IfcAirTerminalBox4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcAirTerminalBox4());
             }
             catch (PyInterruptContextException)
             {
@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                V0_1.IfcAirTerminalBoxTypeEnum4? __funcVar = ((da.IfcAirTerminalBox4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                IFC4Types.IfcAirTerminalBoxTypeEnum4? __funcVar = ((IFC4Entities.IfcAirTerminalBox4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = __funcVar.HasValue ? 1 : 0;
                 // When no value is present the return is 0, which the host must not read as a real
                 // enum value; only the flag tells the cases apart.
@@ -71,8 +71,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // The cast does not check that the integer names a defined member, so out-of-range
                 // values are stored as given.
-                V0_1.IfcAirTerminalBoxTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new V0_1.IfcAirTerminalBoxTypeEnum4?() : new V0_1.IfcAirTerminalBoxTypeEnum4?((V0_1.IfcAirTerminalBoxTypeEnum4)arg_0);
-                ((da.IfcAirTerminalBox4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
+                IFC4Types.IfcAirTerminalBoxTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new IFC4Types.IfcAirTerminalBoxTypeEnum4?() : new IFC4Types.IfcAirTerminalBoxTypeEnum4?((IFC4Types.IfcAirTerminalBoxTypeEnum4)arg_0);
+                ((IFC4Entities.IfcAirTerminalBox4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
             }
             catch (PyInterruptContextException)
             {
@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(__srcObj).ToPointer();
                     return 1;
                 }
-                if (__srcObj is da.IfcAirTerminalBox4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminalBox4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__srcObj is da.IfcAirTerminalBox4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminalBox4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(__srcObj is da.IfcAirTerminalBox4)) return 0;
+            if (!(__srcObj is IFC4Entities.IfcAirTerminalBox4)) return 0;
             return 1;
         }
         /// <summary>
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((da.IfcAirTerminalBox4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcAirTerminalBox4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -174,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(da.IfcAirTerminalBox4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcAirTerminalBox4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

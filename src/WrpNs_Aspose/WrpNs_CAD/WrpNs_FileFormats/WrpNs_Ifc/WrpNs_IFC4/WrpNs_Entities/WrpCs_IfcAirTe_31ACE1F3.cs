@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using V0_1 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using da = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 { 
     /// <summary>
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new da.IfcAirTerminal4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcAirTerminal4());
             }
             catch (PyInterruptContextException)
             {
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                V0_1.IfcAirTerminalTypeEnum4? __funcVar = ((da.IfcAirTerminal4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                IFC4Types.IfcAirTerminalTypeEnum4? __funcVar = ((IFC4Entities.IfcAirTerminal4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = __funcVar.HasValue ? 1 : 0;
                 // Stays 0 when the value is absent; only the flag distinguishes this from a real
                 // member whose value is 0.
@@ -66,8 +66,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // No range check is made, so undefined integers are stored as-is.
-                V0_1.IfcAirTerminalTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new V0_1.IfcAirTerminalTypeEnum4?() : new V0_1.IfcAirTerminalTypeEnum4?((V0_1.IfcAirTerminalTypeEnum4)arg_0);
-                ((da.IfcAirTerminal4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
+                IFC4Types.IfcAirTerminalTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new IFC4Types.IfcAirTerminalTypeEnum4?() : new IFC4Types.IfcAirTerminalTypeEnum4?((IFC4Types.IfcAirTerminalTypeEnum4)arg_0);
+                ((IFC4Entities.IfcAirTerminal4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
             }
             catch (PyInterruptContextException)
             {
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(__srcObj).ToPointer();
                     return 1;
                 }
-                if (__srcObj is da.IfcAirTerminal4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminal4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__srcObj is da.IfcAirTerminal4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminal4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(__srcObj is da.IfcAirTerminal4)) return 0;
+            if (!(__srcObj is IFC4Entities.IfcAirTerminal4)) return 0;
             return 1;
         }
         /// <summary>
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((da.IfcAirTerminal4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcAirTerminal4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(da.IfcAirTerminal4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcAirTerminal4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

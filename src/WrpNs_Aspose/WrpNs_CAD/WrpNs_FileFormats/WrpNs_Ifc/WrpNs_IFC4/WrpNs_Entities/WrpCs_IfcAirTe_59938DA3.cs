@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using V0_1 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using da = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 { 
     /// <summary>
@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new da.IfcAirTerminalType4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcAirTerminalType4());
             }
             catch (PyInterruptContextException)
             {
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                V0_1.IfcAirTerminalTypeEnum4? __funcVar = ((da.IfcAirTerminalType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                IFC4Types.IfcAirTerminalTypeEnum4? __funcVar = ((IFC4Entities.IfcAirTerminalType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = __funcVar.HasValue ? 1 : 0;
                 // Remains 0 when absent; the host must check the flag because 0 may also be a
                 // valid member.
@@ -68,8 +68,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // The cast accepts any integer, including values that name no enum member.
-                V0_1.IfcAirTerminalTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new V0_1.IfcAirTerminalTypeEnum4?() : new V0_1.IfcAirTerminalTypeEnum4?((V0_1.IfcAirTerminalTypeEnum4)arg_0);
-                ((da.IfcAirTerminalType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
+                IFC4Types.IfcAirTerminalTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new IFC4Types.IfcAirTerminalTypeEnum4?() : new IFC4Types.IfcAirTerminalTypeEnum4?((IFC4Types.IfcAirTerminalTypeEnum4)arg_0);
+                ((IFC4Entities.IfcAirTerminalType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
             }
             catch (PyInterruptContextException)
             {
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(__srcObj).ToPointer();
                     return 1;
                 }
-                if (__srcObj is da.IfcAirTerminalType4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminalType4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__srcObj is da.IfcAirTerminalType4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminalType4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(__srcObj is da.IfcAirTerminalType4)) return 0;
+            if (!(__srcObj is IFC4Entities.IfcAirTerminalType4)) return 0;
             return 1;
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((da.IfcAirTerminalType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcAirTerminalType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(da.IfcAirTerminalType4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcAirTerminalType4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
-using V0_1 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using da = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 { 
     /// <summary>
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new da.IfcAirTerminalBoxType4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcAirTerminalBoxType4());
             }
             catch (PyInterruptContextException)
             {
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                V0_1.IfcAirTerminalBoxTypeEnum4? __funcVar = ((da.IfcAirTerminalBoxType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                IFC4Types.IfcAirTerminalBoxTypeEnum4? __funcVar = ((IFC4Entities.IfcAirTerminalBoxType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = __funcVar.HasValue ? 1 : 0;
                 // Left at 0 when no value exists; only the flag separates this from a member whose
                 // integer is 0.
@@ -70,8 +70,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // No check that the integer is a defined member; out-of-range values are stored
                 // unchanged.
-                V0_1.IfcAirTerminalBoxTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new V0_1.IfcAirTerminalBoxTypeEnum4?() : new V0_1.IfcAirTerminalBoxTypeEnum4?((V0_1.IfcAirTerminalBoxTypeEnum4)arg_0);
-                ((da.IfcAirTerminalBoxType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
+                IFC4Types.IfcAirTerminalBoxTypeEnum4? __argVar_0 = argHasValue_0 == 0 ? new IFC4Types.IfcAirTerminalBoxTypeEnum4?() : new IFC4Types.IfcAirTerminalBoxTypeEnum4?((IFC4Types.IfcAirTerminalBoxTypeEnum4)arg_0);
+                ((IFC4Entities.IfcAirTerminalBoxType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = __argVar_0;
             }
             catch (PyInterruptContextException)
             {
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(__srcObj).ToPointer();
                     return 1;
                 }
-                if (__srcObj is da.IfcAirTerminalBoxType4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminalBoxType4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__srcObj is da.IfcAirTerminalBoxType4 __x0)
+                if (__srcObj is IFC4Entities.IfcAirTerminalBoxType4 __x0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__x0).ToPointer();
                     return 1;
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             var __srcObj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(__srcObj is da.IfcAirTerminalBoxType4)) return 0;
+            if (!(__srcObj is IFC4Entities.IfcAirTerminalBoxType4)) return 0;
             return 1;
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((da.IfcAirTerminalBoxType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcAirTerminalBoxType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(da.IfcAirTerminalBoxType4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcAirTerminalBoxType4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,8 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
-using vatol = Aspose.WrpGen.Interop.VariantArg;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
-using nint = System.IntPtr;
 
 
 /// <summary>
@@ -14,7 +13,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop property getter
     /// </summary>
-    public static nint get_Axis1(nint arg_self)
+    public static IntPtr get_Axis1(IntPtr arg_self)
     {
         // Every failure path returns a zero handle, so the host cannot tell a missing axis from an
         // error without checking whether an exception was reported.
@@ -35,21 +34,21 @@ public static class WrpCs_IfcCarte_F20F1415
         {
             // An interrupt raised in the host is swallowed without reporting, because the host
             // already knows it interrupted the call.
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             // Reporting here keeps managed exceptions from unwinding into native frames, which
             // would end the process.
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property setter
     /// </summary>
-    public static void set_Axis1(nint arg_self, nint arg_0)
+    public static void set_Axis1(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -79,7 +78,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop property getter
     /// </summary>
-    public static nint get_Axis2(nint arg_self)
+    public static IntPtr get_Axis2(IntPtr arg_self)
     {
         try
         {
@@ -92,19 +91,19 @@ public static class WrpCs_IfcCarte_F20F1415
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ae)
         {
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property setter
     /// </summary>
-    public static void set_Axis2(nint arg_self, nint arg_0)
+    public static void set_Axis2(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -130,7 +129,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop property getter
     /// </summary>
-    public static nint get_LocalOrigin(nint arg_self)
+    public static IntPtr get_LocalOrigin(IntPtr arg_self)
     {
         try
         {
@@ -144,19 +143,19 @@ public static class WrpCs_IfcCarte_F20F1415
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ae)
         {
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property setter
     /// </summary>
-    public static void set_LocalOrigin(nint arg_self, nint arg_0)
+    public static void set_LocalOrigin(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -182,7 +181,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop property getter
     /// </summary>
-    public static nint get_Scale(nint arg_self)
+    public static IntPtr get_Scale(IntPtr arg_self)
     {
         try
         {
@@ -197,19 +196,19 @@ public static class WrpCs_IfcCarte_F20F1415
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ae)
         {
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property setter
     /// </summary>
-    public static void set_Scale(nint arg_self, nint arg_0)
+    public static void set_Scale(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -235,7 +234,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop method for Type Translation - Cast To
     /// </summary>
-    public unsafe static int btp_CastTo(vatol* arg_0, void** argOut_1)
+    public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
         try
         {
@@ -276,7 +275,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop method for Type Translation - Cast As
     /// </summary>
-    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
+    public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
     {
         try
         {
@@ -308,7 +307,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop method for Type Translation - Is Assignable
     /// </summary>
-    public static int btp_IsAssignable(nint arg_0)
+    public static int btp_IsAssignable(IntPtr arg_0)
     {
         // This method has no try block, so an exception from the marshaler escapes to the native
         // caller instead of being reported.
@@ -323,7 +322,7 @@ public static class WrpCs_IfcCarte_F20F1415
     /// <summary>
     /// Interop method for Type Translation - ReInterpretObj
     /// </summary>
-    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+    public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
         try
         {

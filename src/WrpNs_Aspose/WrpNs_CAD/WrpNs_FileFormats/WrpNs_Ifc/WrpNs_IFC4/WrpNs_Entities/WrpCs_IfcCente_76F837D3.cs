@@ -1,8 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
-using vatol = Aspose.WrpGen.Interop.VariantArg;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
-using nint = System.IntPtr;
 
 
 /// <summary>
@@ -14,7 +13,7 @@ public static class WrpCs_IfcCente_76F837D3
     /// <summary>
     /// Interop constructor wrapper
     /// </summary>
-    public static nint ctor_000_IfcCenterLineProfileDef4()
+    public static IntPtr ctor_000_IfcCenterLineProfileDef4()
     {
         // A freshly built profile is never null, so FromNotNullInstance is used and a zero return
         // always means failure.
@@ -26,19 +25,19 @@ public static class WrpCs_IfcCente_76F837D3
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ae)
         {
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property getter
     /// </summary>
-    public static nint get_Thickness(nint arg_self)
+    public static IntPtr get_Thickness(IntPtr arg_self)
     {
         try
         {
@@ -52,19 +51,19 @@ public static class WrpCs_IfcCente_76F837D3
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ae)
         {
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property setter
     /// </summary>
-    public static void set_Thickness(nint arg_self, nint arg_0)
+    public static void set_Thickness(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -90,7 +89,7 @@ public static class WrpCs_IfcCente_76F837D3
     /// <summary>
     /// Interop method for Type Translation - Cast To
     /// </summary>
-    public unsafe static int btp_CastTo(vatol* arg_0, void** argOut_1)
+    public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
         try
         {
@@ -129,7 +128,7 @@ public static class WrpCs_IfcCente_76F837D3
     /// <summary>
     /// Interop method for Type Translation - Cast As
     /// </summary>
-    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
+    public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
     {
         try
         {
@@ -161,7 +160,7 @@ public static class WrpCs_IfcCente_76F837D3
     /// <summary>
     /// Interop method for Type Translation - Is Assignable
     /// </summary>
-    public static int btp_IsAssignable(nint arg_0)
+    public static int btp_IsAssignable(IntPtr arg_0)
     {
         // This call is not wrapped in a try block, so marshaler failures are not routed through
         // ReportException.
@@ -176,7 +175,7 @@ public static class WrpCs_IfcCente_76F837D3
     /// <summary>
     /// Interop method for Type Translation - ReInterpretObj
     /// </summary>
-    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+    public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
         try
         {

@@ -1,8 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
-using vatol = Aspose.WrpGen.Interop.VariantArg;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
-using nint = System.IntPtr;
 
 
 /// <summary>
@@ -14,7 +13,7 @@ public static class WrpCs_IfcChill_62C168D0
     /// <summary>
     /// Interop constructor wrapper
     /// </summary>
-    public static nint ctor_000_IfcChillerType4()
+    public static IntPtr ctor_000_IfcChillerType4()
     {
         try
         {
@@ -26,19 +25,19 @@ public static class WrpCs_IfcChill_62C168D0
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ae)
         {
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property getter
     /// </summary>
-    public unsafe static int get_PredefinedType(nint arg_self, int* argResHasValue)
+    public unsafe static int get_PredefinedType(IntPtr arg_self, int* argResHasValue)
     {
         // The nullable enum is split into a has-value flag written through the pointer and an int
         // return.
@@ -77,7 +76,7 @@ public static class WrpCs_IfcChill_62C168D0
     /// <summary>
     /// Interop property setter
     /// </summary>
-    public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0)
+    public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
     {
         // A zero has-value flag clears the property to null, whatever arg_0 holds.
         try
@@ -110,7 +109,7 @@ public static class WrpCs_IfcChill_62C168D0
     /// <summary>
     /// Interop method for Type Translation - Cast To
     /// </summary>
-    public unsafe static int btp_CastTo(vatol* arg_0, void** argOut_1)
+    public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
         try
         {
@@ -147,7 +146,7 @@ public static class WrpCs_IfcChill_62C168D0
     /// <summary>
     /// Interop method for Type Translation - Cast As
     /// </summary>
-    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
+    public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
     {
         try
         {
@@ -177,7 +176,7 @@ public static class WrpCs_IfcChill_62C168D0
     /// <summary>
     /// Interop method for Type Translation - Is Assignable
     /// </summary>
-    public static int btp_IsAssignable(nint arg_0)
+    public static int btp_IsAssignable(IntPtr arg_0)
     {
         // Without a try block, any throw from ToNotNullInstance, including on a null handle,
         // escapes unreported.
@@ -192,7 +191,7 @@ public static class WrpCs_IfcChill_62C168D0
     /// <summary>
     /// Interop method for Type Translation - ReInterpretObj
     /// </summary>
-    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+    public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
         try
         {

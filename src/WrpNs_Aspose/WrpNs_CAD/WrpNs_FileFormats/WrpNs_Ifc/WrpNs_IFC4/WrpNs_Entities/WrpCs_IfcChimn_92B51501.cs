@@ -1,8 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
-using vatol = Aspose.WrpGen.Interop.VariantArg;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
-using nint = System.IntPtr;
 
 
 /// <summary>
@@ -14,7 +13,7 @@ public static class WrpCs_IfcChimn_92B51501
     /// <summary>
     /// Interop constructor wrapper
     /// </summary>
-    public static nint ctor_000_IfcChimneyType4()
+    public static IntPtr ctor_000_IfcChimneyType4()
     {
         try
         {
@@ -25,19 +24,19 @@ public static class WrpCs_IfcChimn_92B51501
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException ae)
         {
-            return default(nint);
+            return default(IntPtr);
         }
         catch (Exception e)
         {
             global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return default(nint);
+            return default(IntPtr);
         }
     }
 
     /// <summary>
     /// Interop property getter
     /// </summary>
-    public unsafe static int get_PredefinedType(nint arg_self, int* argResHasValue)
+    public unsafe static int get_PredefinedType(IntPtr arg_self, int* argResHasValue)
     {
         try
         {
@@ -71,7 +70,7 @@ public static class WrpCs_IfcChimn_92B51501
     /// <summary>
     /// Interop property setter
     /// </summary>
-    public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0)
+    public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
     {
         try
         {
@@ -100,7 +99,7 @@ public static class WrpCs_IfcChimn_92B51501
     /// <summary>
     /// Interop method for Type Translation - Cast To
     /// </summary>
-    public unsafe static int btp_CastTo(vatol* arg_0, void** argOut_1)
+    public unsafe static int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
         try
         {
@@ -138,7 +137,7 @@ public static class WrpCs_IfcChimn_92B51501
     /// <summary>
     /// Interop method for Type Translation - Cast As
     /// </summary>
-    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
+    public unsafe static int btp_CastAs(IntPtr arg_0, void** argOut_1)
     {
         try
         {
@@ -169,7 +168,7 @@ public static class WrpCs_IfcChimn_92B51501
     /// <summary>
     /// Interop method for Type Translation - Is Assignable
     /// </summary>
-    public static int btp_IsAssignable(nint arg_0)
+    public static int btp_IsAssignable(IntPtr arg_0)
     {
         // No try block here, so marshaler exceptions are not reported to the host.
         if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcChimneyType4))
@@ -183,7 +182,7 @@ public static class WrpCs_IfcChimn_92B51501
     /// <summary>
     /// Interop method for Type Translation - ReInterpretObj
     /// </summary>
-    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+    public unsafe static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
         try
         {

@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using wrpns_ctor_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using wrpns_i_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
     using Aspose.WrpGen.Interop;
     using System;
@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance( new wrpns_ctor_ifc_ns.IfcChimney4( ) );
+                return GenericMarshaler.FromNotNullInstance( new IFC4Entities.IfcChimney4( ) );
             }
             catch ( PyInterruptContextException )
             {
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var argResSystemVar = ( (wrpns_ctor_ifc_ns.IfcChimney4)(GenericMarshaler.ToObjInstance( arg_self )) ).PredefinedType;
+                var argResSystemVar = ( (IFC4Entities.IfcChimney4)(GenericMarshaler.ToObjInstance( arg_self )) ).PredefinedType;
                 *argResHasValue = argResSystemVar.HasValue ? (int)1 : (int)0;
 
                 // Without a value the return stays 0, so the caller must check the flag and not
@@ -83,11 +83,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 #pragma warning disable 168
-                wrpns_i_ifc_ns.IfcChimneyTypeEnum4? argSystemVar = default(wrpns_i_ifc_ns.IfcChimneyTypeEnum4?);
+                IFC4Types.IfcChimneyTypeEnum4? argSystemVar = default(IFC4Types.IfcChimneyTypeEnum4?);
                 // The integer is cast to the enum without a range check, so a number with no named
                 // member is stored as it is.
-                if( argHasValue_0 != 0 ) { argSystemVar = (wrpns_i_ifc_ns.IfcChimneyTypeEnum4?)((wrpns_i_ifc_ns.IfcChimneyTypeEnum4)(arg_0)); }
-                ( (wrpns_ctor_ifc_ns.IfcChimney4)(GenericMarshaler.ToObjInstance( arg_self )) ).PredefinedType = argSystemVar;
+                if( argHasValue_0 != 0 ) { argSystemVar = (IFC4Types.IfcChimneyTypeEnum4?)((IFC4Types.IfcChimneyTypeEnum4)(arg_0)); }
+                ( (IFC4Entities.IfcChimney4)(GenericMarshaler.ToObjInstance( arg_self )) ).PredefinedType = argSystemVar;
                 #pragma warning restore 168
             }
             catch ( PyInterruptContextException )
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return (int)1;
                 }
 
-                wrpns_ctor_ifc_ns.IfcChimney4 argTmpC = argResSystemVar as wrpns_ctor_ifc_ns.IfcChimney4;
+                IFC4Entities.IfcChimney4 argTmpC = argResSystemVar as IFC4Entities.IfcChimney4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as wrpns_ctor_ifc_ns.IfcChimney4;
+                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as IFC4Entities.IfcChimney4;
 
                 if ( argTmpC != null )
                 {
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 );
             
-            if( argTmpC is wrpns_ctor_ifc_ns.IfcChimney4 )
+            if( argTmpC is IFC4Entities.IfcChimney4 )
             {
                 return (int)1;
             }
@@ -204,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (wrpns_ctor_ifc_ns.IfcChimney4)(GenericMarshaler.ToObjInstance(arg_0)) );
+                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcChimney4)(GenericMarshaler.ToObjInstance(arg_0)) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )
@@ -227,7 +227,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(wrpns_ctor_ifc_ns.IfcChimney4) );
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcChimney4) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )

@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using wrpns_ctor_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using wrpns_i_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
     using Aspose.WrpGen.Interop;
     using System;
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance( new wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4( ) );
+                return GenericMarshaler.FromNotNullInstance( new IFC4Entities.IfcCircleHollowProfileDef4( ) );
             }
             catch ( PyInterruptContextException )
             {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance( ( (wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4)(GenericMarshaler.ToObjInstance( arg_self )) ).WallThickness );
+                return GenericMarshaler.FromObjInstance( ( (IFC4Entities.IfcCircleHollowProfileDef4)(GenericMarshaler.ToObjInstance( arg_self )) ).WallThickness );
             }
             catch ( PyInterruptContextException )
             {
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ( (wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4)(GenericMarshaler.ToObjInstance( arg_self )) ).WallThickness = (wrpns_i_ifc_ns.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance( arg_0 );
+                ( (IFC4Entities.IfcCircleHollowProfileDef4)(GenericMarshaler.ToObjInstance( arg_self )) ).WallThickness = (IFC4Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance( arg_0 );
             }
             catch ( PyInterruptContextException )
             {
@@ -98,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return (int)1;
                 }
 
-                wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4 argTmpC = argResSystemVar as wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4;
+                IFC4Entities.IfcCircleHollowProfileDef4 argTmpC = argResSystemVar as IFC4Entities.IfcCircleHollowProfileDef4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4;
+                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as IFC4Entities.IfcCircleHollowProfileDef4;
 
                 if ( argTmpC != null )
                 {
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 );
             
-            if( argTmpC is wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4 )
+            if( argTmpC is IFC4Entities.IfcCircleHollowProfileDef4 )
             {
                 return (int)1;
             }
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4)(GenericMarshaler.ToObjInstance(arg_0)) );
+                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCircleHollowProfileDef4)(GenericMarshaler.ToObjInstance(arg_0)) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )
@@ -202,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(wrpns_ctor_ifc_ns.IfcCircleHollowProfileDef4) );
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCircleHollowProfileDef4) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )

@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using wrpns_ctor_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using wrpns_i_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
     using Aspose.WrpGen.Interop;
     using System;
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance( new wrpns_ctor_ifc_ns.IfcCircle4( ) );
+                return GenericMarshaler.FromNotNullInstance( new IFC4Entities.IfcCircle4( ) );
             }
             catch ( PyInterruptContextException )
             {
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance( ( (wrpns_ctor_ifc_ns.IfcCircle4)(GenericMarshaler.ToObjInstance( arg_self )) ).Radius );
+                return GenericMarshaler.FromObjInstance( ( (IFC4Entities.IfcCircle4)(GenericMarshaler.ToObjInstance( arg_self )) ).Radius );
             }
             catch ( PyInterruptContextException )
             {
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ( (wrpns_ctor_ifc_ns.IfcCircle4)(GenericMarshaler.ToObjInstance( arg_self )) ).Radius = (wrpns_i_ifc_ns.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance( arg_0 );
+                ( (IFC4Entities.IfcCircle4)(GenericMarshaler.ToObjInstance( arg_self )) ).Radius = (IFC4Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance( arg_0 );
             }
             catch ( PyInterruptContextException )
             {
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return (int)1;
                 }
 
-                wrpns_ctor_ifc_ns.IfcCircle4 argTmpC = argResSystemVar as wrpns_ctor_ifc_ns.IfcCircle4;
+                IFC4Entities.IfcCircle4 argTmpC = argResSystemVar as IFC4Entities.IfcCircle4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as wrpns_ctor_ifc_ns.IfcCircle4;
+                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as IFC4Entities.IfcCircle4;
 
                 if ( argTmpC != null )
                 {
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 );
             
-            if( argTmpC is wrpns_ctor_ifc_ns.IfcCircle4 )
+            if( argTmpC is IFC4Entities.IfcCircle4 )
             {
                 return (int)1;
             }
@@ -174,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (wrpns_ctor_ifc_ns.IfcCircle4)(GenericMarshaler.ToObjInstance(arg_0)) );
+                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCircle4)(GenericMarshaler.ToObjInstance(arg_0)) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )
@@ -196,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(wrpns_ctor_ifc_ns.IfcCircle4) );
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCircle4) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )

@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using wrpns_ctor_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using wrpns_i_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
     using Aspose.WrpGen.Interop;
     using System;
@@ -22,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance( new wrpns_ctor_ifc_ns.IfcCivilElementType4( ) );
+                return GenericMarshaler.FromNotNullInstance( new IFC4Entities.IfcCivilElementType4( ) );
             }
             catch ( PyInterruptContextException )
             {
@@ -53,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return (int)1;
                 }
 
-                wrpns_ctor_ifc_ns.IfcCivilElementType4 argTmpC = argResSystemVar as wrpns_ctor_ifc_ns.IfcCivilElementType4;
+                IFC4Entities.IfcCivilElementType4 argTmpC = argResSystemVar as IFC4Entities.IfcCivilElementType4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
@@ -83,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as wrpns_ctor_ifc_ns.IfcCivilElementType4;
+                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as IFC4Entities.IfcCivilElementType4;
 
                 if ( argTmpC != null )
                 {
@@ -114,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 );
             
-            if( argTmpC is wrpns_ctor_ifc_ns.IfcCivilElementType4 )
+            if( argTmpC is IFC4Entities.IfcCivilElementType4 )
             {
                 return (int)1;
             }
@@ -133,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (wrpns_ctor_ifc_ns.IfcCivilElementType4)(GenericMarshaler.ToObjInstance(arg_0)) );
+                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCivilElementType4)(GenericMarshaler.ToObjInstance(arg_0)) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )
@@ -155,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(wrpns_ctor_ifc_ns.IfcCivilElementType4) );
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCivilElementType4) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )

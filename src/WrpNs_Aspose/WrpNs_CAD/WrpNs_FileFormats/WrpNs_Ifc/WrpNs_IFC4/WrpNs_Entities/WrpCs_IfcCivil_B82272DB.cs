@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using wrpns_ctor_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using wrpns_i_ifc_ns = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
     using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
     using Aspose.WrpGen.Interop;
     using System;
@@ -21,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance( new wrpns_ctor_ifc_ns.IfcCivilElement4( ) );
+                return GenericMarshaler.FromNotNullInstance( new IFC4Entities.IfcCivilElement4( ) );
             }
             catch ( PyInterruptContextException )
             {
@@ -52,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return (int)1;
                 }
 
-                wrpns_ctor_ifc_ns.IfcCivilElement4 argTmpC = argResSystemVar as wrpns_ctor_ifc_ns.IfcCivilElement4;
+                IFC4Entities.IfcCivilElement4 argTmpC = argResSystemVar as IFC4Entities.IfcCivilElement4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
@@ -82,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as wrpns_ctor_ifc_ns.IfcCivilElement4;
+                var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 ) as IFC4Entities.IfcCivilElement4;
 
                 if ( argTmpC != null )
                 {
@@ -113,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             var argTmpC = GenericMarshaler.ToNotNullInstance( arg_0 );
             
-            if( argTmpC is wrpns_ctor_ifc_ns.IfcCivilElement4 )
+            if( argTmpC is IFC4Entities.IfcCivilElement4 )
             {
                 return (int)1;
             }
@@ -132,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (wrpns_ctor_ifc_ns.IfcCivilElement4)(GenericMarshaler.ToObjInstance(arg_0)) );
+                *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCivilElement4)(GenericMarshaler.ToObjInstance(arg_0)) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )
@@ -154,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(wrpns_ctor_ifc_ns.IfcCivilElement4) );
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCivilElement4) );
                 return (int)1;
             }
             catch ( PyInterruptContextException )

@@ -9,7 +9,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TPtr = System.IntPtr;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -139,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт проверяющего приведения к типу 'IfcConversionBasedUnitWithOffset4' ('btp_CastAs')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static unsafe int btp_CastAs(TPtr arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -170,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт проверки совместимости с типом 'IfcConversionBasedUnitWithOffset4' ('btp_IsAssignable')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static int btp_IsAssignable(TPtr arg_0)
+        public static int btp_IsAssignable(IntPtr arg_0)
         {
             // This export has no try block, so an exception thrown while unwrapping the handle is
             // not caught or reported here.
@@ -181,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт переинтерпретации объекта как 'IfcConversionBasedUnitWithOffset4' ('btp_ReInterpretObj')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static unsafe int btp_ReInterpretObj(TPtr arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             // No type test is made; a mismatched object makes the hard cast throw, and the method
             // returns 0 instead of 1.

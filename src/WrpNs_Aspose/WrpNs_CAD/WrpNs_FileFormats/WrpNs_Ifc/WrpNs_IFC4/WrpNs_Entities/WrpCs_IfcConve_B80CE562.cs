@@ -9,7 +9,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TPtr = System.IntPtr;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -183,7 +182,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт проверяющего приведения к типу 'IfcConversionBasedUnit4' ('btp_CastAs')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static unsafe int btp_CastAs(TPtr arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -214,7 +213,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт проверки совместимости с типом 'IfcConversionBasedUnit4' ('btp_IsAssignable')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static int btp_IsAssignable(TPtr arg_0)
+        public static int btp_IsAssignable(IntPtr arg_0)
         {
             // Nothing here catches an exception from unwrapping the handle, unlike the other
             // exports.
@@ -225,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт переинтерпретации объекта как 'IfcConversionBasedUnit4' ('btp_ReInterpretObj')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static unsafe int btp_ReInterpretObj(TPtr arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             // This is an unchecked cast; a wrong type ends in the catch blocks and returns 0, not
             // -1.

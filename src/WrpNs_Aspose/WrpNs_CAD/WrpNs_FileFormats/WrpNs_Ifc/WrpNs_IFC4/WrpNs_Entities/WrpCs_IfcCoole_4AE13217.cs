@@ -9,7 +9,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using TPtr = System.IntPtr;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -155,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт проверяющего приведения к типу 'IfcCooledBeam4' ('btp_CastAs')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static unsafe int btp_CastAs(TPtr arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -185,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт проверки совместимости с типом 'IfcCooledBeam4' ('btp_IsAssignable')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static int btp_IsAssignable(TPtr arg_0)
+        public static int btp_IsAssignable(IntPtr arg_0)
         {
             // This export has no exception guard.
             return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcCooledBeam4 ? 1 /* true */ : 0 /* false */;
@@ -195,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Экспорт переинтерпретации объекта как 'IfcCooledBeam4' ('btp_ReInterpretObj')
         /// </summary>
         [DllExport(CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl)]
-        public static unsafe int btp_ReInterpretObj(TPtr arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             // Forced cast with no type test; a mismatch returns 0 after the exception is reported.
             try

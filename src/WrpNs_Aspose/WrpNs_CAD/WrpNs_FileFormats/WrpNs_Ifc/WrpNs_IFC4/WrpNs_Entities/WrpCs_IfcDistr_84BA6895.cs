@@ -4,7 +4,7 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-	using I     = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4;
+	using IfcDistributionControlElementType4     = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElementType4;
 
 	public static class WrpCs_IfcDistr_84BA6895
 	{
@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(i).ToPointer();
 	                return 1;
     			}
-                if( i is I i_0 )
+                if( i is IfcDistributionControlElementType4 i_0 )
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(i_0).ToPointer();
                     return 1;
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is I i)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionControlElementType4 i)
                 {
                     *argOut_1 =  GenericMarshaler.FromObjInstance(i).ToPointer();
 			        return 1;
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         }
         public static   int    btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is I)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionControlElementType4)
             {
 	            return 1;
             }
@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
             try
             {
-				*argOut_1 = GenericMarshaler.FromObjInstance((I) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IfcDistributionControlElementType4) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
             }
             catch (PyInterruptContextException)
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDistributionControlElementType4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -4,11 +4,10 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-	using TSelf = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionPort4;
-	using E0    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowDirectionEnum4;
-	using E1    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionPortTypeEnum4;
-	using E2    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4;
-	using I     = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionPort4;
+	using IfcDistributionPort4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionPort4;
+	using IfcFlowDirectionEnum4    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFlowDirectionEnum4;
+	using IfcDistributionPortTypeEnum4    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionPortTypeEnum4;
+	using IfcDistributionSystemEnum4    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4;
 
 	public static class WrpCs_IfcDistr_8CC5539C
 	{
@@ -16,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new TSelf());
+                return GenericMarshaler.FromNotNullInstance(new IfcDistributionPort4());
             }
             catch (PyInterruptContextException)
             {
@@ -36,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var tmp = ((I)GenericMarshaler.ToObjInstance(arg_self)).FlowDirection;
+                var tmp = ((IfcDistributionPort4)GenericMarshaler.ToObjInstance(arg_self)).FlowDirection;
 				*argResHasValue =   tmp.HasValue ? 1 : 0;
 				// The enum is passed as its underlying integer.
 				return           tmp.HasValue ? (int) tmp.Value : default(int);
@@ -60,11 +59,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                E0? taOpt_0 = default;
+                IfcFlowDirectionEnum4? taOpt_0 = default;
                 // The int is cast to the enum without a range check, so an integer outside the
                 // defined members is stored as is.
-                if(argHasValue_0 !=  0) taOpt_0 = (E0)arg_0;
-                ((I)GenericMarshaler.ToObjInstance(arg_self)).FlowDirection = taOpt_0;
+                if(argHasValue_0 !=  0) taOpt_0 = (IfcFlowDirectionEnum4)arg_0;
+                ((IfcDistributionPort4)GenericMarshaler.ToObjInstance(arg_self)).FlowDirection = taOpt_0;
             }
             catch (PyInterruptContextException)
             {
@@ -85,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var tmp = ((I)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                var tmp = ((IfcDistributionPort4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue =   tmp.HasValue ? 1 : 0;
 				return           tmp.HasValue ? (int) tmp.Value : default(int);
             }
@@ -107,9 +106,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                E1? taOpt_0 = default;
-                if(argHasValue_0 !=  0) taOpt_0 = (E1)arg_0;
-                ((I)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = taOpt_0;
+                IfcDistributionPortTypeEnum4? taOpt_0 = default;
+                if(argHasValue_0 !=  0) taOpt_0 = (IfcDistributionPortTypeEnum4)arg_0;
+                ((IfcDistributionPort4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = taOpt_0;
             }
             catch (PyInterruptContextException)
             {
@@ -130,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var tmp = ((I)GenericMarshaler.ToObjInstance(arg_self)).SystemType;
+                var tmp = ((IfcDistributionPort4)GenericMarshaler.ToObjInstance(arg_self)).SystemType;
 				*argResHasValue =   tmp.HasValue ? 1 : 0;
 				return           tmp.HasValue ? (int) tmp.Value : default(int);
             }
@@ -152,9 +151,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                E2? taOpt_0 = default;
-                if(argHasValue_0 !=  0) taOpt_0 = (E2)arg_0;
-                ((I)GenericMarshaler.ToObjInstance(arg_self)).SystemType = taOpt_0;
+                IfcDistributionSystemEnum4? taOpt_0 = default;
+                if(argHasValue_0 !=  0) taOpt_0 = (IfcDistributionSystemEnum4)arg_0;
+                ((IfcDistributionPort4)GenericMarshaler.ToObjInstance(arg_self)).SystemType = taOpt_0;
             }
             catch (PyInterruptContextException)
             {
@@ -181,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(i).ToPointer();
 	                return 1;
     			}
-                if( i is I i_0 )
+                if( i is IfcDistributionPort4 i_0 )
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(i_0).ToPointer();
                     return 1;
@@ -202,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is I i)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionPort4 i)
                 {
                     *argOut_1 =  GenericMarshaler.FromObjInstance(i).ToPointer();
 			        return 1;
@@ -221,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         }
         public static   int    btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is I)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionPort4)
             {
 	            return 1;
             }
@@ -235,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
             try
             {
-				*argOut_1 = GenericMarshaler.FromObjInstance((I) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IfcDistributionPort4) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
             }
             catch (PyInterruptContextException)
@@ -252,7 +251,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDistributionPort4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -4,10 +4,9 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-	using TSelf = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionSystem4;
-	using E0    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4;
-	using I     = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionSystem4;
-	using OA0   = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4;
+	using IfcDistributionSystem4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionSystem4;
+	using IfcDistributionSystemEnum4    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionSystemEnum4;
+	using IfcLabel4   = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4;
 
 	public static class WrpCs_IfcDistr_A825D3BA
 	{
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new TSelf());
+                return GenericMarshaler.FromNotNullInstance(new IfcDistributionSystem4());
             }
             catch (PyInterruptContextException)
             {
@@ -37,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // On error IntPtr.Zero is also returned, so a caller cannot tell an error from a
                 // null label by the result alone.
-                return GenericMarshaler.FromObjInstance(((I) GenericMarshaler.ToObjInstance(arg_self)).LongName);
+                return GenericMarshaler.FromObjInstance(((IfcDistributionSystem4) GenericMarshaler.ToObjInstance(arg_self)).LongName);
             }
             catch (PyInterruptContextException)
             {
@@ -57,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((I) GenericMarshaler.ToObjInstance(arg_self)).LongName = (OA0)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcDistributionSystem4) GenericMarshaler.ToObjInstance(arg_self)).LongName = (IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -77,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var tmp = ((I)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                var tmp = ((IfcDistributionSystem4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue =   tmp.HasValue ? 1 : 0;
 				return           tmp.HasValue ? (int) tmp.Value : default(int);
             }
@@ -100,9 +99,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                E0? taOpt_0 = default;
-                if(argHasValue_0 !=  0) taOpt_0 = (E0)arg_0;
-                ((I)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = taOpt_0;
+                IfcDistributionSystemEnum4? taOpt_0 = default;
+                if(argHasValue_0 !=  0) taOpt_0 = (IfcDistributionSystemEnum4)arg_0;
+                ((IfcDistributionSystem4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = taOpt_0;
             }
             catch (PyInterruptContextException)
             {
@@ -129,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(i).ToPointer();
 	                return 1;
     			}
-                if( i is I i_0 )
+                if( i is IfcDistributionSystem4 i_0 )
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(i_0).ToPointer();
                     return 1;
@@ -150,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is I i)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionSystem4 i)
                 {
                     *argOut_1 =  GenericMarshaler.FromObjInstance(i).ToPointer();
 			        return 1;
@@ -169,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         }
         public static   int    btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is I)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionSystem4)
             {
 	            return 1;
             }
@@ -182,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
             try
             {
-				*argOut_1 = GenericMarshaler.FromObjInstance((I) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IfcDistributionSystem4) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
             }
             catch (PyInterruptContextException)
@@ -199,7 +198,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDistributionSystem4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -4,9 +4,8 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-	using TSelf = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionChamberElementType4;
-	using E0    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4;
-	using I     = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionChamberElementType4;
+	using IfcDistributionChamberElementType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionChamberElementType4;
+	using IfcDistributionChamberElementTypeEnum4    = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4;
 
 	public static class WrpCs_IfcDistr_C97DE766
 	{
@@ -18,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new TSelf());
+                return GenericMarshaler.FromNotNullInstance(new IfcDistributionChamberElementType4());
             }
             catch (PyInterruptContextException)
             {
@@ -38,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var tmp = ((I)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                var tmp = ((IfcDistributionChamberElementType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue =   tmp.HasValue ? 1 : 0;
 				return           tmp.HasValue ? (int) tmp.Value : default(int);
             }
@@ -61,9 +60,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                E0? taOpt_0 = default;
-                if(argHasValue_0 !=  0) taOpt_0 = (E0)arg_0;
-                ((I)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = taOpt_0;
+                IfcDistributionChamberElementTypeEnum4? taOpt_0 = default;
+                if(argHasValue_0 !=  0) taOpt_0 = (IfcDistributionChamberElementTypeEnum4)arg_0;
+                ((IfcDistributionChamberElementType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = taOpt_0;
             }
             catch (PyInterruptContextException)
             {
@@ -89,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(i).ToPointer();
 	                return 1;
     			}
-                if( i is I i_0 )
+                if( i is IfcDistributionChamberElementType4 i_0 )
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(i_0).ToPointer();
                     return 1;
@@ -113,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is I i)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionChamberElementType4 i)
                 {
                     *argOut_1 =  GenericMarshaler.FromObjInstance(i).ToPointer();
 			        return 1;
@@ -132,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         }
         public static   int    btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is I)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionChamberElementType4)
             {
 	            return 1;
             }
@@ -145,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
             try
             {
-				*argOut_1 = GenericMarshaler.FromObjInstance((I) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IfcDistributionChamberElementType4) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
             }
             catch (PyInterruptContextException)
@@ -162,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDistributionChamberElementType4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

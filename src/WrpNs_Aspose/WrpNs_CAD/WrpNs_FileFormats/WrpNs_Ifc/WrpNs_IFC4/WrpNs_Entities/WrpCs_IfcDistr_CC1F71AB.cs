@@ -4,7 +4,7 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-	using I     = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4;
+	using IfcDistributionControlElement4     = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDistributionControlElement4;
 
 	public static class WrpCs_IfcDistr_CC1F71AB
 	{
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(i).ToPointer();
 	                return 1;
     			}
-                if( i is I i_0 )
+                if( i is IfcDistributionControlElement4 i_0 )
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(i_0).ToPointer();
                     return 1;
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is I i)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionControlElement4 i)
                 {
                     *argOut_1 =  GenericMarshaler.FromObjInstance(i).ToPointer();
 			        return 1;
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static   int    btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is I)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDistributionControlElement4)
             {
 	            return 1;
             }
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
             try
             {
-				*argOut_1 = GenericMarshaler.FromObjInstance((I) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IfcDistributionControlElement4) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
             }
             catch (PyInterruptContextException)
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDistributionControlElement4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

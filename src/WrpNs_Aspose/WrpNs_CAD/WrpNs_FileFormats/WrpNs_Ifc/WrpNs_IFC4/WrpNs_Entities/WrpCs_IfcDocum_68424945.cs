@@ -1,9 +1,9 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Diagnostics.CodeAnalysis;
-using AInterop = Aspose.WrpGen.Interop;
-using AspNs_FileFormats_Ifc_IFC4_Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using AspNs_FileFormats_Ifc_IFC4_Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using Interop = Aspose.WrpGen.Interop;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities{
 	/// <summary>
@@ -21,11 +21,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// Zero is the failure handle. An interrupt returns it without a report, because the
 			// host already knows it was interrupted.
 			try{
-				return (nint)GenericMarshaler.FromNotNullInstance(new AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4());
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDocumentInformationRelationship4());
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -39,11 +39,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				// A null RelatingDocument comes back as whatever handle FromObjInstance gives for
 				// null. A handle of the wrong type throws InvalidCastException, which is reported
 				// and turns into zero.
-				return (nint)GenericMarshaler.FromObjInstance(((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument);
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument);
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -57,10 +57,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// There is no return value here, so a failed cast or a wrong handle is visible to the
 			// host only through ReportException.
 			try{
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument = (AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformation4)GenericMarshaler.ToObjInstance(arg_0);
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument = (IFC4Entities::IfcDocumentInformation4)GenericMarshaler.ToObjInstance(arg_0);
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -72,11 +72,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// RelationshipType is a wrapped IfcLabel4 object handle, not a string, so the host
 				// must unwrap it on its own side.
-				return (nint)GenericMarshaler.FromObjInstance(((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType);
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType);
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -88,10 +88,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_self,
 			nint arg_0){
 			try{
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType = (AspNs_FileFormats_Ifc_IFC4_Types::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType = (IFC4Types::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -110,16 +110,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				if(appObj0_cs == null){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appObj0_cs).ToPointer();
 					return 1;
-				}else if(appObj0_cs is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4 appTob0_cs){
+				}else if(appObj0_cs is IFC4Entities::IfcDocumentInformationRelationship4 appTob0_cs){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appTob0_cs).ToPointer();
 					return 1;
 				}else{
 					return 0;
 				}
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return -1;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return -1;
 			}
 		}
@@ -134,16 +134,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// ToNotNullInstance is used here, unlike CastTo, so a null handle never reaches
 				// the type test.
-				if((GenericMarshaler.ToNotNullInstance(arg_0) as AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4) is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4 appTob0_cs){
+				if((GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Entities::IfcDocumentInformationRelationship4) is IFC4Entities::IfcDocumentInformationRelationship4 appTob0_cs){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appTob0_cs).ToPointer();
 					return 1;
 				}else{
 					return 0;
 				}
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return -1;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return -1;
 			}
 		}
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_0){
 			// There is no try block, so any exception from ToNotNullInstance goes straight to the
 			// caller instead of being reported.
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4)){
+			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities::IfcDocumentInformationRelationship4)){
 				return 0;
 			}
 			return 1;
@@ -170,12 +170,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// This is an unchecked cast. A wrong type throws, is reported, and gives 0, where
 			// CastAs would give 0 silently.
 			try{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}
@@ -188,12 +188,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// This hands the host a handle to the System.Type object, so it can compare runtime
 			// types.
 			try{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities::IfcDocumentInformationRelationship4)).ToPointer();
 				return 1;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}

@@ -1,9 +1,9 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Diagnostics.CodeAnalysis;
-using AInterop = Aspose.WrpGen.Interop;
-using AspNs_FileFormats_Ifc_IFC4_Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using AspNs_FileFormats_Ifc_IFC4_Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using Interop = Aspose.WrpGen.Interop;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities{
 	/// <summary>
@@ -20,11 +20,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static nint ctor_000_IfcDocumentReference4(){
 			// An interrupt gives back the zero handle with no report.
 			try{
-				return (nint)GenericMarshaler.FromNotNullInstance(new AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4());
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDocumentReference4());
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -37,11 +37,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// Description comes back as a handle to an IfcText4 object. Null maps to the
 				// marshaler's null handle.
-				return (nint)GenericMarshaler.FromObjInstance(((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).Description);
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).Description);
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -55,10 +55,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// A handle to anything other than IfcText4 throws on the cast. The error is only
 			// reported, and the property is left unchanged.
 			try{
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).Description = (AspNs_FileFormats_Ifc_IFC4_Types::IfcText4)GenericMarshaler.ToObjInstance(arg_0);
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).Description = (IFC4Types::IfcText4)GenericMarshaler.ToObjInstance(arg_0);
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -70,11 +70,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// The referenced document is handed out by handle, so the host shares the same
 				// IfcDocumentInformation4 instance rather than a copy.
-				return (nint)GenericMarshaler.FromObjInstance(((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).ReferencedDocument);
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).ReferencedDocument);
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -88,10 +88,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// The value must be an IfcDocumentInformation4 handle, and the same type is accepted
 			// by set_RelatingDocument on the relationship wrapper.
 			try{
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).ReferencedDocument = (AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformation4)GenericMarshaler.ToObjInstance(arg_0);
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).ReferencedDocument = (IFC4Entities::IfcDocumentInformation4)GenericMarshaler.ToObjInstance(arg_0);
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -109,16 +109,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				if(appObj0_cs == null){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appObj0_cs).ToPointer();
 					return 1;
-				}else if(appObj0_cs is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4 appTob0_cs){
+				}else if(appObj0_cs is IFC4Entities::IfcDocumentReference4 appTob0_cs){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appTob0_cs).ToPointer();
 					return 1;
 				}else{
 					return 0;
 				}
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return -1;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return -1;
 			}
 		}
@@ -133,16 +133,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// The as-cast and the is-pattern test the same type twice. The match alone decides
 				// the outcome.
-				if((GenericMarshaler.ToNotNullInstance(arg_0) as AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4) is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4 appTob0_cs){
+				if((GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Entities::IfcDocumentReference4) is IFC4Entities::IfcDocumentReference4 appTob0_cs){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appTob0_cs).ToPointer();
 					return 1;
 				}else{
 					return 0;
 				}
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return -1;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return -1;
 			}
 		}
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_0){
 			// This is not wrapped in try/catch, so a failure while resolving the handle escapes to
 			// the caller.
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4)){
+			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities::IfcDocumentReference4)){
 				return 0;
 			}
 			return 1;
@@ -169,12 +169,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// A handle of another type makes the direct cast throw. That is reported and returns
 			// 0.
 			try{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}
@@ -186,12 +186,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			void** argOut_0){
 			// A type handle is returned, not an instance.
 			try{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities::IfcDocumentReference4)).ToPointer();
 				return 1;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}

@@ -1,9 +1,9 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Diagnostics.CodeAnalysis;
-using AInterop = Aspose.WrpGen.Interop;
-using AspNs_FileFormats_Ifc_IFC4_Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using AspNs_FileFormats_Ifc_IFC4_Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using Interop = Aspose.WrpGen.Interop;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities{
 	/// <summary>
@@ -20,11 +20,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static nint ctor_000_IfcDoor4(){
 			// Zero signals failure, and only non-interrupt exceptions are reported.
 			try{
-				return (nint)GenericMarshaler.FromNotNullInstance(new AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4());
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDoor4());
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -36,11 +36,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_self){
 			try{
 				// OverallHeight is an IfcPositiveLengthMeasure4 object handle, not a raw number.
-				return (nint)GenericMarshaler.FromObjInstance(((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -54,10 +54,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// The handle must wrap an IfcPositiveLengthMeasure4. Any other type throws, is
 			// reported, and leaves the height unchanged.
 			try{
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight = (AspNs_FileFormats_Ifc_IFC4_Types::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight = (IFC4Types::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -68,11 +68,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_self){
 			try{
 				// This uses the same handle form as OverallHeight.
-				return (nint)GenericMarshaler.FromObjInstance(((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -86,10 +86,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// The same type rule applies as for set_OverallHeight. Failure is seen only through
 			// the report.
 			try{
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth = (AspNs_FileFormats_Ifc_IFC4_Types::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth = (IFC4Types::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// When the getter throws, the flag is never written. The host should not trust it
 				// unless the call succeeded.
-				System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeEnum4> appNullable08_cs = ((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+				System.Nullable<IFC4Types::IfcDoorTypeEnum4> appNullable08_cs = ((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue = appNullable08_cs.HasValue ? 1 : 0;
 				// Zero is the placeholder when the property is null, so it cannot be told apart
 				// from a real 0 without the flag.
@@ -114,10 +114,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					appVar08_cs = (int)appNullable08_cs.Value;
 				}
 				return appVar08_cs;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}
@@ -132,17 +132,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// A has-value flag of 0 clears the property to null and ignores arg_0. Any non-zero
 			// flag sets it.
 			try{
-				System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeEnum4> appNullable08_cs;
-				appNullable08_cs = default(System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeEnum4>);
+				System.Nullable<IFC4Types::IfcDoorTypeEnum4> appNullable08_cs;
+				appNullable08_cs = default(System.Nullable<IFC4Types::IfcDoorTypeEnum4>);
 				if(argHasValue_0 != 0){
 					// The int is cast to the enum without a range check, so an undefined number is
 					// stored as it is. For example, 99 becomes (IfcDoorTypeEnum4)99.
-					appNullable08_cs = new System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeEnum4>((AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeEnum4)arg_0);
+					appNullable08_cs = new System.Nullable<IFC4Types::IfcDoorTypeEnum4>((IFC4Types::IfcDoorTypeEnum4)arg_0);
 				}
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = appNullable08_cs;
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = appNullable08_cs;
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			int* argResHasValue){
 			// This follows the same flag-and-value protocol as get_PredefinedType.
 			try{
-				System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeOperationEnum4> appNullable08_cs = ((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OperationType;
+				System.Nullable<IFC4Types::IfcDoorTypeOperationEnum4> appNullable08_cs = ((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OperationType;
 				*argResHasValue = appNullable08_cs.HasValue ? 1 : 0;
 				// Zero stands in for null here, and only the flag tells them apart.
 				int appVar08_cs = 0;
@@ -162,10 +162,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					appVar08_cs = (int)appNullable08_cs.Value;
 				}
 				return appVar08_cs;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}
@@ -179,17 +179,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			int arg_0){
 			// A flag of 0 writes null and any other flag writes arg_0.
 			try{
-				System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeOperationEnum4> appNullable08_cs;
-				appNullable08_cs = default(System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeOperationEnum4>);
+				System.Nullable<IFC4Types::IfcDoorTypeOperationEnum4> appNullable08_cs;
+				appNullable08_cs = default(System.Nullable<IFC4Types::IfcDoorTypeOperationEnum4>);
 				if(argHasValue_0 != 0){
 					// This is an unchecked enum cast, so values outside the defined members are
 					// kept.
-					appNullable08_cs = new System.Nullable<AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeOperationEnum4>((AspNs_FileFormats_Ifc_IFC4_Types::IfcDoorTypeOperationEnum4)arg_0);
+					appNullable08_cs = new System.Nullable<IFC4Types::IfcDoorTypeOperationEnum4>((IFC4Types::IfcDoorTypeOperationEnum4)arg_0);
 				}
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OperationType = appNullable08_cs;
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OperationType = appNullable08_cs;
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -200,11 +200,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_self){
 			try{
 				// This is a label object handle, separate from the OperationType enum.
-				return (nint)GenericMarshaler.FromObjInstance(((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedOperationType);
-			}catch(AInterop::PyInterruptContextException){
+				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedOperationType);
+			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return (nint)0;
 			}
 		}
@@ -218,10 +218,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// The value must wrap an IfcLabel4. Any other handle type is reported and leaves the
 			// property unchanged.
 			try{
-				((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedOperationType = (AspNs_FileFormats_Ifc_IFC4_Types::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
-			}catch(AInterop::PyInterruptContextException){
+				((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedOperationType = (IFC4Types::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
+			}catch(Interop::PyInterruptContextException){
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 			}
 		}
 
@@ -238,16 +238,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				if(appObj0_cs == null){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appObj0_cs).ToPointer();
 					return 1;
-				}else if(appObj0_cs is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 appTob0_cs){
+				}else if(appObj0_cs is IFC4Entities::IfcDoor4 appTob0_cs){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appTob0_cs).ToPointer();
 					return 1;
 				}else{
 					return 0;
 				}
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return -1;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return -1;
 			}
 		}
@@ -261,16 +261,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			void** argOut_1){
 			try{
 				// A null handle is rejected by ToNotNullInstance before the type test.
-				if((GenericMarshaler.ToNotNullInstance(arg_0) as AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4) is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 appTob0_cs){
+				if((GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Entities::IfcDoor4) is IFC4Entities::IfcDoor4 appTob0_cs){
 					*argOut_1 = GenericMarshaler.FromObjInstance(appTob0_cs).ToPointer();
 					return 1;
 				}else{
 					return 0;
 				}
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return -1;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return -1;
 			}
 		}
@@ -282,7 +282,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_0){
 			// Exceptions here are not caught or reported, unlike every other entry point in this
 			// class.
-			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)){
+			if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities::IfcDoor4)){
 				return 0;
 			}
 			return 1;
@@ -296,12 +296,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			void** argOut_1){
 			// This is a hard cast, so a mismatched handle is reported and returns 0.
 			try{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}
@@ -313,12 +313,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			void** argOut_0){
 			// This returns a handle to typeof(IfcDoor4) for identity checks on the host side.
 			try{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities::IfcDoor4)).ToPointer();
 				return 1;
-			}catch(AInterop::PyInterruptContextException){
+			}catch(Interop::PyInterruptContextException){
 				return 0;
 			}catch(System.Exception appException08_cs){
-				AInterop::ExchangeHost.ReportException(appException08_cs);
+				Interop::ExchangeHost.ReportException(appException08_cs);
 				return 0;
 			}
 		}

@@ -1,11 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using PyInterrupt = Aspose.WrpGen.Interop.PyInterruptContextException;
-    using g = Aspose.WrpGen.Interop.GenericMarshaler;
     using s = System;
-    using _as_ = Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Interop;
-    using Alias_IfcDuctSilencerType4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDuctSilencerType4;
+    using IfcDuctSilencerType4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDuctSilencerType4;
     
     // Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDuctSilencerType4
     public static class WrpCs_IfcDuctS_800144F5
@@ -18,9 +15,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // The new instance is wrapped as a handle; zero is returned only when construction
                 // fails or the host interrupts.
-                return g.FromNotNullInstance(new Alias_IfcDuctSilencerType4());
+                return GenericMarshaler.FromNotNullInstance(new IfcDuctSilencerType4());
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 // Exceptions are reported to the host rather than thrown across the native
@@ -37,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A handle that is not this entity type fails the cast and lands in the catch
                 // below, so the caller gets zero plus a reported error.
-                var argRes = ((Alias_IfcDuctSilencerType4)g.ToObjInstance(arg_self)).PredefinedType;
+                var argRes = ((IfcDuctSilencerType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = (argRes is null) ? 0 : 1;
                 // The nullable enum travels as two values: the return carries the number and the
                 // out flag says whether it exists, so zero alone is ambiguous.
@@ -51,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // read the flag before trusting the value.
                 return argConverted;
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -73,9 +70,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     argConv_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDuctSilencerTypeEnum4)(arg_0);
                 }
                 
-                ((Alias_IfcDuctSilencerType4)g.ToObjInstance(arg_self)).PredefinedType = argConv_0;
+                ((IfcDuctSilencerType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = argConv_0;
             }
-            catch (PyInterrupt) { }
+            catch (PyInterruptContextException) { }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -89,17 +86,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A null variant counts as a successful cast, returning a null handle with result
                 // 1.
-                s::Object s = g.ToVarInstance(arg_0);
+                s::Object s = GenericMarshaler.ToVarInstance(arg_0);
                 if ((s is null))
                 {
-                    *argOut_1 = g.FromObjInstance(s).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(s).ToPointer();
                     return 1;
                 }
                 
-                Alias_IfcDuctSilencerType4 __typedres = s as Alias_IfcDuctSilencerType4;
+                IfcDuctSilencerType4 __typedres = s as IfcDuctSilencerType4;
                 if ((__typedres is not null))
                 {
-                    *argOut_1 = g.FromObjInstance(__typedres).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__typedres).ToPointer();
                     return 1;
                 }
                 
@@ -107,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // errors and interrupts.
                 return 0;
             }
-            catch (PyInterrupt) { return -1; }
+            catch (PyInterruptContextException) { return -1; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -122,16 +119,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // Unlike CastTo, a null handle is rejected here by the not-null conversion and
                 // comes back as -1 with an error.
-                Alias_IfcDuctSilencerType4 __typedres = g.ToNotNullInstance(arg_0) as Alias_IfcDuctSilencerType4;
+                IfcDuctSilencerType4 __typedres = GenericMarshaler.ToNotNullInstance(arg_0) as IfcDuctSilencerType4;
                 if ((__typedres is not null))
                 {
-                    *argOut_1 = g.FromObjInstance(__typedres).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__typedres).ToPointer();
                     return 1;
                 }
                 
                 return 0;
             }
-            catch (PyInterrupt) { return -1; }
+            catch (PyInterruptContextException) { return -1; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -144,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // There is no try block here, so a failure converting the handle propagates to the
             // caller instead of being reported.
-            if ((g.ToNotNullInstance(arg_0) is not Alias_IfcDuctSilencerType4))
+            if ((GenericMarshaler.ToNotNullInstance(arg_0) is not IfcDuctSilencerType4))
             {
                 return 0;
             }
@@ -157,10 +154,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = g.FromObjInstance((Alias_IfcDuctSilencerType4)g.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcDuctSilencerType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -173,10 +170,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = g.FromObjInstance(typeof(Alias_IfcDuctSilencerType4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDuctSilencerType4)).ToPointer();
                 return 1;
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);

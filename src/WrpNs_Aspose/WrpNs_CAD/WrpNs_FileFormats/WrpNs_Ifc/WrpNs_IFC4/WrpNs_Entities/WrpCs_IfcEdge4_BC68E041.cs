@@ -1,12 +1,9 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using PyInterrupt = Aspose.WrpGen.Interop.PyInterruptContextException;
-    using g = Aspose.WrpGen.Interop.GenericMarshaler;
     using s = System;
-    using _as_ = Aspose.WrpGen.Interop;
     using Aspose.WrpGen.Interop;
-    using Alias_IfcEdge4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4;
-    using Alias_IfcVertex4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4;
+    using IfcEdge4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4;
+    using IfcVertex4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4;
     
     // Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4
     public static class WrpCs_IfcEdge4_BC68E041
@@ -19,9 +16,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // The new instance is wrapped as a handle; zero is returned only when construction
                 // fails or the host interrupts.
-                return g.FromNotNullInstance(new Alias_IfcEdge4());
+                return GenericMarshaler.FromNotNullInstance(new IfcEdge4());
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 // Exceptions are reported to the host rather than thrown across the native
@@ -38,9 +35,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // An unset vertex comes back as a zero handle, the same value an error gives, so
                 // callers tell them apart by whether an error was reported.
-                return g.FromObjInstance(((Alias_IfcEdge4)g.ToObjInstance(arg_self)).EdgeStart);
+                return GenericMarshaler.FromObjInstance(((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeStart);
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 // Zero here also signals failure, so a reported error is the only way to tell it
@@ -57,9 +54,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // leaving the old start in place.
             try
             {
-                ((Alias_IfcEdge4)g.ToObjInstance(arg_self)).EdgeStart = (Alias_IfcVertex4)g.ToObjInstance(arg_0);
+                ((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeStart = (IfcVertex4)GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (PyInterrupt) { }
+            catch (PyInterruptContextException) { }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -72,9 +69,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // An unset vertex comes back as a zero handle, the same value an error gives.
-                return g.FromObjInstance(((Alias_IfcEdge4)g.ToObjInstance(arg_self)).EdgeEnd);
+                return GenericMarshaler.FromObjInstance(((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeEnd);
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 // Zero here also signals failure, so a reported error is the only way to tell it
@@ -91,9 +88,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // both are present.
             try
             {
-                ((Alias_IfcEdge4)g.ToObjInstance(arg_self)).EdgeEnd = (Alias_IfcVertex4)g.ToObjInstance(arg_0);
+                ((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeEnd = (IfcVertex4)GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (PyInterrupt) { }
+            catch (PyInterruptContextException) { }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -107,17 +104,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A null variant counts as a successful cast, returning a null handle with result
                 // 1.
-                s::Object s = g.ToVarInstance(arg_0);
+                s::Object s = GenericMarshaler.ToVarInstance(arg_0);
                 if ((s is null))
                 {
-                    *argOut_1 = g.FromObjInstance(s).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(s).ToPointer();
                     return 1;
                 }
                 
-                Alias_IfcEdge4 __typedres = s as Alias_IfcEdge4;
+                IfcEdge4 __typedres = s as IfcEdge4;
                 if ((__typedres is not null))
                 {
-                    *argOut_1 = g.FromObjInstance(__typedres).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__typedres).ToPointer();
                     return 1;
                 }
                 
@@ -125,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // errors and interrupts.
                 return 0;
             }
-            catch (PyInterrupt) { return -1; }
+            catch (PyInterruptContextException) { return -1; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -140,16 +137,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // Unlike CastTo, a null handle is rejected here by the not-null conversion and
                 // comes back as -1 with an error.
-                Alias_IfcEdge4 __typedres = g.ToNotNullInstance(arg_0) as Alias_IfcEdge4;
+                IfcEdge4 __typedres = GenericMarshaler.ToNotNullInstance(arg_0) as IfcEdge4;
                 if ((__typedres is not null))
                 {
-                    *argOut_1 = g.FromObjInstance(__typedres).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__typedres).ToPointer();
                     return 1;
                 }
                 
                 return 0;
             }
-            catch (PyInterrupt) { return -1; }
+            catch (PyInterruptContextException) { return -1; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -162,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // There is no try block here, so a failure converting the handle propagates to the
             // caller instead of being reported.
-            if ((g.ToNotNullInstance(arg_0) is not Alias_IfcEdge4))
+            if ((GenericMarshaler.ToNotNullInstance(arg_0) is not IfcEdge4))
             {
                 return 0;
             }
@@ -175,10 +172,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = g.FromObjInstance((Alias_IfcEdge4)g.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcEdge4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
@@ -191,10 +188,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = g.FromObjInstance(typeof(Alias_IfcEdge4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcEdge4)).ToPointer();
                 return 1;
             }
-            catch (PyInterrupt) { return 0; }
+            catch (PyInterruptContextException) { return 0; }
             catch (s::Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);

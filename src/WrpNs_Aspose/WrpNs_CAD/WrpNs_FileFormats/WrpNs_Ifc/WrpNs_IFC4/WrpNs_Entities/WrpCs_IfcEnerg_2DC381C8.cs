@@ -2,7 +2,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Diagnostics.CodeAnalysis;
-using TN = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities.WrpCs_IfcEnerg_2DC381C8;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {

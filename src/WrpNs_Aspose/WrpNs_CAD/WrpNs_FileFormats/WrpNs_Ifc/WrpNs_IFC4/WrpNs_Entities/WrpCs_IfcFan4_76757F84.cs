@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using __IFC4_Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using __IFC4_Ent = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
     

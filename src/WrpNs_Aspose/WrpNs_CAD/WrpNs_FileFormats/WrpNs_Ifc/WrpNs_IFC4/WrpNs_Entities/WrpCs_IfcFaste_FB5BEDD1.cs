@@ -1,7 +1,7 @@
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities {
-    using GM = Aspose.WrpGen.Interop.GenericMarshaler;
+    using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
     
     
     /// <summary>
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static nint ctor_000_IfcFastener4() {
             try {
                 IfcFastener4 __self = new IfcFastener4();
-                return GM.FromNotNullInstance(__self);
+                return GenericMarshaler.FromNotNullInstance(__self);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return 0;
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) {
             try {
-                IfcFastener4 __self = (IfcFastener4)GM.ToObjInstance(arg_self);
+                IfcFastener4 __self = (IfcFastener4)GenericMarshaler.ToObjInstance(arg_self);
                 System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4> __result = __self.PredefinedType;
                 *argResHasValue = __result.HasValue ? 1 : 0;
                 int __sourceVar = default(int);
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0) {
             try {
-                IfcFastener4 __self = (IfcFastener4)GM.ToObjInstance(arg_self);
+                IfcFastener4 __self = (IfcFastener4)GenericMarshaler.ToObjInstance(arg_self);
                 System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4> __value;
                 __value = default(System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFastenerTypeEnum4>);
                 if (argHasValue_0 != 0) {
@@ -80,15 +80,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                var __src = GM.ToVarInstance(arg_0);
+                var __src = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast and yields a null handle.
                 if (__src == null) {
-                    *argOut_1 = GM.FromObjInstance(__src).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__src).ToPointer();
                     return 1;
                 }
                 var __as = __src as IfcFastener4;
                 if ((object)__as != null) {
-                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__as).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -107,9 +107,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
             try {
-                var __as = GM.ToNotNullInstance(arg_0) as IfcFastener4;
+                var __as = GenericMarshaler.ToNotNullInstance(arg_0) as IfcFastener4;
                 if ((object)__as != null) {
-                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__as).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Has no try block, so any exception from resolving the handle leaves this method.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if ((GM.ToNotNullInstance(arg_0) is IfcFastener4) == false) return 0; else return 1;
+            if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcFastener4) == false) return 0; else return 1;
         }
 
         /// <summary>
@@ -135,8 +135,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
-                IfcFastener4 __self = ((IfcFastener4)(GM.ToObjInstance(arg_0)));
-                *argOut_1 = GM.FromObjInstance(__self).ToPointer();
+                IfcFastener4 __self = ((IfcFastener4)(GenericMarshaler.ToObjInstance(arg_0)));
+                *argOut_1 = GenericMarshaler.FromObjInstance(__self).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
                 System.Type __type = typeof(IfcFastener4);
-                *argOut_0 = GM.FromObjInstance(__type).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(__type).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {

@@ -1,7 +1,7 @@
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities {
-    using GM = Aspose.WrpGen.Interop.GenericMarshaler;
+    using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
     
     
     /// <summary>
@@ -15,9 +15,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static nint get_ProjectsElements(nint arg_self) {
             try {
-                IfcFeatureElementAddition4 __self = (IfcFeatureElementAddition4)GM.ToObjInstance(arg_self);
+                IfcFeatureElementAddition4 __self = (IfcFeatureElementAddition4)GenericMarshaler.ToObjInstance(arg_self);
                 System.Collections.Generic.IList<IfcRelProjectsElement4> __result = __self.ProjectsElements;
-                return GM.FromObjInstance(__result);
+                return GenericMarshaler.FromObjInstance(__result);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return 0;
@@ -33,15 +33,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                var __src = GM.ToVarInstance(arg_0);
+                var __src = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast and yields a null handle.
                 if (__src == null) {
-                    *argOut_1 = GM.FromObjInstance(__src).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__src).ToPointer();
                     return 1;
                 }
                 var __as = __src as IfcFeatureElementAddition4;
                 if ((object)__as != null) {
-                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__as).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -60,9 +60,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
             try {
-                var __as = GM.ToNotNullInstance(arg_0) as IfcFeatureElementAddition4;
+                var __as = GenericMarshaler.ToNotNullInstance(arg_0) as IfcFeatureElementAddition4;
                 if ((object)__as != null) {
-                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__as).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Has no try block, so any exception from resolving the handle leaves this method.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if ((GM.ToNotNullInstance(arg_0) is IfcFeatureElementAddition4) == false) return 0; else return 1;
+            if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcFeatureElementAddition4) == false) return 0; else return 1;
         }
 
         /// <summary>
@@ -88,8 +88,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
-                IfcFeatureElementAddition4 __self = ((IfcFeatureElementAddition4)(GM.ToObjInstance(arg_0)));
-                *argOut_1 = GM.FromObjInstance(__self).ToPointer();
+                IfcFeatureElementAddition4 __self = ((IfcFeatureElementAddition4)(GenericMarshaler.ToObjInstance(arg_0)));
+                *argOut_1 = GenericMarshaler.FromObjInstance(__self).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
                 System.Type __type = typeof(IfcFeatureElementAddition4);
-                *argOut_0 = GM.FromObjInstance(__type).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(__type).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {

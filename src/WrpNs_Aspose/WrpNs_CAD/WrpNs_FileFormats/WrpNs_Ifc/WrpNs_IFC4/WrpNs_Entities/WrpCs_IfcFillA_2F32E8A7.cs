@@ -2,7 +2,7 @@ using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities {
-    using GM = Aspose.WrpGen.Interop.GenericMarshaler;
+    using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
     
     
     /// <summary>
@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static nint ctor_000_IfcFillAreaStyleTiles4() {
             try {
                 IfcFillAreaStyleTiles4 __self = new IfcFillAreaStyleTiles4();
-                return GM.FromNotNullInstance(__self);
+                return GenericMarshaler.FromNotNullInstance(__self);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return 0;
@@ -30,9 +30,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static nint get_TilingScale(nint arg_self) {
             try {
-                IfcFillAreaStyleTiles4 __self = (IfcFillAreaStyleTiles4)GM.ToObjInstance(arg_self);
+                IfcFillAreaStyleTiles4 __self = (IfcFillAreaStyleTiles4)GenericMarshaler.ToObjInstance(arg_self);
                 IfcPositiveRatioMeasure4 __result = __self.TilingScale;
-                return GM.FromObjInstance(__result);
+                return GenericMarshaler.FromObjInstance(__result);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return 0;
@@ -49,8 +49,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static void set_TilingScale(nint arg_self, nint arg_0) {
             try {
-                IfcFillAreaStyleTiles4 __self = (IfcFillAreaStyleTiles4)GM.ToObjInstance(arg_self);
-                __self.TilingScale = (IfcPositiveRatioMeasure4)GM.ToObjInstance(arg_0);
+                IfcFillAreaStyleTiles4 __self = (IfcFillAreaStyleTiles4)GenericMarshaler.ToObjInstance(arg_self);
+                __self.TilingScale = (IfcPositiveRatioMeasure4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
             }
@@ -64,15 +64,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                var __src = GM.ToVarInstance(arg_0);
+                var __src = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast and yields a null handle.
                 if (__src == null) {
-                    *argOut_1 = GM.FromObjInstance(__src).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__src).ToPointer();
                     return 1;
                 }
                 var __as = __src as IfcFillAreaStyleTiles4;
                 if ((object)__as != null) {
-                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__as).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -91,9 +91,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
             try {
-                var __as = GM.ToNotNullInstance(arg_0) as IfcFillAreaStyleTiles4;
+                var __as = GenericMarshaler.ToNotNullInstance(arg_0) as IfcFillAreaStyleTiles4;
                 if ((object)__as != null) {
-                    *argOut_1 = GM.FromObjInstance(__as).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(__as).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// Has no try block, so any exception from resolving the handle leaves this method.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if ((GM.ToNotNullInstance(arg_0) is IfcFillAreaStyleTiles4) == false) return 0; else return 1;
+            if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcFillAreaStyleTiles4) == false) return 0; else return 1;
         }
 
         /// <summary>
@@ -119,8 +119,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
-                IfcFillAreaStyleTiles4 __self = ((IfcFillAreaStyleTiles4)(GM.ToObjInstance(arg_0)));
-                *argOut_1 = GM.FromObjInstance(__self).ToPointer();
+                IfcFillAreaStyleTiles4 __self = ((IfcFillAreaStyleTiles4)(GenericMarshaler.ToObjInstance(arg_0)));
+                *argOut_1 = GenericMarshaler.FromObjInstance(__self).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
                 System.Type __type = typeof(IfcFillAreaStyleTiles4);
-                *argOut_0 = GM.FromObjInstance(__type).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(__type).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {

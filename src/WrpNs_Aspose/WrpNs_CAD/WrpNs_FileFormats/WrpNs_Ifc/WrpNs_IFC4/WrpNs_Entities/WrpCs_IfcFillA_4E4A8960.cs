@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 
-using Ns_System = System;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
@@ -30,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // knows about it. The caller sees only the zero handle.
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 // Any other exception is recorded with the host before returning zero. The caller
                 // has to check the host's error state to tell a real null property from a failure.
@@ -54,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -75,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;
@@ -96,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -117,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;
@@ -138,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -159,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;
@@ -180,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -201,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;
@@ -221,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -242,7 +241,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 
-using Ns_System = System;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
@@ -26,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -48,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -69,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 
-using Ns_System = System;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
@@ -23,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -55,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // after an error.
                 return (int)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -83,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 
-using Ns_System = System;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;
 using WrpCs_IfcFilte_5FF8CF25 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities.WrpCs_IfcFilte_5FF8CF25;
@@ -24,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return (IntPtr)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -55,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // meaningful after a successful call.
                 return (int)0;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
@@ -82,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 return ;
             }
-            catch (Ns_System::Exception ex_x)
+            catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 return ;

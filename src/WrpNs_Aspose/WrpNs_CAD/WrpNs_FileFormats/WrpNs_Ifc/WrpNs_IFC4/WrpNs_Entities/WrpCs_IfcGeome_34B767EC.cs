@@ -1,12 +1,12 @@
 using System;
 using Aspose.WrpGen.Interop;
-using N_A = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using N_A = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using N_A_Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
     using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
     /// <summary>
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new N_A.IfcGeometricRepresentationSubContext4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcGeometricRepresentationSubContext4());
             }
             catch (PyInterruptContextException)
             {
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).ParentContext);
+                return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).ParentContext);
             }
             catch (PyInterruptContextException)
             {
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).ParentContext = (N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).ParentContext = (IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetScale);
+                return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetScale);
             }
             catch (PyInterruptContextException)
             {
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetScale = (N_A_Types.IfcPositiveRatioMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetScale = (IFC4Types.IfcPositiveRatioMeasure4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -119,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var res_id_0 = ((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetView;
+                var res_id_0 = ((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetView;
                 *argResHasValue = res_id_0.HasValue ? 1 : 0;
                 // When no value is set, 0 is returned with the flag at 0; the flag, not the value,
                 // tells that apart from an enum member whose value is 0.
@@ -149,13 +149,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                N_A_Types.IfcGeometricProjectionEnum4? tmpNullableValue;
+                IFC4Types.IfcGeometricProjectionEnum4? tmpNullableValue;
                 // The integer is cast to the enum without a range check, so an undefined number is
                 // stored as is.
                 tmpNullableValue = argHasValue_0 != 0
-                    ? new N_A_Types.IfcGeometricProjectionEnum4?((N_A_Types.IfcGeometricProjectionEnum4)arg_0)
+                    ? new IFC4Types.IfcGeometricProjectionEnum4?((IFC4Types.IfcGeometricProjectionEnum4)arg_0)
                     : null;
-                ((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetView = tmpNullableValue;
+                ((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).TargetView = tmpNullableValue;
             }
             catch (PyInterruptContextException)
             {
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedTargetView);
+                return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedTargetView);
             }
             catch (PyInterruptContextException)
             {
@@ -187,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((N_A.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedTargetView = (N_A_Types.IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcGeometricRepresentationSubContext4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedTargetView = (IFC4Types.IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -214,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(vtmp2).ToPointer();
                     return 1;
                 }
-                var res_castobj_1 = vtmp2 as N_A.IfcGeometricRepresentationSubContext4;
+                var res_castobj_1 = vtmp2 as IFC4Entities.IfcGeometricRepresentationSubContext4;
                 if(res_castobj_1 is not null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_castobj_1).ToPointer();
                     return 1;
@@ -236,7 +236,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var res_castobj_1 = GenericMarshaler.ToNotNullInstance( arg_0) as N_A.IfcGeometricRepresentationSubContext4;
+                var res_castobj_1 = GenericMarshaler.ToNotNullInstance( arg_0) as IFC4Entities.IfcGeometricRepresentationSubContext4;
                 if(res_castobj_1 is not null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_castobj_1).ToPointer();
                     return 1;
@@ -259,7 +259,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is N_A.IfcGeometricRepresentationSubContext4))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities.IfcGeometricRepresentationSubContext4))
                 return 0;
             return 1;
         }
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((N_A.IfcGeometricRepresentationSubContext4)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcGeometricRepresentationSubContext4)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -290,7 +290,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(N_A.IfcGeometricRepresentationSubContext4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcGeometricRepresentationSubContext4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

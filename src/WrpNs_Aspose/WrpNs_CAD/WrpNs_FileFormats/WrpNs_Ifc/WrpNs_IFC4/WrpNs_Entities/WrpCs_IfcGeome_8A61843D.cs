@@ -1,11 +1,11 @@
 using System;
 using Aspose.WrpGen.Interop;
-using N_A = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using N_A = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
     using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
     /// <summary>
@@ -28,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(vtmp2).ToPointer();
                     return 1;
                 }
-                var res_castobj_1 = vtmp2 as N_A.IfcGeometricRepresentationItem4;
+                var res_castobj_1 = vtmp2 as IFC4Entities.IfcGeometricRepresentationItem4;
                 if(res_castobj_1 is not null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_castobj_1).ToPointer();
                     return 1;
@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var res_castobj_1 = GenericMarshaler.ToNotNullInstance( arg_0) as N_A.IfcGeometricRepresentationItem4;
+                var res_castobj_1 = GenericMarshaler.ToNotNullInstance( arg_0) as IFC4Entities.IfcGeometricRepresentationItem4;
                 if(res_castobj_1 is not null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_castobj_1).ToPointer();
                     return 1;
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is N_A.IfcGeometricRepresentationItem4))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities.IfcGeometricRepresentationItem4))
                 return 0;
             return 1;
         }
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((N_A.IfcGeometricRepresentationItem4)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcGeometricRepresentationItem4)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -110,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(N_A.IfcGeometricRepresentationItem4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcGeometricRepresentationItem4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

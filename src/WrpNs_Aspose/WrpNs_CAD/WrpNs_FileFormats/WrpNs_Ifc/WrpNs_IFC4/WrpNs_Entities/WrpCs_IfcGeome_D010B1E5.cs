@@ -1,12 +1,12 @@
 using System;
 using Aspose.WrpGen.Interop;
-using N_A = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using N_A = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using N_A_Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+    using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+    using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
     using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
     /// <summary>
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new N_A.IfcGeometricRepresentationContext4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcGeometricRepresentationContext4());
             }
             catch (PyInterruptContextException)
             {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSpaceDimension);
+                return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSpaceDimension);
             }
             catch (PyInterruptContextException)
             {
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSpaceDimension = (N_A_Types.IfcDimensionCount4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSpaceDimension = (IFC4Types.IfcDimensionCount4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).Precision);
+                return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).Precision);
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).Precision = (N_A_Types.IfcReal4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).Precision = (IFC4Types.IfcReal4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).WorldCoordinateSystem);
+                return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).WorldCoordinateSystem);
             }
             catch (PyInterruptContextException)
             {
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).WorldCoordinateSystem = (N_A_Types.IfcAxis2Placement4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).WorldCoordinateSystem = (IFC4Types.IfcAxis2Placement4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).TrueNorth);
+                return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).TrueNorth);
             }
             catch (PyInterruptContextException)
             {
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((N_A.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).TrueNorth = (N_A.IfcDirection4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcGeometricRepresentationContext4)GenericMarshaler.ToObjInstance(arg_self)).TrueNorth = (IFC4Entities.IfcDirection4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -196,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(vtmp2).ToPointer();
                     return 1;
                 }
-                var res_castobj_1 = vtmp2 as N_A.IfcGeometricRepresentationContext4;
+                var res_castobj_1 = vtmp2 as IFC4Entities.IfcGeometricRepresentationContext4;
                 if(res_castobj_1 is not null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_castobj_1).ToPointer();
                     return 1;
@@ -221,7 +221,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var res_castobj_1 = GenericMarshaler.ToNotNullInstance( arg_0) as N_A.IfcGeometricRepresentationContext4;
+                var res_castobj_1 = GenericMarshaler.ToNotNullInstance( arg_0) as IFC4Entities.IfcGeometricRepresentationContext4;
                 if(res_castobj_1 is not null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res_castobj_1).ToPointer();
                     return 1;
@@ -244,7 +244,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is N_A.IfcGeometricRepresentationContext4))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities.IfcGeometricRepresentationContext4))
                 return 0;
             return 1;
         }
@@ -256,7 +256,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((N_A.IfcGeometricRepresentationContext4)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcGeometricRepresentationContext4)(GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -274,7 +274,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(N_A.IfcGeometricRepresentationContext4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcGeometricRepresentationContext4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

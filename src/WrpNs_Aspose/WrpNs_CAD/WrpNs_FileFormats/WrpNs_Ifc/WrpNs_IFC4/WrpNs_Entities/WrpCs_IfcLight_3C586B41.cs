@@ -2,7 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Rel_IFC4_T = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
 /// <summary>
@@ -37,7 +37,7 @@ public static unsafe int get_LightDistributionCurve(IntPtr arg_self, int* argRes
 	{
 		// The nullable enum is split into a has-value flag written through the pointer and the
 		// enum's integer value as the return.
-		System.Nullable<Rel_IFC4_T::IfcLightDistributionCurveEnum4> resN_127F2F46 = ((   (global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightIntensityDistribution4)GenericMarshaler.ToObjInstance(arg_self)). LightDistributionCurve);
+		System.Nullable<IFC4Types::IfcLightDistributionCurveEnum4> resN_127F2F46 = ((   (global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightIntensityDistribution4)GenericMarshaler.ToObjInstance(arg_self)). LightDistributionCurve);
 		*argResHasValue = resN_127F2F46.HasValue == true ? 1 : 0;
 	    // When there is no value the return is 0, so the caller must check the flag; 0 alone
 	    // cannot tell "unset" apart from the enum member with value 0.
@@ -65,14 +65,14 @@ public static void set_LightDistributionCurve(IntPtr arg_self, int argHasValue_0
 {
 	try
 	{
-		System.Nullable<Rel_IFC4_T::IfcLightDistributionCurveEnum4> resN_0F669FFA;
-		resN_0F669FFA = default(System.Nullable<Rel_IFC4_T::IfcLightDistributionCurveEnum4>);
+		System.Nullable<IFC4Types::IfcLightDistributionCurveEnum4> resN_0F669FFA;
+		resN_0F669FFA = default(System.Nullable<IFC4Types::IfcLightDistributionCurveEnum4>);
 		// A zero flag stores null and ignores arg_0; any nonzero flag stores arg_0.
 		if (argHasValue_0 != 0)
 		{
 		// The integer is cast to the enum unchecked, so an out-of-range number is stored as given
 		// rather than rejected.
-		resN_0F669FFA = (Rel_IFC4_T::IfcLightDistributionCurveEnum4)arg_0;
+		resN_0F669FFA = (IFC4Types::IfcLightDistributionCurveEnum4)arg_0;
 		}
 		(   (global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcLightIntensityDistribution4)GenericMarshaler.ToObjInstance(arg_self)). LightDistributionCurve = resN_0F669FFA;
 	}

@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Rel_IFC4_T = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
 /// <summary>

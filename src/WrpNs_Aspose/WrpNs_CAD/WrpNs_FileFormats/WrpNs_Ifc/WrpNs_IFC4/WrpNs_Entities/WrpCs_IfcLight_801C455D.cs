@@ -1,6 +1,5 @@
 using System;
 using static System.Math;
-using SysConsole = System.Console;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen;
 

@@ -1,21 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 using System;
-using ArgHolder_0 = System.Object;
-using retval_0 = System.Object;
-using retvalptr_0 = System.Int64;
-using retval_1 = System.IntPtr;
-using retvalptr_1 = System.IntPtr;
-using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
-using retvalptr_2 = System.Int64;
-using retval_3 = System.Object;
-using retvalptr_3 = System.IntPtr;
-using retval_4 = System.Boolean;
-using retvalptr_4 = System.Boolean;
-using retval_8 = System.Object;
-using retvalptr_8 = System.IntPtr;
-using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
-using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 
 /// <summary>
@@ -31,7 +18,7 @@ public static class WrpCs_IfcMater_BE5C732D
         {
             // On success the result is a nonzero handle, so a return of 0 always means no object
             // was created.
-            return ArgCaster_1.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4());
+            return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4());
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -43,7 +30,7 @@ public static class WrpCs_IfcMater_BE5C732D
         {
             // Any other failure is passed to the host first. The 0 returned after it only tells
             // the caller to look there.
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -54,10 +41,10 @@ public static class WrpCs_IfcMater_BE5C732D
         try
         {
             // A null input is not a failed cast. It is passed back as a null result with status 1.
-            object tmp_0 = ArgCaster_1.ToVarInstance(arg_0);
+            object tmp_0 = GenericMarshaler.ToVarInstance(arg_0);
             if (tmp_0 == null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -66,7 +53,7 @@ public static class WrpCs_IfcMater_BE5C732D
             Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_1 = tmp_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
             if (tmp_1 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_1).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_1).ToPointer();
                 return 1;
             }
             
@@ -80,7 +67,7 @@ public static class WrpCs_IfcMater_BE5C732D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -92,10 +79,10 @@ public static class WrpCs_IfcMater_BE5C732D
         {
             // Unlike CastTo, the input goes through ToNotNullInstance, so null is not turned into
             // a null result here.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
             if (tmp_0 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -107,7 +94,7 @@ public static class WrpCs_IfcMater_BE5C732D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -117,7 +104,7 @@ public static class WrpCs_IfcMater_BE5C732D
     {
         // This method has no try/catch. Whatever the conversion throws is not reported through
         // ExchangeHost and is not mapped to a status value.
-        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
+        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4;
         if (tmp_0 == null)
             return 0;
         return 1;
@@ -130,9 +117,9 @@ public static class WrpCs_IfcMater_BE5C732D
         {
             // This is a hard cast. A wrong type throws InvalidCastException, which is reported,
             // and the method returns 0.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4)ArgCaster_1.ToObjInstance(arg_0);
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4)GenericMarshaler.ToObjInstance(arg_0);
             
-            *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
             
             // Here 1 means success and 0 means failure, unlike the 1/0/-1 scheme used by the cast
             // methods.
@@ -144,7 +131,7 @@ public static class WrpCs_IfcMater_BE5C732D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -154,7 +141,7 @@ public static class WrpCs_IfcMater_BE5C732D
     {
         try
         {
-            *argOut_0 = ArgCaster_1.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialList4)).ToPointer();
             
             // The output is a handle to the Type object itself, not to an instance of it.
             return 1;
@@ -165,7 +152,7 @@ public static class WrpCs_IfcMater_BE5C732D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }

@@ -1,20 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 using System;
-using ArgHolder_0 = System.Object;
-using retval_0 = System.Object;
-using retvalptr_0 = System.Int64;
-using retval_1 = System.IntPtr;
-using retvalptr_1 = System.IntPtr;
-using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4;
-using retvalptr_2 = System.Int64;
-using retval_3 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum4?;
-using retval_4 = System.Boolean;
-using retvalptr_4 = System.Boolean;
-using retval_8 = System.Object;
-using retvalptr_8 = System.IntPtr;
-using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
-using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 
 /// <summary>
@@ -30,7 +18,7 @@ public static class WrpCs_IfcMater_C3830722
         {
             // A returned handle of 0 means construction failed or was interrupted. The caller has
             // to check before using it.
-            return ArgCaster_1.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4());
+            return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4());
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -40,7 +28,7 @@ public static class WrpCs_IfcMater_C3830722
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -53,7 +41,7 @@ public static class WrpCs_IfcMater_C3830722
         {
             // A nullable enum has no native form, so it is split in two: a has-value flag goes
             // through the out pointer and the integer value is the return.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum4? tmp_0 = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)ArgCaster_1.ToObjInstance(arg_self)).OffsetDirection;
+            Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLayerSetDirectionEnum4? tmp_0 = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)GenericMarshaler.ToObjInstance(arg_self)).OffsetDirection;
             *argResHasValue = tmp_0.HasValue ? 1 : 0;
             // The return value alone is ambiguous. 0 can be a real enum value, a missing value or
             // a failure, so the caller must read argResHasValue.
@@ -77,7 +65,7 @@ public static class WrpCs_IfcMater_C3830722
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -103,7 +91,7 @@ public static class WrpCs_IfcMater_C3830722
                 tmp_0 = null;
             }
             
-            ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)ArgCaster_1.ToObjInstance(arg_self)).OffsetDirection = tmp_0;
+            ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)GenericMarshaler.ToObjInstance(arg_self)).OffsetDirection = tmp_0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -113,7 +101,7 @@ public static class WrpCs_IfcMater_C3830722
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return;
         }
     }
@@ -123,11 +111,11 @@ public static class WrpCs_IfcMater_C3830722
     {
         try
         {
-            object tmp_0 = ArgCaster_1.ToVarInstance(arg_0);
+            object tmp_0 = GenericMarshaler.ToVarInstance(arg_0);
             // Null goes through as a successful cast result instead of being rejected.
             if (tmp_0 == null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -135,7 +123,7 @@ public static class WrpCs_IfcMater_C3830722
             Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4 tmp_1 = tmp_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4;
             if (tmp_1 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_1).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_1).ToPointer();
                 return 1;
             }
             
@@ -149,7 +137,7 @@ public static class WrpCs_IfcMater_C3830722
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -160,10 +148,10 @@ public static class WrpCs_IfcMater_C3830722
         try
         {
             // Null is rejected during conversion and never produces a null result.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4;
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4;
             if (tmp_0 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -175,7 +163,7 @@ public static class WrpCs_IfcMater_C3830722
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -185,7 +173,7 @@ public static class WrpCs_IfcMater_C3830722
     {
         // There is no exception guard here, so a failing conversion propagates instead of
         // returning 0.
-        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4;
+        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4;
         if (tmp_0 == null)
             return 0;
         return 1;
@@ -197,9 +185,9 @@ public static class WrpCs_IfcMater_C3830722
         try
         {
             // A wrong type throws here. The exception is reported and turned into a return of 0.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)ArgCaster_1.ToObjInstance(arg_0);
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)GenericMarshaler.ToObjInstance(arg_0);
             
-            *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
             
             // Success is 1 and failure is 0. The cast methods use -1 for failure instead.
             return 1;
@@ -210,7 +198,7 @@ public static class WrpCs_IfcMater_C3830722
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -220,7 +208,7 @@ public static class WrpCs_IfcMater_C3830722
     {
         try
         {
-            *argOut_0 = ArgCaster_1.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialLayerWithOffsets4)).ToPointer();
             
             // The handle refers to the System.Type of IfcMaterialLayerWithOffsets4.
             return 1;
@@ -231,7 +219,7 @@ public static class WrpCs_IfcMater_C3830722
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }

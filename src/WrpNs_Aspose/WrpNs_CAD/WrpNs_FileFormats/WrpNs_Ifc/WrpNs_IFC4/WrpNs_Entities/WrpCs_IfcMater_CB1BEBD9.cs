@@ -1,19 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 using System;
-using ArgHolder_0 = System.Object;
-using retval_0 = System.Object;
-using retvalptr_0 = System.Int64;
-using retval_1 = System.IntPtr;
-using retvalptr_1 = System.IntPtr;
-using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4;
-using retvalptr_2 = System.Int64;
-using retval_3 = System.Boolean;
-using retvalptr_3 = System.Boolean;
-using retval_8 = System.Object;
-using retvalptr_8 = System.IntPtr;
-using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
-using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 
 /// <summary>
@@ -29,7 +18,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
         {
             // A nonzero handle means success. 0 means construction failed or the host interrupted
             // the call.
-            return ArgCaster_1.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4());
+            return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4());
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -38,7 +27,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
         catch (Exception exc)
         {
             // The exception is reported before returning, so the host can raise it on its side.
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -48,11 +37,11 @@ public static class WrpCs_IfcMater_CB1BEBD9
     {
         try
         {
-            object tmp_0 = ArgCaster_1.ToVarInstance(arg_0);
+            object tmp_0 = GenericMarshaler.ToVarInstance(arg_0);
             // A null input counts as a successful cast to null and returns 1.
             if (tmp_0 == null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -60,7 +49,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
             Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4 tmp_1 = tmp_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4;
             if (tmp_1 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_1).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_1).ToPointer();
                 return 1;
             }
             
@@ -73,7 +62,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -85,10 +74,10 @@ public static class WrpCs_IfcMater_CB1BEBD9
         {
             // The input goes through ToNotNullInstance rather than ToVarInstance, so this path
             // does not accept null.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4;
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4;
             if (tmp_0 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -100,7 +89,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -110,7 +99,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
     {
         // Nothing catches exceptions here, so a conversion failure is neither reported nor mapped
         // to a status.
-        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4;
+        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4;
         if (tmp_0 == null)
             return 0;
         return 1;
@@ -123,9 +112,9 @@ public static class WrpCs_IfcMater_CB1BEBD9
         {
             // An object of the wrong type makes this cast throw. The exception is reported and the
             // method returns 0.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4)ArgCaster_1.ToObjInstance(arg_0);
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4)GenericMarshaler.ToObjInstance(arg_0);
             
-            *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
             
             return 1;
         }
@@ -135,7 +124,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -145,7 +134,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
     {
         try
         {
-            *argOut_0 = ArgCaster_1.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialProfileWithOffsets4)).ToPointer();
             
             // The handle is to the Type object describing IfcMaterialProfileWithOffsets4.
             return 1;
@@ -156,7 +145,7 @@ public static class WrpCs_IfcMater_CB1BEBD9
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }

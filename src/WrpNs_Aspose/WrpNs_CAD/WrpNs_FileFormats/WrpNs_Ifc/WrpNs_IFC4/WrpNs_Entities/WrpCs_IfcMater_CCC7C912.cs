@@ -1,21 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 using System;
-using ArgHolder_0 = System.Object;
-using retval_0 = System.Object;
-using retvalptr_0 = System.Int64;
-using retval_1 = System.IntPtr;
-using retvalptr_1 = System.IntPtr;
-using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4;
-using retvalptr_2 = System.Int64;
-using retval_3 = System.Object;
-using retvalptr_3 = System.IntPtr;
-using retval_4 = System.Boolean;
-using retvalptr_4 = System.Boolean;
-using retval_8 = System.Object;
-using retvalptr_8 = System.IntPtr;
-using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
-using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 
 /// <summary>
@@ -29,11 +16,11 @@ public static class WrpCs_IfcMater_CCC7C912
     {
         try
         {
-            object tmp_0 = ArgCaster_1.ToVarInstance(arg_0);
+            object tmp_0 = GenericMarshaler.ToVarInstance(arg_0);
             // Null is accepted and passed back with status 1.
             if (tmp_0 == null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -41,7 +28,7 @@ public static class WrpCs_IfcMater_CCC7C912
             Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4 tmp_1 = tmp_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4;
             if (tmp_1 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_1).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_1).ToPointer();
                 return 1;
             }
             
@@ -54,7 +41,7 @@ public static class WrpCs_IfcMater_CCC7C912
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -66,10 +53,10 @@ public static class WrpCs_IfcMater_CCC7C912
         {
             // ToNotNullInstance is used, so null does not turn into a null result the way it does
             // in CastTo.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4;
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4;
             if (tmp_0 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -81,7 +68,7 @@ public static class WrpCs_IfcMater_CCC7C912
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -90,7 +77,7 @@ public static class WrpCs_IfcMater_CCC7C912
     public static int btp_IsAssignable(nint arg_0)
     {
         // This call is unguarded. Exceptions from the conversion escape without being reported.
-        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4;
+        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4;
         if (tmp_0 == null)
             return 0;
         return 1;
@@ -102,9 +89,9 @@ public static class WrpCs_IfcMater_CCC7C912
         try
         {
             // A hard cast: a mismatch throws and is reported, and the method then returns 0.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4)ArgCaster_1.ToObjInstance(arg_0);
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4)GenericMarshaler.ToObjInstance(arg_0);
             
-            *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
             
             return 1;
         }
@@ -114,7 +101,7 @@ public static class WrpCs_IfcMater_CCC7C912
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -124,7 +111,7 @@ public static class WrpCs_IfcMater_CCC7C912
     {
         try
         {
-            *argOut_0 = ArgCaster_1.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialUsageDefinition4)).ToPointer();
             
             // The result refers to the Type object, not to an instance.
             return 1;
@@ -135,7 +122,7 @@ public static class WrpCs_IfcMater_CCC7C912
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }

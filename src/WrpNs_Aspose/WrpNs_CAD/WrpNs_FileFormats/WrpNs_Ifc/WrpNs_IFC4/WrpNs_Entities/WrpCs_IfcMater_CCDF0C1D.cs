@@ -1,23 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 using System;
-using ArgHolder_0 = System.Object;
-using retval_0 = System.Object;
-using retvalptr_0 = System.Int64;
-using retval_1 = System.IntPtr;
-using retvalptr_1 = System.IntPtr;
-using retval_2 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4;
-using retvalptr_2 = System.Int64;
-using retval_3 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4;
-using retvalptr_3 = System.IntPtr;
-using retval_4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4;
-using retvalptr_4 = System.IntPtr;
-using retval_8 = System.Boolean;
-using retvalptr_8 = System.Boolean;
-using retval_11 = System.Object;
-using retvalptr_11 = System.IntPtr;
-using ArgCaster_1 = Aspose.WrpGen.Interop.GenericMarshaler;
-using ExchangeHost_1 = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 
 /// <summary>
@@ -30,7 +15,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
     {
         try
         {
-            return ArgCaster_1.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4());
+            return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4());
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -38,7 +23,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -50,7 +35,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         {
             // The label object is handed over as a handle, not converted to a native string. A
             // null Name is passed through to FromObjInstance as it is.
-            return ArgCaster_1.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)ArgCaster_1.ToObjInstance(arg_self)).Name);
+            return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)GenericMarshaler.ToObjInstance(arg_self)).Name);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -60,7 +45,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -72,7 +57,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         // throws and is reported instead of being assigned.
         try
         {
-            ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)ArgCaster_1.ToObjInstance(arg_self)).Name = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4)ArgCaster_1.ToObjInstance(arg_0);
+            ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)GenericMarshaler.ToObjInstance(arg_self)).Name = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -82,7 +67,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return;
         }
     }
@@ -94,7 +79,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         {
             // The description object is returned as a handle, and the same conversion applies as
             // for Name.
-            return ArgCaster_1.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)ArgCaster_1.ToObjInstance(arg_self)).Description);
+            return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)GenericMarshaler.ToObjInstance(arg_self)).Description);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -102,7 +87,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -114,7 +99,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         // unchanged.
         try
         {
-            ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)ArgCaster_1.ToObjInstance(arg_self)).Description = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4)ArgCaster_1.ToObjInstance(arg_0);
+            ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)GenericMarshaler.ToObjInstance(arg_self)).Description = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcText4)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -122,7 +107,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return;
         }
     }
@@ -132,11 +117,11 @@ public static class WrpCs_IfcMater_CCDF0C1D
     {
         try
         {
-            object tmp_0 = ArgCaster_1.ToVarInstance(arg_0);
+            object tmp_0 = GenericMarshaler.ToVarInstance(arg_0);
             // Null goes through as a successful null result with status 1.
             if (tmp_0 == null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -144,7 +129,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
             Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4 tmp_1 = tmp_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4;
             if (tmp_1 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_1).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_1).ToPointer();
                 return 1;
             }
             
@@ -157,7 +142,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -168,10 +153,10 @@ public static class WrpCs_IfcMater_CCDF0C1D
         try
         {
             // Null input is not accepted on this path, because ToNotNullInstance is used.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4;
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4;
             if (tmp_0 != null)
             {
-                *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
                 return 1;
             }
             
@@ -183,7 +168,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -192,7 +177,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
     public static int btp_IsAssignable(nint arg_0)
     {
         // There is no try/catch, so exceptions propagate uncaught instead of being reported.
-        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4 tmp_0 = ArgCaster_1.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4;
+        Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4 tmp_0 = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4;
         if (tmp_0 == null)
             return 0;
         return 1;
@@ -204,9 +189,9 @@ public static class WrpCs_IfcMater_CCDF0C1D
         try
         {
             // A type mismatch throws, and the method returns 0 after reporting it.
-            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)ArgCaster_1.ToObjInstance(arg_0);
+            Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4 tmp_0 = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)GenericMarshaler.ToObjInstance(arg_0);
             
-            *argOut_1 = ArgCaster_1.FromObjInstance(tmp_0).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(tmp_0).ToPointer();
             
             return 1;
         }
@@ -216,7 +201,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -226,7 +211,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
     {
         try
         {
-            *argOut_0 = ArgCaster_1.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcMaterialConstituentSet4)).ToPointer();
             
             // The handle refers to the Type object for IfcMaterialConstituentSet4.
             return 1;
@@ -237,7 +222,7 @@ public static class WrpCs_IfcMater_CCDF0C1D
         }
         catch (Exception exc)
         {
-            ExchangeHost_1.ReportException(exc);
+            ExchangeHost.ReportException(exc);
             return 0;
         }
     }

@@ -1,12 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using CsString = System.String;
-    using CsIntPtr = System.IntPtr;
-    using CsInt32 = System.Int32;
-    using CsBool = System.Boolean;
-    using CsDouble = System.Double;
-    using CsGuid = System.Guid;
-    using CsDateTime = System.DateTime;
     using IFC4 = Aspose.CAD.FileFormats.Ifc.IFC4;
     using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
     using Aspose.CAD.FileFormats.Ifc.IFC4.Types;

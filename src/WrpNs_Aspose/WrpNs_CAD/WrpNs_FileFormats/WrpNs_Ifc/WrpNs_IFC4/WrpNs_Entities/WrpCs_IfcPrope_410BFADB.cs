@@ -6,8 +6,8 @@
 
 using Aspose.WrpGen.Interop;
 using System;
-using cs = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using cs394 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 //
 // Wrapper classes
@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new cs.IfcPropertySingleValue4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcPropertySingleValue4());
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				// If the handle is not an IfcPropertySingleValue4, the cast throws, the error is
 				// reported and 0 comes back.
-				return GenericMarshaler.FromObjInstance(((cs.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).NominalValue);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).NominalValue);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				((cs.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).NominalValue = (cs394.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).NominalValue = (IFC4Types.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((cs.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				((cs.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit = (cs394.IfcUnit4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit = (IFC4Types.IfcUnit4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -129,9 +129,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					return 1;
 				}
 
-				if (((object)(src as cs.IfcPropertySingleValue4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertySingleValue4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertySingleValue4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertySingleValue4)src).ToPointer();
 					return 1;
 				}
 
@@ -157,9 +157,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				object src = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (((object)(src as cs.IfcPropertySingleValue4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertySingleValue4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertySingleValue4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertySingleValue4)src).ToPointer();
 					return 1;
 				}
 
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			object src = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (((object)(src as cs.IfcPropertySingleValue4)) == null)
+			if (((object)(src as IFC4Entities.IfcPropertySingleValue4)) == null)
 			{
 				return 0;
 			}
@@ -195,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertySingleValue4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)
@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(cs.IfcPropertySingleValue4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcPropertySingleValue4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)

@@ -6,7 +6,7 @@
 
 using Aspose.WrpGen.Interop;
 using System;
-using cs = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 //
 // Wrapper classes
@@ -34,9 +34,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					return 1;
 				}
 
-				if (((object)(src as cs.IfcPropertyTemplate4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertyTemplate4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyTemplate4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyTemplate4)src).ToPointer();
 					return 1;
 				}
 
@@ -62,9 +62,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				object src = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (((object)(src as cs.IfcPropertyTemplate4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertyTemplate4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyTemplate4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyTemplate4)src).ToPointer();
 					return 1;
 				}
 
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			object src = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (((object)(src as cs.IfcPropertyTemplate4)) == null)
+			if (((object)(src as IFC4Entities.IfcPropertyTemplate4)) == null)
 			{
 				return 0;
 			}
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyTemplate4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyTemplate4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(cs.IfcPropertyTemplate4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcPropertyTemplate4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)

@@ -6,7 +6,7 @@
 
 using Aspose.WrpGen.Interop;
 using System;
-using cs = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 //
 // Wrapper classes
@@ -27,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new cs.IfcPropertySet4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcPropertySet4());
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -55,9 +55,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					return 1;
 				}
 
-				if (((object)(src as cs.IfcPropertySet4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertySet4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertySet4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertySet4)src).ToPointer();
 					return 1;
 				}
 
@@ -79,9 +79,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				object src = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (((object)(src as cs.IfcPropertySet4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertySet4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertySet4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertySet4)src).ToPointer();
 					return 1;
 				}
 
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			object src = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (((object)(src as cs.IfcPropertySet4)) == null)
+			if (((object)(src as IFC4Entities.IfcPropertySet4)) == null)
 			{
 				return 0;
 			}
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertySet4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertySet4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(cs.IfcPropertySet4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcPropertySet4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)

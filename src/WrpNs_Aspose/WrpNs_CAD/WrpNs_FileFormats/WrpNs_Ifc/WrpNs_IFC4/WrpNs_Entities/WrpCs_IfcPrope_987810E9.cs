@@ -6,8 +6,8 @@
 
 using Aspose.WrpGen.Interop;
 using System;
-using cs = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using cs394 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 //
 // Wrapper classes
@@ -28,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new cs.IfcPropertyBoundedValue4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcPropertyBoundedValue4());
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).UpperBoundValue);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).UpperBoundValue);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).UpperBoundValue = (cs394.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).UpperBoundValue = (IFC4Types.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).LowerBoundValue);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).LowerBoundValue);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).LowerBoundValue = (cs394.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).LowerBoundValue = (IFC4Types.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit = (cs394.IfcUnit4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit = (IFC4Types.IfcUnit4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).SetPointValue);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).SetPointValue);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).SetPointValue = (cs394.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_self)).SetPointValue = (IFC4Types.IfcValue4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -198,9 +198,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					return 1;
 				}
 
-				if (((object)(src as cs.IfcPropertyBoundedValue4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertyBoundedValue4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyBoundedValue4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyBoundedValue4)src).ToPointer();
 					return 1;
 				}
 
@@ -222,9 +222,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				object src = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (((object)(src as cs.IfcPropertyBoundedValue4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertyBoundedValue4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyBoundedValue4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyBoundedValue4)src).ToPointer();
 					return 1;
 				}
 
@@ -244,7 +244,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			object src = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (((object)(src as cs.IfcPropertyBoundedValue4)) == null)
+			if (((object)(src as IFC4Entities.IfcPropertyBoundedValue4)) == null)
 			{
 				return 0;
 			}
@@ -260,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyBoundedValue4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)
@@ -278,7 +278,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(cs.IfcPropertyBoundedValue4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcPropertyBoundedValue4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)

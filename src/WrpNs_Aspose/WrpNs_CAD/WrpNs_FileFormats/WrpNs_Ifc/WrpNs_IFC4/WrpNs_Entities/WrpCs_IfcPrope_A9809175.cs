@@ -6,8 +6,8 @@
 
 using Aspose.WrpGen.Interop;
 using System;
-using cs = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using cs394 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 //
 // Wrapper classes
@@ -28,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new cs.IfcPropertyListValue4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcPropertyListValue4());
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((cs.IfcPropertyListValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities.IfcPropertyListValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				((cs.IfcPropertyListValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit = (cs394.IfcUnit4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities.IfcPropertyListValue4)GenericMarshaler.ToObjInstance(arg_self)).Unit = (IFC4Types.IfcUnit4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException ___e)
 			{
@@ -95,9 +95,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					return 1;
 				}
 
-				if (((object)(src as cs.IfcPropertyListValue4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertyListValue4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyListValue4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyListValue4)src).ToPointer();
 					return 1;
 				}
 
@@ -119,9 +119,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				object src = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (((object)(src as cs.IfcPropertyListValue4)) != null)
+				if (((object)(src as IFC4Entities.IfcPropertyListValue4)) != null)
 				{
-					*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyListValue4)src).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyListValue4)src).ToPointer();
 					return 1;
 				}
 
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			object src = GenericMarshaler.ToNotNullInstance(arg_0);
-			if (((object)(src as cs.IfcPropertyListValue4)) == null)
+			if (((object)(src as IFC4Entities.IfcPropertyListValue4)) == null)
 			{
 				return 0;
 			}
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((cs.IfcPropertyListValue4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcPropertyListValue4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(cs.IfcPropertyListValue4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcPropertyListValue4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ___e)

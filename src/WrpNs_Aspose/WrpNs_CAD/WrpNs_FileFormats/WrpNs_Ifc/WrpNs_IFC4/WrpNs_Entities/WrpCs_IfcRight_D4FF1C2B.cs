@@ -1,7 +1,7 @@
 using System;
 
 
-using IFC4_E = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 using Aspose.WrpGen.Interop;
 
@@ -27,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // interrupt is not turned into a second error.
             try
             {
-                var __wrpResult = new IFC4_E.IfcRightCircularCylinder4();
+                var __wrpResult = new IFC4Entities.IfcRightCircularCylinder4();
                 return GenericMarshaler.FromNotNullInstance(__wrpResult);
             }
             catch (PyInterruptContextException) { return default; }
@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var __wrpResult = ((IFC4_E.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Height;
+                var __wrpResult = ((IFC4Entities.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Height;
                 return GenericMarshaler.FromObjInstance(__wrpResult);
             }
             catch (PyInterruptContextException) { return default; }
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((IFC4_E.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Height = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Height = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception __ex) { ExchangeHost.ReportException(__ex); return; }
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var __wrpResult = ((IFC4_E.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Radius;
+                var __wrpResult = ((IFC4Entities.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Radius;
                 return GenericMarshaler.FromObjInstance(__wrpResult);
             }
             catch (PyInterruptContextException) { return default; }
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((IFC4_E.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Radius = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_self)).Radius = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception __ex) { ExchangeHost.ReportException(__ex); return; }
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return 1;
                 }
 
-                var runCast_0 = castSrc_0 as IFC4_E.IfcRightCircularCylinder4;
+                var runCast_0 = castSrc_0 as IFC4Entities.IfcRightCircularCylinder4;
                 if (runCast_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(runCast_0).ToPointer();
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var castSrc_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var runCast_0 = castSrc_0 as IFC4_E.IfcRightCircularCylinder4;
+                var runCast_0 = castSrc_0 as IFC4Entities.IfcRightCircularCylinder4;
                 if (runCast_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(runCast_0).ToPointer();
@@ -147,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4_E.IfcRightCircularCylinder4)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities.IfcRightCircularCylinder4)
             {
                 return 1;
             }
@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4_E.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcRightCircularCylinder4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return default; }
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4_E.IfcRightCircularCylinder4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcRightCircularCylinder4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return default; }

@@ -1,7 +1,7 @@
 using System;
 
 
-using IFC4_E = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 
 using Aspose.WrpGen.Interop;
 
@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var __wrpResult = new IFC4_E.IfcRightCircularCone4();
+                var __wrpResult = new IFC4Entities.IfcRightCircularCone4();
                 return GenericMarshaler.FromNotNullInstance(__wrpResult);
             }
             catch (PyInterruptContextException) { return default; }
@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var __wrpResult = ((IFC4_E.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).Height;
+                var __wrpResult = ((IFC4Entities.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).Height;
                 return GenericMarshaler.FromObjInstance(__wrpResult);
             }
             catch (PyInterruptContextException) { return default; }
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((IFC4_E.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).Height = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).Height = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception __ex) { ExchangeHost.ReportException(__ex); return; }
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var __wrpResult = ((IFC4_E.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).BottomRadius;
+                var __wrpResult = ((IFC4Entities.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).BottomRadius;
                 return GenericMarshaler.FromObjInstance(__wrpResult);
             }
             catch (PyInterruptContextException) { return default; }
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((IFC4_E.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).BottomRadius = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4Entities.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_self)).BottomRadius = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception __ex) { ExchangeHost.ReportException(__ex); return; }
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return 1;
                 }
 
-                var runCast_0 = castSrc_0 as IFC4_E.IfcRightCircularCone4;
+                var runCast_0 = castSrc_0 as IFC4Entities.IfcRightCircularCone4;
                 if (runCast_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(runCast_0).ToPointer();
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var castSrc_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var runCast_0 = castSrc_0 as IFC4_E.IfcRightCircularCone4;
+                var runCast_0 = castSrc_0 as IFC4Entities.IfcRightCircularCone4;
                 if (runCast_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(runCast_0).ToPointer();
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4_E.IfcRightCircularCone4)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities.IfcRightCircularCone4)
             {
                 return 1;
             }
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4_E.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcRightCircularCone4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return default; }
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4_E.IfcRightCircularCone4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcRightCircularCone4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return default; }

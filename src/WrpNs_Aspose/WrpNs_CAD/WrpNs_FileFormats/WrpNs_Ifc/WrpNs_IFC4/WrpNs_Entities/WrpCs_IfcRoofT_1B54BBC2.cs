@@ -1,8 +1,8 @@
 using System;
 
 
-using IFC4_E = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using IFC4_T = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 using Aspose.WrpGen.Interop;
 
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var __wrpResult = new IFC4_E.IfcRoofType4();
+                var __wrpResult = new IFC4Entities.IfcRoofType4();
                 return GenericMarshaler.FromNotNullInstance(__wrpResult);
             }
             catch (PyInterruptContextException) { return default; }
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var getRes_0_ = ((IFC4_E.IfcRoofType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                var getRes_0_ = ((IFC4Entities.IfcRoofType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = getRes_0_.HasValue ? 1 : 0;
                 // Stays 0 when PredefinedType is null.
                 var getRes_0 = default(int);
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((IFC4_E.IfcRoofType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ((IFC4_T.IfcRoofTypeEnum4?)((argHasValue_0 == 0) ? null : ((IFC4_T.IfcRoofTypeEnum4)arg_0)));
+                ((IFC4Entities.IfcRoofType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ((IFC4Types.IfcRoofTypeEnum4?)((argHasValue_0 == 0) ? null : ((IFC4Types.IfcRoofTypeEnum4)arg_0)));
             }
             catch (PyInterruptContextException) { return; }
             catch (Exception __ex) { ExchangeHost.ReportException(__ex); return; }
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     return 1;
                 }
 
-                var runCast_0 = castSrc_0 as IFC4_E.IfcRoofType4;
+                var runCast_0 = castSrc_0 as IFC4Entities.IfcRoofType4;
                 if (runCast_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(runCast_0).ToPointer();
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var castSrc_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 
-                var runCast_0 = castSrc_0 as IFC4_E.IfcRoofType4;
+                var runCast_0 = castSrc_0 as IFC4Entities.IfcRoofType4;
                 if (runCast_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(runCast_0).ToPointer();
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4_E.IfcRoofType4)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities.IfcRoofType4)
             {
                 return 1;
             }
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4_E.IfcRoofType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities.IfcRoofType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return default; }
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4_E.IfcRoofType4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities.IfcRoofType4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return default; }

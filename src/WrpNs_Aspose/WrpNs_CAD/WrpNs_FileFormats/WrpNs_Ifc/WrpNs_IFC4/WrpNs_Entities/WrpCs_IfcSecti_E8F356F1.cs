@@ -1,7 +1,6 @@
 using System;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 using __WrpNs_ = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
-using POINTER = System.IntPtr;
 using POINTERREF = IntPtr;
 #nullable enable
 
@@ -15,7 +14,7 @@ internal
 #endif
 static unsafe class WrpCs_IfcSecti_E8F356F1
 {
-    public static POINTER ctor_000_IfcSectionReinforcementProperties4()
+    public static IntPtr ctor_000_IfcSectionReinforcementProperties4()
     {
         try
         {
@@ -24,16 +23,16 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return default(POINTER);
+            return default(IntPtr);
         }
         catch (Exception exceptionField)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(exceptionField);
-            return default(POINTER);
+            return default(IntPtr);
         }
     }
 
-    public static POINTER get_LongitudinalStartPosition(nint arg_self)
+    public static IntPtr get_LongitudinalStartPosition(nint arg_self)
     {
         try
         {
@@ -43,16 +42,16 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return default(POINTER);
+            return default(IntPtr);
         }
         catch (Exception exceptionField)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(exceptionField);
-            return default(POINTER);
+            return default(IntPtr);
         }
     }
 
-    public static void set_LongitudinalStartPosition(POINTER arg_self, POINTER arg_0)
+    public static void set_LongitudinalStartPosition(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -69,7 +68,7 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
     }
 
-    public static POINTER get_LongitudinalEndPosition(nint arg_self)
+    public static IntPtr get_LongitudinalEndPosition(nint arg_self)
     {
         try
         {
@@ -79,16 +78,16 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return default(POINTER);
+            return default(IntPtr);
         }
         catch (Exception exceptionField)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(exceptionField);
-            return default(POINTER);
+            return default(IntPtr);
         }
     }
 
-    public static void set_LongitudinalEndPosition(POINTER arg_self, POINTER arg_0)
+    public static void set_LongitudinalEndPosition(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -105,7 +104,7 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
     }
 
-    public static POINTER get_TransversePosition(nint arg_self)
+    public static IntPtr get_TransversePosition(nint arg_self)
     {
         try
         {
@@ -115,16 +114,16 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return default(POINTER);
+            return default(IntPtr);
         }
         catch (Exception exceptionField)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(exceptionField);
-            return default(POINTER);
+            return default(IntPtr);
         }
     }
 
-    public static void set_TransversePosition(POINTER arg_self, POINTER arg_0)
+    public static void set_TransversePosition(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -168,7 +167,7 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
     }
 
-    public static void set_ReinforcementRole(POINTER arg_self, int argHasValue_0, int arg_0)
+    public static void set_ReinforcementRole(IntPtr arg_self, int argHasValue_0, int arg_0)
     {
         try
         {
@@ -192,7 +191,7 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
     }
 
-    public static POINTER get_SectionDefinition(nint arg_self)
+    public static IntPtr get_SectionDefinition(nint arg_self)
     {
         try
         {
@@ -202,16 +201,16 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return default(POINTER);
+            return default(IntPtr);
         }
         catch (Exception exceptionField)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(exceptionField);
-            return default(POINTER);
+            return default(IntPtr);
         }
     }
 
-    public static void set_SectionDefinition(POINTER arg_self, POINTER arg_0)
+    public static void set_SectionDefinition(IntPtr arg_self, IntPtr arg_0)
     {
         try
         {
@@ -259,7 +258,7 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
     }
 
-    public static int btp_CastAs(POINTER arg_0, void** argOut_1)
+    public static int btp_CastAs(IntPtr arg_0, void** argOut_1)
     {
         try
         {
@@ -283,7 +282,7 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         }
     }
 
-    public static int btp_IsAssignable(POINTER arg_0)
+    public static int btp_IsAssignable(IntPtr arg_0)
     {
         object arg_0_Typed = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
         if (arg_0_Typed is not Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSectionReinforcementProperties4)
@@ -294,12 +293,12 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
         return 1;
     }
 
-    public static int btp_ReInterpretObj(POINTER arg_0, void** argOut_1)
+    public static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
         try
         {
             Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSectionReinforcementProperties4 arg_0_TypedCast = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSectionReinforcementProperties4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-            POINTER @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_0_TypedCast);
+            IntPtr @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_0_TypedCast);
             *argOut_1 = @return.ToPointer();
             return 1;
         }
@@ -318,7 +317,7 @@ static unsafe class WrpCs_IfcSecti_E8F356F1
     {
         try
         {
-            POINTER @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSectionReinforcementProperties4));
+            IntPtr @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSectionReinforcementProperties4));
             *argOut_0 = @return.ToPointer();
             return 1;
         }

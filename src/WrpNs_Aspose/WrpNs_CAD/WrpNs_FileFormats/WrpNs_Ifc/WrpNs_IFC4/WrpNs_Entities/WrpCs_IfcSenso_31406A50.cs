@@ -1,7 +1,6 @@
 using System;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 using __WrpNs_ = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
-using POINTER = System.IntPtr;
 using POINTERREF = IntPtr;
 #nullable enable
 
@@ -15,7 +14,7 @@ internal
 #endif
 static unsafe class WrpCs_IfcSenso_31406A50
 {
-    public static POINTER ctor_000_IfcSensorType4()
+    public static IntPtr ctor_000_IfcSensorType4()
     {
         try
         {
@@ -24,12 +23,12 @@ static unsafe class WrpCs_IfcSenso_31406A50
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return default(POINTER);
+            return default(IntPtr);
         }
         catch (Exception exceptionField)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(exceptionField);
-            return default(POINTER);
+            return default(IntPtr);
         }
     }
 
@@ -115,7 +114,7 @@ static unsafe class WrpCs_IfcSenso_31406A50
         }
     }
 
-    public static int btp_CastAs(POINTER arg_0, void** argOut_1)
+    public static int btp_CastAs(IntPtr arg_0, void** argOut_1)
     {
         try
         {
@@ -139,7 +138,7 @@ static unsafe class WrpCs_IfcSenso_31406A50
         }
     }
 
-    public static int btp_IsAssignable(POINTER arg_0)
+    public static int btp_IsAssignable(IntPtr arg_0)
     {
         object arg_0_Typed = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
         if (arg_0_Typed is not Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSensorType4)
@@ -150,12 +149,12 @@ static unsafe class WrpCs_IfcSenso_31406A50
         return 1;
     }
 
-    public static int btp_ReInterpretObj(POINTER arg_0, void** argOut_1)
+    public static int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
         try
         {
             Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSensorType4 arg_0_TypedCast = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSensorType4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-            POINTER @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_0_TypedCast);
+            IntPtr @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_0_TypedCast);
             *argOut_1 = @return.ToPointer();
             return 1;
         }
@@ -174,7 +173,7 @@ static unsafe class WrpCs_IfcSenso_31406A50
     {
         try
         {
-            POINTER @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSensorType4));
+            IntPtr @return = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSensorType4));
             *argOut_0 = @return.ToPointer();
             return 1;
         }

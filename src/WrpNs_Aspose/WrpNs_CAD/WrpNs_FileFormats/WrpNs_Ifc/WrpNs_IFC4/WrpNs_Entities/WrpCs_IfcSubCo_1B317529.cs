@@ -1,9 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using T0 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSubContractResource4;
-using T1 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4?;
-using T2 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4;
+using IfcSubContractResource4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSubContractResource4;
+using IfcSubContractResourceTypeEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSubContractResourceTypeEnum4;
 
 // C4262
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
@@ -24,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // Zero stands for failure here, so a successful construction has to come back as a
                 // non-zero handle.
-                return GenericMarshaler.FromNotNullInstance(new T0());
+                return GenericMarshaler.FromNotNullInstance(new IfcSubContractResource4());
             }
             catch (PyInterruptContextException)
             {
@@ -50,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // The nullable enum crosses as two parts: the returned int, and a has-value flag
                 // written through the pointer.
-                T1 result = ((T0)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                IfcSubContractResourceTypeEnum4? result = ((IfcSubContractResource4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = result.HasValue ? 1 : 0;
                 // When there is no value the result stays 0, so callers must read the flag and not
                 // the return value. A return of 0 alone can't tell "unset" apart from a member
@@ -79,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                T1 arg_0_converted;
+                IfcSubContractResourceTypeEnum4? arg_0_converted;
 
 
                 // A zero has-value flag clears the property to null and ignores arg_0. Any
@@ -87,9 +86,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 arg_0_converted = null;
                 // The int is cast to the enum without a range check, so values with no named
                 // member get through unchanged.
-                if (argHasValue_0 != 0) arg_0_converted = (T2)arg_0;
+                if (argHasValue_0 != 0) arg_0_converted = (IfcSubContractResourceTypeEnum4)arg_0;
 
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = arg_0_converted;
+                ((IfcSubContractResource4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = arg_0_converted;
             }
             catch (PyInterruptContextException)
             {
@@ -123,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 }
                 // The `as` conversion lets a mismatch return 0 instead of throwing. Only null and
                 // instances of this type or a subclass succeed.
-                var casted = source as T0;
+                var casted = source as IfcSubContractResource4;
                 if (casted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -150,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 object source = GenericMarshaler.ToNotNullInstance(arg_0);
-                var casted = source as T0;
+                var casted = source as IfcSubContractResource4;
                 if (casted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -174,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // This has no try/catch, unlike the other entry points. Anything the marshaler throws
             // here is not turned into a reported sentinel.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is T0))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSubContractResource4))
                 return 0;
             return 1;
         }
@@ -186,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // 0. That differs from CastAs, which returns 0 quietly.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((T0)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcSubContractResource4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -207,7 +206,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // on the host side.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(T0)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcSubContractResource4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

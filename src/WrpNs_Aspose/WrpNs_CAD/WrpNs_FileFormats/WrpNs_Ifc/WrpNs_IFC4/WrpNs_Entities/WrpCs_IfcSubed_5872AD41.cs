@@ -1,8 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using T0 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSubedge4;
-using T1 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4;
+using IfcSubedge4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSubedge4;
+using IfcEdge4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4;
 
 // C4262
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A zero handle means failure, so a constructed instance is always marshaled as
                 // non-null.
-                return GenericMarshaler.FromNotNullInstance(new T0());
+                return GenericMarshaler.FromNotNullInstance(new IfcSubedge4());
             }
             catch (PyInterruptContextException)
             {
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // An unset ParentEdge goes through the nullable conversion and may come back as 0.
                 // The host can't tell that apart from a failed call unless it checks whether an
                 // exception was reported.
-                return GenericMarshaler.FromObjInstance(((T0)GenericMarshaler.ToObjInstance(arg_self)).ParentEdge);
+                return GenericMarshaler.FromObjInstance(((IfcSubedge4)GenericMarshaler.ToObjInstance(arg_self)).ParentEdge);
             }
             catch (PyInterruptContextException)
             {
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).ParentEdge = (T1)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcSubedge4)GenericMarshaler.ToObjInstance(arg_self)).ParentEdge = (IfcEdge4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(source).ToPointer();
                     return 1;
                 }
-                var casted = source as T0;
+                var casted = source as IfcSubedge4;
                 if (casted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // The not-null conversion is used here, so null input is not treated as a
                 // successful cast.
                 object source = GenericMarshaler.ToNotNullInstance(arg_0);
-                var casted = source as T0;
+                var casted = source as IfcSubedge4;
                 if (casted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static Int32 btp_IsAssignable(nint arg_0)
         {
             // Unguarded: marshaler exceptions propagate instead of being reported.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is T0))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSubedge4))
                 return 0;
             return 1;
         }
@@ -162,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // quiet false.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((T0)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcSubedge4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -181,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(T0)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcSubedge4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

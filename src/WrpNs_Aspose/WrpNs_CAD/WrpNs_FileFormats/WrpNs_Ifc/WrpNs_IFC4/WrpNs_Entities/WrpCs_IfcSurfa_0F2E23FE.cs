@@ -1,11 +1,10 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using T0 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceStyleRendering4;
-using T1 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4;
-using T2 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReflectanceMethodEnum4?;
-using T3 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpecularHighlightSelect4;
-using T4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReflectanceMethodEnum4;
+using IfcSurfaceStyleRendering4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSurfaceStyleRendering4;
+using IfcColourOrFactor4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcColourOrFactor4;
+using IfcSpecularHighlightSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSpecularHighlightSelect4;
+using IfcReflectanceMethodEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcReflectanceMethodEnum4;
 
 // C4262
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
@@ -26,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A successful construction always yields a non-zero handle, which keeps 0 free to
                 // mean failure.
-                return GenericMarshaler.FromNotNullInstance(new T0());
+                return GenericMarshaler.FromNotNullInstance(new IfcSurfaceStyleRendering4());
             }
             catch (PyInterruptContextException)
             {
@@ -50,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A colour that isn't set can marshal to 0, which looks the same as an error
                 // return. Check for a reported exception to tell them apart.
-                return GenericMarshaler.FromObjInstance(((T0)GenericMarshaler.ToObjInstance(arg_self)).DiffuseColour);
+                return GenericMarshaler.FromObjInstance(((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).DiffuseColour);
             }
             catch (PyInterruptContextException)
             {
@@ -71,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).DiffuseColour = (T1)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).DiffuseColour = (IfcColourOrFactor4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -90,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // Same null/error ambiguity as DiffuseColour.
-                return GenericMarshaler.FromObjInstance(((T0)GenericMarshaler.ToObjInstance(arg_self)).TransmissionColour);
+                return GenericMarshaler.FromObjInstance(((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).TransmissionColour);
             }
             catch (PyInterruptContextException)
             {
@@ -110,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).TransmissionColour = (T1)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).TransmissionColour = (IfcColourOrFactor4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -129,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // Same null/error ambiguity as DiffuseColour.
-                return GenericMarshaler.FromObjInstance(((T0)GenericMarshaler.ToObjInstance(arg_self)).DiffuseTransmissionColour);
+                return GenericMarshaler.FromObjInstance(((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).DiffuseTransmissionColour);
             }
             catch (PyInterruptContextException)
             {
@@ -149,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).DiffuseTransmissionColour = (T1)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).DiffuseTransmissionColour = (IfcColourOrFactor4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -168,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // Same null/error ambiguity as DiffuseColour.
-                return GenericMarshaler.FromObjInstance(((T0)GenericMarshaler.ToObjInstance(arg_self)).ReflectionColour);
+                return GenericMarshaler.FromObjInstance(((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).ReflectionColour);
             }
             catch (PyInterruptContextException)
             {
@@ -188,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).ReflectionColour = (T1)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).ReflectionColour = (IfcColourOrFactor4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -207,7 +206,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // Same null/error ambiguity as DiffuseColour.
-                return GenericMarshaler.FromObjInstance(((T0)GenericMarshaler.ToObjInstance(arg_self)).SpecularColour);
+                return GenericMarshaler.FromObjInstance(((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).SpecularColour);
             }
             catch (PyInterruptContextException)
             {
@@ -227,7 +226,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).SpecularColour = (T1)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).SpecularColour = (IfcColourOrFactor4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -246,7 +245,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // A null SpecularHighlight comes back as 0, just like a failed call.
-                return GenericMarshaler.FromObjInstance(((T0)GenericMarshaler.ToObjInstance(arg_self)).SpecularHighlight);
+                return GenericMarshaler.FromObjInstance(((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).SpecularHighlight);
             }
             catch (PyInterruptContextException)
             {
@@ -267,7 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).SpecularHighlight = (T3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).SpecularHighlight = (IfcSpecularHighlightSelect4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -287,7 +286,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // Two-part result: the enum as an int return, plus a has-value flag written
                 // through the pointer.
-                T2 result = ((T0)GenericMarshaler.ToObjInstance(arg_self)).ReflectanceMethod;
+                IfcReflectanceMethodEnum4? result = ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).ReflectanceMethod;
                 *argResHasValue = result.HasValue ? 1 : 0;
                 // An unset value returns 0. Only the flag separates that from a member whose value
                 // is 0.
@@ -313,7 +312,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                T2 arg_0_converted;
+                IfcReflectanceMethodEnum4? arg_0_converted;
 
 
                 // A zero flag clears ReflectanceMethod whatever arg_0 holds. Any non-zero flag
@@ -321,9 +320,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 arg_0_converted = null;
                 // There is no range check on the cast, so out-of-range ints are stored as unnamed
                 // enum values.
-                if (argHasValue_0 != 0) arg_0_converted = (T4)arg_0;
+                if (argHasValue_0 != 0) arg_0_converted = (IfcReflectanceMethodEnum4)arg_0;
 
-                ((T0)GenericMarshaler.ToObjInstance(arg_self)).ReflectanceMethod = arg_0_converted;
+                ((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_self)).ReflectanceMethod = arg_0_converted;
             }
             catch (PyInterruptContextException)
             {
@@ -354,7 +353,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                     *argOut_1 = GenericMarshaler.FromObjInstance(source).ToPointer();
                     return 1;
                 }
-                var casted = source as T0;
+                var casted = source as IfcSurfaceStyleRendering4;
                 if (casted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -381,7 +380,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // Null input goes through the not-null conversion, so it is never a successful
                 // cast here.
                 object source = GenericMarshaler.ToNotNullInstance(arg_0);
-                var casted = source as T0;
+                var casted = source as IfcSurfaceStyleRendering4;
                 if (casted != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -404,7 +403,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static Int32 btp_IsAssignable(nint arg_0)
         {
             // No try/catch, so marshaler exceptions escape instead of returning a sentinel.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is T0))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSurfaceStyleRendering4))
                 return 0;
             return 1;
         }
@@ -415,7 +414,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // A hard cast: a type mismatch is reported as an exception and gives 0.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((T0)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcSurfaceStyleRendering4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -434,7 +433,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(T0)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcSurfaceStyleRendering4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

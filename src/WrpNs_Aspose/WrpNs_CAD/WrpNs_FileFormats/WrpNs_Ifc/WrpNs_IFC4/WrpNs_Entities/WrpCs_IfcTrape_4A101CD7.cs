@@ -2,7 +2,6 @@ using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using Exc = Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -21,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromNotNullInstance(new IfcTrapeziumProfileDef4());
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static IntPtr get_BottomXDim(IntPtr arg_self)
         {
@@ -33,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static void set_BottomXDim(IntPtr arg_self, IntPtr arg_0)
         {
@@ -45,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTrapeziumProfileDef4)GenericMarshaler.ToObjInstance(arg_self)).BottomXDim = val;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         public static IntPtr get_TopXDim(IntPtr arg_self)
         {
@@ -55,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static void set_TopXDim(IntPtr arg_self, IntPtr arg_0)
         {
@@ -65,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTrapeziumProfileDef4)GenericMarshaler.ToObjInstance(arg_self)).TopXDim = val;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         public static IntPtr get_YDim(IntPtr arg_self)
         {
@@ -75,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static void set_YDim(IntPtr arg_self, IntPtr arg_0)
         {
@@ -85,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTrapeziumProfileDef4)GenericMarshaler.ToObjInstance(arg_self)).YDim = val;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         public static IntPtr get_TopXOffset(IntPtr arg_self)
         {
@@ -97,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static void set_TopXOffset(IntPtr arg_self, IntPtr arg_0)
         {
@@ -107,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTrapeziumProfileDef4)GenericMarshaler.ToObjInstance(arg_self)).TopXOffset = val;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         /// <summary>
         /// Returns 1 on success, 0 when the value is not this type and -1 on an exception; the
@@ -125,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception e) { Exc.ReportException(e); return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
@@ -138,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception e) { Exc.ReportException(e); return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         /// <summary>
         /// This check has no try block, so anything thrown by the marshaler goes straight to the
@@ -160,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception e) { Exc.ReportException(e); return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
         /// <summary>
         /// Hands back the CLR type object itself, not an instance.
@@ -173,7 +172,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception e) { Exc.ReportException(e); return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using Exc = Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromNotNullInstance(new IfcTriangulatedFaceSet4());
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static IntPtr get_Closed(IntPtr arg_self)
         {
@@ -31,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static void set_Closed(IntPtr arg_self, IntPtr arg_0)
         {
@@ -43,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTriangulatedFaceSet4)GenericMarshaler.ToObjInstance(arg_self)).Closed = val;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         /// <summary>
         /// 1 means cast or null input, 0 means a different type, -1 means an exception.
@@ -59,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception e) { Exc.ReportException(e); return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
@@ -71,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception e) { Exc.ReportException(e); return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
@@ -89,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception e) { Exc.ReportException(e); return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
@@ -99,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception e) { Exc.ReportException(e); return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
     }
 }

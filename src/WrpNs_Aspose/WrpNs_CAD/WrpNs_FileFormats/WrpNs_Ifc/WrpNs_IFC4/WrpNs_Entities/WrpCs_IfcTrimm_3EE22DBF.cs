@@ -2,7 +2,6 @@ using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using Aspose.WrpGen.Interop;
-using Exc = Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromNotNullInstance(new IfcTrimmedCurve4());
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static IntPtr get_BasisCurve(IntPtr arg_self)
         {
@@ -29,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static void set_BasisCurve(IntPtr arg_self, IntPtr arg_0)
         {
@@ -41,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTrimmedCurve4)GenericMarshaler.ToObjInstance(arg_self)).BasisCurve = val;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         public static IntPtr get_SenseAgreement(IntPtr arg_self)
         {
@@ -51,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception e) { Exc.ReportException(e); return IntPtr.Zero; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return IntPtr.Zero; }
         }
         public static void set_SenseAgreement(IntPtr arg_self, IntPtr arg_0)
         {
@@ -61,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTrimmedCurve4)GenericMarshaler.ToObjInstance(arg_self)).SenseAgreement = val;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         /// <summary>
         /// The result is only meaningful when *argResHasValue is 1; with no value both the flag and
@@ -81,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return ret;
             }
             catch (PyInterruptContextException) { return default(int); }
-            catch (Exception e) { Exc.ReportException(e); return default(int); }
+            catch (Exception e) { ExchangeHost.ReportException(e); return default(int); }
         }
         public static void set_MasterRepresentation(IntPtr arg_self, int argHasValue_0, int arg_0)
         {
@@ -96,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcTrimmedCurve4)GenericMarshaler.ToObjInstance(arg_self)).MasterRepresentation = arg_0_nullable;
             }
             catch (PyInterruptContextException) { }
-            catch (Exception e) { Exc.ReportException(e); }
+            catch (Exception e) { ExchangeHost.ReportException(e); }
         }
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
@@ -110,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception e) { Exc.ReportException(e); return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
@@ -122,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (Exception e) { Exc.ReportException(e); return -1; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
         }
         public static int btp_IsAssignable(IntPtr arg_0)
         {
@@ -140,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception e) { Exc.ReportException(e); return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
@@ -150,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (Exception e) { Exc.ReportException(e); return 0; }
+            catch (Exception e) { ExchangeHost.ReportException(e); return 0; }
         }
     }
 }

@@ -3,9 +3,8 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsObjInst_IfcVertex4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4;
+using IfcVertex4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4;
 
-using AsObjInst_Object  = System.Object;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -24,7 +23,7 @@ public static class WrpCs_IfcVerte_0F3E04F6
     {
         try {
             nint res_0;
-            AsObjInst_IfcVertex4 _self_tmp_2 = new AsObjInst_IfcVertex4();
+            IfcVertex4 _self_tmp_2 = new IfcVertex4();
             res_0 = GenericMarshaler.FromNotNullInstance(_self_tmp_2);
             return res_0;
         }
@@ -45,14 +44,14 @@ public static class WrpCs_IfcVerte_0F3E04F6
     public unsafe static int btp_CastTo (VariantArg* arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_Object var_src_0 = (AsObjInst_Object)GenericMarshaler.ToVarInstance(arg_0);
+            Object var_src_0 = (Object)GenericMarshaler.ToVarInstance(arg_0);
             // A null source counts as a successful cast, so the caller gets a handle for null
             // rather than a type mismatch.
             if (var_src_0 == null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_src_0).ToPointer();
                 return 1;
             }
-            AsObjInst_IfcVertex4 as_op_0 = var_src_0 as AsObjInst_IfcVertex4;
+            IfcVertex4 as_op_0 = var_src_0 as IfcVertex4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -74,10 +73,10 @@ public static class WrpCs_IfcVerte_0F3E04F6
     public unsafe static int btp_CastAs (nint arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_IfcVertex4 as_op_0;
+            IfcVertex4 as_op_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
-            as_op_0 = obj_0 as AsObjInst_IfcVertex4;
+            Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
+            as_op_0 = obj_0 as IfcVertex4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -99,7 +98,7 @@ public static class WrpCs_IfcVerte_0F3E04F6
     /// </summary>
     public static int btp_IsAssignable (nint arg_0)
     {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is AsObjInst_IfcVertex4) {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcVertex4) {
             return 1;
         }
         else {
@@ -112,7 +111,7 @@ public static class WrpCs_IfcVerte_0F3E04F6
     public unsafe static int btp_ReInterpretObj (nint arg_0, void** argOut_1)
     {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((AsObjInst_IfcVertex4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcVertex4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {
@@ -131,7 +130,7 @@ public static class WrpCs_IfcVerte_0F3E04F6
     public unsafe static int btp_TypeOf (void** argOut_0)
     {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsObjInst_IfcVertex4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVertex4)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {

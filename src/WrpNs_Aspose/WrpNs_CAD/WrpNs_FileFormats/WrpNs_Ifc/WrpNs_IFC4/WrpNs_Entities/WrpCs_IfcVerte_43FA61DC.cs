@@ -3,10 +3,9 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsObjInst_IfcVertexPoint4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertexPoint4;
+using IfcVertexPoint4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertexPoint4;
 
-using AsObjInst_IfcPoint4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPoint4;
-using AsObjInst_Object  = System.Object;
+using IfcPoint4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcPoint4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -22,7 +21,7 @@ public static class WrpCs_IfcVerte_43FA61DC
     {
         try {
             nint res_0;
-            AsObjInst_IfcVertexPoint4 _self_tmp_2 = new AsObjInst_IfcVertexPoint4();
+            IfcVertexPoint4 _self_tmp_2 = new IfcVertexPoint4();
             res_0 = GenericMarshaler.FromNotNullInstance(_self_tmp_2);
             return res_0;
         }
@@ -45,8 +44,8 @@ public static class WrpCs_IfcVerte_43FA61DC
     {
         try {
             nint res_0;
-            AsObjInst_IfcVertexPoint4 ex_self_0 = (AsObjInst_IfcVertexPoint4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcPoint4 _cur_field_3 = ex_self_0.VertexGeometry;
+            IfcVertexPoint4 ex_self_0 = (IfcVertexPoint4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcPoint4 _cur_field_3 = ex_self_0.VertexGeometry;
             res_0 = GenericMarshaler.FromObjInstance(_cur_field_3);
             return res_0;
         }
@@ -65,13 +64,13 @@ public static class WrpCs_IfcVerte_43FA61DC
     public static void set_VertexGeometry (nint arg_self, nint arg_0)
     {
         try {
-            AsObjInst_IfcVertexPoint4 ex_self_0 = (AsObjInst_IfcVertexPoint4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcPoint4 _enc_val_0;
+            IfcVertexPoint4 ex_self_0 = (IfcVertexPoint4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcPoint4 _enc_val_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToObjInstance(cur_var_0);
+            Object obj_0 = GenericMarshaler.ToObjInstance(cur_var_0);
             // Hard cast, so a handle to a non-IfcPoint4 object throws and is reported instead of
             // being stored.
-            _enc_val_0 = (AsObjInst_IfcPoint4)obj_0;
+            _enc_val_0 = (IfcPoint4)obj_0;
             ex_self_0.VertexGeometry = _enc_val_0;
         }
         catch (PyInterruptContextException) {}
@@ -87,12 +86,12 @@ public static class WrpCs_IfcVerte_43FA61DC
     public unsafe static int btp_CastTo (VariantArg* arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_Object var_src_0 = (AsObjInst_Object)GenericMarshaler.ToVarInstance(arg_0);
+            Object var_src_0 = (Object)GenericMarshaler.ToVarInstance(arg_0);
             if (var_src_0 == null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_src_0).ToPointer();
                 return 1;
             }
-            AsObjInst_IfcVertexPoint4 as_op_0 = var_src_0 as AsObjInst_IfcVertexPoint4;
+            IfcVertexPoint4 as_op_0 = var_src_0 as IfcVertexPoint4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -113,10 +112,10 @@ public static class WrpCs_IfcVerte_43FA61DC
     public unsafe static int btp_CastAs (nint arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_IfcVertexPoint4 as_op_0;
+            IfcVertexPoint4 as_op_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
-            as_op_0 = obj_0 as AsObjInst_IfcVertexPoint4;
+            Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
+            as_op_0 = obj_0 as IfcVertexPoint4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -137,7 +136,7 @@ public static class WrpCs_IfcVerte_43FA61DC
     /// </summary>
     public static int btp_IsAssignable (nint arg_0)
     {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is AsObjInst_IfcVertexPoint4) {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcVertexPoint4) {
             return 1;
         }
         else {
@@ -150,7 +149,7 @@ public static class WrpCs_IfcVerte_43FA61DC
     public unsafe static int btp_ReInterpretObj (nint arg_0, void** argOut_1)
     {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((AsObjInst_IfcVertexPoint4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcVertexPoint4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {
@@ -165,7 +164,7 @@ public static class WrpCs_IfcVerte_43FA61DC
     public unsafe static int btp_TypeOf (void** argOut_0)
     {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsObjInst_IfcVertexPoint4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVertexPoint4)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {

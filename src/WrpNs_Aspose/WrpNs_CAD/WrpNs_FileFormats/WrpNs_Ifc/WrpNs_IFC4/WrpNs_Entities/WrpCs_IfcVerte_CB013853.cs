@@ -3,10 +3,9 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsObjInst_IfcVertexLoop4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertexLoop4;
+using IfcVertexLoop4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertexLoop4;
 
-using AsObjInst_IfcVertex4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4;
-using AsObjInst_Object  = System.Object;
+using IfcVertex4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -21,7 +20,7 @@ public static class WrpCs_IfcVerte_CB013853
     {
         try {
             nint res_0;
-            AsObjInst_IfcVertexLoop4 _self_tmp_2 = new AsObjInst_IfcVertexLoop4();
+            IfcVertexLoop4 _self_tmp_2 = new IfcVertexLoop4();
             res_0 = GenericMarshaler.FromNotNullInstance(_self_tmp_2);
             return res_0;
         }
@@ -43,8 +42,8 @@ public static class WrpCs_IfcVerte_CB013853
     {
         try {
             nint res_0;
-            AsObjInst_IfcVertexLoop4 ex_self_0 = (AsObjInst_IfcVertexLoop4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcVertex4 _cur_field_3 = ex_self_0.LoopVertex;
+            IfcVertexLoop4 ex_self_0 = (IfcVertexLoop4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcVertex4 _cur_field_3 = ex_self_0.LoopVertex;
             res_0 = GenericMarshaler.FromObjInstance(_cur_field_3);
             return res_0;
         }
@@ -63,13 +62,13 @@ public static class WrpCs_IfcVerte_CB013853
     public static void set_LoopVertex (nint arg_self, nint arg_0)
     {
         try {
-            AsObjInst_IfcVertexLoop4 ex_self_0 = (AsObjInst_IfcVertexLoop4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcVertex4 _enc_val_0;
+            IfcVertexLoop4 ex_self_0 = (IfcVertexLoop4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcVertex4 _enc_val_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToObjInstance(cur_var_0);
+            Object obj_0 = GenericMarshaler.ToObjInstance(cur_var_0);
             // Hard cast: a handle to a non-IfcVertex4 object throws, is reported, and the property
             // is not changed.
-            _enc_val_0 = (AsObjInst_IfcVertex4)obj_0;
+            _enc_val_0 = (IfcVertex4)obj_0;
             ex_self_0.LoopVertex = _enc_val_0;
         }
         catch (PyInterruptContextException) {}
@@ -85,12 +84,12 @@ public static class WrpCs_IfcVerte_CB013853
     public unsafe static int btp_CastTo (VariantArg* arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_Object var_src_0 = (AsObjInst_Object)GenericMarshaler.ToVarInstance(arg_0);
+            Object var_src_0 = (Object)GenericMarshaler.ToVarInstance(arg_0);
             if (var_src_0 == null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_src_0).ToPointer();
                 return 1;
             }
-            AsObjInst_IfcVertexLoop4 as_op_0 = var_src_0 as AsObjInst_IfcVertexLoop4;
+            IfcVertexLoop4 as_op_0 = var_src_0 as IfcVertexLoop4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -111,10 +110,10 @@ public static class WrpCs_IfcVerte_CB013853
     public unsafe static int btp_CastAs (nint arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_IfcVertexLoop4 as_op_0;
+            IfcVertexLoop4 as_op_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
-            as_op_0 = obj_0 as AsObjInst_IfcVertexLoop4;
+            Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
+            as_op_0 = obj_0 as IfcVertexLoop4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -136,7 +135,7 @@ public static class WrpCs_IfcVerte_CB013853
     /// </summary>
     public static int btp_IsAssignable (nint arg_0)
     {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is AsObjInst_IfcVertexLoop4) {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcVertexLoop4) {
             return 1;
         }
         else {
@@ -149,7 +148,7 @@ public static class WrpCs_IfcVerte_CB013853
     public unsafe static int btp_ReInterpretObj (nint arg_0, void** argOut_1)
     {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((AsObjInst_IfcVertexLoop4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcVertexLoop4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {
@@ -164,7 +163,7 @@ public static class WrpCs_IfcVerte_CB013853
     public unsafe static int btp_TypeOf (void** argOut_0)
     {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsObjInst_IfcVertexLoop4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVertexLoop4)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {

@@ -3,10 +3,9 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsObjInst_IfcVibrationIsolatorType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVibrationIsolatorType4;
+using IfcVibrationIsolatorType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVibrationIsolatorType4;
 
-using AsObjInst_IfcVibrationIsolatorTypeEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4;
-using AsObjInst_Object  = System.Object;
+using IfcVibrationIsolatorTypeEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -22,7 +21,7 @@ public static class WrpCs_IfcVibra_1CF31D88
     {
         try {
             nint res_0;
-            AsObjInst_IfcVibrationIsolatorType4 _self_tmp_2 = new AsObjInst_IfcVibrationIsolatorType4();
+            IfcVibrationIsolatorType4 _self_tmp_2 = new IfcVibrationIsolatorType4();
             res_0 = GenericMarshaler.FromNotNullInstance(_self_tmp_2);
             return res_0;
         }
@@ -45,8 +44,8 @@ public static class WrpCs_IfcVibra_1CF31D88
     {
         try {
             int ret_arg_1;
-            AsObjInst_IfcVibrationIsolatorType4 ex_self_0 = (AsObjInst_IfcVibrationIsolatorType4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcVibrationIsolatorTypeEnum4? _cur_field_3 = ex_self_0.PredefinedType;
+            IfcVibrationIsolatorType4 ex_self_0 = (IfcVibrationIsolatorType4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcVibrationIsolatorTypeEnum4? _cur_field_3 = ex_self_0.PredefinedType;
             (*argResHasValue) = (_cur_field_3 != null) ? 1 : 0;
             // The enum is returned as its underlying int; 0 here is ambiguous without the flag.
             var resVal_0 = (_cur_field_3 != null) ? ((int)(_cur_field_3.Value)) : 0;
@@ -71,12 +70,12 @@ public static class WrpCs_IfcVibra_1CF31D88
     public static void set_PredefinedType (nint arg_self, int argHasValue_0, int arg_0)
     {
         try {
-            AsObjInst_IfcVibrationIsolatorType4 ex_self_0 = (AsObjInst_IfcVibrationIsolatorType4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcVibrationIsolatorTypeEnum4? _enc_val_0;
+            IfcVibrationIsolatorType4 ex_self_0 = (IfcVibrationIsolatorType4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcVibrationIsolatorTypeEnum4? _enc_val_0;
             if (argHasValue_0 != 0) {
                 // The int is cast without a range check, so a number outside the defined members
                 // is stored as it is.
-                _enc_val_0 = (AsObjInst_IfcVibrationIsolatorTypeEnum4)arg_0;
+                _enc_val_0 = (IfcVibrationIsolatorTypeEnum4)arg_0;
             }
             else {
                 _enc_val_0 = null;
@@ -96,12 +95,12 @@ public static class WrpCs_IfcVibra_1CF31D88
     public unsafe static int btp_CastTo (VariantArg* arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_Object var_src_0 = (AsObjInst_Object)GenericMarshaler.ToVarInstance(arg_0);
+            Object var_src_0 = (Object)GenericMarshaler.ToVarInstance(arg_0);
             if (var_src_0 == null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_src_0).ToPointer();
                 return 1;
             }
-            AsObjInst_IfcVibrationIsolatorType4 as_op_0 = var_src_0 as AsObjInst_IfcVibrationIsolatorType4;
+            IfcVibrationIsolatorType4 as_op_0 = var_src_0 as IfcVibrationIsolatorType4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -122,10 +121,10 @@ public static class WrpCs_IfcVibra_1CF31D88
     public unsafe static int btp_CastAs (nint arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_IfcVibrationIsolatorType4 as_op_0;
+            IfcVibrationIsolatorType4 as_op_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
-            as_op_0 = obj_0 as AsObjInst_IfcVibrationIsolatorType4;
+            Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
+            as_op_0 = obj_0 as IfcVibrationIsolatorType4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -146,7 +145,7 @@ public static class WrpCs_IfcVibra_1CF31D88
     /// </summary>
     public static int btp_IsAssignable (nint arg_0)
     {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is AsObjInst_IfcVibrationIsolatorType4) {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcVibrationIsolatorType4) {
             return 1;
         }
         else {
@@ -159,7 +158,7 @@ public static class WrpCs_IfcVibra_1CF31D88
     public unsafe static int btp_ReInterpretObj (nint arg_0, void** argOut_1)
     {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((AsObjInst_IfcVibrationIsolatorType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcVibrationIsolatorType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {
@@ -174,7 +173,7 @@ public static class WrpCs_IfcVibra_1CF31D88
     public unsafe static int btp_TypeOf (void** argOut_0)
     {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsObjInst_IfcVibrationIsolatorType4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVibrationIsolatorType4)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {

@@ -3,10 +3,9 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsObjInst_IfcVibrationIsolator4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVibrationIsolator4;
+using IfcVibrationIsolator4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVibrationIsolator4;
 
-using AsObjInst_IfcVibrationIsolatorTypeEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4;
-using AsObjInst_Object  = System.Object;
+using IfcVibrationIsolatorTypeEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVibrationIsolatorTypeEnum4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -22,7 +21,7 @@ public static class WrpCs_IfcVibra_54AC497C
     {
         try {
             nint res_0;
-            AsObjInst_IfcVibrationIsolator4 _self_tmp_2 = new AsObjInst_IfcVibrationIsolator4();
+            IfcVibrationIsolator4 _self_tmp_2 = new IfcVibrationIsolator4();
             res_0 = GenericMarshaler.FromNotNullInstance(_self_tmp_2);
             return res_0;
         }
@@ -45,8 +44,8 @@ public static class WrpCs_IfcVibra_54AC497C
     {
         try {
             int ret_arg_1;
-            AsObjInst_IfcVibrationIsolator4 ex_self_0 = (AsObjInst_IfcVibrationIsolator4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcVibrationIsolatorTypeEnum4? _cur_field_3 = ex_self_0.PredefinedType;
+            IfcVibrationIsolator4 ex_self_0 = (IfcVibrationIsolator4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcVibrationIsolatorTypeEnum4? _cur_field_3 = ex_self_0.PredefinedType;
             (*argResHasValue) = (_cur_field_3 != null) ? 1 : 0;
             // The underlying int of the enum is returned; an unset property returns 0.
             var resVal_0 = (_cur_field_3 != null) ? ((int)(_cur_field_3.Value)) : 0;
@@ -68,12 +67,12 @@ public static class WrpCs_IfcVibra_54AC497C
     public static void set_PredefinedType (nint arg_self, int argHasValue_0, int arg_0)
     {
         try {
-            AsObjInst_IfcVibrationIsolator4 ex_self_0 = (AsObjInst_IfcVibrationIsolator4)GenericMarshaler.ToObjInstance(arg_self);
-            AsObjInst_IfcVibrationIsolatorTypeEnum4? _enc_val_0;
+            IfcVibrationIsolator4 ex_self_0 = (IfcVibrationIsolator4)GenericMarshaler.ToObjInstance(arg_self);
+            IfcVibrationIsolatorTypeEnum4? _enc_val_0;
             if (argHasValue_0 != 0) {
                 // The cast does not check the range, so any int, including one with no named
                 // member, is stored.
-                _enc_val_0 = (AsObjInst_IfcVibrationIsolatorTypeEnum4)arg_0;
+                _enc_val_0 = (IfcVibrationIsolatorTypeEnum4)arg_0;
             }
             else {
                 _enc_val_0 = null;
@@ -93,12 +92,12 @@ public static class WrpCs_IfcVibra_54AC497C
     public unsafe static int btp_CastTo (VariantArg* arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_Object var_src_0 = (AsObjInst_Object)GenericMarshaler.ToVarInstance(arg_0);
+            Object var_src_0 = (Object)GenericMarshaler.ToVarInstance(arg_0);
             if (var_src_0 == null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_src_0).ToPointer();
                 return 1;
             }
-            AsObjInst_IfcVibrationIsolator4 as_op_0 = var_src_0 as AsObjInst_IfcVibrationIsolator4;
+            IfcVibrationIsolator4 as_op_0 = var_src_0 as IfcVibrationIsolator4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -119,10 +118,10 @@ public static class WrpCs_IfcVibra_54AC497C
     public unsafe static int btp_CastAs (nint arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_IfcVibrationIsolator4 as_op_0;
+            IfcVibrationIsolator4 as_op_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
-            as_op_0 = obj_0 as AsObjInst_IfcVibrationIsolator4;
+            Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
+            as_op_0 = obj_0 as IfcVibrationIsolator4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -143,7 +142,7 @@ public static class WrpCs_IfcVibra_54AC497C
     /// </summary>
     public static int btp_IsAssignable (nint arg_0)
     {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is AsObjInst_IfcVibrationIsolator4) {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcVibrationIsolator4) {
             return 1;
         }
         else {
@@ -156,7 +155,7 @@ public static class WrpCs_IfcVibra_54AC497C
     public unsafe static int btp_ReInterpretObj (nint arg_0, void** argOut_1)
     {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((AsObjInst_IfcVibrationIsolator4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcVibrationIsolator4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {
@@ -171,7 +170,7 @@ public static class WrpCs_IfcVibra_54AC497C
     public unsafe static int btp_TypeOf (void** argOut_0)
     {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsObjInst_IfcVibrationIsolator4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVibrationIsolator4)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {

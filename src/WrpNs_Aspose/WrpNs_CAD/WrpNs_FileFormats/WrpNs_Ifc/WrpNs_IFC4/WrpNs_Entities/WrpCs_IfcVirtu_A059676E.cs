@@ -3,9 +3,8 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsObjInst_IfcVirtualElement4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVirtualElement4;
+using IfcVirtualElement4 = Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVirtualElement4;
 
-using AsObjInst_Object  = System.Object;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
@@ -24,7 +23,7 @@ public static class WrpCs_IfcVirtu_A059676E
     {
         try {
             nint res_0;
-            AsObjInst_IfcVirtualElement4 _self_tmp_2 = new AsObjInst_IfcVirtualElement4();
+            IfcVirtualElement4 _self_tmp_2 = new IfcVirtualElement4();
             res_0 = GenericMarshaler.FromNotNullInstance(_self_tmp_2);
             return res_0;
         }
@@ -44,12 +43,12 @@ public static class WrpCs_IfcVirtu_A059676E
     public unsafe static int btp_CastTo (VariantArg* arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_Object var_src_0 = (AsObjInst_Object)GenericMarshaler.ToVarInstance(arg_0);
+            Object var_src_0 = (Object)GenericMarshaler.ToVarInstance(arg_0);
             if (var_src_0 == null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_src_0).ToPointer();
                 return 1;
             }
-            AsObjInst_IfcVirtualElement4 as_op_0 = var_src_0 as AsObjInst_IfcVirtualElement4;
+            IfcVirtualElement4 as_op_0 = var_src_0 as IfcVirtualElement4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -70,10 +69,10 @@ public static class WrpCs_IfcVirtu_A059676E
     public unsafe static int btp_CastAs (nint arg_0, void** argOut_1)
     {
         try {
-            AsObjInst_IfcVirtualElement4 as_op_0;
+            IfcVirtualElement4 as_op_0;
             nint cur_var_0 = arg_0;
-            AsObjInst_Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
-            as_op_0 = obj_0 as AsObjInst_IfcVirtualElement4;
+            Object obj_0 = GenericMarshaler.ToNotNullInstance(cur_var_0);
+            as_op_0 = obj_0 as IfcVirtualElement4;
             if (as_op_0 != null) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(as_op_0).ToPointer();
                 return 1;
@@ -94,7 +93,7 @@ public static class WrpCs_IfcVirtu_A059676E
     /// </summary>
     public static int btp_IsAssignable (nint arg_0)
     {
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is AsObjInst_IfcVirtualElement4) {
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcVirtualElement4) {
             return 1;
         }
         else {
@@ -107,7 +106,7 @@ public static class WrpCs_IfcVirtu_A059676E
     public unsafe static int btp_ReInterpretObj (nint arg_0, void** argOut_1)
     {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((AsObjInst_IfcVirtualElement4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((IfcVirtualElement4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {
@@ -122,7 +121,7 @@ public static class WrpCs_IfcVirtu_A059676E
     public unsafe static int btp_TypeOf (void** argOut_0)
     {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsObjInst_IfcVirtualElement4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVirtualElement4)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException) {

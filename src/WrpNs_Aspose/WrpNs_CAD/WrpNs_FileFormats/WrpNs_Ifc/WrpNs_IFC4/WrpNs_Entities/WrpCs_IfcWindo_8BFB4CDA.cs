@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Versioning;
 using Aspose.WrpGen.Interop;
-using nint = System.IntPtr;
 
-using Al = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using At = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Re = System.Text.RegularExpressions;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
 	/// <summary>
@@ -14,33 +12,33 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 	/// </summary>
 	public static class WrpCs_IfcWindo_8BFB4CDA
 	{
-		public static nint ctor_000_IfcWindowType4()
+		public static IntPtr ctor_000_IfcWindowType4()
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Al.IfcWindowType4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcWindowType4());
 			}
 			catch (PyInterruptContextException)
 			{
 				// An interrupt from the host is already being handled there, so it is swallowed
 				// without reporting and the call yields a null handle.
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
 		/// <summary>
 		/// Nullable enum getter: presence goes to argResHasValue (1 or 0) and the enum's integer
 		/// value is returned, so 0 alone cannot tell an unset value from a member whose value is 0.
 		/// </summary>
-		public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue)
+		public static unsafe int get_PredefinedType(IntPtr arg_self, int* argResHasValue)
 		{
 			try
 			{
-				At::IfcWindowTypeEnum4? ifcWindowTypeEnum = ((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+				IFC4Types::IfcWindowTypeEnum4? ifcWindowTypeEnum = ((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue = (ifcWindowTypeEnum.HasValue ? 1 : 0);
 				// Stays 0 when no value is set; callers must check argResHasValue first.
 				int result = 0;
@@ -66,16 +64,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// A zero argHasValue_0 clears the property to null and arg_0 is ignored; otherwise arg_0
 		/// is cast to the enum without a range check.
 		/// </summary>
-		public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0)
+		public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
 		{
 			try
 			{
-				At::IfcWindowTypeEnum4? ifcWindowTypeEnum = default(At::IfcWindowTypeEnum4?);
+				IFC4Types::IfcWindowTypeEnum4? ifcWindowTypeEnum = default(IFC4Types::IfcWindowTypeEnum4?);
 				if (argHasValue_0 != 0)
 				{
-					ifcWindowTypeEnum = (At::IfcWindowTypeEnum4)arg_0;
+					ifcWindowTypeEnum = (IFC4Types::IfcWindowTypeEnum4)arg_0;
 				}
-				((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ifcWindowTypeEnum;
+				((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ifcWindowTypeEnum;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -85,11 +83,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				ExchangeHost.ReportException(ex);
 			}
 		}
-		public static unsafe int get_PartitioningType(nint arg_self, int* argResHasValue)
+		public static unsafe int get_PartitioningType(IntPtr arg_self, int* argResHasValue)
 		{
 			try
 			{
-				At::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = ((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType;
+				IFC4Types::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = ((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType;
 				*argResHasValue = (ifcWindowTypePartitioningEnum.HasValue ? 1 : 0);
 				int result = 0;
 				if (ifcWindowTypePartitioningEnum.HasValue)
@@ -108,16 +106,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				return 0;
 			}
 		}
-		public static void set_PartitioningType(nint arg_self, int argHasValue_0, int arg_0)
+		public static void set_PartitioningType(IntPtr arg_self, int argHasValue_0, int arg_0)
 		{
 			try
 			{
-				At::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = default(At::IfcWindowTypePartitioningEnum4?);
+				IFC4Types::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = default(IFC4Types::IfcWindowTypePartitioningEnum4?);
 				if (argHasValue_0 != 0)
 				{
-					ifcWindowTypePartitioningEnum = (At::IfcWindowTypePartitioningEnum4)arg_0;
+					ifcWindowTypePartitioningEnum = (IFC4Types::IfcWindowTypePartitioningEnum4)arg_0;
 				}
-				((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType = ifcWindowTypePartitioningEnum;
+				((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType = ifcWindowTypePartitioningEnum;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -131,27 +129,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Returns a handle to the wrapped value; a null property comes back through the marshaler
 		/// as it handles null.
 		/// </summary>
-		public static nint get_ParameterTakesPrecedence(nint arg_self)
+		public static IntPtr get_ParameterTakesPrecedence(IntPtr arg_self)
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).ParameterTakesPrecedence);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).ParameterTakesPrecedence);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
-		public static void set_ParameterTakesPrecedence(nint arg_self, nint arg_0)
+		public static void set_ParameterTakesPrecedence(IntPtr arg_self, IntPtr arg_0)
 		{
 			try
 			{
-				((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).ParameterTakesPrecedence = (At::IfcBoolean4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).ParameterTakesPrecedence = (IFC4Types::IfcBoolean4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -161,27 +159,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				ExchangeHost.ReportException(ex);
 			}
 		}
-		public static nint get_UserDefinedPartitioningType(nint arg_self)
+		public static IntPtr get_UserDefinedPartitioningType(IntPtr arg_self)
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
-		public static void set_UserDefinedPartitioningType(nint arg_self, nint arg_0)
+		public static void set_UserDefinedPartitioningType(IntPtr arg_self, IntPtr arg_0)
 		{
 			try
 			{
-				((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType = (At::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType = (IFC4Types::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -207,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				Al::IfcWindowType4 ifcWindowType = obj as Al::IfcWindowType4;
+				IFC4Entities::IfcWindowType4 ifcWindowType = obj as IFC4Entities::IfcWindowType4;
 				if (ifcWindowType != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(ifcWindowType).ToPointer();
@@ -229,11 +227,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Unlike btp_CastTo, the input must not be null; ToNotNullInstance decides what happens on
 		/// null, and any exception it raises is reported as -1.
 		/// </summary>
-		public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
-				Al::IfcWindowType4 ifcWindowType = GenericMarshaler.ToNotNullInstance(arg_0) as Al::IfcWindowType4;
+				IFC4Entities::IfcWindowType4 ifcWindowType = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Entities::IfcWindowType4;
 				if (ifcWindowType != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(ifcWindowType).ToPointer();
@@ -255,9 +253,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// No try/catch here, so an exception from ToNotNullInstance escapes to the native caller
 		/// instead of being reported.
 		/// </summary>
-		public static int btp_IsAssignable(nint arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Al::IfcWindowType4))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities::IfcWindowType4))
 			{
 				return 0;
 			}
@@ -267,11 +265,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Hard cast: a wrong type throws InvalidCastException, which is reported, and 0 is
 		/// returned with argOut_1 left unwritten.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((Al::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities::IfcWindowType4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -292,7 +290,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Al::IfcWindowType4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities::IfcWindowType4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

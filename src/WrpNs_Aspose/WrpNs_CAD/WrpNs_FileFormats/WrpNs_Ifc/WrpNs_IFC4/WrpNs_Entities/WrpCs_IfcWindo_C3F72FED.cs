@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Versioning;
 using Aspose.WrpGen.Interop;
-using nint = System.IntPtr;
 
-using Al = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using At = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Re = System.Text.RegularExpressions;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
 	/// <summary>
@@ -14,51 +12,51 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 	/// </summary>
 	public static class WrpCs_IfcWindo_C3F72FED
 	{
-		public static nint ctor_000_IfcWindow4()
+		public static IntPtr ctor_000_IfcWindow4()
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Al.IfcWindow4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcWindow4());
 			}
 			catch (PyInterruptContextException)
 			{
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
 		/// <summary>
 		/// The measure object is returned as a handle rather than a number, so the host reads its
 		/// value through the measure type's own functions.
 		/// </summary>
-		public static nint get_OverallHeight(nint arg_self)
+		public static IntPtr get_OverallHeight(IntPtr arg_self)
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
 		/// <summary>
 		/// The handle must refer to an IfcPositiveLengthMeasure4 or null; any other type makes the
 		/// cast throw, which is reported, and the property is left unchanged.
 		/// </summary>
-		public static void set_OverallHeight(nint arg_self, nint arg_0)
+		public static void set_OverallHeight(IntPtr arg_self, IntPtr arg_0)
 		{
 			try
 			{
-				((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight = (At::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight = (IFC4Types::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -68,27 +66,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				ExchangeHost.ReportException(ex);
 			}
 		}
-		public static nint get_OverallWidth(nint arg_self)
+		public static IntPtr get_OverallWidth(IntPtr arg_self)
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
-		public static void set_OverallWidth(nint arg_self, nint arg_0)
+		public static void set_OverallWidth(IntPtr arg_self, IntPtr arg_0)
 		{
 			try
 			{
-				((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth = (At::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth = (IFC4Types::IfcPositiveLengthMeasure4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -102,11 +100,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Same encoding as the window type getter: presence goes through argResHasValue and the
 		/// returned 0 is meaningful only when that flag is 1.
 		/// </summary>
-		public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue)
+		public static unsafe int get_PredefinedType(IntPtr arg_self, int* argResHasValue)
 		{
 			try
 			{
-				At::IfcWindowTypeEnum4? ifcWindowTypeEnum = ((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+				IFC4Types::IfcWindowTypeEnum4? ifcWindowTypeEnum = ((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue = (ifcWindowTypeEnum.HasValue ? 1 : 0);
 				int result = 0;
 				if (ifcWindowTypeEnum.HasValue)
@@ -129,16 +127,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// A zero flag clears the value; a nonzero flag stores arg_0 cast to the enum even if it
 		/// names no defined member.
 		/// </summary>
-		public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0)
+		public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
 		{
 			try
 			{
-				At::IfcWindowTypeEnum4? ifcWindowTypeEnum = default(At::IfcWindowTypeEnum4?);
+				IFC4Types::IfcWindowTypeEnum4? ifcWindowTypeEnum = default(IFC4Types::IfcWindowTypeEnum4?);
 				if (argHasValue_0 != 0)
 				{
-					ifcWindowTypeEnum = (At::IfcWindowTypeEnum4)arg_0;
+					ifcWindowTypeEnum = (IFC4Types::IfcWindowTypeEnum4)arg_0;
 				}
-				((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ifcWindowTypeEnum;
+				((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ifcWindowTypeEnum;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -152,11 +150,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Returns the partitioning enum as an int; on an exception 0 is returned and the presence
 		/// flag may not have been written.
 		/// </summary>
-		public static unsafe int get_PartitioningType(nint arg_self, int* argResHasValue)
+		public static unsafe int get_PartitioningType(IntPtr arg_self, int* argResHasValue)
 		{
 			try
 			{
-				At::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = ((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType;
+				IFC4Types::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = ((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType;
 				*argResHasValue = (ifcWindowTypePartitioningEnum.HasValue ? 1 : 0);
 				int result = 0;
 				if (ifcWindowTypePartitioningEnum.HasValue)
@@ -178,16 +176,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// <summary>
 		/// Setting a flag of 0 always stores null whatever arg_0 holds.
 		/// </summary>
-		public static void set_PartitioningType(nint arg_self, int argHasValue_0, int arg_0)
+		public static void set_PartitioningType(IntPtr arg_self, int argHasValue_0, int arg_0)
 		{
 			try
 			{
-				At::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = default(At::IfcWindowTypePartitioningEnum4?);
+				IFC4Types::IfcWindowTypePartitioningEnum4? ifcWindowTypePartitioningEnum = default(IFC4Types::IfcWindowTypePartitioningEnum4?);
 				if (argHasValue_0 != 0)
 				{
-					ifcWindowTypePartitioningEnum = (At::IfcWindowTypePartitioningEnum4)arg_0;
+					ifcWindowTypePartitioningEnum = (IFC4Types::IfcWindowTypePartitioningEnum4)arg_0;
 				}
-				((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType = ifcWindowTypePartitioningEnum;
+				((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).PartitioningType = ifcWindowTypePartitioningEnum;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -197,31 +195,31 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				ExchangeHost.ReportException(ex);
 			}
 		}
-		public static nint get_UserDefinedPartitioningType(nint arg_self)
+		public static IntPtr get_UserDefinedPartitioningType(IntPtr arg_self)
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType);
 			}
 			catch (PyInterruptContextException)
 			{
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
 		/// <summary>
 		/// The argument handle must refer to an IfcLabel4 or null, otherwise the cast throws and
 		/// the error is reported to the host.
 		/// </summary>
-		public static void set_UserDefinedPartitioningType(nint arg_self, nint arg_0)
+		public static void set_UserDefinedPartitioningType(IntPtr arg_self, IntPtr arg_0)
 		{
 			try
 			{
-				((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType = (At::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
+				((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedPartitioningType = (IFC4Types::IfcLabel4)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -244,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				Al::IfcWindow4 ifcWindow = obj as Al::IfcWindow4;
+				IFC4Entities::IfcWindow4 ifcWindow = obj as IFC4Entities::IfcWindow4;
 				if (ifcWindow != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(ifcWindow).ToPointer();
@@ -266,11 +264,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Never succeeds for null input, unlike btp_CastTo; a type mismatch returns 0 without
 		/// touching argOut_1.
 		/// </summary>
-		public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
-				Al::IfcWindow4 ifcWindow = GenericMarshaler.ToNotNullInstance(arg_0) as Al::IfcWindow4;
+				IFC4Entities::IfcWindow4 ifcWindow = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Entities::IfcWindow4;
 				if (ifcWindow != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(ifcWindow).ToPointer();
@@ -291,9 +289,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// <summary>
 		/// Exceptions are not caught here, unlike the other entry points.
 		/// </summary>
-		public static int btp_IsAssignable(nint arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Al::IfcWindow4))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities::IfcWindow4))
 			{
 				return 0;
 			}
@@ -303,11 +301,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Reinterprets without a type test; a mismatched object is reported as an error and 0 is
 		/// returned.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((Al::IfcWindow4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities::IfcWindow4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -324,7 +322,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Al::IfcWindow4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities::IfcWindow4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

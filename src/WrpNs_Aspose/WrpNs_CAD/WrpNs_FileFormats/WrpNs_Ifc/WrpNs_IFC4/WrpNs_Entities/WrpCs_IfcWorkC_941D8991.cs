@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Versioning;
 using Aspose.WrpGen.Interop;
-using nint = System.IntPtr;
 
-using Al = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using At = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using Re = System.Text.RegularExpressions;
+using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
 	/// <summary>
@@ -14,31 +12,31 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 	/// </summary>
 	public static class WrpCs_IfcWorkC_941D8991
 	{
-		public static nint ctor_000_IfcWorkCalendar4()
+		public static IntPtr ctor_000_IfcWorkCalendar4()
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new Al.IfcWorkCalendar4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities.IfcWorkCalendar4());
 			}
 			catch (PyInterruptContextException)
 			{
-				return (nint)0;
+				return (IntPtr)0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (nint)0;
+				return (IntPtr)0;
 			}
 		}
 		/// <summary>
 		/// Returns the enum as an int and sets argResHasValue to 1 or 0; a returned 0 with the flag
 		/// at 0 means unset.
 		/// </summary>
-		public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue)
+		public static unsafe int get_PredefinedType(IntPtr arg_self, int* argResHasValue)
 		{
 			try
 			{
-				At::IfcWorkCalendarTypeEnum4? ifcWorkCalendarTypeEnum = ((Al::IfcWorkCalendar4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+				IFC4Types::IfcWorkCalendarTypeEnum4? ifcWorkCalendarTypeEnum = ((IFC4Entities::IfcWorkCalendar4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue = (ifcWorkCalendarTypeEnum.HasValue ? 1 : 0);
 				int result = 0;
 				if (ifcWorkCalendarTypeEnum.HasValue)
@@ -61,16 +59,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// arg_0 is used only when argHasValue_0 is nonzero; there is no check that it names a
 		/// defined enum member.
 		/// </summary>
-		public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0)
+		public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
 		{
 			try
 			{
-				At::IfcWorkCalendarTypeEnum4? ifcWorkCalendarTypeEnum = default(At::IfcWorkCalendarTypeEnum4?);
+				IFC4Types::IfcWorkCalendarTypeEnum4? ifcWorkCalendarTypeEnum = default(IFC4Types::IfcWorkCalendarTypeEnum4?);
 				if (argHasValue_0 != 0)
 				{
-					ifcWorkCalendarTypeEnum = (At::IfcWorkCalendarTypeEnum4)arg_0;
+					ifcWorkCalendarTypeEnum = (IFC4Types::IfcWorkCalendarTypeEnum4)arg_0;
 				}
-				((Al::IfcWorkCalendar4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ifcWorkCalendarTypeEnum;
+				((IFC4Entities::IfcWorkCalendar4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = ifcWorkCalendarTypeEnum;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -94,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				Al::IfcWorkCalendar4 ifcWorkCalendar = obj as Al::IfcWorkCalendar4;
+				IFC4Entities::IfcWorkCalendar4 ifcWorkCalendar = obj as IFC4Entities::IfcWorkCalendar4;
 				if (ifcWorkCalendar != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(ifcWorkCalendar).ToPointer();
@@ -112,11 +110,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				return -1;
 			}
 		}
-		public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
-				Al::IfcWorkCalendar4 ifcWorkCalendar = GenericMarshaler.ToNotNullInstance(arg_0) as Al::IfcWorkCalendar4;
+				IFC4Entities::IfcWorkCalendar4 ifcWorkCalendar = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Entities::IfcWorkCalendar4;
 				if (ifcWorkCalendar != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(ifcWorkCalendar).ToPointer();
@@ -138,19 +136,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		/// Any exception from ToNotNullInstance propagates to the caller because this method has no
 		/// handler.
 		/// </summary>
-		public static int btp_IsAssignable(nint arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Al::IfcWorkCalendar4))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Entities::IfcWorkCalendar4))
 			{
 				return 0;
 			}
 			return 1;
 		}
-		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((Al::IfcWorkCalendar4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Entities::IfcWorkCalendar4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -167,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Al::IfcWorkCalendar4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Entities::IfcWorkCalendar4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

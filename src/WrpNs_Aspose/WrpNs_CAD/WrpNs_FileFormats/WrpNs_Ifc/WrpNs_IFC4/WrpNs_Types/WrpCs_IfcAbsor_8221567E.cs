@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using system = global::System;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -10,11 +9,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// <summary>
         /// Creates a dose measure with its default Value. The handle is zero on failure.
         /// </summary>
-        public static system.IntPtr ctor_000_IfcAbsorbedDoseMeasure4()
+        public static System.IntPtr ctor_000_IfcAbsorbedDoseMeasure4()
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAbsorbedDoseMeasure4()); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -22,22 +21,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// The double crosses the boundary by value. On failure 0.0 is returned, which the host
         /// cannot tell apart from a stored zero without the reported exception.
         /// </summary>
-        public static double get_Value(system.IntPtr arg_self)
+        public static double get_Value(System.IntPtr arg_self)
         {
             try { return ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAbsorbedDoseMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@Value; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(double); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(double); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(double); }
         }
 
 
         /// <summary>
         /// The double is stored as given, with no range check in this code.
         /// </summary>
-        public static void set_Value(system.IntPtr arg_self, double arg_0)
+        public static void set_Value(System.IntPtr arg_self, double arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAbsorbedDoseMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@Value = arg_0; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
@@ -61,14 +60,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// Requires a non-null instance, so it differs from CastTo on null input.
         /// </summary>
-        public static int btp_CastAs(system.IntPtr arg_0, void** argOut_1)
+        public static int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -81,14 +80,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// This has no exception handling, so failures propagate to the caller.
         /// </summary>
-        public static int btp_IsAssignable(system.IntPtr arg_0)
+        public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAbsorbedDoseMeasure4)) { return 0; }
             return 1;
@@ -98,11 +97,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// <summary>
         /// A wrong type throws inside the cast, is reported, and returns 0.
         /// </summary>
-        public static int btp_ReInterpretObj(system.IntPtr arg_0, void** argOut_1)
+        public static int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
         {
             try { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAbsorbedDoseMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -113,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAbsorbedDoseMeasure4)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
     }

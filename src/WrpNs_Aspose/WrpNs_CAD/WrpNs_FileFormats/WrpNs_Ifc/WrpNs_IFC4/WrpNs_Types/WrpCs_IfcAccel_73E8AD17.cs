@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using system = global::System;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -10,11 +9,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// <summary>
         /// Creates an acceleration measure with its default Value. The handle is zero on failure.
         /// </summary>
-        public static system.IntPtr ctor_000_IfcAccelerationMeasure4()
+        public static System.IntPtr ctor_000_IfcAccelerationMeasure4()
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAccelerationMeasure4()); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -22,22 +21,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// A failure returns 0.0, which is indistinguishable from a real zero value without the
         /// reported exception.
         /// </summary>
-        public static double get_Value(system.IntPtr arg_self)
+        public static double get_Value(System.IntPtr arg_self)
         {
             try { return ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAccelerationMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@Value; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(double); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(double); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(double); }
         }
 
 
         /// <summary>
         /// The value is written unchecked, so negative values and NaN pass through as given.
         /// </summary>
-        public static void set_Value(system.IntPtr arg_self, double arg_0)
+        public static void set_Value(System.IntPtr arg_self, double arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAccelerationMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@Value = arg_0; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
@@ -59,14 +58,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// Uses ToNotNullInstance, so null is not treated as success here.
         /// </summary>
-        public static int btp_CastAs(system.IntPtr arg_0, void** argOut_1)
+        public static int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -79,14 +78,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// Exceptions here are not caught or reported.
         /// </summary>
-        public static int btp_IsAssignable(system.IntPtr arg_0)
+        public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAccelerationMeasure4)) { return 0; }
             return 1;
@@ -96,11 +95,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// <summary>
         /// This is a hard cast. A mismatch is reported and returns 0.
         /// </summary>
-        public static int btp_ReInterpretObj(system.IntPtr arg_0, void** argOut_1)
+        public static int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
         {
             try { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAccelerationMeasure4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -111,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcAccelerationMeasure4)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using system = global::System;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -28,14 +27,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// The same int conversion as CastTo, but it starts from a non-null handle.
         /// </summary>
-        public static int btp_CastAs(system.IntPtr arg_0, int* argOut_1)
+        public static int btp_CastAs(System.IntPtr arg_0, int* argOut_1)
         {
             try
             {
@@ -50,14 +49,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// Exceptions from unwrapping are not caught here.
         /// </summary>
-        public static int btp_IsAssignable(system.IntPtr arg_0)
+        public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionRequestTypeEnum4)) { return 0; }
             return 1;
@@ -68,11 +67,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// Unboxing throws for any value not boxed as this enum. The exception is reported and the
         /// result is 0.
         /// </summary>
-        public static int btp_ReInterpretObj(system.IntPtr arg_0, int* argOut_1)
+        public static int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1)
         {
             try { *argOut_1 = (int)(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionRequestTypeEnum4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -84,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionRequestTypeEnum4)arg_self).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -95,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionRequestTypeEnum4)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -107,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionRequestTypeEnum4)arg_self).GetType()).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
     }

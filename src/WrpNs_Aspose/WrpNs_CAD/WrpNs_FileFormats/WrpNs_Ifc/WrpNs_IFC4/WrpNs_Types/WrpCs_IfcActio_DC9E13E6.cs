@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using system = global::System;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -27,14 +26,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// Requires a non-null handle, then does the same int conversion as CastTo.
         /// </summary>
-        public static int btp_CastAs(system.IntPtr arg_0, int* argOut_1)
+        public static int btp_CastAs(System.IntPtr arg_0, int* argOut_1)
         {
             try
             {
@@ -49,14 +48,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
         /// <summary>
         /// There is no try block, so exceptions reach the caller.
         /// </summary>
-        public static int btp_IsAssignable(system.IntPtr arg_0)
+        public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionTypeEnum4)) { return 0; }
             return 1;
@@ -66,11 +65,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// <summary>
         /// Unboxing to the wrong type throws, is reported, and returns 0.
         /// </summary>
-        public static int btp_ReInterpretObj(system.IntPtr arg_0, int* argOut_1)
+        public static int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1)
         {
             try { *argOut_1 = (int)(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionTypeEnum4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -81,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionTypeEnum4)arg_self).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -92,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionTypeEnum4)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -103,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcActionTypeEnum4)arg_self).GetType()).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
     }

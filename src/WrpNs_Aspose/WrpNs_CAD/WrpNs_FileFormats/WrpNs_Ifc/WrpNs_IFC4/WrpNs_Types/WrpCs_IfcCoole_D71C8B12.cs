@@ -1,8 +1,8 @@
 using System;
 using System.Diagnostics.Contracts;
-using GenericMarshNs = Aspose.WrpGen.Interop.GenericMarshaler;
-using VariantArgNs = Aspose.WrpGen.Interop.VariantArg;
-using ExchangeHostNs = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -15,13 +15,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 	{
 		// ============================ class type-processing code ========================
 
-		public static unsafe int btp_CastTo(VariantArgNs * arg_0, int * argOut_1)
+		public static unsafe int btp_CastTo(VariantArg * arg_0, int * argOut_1)
 		{
 			// CastTo and CastAs return 1 on a match, 0 on a type mismatch and -1 when an exception
 			// was caught, so the host can tell "not this type" from "failed".
 			try
 			{
-				object var = GenericMarshNs.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				if(var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)
 				{
 					global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4 res_i = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)var;
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			{
 				// Unlike CastTo, which takes a variant argument, this takes an object handle that
 				// must not be null.
-				object varRes = GenericMarshNs.ToNotNullInstance(arg_0);
+				object varRes = GenericMarshaler.ToNotNullInstance(arg_0);
 				if(varRes is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)
 				{
 					global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4 res_i = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)varRes;
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			object var = GenericMarshNs.ToNotNullInstance(arg_0);
+			object var = GenericMarshaler.ToNotNullInstance(arg_0);
 			if( !( var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4 ) )
 			{
 				return 0;
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)GenericMarshNs.ToObjInstance(arg_0);
+				*argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)arg_self).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)arg_self).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCooledBeamTypeEnum4)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

@@ -1,8 +1,8 @@
 using System;
 using System.Diagnostics.Contracts;
-using GenericMarshNs = Aspose.WrpGen.Interop.GenericMarshaler;
-using VariantArgNs = Aspose.WrpGen.Interop.VariantArg;
-using ExchangeHostNs = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -15,13 +15,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 	{
 		// ============================ class type-processing code ========================
 
-		public static unsafe int btp_CastTo(VariantArgNs * arg_0, int * argOut_1)
+		public static unsafe int btp_CastTo(VariantArg * arg_0, int * argOut_1)
 		{
 			// Returns 1 on a match, 0 on a different type and -1 after a caught exception;
 			// argOut_1 is written only when 1 is returned.
 			try
 			{
-				object var = GenericMarshNs.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				if(var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)
 				{
 					global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4 res_i = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)var;
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// Takes a non-null object handle, whereas CastTo takes a variant argument.
-				object varRes = GenericMarshNs.ToNotNullInstance(arg_0);
+				object varRes = GenericMarshaler.ToNotNullInstance(arg_0);
 				if(varRes is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)
 				{
 					global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4 res_i = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)varRes;
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			object var = GenericMarshNs.ToNotNullInstance(arg_0);
+			object var = GenericMarshaler.ToNotNullInstance(arg_0);
 			if( !( var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4 ) )
 			{
 				return 0;
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)GenericMarshNs.ToObjInstance(arg_0);
+				*argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)arg_self).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)arg_self).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoolingTowerTypeEnum4)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

@@ -1,8 +1,8 @@
 using System;
 using System.Diagnostics.Contracts;
-using GenericMarshNs = Aspose.WrpGen.Interop.GenericMarshaler;
-using VariantArgNs = Aspose.WrpGen.Interop.VariantArg;
-using ExchangeHostNs = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4 resObj = new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4();
-				return GenericMarshNs.FromNotNullInstance(resObj);
+				return GenericMarshaler.FromNotNullInstance(resObj);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -30,28 +30,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
 
 		// ============================ class type-processing code ========================
 
-		public static unsafe int btp_CastTo(VariantArgNs * arg_0, void ** argOut_1)
+		public static unsafe int btp_CastTo(VariantArg * arg_0, void ** argOut_1)
 		{
 			try
 			{
-				object var = GenericMarshNs.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				// A null variant counts as a successful cast: the handle made from null is written
 				// out and 1 is returned.
 				if(var == null)
 				{
-					*argOut_1 = GenericMarshNs.FromObjInstance(var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
 					return 1;
 				}
 				else if(var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)
 				{
-					*argOut_1 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)var).ToPointer();
 					return 1;
 				}
 				else return 0;
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -74,10 +74,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				object dynVal = GenericMarshNs.ToNotNullInstance(arg_0);
+				object dynVal = GenericMarshaler.ToNotNullInstance(arg_0);
 				if(dynVal is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)
 				{
-					*argOut_1 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)dynVal).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)dynVal).ToPointer();
 					return 1;
 				}
 				else return 0;
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -98,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			object var = GenericMarshNs.ToNotNullInstance(arg_0);
+			object var = GenericMarshaler.ToNotNullInstance(arg_0);
 			if( !( var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4 ) )
 			{
 				return 0;
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)GenericMarshNs.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoordinateReferenceSystemSelect4)).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

@@ -1,8 +1,8 @@
 using System;
 using System.Diagnostics.Contracts;
-using GenericMarshNs = Aspose.WrpGen.Interop.GenericMarshaler;
-using VariantArgNs = Aspose.WrpGen.Interop.VariantArg;
-using ExchangeHostNs = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4 resObj = new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4();
-				return GenericMarshNs.FromNotNullInstance(resObj);
+				return GenericMarshaler.FromNotNullInstance(resObj);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			// can be told apart only by whether an exception was reported.
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)GenericMarshNs.ToObjInstance(arg_self)).Value;
+				return ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0d;
 			}
 		}
@@ -63,34 +63,34 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			// trace is the reported exception.
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)GenericMarshNs.ToObjInstance(arg_self)).Value = arg_0;
+				((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 			}
 		}
 
 		// ============================ class type-processing code ========================
 
-		public static unsafe int btp_CastTo(VariantArgNs * arg_0, void ** argOut_1)
+		public static unsafe int btp_CastTo(VariantArg * arg_0, void ** argOut_1)
 		{
 			try
 			{
-				object var = GenericMarshNs.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				// A null variant counts as a successful cast and becomes the handle made from
 				// null.
 				if(var == null)
 				{
-					*argOut_1 = GenericMarshNs.FromObjInstance(var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
 					return 1;
 				}
 				else if(var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)
 				{
-					*argOut_1 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)var).ToPointer();
 					return 1;
 				}
 				else return 0;
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -111,10 +111,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// Requires a non-null handle, unlike the null branch in CastTo.
-				object dynVal = GenericMarshNs.ToNotNullInstance(arg_0);
+				object dynVal = GenericMarshaler.ToNotNullInstance(arg_0);
 				if(dynVal is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)
 				{
-					*argOut_1 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)dynVal).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)dynVal).ToPointer();
 					return 1;
 				}
 				else return 0;
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			object var = GenericMarshNs.ToNotNullInstance(arg_0);
+			object var = GenericMarshaler.ToNotNullInstance(arg_0);
 			if( !( var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4 ) )
 			{
 				return 0;
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)GenericMarshNs.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCountMeasure4)).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

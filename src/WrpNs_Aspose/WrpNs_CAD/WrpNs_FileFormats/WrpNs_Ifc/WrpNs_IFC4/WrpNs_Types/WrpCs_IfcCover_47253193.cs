@@ -1,8 +1,8 @@
 using System;
 using System.Diagnostics.Contracts;
-using GenericMarshNs = Aspose.WrpGen.Interop.GenericMarshaler;
-using VariantArgNs = Aspose.WrpGen.Interop.VariantArg;
-using ExchangeHostNs = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using VariantArg = Aspose.WrpGen.Interop.VariantArg;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -14,13 +14,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 	{
 		// ============================ class type-processing code ========================
 
-		public static unsafe int btp_CastTo(VariantArgNs * arg_0, int * argOut_1)
+		public static unsafe int btp_CastTo(VariantArg * arg_0, int * argOut_1)
 		{
 			// Returns 1 on a match, 0 on a different type and -1 on a caught exception; the output
 			// is written only on 1.
 			try
 			{
-				object var = GenericMarshNs.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				if(var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)
 				{
 					global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4 res_i = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)var;
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// Takes a non-null object handle, whereas CastTo takes a variant argument.
-				object varRes = GenericMarshNs.ToNotNullInstance(arg_0);
+				object varRes = GenericMarshaler.ToNotNullInstance(arg_0);
 				if(varRes is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)
 				{
 					global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4 res_i = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)varRes;
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return -1;
 			}
 		}
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			object var = GenericMarshNs.ToNotNullInstance(arg_0);
+			object var = GenericMarshaler.ToNotNullInstance(arg_0);
 			if( !( var is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4 ) )
 			{
 				return 0;
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)GenericMarshNs.ToObjInstance(arg_0);
+				*argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)arg_self).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)arg_self).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}
@@ -146,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshNs.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCoveringTypeEnum4)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			}
 			catch (System.Exception ex)
 			{
-				ExchangeHostNs.ReportException(ex);
+				ExchangeHost.ReportException(ex);
 				return 0;
 			}
 		}

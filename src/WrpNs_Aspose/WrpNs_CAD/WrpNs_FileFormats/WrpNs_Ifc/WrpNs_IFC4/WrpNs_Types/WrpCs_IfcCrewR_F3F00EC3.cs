@@ -5,14 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsCs = Aspose.CAD;
-using AsAs_IfcCrewResourceType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4;
-using AsAs_IfcCsgSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4;
-using AsAs_IfcCurtainWallType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4;
-using AsAs_IfcCurvatureMeasure4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4;
-using AsAs_IfcCurveOrEdgeCurve4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4;
-using AsAs_IfcCurveFontOrScaledCurveFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveFontOrScaledCurveFontSelect4;
-using AsAs_IfcCurveStyleFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4;
+using IfcCrewResourceTypeEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -34,9 +27,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 object? d = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant fails this test and yields 0. A value type cannot stand for null,
                 // so this method has no null branch like the reference-type wrappers do.
-                if (d is AsAs_IfcCrewResourceType4)
+                if (d is IfcCrewResourceTypeEnum4)
                 {
-                    AsAs_IfcCrewResourceType4 sd = (AsAs_IfcCrewResourceType4)d;
+                    IfcCrewResourceTypeEnum4 sd = (IfcCrewResourceTypeEnum4)d;
                     *argOut_1 = (int)sd;
                     return 1;
                 }
@@ -66,13 +59,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                AsAs_IfcCrewResourceType4 va;
+                IfcCrewResourceTypeEnum4 va;
                 // ToNotNullInstance is used here, so a null handle is never a successful cast for
                 // this enum.
                 object? d = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (d is AsAs_IfcCrewResourceType4)
+                if (d is IfcCrewResourceTypeEnum4)
                 {
-                    va = (AsAs_IfcCrewResourceType4)d;
+                    va = (IfcCrewResourceTypeEnum4)d;
                     *argOut_1 = (int)va;
                     return 1;
                 }
@@ -97,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             object? d = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(d is AsAs_IfcCrewResourceType4))
+            if (!(d is IfcCrewResourceTypeEnum4))
             {
                 return 0;
             }
@@ -115,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // failure, not "no match".
             try
             {
-                *argOut_1 = (int)(AsAs_IfcCrewResourceType4)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IfcCrewResourceTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -138,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // range-checks. For example, 999 becomes a boxed enum value with no name.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((AsAs_IfcCrewResourceType4)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IfcCrewResourceTypeEnum4)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -161,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // on an exception.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsAs_IfcCrewResourceType4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCrewResourceTypeEnum4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -184,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // passed.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((AsAs_IfcCrewResourceType4)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IfcCrewResourceTypeEnum4)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

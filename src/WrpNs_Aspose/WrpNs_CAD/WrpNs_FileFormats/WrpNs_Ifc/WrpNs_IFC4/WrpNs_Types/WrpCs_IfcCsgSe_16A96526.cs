@@ -5,14 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsCs = Aspose.CAD;
-using AsAs_IfcCrewResourceType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4;
-using AsAs_IfcCsgSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4;
-using AsAs_IfcCurtainWallType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4;
-using AsAs_IfcCurvatureMeasure4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4;
-using AsAs_IfcCurveOrEdgeCurve4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4;
-using AsAs_IfcCurveFontOrScaledCurveFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveFontOrScaledCurveFontSelect4;
-using AsAs_IfcCurveStyleFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4;
+using IfcCsgSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -30,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                AsAs_IfcCsgSelect4 va = new AsAs_IfcCsgSelect4();
+                IfcCsgSelect4 va = new IfcCsgSelect4();
                 return GenericMarshaler.FromNotNullInstance(va);
             }
             catch (PyInterruptContextException)
@@ -55,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // lets a script pass None where this select is expected.
                 if (d == null) { *argOut_1 = GenericMarshaler.FromObjInstance(d).ToPointer(); return 1; }
 
-                if (d is AsAs_IfcCsgSelect4 sd)
+                if (d is IfcCsgSelect4 sd)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(sd).ToPointer(); return 1;
                 }
@@ -79,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // Unlike btp_CastTo, this path gives null no special case. A null handle does not
                 // match the pattern, so it returns 0.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is AsAs_IfcCsgSelect4 va)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcCsgSelect4 va)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(va).ToPointer(); return 1;
                 }
@@ -103,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             object? d = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(d is AsAs_IfcCsgSelect4))
+            if (!(d is IfcCsgSelect4))
             {
                 return 0;
             }
@@ -120,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // Callers should test with btp_IsAssignable first when the type is uncertain.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((AsAs_IfcCsgSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcCsgSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -143,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // exception.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsAs_IfcCsgSelect4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCsgSelect4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -5,14 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsCs = Aspose.CAD;
-using AsAs_IfcCrewResourceType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4;
-using AsAs_IfcCsgSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4;
-using AsAs_IfcCurtainWallType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4;
-using AsAs_IfcCurvatureMeasure4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4;
-using AsAs_IfcCurveOrEdgeCurve4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4;
-using AsAs_IfcCurveFontOrScaledCurveFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveFontOrScaledCurveFontSelect4;
-using AsAs_IfcCurveStyleFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4;
+using IfcCurtainWallTypeEnum4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -31,9 +24,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 object? d = GenericMarshaler.ToVarInstance(arg_0);
-                if (d is AsAs_IfcCurtainWallType4)
+                if (d is IfcCurtainWallTypeEnum4)
                 {
-                    AsAs_IfcCurtainWallType4 sd = (AsAs_IfcCurtainWallType4)d;
+                    IfcCurtainWallTypeEnum4 sd = (IfcCurtainWallTypeEnum4)d;
                     *argOut_1 = (int)sd;
                     return 1;
                 }
@@ -60,11 +53,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                AsAs_IfcCurtainWallType4 va;
+                IfcCurtainWallTypeEnum4 va;
                 object? d = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (d is AsAs_IfcCurtainWallType4)
+                if (d is IfcCurtainWallTypeEnum4)
                 {
-                    va = (AsAs_IfcCurtainWallType4)d;
+                    va = (IfcCurtainWallTypeEnum4)d;
                     *argOut_1 = (int)va;
                     return 1;
                 }
@@ -88,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             object? d = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(d is AsAs_IfcCurtainWallType4))
+            if (!(d is IfcCurtainWallTypeEnum4))
             {
                 return 0;
             }
@@ -105,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // exception is reported.
             try
             {
-                *argOut_1 = (int)(AsAs_IfcCurtainWallType4)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IfcCurtainWallTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -128,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // an unnamed boxed enum.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((AsAs_IfcCurtainWallType4)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IfcCurtainWallTypeEnum4)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -151,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // exception.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsAs_IfcCurtainWallType4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCurtainWallTypeEnum4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -173,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // The boxed value's GetType is always the curtain wall enum type, whatever the int is.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((AsAs_IfcCurtainWallType4)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IfcCurtainWallTypeEnum4)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

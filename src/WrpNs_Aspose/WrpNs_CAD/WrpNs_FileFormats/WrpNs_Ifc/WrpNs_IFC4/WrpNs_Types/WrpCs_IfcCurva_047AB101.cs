@@ -5,14 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsCs = Aspose.CAD;
-using AsAs_IfcCrewResourceType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4;
-using AsAs_IfcCsgSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4;
-using AsAs_IfcCurtainWallType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4;
-using AsAs_IfcCurvatureMeasure4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4;
-using AsAs_IfcCurveOrEdgeCurve4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4;
-using AsAs_IfcCurveFontOrScaledCurveFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveFontOrScaledCurveFontSelect4;
-using AsAs_IfcCurveStyleFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4;
+using IfcCurvatureMeasure4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -29,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                AsAs_IfcCurvatureMeasure4 va = new AsAs_IfcCurvatureMeasure4();
+                IfcCurvatureMeasure4 va = new IfcCurvatureMeasure4();
                 return GenericMarshaler.FromNotNullInstance(va);
             }
             catch (PyInterruptContextException)
@@ -55,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // A handle to another type throws InvalidCastException here, which becomes the 0d
                 // failure result.
-                AsAs_IfcCurvatureMeasure4 d = (AsAs_IfcCurvatureMeasure4)GenericMarshaler.ToObjInstance(arg_self);
+                IfcCurvatureMeasure4 d = (IfcCurvatureMeasure4)GenericMarshaler.ToObjInstance(arg_self);
                 return d.Value;
             }
             catch (PyInterruptContextException)
@@ -77,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                AsAs_IfcCurvatureMeasure4 d = (AsAs_IfcCurvatureMeasure4)GenericMarshaler.ToObjInstance(arg_self);
+                IfcCurvatureMeasure4 d = (IfcCurvatureMeasure4)GenericMarshaler.ToObjInstance(arg_self);
                 // The double is stored as given. NaN, infinity and negative values are not checked
                 // here.
                 d.Value = arg_0;
@@ -104,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 object? d = GenericMarshaler.ToVarInstance(arg_0);
                 if (d == null) { *argOut_1 = GenericMarshaler.FromObjInstance(d).ToPointer(); return 1; }
 
-                if (d is AsAs_IfcCurvatureMeasure4 sd)
+                if (d is IfcCurvatureMeasure4 sd)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(sd).ToPointer(); return 1;
                 }
@@ -128,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // A null handle fails the pattern match and returns 0 rather than 1, unlike the
                 // variant path.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is AsAs_IfcCurvatureMeasure4 va)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcCurvatureMeasure4 va)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(va).ToPointer(); return 1;
                 }
@@ -152,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             object? d = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(d is AsAs_IfcCurvatureMeasure4))
+            if (!(d is IfcCurvatureMeasure4))
             {
                 return 0;
             }
@@ -169,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // returns 0.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((AsAs_IfcCurvatureMeasure4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcCurvatureMeasure4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -192,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // exception.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsAs_IfcCurvatureMeasure4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCurvatureMeasure4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -5,14 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 
 using Aspose.WrpGen.Interop;
 
-using AsCs = Aspose.CAD;
-using AsAs_IfcCrewResourceType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCrewResourceTypeEnum4;
-using AsAs_IfcCsgSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCsgSelect4;
-using AsAs_IfcCurtainWallType4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurtainWallTypeEnum4;
-using AsAs_IfcCurvatureMeasure4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurvatureMeasure4;
-using AsAs_IfcCurveOrEdgeCurve4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveOrEdgeCurve4;
-using AsAs_IfcCurveFontOrScaledCurveFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveFontOrScaledCurveFontSelect4;
-using AsAs_IfcCurveStyleFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4;
+using IfcCurveStyleFontSelect4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCurveStyleFontSelect4;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -29,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                AsAs_IfcCurveStyleFontSelect4 va = new AsAs_IfcCurveStyleFontSelect4();
+                IfcCurveStyleFontSelect4 va = new IfcCurveStyleFontSelect4();
                 return GenericMarshaler.FromNotNullInstance(va);
             }
             catch (PyInterruptContextException)
@@ -54,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // non-matching object yields 0.
                 if (d == null) { *argOut_1 = GenericMarshaler.FromObjInstance(d).ToPointer(); return 1; }
 
-                if (d is AsAs_IfcCurveStyleFontSelect4 sd)
+                if (d is IfcCurveStyleFontSelect4 sd)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(sd).ToPointer(); return 1;
                 }
@@ -77,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // A null handle fails the pattern match, so the result is 0, not 1.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is AsAs_IfcCurveStyleFontSelect4 va)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcCurveStyleFontSelect4 va)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(va).ToPointer(); return 1;
                 }
@@ -101,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             object? d = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(d is AsAs_IfcCurveStyleFontSelect4))
+            if (!(d is IfcCurveStyleFontSelect4))
             {
                 return 0;
             }
@@ -117,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // A mismatched object throws in the cast, and the method returns 0 after reporting.
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((AsAs_IfcCurveStyleFontSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcCurveStyleFontSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -140,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // exception.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsAs_IfcCurveStyleFontSelect4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCurveStyleFontSelect4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Ifc4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Ifc4Types.IfcCurveOnSurface4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcCurveOnSurface4());
             }
             catch (PyInterruptContextException ex)
             {
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // Null counts as a successful cast, and the null is marshaled through as it is. So
                 // a return of 1 does not promise a live object.
                 if (__arg0VarInstance is null) { *argOut_1 = GenericMarshaler.FromObjInstance(__arg0VarInstance).ToPointer(); return 1; }
-                else if ((object)(__arg0VarInstance as Ifc4Types.IfcCurveOnSurface4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((Ifc4Types.IfcCurveOnSurface4)__arg0VarInstance).ToPointer(); return 1; }
+                else if ((object)(__arg0VarInstance as IFC4Types.IfcCurveOnSurface4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcCurveOnSurface4)__arg0VarInstance).ToPointer(); return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var __arg0RefInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if ((object)(__arg0RefInstance as Ifc4Types.IfcCurveOnSurface4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((Ifc4Types.IfcCurveOnSurface4)__arg0RefInstance).ToPointer(); return 1; }
+                if ((object)(__arg0RefInstance as IFC4Types.IfcCurveOnSurface4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcCurveOnSurface4)__arg0RefInstance).ToPointer(); return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Ifc4Types.IfcCurveOnSurface4) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4Types.IfcCurveOnSurface4) return 0;
             return 1;
         }
 
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((Ifc4Types.IfcCurveOnSurface4)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((IFC4Types.IfcCurveOnSurface4)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ifc4Types.IfcCurveOnSurface4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcCurveOnSurface4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Ifc4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 object __arg0VarInstance = GenericMarshaler.ToVarInstance(arg_0);
                 // The int is the underlying enum value. A member backed by 2 comes out as 2.
-                if (__arg0VarInstance is Ifc4Types.IfcCurveInterpolationEnum4){ *argOut_1 = (int)(Ifc4Types.IfcCurveInterpolationEnum4)__arg0VarInstance; return 1; }
+                if (__arg0VarInstance is IFC4Types.IfcCurveInterpolationEnum4){ *argOut_1 = (int)(IFC4Types.IfcCurveInterpolationEnum4)__arg0VarInstance; return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var __arg0RefInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__arg0RefInstance is Ifc4Types.IfcCurveInterpolationEnum4){ *argOut_1 = (int)(Ifc4Types.IfcCurveInterpolationEnum4)__arg0RefInstance; return 1; }
+                if (__arg0RefInstance is IFC4Types.IfcCurveInterpolationEnum4){ *argOut_1 = (int)(IFC4Types.IfcCurveInterpolationEnum4)__arg0RefInstance; return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Ifc4Types.IfcCurveInterpolationEnum4) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4Types.IfcCurveInterpolationEnum4) return 0;
             return 1;
         }
 
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = (int)(Ifc4Types.IfcCurveInterpolationEnum4)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC4Types.IfcCurveInterpolationEnum4)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(Ifc4Types.IfcCurveInterpolationEnum4)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((object)(IFC4Types.IfcCurveInterpolationEnum4)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ifc4Types.IfcCurveInterpolationEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcCurveInterpolationEnum4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((Ifc4Types.IfcCurveInterpolationEnum4)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IFC4Types.IfcCurveInterpolationEnum4)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

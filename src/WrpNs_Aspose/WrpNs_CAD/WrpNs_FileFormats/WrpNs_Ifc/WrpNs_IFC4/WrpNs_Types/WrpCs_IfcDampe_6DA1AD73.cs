@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Ifc4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 object __arg0VarInstance = GenericMarshaler.ToVarInstance(arg_0);
-                if (__arg0VarInstance is Ifc4Types.IfcDamperTypeEnum4){ *argOut_1 = (int)(Ifc4Types.IfcDamperTypeEnum4)__arg0VarInstance; return 1; }
+                if (__arg0VarInstance is IFC4Types.IfcDamperTypeEnum4){ *argOut_1 = (int)(IFC4Types.IfcDamperTypeEnum4)__arg0VarInstance; return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var __arg0RefInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (__arg0RefInstance is Ifc4Types.IfcDamperTypeEnum4){ *argOut_1 = (int)(Ifc4Types.IfcDamperTypeEnum4)__arg0RefInstance; return 1; }
+                if (__arg0RefInstance is IFC4Types.IfcDamperTypeEnum4){ *argOut_1 = (int)(IFC4Types.IfcDamperTypeEnum4)__arg0RefInstance; return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Ifc4Types.IfcDamperTypeEnum4) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4Types.IfcDamperTypeEnum4) return 0;
             return 1;
         }
 
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = (int)(Ifc4Types.IfcDamperTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC4Types.IfcDamperTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((object)(Ifc4Types.IfcDamperTypeEnum4)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((object)(IFC4Types.IfcDamperTypeEnum4)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ifc4Types.IfcDamperTypeEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcDamperTypeEnum4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((Ifc4Types.IfcDamperTypeEnum4)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IFC4Types.IfcDamperTypeEnum4)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

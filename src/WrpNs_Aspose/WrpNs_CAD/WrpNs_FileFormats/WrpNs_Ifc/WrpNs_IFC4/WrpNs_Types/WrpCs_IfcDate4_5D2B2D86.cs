@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Ifc4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Ifc4Types.IfcDate4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcDate4());
             }
             catch (PyInterruptContextException ex)
             {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // An interrupt raised while building the Python string surfaces as
                 // PyInterruptContextException and is returned as zero without a report.
-                return GenericMarshaler.FromString(((Ifc4Types.IfcDate4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((IFC4Types.IfcDate4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                ((Ifc4Types.IfcDate4)GenericMarshaler.ToObjInstance(arg_self)).Value = (string)GenericMarshaler.ToString(arg_0);
+                ((IFC4Types.IfcDate4)GenericMarshaler.ToObjInstance(arg_self)).Value = (string)GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 object __arg0VarInstance = GenericMarshaler.ToVarInstance(arg_0);
                 // Null is treated as castable and passed through as a null handle.
                 if (__arg0VarInstance is null) { *argOut_1 = GenericMarshaler.FromObjInstance(__arg0VarInstance).ToPointer(); return 1; }
-                else if ((object)(__arg0VarInstance as Ifc4Types.IfcDate4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((Ifc4Types.IfcDate4)__arg0VarInstance).ToPointer(); return 1; }
+                else if ((object)(__arg0VarInstance as IFC4Types.IfcDate4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcDate4)__arg0VarInstance).ToPointer(); return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var __arg0RefInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if ((object)(__arg0RefInstance as Ifc4Types.IfcDate4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((Ifc4Types.IfcDate4)__arg0RefInstance).ToPointer(); return 1; }
+                if ((object)(__arg0RefInstance as IFC4Types.IfcDate4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcDate4)__arg0RefInstance).ToPointer(); return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Ifc4Types.IfcDate4) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4Types.IfcDate4) return 0;
             return 1;
         }
 
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((Ifc4Types.IfcDate4)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((IFC4Types.IfcDate4)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ifc4Types.IfcDate4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcDate4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

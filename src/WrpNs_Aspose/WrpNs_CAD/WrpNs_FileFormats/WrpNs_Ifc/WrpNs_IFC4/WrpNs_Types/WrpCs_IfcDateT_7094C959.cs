@@ -2,7 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using Ifc4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Ifc4Types.IfcDateTime4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcDateTime4());
             }
             catch (PyInterruptContextException ex)
             {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // PyInterrupt marks where a conversion interrupt comes from, so it surfaces as
                 // PyInterruptContextException.
-                return GenericMarshaler.FromString(((Ifc4Types.IfcDateTime4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((IFC4Types.IfcDateTime4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                ((Ifc4Types.IfcDateTime4)GenericMarshaler.ToObjInstance(arg_self)).Value = (string)GenericMarshaler.ToString(arg_0);
+                ((IFC4Types.IfcDateTime4)GenericMarshaler.ToObjInstance(arg_self)).Value = (string)GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 object __arg0VarInstance = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input succeeds and yields a null handle, not an error.
                 if (__arg0VarInstance is null) { *argOut_1 = GenericMarshaler.FromObjInstance(__arg0VarInstance).ToPointer(); return 1; }
-                else if ((object)(__arg0VarInstance as Ifc4Types.IfcDateTime4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((Ifc4Types.IfcDateTime4)__arg0VarInstance).ToPointer(); return 1; }
+                else if ((object)(__arg0VarInstance as IFC4Types.IfcDateTime4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcDateTime4)__arg0VarInstance).ToPointer(); return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var __arg0RefInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if ((object)(__arg0RefInstance as Ifc4Types.IfcDateTime4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((Ifc4Types.IfcDateTime4)__arg0RefInstance).ToPointer(); return 1; }
+                if ((object)(__arg0RefInstance as IFC4Types.IfcDateTime4)!=null){ *argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcDateTime4)__arg0RefInstance).ToPointer(); return 1; }
             }
             catch (PyInterruptContextException ex)
             {
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         [UnmanagedCallersOnly(CallConvs = new[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not Ifc4Types.IfcDateTime4) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4Types.IfcDateTime4) return 0;
             return 1;
         }
 
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((Ifc4Types.IfcDateTime4)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((IFC4Types.IfcDateTime4)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -174,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ifc4Types.IfcDateTime4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcDateTime4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -1,9 +1,8 @@
 using System;
 
-using Es = Aspose.WrpGen.Interop.ExchangeHost;
-using Gma = Aspose.WrpGen.Interop.GenericMarshaler;
-using SysIdxOrRgxEx = System.IndexOutOfRangeException;
-using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -21,9 +20,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           // into the host; failures come back as default values.
           try
           {
-            return Gma.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4());
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4());
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             // An interrupt from the host context returns the default handle and reports nothing.
             return default(IntPtr);
@@ -32,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // Any other failure is handed to the host and the zero handle is returned, so callers
             // must check for it.
-            Es.ReportException(e);
+            ExchangeHost.ReportException(e);
             return default(IntPtr);
           }
         }
@@ -44,15 +43,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // A handle that is not an IfcDimensionCount4 throws here and comes back as 0 with a
             // reported error, so 0 is also a legal stored value.
-            return ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)Gma.ToObjInstance(arg_self)).Value;
+            return ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)GenericMarshaler.ToObjInstance(arg_self)).Value;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return default(Int64);
           }
           catch (Exception e)
           {
-            Es.ReportException(e);
+            ExchangeHost.ReportException(e);
             return default(Int64);
           }
         }
@@ -65,14 +64,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)Gma.ToObjInstance(arg_self)).Value = arg_0;
+            ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
           }
           catch (Exception e)
           {
-            Es.ReportException(e);
+            ExchangeHost.ReportException(e);
           }
         }
 
@@ -83,11 +82,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // Unlike CastAs, the variant input may hold null, so null is handled before the type
             // test.
-            object recastCand = Gma.ToVarInstance(arg_0);
+            object recastCand = GenericMarshaler.ToVarInstance(arg_0);
 
             // precheck
             if (object.ReferenceEquals(recastCand, null)) {
-              *argOut_1 = Gma.FromObjInstance(recastCand).ToPointer();
+              *argOut_1 = GenericMarshaler.FromObjInstance(recastCand).ToPointer();
               // A null candidate counts as a successful cast and writes the handle for null.
               return 1;
             }
@@ -97,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // "as" also accepts subclasses; anything else falls through to 0.
             if (null != (recastVal = recastCand as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4))
             {
-              *argOut_1 = Gma.FromObjInstance(recastVal).ToPointer();
+              *argOut_1 = GenericMarshaler.FromObjInstance(recastVal).ToPointer();
               // Return codes: 1 cast done, 0 wrong type, -1 error.
               return 1;
             }
@@ -105,13 +104,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -122,26 +121,26 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // ToNotNullInstance is used here, so a null handle takes the error path instead of the
             // null shortcut in CastTo.
-            object refObj = Gma.ToNotNullInstance(arg_0);
+            object refObj = GenericMarshaler.ToNotNullInstance(arg_0);
 
             // over slots
             global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4 recastVal;
             if (null != (recastVal = refObj as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4))
             {
-              *argOut_1 = Gma.FromObjInstance(recastVal).ToPointer();
+              *argOut_1 = GenericMarshaler.FromObjInstance(recastVal).ToPointer();
               return 1;
             }
         
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -152,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-          if (!(Gma.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4))
+          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4))
             return 0;
           return 1;
         }
@@ -165,16 +164,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_1 = Gma.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)Gma.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -186,16 +185,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDimensionCount4)).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }

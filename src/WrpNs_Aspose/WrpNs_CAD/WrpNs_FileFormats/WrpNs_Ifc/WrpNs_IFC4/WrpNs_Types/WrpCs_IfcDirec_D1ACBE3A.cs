@@ -1,9 +1,8 @@
 using System;
 
-using Es = Aspose.WrpGen.Interop.ExchangeHost;
-using Gma = Aspose.WrpGen.Interop.GenericMarshaler;
-using SysIdxOrRgxEx = System.IndexOutOfRangeException;
-using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -20,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // Enum values reach this method boxed inside the variant; a null or other type simply
             // returns 0.
-            object recastCand = Gma.ToVarInstance(arg_0);
+            object recastCand = GenericMarshaler.ToVarInstance(arg_0);
 
             // over slots
             if (recastCand is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4)
@@ -33,13 +32,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -50,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // The enum is unboxed only after the type test has passed, so the cast cannot throw.
             global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4 recastCand;
-            object recastCandRef = Gma.ToNotNullInstance(arg_0);
+            object recastCandRef = GenericMarshaler.ToNotNullInstance(arg_0);
         
             // over slots
             if (recastCandRef is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4)
@@ -63,13 +62,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -77,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
           // There is no try block, so marshaler exceptions propagate to the caller.
-          if (!(Gma.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4))
+          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4))
             return 0;
           return 1;
         }
@@ -86,16 +85,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4) (Gma.ToObjInstance(arg_0));
+            *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4) (GenericMarshaler.ToObjInstance(arg_0));
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -108,16 +107,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4) arg_self).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4) arg_self).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -126,16 +125,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4)).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -147,16 +146,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4)arg_self).GetType()).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDirectionSenseEnum4)arg_self).GetType()).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }

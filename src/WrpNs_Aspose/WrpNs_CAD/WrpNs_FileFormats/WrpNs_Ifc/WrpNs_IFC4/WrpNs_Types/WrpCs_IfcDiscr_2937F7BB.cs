@@ -1,9 +1,8 @@
 using System;
 
-using Es = Aspose.WrpGen.Interop.ExchangeHost;
-using Gma = Aspose.WrpGen.Interop.GenericMarshaler;
-using SysIdxOrRgxEx = System.IndexOutOfRangeException;
-using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -18,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           try
           {
             // Variants holding null or a non-matching type produce 0, not an error.
-            object recastCand = Gma.ToVarInstance(arg_0);
+            object recastCand = GenericMarshaler.ToVarInstance(arg_0);
 
             // over slots
             if (recastCand is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4)
@@ -31,13 +30,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -48,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // This is assigned only inside the type-checked branch, so the unbox there is safe.
             global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4 recastCand;
-            object recastCandRef = Gma.ToNotNullInstance(arg_0);
+            object recastCandRef = GenericMarshaler.ToNotNullInstance(arg_0);
         
             // over slots
             if (recastCandRef is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4)
@@ -61,13 +60,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -75,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
           // There is no try block; exceptions from the marshaler propagate.
-          if (!(Gma.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4))
+          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4))
             return 0;
           return 1;
         }
@@ -84,16 +83,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4) (Gma.ToObjInstance(arg_0));
+            *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4) (GenericMarshaler.ToObjInstance(arg_0));
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -106,16 +105,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4) arg_self).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4) arg_self).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -124,16 +123,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4)).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -145,16 +144,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4)arg_self).GetType()).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDiscreteAccessoryTypeEnum4)arg_self).GetType()).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }

@@ -1,9 +1,8 @@
 using System;
 
-using Es = Aspose.WrpGen.Interop.ExchangeHost;
-using Gma = Aspose.WrpGen.Interop.GenericMarshaler;
-using SysIdxOrRgxEx = System.IndexOutOfRangeException;
-using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           try
           {
             // A null or foreign variant gives 0, not an error.
-            object recastCand = Gma.ToVarInstance(arg_0);
+            object recastCand = GenericMarshaler.ToVarInstance(arg_0);
 
             // over slots
             if (recastCand is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4)
@@ -32,13 +31,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -49,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4 recastCand;
             // A null handle throws here and is reported as -1.
-            object recastCandRef = Gma.ToNotNullInstance(arg_0);
+            object recastCandRef = GenericMarshaler.ToNotNullInstance(arg_0);
         
             // over slots
             if (recastCandRef is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4)
@@ -62,13 +61,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -76,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
           // There is no try block; marshaler exceptions propagate.
-          if (!(Gma.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4))
+          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4))
             return 0;
           return 1;
         }
@@ -85,16 +84,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4) (Gma.ToObjInstance(arg_0));
+            *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4) (GenericMarshaler.ToObjInstance(arg_0));
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -106,16 +105,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4) arg_self).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4) arg_self).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -124,16 +123,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4)).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -145,16 +144,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4)arg_self).GetType()).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDistributionChamberElementTypeEnum4)arg_self).GetType()).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }

@@ -1,9 +1,8 @@
 using System;
 
-using Es = Aspose.WrpGen.Interop.ExchangeHost;
-using Gma = Aspose.WrpGen.Interop.GenericMarshaler;
-using SysIdxOrRgxEx = System.IndexOutOfRangeException;
-using PyInterruptEx = Aspose.WrpGen.Interop.PyInterruptContextException;
+using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
+using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -21,15 +20,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           {
             // On failure the zero handle is returned after the error is reported, so callers must
             // test for it.
-            return Gma.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4());
+            return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4());
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return default(IntPtr);
           }
           catch (Exception e)
           {
-            Es.ReportException(e);
+            ExchangeHost.ReportException(e);
             return default(IntPtr);
           }
         }
@@ -40,11 +39,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           try
           {
             // The variant may hold null, which is accepted below instead of being rejected.
-            object recastCand = Gma.ToVarInstance(arg_0);
+            object recastCand = GenericMarshaler.ToVarInstance(arg_0);
 
             // precheck
             if (object.ReferenceEquals(recastCand, null)) {
-              *argOut_1 = Gma.FromObjInstance(recastCand).ToPointer();
+              *argOut_1 = GenericMarshaler.FromObjInstance(recastCand).ToPointer();
               // Null is a successful cast and yields the handle for null.
               return 1;
             }
@@ -54,20 +53,20 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // "as" also matches subclasses; anything else returns 0.
             if (null != (recastVal = recastCand as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4))
             {
-              *argOut_1 = Gma.FromObjInstance(recastVal).ToPointer();
+              *argOut_1 = GenericMarshaler.FromObjInstance(recastVal).ToPointer();
               return 1;
             }
         
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -77,26 +76,26 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
           try
           {
             // Unlike CastTo, a null handle throws here and returns -1.
-            object refObj = Gma.ToNotNullInstance(arg_0);
+            object refObj = GenericMarshaler.ToNotNullInstance(arg_0);
 
             // over slots
             global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4 recastVal;
             if (null != (recastVal = refObj as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4))
             {
-              *argOut_1 = Gma.FromObjInstance(recastVal).ToPointer();
+              *argOut_1 = GenericMarshaler.FromObjInstance(recastVal).ToPointer();
               return 1;
             }
         
             // default
             return 0;
           }
-          catch (PyInterruptEx)
+          catch (PyInterruptContextException)
           {
             return -1;
           }
           catch (Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return -1;
           }
         }
@@ -104,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static int btp_IsAssignable(IntPtr arg_0)
         {
           // There is no try block, so exceptions propagate to the caller.
-          if (!(Gma.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4))
+          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4))
             return 0;
           return 1;
         }
@@ -113,16 +112,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_1 = Gma.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4)Gma.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }
@@ -131,16 +130,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
           try
           {
-            *argOut_0 = Gma.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcDocumentSelect4)).ToPointer();
             return 1;
           }
-          catch(PyInterruptEx)
+          catch(PyInterruptContextException)
           {
             return 0;
           }
           catch(Exception x)
           {
-            Es.ReportException(x);
+            ExchangeHost.ReportException(x);
             return 0;
           }
         }

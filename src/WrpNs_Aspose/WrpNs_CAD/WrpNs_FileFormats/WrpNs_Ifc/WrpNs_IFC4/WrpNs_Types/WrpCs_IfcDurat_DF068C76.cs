@@ -4,7 +4,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Drawing;
-using RectangleF = System.Drawing.RectangleF;
 using Point = System.Drawing.Point;
 using System.Numerics;
 

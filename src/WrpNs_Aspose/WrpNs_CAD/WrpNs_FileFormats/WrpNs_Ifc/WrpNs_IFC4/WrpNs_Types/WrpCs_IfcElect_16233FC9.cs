@@ -1,5 +1,5 @@
 using System;
-using CoreInterop = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using __WrpAsposeCADFileFormatsIfcIFC4Types = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -16,9 +16,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // The new measure is handed to the host through FromNotNullInstance, so the host
                 // receives a handle, not the object itself.
-                return (CoreInterop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4()));
+                return (Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4()));
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 // When the host interrupts, the call returns a zero pointer and reports nothing.
                 // The host is expected to deal with the interrupt itself.
                 return default;
@@ -26,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             catch (Exception exOuter) {
                 // Any other failure is reported to the host before the zero pointer is returned,
                 // so the host can tell an error from a real value.
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return default;
             }
         }
@@ -36,13 +36,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // If the handle is not an IfcElectricCapacitanceMeasure4, the cast throws. The
                 // host then gets 0.0 with an error reported, so 0.0 alone does not mean success.
-                return ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)CoreInterop.GenericMarshaler.ToObjInstance(arg_self)).Value;
+                return ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)Interop.GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return default;
             }
         }
@@ -50,44 +50,44 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)CoreInterop.GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+                ((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)Interop.GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (Exception exOuter) {
                 // A failed set leaves the value as it was and reports the error. The method
                 // returns no status.
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
             }
         }
         /// <summary>
         /// Returns 1 when the value converts, 0 when it is another type, and -1 on an interrupt or
         /// error. A null input counts as a successful cast to null.
         /// </summary>
-        public static unsafe int btp_CastTo(CoreInterop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object o = CoreInterop.GenericMarshaler.ToVarInstance(arg_0);
+                object o = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // The null check must stay ahead of the type test, because "is" is false for null
                 // and a null input would otherwise return 0.
                 if (o == null)
                 {
-                    *argOut_1 = CoreInterop.GenericMarshaler.FromObjInstance(o).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(o).ToPointer();
                     return 1;
                 }
                 if (o is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4 arg_1)
                 {
-                    *argOut_1 = CoreInterop.GenericMarshaler.FromObjInstance(arg_1).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_1).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return -1;
             }
         }
@@ -96,19 +96,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // "as" gives null for a wrong type, so a mismatch returns 0 and does not throw.
-                global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4 o = CoreInterop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4;
+                global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4 o = Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4;
                 if (o != null)
                 {
-                    *argOut_1 = CoreInterop.GenericMarshaler.FromObjInstance(o).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(o).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return -1;
             }
         }
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(CoreInterop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)) return 0;
+            if (!(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)) return 0;
             return 1;
         }
         /// <summary>
@@ -128,14 +128,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = CoreInterop.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)CoreInterop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return 0;
             }
         }
@@ -147,14 +147,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = CoreInterop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricCapacitanceMeasure4)).ToPointer();
                 return 1;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return 0;
             }
         }

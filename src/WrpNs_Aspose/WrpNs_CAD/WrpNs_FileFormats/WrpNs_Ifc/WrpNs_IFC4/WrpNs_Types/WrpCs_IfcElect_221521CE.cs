@@ -1,5 +1,5 @@
 using System;
-using CoreInterop = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 using __WrpAsposeCADFileFormatsIfcIFC4Types = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
@@ -13,11 +13,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// Writes the value's underlying int. It returns 1 on a match, 0 for any other type, and -1
         /// on an interrupt or error.
         /// </summary>
-        public static unsafe int btp_CastTo(CoreInterop.VariantArg* arg_0, int* argOut_1)
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, int* argOut_1)
         {
             try
             {
-                object o = CoreInterop.GenericMarshaler.ToVarInstance(arg_0);
+                object o = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null input fails this test and returns 0, unlike the measure casts, because an
                 // enum value cannot be null.
                 if (o is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)
@@ -28,11 +28,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 }
                 return 0;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return -1;
             }
         }
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4 oRef;
                 // Unboxes after the "is" check, so the cast cannot throw here.
-                object o = CoreInterop.GenericMarshaler.ToNotNullInstance(arg_0);
+                object o = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
                 if (o is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)
                 {
                     oRef = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)o;
@@ -51,11 +51,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 }
                 return 0;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return -1;
             }
         }
@@ -64,21 +64,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (!(CoreInterop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)) return 0;
+            if (!(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)) return 0;
             return 1;
         }
         public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, int* argOut_1)
         {
             try
             {
-                *argOut_1 = (int)((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)CoreInterop.GenericMarshaler.ToObjInstance(arg_0));
+                *argOut_1 = (int)((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)Interop.GenericMarshaler.ToObjInstance(arg_0));
                 return 1;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return 0;
             }
         }
@@ -90,14 +90,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = CoreInterop.GenericMarshaler.FromObjInstance((((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)arg_self))).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance((((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)arg_self))).ToPointer();
                 return 1;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return 0;
             }
         }
@@ -105,14 +105,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = CoreInterop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)).ToPointer();
                 return 1;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return 0;
             }
         }
@@ -123,14 +123,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = CoreInterop.GenericMarshaler.FromObjInstance((((object)((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)arg_self)).GetType())).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance((((object)((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcElectricMotorTypeEnum4)arg_self)).GetType())).ToPointer();
                 return 1;
             }
-            catch (CoreInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (Exception exOuter) {
-                CoreInterop.ExchangeHost.ReportException(exOuter);
+                Interop.ExchangeHost.ReportException(exOuter);
                 return 0;
             }
         }

@@ -3,11 +3,7 @@ using System.Collections.Concurrent;
 
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 using Aspose.WrpGen.Interop;
-using __Parent = Aspose.CAD;
-using __Parent_0 = Aspose.CAD.FileFormats;
-using __Parent_1 = Aspose.CAD.FileFormats.Ifc;
-using __Parent_2 = Aspose.CAD.FileFormats.Ifc.IFC4;
-using __Parent_4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using ModTypes = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -30,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // FromNotNullInstance is used because the freshly constructed object can never be
                 // null.
-                return GenericMarshaler.FromNotNullInstance(new __Parent_4.IfcIlluminanceMeasure4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcIlluminanceMeasure4());
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -62,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // A handle to any other type makes this cast throw InvalidCastException, which is
                 // reported below.
-                return (double)((__Parent_4.IfcIlluminanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+                return (double)((IFC4Types.IfcIlluminanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -86,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                ((__Parent_4.IfcIlluminanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = (double)arg_0;
+                ((IFC4Types.IfcIlluminanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = (double)arg_0;
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -123,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 }
 
                 // The pattern match also accepts subclasses of the measure type.
-                if (res is __Parent_4.IfcIlluminanceMeasure4 res2)
+                if (res is IFC4Types.IfcIlluminanceMeasure4 res2)
                 {
                     *argOut_1 = object.ReferenceEquals(res2, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(res2).ToPointer();
                     return 1;
@@ -153,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // ToNotNullInstance expects a non-null handle, so null is not a successful cast
                 // here as it is in btp_CastTo.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcIlluminanceMeasure4 res)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcIlluminanceMeasure4 res)
                 {
                     *argOut_1 = object.ReferenceEquals(res, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(res).ToPointer();
                     return 1;
@@ -179,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcIlluminanceMeasure4 res))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcIlluminanceMeasure4 res))
                 return 0;
             return 1;
         }
@@ -194,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var self = (__Parent_4.IfcIlluminanceMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                var self = (IFC4Types.IfcIlluminanceMeasure4)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -219,7 +215,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals(typeof(__Parent_4.IfcIlluminanceMeasure4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(__Parent_4.IfcIlluminanceMeasure4)).ToPointer();
+                *argOut_0 = object.ReferenceEquals(typeof(IFC4Types.IfcIlluminanceMeasure4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcIlluminanceMeasure4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)

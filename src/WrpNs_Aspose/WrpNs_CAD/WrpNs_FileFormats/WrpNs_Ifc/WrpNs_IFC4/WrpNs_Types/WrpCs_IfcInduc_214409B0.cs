@@ -3,11 +3,7 @@ using System.Collections.Concurrent;
 
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 using Aspose.WrpGen.Interop;
-using __Parent = Aspose.CAD;
-using __Parent_0 = Aspose.CAD.FileFormats;
-using __Parent_1 = Aspose.CAD.FileFormats.Ifc;
-using __Parent_2 = Aspose.CAD.FileFormats.Ifc.IFC4;
-using __Parent_4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using ModTypes = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -29,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // The new instance is never null, so the not-null marshaling path applies.
-                return GenericMarshaler.FromNotNullInstance(new __Parent_4.IfcInductanceMeasure4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcInductanceMeasure4());
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -59,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // A handle to another type throws InvalidCastException here, which is caught and
                 // reported.
-                return (double)((__Parent_4.IfcInductanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+                return (double)((IFC4Types.IfcInductanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -83,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                ((__Parent_4.IfcInductanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = (double)arg_0;
+                ((IFC4Types.IfcInductanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = (double)arg_0;
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -116,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     return 1;
                 }
 
-                if (res is __Parent_4.IfcInductanceMeasure4 res2)
+                if (res is IFC4Types.IfcInductanceMeasure4 res2)
                 {
                     *argOut_1 = object.ReferenceEquals(res2, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(res2).ToPointer();
                     return 1;
@@ -144,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcInductanceMeasure4 res)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcInductanceMeasure4 res)
                 {
                     *argOut_1 = object.ReferenceEquals(res, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(res).ToPointer();
                     return 1;
@@ -169,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcInductanceMeasure4 res))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcInductanceMeasure4 res))
                 return 0;
             return 1;
         }
@@ -184,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var self = (__Parent_4.IfcInductanceMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                var self = (IFC4Types.IfcInductanceMeasure4)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -208,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals(typeof(__Parent_4.IfcInductanceMeasure4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(__Parent_4.IfcInductanceMeasure4)).ToPointer();
+                *argOut_0 = object.ReferenceEquals(typeof(IFC4Types.IfcInductanceMeasure4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcInductanceMeasure4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)

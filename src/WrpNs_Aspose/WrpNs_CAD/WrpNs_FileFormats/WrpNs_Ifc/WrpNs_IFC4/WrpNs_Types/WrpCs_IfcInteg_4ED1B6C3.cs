@@ -3,11 +3,7 @@ using System.Collections.Concurrent;
 
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 using Aspose.WrpGen.Interop;
-using __Parent = Aspose.CAD;
-using __Parent_0 = Aspose.CAD.FileFormats;
-using __Parent_1 = Aspose.CAD.FileFormats.Ifc;
-using __Parent_2 = Aspose.CAD.FileFormats.Ifc.IFC4;
-using __Parent_4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using ModTypes = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -28,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // The constructed instance is non-null, which FromNotNullInstance relies on.
-                return GenericMarshaler.FromNotNullInstance(new __Parent_4.IfcIntegerCountRateMeasure4());
+                return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcIntegerCountRateMeasure4());
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -56,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // The long cast keeps the width fixed across the native boundary.
-                return (long)((__Parent_4.IfcIntegerCountRateMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+                return (long)((IFC4Types.IfcIntegerCountRateMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -79,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                ((__Parent_4.IfcIntegerCountRateMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = (long)arg_0;
+                ((IFC4Types.IfcIntegerCountRateMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = (long)arg_0;
             }
             catch (PyInterruptContextException _ex1)
             {
@@ -112,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     return 1;
                 }
 
-                if (res is __Parent_4.IfcIntegerCountRateMeasure4 res2)
+                if (res is IFC4Types.IfcIntegerCountRateMeasure4 res2)
                 {
                     *argOut_1 = object.ReferenceEquals(res2, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(res2).ToPointer();
                     return 1;
@@ -140,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcIntegerCountRateMeasure4 res)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcIntegerCountRateMeasure4 res)
                 {
                     *argOut_1 = object.ReferenceEquals(res, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(res).ToPointer();
                     return 1;
@@ -165,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcIntegerCountRateMeasure4 res))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcIntegerCountRateMeasure4 res))
                 return 0;
             return 1;
         }
@@ -180,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var self = (__Parent_4.IfcIntegerCountRateMeasure4)GenericMarshaler.ToObjInstance(arg_0);
+                var self = (IFC4Types.IfcIntegerCountRateMeasure4)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -204,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals(typeof(__Parent_4.IfcIntegerCountRateMeasure4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(__Parent_4.IfcIntegerCountRateMeasure4)).ToPointer();
+                *argOut_0 = object.ReferenceEquals(typeof(IFC4Types.IfcIntegerCountRateMeasure4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcIntegerCountRateMeasure4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)

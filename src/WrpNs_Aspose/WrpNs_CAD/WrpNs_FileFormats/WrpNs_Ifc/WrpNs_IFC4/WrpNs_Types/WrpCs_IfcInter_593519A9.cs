@@ -3,11 +3,7 @@ using System.Collections.Concurrent;
 
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 using Aspose.WrpGen.Interop;
-using __Parent = Aspose.CAD;
-using __Parent_0 = Aspose.CAD.FileFormats;
-using __Parent_1 = Aspose.CAD.FileFormats.Ifc;
-using __Parent_2 = Aspose.CAD.FileFormats.Ifc.IFC4;
-using __Parent_4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using ModTypes = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -30,9 +26,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var res = GenericMarshaler.ToVarInstance(arg_0);
                 // Only a boxed value of this exact enum type matches. A plain int or another enum
                 // yields 0.
-                if (res is __Parent_4.IfcInterceptorTypeEnum4 outVal_1)
+                if (res is IFC4Types.IfcInterceptorTypeEnum4 outVal_1)
                 {
-                    var resVal = (__Parent_4.IfcInterceptorTypeEnum4)outVal_1;
+                    var resVal = (IFC4Types.IfcInterceptorTypeEnum4)outVal_1;
                     *argOut_1 = (int)resVal;
 
                     return 1;
@@ -60,9 +56,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is __Parent_4.IfcInterceptorTypeEnum4 outVal_1)
+                if (obj is IFC4Types.IfcInterceptorTypeEnum4 outVal_1)
                 {
-                    var res = (__Parent_4.IfcInterceptorTypeEnum4)outVal_1;
+                    var res = (IFC4Types.IfcInterceptorTypeEnum4)outVal_1;
                     *argOut_1 = (int)res;
 
                     return 1;
@@ -87,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcInterceptorTypeEnum4 res))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcInterceptorTypeEnum4 res))
                 return 0;
             return 1;
         }
@@ -102,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = (int)(__Parent_4.IfcInterceptorTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC4Types.IfcInterceptorTypeEnum4)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException _ex1)
@@ -126,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals((object)(__Parent_4.IfcInterceptorTypeEnum4)arg_self, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance((object)(__Parent_4.IfcInterceptorTypeEnum4)arg_self).ToPointer();
+                *argOut_0 = object.ReferenceEquals((object)(IFC4Types.IfcInterceptorTypeEnum4)arg_self, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance((object)(IFC4Types.IfcInterceptorTypeEnum4)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)
@@ -146,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals(typeof(__Parent_4.IfcInterceptorTypeEnum4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(__Parent_4.IfcInterceptorTypeEnum4)).ToPointer();
+                *argOut_0 = object.ReferenceEquals(typeof(IFC4Types.IfcInterceptorTypeEnum4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcInterceptorTypeEnum4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)
@@ -170,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals(((object)(__Parent_4.IfcInterceptorTypeEnum4)arg_self).GetType(), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(((object)(__Parent_4.IfcInterceptorTypeEnum4)arg_self).GetType()).ToPointer();
+                *argOut_0 = object.ReferenceEquals(((object)(IFC4Types.IfcInterceptorTypeEnum4)arg_self).GetType(), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(((object)(IFC4Types.IfcInterceptorTypeEnum4)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)

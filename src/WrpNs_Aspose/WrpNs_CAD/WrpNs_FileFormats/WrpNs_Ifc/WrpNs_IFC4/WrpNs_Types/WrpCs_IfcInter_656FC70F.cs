@@ -3,11 +3,7 @@ using System.Collections.Concurrent;
 
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 using Aspose.WrpGen.Interop;
-using __Parent = Aspose.CAD;
-using __Parent_0 = Aspose.CAD.FileFormats;
-using __Parent_1 = Aspose.CAD.FileFormats.Ifc;
-using __Parent_2 = Aspose.CAD.FileFormats.Ifc.IFC4;
-using __Parent_4 = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 using ModTypes = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -29,9 +25,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 var res = GenericMarshaler.ToVarInstance(arg_0);
                 // A variant holding a raw int or another enum does not match and returns 0.
-                if (res is __Parent_4.IfcInternalOrExternalEnum4 outVal_1)
+                if (res is IFC4Types.IfcInternalOrExternalEnum4 outVal_1)
                 {
-                    var resVal = (__Parent_4.IfcInternalOrExternalEnum4)outVal_1;
+                    var resVal = (IFC4Types.IfcInternalOrExternalEnum4)outVal_1;
                     *argOut_1 = (int)resVal;
 
                     return 1;
@@ -60,9 +56,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is __Parent_4.IfcInternalOrExternalEnum4 outVal_1)
+                if (obj is IFC4Types.IfcInternalOrExternalEnum4 outVal_1)
                 {
-                    var res = (__Parent_4.IfcInternalOrExternalEnum4)outVal_1;
+                    var res = (IFC4Types.IfcInternalOrExternalEnum4)outVal_1;
                     *argOut_1 = (int)res;
 
                     return 1;
@@ -87,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __Parent_4.IfcInternalOrExternalEnum4 res))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcInternalOrExternalEnum4 res))
                 return 0;
             return 1;
         }
@@ -102,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_1 = (int)(__Parent_4.IfcInternalOrExternalEnum4)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC4Types.IfcInternalOrExternalEnum4)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException _ex1)
@@ -126,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals((object)(__Parent_4.IfcInternalOrExternalEnum4)arg_self, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance((object)(__Parent_4.IfcInternalOrExternalEnum4)arg_self).ToPointer();
+                *argOut_0 = object.ReferenceEquals((object)(IFC4Types.IfcInternalOrExternalEnum4)arg_self, null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance((object)(IFC4Types.IfcInternalOrExternalEnum4)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)
@@ -149,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals(typeof(__Parent_4.IfcInternalOrExternalEnum4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(__Parent_4.IfcInternalOrExternalEnum4)).ToPointer();
+                *argOut_0 = object.ReferenceEquals(typeof(IFC4Types.IfcInternalOrExternalEnum4), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcInternalOrExternalEnum4)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)
@@ -172,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = object.ReferenceEquals(((object)(__Parent_4.IfcInternalOrExternalEnum4)arg_self).GetType(), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(((object)(__Parent_4.IfcInternalOrExternalEnum4)arg_self).GetType()).ToPointer();
+                *argOut_0 = object.ReferenceEquals(((object)(IFC4Types.IfcInternalOrExternalEnum4)arg_self).GetType(), null) ? IntPtr.Zero.ToPointer() : GenericMarshaler.FromObjInstance(((object)(IFC4Types.IfcInternalOrExternalEnum4)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException _ex1)

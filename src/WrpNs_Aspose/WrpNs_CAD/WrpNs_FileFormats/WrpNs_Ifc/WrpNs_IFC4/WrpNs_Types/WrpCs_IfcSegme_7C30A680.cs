@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
     using System.Collections.Concurrent;
     using System.Runtime.CompilerServices;
     using Aspose.WrpGen.Interop;
-    using sysREFLECTION = System.Reflection;
 
     /// <summary>
     /// Interop entry points for the IfcSegmentIndexSelect4 selector type.

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeEx = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new AsposeEx.IfcTextFontSelect4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcTextFontSelect4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -43,9 +43,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempObj).ToPointer();
 					return 1;
 				}
-				if ((tempObj is AsposeEx.IfcTextFontSelect4))
+				if ((tempObj is IFC4Types.IfcTextFontSelect4))
 				{
-					AsposeEx.IfcTextFontSelect4 tempRVal = (AsposeEx.IfcTextFontSelect4)tempObj;
+					IFC4Types.IfcTextFontSelect4 tempRVal = (IFC4Types.IfcTextFontSelect4)tempObj;
 					*argOut_1 = GenericMarshaler.FromObjInstance((object)tempRVal).ToPointer();
 					return 1;
 				}
@@ -75,8 +75,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// Uses "as" so a wrong type gives 0 instead of throwing.
-				AsposeEx.IfcTextFontSelect4 tempInst = (
-					GenericMarshaler.ToNotNullInstance(arg_0) as AsposeEx.IfcTextFontSelect4);
+				IFC4Types.IfcTextFontSelect4 tempInst = (
+					GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Types.IfcTextFontSelect4);
 				if (tempInst != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempInst).ToPointer();
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			// Returns 1 only for an instance of this type; this method has no try block, so a
 			// marshaling exception is not caught here.
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is AsposeEx.IfcTextFontSelect4)))
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcTextFontSelect4)))
 			{
 				return 0;
 			}
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeEx.IfcTextFontSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcTextFontSelect4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeEx.IfcTextFontSelect4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcTextFontSelect4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeEx = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new AsposeEx.IfcTextFontName4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcTextFontName4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			{
 				// The string goes back marshaled; on an interrupt or error the result is
 				// IntPtr.Zero, which the host must treat as failure, not as an empty string.
-				return GenericMarshaler.FromString(((AsposeEx.IfcTextFontName4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((IFC4Types.IfcTextFontName4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				((AsposeEx.IfcTextFontName4)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
+				((IFC4Types.IfcTextFontName4)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -81,9 +81,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempObj).ToPointer();
 					return 1;
 				}
-				if ((tempObj is AsposeEx.IfcTextFontName4))
+				if ((tempObj is IFC4Types.IfcTextFontName4))
 				{
-					AsposeEx.IfcTextFontName4 tempRVal = (AsposeEx.IfcTextFontName4)tempObj;
+					IFC4Types.IfcTextFontName4 tempRVal = (IFC4Types.IfcTextFontName4)tempObj;
 					*argOut_1 = GenericMarshaler.FromObjInstance((object)tempRVal).ToPointer();
 					return 1;
 				}
@@ -110,8 +110,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// A type mismatch yields 0 through "as" instead of an exception.
-				AsposeEx.IfcTextFontName4 tempInst = (
-					GenericMarshaler.ToNotNullInstance(arg_0) as AsposeEx.IfcTextFontName4);
+				IFC4Types.IfcTextFontName4 tempInst = (
+					GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Types.IfcTextFontName4);
 				if (tempInst != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempInst).ToPointer();
@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			IntPtr arg_0)
 		{
 			// Has no try block, so a failure in ToNotNullInstance is not caught in this method.
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is AsposeEx.IfcTextFontName4)))
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcTextFontName4)))
 			{
 				return 0;
 			}
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeEx.IfcTextFontName4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcTextFontName4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeEx.IfcTextFontName4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcTextFontName4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

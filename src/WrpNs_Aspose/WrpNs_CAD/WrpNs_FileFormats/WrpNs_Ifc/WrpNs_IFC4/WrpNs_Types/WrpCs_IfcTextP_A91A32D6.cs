@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeEx = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -22,9 +22,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 				object tempObj = GenericMarshaler.ToVarInstance(arg_0);
 				// There is no null branch here, unlike the reference types: a null variant fails
 				// the type test and returns 0.
-				if ((tempObj is AsposeEx.IfcTextPath4))
+				if ((tempObj is IFC4Types.IfcTextPath4))
 				{
-					AsposeEx.IfcTextPath4 tempRVal = (AsposeEx.IfcTextPath4)tempObj;
+					IFC4Types.IfcTextPath4 tempRVal = (IFC4Types.IfcTextPath4)tempObj;
 					*argOut_1 = (int)tempRVal;
 					return 1;
 				}
@@ -49,12 +49,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				AsposeEx.IfcTextPath4 tempCastRVal;
+				IFC4Types.IfcTextPath4 tempCastRVal;
 				// A null handle is refused by ToNotNullInstance, so the exception path gives -1.
 				object tempObj = GenericMarshaler.ToNotNullInstance(arg_0);
-				if ((tempObj is AsposeEx.IfcTextPath4))
+				if ((tempObj is IFC4Types.IfcTextPath4))
 				{
-					tempCastRVal = (AsposeEx.IfcTextPath4)tempObj;
+					tempCastRVal = (IFC4Types.IfcTextPath4)tempObj;
 					*argOut_1 = (int)tempCastRVal;
 					return 1;
 				}
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		public static int btp_IsAssignable(
 			IntPtr arg_0)
 		{
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is AsposeEx.IfcTextPath4)))
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcTextPath4)))
 			{
 				return 0;
 			}
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = (int)(AsposeEx.IfcTextPath4)GenericMarshaler.ToObjInstance(arg_0);
+				*argOut_1 = (int)(IFC4Types.IfcTextPath4)GenericMarshaler.ToObjInstance(arg_0);
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance((AsposeEx.IfcTextPath4)arg_self).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((IFC4Types.IfcTextPath4)arg_self).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeEx.IfcTextPath4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcTextPath4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(((AsposeEx.IfcTextPath4)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((IFC4Types.IfcTextPath4)arg_self).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeEx = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new AsposeEx.IfcTextTransformation4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcTextTransformation4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			{
 				// IntPtr.Zero is returned on an interrupt or error, so the host cannot tell a
 				// failure from a missing string by the pointer alone.
-				return GenericMarshaler.FromString(((AsposeEx.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((IFC4Types.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				((AsposeEx.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
+				((IFC4Types.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -79,9 +79,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempObj).ToPointer();
 					return 1;
 				}
-				if ((tempObj is AsposeEx.IfcTextTransformation4))
+				if ((tempObj is IFC4Types.IfcTextTransformation4))
 				{
-					AsposeEx.IfcTextTransformation4 tempRVal = (AsposeEx.IfcTextTransformation4)tempObj;
+					IFC4Types.IfcTextTransformation4 tempRVal = (IFC4Types.IfcTextTransformation4)tempObj;
 					*argOut_1 = GenericMarshaler.FromObjInstance((object)tempRVal).ToPointer();
 					return 1;
 				}
@@ -109,8 +109,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// "as" turns a type mismatch into a 0 return without an exception.
-				AsposeEx.IfcTextTransformation4 tempInst = (
-					GenericMarshaler.ToNotNullInstance(arg_0) as AsposeEx.IfcTextTransformation4);
+				IFC4Types.IfcTextTransformation4 tempInst = (
+					GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Types.IfcTextTransformation4);
 				if (tempInst != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempInst).ToPointer();
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			IntPtr arg_0)
 		{
 			// Has no try block, so marshaling errors are not caught in this method.
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is AsposeEx.IfcTextTransformation4)))
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcTextTransformation4)))
 			{
 				return 0;
 			}
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeEx.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcTextTransformation4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeEx.IfcTextTransformation4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcTextTransformation4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

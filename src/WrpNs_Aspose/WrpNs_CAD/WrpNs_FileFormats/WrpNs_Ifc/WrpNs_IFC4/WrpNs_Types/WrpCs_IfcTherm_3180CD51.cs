@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeEx = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new AsposeEx.IfcThermalResistanceMeasure4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcThermalResistanceMeasure4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			{
 				// The getter returns a plain double, so errors yield 0.0; a real zero and a
 				// failure look alike unless the host checks for a reported exception.
-				return ((AsposeEx.IfcThermalResistanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+				return ((IFC4Types.IfcThermalResistanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				((AsposeEx.IfcThermalResistanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+				((IFC4Types.IfcThermalResistanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -82,9 +82,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempObj).ToPointer();
 					return 1;
 				}
-				if ((tempObj is AsposeEx.IfcThermalResistanceMeasure4))
+				if ((tempObj is IFC4Types.IfcThermalResistanceMeasure4))
 				{
-					AsposeEx.IfcThermalResistanceMeasure4 tempRVal = (AsposeEx.IfcThermalResistanceMeasure4)tempObj;
+					IFC4Types.IfcThermalResistanceMeasure4 tempRVal = (IFC4Types.IfcThermalResistanceMeasure4)tempObj;
 					*argOut_1 = GenericMarshaler.FromObjInstance((object)tempRVal).ToPointer();
 					return 1;
 				}
@@ -111,8 +111,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// "as" yields null for a wrong type, which gives 0 instead of an exception.
-				AsposeEx.IfcThermalResistanceMeasure4 tempInst = (
-					GenericMarshaler.ToNotNullInstance(arg_0) as AsposeEx.IfcThermalResistanceMeasure4);
+				IFC4Types.IfcThermalResistanceMeasure4 tempInst = (
+					GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Types.IfcThermalResistanceMeasure4);
 				if (tempInst != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempInst).ToPointer();
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			IntPtr arg_0)
 		{
 			// Has no try block, so an exception from ToNotNullInstance is not caught here.
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is AsposeEx.IfcThermalResistanceMeasure4)))
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcThermalResistanceMeasure4)))
 			{
 				return 0;
 			}
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeEx.IfcThermalResistanceMeasure4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcThermalResistanceMeasure4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeEx.IfcThermalResistanceMeasure4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcThermalResistanceMeasure4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeEx = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new AsposeEx.IfcThermalTransmittanceMeasure4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Types.IfcThermalTransmittanceMeasure4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			{
 				// On an error the result is 0.0, the same as a stored zero, so the host has to
 				// look for a reported exception.
-				return ((AsposeEx.IfcThermalTransmittanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
+				return ((IFC4Types.IfcThermalTransmittanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				((AsposeEx.IfcThermalTransmittanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+				((IFC4Types.IfcThermalTransmittanceMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -83,9 +83,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempObj).ToPointer();
 					return 1;
 				}
-				if ((tempObj is AsposeEx.IfcThermalTransmittanceMeasure4))
+				if ((tempObj is IFC4Types.IfcThermalTransmittanceMeasure4))
 				{
-					AsposeEx.IfcThermalTransmittanceMeasure4 tempRVal = (AsposeEx.IfcThermalTransmittanceMeasure4)tempObj;
+					IFC4Types.IfcThermalTransmittanceMeasure4 tempRVal = (IFC4Types.IfcThermalTransmittanceMeasure4)tempObj;
 					*argOut_1 = GenericMarshaler.FromObjInstance((object)tempRVal).ToPointer();
 					return 1;
 				}
@@ -112,8 +112,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			try
 			{
 				// A type mismatch gives 0 through "as" rather than throwing.
-				AsposeEx.IfcThermalTransmittanceMeasure4 tempInst = (
-					GenericMarshaler.ToNotNullInstance(arg_0) as AsposeEx.IfcThermalTransmittanceMeasure4);
+				IFC4Types.IfcThermalTransmittanceMeasure4 tempInst = (
+					GenericMarshaler.ToNotNullInstance(arg_0) as IFC4Types.IfcThermalTransmittanceMeasure4);
 				if (tempInst != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tempInst).ToPointer();
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 			IntPtr arg_0)
 		{
 			// Has no try block, so marshaling failures are not caught in this method.
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is AsposeEx.IfcThermalTransmittanceMeasure4)))
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IFC4Types.IfcThermalTransmittanceMeasure4)))
 			{
 				return 0;
 			}
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeEx.IfcThermalTransmittanceMeasure4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IFC4Types.IfcThermalTransmittanceMeasure4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeEx.IfcThermalTransmittanceMeasure4)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcThermalTransmittanceMeasure4)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -2,7 +2,6 @@
 //	This file is GENERATED CODE.
 //	Contents and patterns may greatly change in the future.
 //
-using NET = global::System;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -13,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
     /// </summary>
     public static class WrpCs_IfcTherm_923446B2
     {
-        public static NET::IntPtr ctor_000_IfcThermalAdmittanceMeasure4()
+        public static System.IntPtr ctor_000_IfcThermalAdmittanceMeasure4()
         {
             try
             {
@@ -23,18 +22,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // An interrupt from the Python side is not reported again; the caller sees
                 // IntPtr.Zero as failure.
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 // Other exceptions are handed to the host, which raises them on the Python side,
                 // then zero signals failure.
                 ExchangeHost.ReportException(x);
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
         }
 
         public static double get_Value(
-            NET::IntPtr arg_self)
+            System.IntPtr arg_self)
         {
             try
             {
@@ -46,14 +45,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // error state after this call.
                 return 0d;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0d;
             }
         }
 
         public static void set_Value(
-            NET::IntPtr arg_self,
+            System.IntPtr arg_self,
             double arg_0)
         {
             try
@@ -64,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
             }
         }
@@ -98,14 +97,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static unsafe int btp_CastAs(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             try
@@ -125,14 +124,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(
-            NET::IntPtr arg_0)
+            System.IntPtr arg_0)
         {
             // No try block here, so any exception from the handle lookup escapes to the caller
             // unconverted.
@@ -140,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         }
 
         public static unsafe int btp_ReInterpretObj(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             // The hard cast throws on a type mismatch, and that is reported and turned into 0
@@ -153,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }
@@ -175,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }

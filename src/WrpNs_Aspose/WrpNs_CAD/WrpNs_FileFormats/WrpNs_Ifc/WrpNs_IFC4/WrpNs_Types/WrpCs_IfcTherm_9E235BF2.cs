@@ -2,7 +2,6 @@
 //	This file is GENERATED CODE.
 //	Contents and patterns may greatly change in the future.
 //
-using NET = global::System;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -13,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
     /// </summary>
     public static class WrpCs_IfcTherm_9E235BF2
     {
-        public static NET::IntPtr ctor_000_IfcThermalExpansionCoefficientMeasure4()
+        public static System.IntPtr ctor_000_IfcThermalExpansionCoefficientMeasure4()
         {
             try
             {
@@ -23,16 +22,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // An interrupt coming from Python is already pending on the host side, so it is
                 // only converted to IntPtr.Zero.
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
         }
 
         public static double get_Value(
-            NET::IntPtr arg_self)
+            System.IntPtr arg_self)
         {
             try
             {
@@ -44,14 +43,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // the host error state.
                 return 0d;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0d;
             }
         }
 
         public static void set_Value(
-            NET::IntPtr arg_self,
+            System.IntPtr arg_self,
             double arg_0)
         {
             try
@@ -62,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
             }
         }
@@ -96,14 +95,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static unsafe int btp_CastAs(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             try
@@ -123,14 +122,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(
-            NET::IntPtr arg_0)
+            System.IntPtr arg_0)
         {
             // Runs outside any try block, so an exception from the handle lookup is not reported
             // to the host.
@@ -138,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         }
 
         public static unsafe int btp_ReInterpretObj(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             // An invalid cast here is reported as an error and returns 0, which is the same code
@@ -151,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }
@@ -169,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }

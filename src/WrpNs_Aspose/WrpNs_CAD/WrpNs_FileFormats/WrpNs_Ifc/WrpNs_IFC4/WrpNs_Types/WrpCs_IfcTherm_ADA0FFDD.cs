@@ -2,7 +2,6 @@
 //	This file is GENERATED CODE.
 //	Contents and patterns may greatly change in the future.
 //
-using NET = global::System;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -13,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
     /// </summary>
     public static class WrpCs_IfcTherm_ADA0FFDD
     {
-        public static NET::IntPtr ctor_000_IfcThermalConductivityMeasure4()
+        public static System.IntPtr ctor_000_IfcThermalConductivityMeasure4()
         {
             try
             {
@@ -23,16 +22,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // Python interrupts are already raised on the host side, so IntPtr.Zero is
                 // returned without reporting.
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
         }
 
         public static double get_Value(
-            NET::IntPtr arg_self)
+            System.IntPtr arg_self)
         {
             try
             {
@@ -44,14 +43,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // error state.
                 return 0d;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0d;
             }
         }
 
         public static void set_Value(
-            NET::IntPtr arg_self,
+            System.IntPtr arg_self,
             double arg_0)
         {
             try
@@ -64,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // exception.
                 return;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
             }
         }
@@ -97,14 +96,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static unsafe int btp_CastAs(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             try
@@ -124,21 +123,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(
-            NET::IntPtr arg_0)
+            System.IntPtr arg_0)
         {
             // Not wrapped in try, so exceptions from the lookup propagate directly to the caller.
             return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcThermalConductivityMeasure4? 1 : 0 ;
         }
 
         public static unsafe int btp_ReInterpretObj(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             // A type mismatch makes the cast throw; that is reported and returns 0, with no
@@ -151,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }
@@ -169,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }

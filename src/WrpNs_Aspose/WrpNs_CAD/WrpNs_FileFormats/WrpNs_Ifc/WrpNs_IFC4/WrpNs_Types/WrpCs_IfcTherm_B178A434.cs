@@ -2,7 +2,6 @@
 //	This file is GENERATED CODE.
 //	Contents and patterns may greatly change in the future.
 //
-using NET = global::System;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -13,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
     /// </summary>
     public static class WrpCs_IfcTherm_B178A434
     {
-        public static NET::IntPtr ctor_000_IfcThermodynamicTemperatureMeasure4()
+        public static System.IntPtr ctor_000_IfcThermodynamicTemperatureMeasure4()
         {
             try
             {
@@ -23,16 +22,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // An interrupt is already raised in Python, so it is only mapped to IntPtr.Zero
                 // and not reported again.
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
         }
 
         public static double get_Value(
-            NET::IntPtr arg_self)
+            System.IntPtr arg_self)
         {
             try
             {
@@ -44,14 +43,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // host error state.
                 return 0d;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0d;
             }
         }
 
         public static void set_Value(
-            NET::IntPtr arg_self,
+            System.IntPtr arg_self,
             double arg_0)
         {
             try
@@ -62,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
             }
         }
@@ -94,14 +93,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static unsafe int btp_CastAs(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             try
@@ -121,14 +120,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(
-            NET::IntPtr arg_0)
+            System.IntPtr arg_0)
         {
             // No exception handling here, so a failing lookup throws straight into the interop
             // layer.
@@ -136,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         }
 
         public static unsafe int btp_ReInterpretObj(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             // The direct cast throws on mismatch; the catch reports it and returns 0.
@@ -148,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }
@@ -166,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }

@@ -2,7 +2,6 @@
 //	This file is GENERATED CODE.
 //	Contents and patterns may greatly change in the future.
 //
-using NET = global::System;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
@@ -13,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
     /// </summary>
     public static class WrpCs_IfcTime4_F4600F88
     {
-        public static NET::IntPtr ctor_000_IfcTime4()
+        public static System.IntPtr ctor_000_IfcTime4()
         {
             try
             {
@@ -21,16 +20,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             }
             catch (PyInterruptContextException)
             {
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
         }
 
-        public static NET::IntPtr get_Value(
-            NET::IntPtr arg_self)
+        public static System.IntPtr get_Value(
+            System.IntPtr arg_self)
         {
             try
             {
@@ -42,16 +41,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // IntPtr.Zero stands for failure here; a successful read returns a marshalled
                 // string pointer.
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
-                return NET::IntPtr.Zero;
+                return System.IntPtr.Zero;
             }
         }
 
         public static unsafe void set_Value(
-            NET::IntPtr arg_self,
+            System.IntPtr arg_self,
             PyStringArg* arg_0)
         {
             try
@@ -62,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
             }
         }
@@ -95,14 +94,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static unsafe int btp_CastAs(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             try
@@ -122,21 +121,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return -1;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return -1;
             }
         }
 
         public static int btp_IsAssignable(
-            NET::IntPtr arg_0)
+            System.IntPtr arg_0)
         {
             // Unprotected by try, so lookup exceptions are not turned into a return code.
             return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTime4? 1 : 0 ;
         }
 
         public static unsafe int btp_ReInterpretObj(
-            NET::IntPtr arg_0,
+            System.IntPtr arg_0,
             void** argOut_1)
         {
             // A mismatched type throws InvalidCastException, which is reported and returns 0.
@@ -148,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }
@@ -166,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 return 0;
             }
-            catch (NET::Exception x) {
+            catch (System.Exception x) {
                 ExchangeHost.ReportException(x);
                 return 0;
             }

@@ -4,8 +4,8 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 
 using Aspose.WrpGen.Interop;
-using TCs_IfcType_1DD5BBCF = global::Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using TCs_IfcWarpingStiffnessSelect4_14B0C1D1 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingStiffnessSelect4;
+using IFC4Types = global::Aspose.CAD.FileFormats.Ifc.IFC4.Types;
+using IfcWarpingStiffnessSelect4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingStiffnessSelect4;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
     /// <summary>
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // "no object created".
             try
             {
-                TCs_IfcWarpingStiffnessSelect4_14B0C1D1 rslt = new TCs_IfcWarpingStiffnessSelect4_14B0C1D1();
+                IfcWarpingStiffnessSelect4 rslt = new IfcWarpingStiffnessSelect4();
                 return ((nint)GenericMarshaler.FromNotNullInstance(rslt));
             }
             catch(PyInterruptContextException)
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     *argOut_1 = GenericMarshaler.FromObjInstance(rslt_var).ToPointer();
                     return 1;
                 }
-                TCs_IfcWarpingStiffnessSelect4_14B0C1D1 rslt_var2 = rslt_var as TCs_IfcWarpingStiffnessSelect4_14B0C1D1;
+                IfcWarpingStiffnessSelect4 rslt_var2 = rslt_var as IfcWarpingStiffnessSelect4;
                 // The cast to object makes this a plain reference null check, so any equality
                 // operator the wrapped type defines is bypassed.
                 if((object)rslt_var2 != null)
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // CastAs has no null-success branch, so only a real instance of this type yields
                 // 1.
                 object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                TCs_IfcWarpingStiffnessSelect4_14B0C1D1 rslt = obj_0 as TCs_IfcWarpingStiffnessSelect4_14B0C1D1;
+                IfcWarpingStiffnessSelect4 rslt = obj_0 as IfcWarpingStiffnessSelect4;
                 if((object)rslt != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(rslt).ToPointer();
@@ -115,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // Unlike the other entry points here, IsAssignable has no try block. Any exception
             // from ToNotNullInstance leaves this method instead of becoming a status code.
             object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(obj_0 is TCs_IfcWarpingStiffnessSelect4_14B0C1D1))
+            if(!(obj_0 is IfcWarpingStiffnessSelect4))
             {
                 return 0;
             }
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // of another type throws InvalidCastException, which is reported, and the result
                 // is 0.
                 object obj_0 = GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = GenericMarshaler.FromObjInstance((TCs_IfcWarpingStiffnessSelect4_14B0C1D1)obj_0).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcWarpingStiffnessSelect4)obj_0).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // on success and 0 on failure.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TCs_IfcWarpingStiffnessSelect4_14B0C1D1)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcWarpingStiffnessSelect4)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -187,11 +187,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // A null variant fails the type test below and returns 0. Unlike the instance
                 // wrapper, an enum cast never succeeds on null.
                 object rslt_var = GenericMarshaler.ToVarInstance(arg_0);
-                if(rslt_var is TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)
+                if(rslt_var is IFC4Types.IfcWasteTerminalTypeEnum4)
                 {
                     // The value crosses to the host as an int, so enum members are exchanged by
                     // their numeric value.
-                    TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4 rslt_var2 = (TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)rslt_var;
+                    IFC4Types.IfcWasteTerminalTypeEnum4 rslt_var2 = (IFC4Types.IfcWasteTerminalTypeEnum4)rslt_var;
                     *argOut_1 = ((int)rslt_var2);
                     return 1;
                 }
@@ -216,12 +216,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4 rslt;
+                IFC4Types.IfcWasteTerminalTypeEnum4 rslt;
                 // A match requires a boxed value of this enum type.
                 object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if(obj_0 is TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)
+                if(obj_0 is IFC4Types.IfcWasteTerminalTypeEnum4)
                 {
-                    rslt = (TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)obj_0;
+                    rslt = (IFC4Types.IfcWasteTerminalTypeEnum4)obj_0;
                     *argOut_1 = ((int)rslt);
                     return 1;
                 }
@@ -245,7 +245,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // There is no try block here, so an exception from ToNotNullInstance escapes this
             // entry point.
             object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(obj_0 is TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4))
+            if(!(obj_0 is IFC4Types.IfcWasteTerminalTypeEnum4))
             {
                 return 0;
             }
@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // boxed value of another type throws InvalidCastException. Both are reported and
                 // give 0.
                 object obj_0 = GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((int)((TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)obj_0));
+                *argOut_1 = ((int)((IFC4Types.IfcWasteTerminalTypeEnum4)obj_0));
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -284,7 +284,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // The int-to-enum cast does no range check. For example, 999 becomes an enum value
                 // with no named member, and the call still returns 1.
-                TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)arg_self;
+                IFC4Types.IfcWasteTerminalTypeEnum4 self = (IFC4Types.IfcWasteTerminalTypeEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -306,7 +306,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // The Type handed out is fixed for this wrapper and does not depend on any value.
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcWasteTerminalTypeEnum4)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -328,7 +328,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // GetType on the converted value always yields this enum type, even for an int
                 // with no named member, so the result matches TypeOf.
-                TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWasteTerminalTypeEnum4)arg_self;
+                IFC4Types.IfcWasteTerminalTypeEnum4 self = (IFC4Types.IfcWasteTerminalTypeEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
                 return 1;
             }
@@ -360,9 +360,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 object rslt_var = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant fails this test, so null gives 0 rather than success.
-                if(rslt_var is TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)
+                if(rslt_var is IFC4Types.IfcWindowStyleConstructionEnum4)
                 {
-                    TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4 rslt_var2 = (TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)rslt_var;
+                    IFC4Types.IfcWindowStyleConstructionEnum4 rslt_var2 = (IFC4Types.IfcWindowStyleConstructionEnum4)rslt_var;
                     *argOut_1 = ((int)rslt_var2);
                     return 1;
                 }
@@ -387,11 +387,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4 rslt;
+                IFC4Types.IfcWindowStyleConstructionEnum4 rslt;
                 object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)
+                if(obj_0 is IFC4Types.IfcWindowStyleConstructionEnum4)
                 {
-                    rslt = (TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)obj_0;
+                    rslt = (IFC4Types.IfcWindowStyleConstructionEnum4)obj_0;
                     *argOut_1 = ((int)rslt);
                     return 1;
                 }
@@ -415,7 +415,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // This method has no try block, so a failure in ToNotNullInstance propagates to the
             // caller.
             object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4))
+            if(!(obj_0 is IFC4Types.IfcWindowStyleConstructionEnum4))
             {
                 return 0;
             }
@@ -431,7 +431,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // A null handle or a value of another type makes the cast below throw. The
                 // exception is reported and the result is 0.
                 object obj_0 = GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((int)((TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)obj_0));
+                *argOut_1 = ((int)((IFC4Types.IfcWindowStyleConstructionEnum4)obj_0));
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -453,7 +453,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // Any int is accepted: out-of-range numbers become unnamed enum values and still
                 // return 1.
-                TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)arg_self;
+                IFC4Types.IfcWindowStyleConstructionEnum4 self = (IFC4Types.IfcWindowStyleConstructionEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -474,7 +474,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcWindowStyleConstructionEnum4)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -495,7 +495,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // self.GetType() is always this enum type, whatever the int.
-                TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowStyleConstructionEnum4)arg_self;
+                IFC4Types.IfcWindowStyleConstructionEnum4 self = (IFC4Types.IfcWindowStyleConstructionEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
                 return 1;
             }
@@ -528,9 +528,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 object rslt_var = GenericMarshaler.ToVarInstance(arg_0);
                 // Null and values of other types both give 0 here, and the out int stays
                 // untouched.
-                if(rslt_var is TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)
+                if(rslt_var is IFC4Types.IfcWindowTypePartitioningEnum4)
                 {
-                    TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4 rslt_var2 = (TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)rslt_var;
+                    IFC4Types.IfcWindowTypePartitioningEnum4 rslt_var2 = (IFC4Types.IfcWindowTypePartitioningEnum4)rslt_var;
                     *argOut_1 = ((int)rslt_var2);
                     return 1;
                 }
@@ -554,11 +554,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4 rslt;
+                IFC4Types.IfcWindowTypePartitioningEnum4 rslt;
                 object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)
+                if(obj_0 is IFC4Types.IfcWindowTypePartitioningEnum4)
                 {
-                    rslt = (TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)obj_0;
+                    rslt = (IFC4Types.IfcWindowTypePartitioningEnum4)obj_0;
                     *argOut_1 = ((int)rslt);
                     return 1;
                 }
@@ -582,7 +582,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // There is no try block, so exceptions from ToNotNullInstance escape to the native
             // caller.
             object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if(!(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4))
+            if(!(obj_0 is IFC4Types.IfcWindowTypePartitioningEnum4))
             {
                 return 0;
             }
@@ -598,7 +598,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // The unboxing cast below throws on null or on a value of another type. Both cases
                 // are reported and give 0.
                 object obj_0 = GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((int)((TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)obj_0));
+                *argOut_1 = ((int)((IFC4Types.IfcWindowTypePartitioningEnum4)obj_0));
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -620,7 +620,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // No range check is made on the int, so values without a named member pass through
                 // with 1.
-                TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)arg_self;
+                IFC4Types.IfcWindowTypePartitioningEnum4 self = (IFC4Types.IfcWindowTypePartitioningEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -641,7 +641,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcWindowTypePartitioningEnum4)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -662,7 +662,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // The resulting Type is the enum type for any input int, the same as TypeOf.
-                TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowTypePartitioningEnum4)arg_self;
+                IFC4Types.IfcWindowTypePartitioningEnum4 self = (IFC4Types.IfcWindowTypePartitioningEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
                 return 1;
             }
@@ -694,9 +694,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 object rslt_var = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant does not match, so an enum CastTo returns 0 for null.
-                if(rslt_var is TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)
+                if(rslt_var is IFC4Types.IfcWindowStyleOperationEnum4)
                 {
-                    TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4 rslt_var2 = (TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)rslt_var;
+                    IFC4Types.IfcWindowStyleOperationEnum4 rslt_var2 = (IFC4Types.IfcWindowStyleOperationEnum4)rslt_var;
                     *argOut_1 = ((int)rslt_var2);
                     return 1;
                 }
@@ -721,11 +721,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4 rslt;
+                IFC4Types.IfcWindowStyleOperationEnum4 rslt;
                 object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)
+                if(obj_0 is IFC4Types.IfcWindowStyleOperationEnum4)
                 {
-                    rslt = (TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)obj_0;
+                    rslt = (IFC4Types.IfcWindowStyleOperationEnum4)obj_0;
                     *argOut_1 = ((int)rslt);
                     return 1;
                 }
@@ -749,7 +749,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             // This sits outside any try, so a failure to resolve the handle surfaces as an
             // exception, not a 0.
-            if(!(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4))
+            if(!(obj_0 is IFC4Types.IfcWindowStyleOperationEnum4))
             {
                 return 0;
             }
@@ -765,7 +765,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // Null or a mismatched type makes the cast below throw. The exception is reported
                 // and 0 is returned.
                 object obj_0 = GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((int)((TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)obj_0));
+                *argOut_1 = ((int)((IFC4Types.IfcWindowStyleOperationEnum4)obj_0));
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -787,7 +787,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // Any int converts, including numbers with no named member, and the call returns
                 // 1.
-                TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)arg_self;
+                IFC4Types.IfcWindowStyleOperationEnum4 self = (IFC4Types.IfcWindowStyleOperationEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -808,7 +808,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcWindowStyleOperationEnum4)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -829,7 +829,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // GetType on this value always returns this enum type.
-                TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowStyleOperationEnum4)arg_self;
+                IFC4Types.IfcWindowStyleOperationEnum4 self = (IFC4Types.IfcWindowStyleOperationEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
                 return 1;
             }
@@ -861,9 +861,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 object rslt_var = GenericMarshaler.ToVarInstance(arg_0);
                 // Null fails the test, so a null variant yields 0 for this enum.
-                if(rslt_var is TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)
+                if(rslt_var is IFC4Types.IfcWindowTypeEnum4)
                 {
-                    TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4 rslt_var2 = (TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)rslt_var;
+                    IFC4Types.IfcWindowTypeEnum4 rslt_var2 = (IFC4Types.IfcWindowTypeEnum4)rslt_var;
                     *argOut_1 = ((int)rslt_var2);
                     return 1;
                 }
@@ -888,11 +888,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4 rslt;
+                IFC4Types.IfcWindowTypeEnum4 rslt;
                 object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)
+                if(obj_0 is IFC4Types.IfcWindowTypeEnum4)
                 {
-                    rslt = (TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)obj_0;
+                    rslt = (IFC4Types.IfcWindowTypeEnum4)obj_0;
                     *argOut_1 = ((int)rslt);
                     return 1;
                 }
@@ -916,7 +916,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             // There is no try block, so exceptions from ToNotNullInstance are not turned into a
             // status code.
-            if(!(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4))
+            if(!(obj_0 is IFC4Types.IfcWindowTypeEnum4))
             {
                 return 0;
             }
@@ -932,7 +932,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // The cast below throws on null or a foreign type. The exception is reported and
                 // the result is 0.
                 object obj_0 = GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((int)((TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)obj_0));
+                *argOut_1 = ((int)((IFC4Types.IfcWindowTypeEnum4)obj_0));
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -954,7 +954,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // The int is not range-checked. An undefined number still yields a boxed value and
                 // 1.
-                TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)arg_self;
+                IFC4Types.IfcWindowTypeEnum4 self = (IFC4Types.IfcWindowTypeEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -975,7 +975,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcWindowTypeEnum4)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -997,7 +997,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // The Type returned never varies with the int, so it always equals TypeOf's
                 // result.
-                TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowTypeEnum4)arg_self;
+                IFC4Types.IfcWindowTypeEnum4 self = (IFC4Types.IfcWindowTypeEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
                 return 1;
             }
@@ -1030,9 +1030,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 object rslt_var = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant fails this test, so null gives 0, unlike the instance wrapper's
                 // CastTo.
-                if(rslt_var is TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)
+                if(rslt_var is IFC4Types.IfcWindowPanelPositionEnum4)
                 {
-                    TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4 rslt_var2 = (TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)rslt_var;
+                    IFC4Types.IfcWindowPanelPositionEnum4 rslt_var2 = (IFC4Types.IfcWindowPanelPositionEnum4)rslt_var;
                     *argOut_1 = ((int)rslt_var2);
                     return 1;
                 }
@@ -1056,11 +1056,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4 rslt;
+                IFC4Types.IfcWindowPanelPositionEnum4 rslt;
                 object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)
+                if(obj_0 is IFC4Types.IfcWindowPanelPositionEnum4)
                 {
-                    rslt = (TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)obj_0;
+                    rslt = (IFC4Types.IfcWindowPanelPositionEnum4)obj_0;
                     *argOut_1 = ((int)rslt);
                     return 1;
                 }
@@ -1083,7 +1083,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             object obj_0 = GenericMarshaler.ToNotNullInstance(arg_0);
             // No try block surrounds this, so a failure in ToNotNullInstance propagates out.
-            if(!(obj_0 is TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4))
+            if(!(obj_0 is IFC4Types.IfcWindowPanelPositionEnum4))
             {
                 return 0;
             }
@@ -1099,7 +1099,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // Null or a value of another type makes the cast below throw. The exception is
                 // reported and 0 is returned.
                 object obj_0 = GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((int)((TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)obj_0));
+                *argOut_1 = ((int)((IFC4Types.IfcWindowPanelPositionEnum4)obj_0));
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -1120,7 +1120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // Out-of-range ints become unnamed enum values and still return 1.
-                TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)arg_self;
+                IFC4Types.IfcWindowPanelPositionEnum4 self = (IFC4Types.IfcWindowPanelPositionEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
@@ -1141,7 +1141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4Types.IfcWindowPanelPositionEnum4)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -1162,7 +1162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 // For any input int this yields the enum type itself, identical to TypeOf.
-                TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4 self = (TCs_IfcType_1DD5BBCF.IfcWindowPanelPositionEnum4)arg_self;
+                IFC4Types.IfcWindowPanelPositionEnum4 self = (IFC4Types.IfcWindowPanelPositionEnum4)arg_self;
                 *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
                 return 1;
             }

@@ -1,15 +1,9 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AWI = Aspose.WrpGen.Interop;
 using WrpNsPlaceholder = WrpNs_Aspose;
-using WrpNsNested0 = WrpNs_Aspose.WrpNs_CAD;
-using WrpNsNested1 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats;
-using WrpNsNested2 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-using WrpNsNested3 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3;
 using WrpNsNested4 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-	using WrpGenNs = Aspose.WrpGen.Interop;
 
 	/// <summary>
 	/// Exposes IfcAirTerminalType4X3, including its optional PredefinedType enum. Exceptions other

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AWI = Aspose.WrpGen.Interop;
-using AW = Aspose;
+using Interop = Aspose.WrpGen.Interop;
 
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
@@ -23,10 +22,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromNotNullInstance<IfcAlarm4X3>(new IfcAlarm4X3());
+                return Interop::GenericMarshaler.FromNotNullInstance<IfcAlarm4X3>(new IfcAlarm4X3());
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -38,14 +37,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                IfcAlarmTypeEnum4X3? propRetVal = ((IfcAlarm4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                IfcAlarmTypeEnum4X3? propRetVal = ((IfcAlarm4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = propRetVal.HasValue ? 1 : 0;
                 int result = 0;
                 if (propRetVal.HasValue) result = (int)propRetVal.Value;
                 return result;
             }
-            catch (AWI::PyInterruptContextException) { return default(int); }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return default(int); }
+            catch (Interop::PyInterruptContextException) { return default(int); }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return default(int); }
         }
 
         /// <summary>
@@ -59,10 +58,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 IfcAlarmTypeEnum4X3? propVal = default(IfcAlarmTypeEnum4X3?);
                 if (argHasValue_0 != 0) propVal = (IfcAlarmTypeEnum4X3?)arg_0;
-                ((IfcAlarm4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = propVal;
+                ((IfcAlarm4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = propVal;
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
@@ -70,29 +69,29 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// -1 after an exception or interrupt. A null input counts as a successful cast and yields
         /// a null handle.
         /// </summary>
-        public static unsafe int btp_CastTo(AWI::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object vObj = AWI::GenericMarshaler.ToVarInstance(arg_0);
+                object vObj = Interop::GenericMarshaler.ToVarInstance(arg_0);
                 // Null is passed through before the type test, because "as" would turn it into a
                 // failure result of 0.
                 if (vObj == null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance((object)vObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance((object)vObj);
                     return 1;
                 }
 
                 var targetObj = vObj as IfcAlarm4X3;
                 if (targetObj != null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance(targetObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance(targetObj);
                     return 1;
                 }
                 return 0;
             }
-            catch (AWI::PyInterruptContextException) { return -1; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return -1; }
+            catch (Interop::PyInterruptContextException) { return -1; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -103,17 +102,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var targetObj = AWI::GenericMarshaler.ToNotNullInstance(arg_0) as IfcAlarm4X3;
+                var targetObj = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as IfcAlarm4X3;
                 if (targetObj != null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance(targetObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance(targetObj);
                     return 1;
                 }
 
                 return 0;
             }
-            catch (AWI::PyInterruptContextException) { return -1; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return -1; }
+            catch (Interop::PyInterruptContextException) { return -1; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -122,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (AWI::GenericMarshaler.ToNotNullInstance(arg_0) is IfcAlarm4X3) return 1;
+            if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is IfcAlarm4X3) return 1;
             return 0;
         }
 
@@ -134,11 +133,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance((IfcAlarm4X3)AWI::GenericMarshaler.ToObjInstance(arg_0));
+                *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance((IfcAlarm4X3)Interop::GenericMarshaler.ToObjInstance(arg_0));
                 return 1;
             }
-            catch (AWI::PyInterruptContextException) { return 0; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return 0; }
+            catch (Interop::PyInterruptContextException) { return 0; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -149,11 +148,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *((IntPtr*)argOut_0) = AWI::GenericMarshaler.FromObjInstance(typeof(IfcAlarm4X3));
+                *((IntPtr*)argOut_0) = Interop::GenericMarshaler.FromObjInstance(typeof(IfcAlarm4X3));
                 return 1;
             }
-            catch (AWI::PyInterruptContextException) { return 0; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return 0; }
+            catch (Interop::PyInterruptContextException) { return 0; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

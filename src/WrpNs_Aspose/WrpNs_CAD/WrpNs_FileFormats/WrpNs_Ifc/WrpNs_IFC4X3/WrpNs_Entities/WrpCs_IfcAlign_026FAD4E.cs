@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AWI = Aspose.WrpGen.Interop;
-using AW = Aspose;
+using Interop = Aspose.WrpGen.Interop;
 
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
@@ -21,38 +20,38 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromNotNullInstance<IfcAlignmentVertical4X3>(new IfcAlignmentVertical4X3());
+                return Interop::GenericMarshaler.FromNotNullInstance<IfcAlignmentVertical4X3>(new IfcAlignmentVertical4X3());
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
         /// Result codes are 1 for success, including a null input passed through as a null handle,
         /// 0 for the wrong type, and -1 for an error.
         /// </summary>
-        public static unsafe int btp_CastTo(AWI::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object vObj = AWI::GenericMarshaler.ToVarInstance(arg_0);
+                object vObj = Interop::GenericMarshaler.ToVarInstance(arg_0);
                 // This early exit keeps a null input from being treated as a failed cast.
                 if (vObj == null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance((object)vObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance((object)vObj);
                     return 1;
                 }
 
                 var targetObj = vObj as IfcAlignmentVertical4X3;
                 if (targetObj != null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance(targetObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance(targetObj);
                     return 1;
                 }
                 return 0;
             }
-            catch (AWI::PyInterruptContextException) { return -1; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return -1; }
+            catch (Interop::PyInterruptContextException) { return -1; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -62,17 +61,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var targetObj = AWI::GenericMarshaler.ToNotNullInstance(arg_0) as IfcAlignmentVertical4X3;
+                var targetObj = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as IfcAlignmentVertical4X3;
                 if (targetObj != null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance(targetObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance(targetObj);
                     return 1;
                 }
 
                 return 0;
             }
-            catch (AWI::PyInterruptContextException) { return -1; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return -1; }
+            catch (Interop::PyInterruptContextException) { return -1; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -81,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (AWI::GenericMarshaler.ToNotNullInstance(arg_0) is IfcAlignmentVertical4X3) return 1;
+            if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is IfcAlignmentVertical4X3) return 1;
             return 0;
         }
 
@@ -92,11 +91,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance((IfcAlignmentVertical4X3)AWI::GenericMarshaler.ToObjInstance(arg_0));
+                *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance((IfcAlignmentVertical4X3)Interop::GenericMarshaler.ToObjInstance(arg_0));
                 return 1;
             }
-            catch (AWI::PyInterruptContextException) { return 0; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return 0; }
+            catch (Interop::PyInterruptContextException) { return 0; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -106,11 +105,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *((IntPtr*)argOut_0) = AWI::GenericMarshaler.FromObjInstance(typeof(IfcAlignmentVertical4X3));
+                *((IntPtr*)argOut_0) = Interop::GenericMarshaler.FromObjInstance(typeof(IfcAlignmentVertical4X3));
                 return 1;
             }
-            catch (AWI::PyInterruptContextException) { return 0; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return 0; }
+            catch (Interop::PyInterruptContextException) { return 0; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

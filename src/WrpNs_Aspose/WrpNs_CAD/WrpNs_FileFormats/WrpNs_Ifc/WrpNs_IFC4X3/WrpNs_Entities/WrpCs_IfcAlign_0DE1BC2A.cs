@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AWI = Aspose.WrpGen.Interop;
-using AW = Aspose;
+using Interop = Aspose.WrpGen.Interop;
 
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
@@ -21,10 +20,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromNotNullInstance<IfcAlignmentHorizontalSegment4X3>(new IfcAlignmentHorizontalSegment4X3());
+                return Interop::GenericMarshaler.FromNotNullInstance<IfcAlignmentHorizontalSegment4X3>(new IfcAlignmentHorizontalSegment4X3());
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -36,10 +35,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).StartPoint);
+                return Interop::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartPoint);
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -50,10 +49,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).StartPoint = (IfcCartesianPoint4X3)AWI::GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartPoint = (IfcCartesianPoint4X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
@@ -63,10 +62,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).StartDirection);
+                return Interop::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartDirection);
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -77,10 +76,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).StartDirection = (IfcPlaneAngleMeasure4X3)AWI::GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartDirection = (IfcPlaneAngleMeasure4X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
@@ -90,10 +89,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).StartRadiusOfCurvature);
+                return Interop::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartRadiusOfCurvature);
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -104,10 +103,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).StartRadiusOfCurvature = (IfcLengthMeasure4X3)AWI::GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).StartRadiusOfCurvature = (IfcLengthMeasure4X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
@@ -117,10 +116,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).EndRadiusOfCurvature);
+                return Interop::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).EndRadiusOfCurvature);
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -131,10 +130,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).EndRadiusOfCurvature = (IfcLengthMeasure4X3)AWI::GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).EndRadiusOfCurvature = (IfcLengthMeasure4X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
@@ -144,10 +143,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).SegmentLength);
+                return Interop::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SegmentLength);
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -158,10 +157,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).SegmentLength = (IfcNonNegativeLengthMeasure4X3)AWI::GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).SegmentLength = (IfcNonNegativeLengthMeasure4X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
@@ -171,10 +170,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return AWI::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).GravityCenterLineHeight);
+                return Interop::GenericMarshaler.FromObjInstance(((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).GravityCenterLineHeight);
             }
-            catch (AWI::PyInterruptContextException) { return IntPtr.Zero; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
+            catch (Interop::PyInterruptContextException) { return IntPtr.Zero; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return IntPtr.Zero; }
         }
 
         /// <summary>
@@ -185,10 +184,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).GravityCenterLineHeight = (IfcPositiveLengthMeasure4X3)AWI::GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).GravityCenterLineHeight = (IfcPositiveLengthMeasure4X3)Interop::GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
@@ -199,14 +198,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                IfcAlignmentHorizontalSegmentTypeEnum4X3? propRetVal = ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                IfcAlignmentHorizontalSegmentTypeEnum4X3? propRetVal = ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = propRetVal.HasValue ? 1 : 0;
                 int result = 0;
                 if (propRetVal.HasValue) result = (int)propRetVal.Value;
                 return result;
             }
-            catch (AWI::PyInterruptContextException) { return default(int); }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return default(int); }
+            catch (Interop::PyInterruptContextException) { return default(int); }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return default(int); }
         }
 
         /// <summary>
@@ -219,38 +218,38 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 IfcAlignmentHorizontalSegmentTypeEnum4X3? propVal = default(IfcAlignmentHorizontalSegmentTypeEnum4X3?);
                 if (argHasValue_0 != 0) propVal = (IfcAlignmentHorizontalSegmentTypeEnum4X3?)arg_0;
-                ((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = propVal;
+                ((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = propVal;
             }
-            catch (AWI::PyInterruptContextException) { return; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return; }
+            catch (Interop::PyInterruptContextException) { return; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return; }
         }
 
         /// <summary>
         /// Returns 1 on success, including null passed through as a null handle, 0 on a type
         /// mismatch, and -1 on an error.
         /// </summary>
-        public static unsafe int btp_CastTo(AWI::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                object vObj = AWI::GenericMarshaler.ToVarInstance(arg_0);
+                object vObj = Interop::GenericMarshaler.ToVarInstance(arg_0);
                 // Handling null first keeps the "as" test below from reporting it as a mismatch.
                 if (vObj == null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance((object)vObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance((object)vObj);
                     return 1;
                 }
 
                 var targetObj = vObj as IfcAlignmentHorizontalSegment4X3;
                 if (targetObj != null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance(targetObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance(targetObj);
                     return 1;
                 }
                 return 0;
             }
-            catch (AWI::PyInterruptContextException) { return -1; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return -1; }
+            catch (Interop::PyInterruptContextException) { return -1; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -261,17 +260,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var targetObj = AWI::GenericMarshaler.ToNotNullInstance(arg_0) as IfcAlignmentHorizontalSegment4X3;
+                var targetObj = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as IfcAlignmentHorizontalSegment4X3;
                 if (targetObj != null)
                 {
-                    *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance(targetObj);
+                    *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance(targetObj);
                     return 1;
                 }
 
                 return 0;
             }
-            catch (AWI::PyInterruptContextException) { return -1; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return -1; }
+            catch (Interop::PyInterruptContextException) { return -1; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return -1; }
         }
 
         /// <summary>
@@ -280,7 +279,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (AWI::GenericMarshaler.ToNotNullInstance(arg_0) is IfcAlignmentHorizontalSegment4X3) return 1;
+            if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is IfcAlignmentHorizontalSegment4X3) return 1;
             return 0;
         }
 
@@ -291,11 +290,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *((IntPtr*)argOut_1) = AWI::GenericMarshaler.FromObjInstance((IfcAlignmentHorizontalSegment4X3)AWI::GenericMarshaler.ToObjInstance(arg_0));
+                *((IntPtr*)argOut_1) = Interop::GenericMarshaler.FromObjInstance((IfcAlignmentHorizontalSegment4X3)Interop::GenericMarshaler.ToObjInstance(arg_0));
                 return 1;
             }
-            catch (AWI::PyInterruptContextException) { return 0; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return 0; }
+            catch (Interop::PyInterruptContextException) { return 0; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return 0; }
         }
 
         /// <summary>
@@ -305,11 +304,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *((IntPtr*)argOut_0) = AWI::GenericMarshaler.FromObjInstance(typeof(IfcAlignmentHorizontalSegment4X3));
+                *((IntPtr*)argOut_0) = Interop::GenericMarshaler.FromObjInstance(typeof(IfcAlignmentHorizontalSegment4X3));
                 return 1;
             }
-            catch (AWI::PyInterruptContextException) { return 0; }
-            catch (Exception ex) { AWI::ExchangeHost.ReportException(ex); return 0; }
+            catch (Interop::PyInterruptContextException) { return 0; }
+            catch (Exception ex) { Interop::ExchangeHost.ReportException(ex); return 0; }
         }
     }
 }

@@ -1,11 +1,8 @@
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
 using System;
-using iWrpNs_7 = Aspose.WrpGen.Interop;
-using iWrpNs_14 = System.Runtime.InteropServices;
-using iWrpNs_28 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using iWrpNs_18 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using iWrpNs_22 = System;
+using IFC4X3Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
@@ -21,13 +18,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApprovalRelationship4X3.#ctor
-                return GenericMarshaler.FromNotNullInstance(new iWrpNs_28.IfcApprovalRelationship4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcApprovalRelationship4X3());
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -44,13 +41,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApprovalRelationship
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApprovalRelationship4X3.get_RelatingApproval
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApprovalRelationship4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingApproval);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApprovalRelationship4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingApproval);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -67,12 +64,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApprovalRelationship
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApprovalRelationship4X3.set_RelatingApproval(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3)
-                ((iWrpNs_28.IfcApprovalRelationship4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingApproval = (iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApprovalRelationship4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingApproval = (IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -98,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 
                 // A value of any other type is not an error: it falls through to return 0, and the
                 // output pointer is left unwritten.
-                if (decl_1 is iWrpNs_28.IfcApprovalRelationship4X3 decl_0x)
+                if (decl_1 is IFC4X3Entities.IfcApprovalRelationship4X3 decl_0x)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0x).ToPointer();
                     return 1;
@@ -110,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -127,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // On a mismatch the output pointer is left untouched, so callers must check the
                 // return value before they read it.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is iWrpNs_28.IfcApprovalRelationship4X3 decl_0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcApprovalRelationship4X3 decl_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0).ToPointer();
                     return 1;
@@ -139,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -153,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not iWrpNs_28.IfcApprovalRelationship4X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4X3Entities.IfcApprovalRelationship4X3)
             {
                 return 0;
             }
@@ -170,14 +167,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((iWrpNs_28.IfcApprovalRelationship4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Entities.IfcApprovalRelationship4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -192,14 +189,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(iWrpNs_28.IfcApprovalRelationship4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcApprovalRelationship4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -220,13 +217,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.#ctor
-                return GenericMarshaler.FromNotNullInstance(new iWrpNs_28.IfcApproval4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcApproval4X3());
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -243,13 +240,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_Identifier
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Identifier);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Identifier);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -266,12 +263,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_Identifier(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Identifier = (iWrpNs_18.IfcIdentifier4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Identifier = (IFC4X3Types.IfcIdentifier4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -283,13 +280,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_Name
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Name);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Name);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -306,12 +303,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_Name(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Name = (iWrpNs_18.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Name = (IFC4X3Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -323,13 +320,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_Description
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Description);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Description);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -346,12 +343,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_Description(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Description = (iWrpNs_18.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Description = (IFC4X3Types.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -363,13 +360,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_TimeOfApproval
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).TimeOfApproval);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).TimeOfApproval);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -386,12 +383,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_TimeOfApproval(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDateTime4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).TimeOfApproval = (iWrpNs_18.IfcDateTime4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).TimeOfApproval = (IFC4X3Types.IfcDateTime4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -403,13 +400,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_Status
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Status);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Status);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -426,12 +423,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_Status(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Status = (iWrpNs_18.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Status = (IFC4X3Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -443,13 +440,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_Level
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Level);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Level);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -465,12 +462,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_Level(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Level = (iWrpNs_18.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Level = (IFC4X3Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -482,13 +479,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_Qualifier
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Qualifier);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Qualifier);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -504,12 +501,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_Qualifier(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Qualifier = (iWrpNs_18.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).Qualifier = (IFC4X3Types.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -521,13 +518,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_RequestingApproval
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).RequestingApproval);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).RequestingApproval);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -544,12 +541,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_RequestingApproval(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcActorSelect4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).RequestingApproval = (iWrpNs_18.IfcActorSelect4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).RequestingApproval = (IFC4X3Types.IfcActorSelect4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -561,13 +558,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.get_GivingApproval
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).GivingApproval);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).GivingApproval);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -584,12 +581,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcApproval
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcApproval4X3.set_GivingApproval(Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcActorSelect4X3)
-                ((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).GivingApproval = (iWrpNs_18.IfcActorSelect4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_self)).GivingApproval = (IFC4X3Types.IfcActorSelect4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -611,7 +608,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     return 1;
                 }
 
-                if (decl_1 is iWrpNs_28.IfcApproval4X3 decl_0x)
+                if (decl_1 is IFC4X3Entities.IfcApproval4X3 decl_0x)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0x).ToPointer();
                     return 1;
@@ -623,7 +620,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -634,7 +631,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is iWrpNs_28.IfcApproval4X3 decl_0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcApproval4X3 decl_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0).ToPointer();
                     return 1;
@@ -646,7 +643,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -659,7 +656,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not iWrpNs_28.IfcApproval4X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4X3Entities.IfcApproval4X3)
             {
                 return 0;
             }
@@ -675,14 +672,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((iWrpNs_28.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Entities.IfcApproval4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -693,14 +690,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(iWrpNs_28.IfcApproval4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcApproval4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -721,13 +718,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcArbitraryOpenProfileDef4X3.#ctor
-                return GenericMarshaler.FromNotNullInstance(new iWrpNs_28.IfcArbitraryOpenProfileDef4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcArbitraryOpenProfileDef4X3());
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -740,13 +737,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcArbitraryOpenProfileDef
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcArbitraryOpenProfileDef4X3.get_Curve
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcArbitraryOpenProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).Curve);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcArbitraryOpenProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).Curve);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -763,12 +760,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcArbitraryOpenProfileDef
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcArbitraryOpenProfileDef4X3.set_Curve(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcBoundedCurve4X3)
-                ((iWrpNs_28.IfcArbitraryOpenProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).Curve = (iWrpNs_28.IfcBoundedCurve4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcArbitraryOpenProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).Curve = (IFC4X3Entities.IfcBoundedCurve4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -790,7 +787,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     return 1;
                 }
 
-                if (decl_1 is iWrpNs_28.IfcArbitraryOpenProfileDef4X3 decl_0x)
+                if (decl_1 is IFC4X3Entities.IfcArbitraryOpenProfileDef4X3 decl_0x)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0x).ToPointer();
                     return 1;
@@ -802,7 +799,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -813,7 +810,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is iWrpNs_28.IfcArbitraryOpenProfileDef4X3 decl_0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcArbitraryOpenProfileDef4X3 decl_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0).ToPointer();
                     return 1;
@@ -825,7 +822,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -837,7 +834,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not iWrpNs_28.IfcArbitraryOpenProfileDef4X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4X3Entities.IfcArbitraryOpenProfileDef4X3)
             {
                 return 0;
             }
@@ -853,14 +850,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((iWrpNs_28.IfcArbitraryOpenProfileDef4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Entities.IfcArbitraryOpenProfileDef4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -871,14 +868,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(iWrpNs_28.IfcArbitraryOpenProfileDef4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcArbitraryOpenProfileDef4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -899,13 +896,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcArbitraryClosedProfileDef4X3.#ctor
-                return GenericMarshaler.FromNotNullInstance(new iWrpNs_28.IfcArbitraryClosedProfileDef4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcArbitraryClosedProfileDef4X3());
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -918,13 +915,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcArbitraryClosedProfileDef
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcArbitraryClosedProfileDef4X3.get_OuterCurve
-                return GenericMarshaler.FromObjInstance(((iWrpNs_28.IfcArbitraryClosedProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).OuterCurve);
+                return GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcArbitraryClosedProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).OuterCurve);
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -941,12 +938,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // IfcArbitraryClosedProfileDef
                 // M:Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcArbitraryClosedProfileDef4X3.set_OuterCurve(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCurve4X3)
-                ((iWrpNs_28.IfcArbitraryClosedProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).OuterCurve = (iWrpNs_28.IfcCurve4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC4X3Entities.IfcArbitraryClosedProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).OuterCurve = (IFC4X3Entities.IfcCurve4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
             }
@@ -968,7 +965,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     return 1;
                 }
 
-                if (decl_1 is iWrpNs_28.IfcArbitraryClosedProfileDef4X3 decl_0x)
+                if (decl_1 is IFC4X3Entities.IfcArbitraryClosedProfileDef4X3 decl_0x)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0x).ToPointer();
                     return 1;
@@ -980,7 +977,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -991,7 +988,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is iWrpNs_28.IfcArbitraryClosedProfileDef4X3 decl_0)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcArbitraryClosedProfileDef4X3 decl_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(decl_0).ToPointer();
                     return 1;
@@ -1003,7 +1000,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 return -1;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return -1;
@@ -1015,7 +1012,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is not iWrpNs_28.IfcArbitraryClosedProfileDef4X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is not IFC4X3Entities.IfcArbitraryClosedProfileDef4X3)
             {
                 return 0;
             }
@@ -1031,14 +1028,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((iWrpNs_28.IfcArbitraryClosedProfileDef4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Entities.IfcArbitraryClosedProfileDef4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;
@@ -1049,14 +1046,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(iWrpNs_28.IfcArbitraryClosedProfileDef4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcArbitraryClosedProfileDef4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
             {
                 return 0;
             }
-            catch (iWrpNs_22.Exception e)
+            catch (System.Exception e)
             {
                 ExchangeHost.ReportException(e);
                 return 0;

@@ -1,8 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using Ns469 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Ns7141 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // The new beam's handle is returned to the host. A zero handle is returned only
                 // after a caught exception.
-                return GenericMarshaler.FromNotNullInstance(new Ns7141.IfcBeam4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcBeam4X3());
             }
             catch (PyInterruptContextException ex)
             {
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 int result = default;
-                var ret_ = ((Ns7141.IfcBeam4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                var ret_ = ((IFC4X3Entities.IfcBeam4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = ret_ == null ? 0 : 1;
                 // The enum is returned as its underlying int. For example a value whose number is
                 // 3 returns 3 with the flag set to 1.
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((Ns7141.IfcBeam4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = argHasValue_0 == 0 ? null : new Ns469.IfcBeamTypeEnum4X3?((Ns469.IfcBeamTypeEnum4X3)arg_0);
+                ((IFC4X3Entities.IfcBeam4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = argHasValue_0 == 0 ? null : new IFC4X3Types.IfcBeamTypeEnum4X3?((IFC4X3Types.IfcBeamTypeEnum4X3)arg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                if (value is Ns7141.IfcBeam4X3 ret)
+                if (value is IFC4X3Entities.IfcBeam4X3 ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return 1;
@@ -119,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // Unlike btp_CastTo, a null handle is not accepted here because ToNotNullInstance
                 // is used. The result is 1 for a match, 0 for a mismatch and -1 on error.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Ns7141.IfcBeam4X3 ret)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcBeam4X3 ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return 1;
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Ns7141.IfcBeam4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcBeam4X3))
                 return 0;
             else
                 return 1;
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((Ns7141.IfcBeam4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcBeam4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ns7141.IfcBeam4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcBeam4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -1,8 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using Ns469 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Ns7141 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Ns7141.IfcBearingType4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcBearingType4X3());
             }
             catch (PyInterruptContextException ex)
             {
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 int result = default;
-                var ret_ = ((Ns7141.IfcBearingType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+                var ret_ = ((IFC4X3Entities.IfcBearingType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = ret_ == null ? 0 : 1;
                 if (ret_ != null) result = (int)ret_;
                 return result;
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((Ns7141.IfcBearingType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = argHasValue_0 == 0 ? null : new Ns469.IfcBearingTypeEnum4X3?((Ns469.IfcBearingTypeEnum4X3)arg_0);
+                ((IFC4X3Entities.IfcBearingType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = argHasValue_0 == 0 ? null : new IFC4X3Types.IfcBearingTypeEnum4X3?((IFC4X3Types.IfcBearingTypeEnum4X3)arg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                if (value is Ns7141.IfcBearingType4X3 ret)
+                if (value is IFC4X3Entities.IfcBearingType4X3 ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return 1;
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // Handles are resolved through ToNotNullInstance, so null is not treated as a
                 // successful cast here.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Ns7141.IfcBearingType4X3 ret)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcBearingType4X3 ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return 1;
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Ns7141.IfcBearingType4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcBearingType4X3))
                 return 0;
             else
                 return 1;
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((Ns7141.IfcBearingType4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcBearingType4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ns7141.IfcBearingType4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcBearingType4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

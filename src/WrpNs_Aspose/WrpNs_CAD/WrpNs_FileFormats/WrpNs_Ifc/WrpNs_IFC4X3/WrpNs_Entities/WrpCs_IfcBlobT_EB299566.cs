@@ -1,8 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using Ns469 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Ns7141 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new Ns7141.IfcBlobTexture4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcBlobTexture4X3());
             }
             catch (PyInterruptContextException ex)
             {
@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 global::System.IntPtr result = default;
                 // RasterFormat is read from the texture; a wrong handle type makes the cast throw
                 // and the method return a zero handle.
-                var ret_ = ((Ns7141.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterFormat;
+                var ret_ = ((IFC4X3Entities.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterFormat;
                 result = GenericMarshaler.FromObjInstance(ret_);
                 return result;
             }
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((Ns7141.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterFormat = ((Ns469.IfcIdentifier4X3)GenericMarshaler.ToObjInstance(arg_0));
+                ((IFC4X3Entities.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterFormat = ((IFC4X3Types.IfcIdentifier4X3)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException ex)
             {
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 global::System.IntPtr result = default;
-                var ret_ = ((Ns7141.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterCode;
+                var ret_ = ((IFC4X3Entities.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterCode;
                 result = GenericMarshaler.FromObjInstance(ret_);
                 return result;
             }
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((Ns7141.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterCode = ((Ns469.IfcBinary4X3)GenericMarshaler.ToObjInstance(arg_0));
+                ((IFC4X3Entities.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_self)).RasterCode = ((IFC4X3Types.IfcBinary4X3)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException ex)
             {
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();
                     return 1;
                 }
-                if (value is Ns7141.IfcBlobTexture4X3 ret)
+                if (value is IFC4X3Entities.IfcBlobTexture4X3 ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return 1;
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // Null handles are not accepted, because ToNotNullInstance is used instead of the
                 // variant path in btp_CastTo.
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is Ns7141.IfcBlobTexture4X3 ret)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcBlobTexture4X3 ret)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
                     return 1;
@@ -178,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Ns7141.IfcBlobTexture4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcBlobTexture4X3))
                 return 0;
             else
                 return 1;
@@ -190,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((Ns7141.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((IFC4X3Entities.IfcBlobTexture4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -210,7 +210,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Ns7141.IfcBlobTexture4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcBlobTexture4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

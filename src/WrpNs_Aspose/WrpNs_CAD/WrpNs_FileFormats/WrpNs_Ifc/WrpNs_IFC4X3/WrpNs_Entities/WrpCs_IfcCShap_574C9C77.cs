@@ -1,5 +1,4 @@
 using System;
-using ArrayCs = System.Array;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities {
     public static class WrpCs_IfcCShap_574C9C77

@@ -22,10 +22,6 @@ using System.Runtime.InteropServices;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
 using HandleRef = System.Runtime.InteropServices.HandleRef;
-using IDispatch = System.IntPtr;
-using IDispatchCallback = System.IntPtr;
-using IUnknown = System.IntPtr;
-using int64 = System.Int64;
 using Aspose.PyGC;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {

@@ -1,6 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using __MComponent = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCurveBoundedSurface4X3;
+    using IfcCurveBoundedSurface4X3 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCurveBoundedSurface4X3;
 
     /// <summary>
     /// Bridge functions for IfcCurveBoundedSurface4X3, with the same convention of returning zero
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 object obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null value succeeds with the handle made from null as output.
                 if (obj == null) { *(global::System.IntPtr*)argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj); return 1; }
-                if (obj is __MComponent as_obj) { *(global::System.IntPtr*)argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(as_obj); return 1; }
+                if (obj is IfcCurveBoundedSurface4X3 as_obj) { *(global::System.IntPtr*)argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(as_obj); return 1; }
                 return 0;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                __MComponent as_obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCurveBoundedSurface4X3;
+                IfcCurveBoundedSurface4X3 as_obj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCurveBoundedSurface4X3;
                 if (as_obj != null) { *(global::System.IntPtr*)argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(as_obj); return 1; }
                 return 0;
             }
@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *(global::System.IntPtr*)argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(__MComponent));
+                *(global::System.IntPtr*)argOut_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(IfcCurveBoundedSurface4X3));
                 return 1;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

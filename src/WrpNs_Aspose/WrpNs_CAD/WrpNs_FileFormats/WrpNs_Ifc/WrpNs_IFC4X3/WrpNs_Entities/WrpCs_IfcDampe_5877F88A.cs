@@ -4,9 +4,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
 
 using __T1 = global::System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDamperTypeEnum4X3>;
-using __T2 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDamperType4X3;
-using __T3 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDamper4X3;
-using __T4 = global::System.Type;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 
@@ -21,7 +18,7 @@ public static nint ctor_000_IfcDamperType4X3()
 {
 	try
 	{
-		var __ret = new __T2();
+		var __ret = new IfcDamperType4X3();
 		return GenericMarshaler.FromNotNullInstance(__ret);
 	}
 	catch (PyInterruptContextException)
@@ -43,7 +40,7 @@ public static  unsafe int get_PredefinedType(nint arg_self, int* argResHasValue)
 {
 	try
 	{
-		var __self = (__T2)GenericMarshaler.ToObjInstance(arg_self);
+		var __self = (IfcDamperType4X3)GenericMarshaler.ToObjInstance(arg_self);
 		// A null PredefinedType is signalled through argResHasValue, so a returned 0 alone cannot
 		// tell "unset" from the enum member with value 0.
 		__T1 __ret = __self.PredefinedType;
@@ -75,7 +72,7 @@ public static  void set_PredefinedType(nint arg_self, int argHasValue_0, int arg
 			// argHasValue_0 of 0 clears the property to null and ignores arg_0; any other value
 			// casts arg_0 to the enum without range checking.
 			__value = argHasValue_0 == 0 ? default(__T1) : (__T1)arg_0;
-		var __self = (__T2)GenericMarshaler.ToObjInstance(arg_self);
+		var __self = (IfcDamperType4X3)GenericMarshaler.ToObjInstance(arg_self);
 		__self.PredefinedType = __value;
 	}
 	catch (PyInterruptContextException)
@@ -100,7 +97,7 @@ public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 			*argOut_1 = GenericMarshaler.FromObjInstance(this_obj).ToPointer();
 			return 1;
 		}
-		var obj_as_T_2 = this_obj as __T2;
+		var obj_as_T_2 = this_obj as IfcDamperType4X3;
 		if (obj_as_T_2 != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T_2).ToPointer();
@@ -130,7 +127,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
 		var this_obj = GenericMarshaler.ToNotNullInstance(arg_0);
 		// Unlike btp_CastTo, a null handle is not accepted here because ToNotNullInstance is used.
-		var obj_as_T = this_obj as __T2;
+		var obj_as_T = this_obj as IfcDamperType4X3;
 		if (obj_as_T != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T).ToPointer();
@@ -155,7 +152,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 public static int btp_IsAssignable(nint arg_0)
 {
 	// No try block, so any exception from unwrapping the handle reaches the native caller.
-	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __T2))
+	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcDamperType4X3))
 		return 0;
 	return 1;
 }
@@ -164,7 +161,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 	try
 	{
-		*argOut_1 = GenericMarshaler.FromObjInstance((__T2)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+		*argOut_1 = GenericMarshaler.FromObjInstance((IfcDamperType4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)
@@ -186,7 +183,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 	try
 	{
-		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__T2)).ToPointer();
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDamperType4X3)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)

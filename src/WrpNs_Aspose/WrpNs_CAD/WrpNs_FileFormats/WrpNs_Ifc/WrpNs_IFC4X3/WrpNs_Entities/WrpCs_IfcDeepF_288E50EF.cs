@@ -3,9 +3,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
 
-using __T1 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDeepFoundation4X3;
-using __T2 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDeepFoundation4X3;
-using __T3 = global::System.Type;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 
@@ -20,7 +17,7 @@ public static nint ctor_000_IfcDeepFoundation4X3()
 {
 	try
 	{
-		var __ret = new __T2();
+		var __ret = new IfcDeepFoundation4X3();
 		return GenericMarshaler.FromNotNullInstance(__ret);
 	}
 	catch (PyInterruptContextException)
@@ -49,7 +46,7 @@ public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 			*argOut_1 = GenericMarshaler.FromObjInstance(this_obj).ToPointer();
 			return 1;
 		}
-		var obj_as_T_2 = this_obj as __T2;
+		var obj_as_T_2 = this_obj as IfcDeepFoundation4X3;
 		if (obj_as_T_2 != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T_2).ToPointer();
@@ -79,7 +76,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
 		var this_obj = GenericMarshaler.ToNotNullInstance(arg_0);
 		// A failed `as` returns 0 and leaves argOut_1 untouched.
-		var obj_as_T = this_obj as __T2;
+		var obj_as_T = this_obj as IfcDeepFoundation4X3;
 		if (obj_as_T != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T).ToPointer();
@@ -104,7 +101,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 public static int btp_IsAssignable(nint arg_0)
 {
 	// Not guarded by try, so an exception from the marshaler escapes.
-	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __T2))
+	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcDeepFoundation4X3))
 		return 0;
 	return 1;
 }
@@ -113,7 +110,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 	try
 	{
-		*argOut_1 = GenericMarshaler.FromObjInstance((__T2)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+		*argOut_1 = GenericMarshaler.FromObjInstance((IfcDeepFoundation4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)
@@ -135,7 +132,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 	try
 	{
-		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__T2)).ToPointer();
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDeepFoundation4X3)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)

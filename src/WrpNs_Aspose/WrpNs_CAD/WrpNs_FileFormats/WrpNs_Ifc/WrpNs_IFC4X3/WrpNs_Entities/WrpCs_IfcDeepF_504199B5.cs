@@ -3,9 +3,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
 
-using __T1 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDeepFoundationType4X3;
-using __T2 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDeepFoundationType4X3;
-using __T3 = global::System.Type;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 
@@ -19,7 +16,7 @@ public static nint ctor_000_IfcDeepFoundationType4X3()
 {
 	try
 	{
-		var __ret = new __T2();
+		var __ret = new IfcDeepFoundationType4X3();
 		return GenericMarshaler.FromNotNullInstance(__ret);
 	}
 	catch (PyInterruptContextException)
@@ -48,7 +45,7 @@ public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 			*argOut_1 = GenericMarshaler.FromObjInstance(this_obj).ToPointer();
 			return 1;
 		}
-		var obj_as_T_2 = this_obj as __T2;
+		var obj_as_T_2 = this_obj as IfcDeepFoundationType4X3;
 		if (obj_as_T_2 != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T_2).ToPointer();
@@ -78,7 +75,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
 		var this_obj = GenericMarshaler.ToNotNullInstance(arg_0);
 		// argOut_1 is written only on success, so callers must not read it when 0 comes back.
-		var obj_as_T = this_obj as __T2;
+		var obj_as_T = this_obj as IfcDeepFoundationType4X3;
 		if (obj_as_T != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T).ToPointer();
@@ -103,7 +100,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 public static int btp_IsAssignable(nint arg_0)
 {
 	// Exceptions here are not caught or reported.
-	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __T2))
+	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcDeepFoundationType4X3))
 		return 0;
 	return 1;
 }
@@ -112,7 +109,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 	try
 	{
-		*argOut_1 = GenericMarshaler.FromObjInstance((__T2)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+		*argOut_1 = GenericMarshaler.FromObjInstance((IfcDeepFoundationType4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)
@@ -134,7 +131,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 	try
 	{
-		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__T2)).ToPointer();
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDeepFoundationType4X3)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)

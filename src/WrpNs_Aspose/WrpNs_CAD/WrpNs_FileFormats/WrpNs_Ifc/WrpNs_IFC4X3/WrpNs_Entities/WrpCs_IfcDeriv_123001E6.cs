@@ -3,10 +3,6 @@ using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
 
-using __T1 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcNamedUnit4X3;
-using __T2 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDerivedUnitElement4X3;
-using __T3 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDerivedUnitElement4X3;
-using __T4 = global::System.Type;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 
@@ -21,7 +17,7 @@ public static nint ctor_000_IfcDerivedUnitElement4X3()
 {
 	try
 	{
-		var __ret = new __T2();
+		var __ret = new IfcDerivedUnitElement4X3();
 		return GenericMarshaler.FromNotNullInstance(__ret);
 	}
 	catch (PyInterruptContextException)
@@ -43,7 +39,7 @@ public static  nint get_Unit(nint arg_self)
 {
 	try
 	{
-		var __self = (__T3)GenericMarshaler.ToObjInstance(arg_self);
+		var __self = (IfcDerivedUnitElement4X3)GenericMarshaler.ToObjInstance(arg_self);
 		// Unit may be null; FromObjInstance is used rather than the not-null variant so a null is
 		// passed through.
 		var __ret = __self.Unit;
@@ -71,8 +67,8 @@ public static  void set_Unit(nint arg_self, nint arg_0)
 	try
 	{
 			///[ARG_Type]:NativeObject
-		var __value = (__T1)GenericMarshaler.ToObjInstance(arg_0);
-		var __self = (__T3)GenericMarshaler.ToObjInstance(arg_self);
+		var __value = (IfcNamedUnit4X3)GenericMarshaler.ToObjInstance(arg_0);
+		var __self = (IfcDerivedUnitElement4X3)GenericMarshaler.ToObjInstance(arg_self);
 		__self.Unit = __value;
 	}
 	catch (PyInterruptContextException)
@@ -90,7 +86,7 @@ public static  long get_Exponent(nint arg_self)
 {
 	try
 	{
-		var __self = (__T3)GenericMarshaler.ToObjInstance(arg_self);
+		var __self = (IfcDerivedUnitElement4X3)GenericMarshaler.ToObjInstance(arg_self);
 		// Exponent is passed back unchanged; a returned 0 may be a real exponent or a reported
 		// failure.
 		var __ret = __self.Exponent;
@@ -117,7 +113,7 @@ public static  void set_Exponent(nint arg_self, long arg_0)
 	{
 			///[ARG_Type]:Int64
 		var __value = arg_0;
-		var __self = (__T3)GenericMarshaler.ToObjInstance(arg_self);
+		var __self = (IfcDerivedUnitElement4X3)GenericMarshaler.ToObjInstance(arg_self);
 		// Any long is accepted and stored without range checks.
 		__self.Exponent = __value;
 	}
@@ -143,7 +139,7 @@ public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 			*argOut_1 = GenericMarshaler.FromObjInstance(this_obj).ToPointer();
 			return 1;
 		}
-		var obj_as_T_2 = this_obj as __T2;
+		var obj_as_T_2 = this_obj as IfcDerivedUnitElement4X3;
 		if (obj_as_T_2 != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T_2).ToPointer();
@@ -173,7 +169,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
 		var this_obj = GenericMarshaler.ToNotNullInstance(arg_0);
 		// Requires a non-null handle; mismatch returns 0 without writing the output.
-		var obj_as_T = this_obj as __T2;
+		var obj_as_T = this_obj as IfcDerivedUnitElement4X3;
 		if (obj_as_T != null)
 		{
 			*argOut_1 = GenericMarshaler.FromObjInstance(obj_as_T).ToPointer();
@@ -198,7 +194,7 @@ public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 public static int btp_IsAssignable(nint arg_0)
 {
 	// No exception handling, so a bad handle throws into the native caller.
-	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __T2))
+	if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcDerivedUnitElement4X3))
 		return 0;
 	return 1;
 }
@@ -207,7 +203,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 	try
 	{
-		*argOut_1 = GenericMarshaler.FromObjInstance((__T2)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+		*argOut_1 = GenericMarshaler.FromObjInstance((IfcDerivedUnitElement4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)
@@ -229,7 +225,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 	try
 	{
-		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__T2)).ToPointer();
+		*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDerivedUnitElement4X3)).ToPointer();
 		return 1;
 	}
 	catch (PyInterruptContextException)

@@ -3,8 +3,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 
     using Aspose.WrpGen.Interop;
 
-    using Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-    using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+    using IFC4X3Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+    using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
     
     /// <summary>
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //ReturnFromConstructorCS
 
-                        GenericMarshaler.FromNotNullInstance(new Entities::IfcDoorLiningProperties4X3())
+                        GenericMarshaler.FromNotNullInstance(new IFC4X3Entities::IfcDoorLiningProperties4X3())
                     ///*^1*/
                 ;
             } catch(PyInterruptContextException) {
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningDepth
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningDepth
                     )
                     ///*^1*/
                 ;
@@ -60,8 +60,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningDepth
-                 = ((Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningDepth
+                 = ((IFC4X3Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningThickness
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningThickness
                     )
                     ///*^1*/
                 ;
@@ -97,8 +97,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningThickness
-                 = ((Types::IfcNonNegativeLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningThickness
+                 = ((IFC4X3Types::IfcNonNegativeLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -115,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdDepth
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdDepth
                     )
                     ///*^1*/
                 ;
@@ -134,8 +134,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdDepth
-                 = ((Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdDepth
+                 = ((IFC4X3Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdThickness
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdThickness
                     )
                     ///*^1*/
                 ;
@@ -171,8 +171,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdThickness
-                 = ((Types::IfcNonNegativeLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdThickness
+                 = ((IFC4X3Types::IfcNonNegativeLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -189,7 +189,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomThickness
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomThickness
                     )
                     ///*^1*/
                 ;
@@ -208,8 +208,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomThickness
-                 = ((Types::IfcNonNegativeLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomThickness
+                 = ((IFC4X3Types::IfcNonNegativeLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -226,7 +226,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomOffset
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomOffset
                     )
                     ///*^1*/
                 ;
@@ -245,8 +245,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomOffset
-                 = ((Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).TransomOffset
+                 = ((IFC4X3Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -263,7 +263,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningOffset
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningOffset
                     )
                     ///*^1*/
                 ;
@@ -282,8 +282,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningOffset
-                 = ((Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningOffset
+                 = ((IFC4X3Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -300,7 +300,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdOffset
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdOffset
                     )
                     ///*^1*/
                 ;
@@ -319,8 +319,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdOffset
-                 = ((Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ThresholdOffset
+                 = ((IFC4X3Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -337,7 +337,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingThickness
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingThickness
                     )
                     ///*^1*/
                 ;
@@ -356,8 +356,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingThickness
-                 = ((Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingThickness
+                 = ((IFC4X3Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -374,7 +374,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingDepth
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingDepth
                     )
                     ///*^1*/
                 ;
@@ -393,8 +393,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingDepth
-                 = ((Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).CasingDepth
+                 = ((IFC4X3Types::IfcPositiveLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -411,7 +411,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ShapeAspectStyle
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ShapeAspectStyle
                     )
                     ///*^1*/
                 ;
@@ -430,8 +430,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ShapeAspectStyle
-                 = ((Entities::IfcShapeAspect4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).ShapeAspectStyle
+                 = ((IFC4X3Entities::IfcShapeAspect4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -448,7 +448,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetX
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetX
                     )
                     ///*^1*/
                 ;
@@ -467,8 +467,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetX
-                 = ((Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetX
+                 = ((IFC4X3Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -485,7 +485,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     ///*#1*/
                     //GetterMethodCS
                     GenericMarshaler.FromObjInstance(
-                        ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetY
+                        ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetY
                     )
                     ///*^1*/
                 ;
@@ -504,8 +504,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 ///*#1*/
                 //SetterMethodCS
-                ((Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetY
-                 = ((Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
+                ((IFC4X3Entities::IfcDoorLiningProperties4X3)(GenericMarshaler.ToObjInstance(arg_self))).LiningToPanelOffsetY
+                 = ((IFC4X3Types::IfcLengthMeasure4X3)(GenericMarshaler.ToObjInstance(arg_0)));
                 ///*^1*/;
             } catch(PyInterruptContextException) {
             } catch(Exception e) {
@@ -529,7 +529,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     return 1;
                 }
 
-                var assignable = obj as Entities::IfcDoorLiningProperties4X3;
+                var assignable = obj as IFC4X3Entities::IfcDoorLiningProperties4X3;
                 if (assignable != null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(assignable).ToPointer();
                     return 1;
@@ -553,7 +553,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             void** argOut_1
         ) {
             try {
-                var assignable = GenericMarshaler.ToNotNullInstance(arg_0) as Entities::IfcDoorLiningProperties4X3;
+                var assignable = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4X3Entities::IfcDoorLiningProperties4X3;
                 if (assignable != null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(assignable).ToPointer();
                     return 1;
@@ -572,7 +572,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         /// <param name="arg_0">Tuple of python arg0-types</param>
         public static int btp_IsAssignable(nint arg_0) {
-            if ((GenericMarshaler.ToNotNullInstance(arg_0) is Entities::IfcDoorLiningProperties4X3) == false) {
+            if ((GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities::IfcDoorLiningProperties4X3) == false) {
                 return 0;
             }
             return 1;
@@ -589,7 +589,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         ) {
             try {
                 *argOut_1 = GenericMarshaler.FromObjInstance(
-                    (Entities::IfcDoorLiningProperties4X3)GenericMarshaler.ToObjInstance(arg_0)
+                    (IFC4X3Entities::IfcDoorLiningProperties4X3)GenericMarshaler.ToObjInstance(arg_0)
                 ).ToPointer();
                 return 1;
             } catch(PyInterruptContextException) {
@@ -609,7 +609,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         ) {
             try {
                 *argOut_0 = GenericMarshaler.FromObjInstance(
-                    typeof(Entities::IfcDoorLiningProperties4X3)
+                    typeof(IFC4X3Entities::IfcDoorLiningProperties4X3)
                 ).ToPointer();
                 return 1;
             } catch(PyInterruptContextException) {

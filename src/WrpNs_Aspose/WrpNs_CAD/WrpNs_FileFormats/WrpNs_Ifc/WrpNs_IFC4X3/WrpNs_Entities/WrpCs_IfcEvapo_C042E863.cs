@@ -3,8 +3,8 @@ using System;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using TT_Owner_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEvaporator4X3;
-    using TT_Arg_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEvaporatorTypeEnum4X3;
+    using IfcEvaporator4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEvaporator4X3;
+    using IfcEvaporatorTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEvaporatorTypeEnum4X3;
 
     /// <summary>
     /// Static entry points that a native scripting host calls for IfcEvaporator4X3. Every method
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromNotNullInstance(new TT_Owner_0());
+                FromNotNullInstance(new IfcEvaporator4X3());
             }
             catch (PyInterruptContextException)
             {
@@ -51,8 +51,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                System.Nullable<TT_Arg_0> result =
-                    ((TT_Owner_0)GenericMarshaler.
+                System.Nullable<IfcEvaporatorTypeEnum4X3> result =
+                    ((IfcEvaporator4X3)GenericMarshaler.
                         ToObjInstance(arg_self)).PredefinedType
                     ;
                 *argResHasValue = (result != null) ? 1 : 0;
@@ -90,15 +90,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                System.Nullable<TT_Arg_0> argOut_0;
+                System.Nullable<IfcEvaporatorTypeEnum4X3> argOut_0;
                 argOut_0 = null;
                 if (argHasValue_0 != 0)
                 {
                     // C# lets any int be cast to an enum, including values that match no named
                     // member.
-                    argOut_0 = (TT_Arg_0)arg_0;
+                    argOut_0 = (IfcEvaporatorTypeEnum4X3)arg_0;
                 }
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEvaporator4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).PredefinedType = argOut_0;
             }
             catch (PyInterruptContextException)
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 }
                 // The "as" operator yields null on a type mismatch instead of throwing, which
                 // produces the 0 result below.
-                TT_Owner_0 result = arg_0_Conv as TT_Owner_0;
+                IfcEvaporator4X3 result = arg_0_Conv as IfcEvaporator4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var result = GenericMarshaler.
-                    ToNotNullInstance(arg_0) as TT_Owner_0;
+                    ToNotNullInstance(arg_0) as IfcEvaporator4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             )
         {
             if (!(GenericMarshaler.
-                    ToNotNullInstance(arg_0) is TT_Owner_0))
+                    ToNotNullInstance(arg_0) is IfcEvaporator4X3))
             {
                 return 0;
             }
@@ -210,7 +210,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance(
-                    (TT_Owner_0)GenericMarshaler.
+                    (IfcEvaporator4X3)GenericMarshaler.
                     ToObjInstance(arg_0));
                 return 1;
             }
@@ -235,7 +235,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(TT_Owner_0));
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(IfcEvaporator4X3));
                 return 1;
             }
             catch (PyInterruptContextException)

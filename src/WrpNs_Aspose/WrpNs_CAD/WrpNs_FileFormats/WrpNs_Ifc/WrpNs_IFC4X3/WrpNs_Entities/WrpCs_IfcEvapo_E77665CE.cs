@@ -3,8 +3,8 @@ using System;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using TT_Owner_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEvaporativeCoolerType4X3;
-    using TT_Arg_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEvaporativeCoolerTypeEnum4X3;
+    using IfcEvaporativeCoolerType4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEvaporativeCoolerType4X3;
+    using IfcEvaporativeCoolerTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEvaporativeCoolerTypeEnum4X3;
 
     /// <summary>
     /// Host entry points for IfcEvaporativeCoolerType4X3. They follow the same sentinel-return
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromNotNullInstance(new TT_Owner_0());
+                FromNotNullInstance(new IfcEvaporativeCoolerType4X3());
             }
             catch (PyInterruptContextException)
             {
@@ -44,8 +44,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                System.Nullable<TT_Arg_0> result =
-                    ((TT_Owner_0)GenericMarshaler.
+                System.Nullable<IfcEvaporativeCoolerTypeEnum4X3> result =
+                    ((IfcEvaporativeCoolerType4X3)GenericMarshaler.
                         ToObjInstance(arg_self)).PredefinedType
                     ;
                 *argResHasValue = (result != null) ? 1 : 0;
@@ -81,15 +81,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                System.Nullable<TT_Arg_0> argOut_0;
+                System.Nullable<IfcEvaporativeCoolerTypeEnum4X3> argOut_0;
                 argOut_0 = null;
                 if (argHasValue_0 != 0)
                 {
                     // C# accepts any int in this cast, including values outside the enum's named
                     // members.
-                    argOut_0 = (TT_Arg_0)arg_0;
+                    argOut_0 = (IfcEvaporativeCoolerTypeEnum4X3)arg_0;
                 }
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEvaporativeCoolerType4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).PredefinedType = argOut_0;
             }
             catch (PyInterruptContextException)
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(arg_0_Conv);
                     return 1;
                 }
-                TT_Owner_0 result = arg_0_Conv as TT_Owner_0;
+                IfcEvaporativeCoolerType4X3 result = arg_0_Conv as IfcEvaporativeCoolerType4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var result = GenericMarshaler.
-                    ToNotNullInstance(arg_0) as TT_Owner_0;
+                    ToNotNullInstance(arg_0) as IfcEvaporativeCoolerType4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -178,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             )
         {
             if (!(GenericMarshaler.
-                    ToNotNullInstance(arg_0) is TT_Owner_0))
+                    ToNotNullInstance(arg_0) is IfcEvaporativeCoolerType4X3))
             {
                 return 0;
             }
@@ -197,7 +197,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance(
-                    (TT_Owner_0)GenericMarshaler.
+                    (IfcEvaporativeCoolerType4X3)GenericMarshaler.
                     ToObjInstance(arg_0));
                 return 1;
             }
@@ -221,7 +221,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(TT_Owner_0));
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(IfcEvaporativeCoolerType4X3));
                 return 1;
             }
             catch (PyInterruptContextException)

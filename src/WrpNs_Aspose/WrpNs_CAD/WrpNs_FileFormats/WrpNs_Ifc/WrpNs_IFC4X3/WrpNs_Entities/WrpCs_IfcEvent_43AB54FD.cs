@@ -3,8 +3,8 @@ using System;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using TT_Owner_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEvent4X3;
-    using TT_Arg_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEventTypeEnum4X3;
+    using IfcEvent4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEvent4X3;
+    using IfcEventTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEventTypeEnum4X3;
 
     /// <summary>
     /// Host entry points for IfcEvent4X3, which carries two optional enums, a label and an
@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromNotNullInstance(new TT_Owner_0());
+                FromNotNullInstance(new IfcEvent4X3());
             }
             catch (PyInterruptContextException)
             {
@@ -42,8 +42,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                System.Nullable<TT_Arg_0> result =
-                    ((TT_Owner_0)GenericMarshaler.
+                System.Nullable<IfcEventTypeEnum4X3> result =
+                    ((IfcEvent4X3)GenericMarshaler.
                         ToObjInstance(arg_self)).PredefinedType
                     ;
                 *argResHasValue = (result != null) ? 1 : 0;
@@ -78,13 +78,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                System.Nullable<TT_Arg_0> argOut_0;
+                System.Nullable<IfcEventTypeEnum4X3> argOut_0;
                 argOut_0 = null;
                 if (argHasValue_0 != 0)
                 {
-                    argOut_0 = (TT_Arg_0)arg_0;
+                    argOut_0 = (IfcEventTypeEnum4X3)arg_0;
                 }
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEvent4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).PredefinedType = argOut_0;
             }
             catch (PyInterruptContextException)
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEventTriggerTypeEnum4X3> result =
-                    ((TT_Owner_0)GenericMarshaler.
+                    ((IfcEvent4X3)GenericMarshaler.
                         ToObjInstance(arg_self)).EventTriggerType
                     ;
                 *argResHasValue = (result != null) ? 1 : 0;
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 {
                     argOut_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcEventTriggerTypeEnum4X3)arg_0;
                 }
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEvent4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).EventTriggerType = argOut_0;
             }
             catch (PyInterruptContextException)
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromObjInstance(((TT_Owner_0)GenericMarshaler.
+                FromObjInstance(((IfcEvent4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).UserDefinedEventTriggerType);
             }
             catch (PyInterruptContextException)
@@ -196,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEvent4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).UserDefinedEventTriggerType =
                     (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.
                     ToObjInstance(arg_0);
@@ -220,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromObjInstance(((TT_Owner_0)GenericMarshaler.
+                FromObjInstance(((IfcEvent4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).EventOccurenceTime);
             }
             catch (PyInterruptContextException)
@@ -245,7 +245,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEvent4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).EventOccurenceTime =
                     (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_0);
@@ -278,7 +278,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(arg_0_Conv);
                     return 1;
                 }
-                TT_Owner_0 result = arg_0_Conv as TT_Owner_0;
+                IfcEvent4X3 result = arg_0_Conv as IfcEvent4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -309,7 +309,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var result = GenericMarshaler.
-                    ToNotNullInstance(arg_0) as TT_Owner_0;
+                    ToNotNullInstance(arg_0) as IfcEvent4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -336,7 +336,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             )
         {
             if (!(GenericMarshaler.
-                    ToNotNullInstance(arg_0) is TT_Owner_0))
+                    ToNotNullInstance(arg_0) is IfcEvent4X3))
             {
                 return 0;
             }
@@ -355,7 +355,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance(
-                    (TT_Owner_0)GenericMarshaler.
+                    (IfcEvent4X3)GenericMarshaler.
                     ToObjInstance(arg_0));
                 return 1;
             }
@@ -379,7 +379,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(TT_Owner_0));
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(IfcEvent4X3));
                 return 1;
             }
             catch (PyInterruptContextException)

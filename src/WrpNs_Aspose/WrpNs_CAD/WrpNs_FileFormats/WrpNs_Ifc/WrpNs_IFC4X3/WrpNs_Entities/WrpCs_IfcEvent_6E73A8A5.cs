@@ -3,7 +3,7 @@ using System;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using TT_Owner_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEventTime4X3;
+    using IfcEventTime4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcEventTime4X3;
 
     /// <summary>
     /// Host entry points for IfcEventTime4X3, whose four date properties are all IfcDateTime4X3
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromNotNullInstance(new TT_Owner_0());
+                FromNotNullInstance(new IfcEventTime4X3());
             }
             catch (PyInterruptContextException)
             {
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromObjInstance(((TT_Owner_0)GenericMarshaler.
+                FromObjInstance(((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).ActualDate);
             }
             catch (PyInterruptContextException)
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).ActualDate =
                     (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDateTime4X3)GenericMarshaler.
                     ToObjInstance(arg_0);
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromObjInstance(((TT_Owner_0)GenericMarshaler.
+                FromObjInstance(((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).EarlyDate);
             }
             catch (PyInterruptContextException)
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).EarlyDate =
                     (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDateTime4X3)GenericMarshaler.
                     ToObjInstance(arg_0);
@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromObjInstance(((TT_Owner_0)GenericMarshaler.
+                FromObjInstance(((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).LateDate);
             }
             catch (PyInterruptContextException)
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).LateDate =
                     (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDateTime4X3)GenericMarshaler.
                     ToObjInstance(arg_0);
@@ -189,7 +189,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 return GenericMarshaler.
-                FromObjInstance(((TT_Owner_0)GenericMarshaler.
+                FromObjInstance(((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).ScheduleDate);
             }
             catch (PyInterruptContextException)
@@ -213,7 +213,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((TT_Owner_0)GenericMarshaler.
+                ((IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_self)).ScheduleDate =
                     (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDateTime4X3)GenericMarshaler.
                     ToObjInstance(arg_0);
@@ -246,7 +246,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(arg_0_Conv);
                     return 1;
                 }
-                TT_Owner_0 result = arg_0_Conv as TT_Owner_0;
+                IfcEventTime4X3 result = arg_0_Conv as IfcEventTime4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -277,7 +277,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var result = GenericMarshaler.
-                    ToNotNullInstance(arg_0) as TT_Owner_0;
+                    ToNotNullInstance(arg_0) as IfcEventTime4X3;
                 if (result != null)
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance(result);
@@ -304,7 +304,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             )
         {
             if (!(GenericMarshaler.
-                    ToNotNullInstance(arg_0) is TT_Owner_0))
+                    ToNotNullInstance(arg_0) is IfcEventTime4X3))
             {
                 return 0;
             }
@@ -323,7 +323,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance(
-                    (TT_Owner_0)GenericMarshaler.
+                    (IfcEventTime4X3)GenericMarshaler.
                     ToObjInstance(arg_0));
                 return 1;
             }
@@ -347,7 +347,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(TT_Owner_0));
+                *argOut_0 = (void*)GenericMarshaler.FromObjInstance(typeof(IfcEventTime4X3));
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AsposeGenerated = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using RdiNsCs01_00 = Aspose.WrpGen.Interop;
+using IFC4X3Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities {
     /// <summary>
@@ -15,13 +15,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static nint ctor_000_IfcFacility4X3() {
             try {
-                return RdiNsCs01_00.GenericMarshaler.FromNotNullInstance(new AsposeGenerated.IfcFacility4X3());
+                return Interop.GenericMarshaler.FromNotNullInstance(new IFC4X3Entities.IfcFacility4X3());
             }
             catch (PyInterruptContextException) {
                 return 0;
             }
             catch (Exception ex) {
-                RdiNsCs01_00.ExchangeHost.ReportException(ex);
+                Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -30,15 +30,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Returns 1 for null or a matching type, 0 for a mismatch, and -1 on error; for null the
         /// written handle is null.
         /// </summary>
-        public static unsafe int btp_CastTo(RdiNsCs01_00.VariantArg* arg_0, void** argOut_1) {
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                object instance = RdiNsCs01_00.GenericMarshaler.ToVarInstance(arg_0);
+                object instance = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (instance == null) {
-                    *argOut_1 = RdiNsCs01_00.GenericMarshaler.FromObjInstance(instance).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(instance).ToPointer();
                     return 1;
                 }
-                if (instance is AsposeGenerated.IfcFacility4X3 wrapperObject) {
-                    *argOut_1 = RdiNsCs01_00.GenericMarshaler.FromObjInstance(wrapperObject).ToPointer();
+                if (instance is IFC4X3Entities.IfcFacility4X3 wrapperObject) {
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(wrapperObject).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 return -1;
             }
             catch (Exception ex) {
-                RdiNsCs01_00.ExchangeHost.ReportException(ex);
+                Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -57,8 +57,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
             try {
-                if (RdiNsCs01_00.GenericMarshaler.ToNotNullInstance(arg_0) is AsposeGenerated.IfcFacility4X3 wrapperObject) {
-                    *argOut_1 = RdiNsCs01_00.GenericMarshaler.FromObjInstance(wrapperObject).ToPointer();
+                if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcFacility4X3 wrapperObject) {
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(wrapperObject).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 return -1;
             }
             catch (Exception ex) {
-                RdiNsCs01_00.ExchangeHost.ReportException(ex);
+                Interop.ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Not wrapped in try, so exceptions are neither caught nor reported here.
         /// </summary>
         public static int btp_IsAssignable(nint arg_0) {
-            if (!(RdiNsCs01_00.GenericMarshaler.ToNotNullInstance(arg_0) is AsposeGenerated.IfcFacility4X3)) {
+            if (!(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Entities.IfcFacility4X3)) {
                 return 0;
             }
             return 1;
@@ -87,28 +87,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
-                *argOut_1 = RdiNsCs01_00.GenericMarshaler.FromObjInstance((AsposeGenerated.IfcFacility4X3)RdiNsCs01_00.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance((IFC4X3Entities.IfcFacility4X3)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {
                 return 0;
             }
             catch (Exception ex) {
-                RdiNsCs01_00.ExchangeHost.ReportException(ex);
+                Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = RdiNsCs01_00.GenericMarshaler.FromObjInstance(typeof(AsposeGenerated.IfcFacility4X3)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(IFC4X3Entities.IfcFacility4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) {
                 return 0;
             }
             catch (Exception ex) {
-                RdiNsCs01_00.ExchangeHost.ReportException(ex);
+                Interop.ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

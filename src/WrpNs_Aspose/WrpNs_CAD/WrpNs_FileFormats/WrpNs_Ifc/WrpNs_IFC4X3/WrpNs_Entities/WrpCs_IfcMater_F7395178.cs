@@ -4,7 +4,7 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-	using T_MyTypeHandle =  Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterialProfile4X3;
+	using IfcMaterialProfile4X3 =  Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterialProfile4X3;
 	
 	/// <summary>
 	/// Static entry points that let the scripting host create a material profile, read and write
@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new T_MyTypeHandle());
+				return GenericMarshaler.FromNotNullInstance(new IfcMaterialProfile4X3());
 			}
 			catch (PyInterruptContextException) {
 				// An interrupt raised by the host is not reported again. The host already knows
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Name);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Name);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Name = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Name = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -75,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Description);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Description);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Description = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Description = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Material);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Material);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Material = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterial4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Material = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterial4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Profile);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Profile);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Profile = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProfileDef4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Profile = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProfileDef4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -163,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Priority);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Priority);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Priority = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInteger4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Priority = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInteger4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Category);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Category);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -205,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Category = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).Category = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -223,7 +223,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).ToMaterialProfileSet);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_self)).ToMaterialProfileSet);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -250,7 +250,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(srcObj).ToPointer();
 					return 1;
 				}
-				if (srcObj is T_MyTypeHandle dstObj)
+				if (srcObj is IfcMaterialProfile4X3 dstObj)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(dstObj).ToPointer();
 					return 1;
@@ -275,7 +275,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				if ((GenericMarshaler.ToNotNullInstance(arg_0) is T_MyTypeHandle priv))
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcMaterialProfile4X3 priv))
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(priv).ToPointer();
 					return 1;
@@ -296,7 +296,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is T_MyTypeHandle) ? 1 : 0;
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcMaterialProfile4X3) ? 1 : 0;
 		}
 		/// <summary>
 		/// Performs an unchecked hard cast. A wrong type throws InvalidCastException and returns 0,
@@ -306,7 +306,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance(((IfcMaterialProfile4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -325,7 +325,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(T_MyTypeHandle)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcMaterialProfile4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {

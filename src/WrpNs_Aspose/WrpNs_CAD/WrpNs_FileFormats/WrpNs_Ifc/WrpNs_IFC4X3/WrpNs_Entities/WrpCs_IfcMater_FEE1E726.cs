@@ -4,7 +4,7 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-	using T_MyTypeHandle =  Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterialConstituent4X3;
+	using IfcMaterialConstituent4X3 =  Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterialConstituent4X3;
 	
 	/// <summary>
 	/// Host-facing entry points for material constituents. They follow the same pattern as the
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new T_MyTypeHandle());
+				return GenericMarshaler.FromNotNullInstance(new IfcMaterialConstituent4X3());
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Name);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Name);
 			}
 			catch (PyInterruptContextException) {
 				// The host interrupt is swallowed without reporting. Other exceptions are reported
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Name = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Name = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Description);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Description);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Description = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Description = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcText4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Material);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Material);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Material = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterial4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Material = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMaterial4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Fraction);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Fraction);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Fraction = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNormalisedRatioMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Fraction = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNormalisedRatioMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Category);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Category);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).Category = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).Category = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).ToMaterialConstituentSet);
+				return GenericMarshaler.FromObjInstance(((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_self)).ToMaterialConstituentSet);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -211,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(srcObj).ToPointer();
 					return 1;
 				}
-				if (srcObj is T_MyTypeHandle dstObj)
+				if (srcObj is IfcMaterialConstituent4X3 dstObj)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(dstObj).ToPointer();
 					return 1;
@@ -233,7 +233,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				if ((GenericMarshaler.ToNotNullInstance(arg_0) is T_MyTypeHandle priv))
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcMaterialConstituent4X3 priv))
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(priv).ToPointer();
 					return 1;
@@ -254,7 +254,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is T_MyTypeHandle) ? 1 : 0;
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcMaterialConstituent4X3) ? 1 : 0;
 		}
 		/// <summary>
 		/// Uses a forced cast. A mismatch is reported and gives 0, not -1.
@@ -263,7 +263,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance(((IfcMaterialConstituent4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -278,7 +278,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(T_MyTypeHandle)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcMaterialConstituent4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {

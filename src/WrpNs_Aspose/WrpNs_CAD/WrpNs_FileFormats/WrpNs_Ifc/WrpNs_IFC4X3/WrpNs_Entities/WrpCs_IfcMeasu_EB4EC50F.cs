@@ -4,7 +4,7 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-	using T_MyTypeHandle =  Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMeasureWithUnit4X3;
+	using IfcMeasureWithUnit4X3 =  Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMeasureWithUnit4X3;
 	
 	/// <summary>
 	/// Host-facing entry points for a measure paired with its unit, built on the same error
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new T_MyTypeHandle());
+				return GenericMarshaler.FromNotNullInstance(new IfcMeasureWithUnit4X3());
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).ValueComponent);
+				return GenericMarshaler.FromObjInstance(((IfcMeasureWithUnit4X3)GenericMarshaler.ToObjInstance(arg_self)).ValueComponent);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).ValueComponent = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcValue4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMeasureWithUnit4X3)GenericMarshaler.ToObjInstance(arg_self)).ValueComponent = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcValue4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				return GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).UnitComponent);
+				return GenericMarshaler.FromObjInstance(((IfcMeasureWithUnit4X3)GenericMarshaler.ToObjInstance(arg_self)).UnitComponent);
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_self)).UnitComponent = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnit4X3)GenericMarshaler.ToObjInstance(arg_0);
+				((IfcMeasureWithUnit4X3)GenericMarshaler.ToObjInstance(arg_self)).UnitComponent = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcUnit4X3)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException) {
 				return;
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(srcObj).ToPointer();
 					return 1;
 				}
-				if (srcObj is T_MyTypeHandle dstObj)
+				if (srcObj is IfcMeasureWithUnit4X3 dstObj)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(dstObj).ToPointer();
 					return 1;
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				if ((GenericMarshaler.ToNotNullInstance(arg_0) is T_MyTypeHandle priv))
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcMeasureWithUnit4X3 priv))
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(priv).ToPointer();
 					return 1;
@@ -150,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is T_MyTypeHandle) ? 1 : 0;
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcMeasureWithUnit4X3) ? 1 : 0;
 		}
 		/// <summary>
 		/// Performs an unchecked cast. Failure gives 0 after the exception is reported.
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance(((T_MyTypeHandle)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance(((IfcMeasureWithUnit4X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -174,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(T_MyTypeHandle)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcMeasureWithUnit4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {

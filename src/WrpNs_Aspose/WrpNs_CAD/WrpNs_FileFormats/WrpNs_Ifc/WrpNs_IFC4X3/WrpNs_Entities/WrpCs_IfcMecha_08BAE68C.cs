@@ -4,8 +4,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using Aspose.WrpGen.Interop;
 
 
-    using A00Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3;
-    using A01Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3;
+    using IfcPositiveLengthMeasure4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3;
+    using IfcMechanicalFastenerTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3;
 
     /// <summary>
     /// Exports for the host to create an IfcMechanicalFastener4X3, read and write its nominal sizes
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // arg_0 is cast to IfcPositiveLengthMeasure4X3, so a handle of another type is
             // reported and the property stays unchanged.
             try {
-                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastener4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalDiameter = (A00Types)GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastener4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalDiameter = (IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) {
                 return;
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static void set_NominalLength(IntPtr arg_self, IntPtr arg_0
         ) {
             try {
-                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastener4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalLength = (A00Types)GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastener4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalLength = (IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) {
                 return;
@@ -136,12 +136,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0
         ) {
             try {
-                A01Types? predefinedType;
+                IfcMechanicalFastenerTypeEnum4X3? predefinedType;
 
-                predefinedType = default(A01Types?);
+                predefinedType = default(IfcMechanicalFastenerTypeEnum4X3?);
 
                 if (argHasValue_0 != 0) {
-                    predefinedType = new A01Types?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3)arg_0);
+                    predefinedType = new IfcMechanicalFastenerTypeEnum4X3?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3)arg_0);
                 }
 
                 ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastener4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = predefinedType;

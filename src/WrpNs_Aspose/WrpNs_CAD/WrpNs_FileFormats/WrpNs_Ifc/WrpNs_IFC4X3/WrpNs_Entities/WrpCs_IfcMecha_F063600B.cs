@@ -4,9 +4,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using Aspose.WrpGen.Interop;
 
 
-    using A00Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3;
-    using A01Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3;
-    using A02Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3;
+    using IfcMechanicalFastenerTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3;
+    using IfcPositiveLengthMeasure4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3;
 
     /// <summary>
     /// The same export set for IfcMechanicalFastenerType4X3, with its predefined kind read first
@@ -71,12 +70,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0
         ) {
             try {
-                A00Types? predefinedType;
+                IfcMechanicalFastenerTypeEnum4X3? predefinedType;
 
-                predefinedType = default(A00Types?);
+                predefinedType = default(IfcMechanicalFastenerTypeEnum4X3?);
 
                 if (argHasValue_0 != 0) {
-                    predefinedType = new A00Types?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3)arg_0);
+                    predefinedType = new IfcMechanicalFastenerTypeEnum4X3?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMechanicalFastenerTypeEnum4X3)arg_0);
                 }
 
                 ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastenerType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = predefinedType;
@@ -110,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // The argument must marshal to IfcPositiveLengthMeasure4X3; any other handle is
             // reported as an error and nothing is assigned.
             try {
-                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastenerType4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalDiameter = (A01Types)GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastenerType4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalDiameter = (IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) {
                 return;
@@ -140,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         ) {
             // Same rule for NominalLength, using an alias that names the same measure type.
             try {
-                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastenerType4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalLength = (A02Types)GenericMarshaler.ToObjInstance(arg_0);
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMechanicalFastenerType4X3)GenericMarshaler.ToObjInstance(arg_self)).NominalLength = (IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) {
                 return;

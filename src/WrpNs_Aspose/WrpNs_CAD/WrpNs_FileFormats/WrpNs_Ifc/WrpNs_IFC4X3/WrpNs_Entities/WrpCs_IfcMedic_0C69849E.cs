@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using Aspose.WrpGen.Interop;
 
 
-    using A00Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3;
+    using IfcMedicalDeviceTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3;
 
     /// <summary>
     /// Exports for IfcMedicalDevice4X3: construction, the nullable predefined kind, and the type
@@ -64,12 +64,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0
         ) {
             try {
-                A00Types? predefinedType;
+                IfcMedicalDeviceTypeEnum4X3? predefinedType;
 
-                predefinedType = default(A00Types?);
+                predefinedType = default(IfcMedicalDeviceTypeEnum4X3?);
 
                 if (argHasValue_0 != 0) {
-                    predefinedType = new A00Types?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3)arg_0);
+                    predefinedType = new IfcMedicalDeviceTypeEnum4X3?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3)arg_0);
                 }
 
                 ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMedicalDevice4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = predefinedType;

@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using Aspose.WrpGen.Interop;
 
 
-    using A00Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3;
+    using IfcMedicalDeviceTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3;
 
     /// <summary>
     /// Exports for IfcMedicalDeviceType4X3 with the same contracts as the device entity above.
@@ -63,12 +63,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0
         ) {
             try {
-                A00Types? predefinedType;
+                IfcMedicalDeviceTypeEnum4X3? predefinedType;
 
-                predefinedType = default(A00Types?);
+                predefinedType = default(IfcMedicalDeviceTypeEnum4X3?);
 
                 if (argHasValue_0 != 0) {
-                    predefinedType = new A00Types?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3)arg_0);
+                    predefinedType = new IfcMedicalDeviceTypeEnum4X3?((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcMedicalDeviceTypeEnum4X3)arg_0);
                 }
 
                 ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcMedicalDeviceType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = predefinedType;

@@ -7,9 +7,7 @@ using IFC4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3;
 using IntPtr = System.IntPtr;
 using Marshal = System.Runtime.InteropServices.Marshal;
 using MarshalAs = System.Runtime.InteropServices.MarshalAsAttribute;
-using Object = System.Object;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
-using String = System.String;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities

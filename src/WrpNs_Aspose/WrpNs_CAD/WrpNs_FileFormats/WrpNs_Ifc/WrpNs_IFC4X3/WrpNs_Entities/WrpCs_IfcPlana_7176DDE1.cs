@@ -1,5 +1,4 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities {
-    using ns_Aspose = global::Aspose;
 
     /// <summary>Shim for type IfcPlanarExtent4X3.</summary>
     /// <iterator>not-iter</iterator>
@@ -13,13 +12,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // The host reads a zero handle as failure; an interrupt returns it without reporting,
             // since the host already knows it was interrupted.
             try {
-                return ns_Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3());
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3());
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__4) {
                 // Exceptions are handed to the host rather than thrown, because an exception must
                 // not cross the native boundary.
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
                 return 0;
             }
         }
@@ -31,11 +30,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 // The cast throws if the handle wraps another type, and that lands in the catch
                 // below, so a wrong object gives 0 plus a reported error.
-                return ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInX);
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInX);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__4) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
                 return 0;
             }
         }
@@ -48,12 +47,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // The value is cast as well as the target, so a wrapper of the wrong measure type is
             // reported rather than stored.
             try {
-                ((ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInX = (ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInX = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (global::System.Exception ex__3) {
                 // A setter has no return value, so a failure is visible to the host only through
                 // this report.
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__3);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__3);
             }
         }
 
@@ -62,11 +61,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <category>property_get</category>
         public static nint get_SizeInY(nint arg_self) {
             try {
-                return ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInY);
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInY);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__4) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
                 return 0;
             }
         }
@@ -77,10 +76,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <category>property_set</category>
         public static void set_SizeInY(nint arg_self, nint arg_0) {
             try {
-                ((ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInY = (ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+                ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SizeInY = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
             } catch (global::System.Exception ex__3) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__3);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__3);
             }
         }
 
@@ -89,29 +88,29 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <param name="arg_0">wrapper for source variant object</param>
         /// <param name="argOut_1">returned native wrapper for object result of Aspose type Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3</param>
         /// <category>cast_to</category>
-        public unsafe static int btp_CastTo(ns_Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
+        public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                var varRes__4 = ns_Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var varRes__4 = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as success: the output receives the wrapper for null and 1
                 // is returned, so callers must not take 1 to mean a real object.
                 if (varRes__4 == null) {
-                    *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varRes__4).ToPointer();
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varRes__4).ToPointer();
                     return 1;
                 }
-                var res__7 = varRes__4 as ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3;
+                var res__7 = varRes__4 as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3;
                 // An incompatible type is an ordinary answer, so it returns 0 with nothing
                 // reported and the output left untouched.
                 if (ReferenceEquals(res__7, null)) {
                     return 0;
                 }
-                *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__7).ToPointer();
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__7).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 // In the cast helpers -1, not 0, marks an error, because 0 already means a clean
                 // type mismatch.
                 return -1;
             } catch (global::System.Exception ex__11) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__11);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__11);
                 return -1;
             }
         }
@@ -125,16 +124,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 // Unlike the cast above, this path expects a non-null wrapper, so a null handle is
                 // not treated as success.
-                var res__4 = ns_Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3;
+                var res__4 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3;
                 if (ReferenceEquals(res__4, null)) {
                     return 0;
                 }
-                *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__4).ToPointer();
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__4).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
             } catch (global::System.Exception ex__9) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__9);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__9);
                 return -1;
             }
         }
@@ -146,8 +145,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public unsafe static int btp_IsAssignable(nint arg_0) {
             // There is no try here, so anything thrown while unwrapping goes straight to the
             // caller instead of being reported.
-            var obj__1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj__1 is ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)) {
+            var obj__1 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(obj__1 is Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)) {
                 return 0;
             }
             return 1;
@@ -160,12 +159,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <category>intrinsic_cast</category>
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
-                *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__5) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__5);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__5);
                 return 0;
             }
         }
@@ -174,12 +173,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <category>type_of</category>
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)).ToPointer();
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlanarExtent4X3)).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__4) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
                 return 0;
             }
         }

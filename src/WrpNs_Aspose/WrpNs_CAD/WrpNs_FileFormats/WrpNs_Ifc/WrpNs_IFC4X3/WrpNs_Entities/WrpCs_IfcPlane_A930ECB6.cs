@@ -1,5 +1,4 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities {
-    using ns_Aspose = global::Aspose;
 
     /// <summary>Shim for type IfcPlane4X3.</summary>
     /// <iterator>not-iter</iterator>
@@ -13,11 +12,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 // A new instance is never null, so the not-null marshaler path is used; 0 comes
                 // back only when construction or wrapping fails.
-                return ns_Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3());
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3());
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__4) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
                 return 0;
             }
         }
@@ -27,27 +26,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <param name="arg_0">wrapper for source variant object</param>
         /// <param name="argOut_1">returned native wrapper for object result of Aspose type Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3</param>
         /// <category>cast_to</category>
-        public unsafe static int btp_CastTo(ns_Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
+        public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                var varRes__4 = ns_Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var varRes__4 = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null source returns 1 with the null wrapper written out, so success does not
                 // guarantee an IfcPlane4X3 instance.
                 if (varRes__4 == null) {
-                    *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varRes__4).ToPointer();
+                    *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varRes__4).ToPointer();
                     return 1;
                 }
-                var res__7 = varRes__4 as ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3;
+                var res__7 = varRes__4 as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3;
                 // A mismatch returns 0 without a report, which the host keeps apart from the -1
                 // error result.
                 if (ReferenceEquals(res__7, null)) {
                     return 0;
                 }
-                *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__7).ToPointer();
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__7).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
             } catch (global::System.Exception ex__11) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__11);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__11);
                 return -1;
             }
         }
@@ -61,16 +60,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 // A null handle is not accepted here as it is in the cast above; it does not give
                 // 1.
-                var res__4 = ns_Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3;
+                var res__4 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3;
                 if (ReferenceEquals(res__4, null)) {
                     return 0;
                 }
-                *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__4).ToPointer();
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(res__4).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return -1;
             } catch (global::System.Exception ex__9) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__9);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__9);
                 return -1;
             }
         }
@@ -82,8 +81,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public unsafe static int btp_IsAssignable(nint arg_0) {
             // With no try block, a failure while unwrapping escapes to the caller instead of being
             // reported to the host.
-            var obj__1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (!(obj__1 is ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3)) {
+            var obj__1 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+            if (!(obj__1 is Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3)) {
                 return 0;
             }
             return 1;
@@ -96,12 +95,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <category>intrinsic_cast</category>
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
-                *argOut_1 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3)ns_Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__5) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__5);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__5);
                 return 0;
             }
         }
@@ -110,12 +109,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <category>type_of</category>
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = ns_Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(ns_Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3)).ToPointer();
+                *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlane4X3)).ToPointer();
                 return 1;
-            } catch (ns_Aspose.WrpGen.Interop.PyInterruptContextException) {
+            } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch (global::System.Exception ex__4) {
-                ns_Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
+                Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex__4);
                 return 0;
             }
         }

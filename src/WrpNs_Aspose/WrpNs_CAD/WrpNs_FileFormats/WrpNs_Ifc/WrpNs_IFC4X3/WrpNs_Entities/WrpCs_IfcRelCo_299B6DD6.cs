@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using InstN = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc;
-using NetN = Aspose.CAD.FileFormats.Ifc;
 
 #nullable enable
 

@@ -1,7 +1,6 @@
 using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
-using RelatingTemplate = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPropertySetTemplate4X3;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
@@ -27,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try {
         // The handle is cast directly, so a handle to another type throws, is reported, and yields
         // the default pointer.
-        RelatingTemplate __result = ((IfcRelDefinesByTemplate4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingTemplate;
+        IfcPropertySetTemplate4X3 __result = ((IfcRelDefinesByTemplate4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingTemplate;
         return GenericMarshaler.FromObjInstance(__result);
       } catch (PyInterruptContextException) { return default; }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); return default; }
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static void set_RelatingTemplate(IntPtr arg_self, IntPtr arg_0) {
       try {
-        ((IfcRelDefinesByTemplate4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingTemplate = (RelatingTemplate)GenericMarshaler.ToObjInstance(arg_0);
+        ((IfcRelDefinesByTemplate4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingTemplate = (IfcPropertySetTemplate4X3)GenericMarshaler.ToObjInstance(arg_0);
       } catch (PyInterruptContextException) { }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); }
     }

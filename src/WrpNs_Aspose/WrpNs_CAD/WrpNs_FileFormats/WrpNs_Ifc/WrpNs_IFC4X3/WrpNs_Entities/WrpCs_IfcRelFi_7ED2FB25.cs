@@ -1,8 +1,6 @@
 using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
-using RelatedBuildingElement = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElement4X3;
-using RelatingOpeningElement = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcOpeningElement4X3;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
@@ -28,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try {
         // A property that was never set comes back as a null handle, which FromObjInstance
         // accepts.
-        RelatingOpeningElement __result = ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingOpeningElement;
+        IfcOpeningElement4X3 __result = ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingOpeningElement;
         return GenericMarshaler.FromObjInstance(__result);
       } catch (PyInterruptContextException) { return default; }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); return default; }
@@ -40,14 +38,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static void set_RelatingOpeningElement(IntPtr arg_self, IntPtr arg_0) {
       try {
-        ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingOpeningElement = (RelatingOpeningElement)GenericMarshaler.ToObjInstance(arg_0);
+        ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingOpeningElement = (IfcOpeningElement4X3)GenericMarshaler.ToObjInstance(arg_0);
       } catch (PyInterruptContextException) { }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); }
     }
 
     public static IntPtr get_RelatedBuildingElement(IntPtr arg_self) {
       try {
-        RelatedBuildingElement __result = ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatedBuildingElement;
+        IfcElement4X3 __result = ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatedBuildingElement;
         return GenericMarshaler.FromObjInstance(__result);
       } catch (PyInterruptContextException) { return default; }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); return default; }
@@ -59,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static void set_RelatedBuildingElement(IntPtr arg_self, IntPtr arg_0) {
       try {
-        ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatedBuildingElement = (RelatedBuildingElement)GenericMarshaler.ToObjInstance(arg_0);
+        ((IfcRelFillsElement4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatedBuildingElement = (IfcElement4X3)GenericMarshaler.ToObjInstance(arg_0);
       } catch (PyInterruptContextException) { }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); }
     }

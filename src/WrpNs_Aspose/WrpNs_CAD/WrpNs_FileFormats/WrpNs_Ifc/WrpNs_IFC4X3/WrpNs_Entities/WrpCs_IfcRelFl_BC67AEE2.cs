@@ -1,7 +1,6 @@
 using System;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
-using RelatingFlowElement = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDistributionFlowElement4X3;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
@@ -26,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try {
         // A wrong handle type makes the direct cast throw; the error is reported and the default
         // pointer is returned.
-        RelatingFlowElement __result = ((IfcRelFlowControlElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingFlowElement;
+        IfcDistributionFlowElement4X3 __result = ((IfcRelFlowControlElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingFlowElement;
         return GenericMarshaler.FromObjInstance(__result);
       } catch (PyInterruptContextException) { return default; }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); return default; }
@@ -38,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static void set_RelatingFlowElement(IntPtr arg_self, IntPtr arg_0) {
       try {
-        ((IfcRelFlowControlElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingFlowElement = (RelatingFlowElement)GenericMarshaler.ToObjInstance(arg_0);
+        ((IfcRelFlowControlElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingFlowElement = (IfcDistributionFlowElement4X3)GenericMarshaler.ToObjInstance(arg_0);
       } catch (PyInterruptContextException) { }
         catch (Exception __ex) { ExchangeHost.ReportException(__ex); }
     }

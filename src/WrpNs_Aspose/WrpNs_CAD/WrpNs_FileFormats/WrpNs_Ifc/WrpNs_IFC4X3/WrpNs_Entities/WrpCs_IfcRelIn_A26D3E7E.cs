@@ -3,9 +3,6 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 
 
-using InteropAlias = System.Runtime.InteropServices;
-using AsposeAlias = global::Aspose.WrpGen.Interop;
-using WrpCs_MarshalerAlias = global::Aspose.WrpGen.Interop.GenericMarshaler;
 using System.Numerics;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
@@ -27,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var res_npo = new IfcRelInterferesElements4X3();
                 // The new instance is never null, so the not-null marshaling path is used here,
                 // unlike the getters.
-                return WrpCs_MarshalerAlias.FromNotNullInstance(res_npo);
+                return GenericMarshaler.FromNotNullInstance(res_npo);
             }
             catch (PyInterruptContextException)
             {
@@ -50,10 +47,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // The cast throws if the handle refers to another type; that exception is reported
                 // like any other and the result is zero.
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The property may be unset, so the general marshaling path is used, which also
                 // accepts null.
-                return WrpCs_MarshalerAlias.FromObjInstance(self.RelatingElement);
+                return GenericMarshaler.FromObjInstance(self.RelatingElement);
             }
             catch (PyInterruptContextException)
             {
@@ -74,10 +71,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // A wrong argument type fails the cast before assignment, so the stored value
                 // stays unchanged.
-                self.RelatingElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInterferenceSelect4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.RelatingElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInterferenceSelect4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -94,8 +91,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // Same handle rule as the other getters: a handle of the wrong type ends in a
                 // reported cast error.
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
-                return WrpCs_MarshalerAlias.FromObjInstance(self.RelatedElement);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
+                return GenericMarshaler.FromObjInstance(self.RelatedElement);
             }
             catch (PyInterruptContextException)
             {
@@ -112,10 +109,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The argument must convert to IfcInterferenceSelect4X3, the same select type that
                 // RelatingElement uses.
-                self.RelatedElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInterferenceSelect4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.RelatedElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcInterferenceSelect4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -130,10 +127,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // Returns the connection geometry object itself as a handle, or null if none is
                 // set.
-                return WrpCs_MarshalerAlias.FromObjInstance(self.InterferenceGeometry);
+                return GenericMarshaler.FromObjInstance(self.InterferenceGeometry);
             }
             catch (PyInterruptContextException)
             {
@@ -150,10 +147,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The assigned geometry object is stored by reference, so later changes through
                 // its handle appear here.
-                self.InterferenceGeometry = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcConnectionGeometry4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.InterferenceGeometry = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcConnectionGeometry4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -168,8 +165,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
-                return WrpCs_MarshalerAlias.FromObjInstance(self.InterferenceType);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
+                return GenericMarshaler.FromObjInstance(self.InterferenceType);
             }
             catch (PyInterruptContextException)
             {
@@ -186,10 +183,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The identifier wrapper object is required here; a raw host string handle fails
                 // the cast.
-                self.InterferenceType = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.InterferenceType = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcIdentifier4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -204,8 +201,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
-                return WrpCs_MarshalerAlias.FromObjInstance(self.ImpliedOrder);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
+                return GenericMarshaler.FromObjInstance(self.ImpliedOrder);
             }
             catch (PyInterruptContextException)
             {
@@ -222,10 +219,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The argument must be an IfcLogical4X3 wrapper object; other handle types fail
                 // the cast.
-                self.ImpliedOrder = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLogical4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.ImpliedOrder = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLogical4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -240,8 +237,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
-                return WrpCs_MarshalerAlias.FromObjInstance(self.InterferenceSpace);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
+                return GenericMarshaler.FromObjInstance(self.InterferenceSpace);
             }
             catch (PyInterruptContextException)
             {
@@ -258,9 +255,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The argument must be an IfcSpatialZone4X3; other handle types fail the cast.
-                self.InterferenceSpace = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpatialZone4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.InterferenceSpace = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpatialZone4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -279,10 +276,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = WrpCs_MarshalerAlias.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     // Null passes the cast, so callers must not take Success to mean a non-null
                     // object.
                     return (int) PyCastResult.True;
@@ -291,7 +288,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var res = obj as IfcRelInterferesElements4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 // A mismatch is an ordinary result, not an error, so nothing is reported.
@@ -318,11 +315,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var res = obj as IfcRelInterferesElements4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 return (int) PyCastResult.False;
@@ -344,7 +341,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public unsafe static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
             if(obj is IfcRelInterferesElements4X3)
             {
                 // Returns 1 for this type and any subclass, because the check uses "is".
@@ -361,8 +358,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = (IfcRelInterferesElements4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_0);
-                *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                var obj = (IfcRelInterferesElements4X3) GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -385,7 +382,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var obj = typeof(IfcRelInterferesElements4X3);
-                *argOut_0 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

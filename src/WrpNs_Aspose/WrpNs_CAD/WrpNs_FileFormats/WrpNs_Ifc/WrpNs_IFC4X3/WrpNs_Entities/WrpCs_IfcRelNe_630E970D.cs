@@ -3,9 +3,6 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 
 
-using InteropAlias = System.Runtime.InteropServices;
-using AsposeAlias = global::Aspose.WrpGen.Interop;
-using WrpCs_MarshalerAlias = global::Aspose.WrpGen.Interop.GenericMarshaler;
 using System.Numerics;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
@@ -25,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var res_npo = new IfcRelNests4X3();
-                return WrpCs_MarshalerAlias.FromNotNullInstance(res_npo);
+                return GenericMarshaler.FromNotNullInstance(res_npo);
             }
             catch (PyInterruptContextException)
             {
@@ -42,9 +39,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelNests4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelNests4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // RelatingObject may be unset, so a null result is allowed and marshaled.
-                return WrpCs_MarshalerAlias.FromObjInstance(self.RelatingObject);
+                return GenericMarshaler.FromObjInstance(self.RelatingObject);
             }
             catch (PyInterruptContextException)
             {
@@ -61,10 +58,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelNests4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelNests4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // Any IfcObjectDefinition4X3 subtype is accepted; anything else fails the cast and
                 // leaves the old value.
-                self.RelatingObject = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcObjectDefinition4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.RelatingObject = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcObjectDefinition4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -83,17 +80,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = WrpCs_MarshalerAlias.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return (int) PyCastResult.True;
                 }
 
                 var res = obj as IfcRelNests4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 return (int) PyCastResult.False;
@@ -117,11 +114,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var res = obj as IfcRelNests4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 return (int) PyCastResult.False;
@@ -143,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public unsafe static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
             if(obj is IfcRelNests4X3)
             {
                 return 1;
@@ -159,8 +156,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = (IfcRelNests4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_0);
-                *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                var obj = (IfcRelNests4X3) GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -179,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var obj = typeof(IfcRelNests4X3);
-                *argOut_0 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

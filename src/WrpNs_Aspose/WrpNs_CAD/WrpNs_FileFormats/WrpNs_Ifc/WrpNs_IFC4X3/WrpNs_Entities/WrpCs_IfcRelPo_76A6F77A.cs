@@ -3,9 +3,6 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 
 
-using InteropAlias = System.Runtime.InteropServices;
-using AsposeAlias = global::Aspose.WrpGen.Interop;
-using WrpCs_MarshalerAlias = global::Aspose.WrpGen.Interop.GenericMarshaler;
 using System.Numerics;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
@@ -24,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var res_npo = new IfcRelPositions4X3();
                 // A fresh instance is never null, so the not-null marshaling path is valid here.
-                return WrpCs_MarshalerAlias.FromNotNullInstance(res_npo);
+                return GenericMarshaler.FromNotNullInstance(res_npo);
             }
             catch (PyInterruptContextException)
             {
@@ -41,10 +38,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelPositions4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelPositions4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // Returns a zero-equivalent handle for an unset element, and also zero on a
                 // reported failure; callers cannot tell these apart from the return value alone.
-                return WrpCs_MarshalerAlias.FromObjInstance(self.RelatingPositioningElement);
+                return GenericMarshaler.FromObjInstance(self.RelatingPositioningElement);
             }
             catch (PyInterruptContextException)
             {
@@ -61,10 +58,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelPositions4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelPositions4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The argument must be an IfcPositioningElement4X3 or a subtype; the setter
                 // returns nothing, so failure appears only as a reported exception.
-                self.RelatingPositioningElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPositioningElement4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.RelatingPositioningElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPositioningElement4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -83,17 +80,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = WrpCs_MarshalerAlias.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return (int) PyCastResult.True;
                 }
 
                 var res = obj as IfcRelPositions4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 // A type mismatch is returned as a status and is not reported as an exception.
@@ -116,11 +113,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // Requires a non-null object; null input goes through ToNotNullInstance instead of
                 // yielding Success.
-                var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var res = obj as IfcRelPositions4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 return (int) PyCastResult.False;
@@ -142,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public unsafe static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
             if(obj is IfcRelPositions4X3)
             {
                 return 1;
@@ -155,8 +152,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // Fails and reports if the handle is not an IfcRelPositions4X3, and returns 0.
-                var obj = (IfcRelPositions4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_0);
-                *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                var obj = (IfcRelPositions4X3) GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -175,7 +172,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var obj = typeof(IfcRelPositions4X3);
-                *argOut_0 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

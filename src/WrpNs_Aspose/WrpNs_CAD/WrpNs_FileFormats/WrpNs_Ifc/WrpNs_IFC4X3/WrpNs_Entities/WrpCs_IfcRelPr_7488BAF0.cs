@@ -3,9 +3,6 @@ using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 
 
-using InteropAlias = System.Runtime.InteropServices;
-using AsposeAlias = global::Aspose.WrpGen.Interop;
-using WrpCs_MarshalerAlias = global::Aspose.WrpGen.Interop.GenericMarshaler;
 using System.Numerics;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 
@@ -24,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var res_npo = new IfcRelProjectsElement4X3();
                 // The constructor result is never null, so the not-null marshaling is used.
-                return WrpCs_MarshalerAlias.FromNotNullInstance(res_npo);
+                return GenericMarshaler.FromNotNullInstance(res_npo);
             }
             catch (PyInterruptContextException)
             {
@@ -41,10 +38,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelProjectsElement4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelProjectsElement4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // RelatingElement is typed as IfcElement4X3 here, not the select type that the
                 // interference relationship uses.
-                return WrpCs_MarshalerAlias.FromObjInstance(self.RelatingElement);
+                return GenericMarshaler.FromObjInstance(self.RelatingElement);
             }
             catch (PyInterruptContextException)
             {
@@ -61,10 +58,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelProjectsElement4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelProjectsElement4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // Only IfcElement4X3 instances or subtypes pass the cast; on failure the previous
                 // value is kept and the error is reported.
-                self.RelatingElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElement4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.RelatingElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElement4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -79,10 +76,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelProjectsElement4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelProjectsElement4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // Returns null when no feature element is set, marshaled through the path that
                 // allows null.
-                return WrpCs_MarshalerAlias.FromObjInstance(self.RelatedFeatureElement);
+                return GenericMarshaler.FromObjInstance(self.RelatedFeatureElement);
             }
             catch (PyInterruptContextException)
             {
@@ -99,10 +96,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var self = (IfcRelProjectsElement4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_self);
+                var self = (IfcRelProjectsElement4X3) GenericMarshaler.ToObjInstance(arg_self);
                 // The argument must be an IfcFeatureElementAddition4X3; other feature element
                 // types fail the cast.
-                self.RelatedFeatureElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcFeatureElementAddition4X3)WrpCs_MarshalerAlias.ToObjInstance(arg_0);
+                self.RelatedFeatureElement = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcFeatureElementAddition4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -121,17 +118,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = WrpCs_MarshalerAlias.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return (int) PyCastResult.True;
                 }
 
                 var res = obj as IfcRelProjectsElement4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 return (int) PyCastResult.False;
@@ -152,11 +149,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // Unlike CastTo, a null handle is not treated as success here.
-                var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var res = obj as IfcRelProjectsElement4X3;
                 if(res != null)
                 {
-                    *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(res).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                     return (int) PyCastResult.True;
                 }
                 return (int) PyCastResult.False;
@@ -177,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public unsafe static Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            var obj = WrpCs_MarshalerAlias.ToNotNullInstance(arg_0);
+            var obj = GenericMarshaler.ToNotNullInstance(arg_0);
             // Subclasses also count as assignable because the check uses "is".
             if(obj is IfcRelProjectsElement4X3)
             {
@@ -192,8 +189,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // The hard cast throws on a wrong type; the exception is reported and the method
                 // returns 0.
-                var obj = (IfcRelProjectsElement4X3) WrpCs_MarshalerAlias.ToObjInstance(arg_0);
-                *argOut_1 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                var obj = (IfcRelProjectsElement4X3) GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -215,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var obj = typeof(IfcRelProjectsElement4X3);
-                *argOut_0 = WrpCs_MarshalerAlias.FromObjInstance(obj).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,16 +2,7 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Xml.Serialization;
 using unsafe interfacePtr = void*;
-using BuildIfcExchangeFiles = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolarDeviceType4X3;
-using TWrp_BuildIfcExchangeFiles = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolar_A4626D3F;
-using BuildIfcInformationResources = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolidModel4X3;
-using TWrp_BuildIfcInformationResources = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolid_F5CBA114;
-using BuildIfcSpaceInformation = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceType4X3;
-using TWrp_BuildIfcSpaceInformation = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_5B7A182B;
-using BuildIfcSpaceInformation2 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceHeaterType4X3;
-using TWrp_BuildIfcSpaceInformation2 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_847F15D8;
-using BuildIfcStructural = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpace4X3;
-using TWrp_BuildIfcStructural = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_C35AA166;
+using IfcSolarDeviceType4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolarDeviceType4X3;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
     /// <summary>
@@ -25,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ret_self = new BuildIfcExchangeFiles();
+                var __ret_self = new IfcSolarDeviceType4X3();
 
                 // A freshly constructed object is never null, so the not-null marshaling path is
                 // used for the new handle.
@@ -43,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcExchangeFiles)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSolarDeviceType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 var __result = __ins_self.PredefinedType;
                 // The flag is written before the value is read, so the caller must check it; when
                 // there is no value the return is 0, the same as an enum whose value is 0.
@@ -68,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcExchangeFiles)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSolarDeviceType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSolarDeviceTypeEnum4X3? __ins_value = default;
                 if(argHasValue_0 != 0)
                 {
@@ -96,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     argOut_1[0] = GenericMarshaler.FromObjInstance(insObj).ToPointer();
                     return 1;
                 }
-                var castedIns = insObj as BuildIfcExchangeFiles;
+                var castedIns = insObj as IfcSolarDeviceType4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -117,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var argNotNullObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                var castedIns = argNotNullObj as BuildIfcExchangeFiles;
+                var castedIns = argNotNullObj as IfcSolarDeviceType4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -135,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is BuildIfcExchangeFiles)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSolarDeviceType4X3)
             {
                 return 1;
             }
@@ -150,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins = (BuildIfcExchangeFiles)GenericMarshaler.ToObjInstance(arg_0)!;
+                var __ins = (IfcSolarDeviceType4X3)GenericMarshaler.ToObjInstance(arg_0)!;
                 argOut_1[0] = GenericMarshaler.FromObjInstance(__ins).ToPointer();
                 return 1;
             }
@@ -166,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(BuildIfcExchangeFiles)).ToPointer();
+                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(IfcSolarDeviceType4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

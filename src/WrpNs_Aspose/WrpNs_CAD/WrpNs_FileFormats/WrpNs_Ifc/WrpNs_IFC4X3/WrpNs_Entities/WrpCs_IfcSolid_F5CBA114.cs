@@ -2,16 +2,7 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Xml.Serialization;
 using unsafe interfacePtr = void*;
-using BuildIfcInformationResources = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolidModel4X3;
-using TWrp_BuildIfcInformationResources = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolid_F5CBA114;
-using BuildIfcSpaceInformation = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceType4X3;
-using TWrp_BuildIfcSpaceInformation = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_5B7A182B;
-using BuildIfcSpaceInformation2 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceHeaterType4X3;
-using TWrp_BuildIfcSpaceInformation2 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_847F15D8;
-using BuildIfcStructural = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpace4X3;
-using TWrp_BuildIfcStructural = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_C35AA166;
-using BuildIfcExchangeFiles = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolarDeviceType4X3;
-using TWrp_BuildIfcExchangeFiles = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolar_A4626D3F;
+using IfcSolidModel4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolidModel4X3;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
     /// <summary>
@@ -37,7 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     argOut_1[0] = GenericMarshaler.FromObjInstance(insObj).ToPointer();
                     return 1;
                 }
-                var castedIns = insObj as BuildIfcInformationResources;
+                var castedIns = insObj as IfcSolidModel4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -58,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var argNotNullObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                var castedIns = argNotNullObj as BuildIfcInformationResources;
+                var castedIns = argNotNullObj as IfcSolidModel4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -75,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is BuildIfcInformationResources)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSolidModel4X3)
             {
                 return 1;
             }
@@ -90,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins = (BuildIfcInformationResources)GenericMarshaler.ToObjInstance(arg_0)!;
+                var __ins = (IfcSolidModel4X3)GenericMarshaler.ToObjInstance(arg_0)!;
                 argOut_1[0] = GenericMarshaler.FromObjInstance(__ins).ToPointer();
                 return 1;
             }
@@ -105,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(BuildIfcInformationResources)).ToPointer();
+                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(IfcSolidModel4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,16 +2,7 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Xml.Serialization;
 using unsafe interfacePtr = void*;
-using BuildIfcStructural = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpace4X3;
-using TWrp_BuildIfcStructural = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_C35AA166;
-using BuildIfcSpaceInformation = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceType4X3;
-using TWrp_BuildIfcSpaceInformation = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_5B7A182B;
-using BuildIfcSpaceInformation2 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceHeaterType4X3;
-using TWrp_BuildIfcSpaceInformation2 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_847F15D8;
-using BuildIfcExchangeFiles = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolarDeviceType4X3;
-using TWrp_BuildIfcExchangeFiles = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolar_A4626D3F;
-using BuildIfcInformationResources = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolidModel4X3;
-using TWrp_BuildIfcInformationResources = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolid_F5CBA114;
+using IfcSpaceType4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceType4X3;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
     /// <summary>
@@ -24,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ret_self = new BuildIfcSpaceInformation();
+                var __ret_self = new IfcSpaceType4X3();
 
                 // The new instance is known to be non-null, so it goes through the not-null
                 // marshaling path.
@@ -43,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcSpaceInformation)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpaceType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 var __result = __ins_self.PredefinedType;
                 // This must be written on every successful path, because the return value alone
                 // cannot tell a missing value from a zero one.
@@ -68,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcSpaceInformation)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpaceType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpaceTypeEnum4X3? __ins_value = default;
                 if(argHasValue_0 != 0)
                 {
@@ -88,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcSpaceInformation)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpaceType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 var __result = __ins_self.LongName;
                 return GenericMarshaler.FromObjInstance(__result);
             }
@@ -104,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcSpaceInformation)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpaceType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3 __ins_value = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
                 __ins_self.LongName = __ins_value;
             }
@@ -127,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     argOut_1[0] = GenericMarshaler.FromObjInstance(insObj).ToPointer();
                     return 1;
                 }
-                var castedIns = insObj as BuildIfcSpaceInformation;
+                var castedIns = insObj as IfcSpaceType4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -147,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var argNotNullObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                var castedIns = argNotNullObj as BuildIfcSpaceInformation;
+                var castedIns = argNotNullObj as IfcSpaceType4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -164,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is BuildIfcSpaceInformation)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSpaceType4X3)
             {
                 return 1;
             }
@@ -178,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins = (BuildIfcSpaceInformation)GenericMarshaler.ToObjInstance(arg_0)!;
+                var __ins = (IfcSpaceType4X3)GenericMarshaler.ToObjInstance(arg_0)!;
                 argOut_1[0] = GenericMarshaler.FromObjInstance(__ins).ToPointer();
                 return 1;
             }
@@ -193,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(BuildIfcSpaceInformation)).ToPointer();
+                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(IfcSpaceType4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,16 +2,7 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Xml.Serialization;
 using unsafe interfacePtr = void*;
-using BuildIfcSpaceInformation2 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceHeaterType4X3;
-using TWrp_BuildIfcSpaceInformation2 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_847F15D8;
-using BuildIfcStructural = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpace4X3;
-using TWrp_BuildIfcStructural = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_C35AA166;
-using BuildIfcSpaceInformation = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceType4X3;
-using TWrp_BuildIfcSpaceInformation = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_5B7A182B;
-using BuildIfcExchangeFiles = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolarDeviceType4X3;
-using TWrp_BuildIfcExchangeFiles = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolar_A4626D3F;
-using BuildIfcInformationResources = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolidModel4X3;
-using TWrp_BuildIfcInformationResources = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolid_F5CBA114;
+using IfcSpaceHeaterType4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceHeaterType4X3;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
     /// <summary>
@@ -24,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ret_self = new BuildIfcSpaceInformation2();
+                var __ret_self = new IfcSpaceHeaterType4X3();
 
                 return GenericMarshaler.FromNotNullInstance(__ret_self);
             }
@@ -36,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcSpaceInformation2)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpaceHeaterType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 var __result = __ins_self.PredefinedType;
                 // The flag tells the caller whether the returned integer is valid, because 0 is
                 // returned both for a missing value and for an enum value of 0.
@@ -61,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcSpaceInformation2)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpaceHeaterType4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpaceHeaterTypeEnum4X3? __ins_value = default;
                 if(argHasValue_0 != 0)
                 {
@@ -88,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     argOut_1[0] = GenericMarshaler.FromObjInstance(insObj).ToPointer();
                     return 1;
                 }
-                var castedIns = insObj as BuildIfcSpaceInformation2;
+                var castedIns = insObj as IfcSpaceHeaterType4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -108,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var argNotNullObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                var castedIns = argNotNullObj as BuildIfcSpaceInformation2;
+                var castedIns = argNotNullObj as IfcSpaceHeaterType4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -125,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is BuildIfcSpaceInformation2)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSpaceHeaterType4X3)
             {
                 return 1;
             }
@@ -140,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins = (BuildIfcSpaceInformation2)GenericMarshaler.ToObjInstance(arg_0)!;
+                var __ins = (IfcSpaceHeaterType4X3)GenericMarshaler.ToObjInstance(arg_0)!;
                 argOut_1[0] = GenericMarshaler.FromObjInstance(__ins).ToPointer();
                 return 1;
             }
@@ -155,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(BuildIfcSpaceInformation2)).ToPointer();
+                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(IfcSpaceHeaterType4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -2,16 +2,7 @@ using Aspose.WrpGen.Interop;
 using System;
 using System.Xml.Serialization;
 using unsafe interfacePtr = void*;
-using BuildIfcSpaceInformation = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceType4X3;
-using TWrp_BuildIfcSpaceInformation = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_5B7A182B;
-using BuildIfcSpaceInformation2 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpaceHeaterType4X3;
-using TWrp_BuildIfcSpaceInformation2 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_847F15D8;
-using BuildIfcStructural = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpace4X3;
-using TWrp_BuildIfcStructural = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSpace_C35AA166;
-using BuildIfcExchangeFiles = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolarDeviceType4X3;
-using TWrp_BuildIfcExchangeFiles = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolar_A4626D3F;
-using BuildIfcInformationResources = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSolidModel4X3;
-using TWrp_BuildIfcInformationResources = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities.WrpCs_IfcSolid_F5CBA114;
+using IfcSpace4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcSpace4X3;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
     /// <summary>
@@ -24,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ret_self = new BuildIfcStructural();
+                var __ret_self = new IfcSpace4X3();
 
                 return GenericMarshaler.FromNotNullInstance(__ret_self);
             }
@@ -36,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcStructural)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpace4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 var __result = __ins_self.PredefinedType;
                 // The returned int is meaningful only when this flag is 1; a missing value also
                 // returns 0.
@@ -61,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcStructural)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpace4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 // This property shares its enum with the space type entity, so the integer codes
                 // match between the two.
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSpaceTypeEnum4X3? __ins_value = default;
@@ -83,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcStructural)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpace4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 var __result = __ins_self.ElevationWithFlooring;
                 return GenericMarshaler.FromObjInstance(__result);
             }
@@ -99,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins_self = (BuildIfcStructural)GenericMarshaler.ToObjInstance(arg_self)!;
+                var __ins_self = (IfcSpace4X3)GenericMarshaler.ToObjInstance(arg_self)!;
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 __ins_value = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
                 __ins_self.ElevationWithFlooring = __ins_value;
             }
@@ -121,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     argOut_1[0] = GenericMarshaler.FromObjInstance(insObj).ToPointer();
                     return 1;
                 }
-                var castedIns = insObj as BuildIfcStructural;
+                var castedIns = insObj as IfcSpace4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -141,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var argNotNullObj = GenericMarshaler.ToNotNullInstance(arg_0);
-                var castedIns = argNotNullObj as BuildIfcStructural;
+                var castedIns = argNotNullObj as IfcSpace4X3;
                 if(castedIns != null)
                 {
                     argOut_1[0] = GenericMarshaler.FromObjInstance(castedIns).ToPointer();
@@ -158,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if(GenericMarshaler.ToNotNullInstance(arg_0) is BuildIfcStructural)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcSpace4X3)
             {
                 return 1;
             }
@@ -173,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var __ins = (BuildIfcStructural)GenericMarshaler.ToObjInstance(arg_0)!;
+                var __ins = (IfcSpace4X3)GenericMarshaler.ToObjInstance(arg_0)!;
                 argOut_1[0] = GenericMarshaler.FromObjInstance(__ins).ToPointer();
                 return 1;
             }
@@ -188,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(BuildIfcStructural)).ToPointer();
+                argOut_0[0] = GenericMarshaler.FromObjInstance(typeof(IfcSpace4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

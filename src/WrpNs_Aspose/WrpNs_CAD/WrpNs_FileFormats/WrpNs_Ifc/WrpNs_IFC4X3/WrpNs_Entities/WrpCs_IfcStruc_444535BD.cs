@@ -3,8 +3,8 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using CS_TYPE_32D45289 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralResultGroup4X3;
-    using CS_TYPE_C91E174D = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAnalysisTheoryTypeEnum4X3;
+    using IfcStructuralResultGroup4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralResultGroup4X3;
+    using IfcAnalysisTheoryTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAnalysisTheoryTypeEnum4X3;
     /// <summary>
     /// Entry points the scripting host calls for IfcStructuralResultGroup4X3. Every call catches
     /// all exceptions so none crosses back into the host; failures come back as a zero handle or a
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new CS_TYPE_32D45289(
+                return GenericMarshaler.FromNotNullInstance(new IfcStructuralResultGroup4X3(
                 ));
             }
             catch(PyInterruptContextException)
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // The caller must pass a pointer it can write to; it is written before anything
                 // else is read.
-                CS_TYPE_C91E174D? v = ((CS_TYPE_32D45289)GenericMarshaler.ToObjInstance(arg_self)).TheoryType;
+                IfcAnalysisTheoryTypeEnum4X3? v = ((IfcStructuralResultGroup4X3)GenericMarshaler.ToObjInstance(arg_self)).TheoryType;
                 (*argResHasValue) = (v!=null?1:0);
                 int ret = default;
                 // The integer is the enum's underlying value, so host code has to use the same
@@ -69,12 +69,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                CS_TYPE_C91E174D? v;
+                IfcAnalysisTheoryTypeEnum4X3? v;
                 v = default;
                 // The enum cast does no range check, so an integer with no named member is stored
                 // as it is.
-                if(argHasValue_0!=0) { v = (CS_TYPE_C91E174D?)((CS_TYPE_C91E174D)arg_0); }
-                ((CS_TYPE_32D45289)GenericMarshaler.ToObjInstance(arg_self)).TheoryType = v;
+                if(argHasValue_0!=0) { v = (IfcAnalysisTheoryTypeEnum4X3?)((IfcAnalysisTheoryTypeEnum4X3)arg_0); }
+                ((IfcStructuralResultGroup4X3)GenericMarshaler.ToObjInstance(arg_self)).TheoryType = v;
             }
             catch(PyInterruptContextException)
             {
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // A null property value is handed back through FromObjInstance instead of raising
                 // an error.
-                return GenericMarshaler.FromObjInstance(((CS_TYPE_32D45289)GenericMarshaler.ToObjInstance(arg_self)).ResultForLoadGroup);
+                return GenericMarshaler.FromObjInstance(((IfcStructuralResultGroup4X3)GenericMarshaler.ToObjInstance(arg_self)).ResultForLoadGroup);
             }
             catch(PyInterruptContextException)
             {
@@ -110,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((CS_TYPE_32D45289)GenericMarshaler.ToObjInstance(arg_self)).ResultForLoadGroup = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadGroup4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralResultGroup4X3)GenericMarshaler.ToObjInstance(arg_self)).ResultForLoadGroup = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadGroup4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((CS_TYPE_32D45289)GenericMarshaler.ToObjInstance(arg_self)).IsLinear);
+                return GenericMarshaler.FromObjInstance(((IfcStructuralResultGroup4X3)GenericMarshaler.ToObjInstance(arg_self)).IsLinear);
             }
             catch(PyInterruptContextException)
             {
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((CS_TYPE_32D45289)GenericMarshaler.ToObjInstance(arg_self)).IsLinear = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoolean4X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralResultGroup4X3)GenericMarshaler.ToObjInstance(arg_self)).IsLinear = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoolean4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     (*argOut_1) = GenericMarshaler.FromObjInstance(obj1).ToPointer();
                     return 1;
                 }
-                CS_TYPE_32D45289? o1 = (obj1 as CS_TYPE_32D45289);
+                IfcStructuralResultGroup4X3? o1 = (obj1 as IfcStructuralResultGroup4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                CS_TYPE_32D45289? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as CS_TYPE_32D45289);
+                IfcStructuralResultGroup4X3? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as IfcStructuralResultGroup4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -215,7 +215,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CS_TYPE_32D45289))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcStructuralResultGroup4X3))
             {
                 return 0;
             }
@@ -229,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_1) = GenericMarshaler.FromObjInstance((CS_TYPE_32D45289)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                (*argOut_1) = GenericMarshaler.FromObjInstance((IfcStructuralResultGroup4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -249,7 +249,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(CS_TYPE_32D45289)).ToPointer();
+                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcStructuralResultGroup4X3)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

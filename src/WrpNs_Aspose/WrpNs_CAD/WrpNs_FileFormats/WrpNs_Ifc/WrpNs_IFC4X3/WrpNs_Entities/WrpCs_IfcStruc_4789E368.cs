@@ -3,8 +3,8 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using CS_TYPE_6F967886 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralConnectionCondition4X3;
-    using CS_TYPE_9735B9D0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3;
+    using IfcStructuralConnectionCondition4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralConnectionCondition4X3;
+    using IfcLabel4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3;
     /// <summary>
     /// Host entry points for IfcStructuralConnectionCondition4X3. They follow the same return
     /// conventions as the result-group bridge: a zero handle on failure, and -1, 0 or 1 from the
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // An unset Name comes back through FromObjInstance and is not treated as an error.
-                return GenericMarshaler.FromObjInstance(((CS_TYPE_6F967886)GenericMarshaler.ToObjInstance(arg_self)).Name);
+                return GenericMarshaler.FromObjInstance(((IfcStructuralConnectionCondition4X3)GenericMarshaler.ToObjInstance(arg_self)).Name);
             }
             catch(PyInterruptContextException)
             {
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((CS_TYPE_6F967886)GenericMarshaler.ToObjInstance(arg_self)).Name = (CS_TYPE_9735B9D0)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralConnectionCondition4X3)GenericMarshaler.ToObjInstance(arg_self)).Name = (IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     (*argOut_1) = GenericMarshaler.FromObjInstance(obj1).ToPointer();
                     return 1;
                 }
-                CS_TYPE_6F967886? o1 = (obj1 as CS_TYPE_6F967886);
+                IfcStructuralConnectionCondition4X3? o1 = (obj1 as IfcStructuralConnectionCondition4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                CS_TYPE_6F967886? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as CS_TYPE_6F967886);
+                IfcStructuralConnectionCondition4X3? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as IfcStructuralConnectionCondition4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CS_TYPE_6F967886))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcStructuralConnectionCondition4X3))
             {
                 return 0;
             }
@@ -123,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_1) = GenericMarshaler.FromObjInstance((CS_TYPE_6F967886)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                (*argOut_1) = GenericMarshaler.FromObjInstance((IfcStructuralConnectionCondition4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(CS_TYPE_6F967886)).ToPointer();
+                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcStructuralConnectionCondition4X3)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

@@ -3,7 +3,7 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using CS_TYPE_5536CCC8 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadCase4X3;
+    using IfcStructuralLoadCase4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadCase4X3;
     /// <summary>
     /// Host bridge for IfcStructuralLoadCase4X3. It exposes only construction and the type helpers.
     /// </summary>
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new CS_TYPE_5536CCC8(
+                return GenericMarshaler.FromNotNullInstance(new IfcStructuralLoadCase4X3(
                 ));
             }
             catch(PyInterruptContextException)
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     (*argOut_1) = GenericMarshaler.FromObjInstance(obj1).ToPointer();
                     return 1;
                 }
-                CS_TYPE_5536CCC8? o1 = (obj1 as CS_TYPE_5536CCC8);
+                IfcStructuralLoadCase4X3? o1 = (obj1 as IfcStructuralLoadCase4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                CS_TYPE_5536CCC8? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as CS_TYPE_5536CCC8);
+                IfcStructuralLoadCase4X3? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as IfcStructuralLoadCase4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CS_TYPE_5536CCC8))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcStructuralLoadCase4X3))
             {
                 return 0;
             }
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_1) = GenericMarshaler.FromObjInstance((CS_TYPE_5536CCC8)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                (*argOut_1) = GenericMarshaler.FromObjInstance((IfcStructuralLoadCase4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(CS_TYPE_5536CCC8)).ToPointer();
+                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcStructuralLoadCase4X3)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

@@ -3,7 +3,7 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using CS_TYPE_34B45695 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadOrResult4X3;
+    using IfcStructuralLoadOrResult4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadOrResult4X3;
     /// <summary>
     /// Bridge for IfcStructuralLoadOrResult4X3. It has no constructor, so host objects of this type
     /// only come from existing instances, for example through the casts below.
@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     (*argOut_1) = GenericMarshaler.FromObjInstance(obj1).ToPointer();
                     return 1;
                 }
-                CS_TYPE_34B45695? o1 = (obj1 as CS_TYPE_34B45695);
+                IfcStructuralLoadOrResult4X3? o1 = (obj1 as IfcStructuralLoadOrResult4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                CS_TYPE_34B45695? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as CS_TYPE_34B45695);
+                IfcStructuralLoadOrResult4X3? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as IfcStructuralLoadOrResult4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CS_TYPE_34B45695))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcStructuralLoadOrResult4X3))
             {
                 return 0;
             }
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_1) = GenericMarshaler.FromObjInstance((CS_TYPE_34B45695)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                (*argOut_1) = GenericMarshaler.FromObjInstance((IfcStructuralLoadOrResult4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(CS_TYPE_34B45695)).ToPointer();
+                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcStructuralLoadOrResult4X3)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

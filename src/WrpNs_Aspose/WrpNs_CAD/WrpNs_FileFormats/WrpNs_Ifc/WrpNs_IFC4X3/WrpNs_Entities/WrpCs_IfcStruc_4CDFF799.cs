@@ -3,8 +3,8 @@ using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using CS_TYPE_8740236E = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoad4X3;
-    using CS_TYPE_9735B9D0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3;
+    using IfcStructuralLoad4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoad4X3;
+    using IfcLabel4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3;
     /// <summary>
     /// Bridge for IfcStructuralLoad4X3: Name access plus the shared cast helpers. There is no
     /// constructor here.
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 // A missing Name is marshalled as null and not reported as an error.
-                return GenericMarshaler.FromObjInstance(((CS_TYPE_8740236E)GenericMarshaler.ToObjInstance(arg_self)).Name);
+                return GenericMarshaler.FromObjInstance(((IfcStructuralLoad4X3)GenericMarshaler.ToObjInstance(arg_self)).Name);
             }
             catch(PyInterruptContextException)
             {
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((CS_TYPE_8740236E)GenericMarshaler.ToObjInstance(arg_self)).Name = (CS_TYPE_9735B9D0)GenericMarshaler.ToObjInstance(arg_0);
+                ((IfcStructuralLoad4X3)GenericMarshaler.ToObjInstance(arg_self)).Name = (IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch(PyInterruptContextException)
             {
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     (*argOut_1) = GenericMarshaler.FromObjInstance(obj1).ToPointer();
                     return 1;
                 }
-                CS_TYPE_8740236E? o1 = (obj1 as CS_TYPE_8740236E);
+                IfcStructuralLoad4X3? o1 = (obj1 as IfcStructuralLoad4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                CS_TYPE_8740236E? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as CS_TYPE_8740236E);
+                IfcStructuralLoad4X3? o1 = (GenericMarshaler.ToNotNullInstance(arg_0) as IfcStructuralLoad4X3);
                 if((object)o1!=null)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(o1).ToPointer();
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CS_TYPE_8740236E))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcStructuralLoad4X3))
             {
                 return 0;
             }
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_1) = GenericMarshaler.FromObjInstance((CS_TYPE_8740236E)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                (*argOut_1) = GenericMarshaler.FromObjInstance((IfcStructuralLoad4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(CS_TYPE_8740236E)).ToPointer();
+                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(IfcStructuralLoad4X3)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

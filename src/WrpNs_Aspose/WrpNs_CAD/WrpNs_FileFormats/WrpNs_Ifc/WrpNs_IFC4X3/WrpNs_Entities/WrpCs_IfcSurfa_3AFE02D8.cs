@@ -2,7 +2,6 @@ using System;
 
 using Aspose.WrpGen.Interop;
 
-using WrpN_S = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {

@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using WtfEnum = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using WtfItpTmplFrwdRefs = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
@@ -73,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).Depth = ((WtfEnum.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).Depth = ((IFC4X3Types.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)
@@ -113,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeWidth = ((WtfEnum.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeWidth = ((IFC4X3Types.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)
@@ -153,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).WebThickness = ((WtfEnum.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).WebThickness = ((IFC4X3Types.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)
@@ -193,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeThickness = ((WtfEnum.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeThickness = ((IFC4X3Types.IfcPositiveLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)
@@ -235,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FilletRadius = ((WtfEnum.IfcNonNegativeLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FilletRadius = ((IFC4X3Types.IfcNonNegativeLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)
@@ -275,7 +274,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).EdgeRadius = ((WtfEnum.IfcNonNegativeLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).EdgeRadius = ((IFC4X3Types.IfcNonNegativeLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)
@@ -316,7 +315,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeSlope = ((WtfEnum.IfcPlaneAngleMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcUShapeProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeSlope = ((IFC4X3Types.IfcPlaneAngleMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)

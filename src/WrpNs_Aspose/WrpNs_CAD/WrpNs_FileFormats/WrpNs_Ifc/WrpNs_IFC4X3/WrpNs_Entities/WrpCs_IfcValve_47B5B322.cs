@@ -1,8 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using WtfEnum = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using WtfItpTmplFrwdRefs = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
@@ -43,11 +42,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        var struRetVal = (WtfEnum.IfcValveTypeEnum4X3?)((IfcValveType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
+        var struRetVal = (IFC4X3Types.IfcValveTypeEnum4X3?)((IfcValveType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
         *argResHasValue = struRetVal.HasValue ? 1 : 0;
         // Zero stays the result for an empty value, matching the int the host sees after an
         // exception.
-        WtfEnum.IfcValveTypeEnum4X3 defVal = default(WtfEnum.IfcValveTypeEnum4X3);
+        IFC4X3Types.IfcValveTypeEnum4X3 defVal = default(IFC4X3Types.IfcValveTypeEnum4X3);
         if (struRetVal.HasValue)
         {
           defVal = struRetVal.Value;
@@ -76,12 +75,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        WtfEnum.IfcValveTypeEnum4X3? objVarTmp;
-        objVarTmp = default(WtfEnum.IfcValveTypeEnum4X3?);
+        IFC4X3Types.IfcValveTypeEnum4X3? objVarTmp;
+        objVarTmp = default(IFC4X3Types.IfcValveTypeEnum4X3?);
         if(argHasValue_0 != 0)
         {
           // No range check on the cast, so an undefined number is stored in the enum.
-          objVarTmp = (WtfEnum.IfcValveTypeEnum4X3)arg_0;
+          objVarTmp = (IFC4X3Types.IfcValveTypeEnum4X3)arg_0;
         }
         ((IfcValveType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = objVarTmp;
       }

@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using WtfEnum = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using WtfItpTmplFrwdRefs = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Entities = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcVector4X3)GenericMarshaler.ToObjInstance(arg_self)).Orientation = ((WtfItpTmplFrwdRefs.IfcDirection4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcVector4X3)GenericMarshaler.ToObjInstance(arg_self)).Orientation = ((IFC4X3Entities.IfcDirection4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         {
-          ((IfcVector4X3)GenericMarshaler.ToObjInstance(arg_self)).Magnitude = ((WtfEnum.IfcLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
+          ((IfcVector4X3)GenericMarshaler.ToObjInstance(arg_self)).Magnitude = ((IFC4X3Types.IfcLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0));
         }
       }
       catch (System.Exception ex)

@@ -1,14 +1,13 @@
 using System;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Cs = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using CsNs = Aspose.CAD.FileFormats.Ifc.IFC4X3;
+using IFC4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using IfcDateTime4X3 = CsNs.Types.IfcDateTime4X3;
-    using IfcLabel4X3 = CsNs.Types.IfcLabel4X3;
-    using IfcDuration4X3 = CsNs.Types.IfcDuration4X3;
+    using IfcDateTime4X3 = IFC4X3.Types.IfcDateTime4X3;
+    using IfcLabel4X3 = IFC4X3.Types.IfcLabel4X3;
+    using IfcDuration4X3 = IFC4X3.Types.IfcDuration4X3;
     
     
      

@@ -1,12 +1,11 @@
 using System;
 using Aspose.WrpGen;
 using Aspose.WrpGen.Interop;
-using Cs = Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
-using CsNs = Aspose.CAD.FileFormats.Ifc.IFC4X3;
+using IFC4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
-    using IfcWorkCalendarTypeEnum4X3 = CsNs.Types.IfcWorkCalendarTypeEnum4X3;
+    using IfcWorkCalendarTypeEnum4X3 = IFC4X3.Types.IfcWorkCalendarTypeEnum4X3;
     
     
      

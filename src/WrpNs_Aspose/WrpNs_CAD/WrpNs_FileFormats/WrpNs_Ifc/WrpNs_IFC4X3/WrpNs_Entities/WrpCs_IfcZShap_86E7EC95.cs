@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using system = global::System;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
@@ -11,11 +10,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Creates a new profile and hands it to the host as a handle. An interrupt from the host
         /// or any other exception yields a zero handle, and only the other exceptions are reported.
         /// </summary>
-        public static system.IntPtr ctor_000_IfcZShapeProfileDef4X3()
+        public static System.IntPtr ctor_000_IfcZShapeProfileDef4X3()
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3()); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -23,11 +22,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Reads Depth and wraps it as a host handle. An unset value passes through FromObjInstance
         /// as it stands.
         /// </summary>
-        public static system.IntPtr get_Depth(system.IntPtr arg_self)
+        public static System.IntPtr get_Depth(System.IntPtr arg_self)
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@Depth); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -36,11 +35,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// the exception is reported. The property is then left unchanged, and the void return
         /// gives the host no failure code.
         /// </summary>
-        public static void set_Depth(system.IntPtr arg_self, system.IntPtr arg_0)
+        public static void set_Depth(System.IntPtr arg_self, System.IntPtr arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@Depth = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
@@ -48,33 +47,33 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Reads FlangeWidth. A failure is signalled only by a zero handle together with the
         /// reported exception.
         /// </summary>
-        public static system.IntPtr get_FlangeWidth(system.IntPtr arg_self)
+        public static System.IntPtr get_FlangeWidth(System.IntPtr arg_self)
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@FlangeWidth); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
         /// <summary>
         /// The value must be an IfcPositiveLengthMeasure4X3. A wrong type is reported, not written.
         /// </summary>
-        public static void set_FlangeWidth(system.IntPtr arg_self, system.IntPtr arg_0)
+        public static void set_FlangeWidth(System.IntPtr arg_self, System.IntPtr arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@FlangeWidth = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
         /// <summary>
         /// Reads WebThickness, with the same zero-handle failure rule as the other getters.
         /// </summary>
-        public static system.IntPtr get_WebThickness(system.IntPtr arg_self)
+        public static System.IntPtr get_WebThickness(System.IntPtr arg_self)
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@WebThickness); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -82,22 +81,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// The value must be an IfcPositiveLengthMeasure4X3, the same type Depth and the flange
         /// measures take.
         /// </summary>
-        public static void set_WebThickness(system.IntPtr arg_self, system.IntPtr arg_0)
+        public static void set_WebThickness(System.IntPtr arg_self, System.IntPtr arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@WebThickness = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
         /// <summary>
         /// Reads FlangeThickness and wraps it for the host.
         /// </summary>
-        public static system.IntPtr get_FlangeThickness(system.IntPtr arg_self)
+        public static System.IntPtr get_FlangeThickness(System.IntPtr arg_self)
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@FlangeThickness); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -105,22 +104,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// The value must be an IfcPositiveLengthMeasure4X3. A wrong type is reported and the
         /// property keeps its old value.
         /// </summary>
-        public static void set_FlangeThickness(system.IntPtr arg_self, system.IntPtr arg_0)
+        public static void set_FlangeThickness(System.IntPtr arg_self, System.IntPtr arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@FlangeThickness = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
         /// <summary>
         /// Reads FilletRadius, which is typed as a non-negative measure rather than a positive one.
         /// </summary>
-        public static system.IntPtr get_FilletRadius(system.IntPtr arg_self)
+        public static System.IntPtr get_FilletRadius(System.IntPtr arg_self)
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@FilletRadius); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -128,22 +127,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// FilletRadius takes an IfcNonNegativeLengthMeasure4X3, unlike the four dimensions above.
         /// Passing a positive-length measure here fails the cast.
         /// </summary>
-        public static void set_FilletRadius(system.IntPtr arg_self, system.IntPtr arg_0)
+        public static void set_FilletRadius(System.IntPtr arg_self, System.IntPtr arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@FilletRadius = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNonNegativeLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
         /// <summary>
         /// Reads EdgeRadius, which is also a non-negative measure.
         /// </summary>
-        public static system.IntPtr get_EdgeRadius(system.IntPtr arg_self)
+        public static System.IntPtr get_EdgeRadius(System.IntPtr arg_self)
         {
             try { return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@EdgeRadius); }
-            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(system.IntPtr); }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(system.IntPtr); }
+            catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return default(System.IntPtr); }
         }
 
 
@@ -151,11 +150,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// EdgeRadius takes an IfcNonNegativeLengthMeasure4X3. A mismatched type is reported and
         /// the property is left unchanged.
         /// </summary>
-        public static void set_EdgeRadius(system.IntPtr arg_self, system.IntPtr arg_0)
+        public static void set_EdgeRadius(System.IntPtr arg_self, System.IntPtr arg_0)
         {
             try { ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).@EdgeRadius = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcNonNegativeLengthMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); }
         }
 
 
@@ -181,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
@@ -189,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Unlike CastTo, this goes through ToNotNullInstance, so null input does not take the
         /// success path here.
         /// </summary>
-        public static int btp_CastAs(system.IntPtr arg_0, void** argOut_1)
+        public static int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -204,7 +203,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; }
         }
 
 
@@ -212,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// No try block here, so any exception from ToNotNullInstance reaches the caller
         /// unreported.
         /// </summary>
-        public static int btp_IsAssignable(system.IntPtr arg_0)
+        public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)) { return 0; }
             return 1;
@@ -223,11 +222,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// This performs a hard cast. A wrong type throws, is reported, and returns 0. The result
         /// has only two states, unlike the cast functions.
         /// </summary>
-        public static int btp_ReInterpretObj(system.IntPtr arg_0, void** argOut_1)
+        public static int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
         {
             try { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
 
@@ -239,7 +238,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try { *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcZShapeProfileDef4X3)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
-            catch (system.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
+            catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return 0; }
         }
 
     }

@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
-    using NetTypeFixed = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBSplineSurfaceForm4X3;
-    using MarshHelper = Aspose.WrpGen.Interop.GenericMarshaler;
+    using IfcBSplineSurfaceForm4X3 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBSplineSurfaceForm4X3;
+    using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
     /// <summary>
     /// Marshaler module for Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBSplineSurfaceForm4X3
     /// </summary>
@@ -15,12 +15,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = MarshHelper.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // Other enums, plain ints and null all fail this test, so 0 is returned with
                 // argOut_1 unwritten.
-                if(obj is NetTypeFixed)
+                if(obj is IfcBSplineSurfaceForm4X3)
                 {
-                    var cs = (NetTypeFixed)obj;
+                    var cs = (IfcBSplineSurfaceForm4X3)obj;
                     *argOut_1 = (int)cs;
                     return 1;
                 }
@@ -45,11 +45,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                NetTypeFixed cs;
-                var obj = MarshHelper.ToNotNullInstance(arg_0);
-                if(obj is NetTypeFixed)
+                IfcBSplineSurfaceForm4X3 cs;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0);
+                if(obj is IfcBSplineSurfaceForm4X3)
                 {
-                    cs = (NetTypeFixed)obj;
+                    cs = (IfcBSplineSurfaceForm4X3)obj;
                     *argOut_1 = (int)cs;
                     return 1;
                 }
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if(MarshHelper.ToNotNullInstance(arg_0) is not NetTypeFixed)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is not IfcBSplineSurfaceForm4X3)
             {
                 return 0;
             }
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(NetTypeFixed)MarshHelper.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IfcBSplineSurfaceForm4X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -109,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = MarshHelper.FromObjInstance((object) (NetTypeFixed)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((object) (IfcBSplineSurfaceForm4X3)arg_self).ToPointer();
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = MarshHelper.FromObjInstance(typeof(NetTypeFixed)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcBSplineSurfaceForm4X3)).ToPointer();
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = MarshHelper.FromObjInstance(((object) (NetTypeFixed)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((object) (IfcBSplineSurfaceForm4X3)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)

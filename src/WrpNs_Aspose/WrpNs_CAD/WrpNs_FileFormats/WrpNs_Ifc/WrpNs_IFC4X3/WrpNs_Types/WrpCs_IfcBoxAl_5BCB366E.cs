@@ -1,7 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
-    using NetTypeFixed = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoxAlignment4X3;
-    using MarshHelper = Aspose.WrpGen.Interop.GenericMarshaler;
+    using IfcBoxAlignment4X3 = global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoxAlignment4X3;
+    using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
     /// <summary>
     /// Marshaler module for Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoxAlignment4X3
     /// </summary>
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return MarshHelper.FromNotNullInstance(new NetTypeFixed());
+                return GenericMarshaler.FromNotNullInstance(new IfcBoxAlignment4X3());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return MarshHelper.FromObjInstance(((NetTypeFixed)MarshHelper.ToObjInstance(arg_self)).Value);
+                return GenericMarshaler.FromObjInstance(((IfcBoxAlignment4X3)GenericMarshaler.ToObjInstance(arg_self)).Value);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((NetTypeFixed)MarshHelper.ToObjInstance(arg_self)).Value = (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)MarshHelper.ToObjInstance(arg_0);
+                ((IfcBoxAlignment4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLabel4X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -81,20 +81,20 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var obj = MarshHelper.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as a successful conversion, so the host gets a null result
                 // rather than a type mismatch.
                 if(obj is null)
                 {
-                    *argOut_1 = MarshHelper.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
                 // The `as` cast also accepts subclasses, and a mismatch yields null instead of
                 // throwing.
-                var cs = obj as NetTypeFixed;
+                var cs = obj as IfcBoxAlignment4X3;
                 if(cs is not null)
                 {
-                    *argOut_1 = MarshHelper.FromObjInstance(cs).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(cs).ToPointer();
                     return 1;
                 }
                 
@@ -120,10 +120,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var cs = MarshHelper.ToNotNullInstance(arg_0) as NetTypeFixed;
+                var cs = GenericMarshaler.ToNotNullInstance(arg_0) as IfcBoxAlignment4X3;
                 if(cs is not null)
                 {
-                    *argOut_1 = MarshHelper.FromObjInstance(cs).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(cs).ToPointer();
                     return 1;
                 }
                 
@@ -146,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
-            if(MarshHelper.ToNotNullInstance(arg_0) is not NetTypeFixed)
+            if(GenericMarshaler.ToNotNullInstance(arg_0) is not IfcBoxAlignment4X3)
             {
                 return 0;
             }
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = MarshHelper.FromObjInstance((NetTypeFixed)MarshHelper.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcBoxAlignment4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -183,7 +183,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = MarshHelper.FromObjInstance(typeof(NetTypeFixed)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcBoxAlignment4X3)).ToPointer();
                 return 1;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)

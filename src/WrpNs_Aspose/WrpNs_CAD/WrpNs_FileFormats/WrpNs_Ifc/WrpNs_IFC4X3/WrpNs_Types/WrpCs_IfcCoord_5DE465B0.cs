@@ -1,8 +1,7 @@
 using System;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using AVariant        = Aspose.WrpGen.Interop.VariantArg;
-using TargetInstance  = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoordinateReferenceSystemSelect4X3;
+using IfcCoordinateReferenceSystemSelect4X3  = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCoordinateReferenceSystemSelect4X3;
 using System.Diagnostics.CodeAnalysis;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
@@ -19,7 +18,7 @@ public static nint ctor_000_IfcCoordinateReferenceSystemSelect4X3()
 { 
     try 
     {
-        var t_CoreInstance= new TargetInstance(); 
+        var t_CoreInstance= new IfcCoordinateReferenceSystemSelect4X3(); 
         return GenericMarshaler.FromNotNullInstance(t_CoreInstance);
 
     }
@@ -44,7 +43,7 @@ public static unsafe int btp_CastTo(VariantArg* arg_0
             *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
             return 1;
         }
-        var tmpResult = instance as TargetInstance;  
+        var tmpResult = instance as IfcCoordinateReferenceSystemSelect4X3;  
         // The object cast keeps any user-defined equality operator out of this null test.
         if((object)tmpResult != null) // AsIs
         {
@@ -69,7 +68,7 @@ public static unsafe int btp_CastAs(nint arg_0
     {
         {
             var instance= GenericMarshaler.ToNotNullInstance(arg_0);
-            if(instance is TargetInstance instance2)
+            if(instance is IfcCoordinateReferenceSystemSelect4X3 instance2)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(instance2).ToPointer();
                 return 1;
@@ -87,7 +86,7 @@ public static unsafe int btp_CastAs(nint arg_0
 /// not turn into a status code.
 /// </summary>
 public static int btp_IsAssignable(nint arg_0)
-{   return GenericMarshaler.ToNotNullInstance(arg_0) is TargetInstance ? 1 : 0;  }
+{   return GenericMarshaler.ToNotNullInstance(arg_0) is IfcCoordinateReferenceSystemSelect4X3 ? 1 : 0;  }
 
 /// <summary>
 /// A null reference passes the class cast and returns 1; another type throws, which is reported and
@@ -97,7 +96,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
     try
     {
-        *argOut_1 = GenericMarshaler.FromObjInstance((TargetInstance) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        *argOut_1 = GenericMarshaler.FromObjInstance((IfcCoordinateReferenceSystemSelect4X3) GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         return 1;
     }
     catch(PyInterruptContextException)
@@ -108,7 +107,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
     try
     {
-        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TargetInstance)).ToPointer();
+        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCoordinateReferenceSystemSelect4X3)).ToPointer();
         return 1;
     }
     catch (PyInterruptContextException)

@@ -1,8 +1,7 @@
 using System;
 using System.Security;
 using Aspose.WrpGen.Interop;
-using AVariant        = Aspose.WrpGen.Interop.VariantArg;
-using TargetInstance  = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCostItemTypeEnum4X3;
+using IfcCostItemTypeEnum4X3  = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCostItemTypeEnum4X3;
 using System.Diagnostics.CodeAnalysis;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
@@ -21,9 +20,9 @@ public static unsafe int btp_CastTo(VariantArg* arg_0
     try
     {
         var instance = GenericMarshaler.ToVarInstance(arg_0);
-        if(instance is TargetInstance) // AsIs
+        if(instance is IfcCostItemTypeEnum4X3) // AsIs
         {
-            *argOut_1 = (int)(TargetInstance)instance;
+            *argOut_1 = (int)(IfcCostItemTypeEnum4X3)instance;
             // The output is written only on success; on 0 or -1 the caller must not read argOut_1.
             return 1;
         }
@@ -43,11 +42,11 @@ public static unsafe int btp_CastAs(nint arg_0
 { 
     try 
     {
-        TargetInstance tmpResult;
+        IfcCostItemTypeEnum4X3 tmpResult;
         var instance = GenericMarshaler.ToNotNullInstance(arg_0);
-        if(instance is TargetInstance) 
+        if(instance is IfcCostItemTypeEnum4X3) 
         {
-            tmpResult = (TargetInstance)instance;
+            tmpResult = (IfcCostItemTypeEnum4X3)instance;
             *argOut_1 = (int)tmpResult;
             return 1;
         }
@@ -63,7 +62,7 @@ public static unsafe int btp_CastAs(nint arg_0
 /// not turn into a status code.
 /// </summary>
 public static int btp_IsAssignable(nint arg_0)
-{   return GenericMarshaler.ToNotNullInstance(arg_0) is TargetInstance ? 1 : 0;  }
+{   return GenericMarshaler.ToNotNullInstance(arg_0) is IfcCostItemTypeEnum4X3 ? 1 : 0;  }
 
 /// <summary>
 /// The hard cast throws on a null handle or another type; the exception is reported and 0 comes
@@ -73,7 +72,7 @@ public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 {
     try
     {
-        *argOut_1 = (int)(TargetInstance) GenericMarshaler.ToObjInstance(arg_0);
+        *argOut_1 = (int)(IfcCostItemTypeEnum4X3) GenericMarshaler.ToObjInstance(arg_0);
         return 1;
     }
     catch(PyInterruptContextException)
@@ -88,7 +87,7 @@ public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
 { 
     try 
     {
-        *argOut_0 = GenericMarshaler.FromObjInstance((object)(TargetInstance)arg_self).ToPointer();
+        *argOut_0 = GenericMarshaler.FromObjInstance((object)(IfcCostItemTypeEnum4X3)arg_self).ToPointer();
         return 1;
     }
     catch (PyInterruptContextException)
@@ -99,7 +98,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
     try
     {
-        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TargetInstance)).ToPointer();
+        *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcCostItemTypeEnum4X3)).ToPointer();
         return 1;
     }
     catch (PyInterruptContextException)
@@ -113,7 +112,7 @@ public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 {
     try
     {
-        *argOut_0 = GenericMarshaler.FromObjInstance(((object)(TargetInstance)arg_self).GetType()).ToPointer();
+        *argOut_0 = GenericMarshaler.FromObjInstance(((object)(IfcCostItemTypeEnum4X3)arg_self).GetType()).ToPointer();
         return 1;
     }
     catch (PyInterruptContextException)

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Unihost = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLayerSetDirectionEnum4X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -24,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // The nullable `as` yields null for a null or differently typed value, so both
                 // cases fall through to 0 instead of throwing.
-                var un_0 = GenericMarshaler.ToVarInstance(arg_0) as Unihost?;
+                var un_0 = GenericMarshaler.ToVarInstance(arg_0) as IfcLayerSetDirectionEnum4X3?;
                 if (un_0 is not null)
                 {
                     *argOut_1 = (int)un_0;
@@ -54,13 +53,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                Unihost un_1;
+                IfcLayerSetDirectionEnum4X3 un_1;
                 var un_0 = GenericMarshaler.ToNotNullInstance(arg_0);
                 // The type test comes before the cast, so a handle to another type returns 0
                 // rather than hitting an InvalidCastException.
-                if (un_0 is Unihost)
+                if (un_0 is IfcLayerSetDirectionEnum4X3)
                 {
-                    un_1 = (Unihost)un_0;
+                    un_1 = (IfcLayerSetDirectionEnum4X3)un_0;
                     *argOut_1 = (int)un_1;
                     return 1;
                 }
@@ -84,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Unihost ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IfcLayerSetDirectionEnum4X3 ? 1 : 0;
         }
 
         /// <summary>
@@ -96,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(Unihost)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IfcLayerSetDirectionEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -119,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((Unihost)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IfcLayerSetDirectionEnum4X3)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -141,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Unihost)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcLayerSetDirectionEnum4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -164,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((Unihost)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IfcLayerSetDirectionEnum4X3)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

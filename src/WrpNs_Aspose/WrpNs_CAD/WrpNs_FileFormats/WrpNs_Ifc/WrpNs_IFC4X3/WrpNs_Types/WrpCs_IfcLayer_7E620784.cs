@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using TSelf = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLayeredItem4X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -20,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static nint ctor_000_IfcLayeredItem4X3()
         {
-            try { return GenericMarshaler.FromNotNullInstance(new TSelf()); }
+            try { return GenericMarshaler.FromNotNullInstance(new IfcLayeredItem4X3()); }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
@@ -44,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 }
                 // `as` gives null for other types, which sends them to the 0 result rather than an
                 // exception.
-                var un_1 = un_0 as TSelf;
+                var un_1 = un_0 as IfcLayeredItem4X3;
                 if(un_1 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_1).ToPointer();
@@ -64,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                if(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf un_0)
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcLayeredItem4X3 un_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_0).ToPointer();
                     return 1;
@@ -82,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf ? 1 : 0);
+            return(GenericMarshaler.ToNotNullInstance(arg_0) is IfcLayeredItem4X3 ? 1 : 0);
         }
 
         /// <summary>
@@ -94,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcLayeredItem4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -110,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcLayeredItem4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

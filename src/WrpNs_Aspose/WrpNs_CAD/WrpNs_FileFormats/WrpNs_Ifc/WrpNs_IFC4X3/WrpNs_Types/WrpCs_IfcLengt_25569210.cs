@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using TSelf = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static nint ctor_000_IfcLengthMeasure4X3()
         {
-            try { return GenericMarshaler.FromNotNullInstance(new TSelf()); }
+            try { return GenericMarshaler.FromNotNullInstance(new IfcLengthMeasure4X3()); }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
@@ -31,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static double get_Value(nint arg_self)
         {
-            try { return ((TSelf)GenericMarshaler.ToObjInstance(arg_self)).Value; }
+            try { return ((IfcLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value; }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
@@ -45,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             // A handle to another type throws InvalidCastException. The exception is reported and
             // the value is left unchanged.
-            try { ((TSelf)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
+            try { ((IfcLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0; }
             catch (PyInterruptContextException) { return; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return; }
         }
@@ -67,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_0).ToPointer();
                     return 1;
                 }
-                var un_1 = un_0 as TSelf;
+                var un_1 = un_0 as IfcLengthMeasure4X3;
                 if(un_1 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_1).ToPointer();
@@ -88,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                if(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf un_0)
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcLengthMeasure4X3 un_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_0).ToPointer();
                     return 1;
@@ -105,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf ? 1 : 0);
+            return(GenericMarshaler.ToNotNullInstance(arg_0) is IfcLengthMeasure4X3 ? 1 : 0);
         }
 
         /// <summary>
@@ -117,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcLengthMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -133,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcLengthMeasure4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using TSelf = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightDistributionDataSourceSelect4X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -18,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static nint ctor_000_IfcLightDistributionDataSourceSelect4X3()
         {
-            try { return GenericMarshaler.FromNotNullInstance(new TSelf()); }
+            try { return GenericMarshaler.FromNotNullInstance(new IfcLightDistributionDataSourceSelect4X3()); }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
         }
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_0).ToPointer();
                     return 1;
                 }
-                var un_1 = un_0 as TSelf;
+                var un_1 = un_0 as IfcLightDistributionDataSourceSelect4X3;
                 if(un_1 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_1).ToPointer();
@@ -59,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                if(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf un_0)
+                if(GenericMarshaler.ToNotNullInstance(arg_0) is IfcLightDistributionDataSourceSelect4X3 un_0)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(un_0).ToPointer();
                     return 1;
@@ -76,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf ? 1 : 0);
+            return(GenericMarshaler.ToNotNullInstance(arg_0) is IfcLightDistributionDataSourceSelect4X3 ? 1 : 0);
         }
 
         /// <summary>
@@ -87,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IfcLightDistributionDataSourceSelect4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -103,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcLightDistributionDataSourceSelect4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
-using Unihost = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLightEmissionSourceEnum4X3;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -24,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // A null or differently typed value becomes null through the nullable `as`, which
                 // leads to the 0 result.
-                var un_0 = GenericMarshaler.ToVarInstance(arg_0) as Unihost?;
+                var un_0 = GenericMarshaler.ToVarInstance(arg_0) as IfcLightEmissionSourceEnum4X3?;
                 if (un_0 is not null)
                 {
                     *argOut_1 = (int)un_0;
@@ -54,12 +53,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                Unihost un_1;
+                IfcLightEmissionSourceEnum4X3 un_1;
                 var un_0 = GenericMarshaler.ToNotNullInstance(arg_0);
                 // The type is tested first, so a mismatch returns 0 instead of throwing.
-                if (un_0 is Unihost)
+                if (un_0 is IfcLightEmissionSourceEnum4X3)
                 {
-                    un_1 = (Unihost)un_0;
+                    un_1 = (IfcLightEmissionSourceEnum4X3)un_0;
                     *argOut_1 = (int)un_1;
                     return 1;
                 }
@@ -82,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is Unihost ? 1 : 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is IfcLightEmissionSourceEnum4X3 ? 1 : 0;
         }
 
         /// <summary>
@@ -94,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(Unihost)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IfcLightEmissionSourceEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -116,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((Unihost)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IfcLightEmissionSourceEnum4X3)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -138,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Unihost)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcLightEmissionSourceEnum4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -160,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((Unihost)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IfcLightEmissionSourceEnum4X3)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

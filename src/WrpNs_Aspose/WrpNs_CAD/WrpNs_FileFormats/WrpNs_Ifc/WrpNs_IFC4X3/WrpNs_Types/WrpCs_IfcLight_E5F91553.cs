@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.Versioning;
-using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -23,7 +23,7 @@ public static class WrpCs_IfcLight_E5F91553
         try
         {
             object var_0 = GenericMarshaler.ToVarInstance(arg_0);
-            if (var_0 is Types.IfcLightFixtureTypeEnum4X3 var_1)
+            if (var_0 is IFC4X3Types.IfcLightFixtureTypeEnum4X3 var_1)
             {
                 *argOut_1 = (int)var_1;
                 return 1;
@@ -58,9 +58,9 @@ public static class WrpCs_IfcLight_E5F91553
     {
         try
         {
-            Types.IfcLightFixtureTypeEnum4X3 var_0;
+            IFC4X3Types.IfcLightFixtureTypeEnum4X3 var_0;
             object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (var_1 is Types.IfcLightFixtureTypeEnum4X3 var_2)
+            if (var_1 is IFC4X3Types.IfcLightFixtureTypeEnum4X3 var_2)
             {
                 var_0 = var_2;
                 *argOut_1 = (int)var_0;
@@ -90,7 +90,7 @@ public static class WrpCs_IfcLight_E5F91553
         // There is no try block here, so an exception from ToNotNullInstance reaches the caller
         // instead of being reported.
         bool var_0 =
-            GenericMarshaler.ToNotNullInstance(arg_0) is Types.IfcLightFixtureTypeEnum4X3 _1
+            GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcLightFixtureTypeEnum4X3 _1
         ;
         return var_0 ? 1 : 0;
     }
@@ -109,7 +109,7 @@ public static class WrpCs_IfcLight_E5F91553
             // The unboxing cast below throws for null or another type. That is reported and
             // returns 0, so 0 here means failure rather than a false result.
             var var_0 = GenericMarshaler.ToObjInstance(arg_0);
-            *argOut_1 = (int)(Types.IfcLightFixtureTypeEnum4X3)var_0;
+            *argOut_1 = (int)(IFC4X3Types.IfcLightFixtureTypeEnum4X3)var_0;
             return 1;
         }
         catch (PyInterruptContextException)
@@ -136,8 +136,8 @@ public static class WrpCs_IfcLight_E5F91553
         {
             // The int-to-enum cast does no range check. Any int, even one naming no member,
             // becomes an enum value and is boxed as such.
-            Types.IfcLightFixtureTypeEnum4X3 var_0
-                = ((Types.IfcLightFixtureTypeEnum4X3)(int)arg_self);
+            IFC4X3Types.IfcLightFixtureTypeEnum4X3 var_0
+                = ((IFC4X3Types.IfcLightFixtureTypeEnum4X3)(int)arg_self);
             *argOut_0 = GenericMarshaler.FromObjInstance(var_0).ToPointer();
             return 1;
         }
@@ -161,7 +161,7 @@ public static class WrpCs_IfcLight_E5F91553
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Types.IfcLightFixtureTypeEnum4X3)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcLightFixtureTypeEnum4X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -186,8 +186,8 @@ public static class WrpCs_IfcLight_E5F91553
     {
         try
         {
-            Types.IfcLightFixtureTypeEnum4X3 var_0
-                = ((Types.IfcLightFixtureTypeEnum4X3)(int)arg_self);
+            IFC4X3Types.IfcLightFixtureTypeEnum4X3 var_0
+                = ((IFC4X3Types.IfcLightFixtureTypeEnum4X3)(int)arg_self);
             // GetType on the boxed value gives the same Type as btp_TypeOf, whatever arg_self is.
             Type var_1 = var_0.GetType();
             *argOut_0 = GenericMarshaler.FromObjInstance(var_1).ToPointer();

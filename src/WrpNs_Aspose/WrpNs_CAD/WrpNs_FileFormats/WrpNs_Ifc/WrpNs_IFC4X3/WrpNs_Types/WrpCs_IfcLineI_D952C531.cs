@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.Versioning;
-using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -22,7 +22,7 @@ public static class WrpCs_IfcLineI_D952C531
     {
         try
         {
-            var var_0 = new Types.IfcLineIndex4X3();
+            var var_0 = new IFC4X3Types.IfcLineIndex4X3();
             return GenericMarshaler.FromNotNullInstance(var_0);
         }
         catch (PyInterruptContextException)
@@ -52,7 +52,7 @@ public static class WrpCs_IfcLineI_D952C531
             }
 
             // as also returns null on mismatch, which is why null input is settled first.
-            var var_1 = var_0 as Types.IfcLineIndex4X3;
+            var var_1 = var_0 as IFC4X3Types.IfcLineIndex4X3;
             if (!(var_1 is null))
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_1).ToPointer();
@@ -84,9 +84,9 @@ public static class WrpCs_IfcLineI_D952C531
     {
         try
         {
-            Types.IfcLineIndex4X3 var_0;
+            IFC4X3Types.IfcLineIndex4X3 var_0;
             object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            var var_2 = var_1 as Types.IfcLineIndex4X3;
+            var var_2 = var_1 as IFC4X3Types.IfcLineIndex4X3;
             if (!(var_2 is null))
             {
                 var_0 = var_2;
@@ -116,7 +116,7 @@ public static class WrpCs_IfcLineI_D952C531
     {
         // There is no try block, so an exception from ToNotNullInstance propagates to the caller.
         bool var_0 =
-            GenericMarshaler.ToNotNullInstance(arg_0) is Types.IfcLineIndex4X3 _1
+            GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcLineIndex4X3 _1
         ;
         return var_0 ? 1 : 0;
     }
@@ -134,7 +134,7 @@ public static class WrpCs_IfcLineI_D952C531
         {
             // A null handle passes the cast and returns 1. A handle to another type throws
             // InvalidCastException, is reported, and returns 0.
-            var var_0 = (Types.IfcLineIndex4X3)GenericMarshaler.ToObjInstance(arg_0);
+            var var_0 = (IFC4X3Types.IfcLineIndex4X3)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(var_0).ToPointer();
             return 1;
         }
@@ -158,7 +158,7 @@ public static class WrpCs_IfcLineI_D952C531
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Types.IfcLineIndex4X3)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcLineIndex4X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

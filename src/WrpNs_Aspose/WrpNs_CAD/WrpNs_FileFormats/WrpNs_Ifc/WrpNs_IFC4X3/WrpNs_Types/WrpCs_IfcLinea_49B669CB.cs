@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.Versioning;
-using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -23,7 +23,7 @@ public static class WrpCs_IfcLinea_49B669CB
     {
         try
         {
-            var var_0 = new Types.IfcLinearStiffnessMeasure4X3();
+            var var_0 = new IFC4X3Types.IfcLinearStiffnessMeasure4X3();
             return GenericMarshaler.FromNotNullInstance(var_0);
         }
         catch (PyInterruptContextException)
@@ -50,8 +50,8 @@ public static class WrpCs_IfcLinea_49B669CB
     {
         try
         {
-            Types.IfcLinearStiffnessMeasure4X3 var_0
-                = ((Types.IfcLinearStiffnessMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearStiffnessMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearStiffnessMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             return var_0.Value;
         }
         catch (PyInterruptContextException)
@@ -79,8 +79,8 @@ public static class WrpCs_IfcLinea_49B669CB
     {
         try
         {
-            Types.IfcLinearStiffnessMeasure4X3 var_0
-                = ((Types.IfcLinearStiffnessMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearStiffnessMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearStiffnessMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             var_0.Value = arg_0;
         }
         catch (PyInterruptContextException)
@@ -110,7 +110,7 @@ public static class WrpCs_IfcLinea_49B669CB
             }
 
             // as gives null on a type mismatch, which is why a real null had to be handled first.
-            var var_1 = var_0 as Types.IfcLinearStiffnessMeasure4X3;
+            var var_1 = var_0 as IFC4X3Types.IfcLinearStiffnessMeasure4X3;
             if (!(var_1 is null))
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_1).ToPointer();
@@ -141,9 +141,9 @@ public static class WrpCs_IfcLinea_49B669CB
     {
         try
         {
-            Types.IfcLinearStiffnessMeasure4X3 var_0;
+            IFC4X3Types.IfcLinearStiffnessMeasure4X3 var_0;
             object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            var var_2 = var_1 as Types.IfcLinearStiffnessMeasure4X3;
+            var var_2 = var_1 as IFC4X3Types.IfcLinearStiffnessMeasure4X3;
             if (!(var_2 is null))
             {
                 var_0 = var_2;
@@ -174,7 +174,7 @@ public static class WrpCs_IfcLinea_49B669CB
         // There is no try block, so an exception from ToNotNullInstance propagates to the caller
         // unreported.
         bool var_0 =
-            GenericMarshaler.ToNotNullInstance(arg_0) is Types.IfcLinearStiffnessMeasure4X3 _1
+            GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcLinearStiffnessMeasure4X3 _1
         ;
         return var_0 ? 1 : 0;
     }
@@ -192,7 +192,7 @@ public static class WrpCs_IfcLinea_49B669CB
         {
             // A null handle passes this reference cast and yields 1. Any other type throws
             // InvalidCastException, which is reported and gives 0.
-            var var_0 = (Types.IfcLinearStiffnessMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
+            var var_0 = (IFC4X3Types.IfcLinearStiffnessMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(var_0).ToPointer();
             return 1;
         }
@@ -216,7 +216,7 @@ public static class WrpCs_IfcLinea_49B669CB
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Types.IfcLinearStiffnessMeasure4X3)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcLinearStiffnessMeasure4X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.Versioning;
-using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -23,7 +23,7 @@ public static class WrpCs_IfcLinea_641A84A1
     {
         try
         {
-            var var_0 = new Types.IfcLinearMomentMeasure4X3();
+            var var_0 = new IFC4X3Types.IfcLinearMomentMeasure4X3();
             return GenericMarshaler.FromNotNullInstance(var_0);
         }
         catch (PyInterruptContextException)
@@ -50,8 +50,8 @@ public static class WrpCs_IfcLinea_641A84A1
     {
         try
         {
-            Types.IfcLinearMomentMeasure4X3 var_0
-                = ((Types.IfcLinearMomentMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearMomentMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearMomentMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             return var_0.Value;
         }
         catch (PyInterruptContextException)
@@ -79,8 +79,8 @@ public static class WrpCs_IfcLinea_641A84A1
     {
         try
         {
-            Types.IfcLinearMomentMeasure4X3 var_0
-                = ((Types.IfcLinearMomentMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearMomentMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearMomentMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             var_0.Value = arg_0;
         }
         catch (PyInterruptContextException)
@@ -111,7 +111,7 @@ public static class WrpCs_IfcLinea_641A84A1
 
             // as returns null on mismatch, so the null case above must come first to keep the two
             // outcomes apart.
-            var var_1 = var_0 as Types.IfcLinearMomentMeasure4X3;
+            var var_1 = var_0 as IFC4X3Types.IfcLinearMomentMeasure4X3;
             if (!(var_1 is null))
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_1).ToPointer();
@@ -142,9 +142,9 @@ public static class WrpCs_IfcLinea_641A84A1
     {
         try
         {
-            Types.IfcLinearMomentMeasure4X3 var_0;
+            IFC4X3Types.IfcLinearMomentMeasure4X3 var_0;
             object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            var var_2 = var_1 as Types.IfcLinearMomentMeasure4X3;
+            var var_2 = var_1 as IFC4X3Types.IfcLinearMomentMeasure4X3;
             if (!(var_2 is null))
             {
                 var_0 = var_2;
@@ -175,7 +175,7 @@ public static class WrpCs_IfcLinea_641A84A1
         // With no try block, an exception from ToNotNullInstance escapes to the caller instead of
         // becoming 0.
         bool var_0 =
-            GenericMarshaler.ToNotNullInstance(arg_0) is Types.IfcLinearMomentMeasure4X3 _1
+            GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcLinearMomentMeasure4X3 _1
         ;
         return var_0 ? 1 : 0;
     }
@@ -193,7 +193,7 @@ public static class WrpCs_IfcLinea_641A84A1
         {
             // Null survives this cast and returns 1. A handle to another type throws
             // InvalidCastException, is reported, and returns 0.
-            var var_0 = (Types.IfcLinearMomentMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
+            var var_0 = (IFC4X3Types.IfcLinearMomentMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(var_0).ToPointer();
             return 1;
         }
@@ -217,7 +217,7 @@ public static class WrpCs_IfcLinea_641A84A1
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Types.IfcLinearMomentMeasure4X3)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcLinearMomentMeasure4X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.Versioning;
-using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -22,7 +22,7 @@ public static class WrpCs_IfcLinea_69AAB5E0
     {
         try
         {
-            var var_0 = new Types.IfcLinearForceMeasure4X3();
+            var var_0 = new IFC4X3Types.IfcLinearForceMeasure4X3();
             return GenericMarshaler.FromNotNullInstance(var_0);
         }
         catch (PyInterruptContextException)
@@ -49,8 +49,8 @@ public static class WrpCs_IfcLinea_69AAB5E0
     {
         try
         {
-            Types.IfcLinearForceMeasure4X3 var_0
-                = ((Types.IfcLinearForceMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearForceMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearForceMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             return var_0.Value;
         }
         catch (PyInterruptContextException)
@@ -78,8 +78,8 @@ public static class WrpCs_IfcLinea_69AAB5E0
     {
         try
         {
-            Types.IfcLinearForceMeasure4X3 var_0
-                = ((Types.IfcLinearForceMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearForceMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearForceMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             var_0.Value = arg_0;
         }
         catch (PyInterruptContextException)
@@ -109,7 +109,7 @@ public static class WrpCs_IfcLinea_69AAB5E0
             }
 
             // The as test yields null for a mismatch, so a genuine null must be caught before it.
-            var var_1 = var_0 as Types.IfcLinearForceMeasure4X3;
+            var var_1 = var_0 as IFC4X3Types.IfcLinearForceMeasure4X3;
             if (!(var_1 is null))
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_1).ToPointer();
@@ -140,9 +140,9 @@ public static class WrpCs_IfcLinea_69AAB5E0
     {
         try
         {
-            Types.IfcLinearForceMeasure4X3 var_0;
+            IFC4X3Types.IfcLinearForceMeasure4X3 var_0;
             object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            var var_2 = var_1 as Types.IfcLinearForceMeasure4X3;
+            var var_2 = var_1 as IFC4X3Types.IfcLinearForceMeasure4X3;
             if (!(var_2 is null))
             {
                 var_0 = var_2;
@@ -173,7 +173,7 @@ public static class WrpCs_IfcLinea_69AAB5E0
         // No exception is caught here, so a failure in ToNotNullInstance goes straight to the
         // caller.
         bool var_0 =
-            GenericMarshaler.ToNotNullInstance(arg_0) is Types.IfcLinearForceMeasure4X3 _1
+            GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcLinearForceMeasure4X3 _1
         ;
         return var_0 ? 1 : 0;
     }
@@ -191,7 +191,7 @@ public static class WrpCs_IfcLinea_69AAB5E0
         {
             // A null handle passes the cast and returns 1. A wrong type throws
             // InvalidCastException, which is reported and returns 0.
-            var var_0 = (Types.IfcLinearForceMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
+            var var_0 = (IFC4X3Types.IfcLinearForceMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(var_0).ToPointer();
             return 1;
         }
@@ -215,7 +215,7 @@ public static class WrpCs_IfcLinea_69AAB5E0
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Types.IfcLinearForceMeasure4X3)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcLinearForceMeasure4X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.Versioning;
-using Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -23,7 +23,7 @@ public static class WrpCs_IfcLinea_B3C42E13
     {
         try
         {
-            var var_0 = new Types.IfcLinearVelocityMeasure4X3();
+            var var_0 = new IFC4X3Types.IfcLinearVelocityMeasure4X3();
             return GenericMarshaler.FromNotNullInstance(var_0);
         }
         catch (PyInterruptContextException)
@@ -50,8 +50,8 @@ public static class WrpCs_IfcLinea_B3C42E13
     {
         try
         {
-            Types.IfcLinearVelocityMeasure4X3 var_0
-                = ((Types.IfcLinearVelocityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearVelocityMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearVelocityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             return var_0.Value;
         }
         catch (PyInterruptContextException)
@@ -79,8 +79,8 @@ public static class WrpCs_IfcLinea_B3C42E13
     {
         try
         {
-            Types.IfcLinearVelocityMeasure4X3 var_0
-                = ((Types.IfcLinearVelocityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
+            IFC4X3Types.IfcLinearVelocityMeasure4X3 var_0
+                = ((IFC4X3Types.IfcLinearVelocityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self));
             var_0.Value = arg_0;
         }
         catch (PyInterruptContextException)
@@ -111,7 +111,7 @@ public static class WrpCs_IfcLinea_B3C42E13
 
             // A mismatch also leaves as returning null, so null input is dealt with before this
             // test.
-            var var_1 = var_0 as Types.IfcLinearVelocityMeasure4X3;
+            var var_1 = var_0 as IFC4X3Types.IfcLinearVelocityMeasure4X3;
             if (!(var_1 is null))
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(var_1).ToPointer();
@@ -142,9 +142,9 @@ public static class WrpCs_IfcLinea_B3C42E13
     {
         try
         {
-            Types.IfcLinearVelocityMeasure4X3 var_0;
+            IFC4X3Types.IfcLinearVelocityMeasure4X3 var_0;
             object var_1 = GenericMarshaler.ToNotNullInstance(arg_0);
-            var var_2 = var_1 as Types.IfcLinearVelocityMeasure4X3;
+            var var_2 = var_1 as IFC4X3Types.IfcLinearVelocityMeasure4X3;
             if (!(var_2 is null))
             {
                 var_0 = var_2;
@@ -175,7 +175,7 @@ public static class WrpCs_IfcLinea_B3C42E13
         // Nothing catches here, so an exception from ToNotNullInstance reaches the caller
         // unreported.
         bool var_0 =
-            GenericMarshaler.ToNotNullInstance(arg_0) is Types.IfcLinearVelocityMeasure4X3 _1
+            GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcLinearVelocityMeasure4X3 _1
         ;
         return var_0 ? 1 : 0;
     }
@@ -193,7 +193,7 @@ public static class WrpCs_IfcLinea_B3C42E13
         {
             // Null passes this reference cast and gives 1. Another type throws
             // InvalidCastException, reported as 0.
-            var var_0 = (Types.IfcLinearVelocityMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
+            var var_0 = (IFC4X3Types.IfcLinearVelocityMeasure4X3)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(var_0).ToPointer();
             return 1;
         }
@@ -217,7 +217,7 @@ public static class WrpCs_IfcLinea_B3C42E13
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Types.IfcLinearVelocityMeasure4X3)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcLinearVelocityMeasure4X3)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -1,9 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
-using std = global::System;
-using stdc = global::System.Collections;
-using stdcg = global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using __dummy_ns1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 /// <summary>
 /// Static entry points that let Python create an IfcMassFlowRateMeasure4X3, read and write its
@@ -29,7 +25,7 @@ public static class WrpCs_IfcMassF_1DD17D98
             return GenericMarshaler.FromNotNullInstance(__result);
         }
         catch (PyInterruptContextException) { return new nint(0); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
     }
 
     #endregion
@@ -57,7 +53,7 @@ public static class WrpCs_IfcMassF_1DD17D98
             return __input_self.Value;
         }
         catch (PyInterruptContextException) { return 0.0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0.0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0.0; }
     }
 
     /// <summary>
@@ -75,7 +71,7 @@ public static class WrpCs_IfcMassF_1DD17D98
             __input_self.Value = (double) arg_0;
         }
         catch (PyInterruptContextException) { }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); }
     }
     #endregion
 
@@ -110,7 +106,7 @@ public static class WrpCs_IfcMassF_1DD17D98
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -133,7 +129,7 @@ public static class WrpCs_IfcMassF_1DD17D98
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -165,7 +161,7 @@ public static class WrpCs_IfcMassF_1DD17D98
             return 1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
     /// <summary>
@@ -180,7 +176,7 @@ public static class WrpCs_IfcMassF_1DD17D98
             return  1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
 

@@ -1,9 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
-using std = global::System;
-using stdc = global::System.Collections;
-using stdcg = global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using __dummy_ns1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 /// <summary>
 /// Same wrapper pattern as the mass-flow-rate measure, applied to IfcMassMeasure4X3.
@@ -27,7 +23,7 @@ public static class WrpCs_IfcMassM_85FCEDEA
             return GenericMarshaler.FromNotNullInstance(__result);
         }
         catch (PyInterruptContextException) { return new nint(0); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
     }
 
     #endregion
@@ -53,7 +49,7 @@ public static class WrpCs_IfcMassM_85FCEDEA
             return __input_self.Value;
         }
         catch (PyInterruptContextException) { return 0.0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0.0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0.0; }
     }
 
     public static void set_Value(
@@ -68,7 +64,7 @@ public static class WrpCs_IfcMassM_85FCEDEA
             __input_self.Value = (double) arg_0;
         }
         catch (PyInterruptContextException) { }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); }
     }
     #endregion
 
@@ -101,7 +97,7 @@ public static class WrpCs_IfcMassM_85FCEDEA
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -124,7 +120,7 @@ public static class WrpCs_IfcMassM_85FCEDEA
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -154,7 +150,7 @@ public static class WrpCs_IfcMassM_85FCEDEA
             return 1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
     public static unsafe int btp_TypeOf(
@@ -166,7 +162,7 @@ public static class WrpCs_IfcMassM_85FCEDEA
             return  1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
 

@@ -1,9 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
-using std = global::System;
-using stdc = global::System.Collections;
-using stdcg = global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using __dummy_ns1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 /// <summary>
 /// Same wrapper pattern, applied to IfcMassPerLengthMeasure4X3.
@@ -27,7 +23,7 @@ public static class WrpCs_IfcMassP_2E2D4310
             return GenericMarshaler.FromNotNullInstance(__result);
         }
         catch (PyInterruptContextException) { return new nint(0); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
     }
 
     #endregion
@@ -54,7 +50,7 @@ public static class WrpCs_IfcMassP_2E2D4310
             return __input_self.Value;
         }
         catch (PyInterruptContextException) { return 0.0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0.0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0.0; }
     }
 
     /// <summary>
@@ -72,7 +68,7 @@ public static class WrpCs_IfcMassP_2E2D4310
             __input_self.Value = (double) arg_0;
         }
         catch (PyInterruptContextException) { }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); }
     }
     #endregion
 
@@ -105,7 +101,7 @@ public static class WrpCs_IfcMassP_2E2D4310
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -128,7 +124,7 @@ public static class WrpCs_IfcMassP_2E2D4310
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -158,7 +154,7 @@ public static class WrpCs_IfcMassP_2E2D4310
             return 1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
     public static unsafe int btp_TypeOf(
@@ -170,7 +166,7 @@ public static class WrpCs_IfcMassP_2E2D4310
             return  1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
 

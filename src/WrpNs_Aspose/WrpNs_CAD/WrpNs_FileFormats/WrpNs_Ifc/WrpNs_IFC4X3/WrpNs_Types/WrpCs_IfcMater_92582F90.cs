@@ -1,9 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
-using std = global::System;
-using stdc = global::System.Collections;
-using stdcg = global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using __dummy_ns1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 /// <summary>
 /// Creation and type-check entry points for IfcMaterialSelect4X3; this wrapper exposes no value
@@ -28,7 +24,7 @@ public static class WrpCs_IfcMater_92582F90
             return GenericMarshaler.FromNotNullInstance(__result);
         }
         catch (PyInterruptContextException) { return new nint(0); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
     }
 
     #endregion
@@ -62,7 +58,7 @@ public static class WrpCs_IfcMater_92582F90
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -85,7 +81,7 @@ public static class WrpCs_IfcMater_92582F90
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -115,7 +111,7 @@ public static class WrpCs_IfcMater_92582F90
             return 1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
     public static unsafe int btp_TypeOf(
@@ -127,7 +123,7 @@ public static class WrpCs_IfcMater_92582F90
             return  1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
 

@@ -1,9 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types;
-using std = global::System;
-using stdc = global::System.Collections;
-using stdcg = global::System.Collections.Generic;
 using Aspose.WrpGen.Interop;
-using __dummy_ns1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 /// <summary>
 /// Creation and type-check entry points for IfcMeasureValue4X3; there is no value accessor.
@@ -27,7 +23,7 @@ public static class WrpCs_IfcMeasu_62996FCB
             return GenericMarshaler.FromNotNullInstance(__result);
         }
         catch (PyInterruptContextException) { return new nint(0); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return new nint(0); }
     }
 
     #endregion
@@ -61,7 +57,7 @@ public static class WrpCs_IfcMeasu_62996FCB
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -84,7 +80,7 @@ public static class WrpCs_IfcMeasu_62996FCB
             else return 0 /*false*/;
         }
         catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
     }
 
     /// <summary>
@@ -114,7 +110,7 @@ public static class WrpCs_IfcMeasu_62996FCB
             return 1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
     public static unsafe int btp_TypeOf(
@@ -126,7 +122,7 @@ public static class WrpCs_IfcMeasu_62996FCB
             return  1;
         }
         catch (PyInterruptContextException) { return 0; }        // pass interrupt from python
-        catch(std::Exception e) { ExchangeHost.ReportException(e); return 0; }
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return 0; }
     }
 
 

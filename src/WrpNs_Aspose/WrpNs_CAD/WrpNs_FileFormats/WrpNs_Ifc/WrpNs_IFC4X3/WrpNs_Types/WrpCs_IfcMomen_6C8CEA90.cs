@@ -1,7 +1,6 @@
 using System;
-using d = System.Drawing;
 using Aspose.WrpGen.Interop;
-using i = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new i.IfcMomentOfInertiaMeasure4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Types.IfcMomentOfInertiaMeasure4X3());
             }
             catch (PyInterruptContextException)
             {
@@ -36,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return ((i.IfcMomentOfInertiaMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
+                return ((IFC4X3Types.IfcMomentOfInertiaMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException)
             {
@@ -55,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((i.IfcMomentOfInertiaMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+                ((IFC4X3Types.IfcMomentOfInertiaMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -74,8 +73,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 object r = GenericMarshaler.ToVarInstance(arg_0);
 
-                i.IfcMomentOfInertiaMeasure4X3 c1;
-                c1 = r as i.IfcMomentOfInertiaMeasure4X3;
+                IFC4X3Types.IfcMomentOfInertiaMeasure4X3 c1;
+                c1 = r as IFC4X3Types.IfcMomentOfInertiaMeasure4X3;
 
                 // A null variant succeeds and yields a marshalled null, so casting null always
                 // reports 1 rather than 0.
@@ -110,10 +109,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                i.IfcMomentOfInertiaMeasure4X3 c1;
+                IFC4X3Types.IfcMomentOfInertiaMeasure4X3 c1;
                 // ToNotNullInstance is used here, so unlike btp_CastTo a null handle does not take
                 // the null-success path.
-                c1 = GenericMarshaler.ToNotNullInstance(arg_0) as i.IfcMomentOfInertiaMeasure4X3;
+                c1 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4X3Types.IfcMomentOfInertiaMeasure4X3;
 
                 if (c1 != null)
                 {
@@ -138,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             // No try block here, so any exception from unmarshalling propagates to the caller
             // instead of being reported.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is i.IfcMomentOfInertiaMeasure4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcMomentOfInertiaMeasure4X3))
                 return 0;
             return 1;
         }
@@ -147,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((i.IfcMomentOfInertiaMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Types.IfcMomentOfInertiaMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -169,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(i.IfcMomentOfInertiaMeasure4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcMomentOfInertiaMeasure4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,6 @@
 using System;
-using d = System.Drawing;
 using Aspose.WrpGen.Interop;
-using i = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new i.IfcMonetaryMeasure4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Types.IfcMonetaryMeasure4X3());
             }
             catch (PyInterruptContextException)
             {
@@ -34,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return ((i.IfcMonetaryMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
+                return ((IFC4X3Types.IfcMonetaryMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException)
             {
@@ -53,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((i.IfcMonetaryMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+                ((IFC4X3Types.IfcMonetaryMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -72,8 +71,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 object r = GenericMarshaler.ToVarInstance(arg_0);
 
-                i.IfcMonetaryMeasure4X3 c1;
-                c1 = r as i.IfcMonetaryMeasure4X3;
+                IFC4X3Types.IfcMonetaryMeasure4X3 c1;
+                c1 = r as IFC4X3Types.IfcMonetaryMeasure4X3;
 
                 // Null counts as a successful cast and produces a marshalled null result.
                 if (r == null)
@@ -106,9 +105,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                i.IfcMonetaryMeasure4X3 c1;
+                IFC4X3Types.IfcMonetaryMeasure4X3 c1;
                 // The not-null unmarshal makes a null handle fail here, unlike in btp_CastTo.
-                c1 = GenericMarshaler.ToNotNullInstance(arg_0) as i.IfcMonetaryMeasure4X3;
+                c1 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4X3Types.IfcMonetaryMeasure4X3;
 
                 if (c1 != null)
                 {
@@ -132,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // Exceptions are not caught here and reach the caller.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is i.IfcMonetaryMeasure4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcMonetaryMeasure4X3))
                 return 0;
             return 1;
         }
@@ -141,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((i.IfcMonetaryMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Types.IfcMonetaryMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -159,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(i.IfcMonetaryMeasure4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcMonetaryMeasure4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,6 @@
 using System;
-using d = System.Drawing;
 using Aspose.WrpGen.Interop;
-using i = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new i.IfcMonthInYearNumber4X3());
+                return GenericMarshaler.FromNotNullInstance(new IFC4X3Types.IfcMonthInYearNumber4X3());
             }
             catch (PyInterruptContextException)
             {
@@ -33,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                return ((i.IfcMonthInYearNumber4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
+                return ((IFC4X3Types.IfcMonthInYearNumber4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException)
             {
@@ -52,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                ((i.IfcMonthInYearNumber4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+                ((IFC4X3Types.IfcMonthInYearNumber4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -70,8 +69,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 object r = GenericMarshaler.ToVarInstance(arg_0);
 
-                i.IfcMonthInYearNumber4X3 c1;
-                c1 = r as i.IfcMonthInYearNumber4X3;
+                IFC4X3Types.IfcMonthInYearNumber4X3 c1;
+                c1 = r as IFC4X3Types.IfcMonthInYearNumber4X3;
 
                 // A null variant succeeds with a marshalled null instead of returning 0.
                 if (r == null)
@@ -104,10 +103,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                i.IfcMonthInYearNumber4X3 c1;
+                IFC4X3Types.IfcMonthInYearNumber4X3 c1;
                 // A null handle takes the not-null unmarshal path, so null is not treated as a
                 // success here.
-                c1 = GenericMarshaler.ToNotNullInstance(arg_0) as i.IfcMonthInYearNumber4X3;
+                c1 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4X3Types.IfcMonthInYearNumber4X3;
 
                 if (c1 != null)
                 {
@@ -131,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // Unprotected: an unmarshal exception escapes to the caller.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is i.IfcMonthInYearNumber4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcMonthInYearNumber4X3))
                 return 0;
             return 1;
         }
@@ -140,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((i.IfcMonthInYearNumber4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Types.IfcMonthInYearNumber4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -158,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(i.IfcMonthInYearNumber4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcMonthInYearNumber4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,6 @@
 using System;
-using d = System.Drawing;
 using Aspose.WrpGen.Interop;
-using i = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -18,9 +17,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 object r = GenericMarshaler.ToVarInstance(arg_0);
                 // A null or boxed value of another type returns 0, so null never counts as a
                 // success, unlike the measure wrappers.
-                if (r is i.IfcMooringDeviceTypeEnum4X3)
+                if (r is IFC4X3Types.IfcMooringDeviceTypeEnum4X3)
                 {
-                    var y = (i.IfcMooringDeviceTypeEnum4X3)r;
+                    var y = (IFC4X3Types.IfcMooringDeviceTypeEnum4X3)r;
                     *argOut_1 = (int)y;
                     return 1;
                 }
@@ -42,13 +41,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                i.IfcMooringDeviceTypeEnum4X3 x;
+                IFC4X3Types.IfcMooringDeviceTypeEnum4X3 x;
 
                 // A null handle is not treated as a successful cast here.
                 object r = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (r is i.IfcMooringDeviceTypeEnum4X3)
+                if (r is IFC4X3Types.IfcMooringDeviceTypeEnum4X3)
                 {
-                    x = (i.IfcMooringDeviceTypeEnum4X3)r;
+                    x = (IFC4X3Types.IfcMooringDeviceTypeEnum4X3)r;
 
                     *argOut_1 = (int)x;
                     return 1;
@@ -70,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // Exceptions are not caught here.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is i.IfcMooringDeviceTypeEnum4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcMooringDeviceTypeEnum4X3))
                 return 0;
             return 1;
         }
@@ -79,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(i.IfcMooringDeviceTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC4X3Types.IfcMooringDeviceTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -97,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((i.IfcMooringDeviceTypeEnum4X3)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IFC4X3Types.IfcMooringDeviceTypeEnum4X3)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -115,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(i.IfcMooringDeviceTypeEnum4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcMooringDeviceTypeEnum4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -133,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((i.IfcMooringDeviceTypeEnum4X3)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IFC4X3Types.IfcMooringDeviceTypeEnum4X3)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,6 @@
 using System;
-using d = System.Drawing;
 using Aspose.WrpGen.Interop;
-using i = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -16,9 +15,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 object r = GenericMarshaler.ToVarInstance(arg_0);
                 // Null and other types return 0.
-                if (r is i.IfcNavigationElementTypeEnum4X3)
+                if (r is IFC4X3Types.IfcNavigationElementTypeEnum4X3)
                 {
-                    var y = (i.IfcNavigationElementTypeEnum4X3)r;
+                    var y = (IFC4X3Types.IfcNavigationElementTypeEnum4X3)r;
                     *argOut_1 = (int)y;
                     return 1;
                 }
@@ -40,13 +39,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                i.IfcNavigationElementTypeEnum4X3 x;
+                IFC4X3Types.IfcNavigationElementTypeEnum4X3 x;
 
                 // A null handle does not succeed here.
                 object r = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (r is i.IfcNavigationElementTypeEnum4X3)
+                if (r is IFC4X3Types.IfcNavigationElementTypeEnum4X3)
                 {
-                    x = (i.IfcNavigationElementTypeEnum4X3)r;
+                    x = (IFC4X3Types.IfcNavigationElementTypeEnum4X3)r;
 
                     *argOut_1 = (int)x;
                     return 1;
@@ -68,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // Exceptions are not caught here.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is i.IfcNavigationElementTypeEnum4X3))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IFC4X3Types.IfcNavigationElementTypeEnum4X3))
                 return 0;
             return 1;
         }
@@ -77,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_1 = (int)(i.IfcNavigationElementTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(IFC4X3Types.IfcNavigationElementTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0);
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -95,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((i.IfcNavigationElementTypeEnum4X3)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((IFC4X3Types.IfcNavigationElementTypeEnum4X3)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -113,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(i.IfcNavigationElementTypeEnum4X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcNavigationElementTypeEnum4X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -131,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((i.IfcNavigationElementTypeEnum4X3)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((IFC4X3Types.IfcNavigationElementTypeEnum4X3)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using SysDiag = System.Diagnostics;
+    using Diagnostics = System.Diagnostics;
     
     /// <summary>
     /// Exports for IfcSoundPressureMeasure4X3. Every entry point catches all exceptions so none
@@ -13,8 +13,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static class WrpCs_IfcSound_B7581D38
     {
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.IntPtr ctor_000_IfcSoundPressureMeasure4X3()
         {
@@ -41,8 +41,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Reads Value as a double. A zero result is ambiguous: it is also what comes back when the
         /// cast or the read throws.
         /// </summary>
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.Double get_Value(System.IntPtr arg_self)
         {
@@ -67,8 +67,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Writes Value. Nothing is returned, so a failed cast is visible only through the
         /// exception reported to ExchangeHost.
         /// </summary>
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static void set_Value(System.IntPtr arg_self, System.Double arg_0)
         {
@@ -89,8 +89,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Returns 1 with the handle written out, 0 when the value is of another type, and -1 on
         /// exception; the output is written only when 1 is returned.
         /// </summary>
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
         {
@@ -126,8 +126,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
         {
@@ -155,8 +155,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
@@ -172,8 +172,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
         {
@@ -195,8 +195,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {

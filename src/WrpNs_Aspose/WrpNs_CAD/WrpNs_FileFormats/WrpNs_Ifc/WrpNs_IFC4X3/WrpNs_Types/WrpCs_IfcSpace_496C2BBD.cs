@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using SysDiag = System.Diagnostics;
+    using Diagnostics = System.Diagnostics;
     
     /// <summary>
     /// Exports for IfcSpaceHeaterTypeEnum4X3. Enum values cross the boundary as Int32, so casts
@@ -12,8 +12,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static class WrpCs_IfcSpace_496C2BBD
     {
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, System.Int32* argOut_1)
         {
@@ -44,8 +44,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, System.Int32* argOut_1)
         {
@@ -74,8 +74,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
@@ -91,8 +91,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, System.Int32* argOut_1)
         {
@@ -118,8 +118,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// Boxes a raw Int32 as this enum. Any integer is accepted, including one that matches no
         /// named member, because an enum cast does not check range.
         /// </summary>
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_AsUniEnum(System.Int32 arg_self, void** argOut_0)
         {
@@ -139,8 +139,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {
@@ -164,8 +164,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// The result is always this enum's type whatever the integer is; the integer only decides
         /// the boxed value.
         /// </summary>
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_GetType(System.Int32 arg_self, void** argOut_0)
         {

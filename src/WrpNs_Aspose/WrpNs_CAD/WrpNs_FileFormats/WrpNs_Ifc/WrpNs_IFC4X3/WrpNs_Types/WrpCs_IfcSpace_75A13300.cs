@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using SysDiag = System.Diagnostics;
+    using Diagnostics = System.Diagnostics;
     
     /// <summary>
     /// Exports for IfcSpaceBoundarySelect4X3, with the same return codes as the other class
@@ -13,8 +13,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static class WrpCs_IfcSpace_75A13300
     {
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.IntPtr ctor_000_IfcSpaceBoundarySelect4X3()
         {
@@ -35,8 +35,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
         {
@@ -70,8 +70,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
         {
@@ -98,8 +98,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
@@ -114,8 +114,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
         {
@@ -136,8 +136,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {

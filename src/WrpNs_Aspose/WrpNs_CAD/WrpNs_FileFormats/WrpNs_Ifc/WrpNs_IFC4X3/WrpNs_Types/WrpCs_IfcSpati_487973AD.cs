@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using SysDiag = System.Diagnostics;
+    using Diagnostics = System.Diagnostics;
     
     /// <summary>
     /// Exports for IfcSpatialReferenceSelect4X3. In btp_CastTo a null argument succeeds, but in
@@ -12,8 +12,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static class WrpCs_IfcSpati_487973AD
     {
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.IntPtr ctor_000_IfcSpatialReferenceSelect4X3()
         {
@@ -33,8 +33,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1)
         {
@@ -68,8 +68,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, void** argOut_1)
         {
@@ -96,8 +96,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
@@ -112,8 +112,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
         {
@@ -134,8 +134,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {

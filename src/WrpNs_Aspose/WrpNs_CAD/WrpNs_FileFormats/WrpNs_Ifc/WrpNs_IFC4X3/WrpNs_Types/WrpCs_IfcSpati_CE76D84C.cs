@@ -4,7 +4,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using SysDiag = System.Diagnostics;
+    using Diagnostics = System.Diagnostics;
     
     /// <summary>
     /// Exports for IfcSpatialZoneTypeEnum4X3. Enum values cross as Int32, and the return codes
@@ -12,8 +12,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     /// </summary>
     public static class WrpCs_IfcSpati_CE76D84C
     {
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, System.Int32* argOut_1)
         {
@@ -41,8 +41,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_CastAs(System.IntPtr arg_0, System.Int32* argOut_1)
         {
@@ -71,8 +71,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
@@ -87,8 +87,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, System.Int32* argOut_1)
         {
@@ -112,8 +112,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <summary>
         /// Boxes any integer, even one that matches no defined member.
         /// </summary>
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_AsUniEnum(System.Int32 arg_self, void** argOut_0)
         {
@@ -133,8 +133,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
         }
         
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {
@@ -157,8 +157,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// <summary>
         /// The type result is fixed to this enum, whatever the value of arg_self.
         /// </summary>
-        [SysDiag::DebuggerStepThroughAttribute()]
-        [SysDiag::DebuggerNonUserCodeAttribute()]
+        [Diagnostics::DebuggerStepThroughAttribute()]
+        [Diagnostics::DebuggerNonUserCodeAttribute()]
         [ComVisibleAttribute(true)]
         public static unsafe System.Int32 btp_GetType(System.Int32 arg_self, void** argOut_0)
         {

@@ -1,8 +1,6 @@
 using Aspose.WrpGen.Interop;
 using System;
-using AspNs_CAD_IS = Aspose.CAD.FileFormats.Ifc;
-using AspNs_CAD_IS_44 = Aspose.CAD.FileFormats.Ifc.IFC4X3;
-using AspNs_CAD_IS_44_Tys = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -17,7 +15,7 @@ public static System.IntPtr ctor_000_IfcThermodynamicTemperatureMeasure4X3()
 {
 try
 {
-var vCsR = new AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3();
+var vCsR = new IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3();
 return GenericMarshaler.FromNotNullInstance(vCsR);
 }
 catch (PyInterruptContextException vCsE)
@@ -37,7 +35,7 @@ public static double get_Value(System.IntPtr arg_self)
 {
 try
 {
-var vCsR = ((AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
+var vCsR = ((IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
 return vCsR;
 }
 catch (PyInterruptContextException vCsE)
@@ -56,7 +54,7 @@ public static void set_Value(System.IntPtr arg_self, double arg_0)
 {
 try
 {
-((AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+((IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 }
 catch (PyInterruptContextException vCsE)
 {
@@ -79,7 +77,7 @@ if (vCsR == null)
 return 1;
 }
 {
-var vCsX = vCsR as AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3;
+var vCsX = vCsR as IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3;
 if (vCsX != null)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(vCsX).ToPointer();
@@ -104,7 +102,7 @@ public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 {
 try
 {
-var vCsR = GenericMarshaler.ToNotNullInstance(arg_0) as AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3;
+var vCsR = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3;
 if (vCsR != null)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(vCsR).ToPointer();
@@ -126,7 +124,7 @@ return -1;
 public static int btp_IsAssignable(System.IntPtr arg_0)
 {
 var vCsR = GenericMarshaler.ToNotNullInstance(arg_0);
-return (vCsR is AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3) ? (1) : (0);
+return (vCsR is IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3) ? (1) : (0);
 }
 
 public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -134,7 +132,7 @@ public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1
 // The hard cast throws on a wrong type, so 0 here means either a mismatch or an error.
 try
 {
-*argOut_1 = GenericMarshaler.FromObjInstance((AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+*argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException vCsE)
@@ -152,7 +150,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AspNs_CAD_IS_44_Tys.IfcThermodynamicTemperatureMeasure4X3)).ToPointer();
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcThermodynamicTemperatureMeasure4X3)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException vCsE)

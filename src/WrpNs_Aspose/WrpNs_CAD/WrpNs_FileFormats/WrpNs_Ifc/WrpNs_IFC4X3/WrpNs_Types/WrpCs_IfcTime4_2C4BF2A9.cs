@@ -1,8 +1,6 @@
 using Aspose.WrpGen.Interop;
 using System;
-using AspNs_CAD_IS = Aspose.CAD.FileFormats.Ifc;
-using AspNs_CAD_IS_44 = Aspose.CAD.FileFormats.Ifc.IFC4X3;
-using AspNs_CAD_IS_44_Tys = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -16,7 +14,7 @@ public static System.IntPtr ctor_000_IfcTime4X3()
 {
 try
 {
-var vCsR = new AspNs_CAD_IS_44_Tys.IfcTime4X3();
+var vCsR = new IFC4X3Types.IfcTime4X3();
 return GenericMarshaler.FromNotNullInstance(vCsR);
 }
 catch (PyInterruptContextException vCsE)
@@ -34,7 +32,7 @@ public static System.IntPtr get_Value(System.IntPtr arg_self)
 {
 try
 {
-var vCsR = ((AspNs_CAD_IS_44_Tys.IfcTime4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
+var vCsR = ((IFC4X3Types.IfcTime4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
 // An exception from marshaling the string is caught below in the same way as one from the read.
 return GenericMarshaler.FromString(vCsR, PyExceptionOrigin.PyInterrupt);
 }
@@ -58,7 +56,7 @@ public static unsafe void set_Value(System.IntPtr arg_self, PyStringArg* arg_0)
 {
 try
 {
-((AspNs_CAD_IS_44_Tys.IfcTime4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
+((IFC4X3Types.IfcTime4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
 }
 catch (PyInterruptContextException vCsE)
 {
@@ -82,7 +80,7 @@ if (vCsR == null)
 return 1;
 }
 {
-var vCsX = vCsR as AspNs_CAD_IS_44_Tys.IfcTime4X3;
+var vCsX = vCsR as IFC4X3Types.IfcTime4X3;
 if (vCsX != null)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(vCsX).ToPointer();
@@ -106,7 +104,7 @@ public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 {
 try
 {
-var vCsR = GenericMarshaler.ToNotNullInstance(arg_0) as AspNs_CAD_IS_44_Tys.IfcTime4X3;
+var vCsR = GenericMarshaler.ToNotNullInstance(arg_0) as IFC4X3Types.IfcTime4X3;
 if (vCsR != null)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(vCsR).ToPointer();
@@ -128,7 +126,7 @@ return -1;
 public static int btp_IsAssignable(System.IntPtr arg_0)
 {
 var vCsR = GenericMarshaler.ToNotNullInstance(arg_0);
-return (vCsR is AspNs_CAD_IS_44_Tys.IfcTime4X3) ? (1) : (0);
+return (vCsR is IFC4X3Types.IfcTime4X3) ? (1) : (0);
 }
 
 public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -136,7 +134,7 @@ public static unsafe int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1
 // Unlike the cast functions, a wrong type makes the hard cast throw, and the function returns 0.
 try
 {
-*argOut_1 = GenericMarshaler.FromObjInstance((AspNs_CAD_IS_44_Tys.IfcTime4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+*argOut_1 = GenericMarshaler.FromObjInstance((IFC4X3Types.IfcTime4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException vCsE)
@@ -154,7 +152,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AspNs_CAD_IS_44_Tys.IfcTime4X3)).ToPointer();
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC4X3Types.IfcTime4X3)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException vCsE)

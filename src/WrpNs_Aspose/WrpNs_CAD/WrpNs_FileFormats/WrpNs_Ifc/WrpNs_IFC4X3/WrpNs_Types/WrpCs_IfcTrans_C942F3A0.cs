@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using S=Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcTransformerTypeEnum4X3;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {

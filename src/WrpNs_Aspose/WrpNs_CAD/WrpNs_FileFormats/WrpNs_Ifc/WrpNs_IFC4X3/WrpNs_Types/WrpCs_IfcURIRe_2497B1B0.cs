@@ -2,7 +2,7 @@ using System;
 using System.IO.Compression;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using DotNetApi = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
   #region Class WrpCs_IfcURIRe_2497B1B0
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        return new DotNetApi.IfcURIReference4X3().FromNotNullInstance();
+        return new IFC4X3Types.IfcURIReference4X3().FromNotNullInstance();
       }
       catch(PyInterruptContextException)
       {
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       {
         // The cast throws when the handle wraps some other type, and that exception is reported by
         // the catch below.
-        return ((DotNetApi.IfcURIReference4X3)arg_self.ToObjInstance()).Value.FromString(PyExceptionOrigin.PyInterrupt);
+        return ((IFC4X3Types.IfcURIReference4X3)arg_self.ToObjInstance()).Value.FromString(PyExceptionOrigin.PyInterrupt);
       }
       catch(PyInterruptContextException)
       {
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        ((DotNetApi.IfcURIReference4X3)arg_self.ToObjInstance()).Value = arg_0->ToString();
+        ((IFC4X3Types.IfcURIReference4X3)arg_self.ToObjInstance()).Value = arg_0->ToString();
       }
       catch(PyInterruptContextException)
       {
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
           return 1;
         }
         // Uses "as" so a value of another type gives 0 rather than throwing.
-        DotNetApi.IfcURIReference4X3 casted_varobj = varobj as DotNetApi.IfcURIReference4X3;
+        IFC4X3Types.IfcURIReference4X3 casted_varobj = varobj as IFC4X3Types.IfcURIReference4X3;
         if (casted_varobj != null)
         {
           *argOut_1 = casted_varobj.FromObjInstance().ToPointer();
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         // A null handle is rejected before the type test and ends in the -1 path.
-        DotNetApi.IfcURIReference4X3 casted_objarg = arg_0.ToNotNullInstance() as DotNetApi.IfcURIReference4X3;
+        IFC4X3Types.IfcURIReference4X3 casted_objarg = arg_0.ToNotNullInstance() as IFC4X3Types.IfcURIReference4X3;
         if (casted_objarg != null)
         {
           *argOut_1 = casted_objarg.FromObjInstance().ToPointer();
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       // Not wrapped in try/catch, so any exception from ToNotNullInstance goes straight to the
       // native caller.
-      if (!(arg_0.ToNotNullInstance() is DotNetApi.IfcURIReference4X3))
+      if (!(arg_0.ToNotNullInstance() is IFC4X3Types.IfcURIReference4X3))
       {
         return 0;
       }
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // The direct cast throws when the type does not match, so a mismatch returns 0.
       try
       {
-        *argOut_1 = ((DotNetApi.IfcURIReference4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
+        *argOut_1 = ((IFC4X3Types.IfcURIReference4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcURIReference4X3).FromObjInstance().ToPointer();
+        *argOut_0 = typeof(IFC4X3Types.IfcURIReference4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

@@ -2,7 +2,7 @@ using System;
 using System.IO.Compression;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using DotNetApi = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
   #region Class WrpCs_IfcUnit4_07CF6332
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        return new DotNetApi.IfcUnit4X3().FromNotNullInstance();
+        return new IFC4X3Types.IfcUnit4X3().FromNotNullInstance();
       }
       catch(PyInterruptContextException)
       {
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         }
         // Uses "as" so a value of another type gives 0 rather than throwing; -1 is kept for
         // exceptions only.
-        DotNetApi.IfcUnit4X3 casted_varobj = varobj as DotNetApi.IfcUnit4X3;
+        IFC4X3Types.IfcUnit4X3 casted_varobj = varobj as IFC4X3Types.IfcUnit4X3;
         if (casted_varobj != null)
         {
           *argOut_1 = casted_varobj.FromObjInstance().ToPointer();
@@ -76,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       {
         // A null handle is rejected inside ToNotNullInstance before the type test, so it ends in
         // the -1 path and not in 0.
-        DotNetApi.IfcUnit4X3 casted_objarg = arg_0.ToNotNullInstance() as DotNetApi.IfcUnit4X3;
+        IFC4X3Types.IfcUnit4X3 casted_objarg = arg_0.ToNotNullInstance() as IFC4X3Types.IfcUnit4X3;
         if (casted_objarg != null)
         {
           *argOut_1 = casted_objarg.FromObjInstance().ToPointer();
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       // Not wrapped in try/catch, so any exception from ToNotNullInstance goes straight to the
       // native caller.
-      if (!(arg_0.ToNotNullInstance() is DotNetApi.IfcUnit4X3))
+      if (!(arg_0.ToNotNullInstance() is IFC4X3Types.IfcUnit4X3))
       {
         return 0;
       }
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // result as an interrupt.
       try
       {
-        *argOut_1 = ((DotNetApi.IfcUnit4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
+        *argOut_1 = ((IFC4X3Types.IfcUnit4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcUnit4X3).FromObjInstance().ToPointer();
+        *argOut_0 = typeof(IFC4X3Types.IfcUnit4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

@@ -2,7 +2,7 @@ using System;
 using System.IO.Compression;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using DotNetApi = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
   #region Class WrpCs_IfcUnita_E441C1F1
@@ -17,9 +17,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         object varobj = arg_0->ToVarInstance();
         // The enum crosses the boundary as its integer value, so the output is an int and not a
         // wrapper pointer.
-        if (varobj is DotNetApi.IfcUnitaryEquipmentTypeEnum4X3)
+        if (varobj is IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3)
         {
-          DotNetApi.IfcUnitaryEquipmentTypeEnum4X3 casted_varobj = (DotNetApi.IfcUnitaryEquipmentTypeEnum4X3)varobj;
+          IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3 casted_varobj = (IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3)varobj;
           *argOut_1 = (int)casted_varobj;
           return 1;
         }
@@ -42,12 +42,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        DotNetApi.IfcUnitaryEquipmentTypeEnum4X3 casted_objarg;
+        IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3 casted_objarg;
         object objarg = arg_0.ToNotNullInstance();
         // Only a boxed value of this exact enum type passes; other integer-like boxes give 0.
-        if (objarg is DotNetApi.IfcUnitaryEquipmentTypeEnum4X3)
+        if (objarg is IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3)
         {
-          casted_objarg = (DotNetApi.IfcUnitaryEquipmentTypeEnum4X3)objarg;
+          casted_objarg = (IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3)objarg;
           *argOut_1 = (int)casted_objarg;
           return 1;
         }
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       // Not wrapped in try/catch, so any exception from ToNotNullInstance goes straight to the
       // native caller.
-      if (!(arg_0.ToNotNullInstance() is DotNetApi.IfcUnitaryEquipmentTypeEnum4X3))
+      if (!(arg_0.ToNotNullInstance() is IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3))
       {
         return 0;
       }
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // Unboxing to the wrong type throws and is reported, and the method then returns 0.
       try
       {
-        *argOut_1 = (int)((DotNetApi.IfcUnitaryEquipmentTypeEnum4X3)arg_0.ToObjInstance());
+        *argOut_1 = (int)((IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3)arg_0.ToObjInstance());
         return 1;
       }
       catch(PyInterruptContextException)
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = ((DotNetApi.IfcUnitaryEquipmentTypeEnum4X3)arg_self).FromObjInstance().ToPointer();
+        *argOut_0 = ((IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3)arg_self).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcUnitaryEquipmentTypeEnum4X3).FromObjInstance().ToPointer();
+        *argOut_0 = typeof(IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = ((DotNetApi.IfcUnitaryEquipmentTypeEnum4X3)arg_self).GetType().FromObjInstance().ToPointer();
+        *argOut_0 = ((IFC4X3Types.IfcUnitaryEquipmentTypeEnum4X3)arg_self).GetType().FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

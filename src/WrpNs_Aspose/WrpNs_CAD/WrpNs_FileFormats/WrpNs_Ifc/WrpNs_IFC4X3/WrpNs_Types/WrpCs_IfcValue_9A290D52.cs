@@ -2,7 +2,7 @@ using System;
 using System.IO.Compression;
 using System.Diagnostics.CodeAnalysis;
 using Aspose.WrpGen.Interop;
-using DotNetApi = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
+using IFC4X3Types = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
   #region Class WrpCs_IfcValue_9A290D52
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        return new DotNetApi.IfcValue4X3().FromNotNullInstance();
+        return new IFC4X3Types.IfcValue4X3().FromNotNullInstance();
       }
       catch(PyInterruptContextException)
       {
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
           return 1;
         }
         // Uses "as" so a value of another type gives 0 rather than throwing.
-        DotNetApi.IfcValue4X3 casted_varobj = varobj as DotNetApi.IfcValue4X3;
+        IFC4X3Types.IfcValue4X3 casted_varobj = varobj as IFC4X3Types.IfcValue4X3;
         if (casted_varobj != null)
         {
           *argOut_1 = casted_varobj.FromObjInstance().ToPointer();
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         // A null handle is rejected before the type test and ends in the -1 path.
-        DotNetApi.IfcValue4X3 casted_objarg = arg_0.ToNotNullInstance() as DotNetApi.IfcValue4X3;
+        IFC4X3Types.IfcValue4X3 casted_objarg = arg_0.ToNotNullInstance() as IFC4X3Types.IfcValue4X3;
         if (casted_objarg != null)
         {
           *argOut_1 = casted_objarg.FromObjInstance().ToPointer();
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       // Not wrapped in try/catch, so any exception from ToNotNullInstance goes straight to the
       // native caller.
-      if (!(arg_0.ToNotNullInstance() is DotNetApi.IfcValue4X3))
+      if (!(arg_0.ToNotNullInstance() is IFC4X3Types.IfcValue4X3))
       {
         return 0;
       }
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // The direct cast throws when the type does not match, so a mismatch returns 0.
       try
       {
-        *argOut_1 = ((DotNetApi.IfcValue4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
+        *argOut_1 = ((IFC4X3Types.IfcValue4X3)arg_0.ToObjInstance()).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)
@@ -124,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     {
       try
       {
-        *argOut_0 = typeof(DotNetApi.IfcValue4X3).FromObjInstance().ToPointer();
+        *argOut_0 = typeof(IFC4X3Types.IfcValue4X3).FromObjInstance().ToPointer();
         return 1;
       }
       catch(PyInterruptContextException)

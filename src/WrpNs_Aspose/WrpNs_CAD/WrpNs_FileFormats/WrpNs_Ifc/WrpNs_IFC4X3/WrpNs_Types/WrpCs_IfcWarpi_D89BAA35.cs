@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using PyStrArg = Aspose.WrpGen.Interop.PyStringArg;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {

@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using PyStrArg = Aspose.WrpGen.Interop.PyStringArg;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
@@ -52,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		/// Returns nothing, so the host learns of a failed assignment only from the reported
 		/// exception.
 		/// </summary>
-		public unsafe static void set_Value(IntPtr arg_self, PyStrArg* arg_0)
+		public unsafe static void set_Value(IntPtr arg_self, PyStringArg* arg_0)
 		{
 			try {
 				((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcWellKnownTextLiteral4X3) GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);

@@ -4,12 +4,12 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using System.Security.Cryptography.X509Certificates;
 using Aspose.WrpGen.Interop;
-using ww_stub_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVaporPermeabilityMeasure4X3;
-using ww_stub_1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVectorOrDirection4X3;
-using ww_struct_0 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVehicleTypeEnum4X3;
-using ww_struct_1 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVibrationIsolatorTypeEnum4X3;
-using ww_struct_2 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVibrationDamperTypeEnum4X3;
-using ww_struct_3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVirtualElementTypeEnum4X3;
+using IfcVaporPermeabilityMeasure4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVaporPermeabilityMeasure4X3;
+using IfcVectorOrDirection4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVectorOrDirection4X3;
+using IfcVehicleTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVehicleTypeEnum4X3;
+using IfcVibrationIsolatorTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVibrationIsolatorTypeEnum4X3;
+using IfcVibrationDamperTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVibrationDamperTypeEnum4X3;
+using IfcVirtualElementTypeEnum4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVirtualElementTypeEnum4X3;
 
 #pragma warning disable 109
 
@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static nint ctor_000_IfcVaporPermeabilityMeasure4X3()
 		{
 			try {
-				return GenericMarshaler.FromNotNullInstance(new ww_stub_0());
+				return GenericMarshaler.FromNotNullInstance(new IfcVaporPermeabilityMeasure4X3());
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static double get_Value(nint arg_self)
 		{
 			try {
-				return ((ww_stub_0)GenericMarshaler.ToObjInstance(arg_self)).Value;
+				return ((IfcVaporPermeabilityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static void set_Value(nint arg_self, double arg_0)
 		{
 			try {
-				((ww_stub_0)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+				((IfcVaporPermeabilityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (PyInterruptContextException) {
 			}
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				if ((obj is ww_stub_0 typed)) {
+				if ((obj is IfcVaporPermeabilityMeasure4X3 typed)) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
 					return 1;
 				}
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 		{
 			try {
-				if ((GenericMarshaler.ToNotNullInstance(arg_0) is ww_stub_0 typed)) {
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVaporPermeabilityMeasure4X3 typed)) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
 					return 1;
 				}
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is ww_stub_0))) {
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVaporPermeabilityMeasure4X3))) {
 				return 0;
 			}
 
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 		{
 			try {
-				*argOut_1 = GenericMarshaler.FromObjInstance((ww_stub_0)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IfcVaporPermeabilityMeasure4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ww_stub_0)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVaporPermeabilityMeasure4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -178,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static nint ctor_000_IfcVectorOrDirection4X3()
 		{
 			try {
-				return GenericMarshaler.FromNotNullInstance(new ww_stub_1());
+				return GenericMarshaler.FromNotNullInstance(new IfcVectorOrDirection4X3());
 			}
 			catch (PyInterruptContextException) {
 				return 0;
@@ -196,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				if ((obj is ww_stub_1 typed)) {
+				if ((obj is IfcVectorOrDirection4X3 typed)) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
 					return 1;
 				}
@@ -214,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 		{
 			try {
-				if ((GenericMarshaler.ToNotNullInstance(arg_0) is ww_stub_1 typed)) {
+				if ((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVectorOrDirection4X3 typed)) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(typed).ToPointer();
 					return 1;
 				}
@@ -231,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is ww_stub_1))) {
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVectorOrDirection4X3))) {
 				return 0;
 			}
 
@@ -240,7 +240,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
 		{
 			try {
-				*argOut_1 = GenericMarshaler.FromObjInstance((ww_stub_1)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((IfcVectorOrDirection4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -254,7 +254,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ww_stub_1)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVectorOrDirection4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -279,8 +279,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				object obj = GenericMarshaler.ToVarInstance(arg_0);
 				// Enums are value types, so a null variant can never match this test; unlike the
 				// class wrappers, null yields 0 here.
-				if ((obj is ww_struct_0)) {
-					ww_struct_0 arg_self_typed = (ww_struct_0)(obj);
+				if ((obj is IfcVehicleTypeEnum4X3)) {
+					IfcVehicleTypeEnum4X3 arg_self_typed = (IfcVehicleTypeEnum4X3)(obj);
 					*argOut_1 = (int)(arg_self_typed);
 					return 1;
 				}
@@ -298,10 +298,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 		{
 			try {
-				ww_struct_0 tmp_t;
+				IfcVehicleTypeEnum4X3 tmp_t;
 				object obj__1 = GenericMarshaler.ToNotNullInstance(arg_0);
-				if ((obj__1 is ww_struct_0)) {
-					tmp_t = (ww_struct_0)(obj__1);
+				if ((obj__1 is IfcVehicleTypeEnum4X3)) {
+					tmp_t = (IfcVehicleTypeEnum4X3)(obj__1);
 					*argOut_1 = (int)(tmp_t);
 					return 1;
 				}
@@ -318,7 +318,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is ww_struct_0))) {
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVehicleTypeEnum4X3))) {
 				return 0;
 			}
 
@@ -327,7 +327,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 		{
 			try {
-				*argOut_1 = (int)((ww_struct_0)GenericMarshaler.ToObjInstance(arg_0));
+				*argOut_1 = (int)((IfcVehicleTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -345,7 +345,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance((ww_struct_0)(arg_self)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((IfcVehicleTypeEnum4X3)(arg_self)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -359,7 +359,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ww_struct_0)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVehicleTypeEnum4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -377,7 +377,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(((ww_struct_0)(arg_self)).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((IfcVehicleTypeEnum4X3)(arg_self)).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -399,8 +399,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try {
 				object obj = GenericMarshaler.ToVarInstance(arg_0);
-				if ((obj is ww_struct_1)) {
-					ww_struct_1 arg_self_typed = (ww_struct_1)(obj);
+				if ((obj is IfcVibrationIsolatorTypeEnum4X3)) {
+					IfcVibrationIsolatorTypeEnum4X3 arg_self_typed = (IfcVibrationIsolatorTypeEnum4X3)(obj);
 					*argOut_1 = (int)(arg_self_typed);
 					return 1;
 				}
@@ -418,10 +418,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 		{
 			try {
-				ww_struct_1 tmp_t;
+				IfcVibrationIsolatorTypeEnum4X3 tmp_t;
 				object obj__1 = GenericMarshaler.ToNotNullInstance(arg_0);
-				if ((obj__1 is ww_struct_1)) {
-					tmp_t = (ww_struct_1)(obj__1);
+				if ((obj__1 is IfcVibrationIsolatorTypeEnum4X3)) {
+					tmp_t = (IfcVibrationIsolatorTypeEnum4X3)(obj__1);
 					*argOut_1 = (int)(tmp_t);
 					return 1;
 				}
@@ -438,7 +438,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is ww_struct_1))) {
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVibrationIsolatorTypeEnum4X3))) {
 				return 0;
 			}
 
@@ -447,7 +447,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 		{
 			try {
-				*argOut_1 = (int)((ww_struct_1)GenericMarshaler.ToObjInstance(arg_0));
+				*argOut_1 = (int)((IfcVibrationIsolatorTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -461,7 +461,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance((ww_struct_1)(arg_self)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((IfcVibrationIsolatorTypeEnum4X3)(arg_self)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -475,7 +475,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ww_struct_1)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVibrationIsolatorTypeEnum4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -489,7 +489,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(((ww_struct_1)(arg_self)).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((IfcVibrationIsolatorTypeEnum4X3)(arg_self)).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -510,8 +510,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try {
 				object obj = GenericMarshaler.ToVarInstance(arg_0);
-				if ((obj is ww_struct_2)) {
-					ww_struct_2 arg_self_typed = (ww_struct_2)(obj);
+				if ((obj is IfcVibrationDamperTypeEnum4X3)) {
+					IfcVibrationDamperTypeEnum4X3 arg_self_typed = (IfcVibrationDamperTypeEnum4X3)(obj);
 					*argOut_1 = (int)(arg_self_typed);
 					return 1;
 				}
@@ -529,10 +529,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 		{
 			try {
-				ww_struct_2 tmp_t;
+				IfcVibrationDamperTypeEnum4X3 tmp_t;
 				object obj__1 = GenericMarshaler.ToNotNullInstance(arg_0);
-				if ((obj__1 is ww_struct_2)) {
-					tmp_t = (ww_struct_2)(obj__1);
+				if ((obj__1 is IfcVibrationDamperTypeEnum4X3)) {
+					tmp_t = (IfcVibrationDamperTypeEnum4X3)(obj__1);
 					*argOut_1 = (int)(tmp_t);
 					return 1;
 				}
@@ -549,7 +549,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is ww_struct_2))) {
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVibrationDamperTypeEnum4X3))) {
 				return 0;
 			}
 
@@ -558,7 +558,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 		{
 			try {
-				*argOut_1 = (int)((ww_struct_2)GenericMarshaler.ToObjInstance(arg_0));
+				*argOut_1 = (int)((IfcVibrationDamperTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -572,7 +572,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance((ww_struct_2)(arg_self)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((IfcVibrationDamperTypeEnum4X3)(arg_self)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -586,7 +586,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ww_struct_2)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVibrationDamperTypeEnum4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -600,7 +600,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(((ww_struct_2)(arg_self)).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((IfcVibrationDamperTypeEnum4X3)(arg_self)).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -621,8 +621,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try {
 				object obj = GenericMarshaler.ToVarInstance(arg_0);
-				if ((obj is ww_struct_3)) {
-					ww_struct_3 arg_self_typed = (ww_struct_3)(obj);
+				if ((obj is IfcVirtualElementTypeEnum4X3)) {
+					IfcVirtualElementTypeEnum4X3 arg_self_typed = (IfcVirtualElementTypeEnum4X3)(obj);
 					*argOut_1 = (int)(arg_self_typed);
 					return 1;
 				}
@@ -640,10 +640,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 		{
 			try {
-				ww_struct_3 tmp_t;
+				IfcVirtualElementTypeEnum4X3 tmp_t;
 				object obj__1 = GenericMarshaler.ToNotNullInstance(arg_0);
-				if ((obj__1 is ww_struct_3)) {
-					tmp_t = (ww_struct_3)(obj__1);
+				if ((obj__1 is IfcVirtualElementTypeEnum4X3)) {
+					tmp_t = (IfcVirtualElementTypeEnum4X3)(obj__1);
 					*argOut_1 = (int)(tmp_t);
 					return 1;
 				}
@@ -660,7 +660,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		}
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is ww_struct_3))) {
+			if (!((GenericMarshaler.ToNotNullInstance(arg_0) is IfcVirtualElementTypeEnum4X3))) {
 				return 0;
 			}
 
@@ -669,7 +669,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 		{
 			try {
-				*argOut_1 = (int)((ww_struct_3)GenericMarshaler.ToObjInstance(arg_0));
+				*argOut_1 = (int)((IfcVirtualElementTypeEnum4X3)GenericMarshaler.ToObjInstance(arg_0));
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -683,7 +683,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance((ww_struct_3)(arg_self)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((IfcVirtualElementTypeEnum4X3)(arg_self)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -697,7 +697,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_TypeOf(void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(ww_struct_3)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcVirtualElementTypeEnum4X3)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
@@ -711,7 +711,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 		{
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(((ww_struct_3)(arg_self)).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((IfcVirtualElementTypeEnum4X3)(arg_self)).GetType()).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) {
