@@ -1,4 +1,4 @@
-using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspose.WrpGen.Interop.GenericMarshaler;namespace
+using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;namespace
 	WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 {
 	/// <summary>
@@ -14,7 +14,7 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 			{
 				// The bytes are marshalled with FromBytes instead of being returned as an object
 				// handle.
-				return AW_.FromBytes(((global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)AW_.ToObjInstance(arg_self)).Data);
+				return GenericMarshaler.FromBytes(((global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)GenericMarshaler.ToObjInstance(arg_self)).Data);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -31,7 +31,7 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)AW_.ToObjInstance(arg_self)).DataSize;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)GenericMarshaler.ToObjInstance(arg_self)).DataSize;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -48,7 +48,7 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)AW_.ToObjInstance(arg_self)).MinimalVersion;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)GenericMarshaler.ToObjInstance(arg_self)).MinimalVersion;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -67,16 +67,16 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 			{
 				// A null variant succeeds with a null handle; only a non-null value of another
 				// type returns 0.
-				object var = AW_.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				if (var == null)
 				{
-					*argOut_1 = AW_.FromObjInstance(var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
 					
 					return 1;
 				}
 				if (var is global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource v)
 				{
-					*argOut_1 = AW_.FromObjInstance(v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
 					
 					return 1;
 				}
@@ -98,10 +98,10 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 			try
 			{
 				// A null handle fails in ToNotNullInstance and returns -1, not 0.
-				global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource wrp_v = AW_.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource;
+				global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource wrp_v = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource;
 				if (wrp_v != null)
 				{
-					*argOut_1 = AW_.FromObjInstance(wrp_v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(wrp_v).ToPointer();
 					
 					return 1;
 				}
@@ -122,7 +122,7 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 		{
 			// Not wrapped in a try block, so an exception here is not reported through
 			// ExchangeHost.
-			if (!(AW_.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource))
 			{
 				return 0;
 			}
@@ -136,7 +136,7 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 		{
 			try
 			{
-				*argOut_1 = AW_.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)AW_.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				
 				return 1;
 			}
@@ -155,7 +155,7 @@ using Aspose.WrpGen.Interop;using Aspose.WrpGen.Generic;using AW_ = global::Aspo
 		{
 			try
 			{
-				*argOut_0 = AW_.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.UnknownResource)).ToPointer();
 				
 				return 1;
 			}

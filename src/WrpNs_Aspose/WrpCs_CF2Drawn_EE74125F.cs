@@ -3,7 +3,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.CF2;
 using Aspose.PyGC.WrpValueTypes;
-using GenCs = System.Collections.Generic;
 using CAD = Aspose.CAD;
 
 namespace WrpNs_Aspose

@@ -2,7 +2,6 @@ using Aspose.WrpGen.Interop;
 using System;
 using Aspose.CAD.FileFormats.CF2;
 using Aspose.PyGC.WrpValueTypes;
-using GenCs = System.Collections.Generic;
 using CAD = Aspose.CAD;
 
 namespace WrpNs_Aspose

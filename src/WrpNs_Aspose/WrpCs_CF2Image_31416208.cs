@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using CAD = Aspose.CAD;
-using GenCs = System.Collections.Generic;
 
 namespace WrpNs_Aspose
 {

@@ -1,6 +1,5 @@
-using sysio = System.IO;
 using System;
-using AsposeNmspc = Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
+using Assoc = Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
 using WrpNs_CAD   = WrpNs_Aspose.WrpNs_CAD;
 using WrpNs_Peers   = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Assoc;
 
@@ -26,7 +25,7 @@ public static class WrpCs_CadAcDbA_A403496D
     try
         {
             // A freshly constructed object is never null, so the not-null marshaling path applies.
-            var inst = new AsposeNmspc.CadAcDbAssocVariable();
+            var inst = new Assoc.CadAcDbAssocVariable();
             return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(inst);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
@@ -50,7 +49,7 @@ public static class WrpCs_CadAcDbA_A403496D
     try
         {
             return
-                ((AsposeNmspc.CadAcDbAssocVariable)
+                ((Assoc.CadAcDbAssocVariable)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                         arg_self )).VariableClassVersion;
         }
@@ -73,7 +72,7 @@ public static class WrpCs_CadAcDbA_A403496D
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocVariable)
+            ((Assoc.CadAcDbAssocVariable)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).VariableClassVersion = arg_0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -95,7 +94,7 @@ public static class WrpCs_CadAcDbA_A403496D
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    ((AsposeNmspc.CadAcDbAssocVariable)
+                    ((Assoc.CadAcDbAssocVariable)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).VariableName,
                             Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt );                    
@@ -118,7 +117,7 @@ public static class WrpCs_CadAcDbA_A403496D
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocVariable)
+            ((Assoc.CadAcDbAssocVariable)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).VariableName =  Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -136,7 +135,7 @@ public static class WrpCs_CadAcDbA_A403496D
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    ((AsposeNmspc.CadAcDbAssocVariable)
+                    ((Assoc.CadAcDbAssocVariable)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).VariableValue,
                             Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt );                    
@@ -156,7 +155,7 @@ public static class WrpCs_CadAcDbA_A403496D
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocVariable)
+            ((Assoc.CadAcDbAssocVariable)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).VariableValue =  Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -174,7 +173,7 @@ public static class WrpCs_CadAcDbA_A403496D
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    ((AsposeNmspc.CadAcDbAssocVariable)
+                    ((Assoc.CadAcDbAssocVariable)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).Expression,
                             Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt );                    
@@ -194,7 +193,7 @@ public static class WrpCs_CadAcDbA_A403496D
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocVariable)
+            ((Assoc.CadAcDbAssocVariable)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).Expression =  Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -212,7 +211,7 @@ public static class WrpCs_CadAcDbA_A403496D
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    ((AsposeNmspc.CadAcDbAssocVariable)
+                    ((Assoc.CadAcDbAssocVariable)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).EvaluatorId,
                             Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt );                    
@@ -232,7 +231,7 @@ public static class WrpCs_CadAcDbA_A403496D
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocVariable)
+            ((Assoc.CadAcDbAssocVariable)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).EvaluatorId =  Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -250,7 +249,7 @@ public static class WrpCs_CadAcDbA_A403496D
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    ((AsposeNmspc.CadAcDbAssocVariable)
+                    ((Assoc.CadAcDbAssocVariable)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).Description,
                             Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt );                    
@@ -270,7 +269,7 @@ public static class WrpCs_CadAcDbA_A403496D
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocVariable)
+            ((Assoc.CadAcDbAssocVariable)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).Description =  Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -292,7 +291,7 @@ public static class WrpCs_CadAcDbA_A403496D
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                    ((AsposeNmspc.CadAcDbAssocVariable)
+                    ((Assoc.CadAcDbAssocVariable)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).DependentOnObjectValue);
         }
@@ -315,8 +314,8 @@ public static class WrpCs_CadAcDbA_A403496D
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocVariable)
-                Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).DependentOnObjectValue = (AsposeNmspc.AssocEvaluatedVariant)
+            ((Assoc.CadAcDbAssocVariable)
+                Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).DependentOnObjectValue = (Assoc.AssocEvaluatedVariant)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -343,7 +342,7 @@ public static class WrpCs_CadAcDbA_A403496D
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varg).ToPointer();
                 return 1;
             }
-            if (varg is AsposeNmspc.CadAcDbAssocVariable) {
+            if (varg is Assoc.CadAcDbAssocVariable) {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varg).ToPointer();
                 return 1;
             }
@@ -372,7 +371,7 @@ public static class WrpCs_CadAcDbA_A403496D
     try
         {
             var xarg = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (xarg is AsposeNmspc.CadAcDbAssocVariable) {
+            if (xarg is Assoc.CadAcDbAssocVariable) {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(xarg).ToPointer();
                 return 1;
             }
@@ -394,7 +393,7 @@ public static class WrpCs_CadAcDbA_A403496D
     public static Int32 btp_IsAssignable(nint arg_0)
     {
         var argx = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-        if (! (argx is AsposeNmspc.CadAcDbAssocVariable)) {
+        if (! (argx is Assoc.CadAcDbAssocVariable)) {
             return 0;
         }
         return 1;
@@ -412,7 +411,7 @@ public static class WrpCs_CadAcDbA_A403496D
     try
         {
             *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                ((AsposeNmspc.CadAcDbAssocVariable)
+                ((Assoc.CadAcDbAssocVariable)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
@@ -434,7 +433,7 @@ public static class WrpCs_CadAcDbA_A403496D
     try
         {
             *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                typeof(AsposeNmspc.CadAcDbAssocVariable)).ToPointer();
+                typeof(Assoc.CadAcDbAssocVariable)).ToPointer();
             return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

@@ -1,6 +1,5 @@
-using sysio = System.IO;
 using System;
-using AsposeNmspc = Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
+using Assoc = Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
 using WrpNs_CAD   = WrpNs_Aspose.WrpNs_CAD;
 using WrpNs_Peers   = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Assoc;
 
@@ -23,7 +22,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
     {
     try
         {
-            var inst = new AsposeNmspc.CadAcDbAssocValueDependency();
+            var inst = new Assoc.CadAcDbAssocValueDependency();
             return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(inst);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
@@ -44,7 +43,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromString(
-                    ((AsposeNmspc.CadAcDbAssocValueDependency)
+                    ((Assoc.CadAcDbAssocValueDependency)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).ValueName,
                             Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt );                    
@@ -64,7 +63,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocValueDependency)
+            ((Assoc.CadAcDbAssocValueDependency)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).ValueName =  Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -82,7 +81,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
         {
             return
                 Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                    ((AsposeNmspc.CadAcDbAssocValueDependency)
+                    ((Assoc.CadAcDbAssocValueDependency)
                         Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                             arg_self )).DependentOnObjectValue);
         }
@@ -105,8 +104,8 @@ public static class WrpCs_CadAcDbA_AE7641C5
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocValueDependency)
-                Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).DependentOnObjectValue = (AsposeNmspc.AssocEvaluatedVariant)
+            ((Assoc.CadAcDbAssocValueDependency)
+                Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).DependentOnObjectValue = (Assoc.AssocEvaluatedVariant)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -131,7 +130,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varg).ToPointer();
                 return 1;
             }
-            if (varg is AsposeNmspc.CadAcDbAssocValueDependency) {
+            if (varg is Assoc.CadAcDbAssocValueDependency) {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varg).ToPointer();
                 return 1;
             }
@@ -156,7 +155,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
     try
         {
             var xarg = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (xarg is AsposeNmspc.CadAcDbAssocValueDependency) {
+            if (xarg is Assoc.CadAcDbAssocValueDependency) {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(xarg).ToPointer();
                 return 1;
             }
@@ -177,7 +176,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
     public static Int32 btp_IsAssignable(nint arg_0)
     {
         var argx = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-        if (! (argx is AsposeNmspc.CadAcDbAssocValueDependency)) {
+        if (! (argx is Assoc.CadAcDbAssocValueDependency)) {
             return 0;
         }
         return 1;
@@ -195,7 +194,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
     try
         {
             *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                ((AsposeNmspc.CadAcDbAssocValueDependency)
+                ((Assoc.CadAcDbAssocValueDependency)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
@@ -214,7 +213,7 @@ public static class WrpCs_CadAcDbA_AE7641C5
     try
         {
             *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                typeof(AsposeNmspc.CadAcDbAssocValueDependency)).ToPointer();
+                typeof(Assoc.CadAcDbAssocValueDependency)).ToPointer();
             return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

@@ -1,6 +1,5 @@
-using sysio = System.IO;
 using System;
-using AsposeNmspc = Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
+using Assoc = Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
 using WrpNs_CAD   = WrpNs_Aspose.WrpNs_CAD;
 using WrpNs_Peers   = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Assoc;
 
@@ -20,7 +19,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     {
     try
         {
-            var inst = new AsposeNmspc.CadAcDbAssocNetwork();
+            var inst = new Assoc.CadAcDbAssocNetwork();
             return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(inst);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
@@ -42,7 +41,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             var xobj =
-                ((AsposeNmspc.CadAcDbAssocNetwork)
+                ((Assoc.CadAcDbAssocNetwork)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                         arg_self )).AccosNetworkList;
             // This fills the host collection from the .NET list object.
@@ -66,7 +65,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocNetwork)
+            ((Assoc.CadAcDbAssocNetwork)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).AccosNetworkList =  Aspose.WrpGen.Generic.SiApiList_DD64F086.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -84,7 +83,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             var xobj =
-                ((AsposeNmspc.CadAcDbAssocNetwork)
+                ((Assoc.CadAcDbAssocNetwork)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                         arg_self )).AccosActionsList;
             Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoInhInstance(xobj, argRes);
@@ -103,7 +102,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocNetwork)
+            ((Assoc.CadAcDbAssocNetwork)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).AccosActionsList =  Aspose.WrpGen.Generic.SiApiList_DD64F086.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -124,7 +123,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             return
-                ((AsposeNmspc.CadAcDbAssocNetwork)
+                ((Assoc.CadAcDbAssocNetwork)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                         arg_self )).NetworkVersion;
         }
@@ -143,7 +142,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocNetwork)
+            ((Assoc.CadAcDbAssocNetwork)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).NetworkVersion = arg_0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -164,7 +163,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             return
-                ((AsposeNmspc.CadAcDbAssocNetwork)
+                ((Assoc.CadAcDbAssocNetwork)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                         arg_self )).NetworkActionIndex;
         }
@@ -183,7 +182,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocNetwork)
+            ((Assoc.CadAcDbAssocNetwork)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).NetworkActionIndex = arg_0;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -201,7 +200,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             var xobj =
-                ((AsposeNmspc.CadAcDbAssocNetwork)
+                ((Assoc.CadAcDbAssocNetwork)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                         arg_self )).NetworkActions;
             Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoInhInstance(xobj, argRes);
@@ -220,7 +219,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocNetwork)
+            ((Assoc.CadAcDbAssocNetwork)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).NetworkActions =  Aspose.WrpGen.Generic.SiApiList_C96D9FB9.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -238,7 +237,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             var xobj =
-                ((AsposeNmspc.CadAcDbAssocNetwork)
+                ((Assoc.CadAcDbAssocNetwork)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( 
                         arg_self )).OwnedNetworkActions;
             Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoInhInstance(xobj, argRes);
@@ -257,7 +256,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     {
     try
         {
-            ((AsposeNmspc.CadAcDbAssocNetwork)
+            ((Assoc.CadAcDbAssocNetwork)
                 Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(                     arg_self )).OwnedNetworkActions =  Aspose.WrpGen.Generic.SiApiList_CBE911FC.ToProtoList(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt);
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
@@ -282,7 +281,7 @@ public static class WrpCs_CadAcDbA_F480FE68
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varg).ToPointer();
                 return 1;
             }
-            if (varg is AsposeNmspc.CadAcDbAssocNetwork) {
+            if (varg is Assoc.CadAcDbAssocNetwork) {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(varg).ToPointer();
                 return 1;
             }
@@ -307,7 +306,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             var xarg = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            if (xarg is AsposeNmspc.CadAcDbAssocNetwork) {
+            if (xarg is Assoc.CadAcDbAssocNetwork) {
                 *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(xarg).ToPointer();
                 return 1;
             }
@@ -328,7 +327,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     public static Int32 btp_IsAssignable(nint arg_0)
     {
         var argx = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-        if (! (argx is AsposeNmspc.CadAcDbAssocNetwork)) {
+        if (! (argx is Assoc.CadAcDbAssocNetwork)) {
             return 0;
         }
         return 1;
@@ -345,7 +344,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                ((AsposeNmspc.CadAcDbAssocNetwork)
+                ((Assoc.CadAcDbAssocNetwork)
                     Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
@@ -364,7 +363,7 @@ public static class WrpCs_CadAcDbA_F480FE68
     try
         {
             *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(
-                typeof(AsposeNmspc.CadAcDbAssocNetwork)).ToPointer();
+                typeof(Assoc.CadAcDbAssocNetwork)).ToPointer();
             return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException) {

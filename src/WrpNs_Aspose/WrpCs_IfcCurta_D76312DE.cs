@@ -15,8 +15,7 @@ namespace WrpNs_Entities
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
 
-    using sys = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using Str = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
     /// <summary>
     /// Native entry points for IfcCurtainWall2X3. Every method catches exceptions before they reach
@@ -34,9 +33,9 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurtainWall2X3 retInstNc;
+                IFC2X3Entities::IfcCurtainWall2X3 retInstNc;
 
-                var __ret = new sys::IfcCurtainWall2X3();
+                var __ret = new IFC2X3Entities::IfcCurtainWall2X3();
 
                 retInstNc = __ret;
                 return GenericMarshaler.FromNotNullInstance(retInstNc);
@@ -69,7 +68,7 @@ namespace WrpNs_Entities
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
                     return 1;
                 }
-                sys::IfcCurtainWall2X3 argT_0 = uScr_0 as sys::IfcCurtainWall2X3;
+                IFC2X3Entities::IfcCurtainWall2X3 argT_0 = uScr_0 as IFC2X3Entities::IfcCurtainWall2X3;
                 if (argT_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(argT_0).ToPointer();
@@ -95,7 +94,7 @@ namespace WrpNs_Entities
             {
                 // Unlike btp_CastTo, this takes an object handle rather than a variant and has no
                 // null branch; the handle is resolved through ToNotNullInstance.
-                sys::IfcCurtainWall2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as sys::IfcCurtainWall2X3;
+                IFC2X3Entities::IfcCurtainWall2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities::IfcCurtainWall2X3;
                 if (uScr_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
@@ -120,7 +119,7 @@ namespace WrpNs_Entities
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is sys::IfcCurtainWall2X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities::IfcCurtainWall2X3)
             {
                 return 1;
             }
@@ -139,7 +138,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((sys::IfcCurtainWall2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities::IfcCurtainWall2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -161,7 +160,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(sys::IfcCurtainWall2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities::IfcCurtainWall2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -15,8 +15,8 @@ namespace WrpNs_Entities
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
 
-    using sys = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using Str = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+    using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
     /// <summary>
     /// Native entry points for IfcCurveStyleFontPattern2X3. Getters return IntPtr.Zero on failure,
@@ -29,9 +29,9 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurveStyleFontPattern2X3 retInstNc;
+                IFC2X3Entities::IfcCurveStyleFontPattern2X3 retInstNc;
 
-                var __ret = new sys::IfcCurveStyleFontPattern2X3();
+                var __ret = new IFC2X3Entities::IfcCurveStyleFontPattern2X3();
 
                 retInstNc = __ret;
                 return GenericMarshaler.FromNotNullInstance(retInstNc);
@@ -56,7 +56,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                Str::IfcLengthMeasure2X3 uRetVal = ((sys::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).VisibleSegmentLength;
+                IFC2X3Types::IfcLengthMeasure2X3 uRetVal = ((IFC2X3Entities::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).VisibleSegmentLength;
                 return GenericMarshaler.FromObjInstance(uRetVal);
             }
             catch (PyInterruptContextException)
@@ -79,7 +79,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                ((sys::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).VisibleSegmentLength = (Str::IfcLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).VisibleSegmentLength = (IFC2X3Types::IfcLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -101,7 +101,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                Str::IfcPositiveLengthMeasure2X3 uRetVal = ((sys::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).InvisibleSegmentLength;
+                IFC2X3Types::IfcPositiveLengthMeasure2X3 uRetVal = ((IFC2X3Entities::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).InvisibleSegmentLength;
                 return GenericMarshaler.FromObjInstance(uRetVal);
             }
             catch (PyInterruptContextException)
@@ -124,7 +124,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                ((sys::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).InvisibleSegmentLength = (Str::IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_self)).InvisibleSegmentLength = (IFC2X3Types::IfcPositiveLengthMeasure2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -152,7 +152,7 @@ namespace WrpNs_Entities
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
                     return 1;
                 }
-                sys::IfcCurveStyleFontPattern2X3 argT_0 = uScr_0 as sys::IfcCurveStyleFontPattern2X3;
+                IFC2X3Entities::IfcCurveStyleFontPattern2X3 argT_0 = uScr_0 as IFC2X3Entities::IfcCurveStyleFontPattern2X3;
                 if (argT_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(argT_0).ToPointer();
@@ -176,7 +176,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurveStyleFontPattern2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as sys::IfcCurveStyleFontPattern2X3;
+                IFC2X3Entities::IfcCurveStyleFontPattern2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities::IfcCurveStyleFontPattern2X3;
                 if (uScr_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
@@ -201,7 +201,7 @@ namespace WrpNs_Entities
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is sys::IfcCurveStyleFontPattern2X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities::IfcCurveStyleFontPattern2X3)
             {
                 return 1;
             }
@@ -220,7 +220,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((sys::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities::IfcCurveStyleFontPattern2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -239,7 +239,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(sys::IfcCurveStyleFontPattern2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities::IfcCurveStyleFontPattern2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -15,8 +15,7 @@ namespace WrpNs_Entities
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
 
-    using sys = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using Str = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
     /// <summary>
     /// Type-check entry points only; this class has no constructor or property accessors.
@@ -38,7 +37,7 @@ namespace WrpNs_Entities
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
                     return 1;
                 }
-                sys::IfcCurve2X3 argT_0 = uScr_0 as sys::IfcCurve2X3;
+                IFC2X3Entities::IfcCurve2X3 argT_0 = uScr_0 as IFC2X3Entities::IfcCurve2X3;
                 if (argT_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(argT_0).ToPointer();
@@ -64,7 +63,7 @@ namespace WrpNs_Entities
             {
                 // Succeeds for derived curve types as well, because the as operator accepts
                 // subclasses.
-                sys::IfcCurve2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as sys::IfcCurve2X3;
+                IFC2X3Entities::IfcCurve2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities::IfcCurve2X3;
                 if (uScr_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
@@ -90,7 +89,7 @@ namespace WrpNs_Entities
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is sys::IfcCurve2X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities::IfcCurve2X3)
             {
                 return 1;
             }
@@ -109,7 +108,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((sys::IfcCurve2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities::IfcCurve2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -128,7 +127,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(sys::IfcCurve2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities::IfcCurve2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

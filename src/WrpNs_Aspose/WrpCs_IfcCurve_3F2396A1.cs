@@ -15,8 +15,8 @@ namespace WrpNs_Entities
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
 
-    using sys = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using Str = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
+    using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 
     /// <summary>
     /// Native entry points for IfcCurveStyle2X3: a constructor, three property pairs and the shared
@@ -29,9 +29,9 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurveStyle2X3 retInstNc;
+                IFC2X3Entities::IfcCurveStyle2X3 retInstNc;
 
-                var __ret = new sys::IfcCurveStyle2X3();
+                var __ret = new IFC2X3Entities::IfcCurveStyle2X3();
 
                 retInstNc = __ret;
                 return GenericMarshaler.FromNotNullInstance(retInstNc);
@@ -56,7 +56,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                Str::IfcCurveFontOrScaledCurveFontSelect2X3 uRetVal = ((sys::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveFont;
+                IFC2X3Types::IfcCurveFontOrScaledCurveFontSelect2X3 uRetVal = ((IFC2X3Entities::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveFont;
                 return GenericMarshaler.FromObjInstance(uRetVal);
             }
             catch (PyInterruptContextException)
@@ -79,7 +79,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                ((sys::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveFont = (Str::IfcCurveFontOrScaledCurveFontSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveFont = (IFC2X3Types::IfcCurveFontOrScaledCurveFontSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +100,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                Str::IfcSizeSelect2X3 uRetVal = ((sys::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveWidth;
+                IFC2X3Types::IfcSizeSelect2X3 uRetVal = ((IFC2X3Entities::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveWidth;
                 return GenericMarshaler.FromObjInstance(uRetVal);
             }
             catch (PyInterruptContextException)
@@ -123,7 +123,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                ((sys::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveWidth = (Str::IfcSizeSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveWidth = (IFC2X3Types::IfcSizeSelect2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -144,7 +144,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                Str::IfcColour2X3 uRetVal = ((sys::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveColour;
+                IFC2X3Types::IfcColour2X3 uRetVal = ((IFC2X3Entities::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveColour;
                 return GenericMarshaler.FromObjInstance(uRetVal);
             }
             catch (PyInterruptContextException)
@@ -167,7 +167,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                ((sys::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveColour = (Str::IfcColour2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_self)).CurveColour = (IFC2X3Types::IfcColour2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -195,7 +195,7 @@ namespace WrpNs_Entities
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
                     return 1;
                 }
-                sys::IfcCurveStyle2X3 argT_0 = uScr_0 as sys::IfcCurveStyle2X3;
+                IFC2X3Entities::IfcCurveStyle2X3 argT_0 = uScr_0 as IFC2X3Entities::IfcCurveStyle2X3;
                 if (argT_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(argT_0).ToPointer();
@@ -222,7 +222,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurveStyle2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as sys::IfcCurveStyle2X3;
+                IFC2X3Entities::IfcCurveStyle2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities::IfcCurveStyle2X3;
                 if (uScr_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
@@ -247,7 +247,7 @@ namespace WrpNs_Entities
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is sys::IfcCurveStyle2X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities::IfcCurveStyle2X3)
             {
                 return 1;
             }
@@ -265,7 +265,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((sys::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities::IfcCurveStyle2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -287,7 +287,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(sys::IfcCurveStyle2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities::IfcCurveStyle2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

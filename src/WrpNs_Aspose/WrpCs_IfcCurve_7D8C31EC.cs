@@ -15,8 +15,7 @@ namespace WrpNs_Entities
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
 
-    using sys = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
-    using Str = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
+    using IFC2X3Entities = Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities;
 
     /// <summary>
     /// Native entry points for IfcCurveBoundedPlane2X3. Properties hold entity references to a
@@ -29,9 +28,9 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurveBoundedPlane2X3 retInstNc;
+                IFC2X3Entities::IfcCurveBoundedPlane2X3 retInstNc;
 
-                var __ret = new sys::IfcCurveBoundedPlane2X3();
+                var __ret = new IFC2X3Entities::IfcCurveBoundedPlane2X3();
 
                 retInstNc = __ret;
                 return GenericMarshaler.FromNotNullInstance(retInstNc);
@@ -56,7 +55,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcPlane2X3 uRetVal = ((sys::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).BasisSurface;
+                IFC2X3Entities::IfcPlane2X3 uRetVal = ((IFC2X3Entities::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).BasisSurface;
                 return GenericMarshaler.FromObjInstance(uRetVal);
             }
             catch (PyInterruptContextException)
@@ -79,7 +78,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                ((sys::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).BasisSurface = (sys::IfcPlane2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).BasisSurface = (IFC2X3Entities::IfcPlane2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -101,7 +100,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurve2X3 uRetVal = ((sys::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).OuterBoundary;
+                IFC2X3Entities::IfcCurve2X3 uRetVal = ((IFC2X3Entities::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).OuterBoundary;
                 return GenericMarshaler.FromObjInstance(uRetVal);
             }
             catch (PyInterruptContextException)
@@ -123,7 +122,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                ((sys::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).OuterBoundary = (sys::IfcCurve2X3)GenericMarshaler.ToObjInstance(arg_0);
+                ((IFC2X3Entities::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_self)).OuterBoundary = (IFC2X3Entities::IfcCurve2X3)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -150,7 +149,7 @@ namespace WrpNs_Entities
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
                     return 1;
                 }
-                sys::IfcCurveBoundedPlane2X3 argT_0 = uScr_0 as sys::IfcCurveBoundedPlane2X3;
+                IFC2X3Entities::IfcCurveBoundedPlane2X3 argT_0 = uScr_0 as IFC2X3Entities::IfcCurveBoundedPlane2X3;
                 if (argT_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(argT_0).ToPointer();
@@ -174,7 +173,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                sys::IfcCurveBoundedPlane2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as sys::IfcCurveBoundedPlane2X3;
+                IFC2X3Entities::IfcCurveBoundedPlane2X3 uScr_0 = GenericMarshaler.ToNotNullInstance(arg_0) as IFC2X3Entities::IfcCurveBoundedPlane2X3;
                 if (uScr_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(uScr_0).ToPointer();
@@ -199,7 +198,7 @@ namespace WrpNs_Entities
         [UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvCdecl) })]
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is sys::IfcCurveBoundedPlane2X3)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is IFC2X3Entities::IfcCurveBoundedPlane2X3)
             {
                 return 1;
             }
@@ -218,7 +217,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((sys::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((IFC2X3Entities::IfcCurveBoundedPlane2X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -237,7 +236,7 @@ namespace WrpNs_Entities
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(sys::IfcCurveBoundedPlane2X3)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IFC2X3Entities::IfcCurveBoundedPlane2X3)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

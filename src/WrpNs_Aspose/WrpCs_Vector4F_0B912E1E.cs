@@ -3,10 +3,9 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using __VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
-using __Vector4F = Aspose.CAD.Vector4F;
-using __Color = Aspose.CAD.Color;
+using Vector4F = Aspose.CAD.Vector4F;
+using CADColor = Aspose.CAD.Color;
 using __Vector4FStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vector4F>;
 using __ColorStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Color>;
 
@@ -17,7 +16,7 @@ namespace WrpNs_CAD {
 /// Vector4F is a struct, so every value handed to the host is boxed in a SiApiStruct wrapper.
 /// Setters then change that shared copy in place.
 /// </summary>
-[CallerInitializedAttribute][TheOriginalNameAttribute("Vector4F")][CallerWrappedType(typeof(__Vector4F))]
+[CallerInitializedAttribute][TheOriginalNameAttribute("Vector4F")][CallerWrappedType(typeof(Vector4F))]
 public static class WrpCs_Vector4F_0B912E1E {
 
     /// <summary>
@@ -25,18 +24,18 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// Vector4F. Both paths unbox, so the caller gets a copy, and later changes to it do not reach
     /// the host object.
     /// </summary>
-    private static unsafe __Vector4F ToVector4F(__VariantArg* arg) {
+    private static unsafe Vector4F ToVector4F(VariantArg* arg) {
         var target = GCHandle.FromIntPtr(arg->Value).Target;
-        return arg->Kind == 1 ? ((__Vector4FStruct)target).Value : (__Vector4F)target;
+        return arg->Kind == 1 ? ((__Vector4FStruct)target).Value : (Vector4F)target;
     }
 
     /// <summary>
     /// This uses the same Kind convention as ToVector4F, applied to Color. A target of any other
     /// type makes the cast throw, and the calling entry point reports that.
     /// </summary>
-    private static unsafe __Color ToColor(__VariantArg* arg) {
+    private static unsafe CADColor ToColor(VariantArg* arg) {
         var target = GCHandle.FromIntPtr(arg->Value).Target;
-        return arg->Kind == 1 ? ((__ColorStruct)target).Value : (__Color)target;
+        return arg->Kind == 1 ? ((__ColorStruct)target).Value : (CADColor)target;
     }
 
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_4ce6fd3f8ecc2829")]
@@ -46,7 +45,7 @@ public static class WrpCs_Vector4F_0B912E1E {
         // On failure every constructor returns a 0 handle. Only ordinary exceptions are reported
         // to the host; an interrupt is passed over silently.
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new __Vector4F(arg_0)));
+            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(arg_0)));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_21ff6f8b0925) {
@@ -60,7 +59,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:ctor_Vector4F(float,float,float,float)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "",1)][return: ExpectsNotNullHandle]
     public static nint ctor_001_Vector4F(float arg_0, float arg_1, float arg_2, float arg_3) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new __Vector4F(arg_0, arg_1, arg_2, arg_3)));
+            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(arg_0, arg_1, arg_2, arg_3)));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_de0a68f39325) {
@@ -76,9 +75,9 @@ public static class WrpCs_Vector4F_0B912E1E {
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_d688c3a098606167")]
     [CalleeHandlesException]
     [SourceRoleIdentityAttribute("impl_func:ctor_Vector4F(Vector4F)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "",1)][return: ExpectsNotNullHandle]
-    public static unsafe nint ctor_002_Vector4F(__VariantArg* arg_0) {
+    public static unsafe nint ctor_002_Vector4F(VariantArg* arg_0) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new __Vector4F(ToVector4F(arg_0))));
+            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(ToVector4F(arg_0))));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_7ee11452ec84) {
@@ -93,9 +92,9 @@ public static class WrpCs_Vector4F_0B912E1E {
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_a2c849657551d18e")]
     [CalleeHandlesException]
     [SourceRoleIdentityAttribute("impl_func:ctor_Vector4F(Color)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "",1)][return: ExpectsNotNullHandle]
-    public static unsafe nint ctor_003_Vector4F(__VariantArg* arg_0) {
+    public static unsafe nint ctor_003_Vector4F(VariantArg* arg_0) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new __Vector4F(ToColor(arg_0))));
+            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(ToColor(arg_0))));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_4026ad16a0e2) {
@@ -198,7 +197,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [CalleeHandlesException]
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Equals(Vector4F,object)->bool", "cs", "CAD", "Vector4F", "Equals",1)]
     [return: MarshalAs(UnmanagedType.I1)]
-    public static unsafe bool call_000_Equals(nint arg_self, __VariantArg* arg_0) {
+    public static unsafe bool call_000_Equals(nint arg_self, VariantArg* arg_0) {
         try {
             return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals(ToVector4F(arg_0));
         } catch (PyInterruptContextException) {
@@ -218,7 +217,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Zero()->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "get__zero",1)][return: ExpectsNotNullHandle]
     public static nint call_000_Zero() {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(__Vector4F.Zero()));
+            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(Vector4F.Zero()));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_93ab38057c25a82c) {
@@ -500,7 +499,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// </summary>
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_043bbcd1bf401a9f")]
     [CalleeHandlesException]
-    public static unsafe int btp_CastTo(__VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
         try {
             var vd = GenericMarshaler.ToVarInstance(arg_0);
             if (vd is Aspose.CAD.Vector4F dt) {
@@ -521,7 +520,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// </summary>
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_7207dcd1bf8061ef")]
     [CalleeHandlesException]
-    public static unsafe int btp_CastAs(__VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastAs(VariantArg* arg_0, void** argOut_1) {
         try {
             var vd = GenericMarshaler.ToVarNotNullInstance(arg_0);
             if (vd is Aspose.CAD.Vector4F dt) {
@@ -541,7 +540,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// There is no try block here. The method answers 1 only for a non-null boxed Vector4F.
     /// </summary>
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_048c6454222c3ff2")]
-    public static unsafe int btp_IsAssignable(__VariantArg* arg_0) {
+    public static unsafe int btp_IsAssignable(VariantArg* arg_0) {
         if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not Aspose.CAD.Vector4F) {
             return 0;
         }
@@ -573,7 +572,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [CalleeHandlesException]
     public static unsafe int btp_TypeOf(void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__Vector4F))
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Vector4F))
                 .ToPointer();
             return 1;
         } catch (PyInterruptContextException) {

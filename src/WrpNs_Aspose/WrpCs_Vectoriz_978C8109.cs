@@ -3,9 +3,8 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using __VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
-using __VectorizationOptions = Aspose.CAD.VectorizationOptions;
+using VectorizationOptions = Aspose.CAD.VectorizationOptions;
 
 namespace WrpNs_Aspose {
 namespace WrpNs_CAD {
@@ -14,7 +13,7 @@ namespace WrpNs_CAD {
 /// VectorizationOptions is a class, so handles refer to the same instance, and setters change it
 /// for every holder.
 /// </summary>
-[CallerInitializedAttribute][TheOriginalNameAttribute("VectorizationOptions")][CallerWrappedType(typeof(__VectorizationOptions))]
+[CallerInitializedAttribute][TheOriginalNameAttribute("VectorizationOptions")][CallerWrappedType(typeof(VectorizationOptions))]
 public static class WrpCs_Vectoriz_978C8109 {
     
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vectoriz_978C8109)}_DeCaAn_9b48c19cc98bafd4")]
@@ -22,7 +21,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     [SourceRoleIdentityAttribute("impl_func:ctor_VectorizationOptions()->object", "cs", "CAD", "VectorizationOptions", "",1)]
     public static nint ctor_000_VectorizationOptions() {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __VectorizationOptions());
+            return GenericMarshaler.FromNotNullInstance(new VectorizationOptions());
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_b8e00456597598ef) {
@@ -36,7 +35,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     [SourceRoleIdentityAttribute("impl_func:VectorizationOptions_ColorIntensitySegregationThreshold()->double", "cs", "CAD", "VectorizationOptions", "field:ColorIntensitySegregationThreshold",1)]
     public static double get_ColorIntensitySegregationThreshold(nint arg_self) {
         try {
-            return ((__VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).ColorIntensitySegregationThreshold;
+            return ((VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).ColorIntensitySegregationThreshold;
         } catch (PyInterruptContextException) {
             return 0d;
         } catch (System.Exception x_c1590c8b3ddc32f9) {
@@ -50,7 +49,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     [SourceRoleIdentityAttribute("impl_func:VectorizationOptions_ColorIntensitySegregationThreshold(double)->void", "cs", "CAD", "VectorizationOptions", "field:ColorIntensitySegregationThreshold",2)]
     public static void set_ColorIntensitySegregationThreshold(nint arg_self, double arg_0) {
         try {
-            ((__VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).ColorIntensitySegregationThreshold = arg_0;
+            ((VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).ColorIntensitySegregationThreshold = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_1613ce04b11c0cf5) {
             ExchangeHost.ReportException(x_1613ce04b11c0cf5);
@@ -66,7 +65,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     [SourceRoleIdentityAttribute("impl_func:VectorizationOptions_PaperToCadOptions()->object", "cs", "CAD", "VectorizationOptions", "field:PaperToCadOptions",1)]
     public static nint get_PaperToCadOptions(nint arg_self) {
         try {
-            return GenericMarshaler.FromObjInstance(((__VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).PaperToCadOptions);
+            return GenericMarshaler.FromObjInstance(((VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).PaperToCadOptions);
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_ebe9c98c808ed2e9) {
@@ -84,7 +83,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     [SourceRoleIdentityAttribute("impl_func:VectorizationOptions_PaperToCadOptions(Object)->void", "cs", "CAD", "VectorizationOptions", "field:PaperToCadOptions",2)]
     public static void set_PaperToCadOptions(nint arg_self, nint arg_0) {
         try {
-            ((__VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).PaperToCadOptions = (Aspose.CAD.PaperToCadOptions)GenericMarshaler.ToObjInstance(arg_0);
+            ((VectorizationOptions)GenericMarshaler.ToObjInstance(arg_self)).PaperToCadOptions = (Aspose.CAD.PaperToCadOptions)GenericMarshaler.ToObjInstance(arg_0);
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_69cc38d99f886787) {
             ExchangeHost.ReportException(x_69cc38d99f886787);
@@ -97,7 +96,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     /// </summary>
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vectoriz_978C8109)}_DeCaAn_352c6f9ec2b57903")]
     [CalleeHandlesException]
-    public static unsafe int btp_CastTo(__VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
         try {
             var vd = GenericMarshaler.ToVarInstance(arg_0);
             // A null reference matches no type pattern, so it has to be handled before the type
@@ -106,7 +105,7 @@ public static class WrpCs_Vectoriz_978C8109 {
                 *argOut_1 = GenericMarshaler.FromObjInstance(vd).ToPointer();
                 return 1;
             }
-            if (vd is __VectorizationOptions dt) {
+            if (vd is VectorizationOptions dt) {
                 *argOut_1 = GenericMarshaler.FromObjInstance(dt).ToPointer();
                 return 1;
             }
@@ -128,9 +127,9 @@ public static class WrpCs_Vectoriz_978C8109 {
     public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) {
         try {
             var dv = GenericMarshaler.ToNotNullInstance(arg_0);
-            __VectorizationOptions dt;
-            if (dv is __VectorizationOptions) {
-                dt = (__VectorizationOptions)dv;
+            VectorizationOptions dt;
+            if (dv is VectorizationOptions) {
+                dt = (VectorizationOptions)dv;
                 *argOut_1 = GenericMarshaler.FromObjInstance(dt).ToPointer();
                 return 1;
             }
@@ -161,7 +160,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     [CalleeHandlesException]
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
         try {
-            *argOut_1 = GenericMarshaler.FromObjInstance((__VectorizationOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance((VectorizationOptions)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -175,7 +174,7 @@ public static class WrpCs_Vectoriz_978C8109 {
     [CalleeHandlesException]
     public static unsafe int btp_TypeOf(void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__VectorizationOptions))
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(VectorizationOptions))
                 .ToPointer();
             return 1;
         } catch (PyInterruptContextException) {

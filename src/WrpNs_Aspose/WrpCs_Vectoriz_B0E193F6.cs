@@ -3,9 +3,8 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using __VariantArg = Aspose.WrpGen.Interop.VariantArg;
 
-using __VectorizationMethod = Aspose.CAD.VectorizationMethod;
+using VectorizationMethod = Aspose.CAD.VectorizationMethod;
 
 namespace WrpNs_Aspose {
 namespace WrpNs_CAD {
@@ -14,15 +13,15 @@ namespace WrpNs_CAD {
 /// The enum crosses the boundary as its int value. Boxing happens only when the host needs an
 /// object.
 /// </summary>
-[CallerInitializedAttribute][TheOriginalNameAttribute("VectorizationMethod")][AspUniEnumAttribute][CallerWrappedType(typeof(__VectorizationMethod))]
+[CallerInitializedAttribute][TheOriginalNameAttribute("VectorizationMethod")][AspUniEnumAttribute][CallerWrappedType(typeof(VectorizationMethod))]
 public static class WrpCs_Vectoriz_B0E193F6 {
 
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vectoriz_B0E193F6)}_DeCaAn_469e05c94e5d3104")]
     [CalleeHandlesException]
-    public static unsafe int btp_CastTo(__VariantArg* arg_0, int* argOut_1) {
+    public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1) {
         try {
             var vd = GenericMarshaler.ToVarInstance(arg_0);
-            if (vd is __VectorizationMethod dt) {
+            if (vd is VectorizationMethod dt) {
                 *argOut_1 = (int)dt;
                 return 1;
             }
@@ -43,9 +42,9 @@ public static class WrpCs_Vectoriz_B0E193F6 {
     public static unsafe int btp_CastAs(nint arg_0, int* argOut_1) {
         try {
             var dv = GenericMarshaler.ToNotNullInstance(arg_0);
-            __VectorizationMethod dt;
-            if (dv is __VectorizationMethod) {
-                dt = (__VectorizationMethod)dv;
+            VectorizationMethod dt;
+            if (dv is VectorizationMethod) {
+                dt = (VectorizationMethod)dv;
                 *argOut_1 = (int)dt;
                 return 1;
             }
@@ -69,7 +68,7 @@ public static class WrpCs_Vectoriz_B0E193F6 {
     [CalleeHandlesException]
     public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1) {
         try {
-            *argOut_1 = (int)(__VectorizationMethod)GenericMarshaler.ToObjInstance(arg_0);
+            *argOut_1 = (int)(VectorizationMethod)GenericMarshaler.ToObjInstance(arg_0);
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -87,7 +86,7 @@ public static class WrpCs_Vectoriz_B0E193F6 {
     [CalleeHandlesException]
     public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance((object)(__VectorizationMethod)arg_self).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance((object)(VectorizationMethod)arg_self).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;
@@ -101,7 +100,7 @@ public static class WrpCs_Vectoriz_B0E193F6 {
     [CalleeHandlesException]
     public static unsafe int btp_TypeOf(void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__VectorizationMethod))
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(VectorizationMethod))
                 .ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
@@ -119,7 +118,7 @@ public static class WrpCs_Vectoriz_B0E193F6 {
     [CalleeHandlesException]
     public static unsafe int btp_GetType(int arg_self, void** argOut_0) {
         try {
-            *argOut_0 = GenericMarshaler.FromObjInstance(((object)(__VectorizationMethod)arg_self).GetType())
+            *argOut_0 = GenericMarshaler.FromObjInstance(((object)(VectorizationMethod)arg_self).GetType())
                 .ToPointer();
             return 1;
         } catch (PyInterruptContextException) {

@@ -9,23 +9,15 @@ namespace WrpNs_Aspose.WrpNs_CAD
     using VariantArg = global::Aspose.WrpGen.Interop.VariantArg;
     using PyInterruptContextException = global::Aspose.WrpGen.Interop.PyInterruptContextException;
     using PyExceptionOrigin = global::Aspose.WrpGen.Interop.PyExceptionOrigin;
-    using Conv = global::Aspose.WrpGen.Interop.GenericMarshaler;
-    using SMatrix = global::Aspose.CAD.Matrix;
-    using SString = global::System.String;
-    using SSingle = global::System.Single;
-    using SMatrixOrder = global::Aspose.CAD.MatrixOrder;
-    using SRectangleF = global::Aspose.CAD.RectangleF;
+    using GenericMarshaler = global::Aspose.WrpGen.Interop.GenericMarshaler;
+    using Matrix = global::Aspose.CAD.Matrix;
+    using MatrixOrder = global::Aspose.CAD.MatrixOrder;
+    using CADRectangleF = global::Aspose.CAD.RectangleF;
     using SList = global::System.Collections.Generic.List<object>;
-    using I1 = global::System.Runtime.InteropServices.UnmanagedType;
+    using UnmanagedType = global::System.Runtime.InteropServices.UnmanagedType;
     using MA = global::System.Runtime.InteropServices.MarshalAsAttribute;
-    using SPointF = global::Aspose.CAD.PointF;
-    using SInt32 = global::System.Int32;
-    using SBoolean = global::System.Boolean;
-    using SRectangle = global::Aspose.CAD.Rectangle;
-    using R4 = global::System.Runtime.InteropServices.UnmanagedType;
-    using SIntPtr = global::System.IntPtr;
-    using SObject = global::System.Object;
-    using SType = global::System.Type;
+    using PointF = global::Aspose.CAD.PointF;
+    using Rectangle = global::Aspose.CAD.Rectangle;
 
     /// <summary>
     /// Native entry points for the library's Matrix type. Every method catches all exceptions, so
@@ -43,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                return Conv.FromNotNullInstance( new SMatrix( ) );
+                return GenericMarshaler.FromNotNullInstance( new Matrix( ) );
             }
             catch (PyInterruptContextException)
             {
@@ -65,11 +57,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// The six floats are passed to the library constructor in the order given; this wrapper
         /// does no reordering or validation.
         /// </summary>
-        public static global::System.IntPtr ctor_001_Matrix( SSingle arg_0,  SSingle arg_1,  SSingle arg_2,  SSingle arg_3,  SSingle arg_4,  SSingle arg_5 )
+        public static global::System.IntPtr ctor_001_Matrix( float arg_0,  float arg_1,  float arg_2,  float arg_3,  float arg_4,  float arg_5 )
         {
             try
             {
-                return Conv.FromNotNullInstance( new SMatrix( arg_0,  arg_1,  arg_2,  arg_3,  arg_4,  arg_5 ) );
+                return GenericMarshaler.FromNotNullInstance( new Matrix( arg_0,  arg_1,  arg_2,  arg_3,  arg_4,  arg_5 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -91,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
                 // unwrapped through Value; any other Kind means the GCHandle target is the
                 // RectangleF itself. A wrong Kind makes the cast throw, and that error is reported
                 // to the host.
-                return Conv.FromNotNullInstance( new SMatrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<SRectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((SRectangleF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
+                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<CADRectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((CADRectangleF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
             }
             catch (PyInterruptContextException)
             {
@@ -112,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
                 // Integer Rectangle counterpart of the previous constructor, with the same Kind 1
                 // unwrapping rule. Its point array goes through a different array converter than
                 // the float version.
-                return Conv.FromNotNullInstance( new SMatrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<SRectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((SRectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_1C364F50.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
+                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_1C364F50.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
             }
             catch (PyInterruptContextException)
             {
@@ -130,11 +122,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// The order argument is cast directly to MatrixOrder with no range check, so an undefined
         /// integer reaches the library as it is.
         /// </summary>
-        public static void call_000_Scale( global::System.IntPtr arg_self,  SSingle arg_0,  SSingle arg_1,  SInt32 arg_2 )
+        public static void call_000_Scale( global::System.IntPtr arg_self,  float arg_0,  float arg_1,  int arg_2 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Scale( arg_0,  arg_1,  (SMatrixOrder)( arg_2 ) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Scale( arg_0,  arg_1,  (MatrixOrder)( arg_2 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -148,11 +140,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static void call_001_Scale( global::System.IntPtr arg_self,  SSingle arg_0,  SSingle arg_1 )
+        public static void call_001_Scale( global::System.IntPtr arg_self,  float arg_0,  float arg_1 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Scale( arg_0,  arg_1 );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Scale( arg_0,  arg_1 );
             }
             catch (PyInterruptContextException)
             {
@@ -166,11 +158,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static void call_000_Translate( global::System.IntPtr arg_self,  SSingle arg_0,  SSingle arg_1,  SInt32 arg_2 )
+        public static void call_000_Translate( global::System.IntPtr arg_self,  float arg_0,  float arg_1,  int arg_2 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Translate( arg_0,  arg_1,  (SMatrixOrder)( arg_2 ) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Translate( arg_0,  arg_1,  (MatrixOrder)( arg_2 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -184,11 +176,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static void call_001_Translate( global::System.IntPtr arg_self,  SSingle arg_0,  SSingle arg_1 )
+        public static void call_001_Translate( global::System.IntPtr arg_self,  float arg_0,  float arg_1 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Translate( arg_0,  arg_1 );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Translate( arg_0,  arg_1 );
             }
             catch (PyInterruptContextException)
             {
@@ -206,11 +198,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// Both handles must refer to Matrix instances; any other object makes the cast fail, and
         /// that failure is reported to the host.
         /// </summary>
-        public static void call_000_Multiply( global::System.IntPtr arg_self,  global::System.IntPtr arg_0,  SInt32 arg_1 )
+        public static void call_000_Multiply( global::System.IntPtr arg_self,  global::System.IntPtr arg_0,  int arg_1 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Multiply( (SMatrix)Conv.ToObjInstance( arg_0 ),  (SMatrixOrder)( arg_1 ) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Multiply( (Matrix)GenericMarshaler.ToObjInstance( arg_0 ),  (MatrixOrder)( arg_1 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -228,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Multiply( (SMatrix)Conv.ToObjInstance( arg_0 ) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Multiply( (Matrix)GenericMarshaler.ToObjInstance( arg_0 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -242,11 +234,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static void call_000_Rotate( global::System.IntPtr arg_self,  SSingle arg_0,  SInt32 arg_1 )
+        public static void call_000_Rotate( global::System.IntPtr arg_self,  float arg_0,  int arg_1 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Rotate( arg_0,  (SMatrixOrder)( arg_1 ) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Rotate( arg_0,  (MatrixOrder)( arg_1 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -260,11 +252,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static void call_001_Rotate( global::System.IntPtr arg_self,  SSingle arg_0 )
+        public static void call_001_Rotate( global::System.IntPtr arg_self,  float arg_0 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Rotate( arg_0 );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Rotate( arg_0 );
             }
             catch (PyInterruptContextException)
             {
@@ -282,11 +274,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// The centre point follows the same Kind 1 unwrapping rule as the constructors. The order
         /// is an unchecked integer cast.
         /// </summary>
-        public static unsafe void call_000_RotateAt( global::System.IntPtr arg_self,  SSingle arg_0,  VariantArg* arg_1,  SInt32 arg_2 )
+        public static unsafe void call_000_RotateAt( global::System.IntPtr arg_self,  float arg_0,  VariantArg* arg_1,  int arg_2 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<SPointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((SPointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target),  (SMatrixOrder)( arg_2 ) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<PointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((PointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target),  (MatrixOrder)( arg_2 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -300,11 +292,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static unsafe void call_001_RotateAt( global::System.IntPtr arg_self,  SSingle arg_0,  VariantArg* arg_1 )
+        public static unsafe void call_001_RotateAt( global::System.IntPtr arg_self,  float arg_0,  VariantArg* arg_1 )
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<SPointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((SPointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<PointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((PointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target) );
             }
             catch (PyInterruptContextException)
             {
@@ -326,7 +318,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                return Conv.FromObjInstance( ((SMatrix)Conv.ToObjInstance( arg_self )).GetElements( ) );
+                return GenericMarshaler.FromObjInstance( ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).GetElements( ) );
             }
             catch (PyInterruptContextException)
             {
@@ -348,7 +340,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).TransformPoints( global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_0, PyExceptionOrigin.PyInterrupt )  );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).TransformPoints( global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_0, PyExceptionOrigin.PyInterrupt )  );
             }
             catch (PyInterruptContextException)
             {
@@ -366,7 +358,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                ((SMatrix)Conv.ToObjInstance( arg_self )).Reset( );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Reset( );
             }
             catch (PyInterruptContextException)
             {
@@ -384,14 +376,14 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// The bool is marshalled as a single byte so the host reads exactly 0 or 1. The static
         /// Equals is used, so either handle may refer to null.
         /// </summary>
-        [return: MA(I1.I1)]
-        public static SBoolean call_000_Equals( global::System.IntPtr arg_0,  global::System.IntPtr arg_1 )
+        [return: MA(UnmanagedType.I1)]
+        public static bool call_000_Equals( global::System.IntPtr arg_0,  global::System.IntPtr arg_1 )
         {
             try
             {
                 // On failure the default false is returned, which looks the same as "not equal";
                 // the host must check for a reported exception to tell the two apart.
-                return SMatrix.Equals( (SMatrix)Conv.ToObjInstance( arg_0 ),  (SMatrix)Conv.ToObjInstance( arg_1 )  );
+                return Matrix.Equals( (Matrix)GenericMarshaler.ToObjInstance( arg_0 ),  (Matrix)GenericMarshaler.ToObjInstance( arg_1 )  );
             }
             catch (PyInterruptContextException)
             {
@@ -409,7 +401,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                return Conv.FromObjInstance( ((SMatrix)Conv.ToObjInstance( arg_self )).Elements );
+                return GenericMarshaler.FromObjInstance( ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).Elements );
             }
             catch (PyInterruptContextException)
             {
@@ -427,11 +419,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// A float getter returns 0 on failure, which cannot be told apart from a real zero element
         /// without checking for a reported exception.
         /// </summary>
-        public static SSingle get_M11( global::System.IntPtr arg_self )
+        public static float get_M11( global::System.IntPtr arg_self )
         {
             try
             {
-                return ((SMatrix)Conv.ToObjInstance( arg_self )).M11;
+                return ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).M11;
             }
             catch (PyInterruptContextException)
             {
@@ -445,11 +437,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SSingle get_M12( global::System.IntPtr arg_self )
+        public static float get_M12( global::System.IntPtr arg_self )
         {
             try
             {
-                return ((SMatrix)Conv.ToObjInstance( arg_self )).M12;
+                return ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).M12;
             }
             catch (PyInterruptContextException)
             {
@@ -463,11 +455,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SSingle get_M21( global::System.IntPtr arg_self )
+        public static float get_M21( global::System.IntPtr arg_self )
         {
             try
             {
-                return ((SMatrix)Conv.ToObjInstance( arg_self )).M21;
+                return ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).M21;
             }
             catch (PyInterruptContextException)
             {
@@ -481,11 +473,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SSingle get_M22( global::System.IntPtr arg_self )
+        public static float get_M22( global::System.IntPtr arg_self )
         {
             try
             {
-                return ((SMatrix)Conv.ToObjInstance( arg_self )).M22;
+                return ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).M22;
             }
             catch (PyInterruptContextException)
             {
@@ -499,11 +491,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SSingle get_M31( global::System.IntPtr arg_self )
+        public static float get_M31( global::System.IntPtr arg_self )
         {
             try
             {
-                return ((SMatrix)Conv.ToObjInstance( arg_self )).M31;
+                return ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).M31;
             }
             catch (PyInterruptContextException)
             {
@@ -517,11 +509,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SSingle get_M32( global::System.IntPtr arg_self )
+        public static float get_M32( global::System.IntPtr arg_self )
         {
             try
             {
-                return ((SMatrix)Conv.ToObjInstance( arg_self )).M32;
+                return ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).M32;
             }
             catch (PyInterruptContextException)
             {
@@ -539,7 +531,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// The matrix type flags are fixed constants here rather than read from the library, so
         /// they must match its values if those ever change.
         /// </summary>
-        public static SInt32 getsa_TypeIdentity()
+        public static int getsa_TypeIdentity()
         {
             try
             {
@@ -557,7 +549,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeTranslation()
+        public static int getsa_TypeTranslation()
         {
             try
             {
@@ -575,7 +567,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeUniformScale()
+        public static int getsa_TypeUniformScale()
         {
             try
             {
@@ -593,7 +585,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeGeneralScale()
+        public static int getsa_TypeGeneralScale()
         {
             try
             {
@@ -615,7 +607,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// Mask values combine single flags: 6 = 2 | 4 (uniform and general scale), and 24 = 8 | 16
         /// (quadrant and general rotation).
         /// </summary>
-        public static SInt32 getsa_TypeMaskScale()
+        public static int getsa_TypeMaskScale()
         {
             try
             {
@@ -633,7 +625,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeFlip()
+        public static int getsa_TypeFlip()
         {
             try
             {
@@ -651,7 +643,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeQuadrantRotation()
+        public static int getsa_TypeQuadrantRotation()
         {
             try
             {
@@ -669,7 +661,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeGeneralRotation()
+        public static int getsa_TypeGeneralRotation()
         {
             try
             {
@@ -687,7 +679,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeMaskRotation()
+        public static int getsa_TypeMaskRotation()
         {
             try
             {
@@ -705,7 +697,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 getsa_TypeGeneralTransform()
+        public static int getsa_TypeGeneralTransform()
         {
             try
             {
@@ -731,17 +723,17 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var scr_v_0 = Conv.ToVarInstance( arg_0 );
+                var scr_v_0 = GenericMarshaler.ToVarInstance( arg_0 );
                 if(scr_v_0 is null)
                 {
-                    *argOut_1 = Conv.FromObjInstance( scr_v_0 ).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance( scr_v_0 ).ToPointer();
                     return 1;
                 }
                 else
-                if(scr_v_0 is SMatrix)
+                if(scr_v_0 is Matrix)
                 {
-                    var scr_v_1 = (SMatrix)scr_v_0;
-                    *argOut_1 = Conv.FromObjInstance( scr_v_1 ).ToPointer();
+                    var scr_v_1 = (Matrix)scr_v_0;
+                    *argOut_1 = GenericMarshaler.FromObjInstance( scr_v_1 ).ToPointer();
                     return 1;
                 }
                 else
@@ -763,15 +755,15 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// Unlike CastTo, the input must not be null, and a non-matching type returns 0 instead of
         /// raising an error.
         /// </summary>
-        public static unsafe global::System.Int32 btp_CastAs( SIntPtr arg_0,  void** argOut_1 )
+        public static unsafe global::System.Int32 btp_CastAs( IntPtr arg_0,  void** argOut_1 )
         {
             try
             {
-                var scr_v_0 = Conv.ToNotNullInstance( arg_0 );
-                if(scr_v_0 is SMatrix)
+                var scr_v_0 = GenericMarshaler.ToNotNullInstance( arg_0 );
+                if(scr_v_0 is Matrix)
                 {
-                    var scr_v_1 = (SMatrix)scr_v_0;
-                    *argOut_1 = Conv.FromObjInstance( scr_v_1 ).ToPointer();
+                    var scr_v_1 = (Matrix)scr_v_0;
+                    *argOut_1 = GenericMarshaler.FromObjInstance( scr_v_1 ).ToPointer();
                     return 1;
                 }
                 else
@@ -792,9 +784,9 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// <summary>
         /// Has no try block, so an exception from the conversion is not caught here.
         /// </summary>
-        public static global::System.Int32 btp_IsAssignable( SIntPtr arg_0 )
+        public static global::System.Int32 btp_IsAssignable( IntPtr arg_0 )
         {
-            if(  !(Conv.ToNotNullInstance( arg_0 )  is SMatrix)  )
+            if(  !(GenericMarshaler.ToNotNullInstance( arg_0 )  is Matrix)  )
             {
                 return 0;
             }
@@ -807,11 +799,11 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// Returns 1 on success and 0 on failure; there is no separate no-match code, because a
         /// failed cast is treated as an error and reported.
         /// </summary>
-        public static unsafe global::System.Int32 btp_ReInterpretObj( SIntPtr arg_0,  void** argOut_1 )
+        public static unsafe global::System.Int32 btp_ReInterpretObj( IntPtr arg_0,  void** argOut_1 )
         {
             try
             {
-                *argOut_1 = Conv.FromObjInstance( (SMatrix)Conv.ToObjInstance( arg_0 ) ).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance( (Matrix)GenericMarshaler.ToObjInstance( arg_0 ) ).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -831,7 +823,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                *argOut_0 = Conv.FromObjInstance( typeof(SMatrix) ).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance( typeof(Matrix) ).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

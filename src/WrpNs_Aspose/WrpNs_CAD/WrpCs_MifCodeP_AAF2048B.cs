@@ -8,27 +8,22 @@ namespace WrpNs_Aspose.WrpNs_CAD
     using PyStringArg = global::Aspose.WrpGen.Interop.PyStringArg;
     using VariantArg = global::Aspose.WrpGen.Interop.VariantArg;
     using PyInterruptContextException = global::Aspose.WrpGen.Interop.PyInterruptContextException;
-    using Conv = global::Aspose.WrpGen.Interop.GenericMarshaler;
-    using SMifCodePageDecoder = global::Aspose.CAD.MifCodePageDecoder;
-    using SString = global::System.String;
+    using GenericMarshaler = global::Aspose.WrpGen.Interop.GenericMarshaler;
+    using MifCodePageDecoder = global::Aspose.CAD.MifCodePageDecoder;
     using MA = global::System.Runtime.InteropServices.MarshalAsAttribute;
-    using SInt32 = global::System.Int32;
-    using SIntPtr = global::System.IntPtr;
-    using SObject = global::System.Object;
-    using SType = global::System.Type;
     /// <summary> Provides typical conversion code page for decoding Mif elements.</summary>
 
     public static class WrpCs_MifCodeP_AAF2048B
     {
 
-        public static unsafe SInt32 call_000_GetCodePageFromSymbol( PyStringArg* arg_0 )
+        public static unsafe int call_000_GetCodePageFromSymbol( PyStringArg* arg_0 )
         {
             try
             {
                 // The code page comes back as its Int32 value. The host cannot tell a failure,
                 // which returns 0, from a real result of 0 without checking for a reported
                 // exception.
-                return (SInt32)(SMifCodePageDecoder.GetCodePageFromSymbol( Conv.ToString( arg_0 )  ));
+                return (int)(MifCodePageDecoder.GetCodePageFromSymbol( GenericMarshaler.ToString( arg_0 )  ));
             }
             catch (PyInterruptContextException)
             {
@@ -42,13 +37,13 @@ namespace WrpNs_Aspose.WrpNs_CAD
         }
 
 
-        public static SInt32 call_000_GetCodePageFromMifPage( SInt32 arg_0 )
+        public static int call_000_GetCodePageFromMifPage( int arg_0 )
         {
             try
             {
                 // The host integer is cast to MifCodePages without any range check before the
                 // library call.
-                return (SInt32)(SMifCodePageDecoder.GetCodePageFromMifPage( (global::Aspose.CAD.MifCodePages)( arg_0 ) ));
+                return (int)(MifCodePageDecoder.GetCodePageFromMifPage( (global::Aspose.CAD.MifCodePages)( arg_0 ) ));
             }
             catch (PyInterruptContextException)
             {
@@ -66,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                *argOut_0 = Conv.FromObjInstance( typeof(SMifCodePageDecoder) ).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance( typeof(MifCodePageDecoder) ).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_CAD;
-using EO = Aspose.WrpGen.Interop.PyExceptionOrigin;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {

@@ -3,7 +3,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_CAD;
-using EO = Aspose.WrpGen.Interop.PyExceptionOrigin;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {

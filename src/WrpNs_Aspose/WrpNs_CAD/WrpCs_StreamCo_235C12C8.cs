@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using WrpNs_Aspose.WrpNs_CAD;
-using EO = Aspose.WrpGen.Interop.PyExceptionOrigin;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {
@@ -415,7 +414,7 @@ public static IntPtr get_SyncRoot(IntPtr arg_self)
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
         var _result = casted_self.SyncRoot;
         // Passed through the variant marshaler because SyncRoot is typed as object.
-        return VariantMarshaler.FromVariant(_result, EO.PyInterrupt);
+        return VariantMarshaler.FromVariant(_result, PyExceptionOrigin.PyInterrupt);
     }
     catch (PyInterruptContextException)
     {

@@ -4,12 +4,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
 	using System.Runtime.InteropServices;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD;
-	using _TpType_ = System.Type;
-	using _TpAnnotationEntityBuilder_ = Aspose.CAD.Annotations.AnnotationEntityBuilder;
-	using _TpColor_ = Aspose.CAD.Color;
-	using _TpPoint3D_ = Aspose.CAD.Primitives.Point3D;
-	using _EnAnnotationDirection_ = Aspose.CAD.Annotations.AnnotationDirection;
-	using _TpIAnnotateable_ = Aspose.CAD.Annotations.IAnnotateable;
+	using AnnotationEntityBuilder = Aspose.CAD.Annotations.AnnotationEntityBuilder;
+	using Point3D = Aspose.CAD.Primitives.Point3D;
+	using AnnotationDirection = Aspose.CAD.Annotations.AnnotationDirection;
+	using IAnnotateable = Aspose.CAD.Annotations.IAnnotateable;
 
 	public static class WrpCs_Annotati_B79601C5
 	{
@@ -23,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
             {
                 // The argument arrives as raw bytes and is read as a Guid before the builder is
                 // constructed.
-                var obj_0 = new _TpAnnotationEntityBuilder_(GenericMarshaler.ToGuid(arg_0));
+                var obj_0 = new AnnotationEntityBuilder(GenericMarshaler.ToGuid(arg_0));
                 // A freshly constructed builder is never null, so the not-null conversion is used
                 // here.
                 return GenericMarshaler.FromNotNullInstance(obj_0);
@@ -49,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
             {
                 // The entity arrives as a variant, so it is unwrapped through the variant path and
                 // then cast to IAnnotateable.
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)GenericMarshaler.ToObjInstance(arg_self)).WithEntity((_TpIAnnotateable_)GenericMarshaler.ToVarInstance(arg_0)));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)GenericMarshaler.ToObjInstance(arg_self)).WithEntity((IAnnotateable)GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -66,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)GenericMarshaler.ToObjInstance(arg_self)).WithText(GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)GenericMarshaler.ToObjInstance(arg_self)).WithText(GenericMarshaler.ToString(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -83,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)(GenericMarshaler.ToObjInstance(arg_self))).WithTextSize(arg_0));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)(GenericMarshaler.ToObjInstance(arg_self))).WithTextSize(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -102,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
             {
                 // Kind 1 means the color is boxed inside an SiApiStruct wrapper and must be
                 // unwrapped; any other kind holds the Color directly behind the GCHandle.
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)GenericMarshaler.ToObjInstance(arg_self)).WithColor((arg_0->Kind == 1) ? (_TpColor_)((Aspose.PyGC.WrpValueTypes.SiApiStruct<_TpColor_>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (_TpColor_)GCHandle.FromIntPtr(arg_0->Value).Target));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)GenericMarshaler.ToObjInstance(arg_self)).WithColor((arg_0->Kind == 1) ? (Color)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Color>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Color)GCHandle.FromIntPtr(arg_0->Value).Target));
             }
             catch (PyInterruptContextException)
             {
@@ -119,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)(GenericMarshaler.ToObjInstance(arg_self))).WithInsertionPoint((_TpPoint3D_)(GenericMarshaler.ToObjInstance(arg_0))));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)(GenericMarshaler.ToObjInstance(arg_self))).WithInsertionPoint((Point3D)(GenericMarshaler.ToObjInstance(arg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -136,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)(GenericMarshaler.ToObjInstance(arg_self))).WithMiddlePoint((_TpPoint3D_)(GenericMarshaler.ToObjInstance(arg_0))));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)(GenericMarshaler.ToObjInstance(arg_self))).WithMiddlePoint((Point3D)(GenericMarshaler.ToObjInstance(arg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -153,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)(GenericMarshaler.ToObjInstance(arg_self))).WithEndPoint((_TpPoint3D_)(GenericMarshaler.ToObjInstance(arg_0))));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)(GenericMarshaler.ToObjInstance(arg_self))).WithEndPoint((Point3D)(GenericMarshaler.ToObjInstance(arg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -172,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
             {
                 // The Python side passes the direction as an int, and it is cast to the enum with
                 // no range check.
-                return GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)(GenericMarshaler.ToObjInstance(arg_self))).WithDirection((_EnAnnotationDirection_)arg_0));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)(GenericMarshaler.ToObjInstance(arg_self))).WithDirection((AnnotationDirection)arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -220,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
                     *argOut_1 = GenericMarshaler.FromObjInstance(objHint_0).ToPointer();
                     return 1;
                 }
-                var obj_1 = objHint_0 as _TpAnnotationEntityBuilder_;
+                var obj_1 = objHint_0 as AnnotationEntityBuilder;
                 if (obj_1 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
@@ -248,7 +246,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0) as _TpAnnotationEntityBuilder_;
+                var obj_0 = GenericMarshaler.ToNotNullInstance(arg_0) as AnnotationEntityBuilder;
                 if (obj_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
@@ -273,7 +271,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is _TpAnnotationEntityBuilder_) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is AnnotationEntityBuilder) ? 1 : 0;
         }
 
         /// <summary>
@@ -283,7 +281,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((_TpAnnotationEntityBuilder_)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)(GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -301,7 +299,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((_TpType_)typeof(_TpAnnotationEntityBuilder_)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Type)typeof(AnnotationEntityBuilder)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -3,10 +3,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
 	using System;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD;
-	using _TpType_ = System.Type;
-	using _TpIAnnotationService_ = Aspose.CAD.Annotations.IAnnotationService;
-	using _TpImage_ = Aspose.CAD.Image;
-	using _TpAnnotationEntity_ = Aspose.CAD.Annotations.AnnotationEntity;
+	using IAnnotationService = Aspose.CAD.Annotations.IAnnotationService;
+	using AnnotationEntity = Aspose.CAD.Annotations.AnnotationEntity;
 
 	public static class WrpCs_IAnnotat_01E60ADA
 	{
@@ -18,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                ((_TpIAnnotationService_)GenericMarshaler.ToObjInstance(arg_self)).Init((_TpImage_)GenericMarshaler.ToObjInstance(arg_0));
+                ((IAnnotationService)GenericMarshaler.ToObjInstance(arg_self)).Init((Image)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -33,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                ((_TpIAnnotationService_)GenericMarshaler.ToObjInstance(arg_self)).AddAnnotation((_TpAnnotationEntity_)GenericMarshaler.ToObjInstance(arg_0));
+                ((IAnnotationService)GenericMarshaler.ToObjInstance(arg_self)).AddAnnotation((AnnotationEntity)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -49,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
             try
             {
                 // The returned collection goes back as a single handle; 0 means failure.
-                return GenericMarshaler.FromObjInstance((((_TpIAnnotationService_)(GenericMarshaler.ToObjInstance(arg_self)))).GetAnnotations());
+                return GenericMarshaler.FromObjInstance((((IAnnotationService)(GenericMarshaler.ToObjInstance(arg_self)))).GetAnnotations());
             }
             catch (PyInterruptContextException)
             {
@@ -66,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                ((_TpIAnnotationService_)GenericMarshaler.ToObjInstance(arg_self)).RefreshAnnotations();
+                ((IAnnotationService)GenericMarshaler.ToObjInstance(arg_self)).RefreshAnnotations();
             }
             catch (PyInterruptContextException)
             {
@@ -81,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                ((_TpIAnnotationService_)GenericMarshaler.ToObjInstance(arg_self)).DeleteAnnotation((_TpAnnotationEntity_)GenericMarshaler.ToObjInstance(arg_0));
+                ((IAnnotationService)GenericMarshaler.ToObjInstance(arg_self)).DeleteAnnotation((AnnotationEntity)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -106,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
                     *argOut_1 = GenericMarshaler.FromObjInstance(objHint_0).ToPointer();
                     return 1;
                 }
-                var obj_1 = objHint_0 as _TpIAnnotationService_;
+                var obj_1 = objHint_0 as IAnnotationService;
                 if (obj_1 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
@@ -132,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                var obj_0 = (GenericMarshaler.ToVarNotNullInstance(arg_0)) as _TpIAnnotationService_;
+                var obj_0 = (GenericMarshaler.ToVarNotNullInstance(arg_0)) as IAnnotationService;
                 if (obj_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
@@ -156,14 +154,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is _TpIAnnotationService_) ? 1 : 0;
+            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is IAnnotationService) ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((_TpType_)typeof(_TpIAnnotationService_)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Type)typeof(IAnnotationService)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

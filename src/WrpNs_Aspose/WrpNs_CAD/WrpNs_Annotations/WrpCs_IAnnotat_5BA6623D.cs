@@ -3,9 +3,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
 	using System;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD;
-	using _TpType_ = System.Type;
-	using _TpIAnnotateable_ = Aspose.CAD.Annotations.IAnnotateable;
-	using _TpPoint3D_ = Aspose.CAD.Primitives.Point3D;
+	using IAnnotateable = Aspose.CAD.Annotations.IAnnotateable;
 
 	public static class WrpCs_IAnnotat_5BA6623D
 	{
@@ -16,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                return GenericMarshaler.FromObjInstance((((_TpIAnnotateable_)(GenericMarshaler.ToObjInstance(arg_self)))).DefaultPoint);
+                return GenericMarshaler.FromObjInstance((((IAnnotateable)(GenericMarshaler.ToObjInstance(arg_self)))).DefaultPoint);
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
                     *argOut_1 = GenericMarshaler.FromObjInstance(objHint_0).ToPointer();
                     return 1;
                 }
-                var obj_1 = objHint_0 as _TpIAnnotateable_;
+                var obj_1 = objHint_0 as IAnnotateable;
                 if (obj_1 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
@@ -68,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         {
             try
             {
-                var obj_0 = (GenericMarshaler.ToVarNotNullInstance(arg_0)) as _TpIAnnotateable_;
+                var obj_0 = (GenericMarshaler.ToVarNotNullInstance(arg_0)) as IAnnotateable;
                 if (obj_0 != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
@@ -92,14 +90,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is _TpIAnnotateable_) ? 1 : 0;
+            return (GenericMarshaler.ToVarNotNullInstance(arg_0) is IAnnotateable) ? 1 : 0;
         }
 
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((_TpType_)typeof(_TpIAnnotateable_)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((Type)typeof(IAnnotateable)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

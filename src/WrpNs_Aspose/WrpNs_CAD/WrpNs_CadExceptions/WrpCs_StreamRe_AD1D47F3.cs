@@ -1,7 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 {
-	using WrpGenGlobalMethods_HostEx = Aspose.WrpGen.Interop.ExchangeHost;
-	using WrpGenGlobalMethods_PyStr = Aspose.WrpGen.Interop.GenericMarshaler;
 	using global::Aspose.WrpGen.Interop;
 	using global::System;
 
@@ -27,11 +25,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			// exception is reported to the host before 0 is returned.
 			try
 			{
-				var ret_cs = new global::Aspose.CAD.CadExceptions.StreamReadException(WrpGenGlobalMethods_PyStr.ToString(arg_0));
-				return WrpGenGlobalMethods_PyStr.FromNotNullInstance(ret_cs);
+				var ret_cs = new global::Aspose.CAD.CadExceptions.StreamReadException(GenericMarshaler.ToString(arg_0));
+				return GenericMarshaler.FromNotNullInstance(ret_cs);
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		/// <summary>
@@ -50,11 +48,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			try
 			{
 				// The counts are plain ints, so negative values pass through as given.
-				var ret_cs = new global::Aspose.CAD.CadExceptions.StreamReadException(WrpGenGlobalMethods_PyStr.ToString(arg_0), arg_1, arg_2);
-				return WrpGenGlobalMethods_PyStr.FromNotNullInstance(ret_cs);
+				var ret_cs = new global::Aspose.CAD.CadExceptions.StreamReadException(GenericMarshaler.ToString(arg_0), arg_1, arg_2);
+				return GenericMarshaler.FromNotNullInstance(ret_cs);
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		/// <summary>
@@ -71,11 +69,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			{
 				// A direct cast, so a handle to another type raises InvalidCastException, which is
 				// reported and turns into 0.
-				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = (global::Aspose.CAD.CadExceptions.StreamReadException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_self);
+				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = (global::Aspose.CAD.CadExceptions.StreamReadException) GenericMarshaler.ToObjInstance(arg_self);
 				return inst_cs.ExpectedReadCount;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		/// <summary>
@@ -89,11 +87,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = (global::Aspose.CAD.CadExceptions.StreamReadException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_self);
+				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = (global::Aspose.CAD.CadExceptions.StreamReadException) GenericMarshaler.ToObjInstance(arg_self);
 				return inst_cs.ActualReadCount;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		#region Backtalk API
@@ -111,26 +109,26 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				object inst0_cs = WrpGenGlobalMethods_PyStr.ToVarInstance(arg_0);
+				object inst0_cs = GenericMarshaler.ToVarInstance(arg_0);
 				// A null value counts as a successful cast, and the null is marshaled back as it
 				// is.
 				if (inst0_cs == null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst0_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst0_cs).ToPointer();
 					return 1;
 				}
 
 				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = inst0_cs as global::Aspose.CAD.CadExceptions.StreamReadException;
 				if (inst_cs != null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst_cs).ToPointer();
 					return 1;
 				}
 
 				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return -1; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -145,17 +143,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = WrpGenGlobalMethods_PyStr.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.StreamReadException;
+				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.StreamReadException;
 				if (inst_cs != null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst_cs).ToPointer();
 					return 1;
 				}
 
 				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return -1; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -169,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		[global::Aspose.PyGC.PyWrapTypeMarshalerAttr(iPy: 4)]
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = WrpGenGlobalMethods_PyStr.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.StreamReadException;
+			global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.StreamReadException;
 			if (inst_cs == null)
 				return 0;
 
@@ -189,13 +187,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = (global::Aspose.CAD.CadExceptions.StreamReadException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_0);
-				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
+				global::Aspose.CAD.CadExceptions.StreamReadException inst_cs = (global::Aspose.CAD.CadExceptions.StreamReadException) GenericMarshaler.ToObjInstance(arg_0);
+				nint ret_cs = GenericMarshaler.FromObjInstance(inst_cs);
 				*argOut_1 = ret_cs.ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		/// <summary>Aspose.CAD.CadExceptions.StreamReadException</summary>
@@ -209,12 +207,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			// on a reported error.
 			try
 			{
-				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.StreamReadException));
+				nint ret_cs = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.StreamReadException));
 				*argOut_0 = ret_cs.ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.StreamReadException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		#endregion

@@ -1,7 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 {
-	using WrpGenGlobalMethods_HostEx = Aspose.WrpGen.Interop.ExchangeHost;
-	using WrpGenGlobalMethods_PyStr = Aspose.WrpGen.Interop.GenericMarshaler;
 	using global::Aspose.WrpGen.Interop;
 	using global::System;
 
@@ -26,10 +24,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			try
 			{
 				var ret_cs = new global::Aspose.CAD.CadExceptions.XmpException();
-				return WrpGenGlobalMethods_PyStr.FromNotNullInstance(ret_cs);
+				return GenericMarshaler.FromNotNullInstance(ret_cs);
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.XmpException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		/// <summary>
@@ -44,11 +42,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				var ret_cs = new global::Aspose.CAD.CadExceptions.XmpException(WrpGenGlobalMethods_PyStr.ToString(arg_0));
-				return WrpGenGlobalMethods_PyStr.FromNotNullInstance(ret_cs);
+				var ret_cs = new global::Aspose.CAD.CadExceptions.XmpException(GenericMarshaler.ToString(arg_0));
+				return GenericMarshaler.FromNotNullInstance(ret_cs);
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.XmpException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		#region Backtalk API
@@ -66,25 +64,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				object inst0_cs = WrpGenGlobalMethods_PyStr.ToVarInstance(arg_0);
+				object inst0_cs = GenericMarshaler.ToVarInstance(arg_0);
 				// Null is treated as castable and returned as null with success.
 				if (inst0_cs == null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst0_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst0_cs).ToPointer();
 					return 1;
 				}
 
 				global::Aspose.CAD.CadExceptions.XmpException inst_cs = inst0_cs as global::Aspose.CAD.CadExceptions.XmpException;
 				if (inst_cs != null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst_cs).ToPointer();
 					return 1;
 				}
 
 				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; } // WrapperExports/Aspose.CAD.CadExceptions.XmpException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return -1; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -99,17 +97,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				global::Aspose.CAD.CadExceptions.XmpException inst_cs = WrpGenGlobalMethods_PyStr.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.XmpException;
+				global::Aspose.CAD.CadExceptions.XmpException inst_cs = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.XmpException;
 				if (inst_cs != null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst_cs).ToPointer();
 					return 1;
 				}
 
 				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; } // WrapperExports/Aspose.CAD.CadExceptions.XmpException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return -1; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -123,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		[global::Aspose.PyGC.PyWrapTypeMarshalerAttr(iPy: 4)]
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			global::Aspose.CAD.CadExceptions.XmpException inst_cs = WrpGenGlobalMethods_PyStr.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.XmpException;
+			global::Aspose.CAD.CadExceptions.XmpException inst_cs = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.XmpException;
 			if (inst_cs == null)
 				return 0;
 
@@ -143,13 +141,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 		{
 			try
 			{
-				global::Aspose.CAD.CadExceptions.XmpException inst_cs = (global::Aspose.CAD.CadExceptions.XmpException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_0);
-				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
+				global::Aspose.CAD.CadExceptions.XmpException inst_cs = (global::Aspose.CAD.CadExceptions.XmpException) GenericMarshaler.ToObjInstance(arg_0);
+				nint ret_cs = GenericMarshaler.FromObjInstance(inst_cs);
 				*argOut_1 = ret_cs.ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.XmpException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		/// <summary>Aspose.CAD.CadExceptions.XmpException</summary>
@@ -162,12 +160,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 			// Returns the managed Type of XmpException; 1 on success, 0 after a reported error.
 			try
 			{
-				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.XmpException));
+				nint ret_cs = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.XmpException));
 				*argOut_0 = ret_cs.ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.XmpException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		#endregion

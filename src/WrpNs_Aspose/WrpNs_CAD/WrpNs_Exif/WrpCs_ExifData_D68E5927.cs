@@ -9,7 +9,7 @@ using Aspose.CAD.Exif;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif
 {
-    using NS = Aspose.CAD.Exif;
+    using Exif = Aspose.CAD.Exif;
 
     /// <summary>
     /// Static entry points that expose Aspose.CAD.Exif.ExifData to Python. Every member method
@@ -4401,7 +4401,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif
 
                 // The pattern test accepts ExifData and any subclass, and it is the same object
                 // that gets wrapped for the host.
-                if (obj is NS.ExifData objects)
+                if (obj is Exif.ExifData objects)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(objects).ToPointer();
                     return 1;
@@ -4433,7 +4433,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is NS.ExifData objects)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Exif.ExifData objects)
                 {
                     (*argOut_1) = GenericMarshaler.FromObjInstance(objects).ToPointer();
                     return 1;
@@ -4458,7 +4458,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is NS.ExifData)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is Exif.ExifData)
             {
                 return 1;
             }
@@ -4476,7 +4476,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif
         {
             try
             {
-                (*argOut_1) = GenericMarshaler.FromObjInstance(((NS.ExifData)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                (*argOut_1) = GenericMarshaler.FromObjInstance(((Exif.ExifData)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -4498,7 +4498,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exif
         {
             try
             {
-                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(NS.ExifData)).ToPointer();
+                (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(Exif.ExifData)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

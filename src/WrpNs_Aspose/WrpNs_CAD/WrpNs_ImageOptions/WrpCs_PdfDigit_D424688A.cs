@@ -1,7 +1,5 @@
 using System;
-using WrpNs_SysDr = System.Drawing;
 using System.Resources;
-using Clr = System;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions

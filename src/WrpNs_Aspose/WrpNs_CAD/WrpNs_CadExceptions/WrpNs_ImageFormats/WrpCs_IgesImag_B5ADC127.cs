@@ -1,7 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 {
-	using WrpGenGlobalMethods_HostEx = Aspose.WrpGen.Interop.ExchangeHost;
-	using WrpGenGlobalMethods_PyStr = Aspose.WrpGen.Interop.GenericMarshaler;
 	using global::Aspose.WrpGen.Interop;
 	using global::System;
 
@@ -25,11 +23,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 			// Interrupt context exceptions return 0 without being reported.
 			try
 			{
-				var ret_cs = new global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException(WrpGenGlobalMethods_PyStr.ToString(arg_0));
-				return WrpGenGlobalMethods_PyStr.FromNotNullInstance(ret_cs);
+				var ret_cs = new global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException(GenericMarshaler.ToString(arg_0));
+				return GenericMarshaler.FromNotNullInstance(ret_cs);
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.ImageFormats.IgesImageException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		#region Backtalk API
@@ -47,25 +45,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 		{
 			try
 			{
-				object inst0_cs = WrpGenGlobalMethods_PyStr.ToVarInstance(arg_0);
+				object inst0_cs = GenericMarshaler.ToVarInstance(arg_0);
 				// A null value succeeds and is passed back as null.
 				if (inst0_cs == null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst0_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst0_cs).ToPointer();
 					return 1;
 				}
 
 				global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException inst_cs = inst0_cs as global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException;
 				if (inst_cs != null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst_cs).ToPointer();
 					return 1;
 				}
 
 				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; } // WrapperExports/Aspose.CAD.CadExceptions.ImageFormats.IgesImageException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return -1; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -80,17 +78,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 		{
 			try
 			{
-				global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException inst_cs = WrpGenGlobalMethods_PyStr.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException;
+				global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException inst_cs = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException;
 				if (inst_cs != null)
 				{
-					*argOut_1 = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(inst_cs).ToPointer();
 					return 1;
 				}
 
 				return 0;
 			}
 			catch (PyInterruptContextException) { return -1; } // WrapperExports/Aspose.CAD.CadExceptions.ImageFormats.IgesImageException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return -1; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1; }
 		}
 
 		/// <summary>
@@ -104,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 		[global::Aspose.PyGC.PyWrapTypeMarshalerAttr(iPy: 4)]
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException inst_cs = WrpGenGlobalMethods_PyStr.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException;
+			global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException inst_cs = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException;
 			if (inst_cs == null)
 				return 0;
 
@@ -124,13 +122,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 		{
 			try
 			{
-				global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException inst_cs = (global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException) WrpGenGlobalMethods_PyStr.ToObjInstance(arg_0);
-				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(inst_cs);
+				global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException inst_cs = (global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException) GenericMarshaler.ToObjInstance(arg_0);
+				nint ret_cs = GenericMarshaler.FromObjInstance(inst_cs);
 				*argOut_1 = ret_cs.ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.ImageFormats.IgesImageException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		/// <summary>Aspose.CAD.CadExceptions.ImageFormats.IgesImageException</summary>
@@ -144,12 +142,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions.WrpNs_ImageFormats
 			// error.
 			try
 			{
-				nint ret_cs = WrpGenGlobalMethods_PyStr.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException));
+				nint ret_cs = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.CadExceptions.ImageFormats.IgesImageException));
 				*argOut_0 = ret_cs.ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; } // WrapperExports/Aspose.CAD.CadExceptions.ImageFormats.IgesImageException.cs
-			catch (global::System.Exception ex) { WrpGenGlobalMethods_HostEx.ReportException(ex); return 0; }
+			catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return 0; }
 		}
 
 		#endregion

@@ -8,10 +8,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 
     using Aspose.WrpGen.Interop;
 
-    using __BTypes = System;
-    using __CTypes = Aspose.CAD.FileFormats.CF2;
-    using ___BTypes = System.Type;
-    using __WrpNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2;
+    using CF2 = Aspose.CAD.FileFormats.CF2;
 
     /// <summary>
     /// Exposes CF2Aux. Its one property is a collection, returned through an out argument instead
@@ -24,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new __CTypes::CF2Aux());
+                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CF2::CF2Aux());
             }
             catch (PyInterruptContextException)
             {
@@ -46,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                 // The collection is written into argRes by ProtoObjectMarshaler; when an error
                 // occurs, argRes is left as the caller supplied it, so callers should check for a
                 // reported exception.
-                ProtoObjectMarshaler.FromProtoInhInstance(((__CTypes::CF2Aux)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).LineTypeDefinitions, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(((CF2::CF2Aux)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).LineTypeDefinitions, argRes);
             }
             catch (PyInterruptContextException)
             {
@@ -70,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                 var obj_0 = GenericMarshaler.ToVarInstance(arg_0);
 
                 {
-                    if (obj_0 == default(__BTypes::Object))
+                    if (obj_0 == default(System.Object))
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
                         return (int)PyBoolean.True;
@@ -78,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                 }
 
                 {
-                    var lc_0 = obj_0 as __CTypes::CF2Aux;
+                    var lc_0 = obj_0 as CF2::CF2Aux;
                     if (lc_0 is not null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -107,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as __CTypes::CF2Aux;
+                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as CF2::CF2Aux;
                 if (lc_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -133,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 as __CTypes::CF2Aux is not null) return (int)PyBoolean.True;
+            if (var_0 as CF2::CF2Aux is not null) return (int)PyBoolean.True;
 
             return (int)PyBoolean.False;
         }
@@ -145,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                var res_0 = (__CTypes::CF2Aux)GenericMarshaler.ToObjInstance(arg_0);
+                var res_0 = (CF2::CF2Aux)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
                 return (int)PyBoolean.True;
             }
@@ -164,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__CTypes::CF2Aux)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CF2::CF2Aux)).ToPointer();
                 return (int)PyBoolean.True;
             }
             catch (PyInterruptContextException)

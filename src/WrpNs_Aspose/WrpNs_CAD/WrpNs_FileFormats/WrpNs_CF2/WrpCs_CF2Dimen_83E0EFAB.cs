@@ -8,10 +8,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 
     using Aspose.WrpGen.Interop;
 
-    using __BTypes = System;
-    using __CTypes = Aspose.CAD.FileFormats.CF2;
-    using ___BTypes = System.Type;
-    using __WrpNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2;
+    using CF2 = Aspose.CAD.FileFormats.CF2;
 
     /// <summary>
     /// Enum bridge: values cross as Int32, not as object handles, so there is no factory and no
@@ -28,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 
                 // The pattern match needs a boxed CF2DimensionLineTypes; a boxed plain int, or any
                 // other enum with the same number, returns 0.
-                if (obj_0 is __CTypes::CF2DimensionLineTypes lc_0)
+                if (obj_0 is CF2::CF2DimensionLineTypes lc_0)
                 {
                     *argOut_1 = (System.Int32)(lc_0);
                     return (int)PyBoolean.True;
@@ -53,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
             {
                 // Boxed values of other enum types fail the match even when their numbers are
                 // equal.
-                if (GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is __CTypes::CF2DimensionLineTypes lc_0)
+                if (GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is CF2::CF2DimensionLineTypes lc_0)
                 {
                     *argOut_1 = (System.Int32)(lc_0);
                     return (int)PyBoolean.True;
@@ -78,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 is __CTypes::CF2DimensionLineTypes) return (int)PyBoolean.True;
+            if (var_0 is CF2::CF2DimensionLineTypes) return (int)PyBoolean.True;
 
             return (int)PyBoolean.False;
         }
@@ -87,8 +84,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                *argOut_1 = (int)(__CTypes::CF2DimensionLineTypes)(
-                    __BTypes::Enum)GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = (int)(CF2::CF2DimensionLineTypes)(
+                    System.Enum)GenericMarshaler.ToObjInstance(arg_0);
                 return (int)PyBoolean.True;
             }
             catch (PyInterruptContextException)
@@ -113,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((__BTypes::Enum)(__CTypes::CF2DimensionLineTypes)(arg_self)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((System.Enum)(CF2::CF2DimensionLineTypes)(arg_self)).ToPointer();
                 return (int)PyBoolean.True;
             }
             catch (PyInterruptContextException)
@@ -133,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__CTypes::CF2DimensionLineTypes)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CF2::CF2DimensionLineTypes)).ToPointer();
                 return (int)PyBoolean.True;
             }
             catch (PyInterruptContextException)
@@ -155,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((__BTypes::Enum)(__CTypes::CF2DimensionLineTypes)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((System.Enum)(CF2::CF2DimensionLineTypes)arg_self).GetType()).ToPointer();
                 return (int)PyBoolean.True;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 {
 	using System;
-	using intptr_t = System.IntPtr;
 	using Aspose.WrpGen.Interop;
 	
 	/// <summary>
@@ -46,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// Same unboxing rules as CastTo, but a null handle throws and yields -1.
 		/// </summary>
-		public static unsafe int btp_CastAs(intptr_t arg_0, int* argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, int* argOut_1)
 		{
 			int result;
 			try
@@ -75,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			return result;
 		}
 		
-		public static int btp_IsAssignable(intptr_t arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			object value = GenericMarshaler.ToNotNullInstance(arg_0);
 			int result;
@@ -94,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// Unboxing throws when the object is not exactly this enum. That is reported, and 0 is
 		/// returned.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(intptr_t arg_0, int* argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int* argOut_1)
 		{
 			int result;
 			try

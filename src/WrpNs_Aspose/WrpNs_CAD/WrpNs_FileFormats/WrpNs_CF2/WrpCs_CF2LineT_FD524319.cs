@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 {
 	using System;
-	using intptr_t = System.IntPtr;
 	using Aspose.WrpGen.Interop;
 	using Aspose.PyGC.WrpValueTypes;
 	
@@ -10,26 +9,26 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 	/// </summary>
 	public static class WrpCs_CF2LineT_FD524319
 	{
-		public static intptr_t ctor_000_CF2LineTypeDefinition()
+		public static IntPtr ctor_000_CF2LineTypeDefinition()
 		{
-			intptr_t result;
+			IntPtr result;
 			try
 			{
 				result = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition());
 			}
 			catch (PyInterruptContextException)
 			{
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			return result;
 		}
 		
-		public static int get_Index(intptr_t arg_self)
+		public static int get_Index(IntPtr arg_self)
 		{
 			int result;
 			try
@@ -48,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			return result;
 		}
 		
-		public static void set_Index(intptr_t arg_self, int arg_0)
+		public static void set_Index(IntPtr arg_self, int arg_0)
 		{
 			try
 			{
@@ -63,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			}
 		}
 		
-		public static int get_LineType(intptr_t arg_self)
+		public static int get_LineType(IntPtr arg_self)
 		{
 			int result;
 			try
@@ -87,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// Any int is stored unchecked, because the enum cast does not validate the value.
 		/// </summary>
-		public static void set_LineType(intptr_t arg_self, int arg_0)
+		public static void set_LineType(IntPtr arg_self, int arg_0)
 		{
 			try
 			{
@@ -107,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// left as ProtoObjectMarshaler left it, and nothing signals the failure except the report.
 		/// </summary>
 		public static unsafe void get_Parameters(
-			intptr_t arg_self,
+			IntPtr arg_self,
 			PyCollectionArg* argRes)
 		{
 			try
@@ -174,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// A null handle fails through ToNotNullInstance and gives -1.
 		/// </summary>
-		public static unsafe int btp_CastAs(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try
@@ -206,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// Not guarded by try.
 		/// </summary>
-		public static int btp_IsAssignable(intptr_t arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			object value = GenericMarshaler.ToNotNullInstance(arg_0);
 			int result;
@@ -224,7 +223,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// A hard cast, so a mismatch is reported and 0 is returned.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try

@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 {
 	using System;
-	using intptr_t = System.IntPtr;
 	using Aspose.WrpGen.Interop;
 	using System.Runtime.InteropServices;
 	using Aspose.PyGC.WrpValueTypes;
@@ -12,28 +11,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 	/// </summary>
 	public static class WrpCs_CF2Line_D071E399
 	{
-		public static intptr_t ctor_000_CF2Line()
+		public static IntPtr ctor_000_CF2Line()
 		{
-			intptr_t result;
+			IntPtr result;
 			try
 			{
 				result = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2Line());
 			}
 			catch (PyInterruptContextException)
 			{
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			return result;
 		}
 		
-		public static intptr_t get_EndPoint(intptr_t arg_self)
+		public static IntPtr get_EndPoint(IntPtr arg_self)
 		{
-			intptr_t result;
+			IntPtr result;
 			try
 			{
 				// The struct is wrapped in SiApiStruct so the host receives a handle to a boxed
@@ -47,12 +46,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			}
 			catch (PyInterruptContextException)
 			{
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			return result;
 		}
@@ -61,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// The Kind tag chooses the unboxing path. With Kind 1, Value is a GCHandle to an
 		/// SiApiStruct wrapper. Any other Kind is read as a GCHandle to a boxed PointF directly.
 		/// </summary>
-		public static unsafe void set_EndPoint(intptr_t arg_self, VariantArg* arg_0)
+		public static unsafe void set_EndPoint(IntPtr arg_self, VariantArg* arg_0)
 		{
 			try
 			{
@@ -123,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// A null handle fails through ToNotNullInstance and returns -1.
 		/// </summary>
-		public static unsafe int btp_CastAs(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try
@@ -155,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// An exception from ToNotNullInstance is not caught here.
 		/// </summary>
-		public static int btp_IsAssignable(intptr_t arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			object value = GenericMarshaler.ToNotNullInstance(arg_0);
 			int result;
@@ -173,7 +172,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// A mismatch is reported as an exception, and 0 is returned.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try

@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 {
 	using System;
-	using intptr_t = System.IntPtr;
 	using Aspose.WrpGen.Interop;
 	
 	/// <summary>
@@ -10,7 +9,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 	/// </summary>
 	public static class WrpCs_CF2Linea_FD5BD4E2
 	{
-		public static int get_NBridges(intptr_t arg_self)
+		public static int get_NBridges(IntPtr arg_self)
 		{
 			int result;
 			// A PyInterruptContextException is swallowed without being reported; any other
@@ -34,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			return result;
 		}
 		
-		public static void set_NBridges(intptr_t arg_self, int arg_0)
+		public static void set_NBridges(IntPtr arg_self, int arg_0)
 		{
 			try
 			{
@@ -49,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			}
 		}
 		
-		public static float get_WBridges(intptr_t arg_self)
+		public static float get_WBridges(IntPtr arg_self)
 		{
 			float result;
 			try
@@ -68,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			return result;
 		}
 		
-		public static void set_WBridges(intptr_t arg_self, float arg_0)
+		public static void set_WBridges(IntPtr arg_self, float arg_0)
 		{
 			try
 			{
@@ -128,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// Unlike CastTo, this rejects a null handle through ToNotNullInstance, so null takes the
 		/// exception path and returns -1.
 		/// </summary>
-		public static unsafe int btp_CastAs(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try
@@ -160,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// This has no try block, so an exception from ToNotNullInstance is not caught here.
 		/// </summary>
-		public static int btp_IsAssignable(intptr_t arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			object value = GenericMarshaler.ToNotNullInstance(arg_0);
 			int result;
@@ -179,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// A hard cast, so a wrong type is reported as an exception and 0 is returned. Only 1 and 0
 		/// are used here, never -1.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try

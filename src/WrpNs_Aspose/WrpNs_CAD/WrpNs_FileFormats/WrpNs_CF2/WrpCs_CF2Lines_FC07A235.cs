@@ -1,7 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 {
 	using System;
-	using intptr_t = System.IntPtr;
 	using Aspose.WrpGen.Interop;
 	
 	/// <summary>
@@ -9,9 +8,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 	/// </summary>
 	public static class WrpCs_CF2Lines_FC07A235
 	{
-		public static intptr_t ctor_000_CF2LinesOutputDescribing()
+		public static IntPtr ctor_000_CF2LinesOutputDescribing()
 		{
-			intptr_t result;
+			IntPtr result;
 			try
 			{
 				// On failure intptr_t.Zero is returned, so the host must treat a zero handle as
@@ -20,12 +19,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			}
 			catch (PyInterruptContextException)
 			{
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				result = intptr_t.Zero;
+				result = IntPtr.Zero;
 			}
 			return result;
 		}
@@ -74,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// A null handle fails inside ToNotNullInstance and gives -1, not 0.
 		/// </summary>
-		public static unsafe int btp_CastAs(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try
@@ -106,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// Not wrapped in try, so exceptions propagate to the caller.
 		/// </summary>
-		public static int btp_IsAssignable(intptr_t arg_0)
+		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			object value = GenericMarshaler.ToNotNullInstance(arg_0);
 			int result;
@@ -124,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// <summary>
 		/// Gives 1 or 0 only. A type mismatch is reported as an InvalidCastException.
 		/// </summary>
-		public static unsafe int btp_ReInterpretObj(intptr_t arg_0, void** argOut_1)
+		public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
 		{
 			int result;
 			try

@@ -3,8 +3,6 @@ using System.Dynamic;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 
-using Flt = System.Single;
-using Chr = System.Char;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {

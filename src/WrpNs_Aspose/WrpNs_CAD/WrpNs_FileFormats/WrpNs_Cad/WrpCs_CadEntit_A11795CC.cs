@@ -3,8 +3,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
     using System;
     using System.Collections.Concurrent;
     using System.Runtime.InteropServices;
-    using pyIfaceExch = Aspose.WrpGen.Interop.ExchangeHost;
-    using pyConvMarsh = Aspose.WrpGen.Interop.GenericMarshaler;
+    using ExchangeHost = Aspose.WrpGen.Interop.ExchangeHost;
+    using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
     public static class WrpCs_CadEntit_A11795CC
     {
@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 // The argument comes in as a variant, unlike CastAs, which takes an object handle.
-                object arg_0_1 = pyConvMarsh.ToVarInstance(arg_0);
+                object arg_0_1 = GenericMarshaler.ToVarInstance(arg_0);
                 // Return codes: 1 means converted, 0 means the object is not this enum (nothing is
                 // reported), and -1 means an exception.
                 if (arg_0_1 is Aspose.CAD.FileFormats.Cad.CadEntityAttribute)
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             }
             catch (Exception ex)
             {
-                pyIfaceExch.ReportException(ex);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             {
                 // ToNotNullInstance is used here, so the handle is expected to refer to a live
                 // object.
-                object arg_0_1 = pyConvMarsh.ToNotNullInstance(arg_0);
+                object arg_0_1 = GenericMarshaler.ToNotNullInstance(arg_0);
                 if (arg_0_1 is Aspose.CAD.FileFormats.Cad.CadEntityAttribute)
                 {
                     Aspose.CAD.FileFormats.Cad.CadEntityAttribute result = (Aspose.CAD.FileFormats.Cad.CadEntityAttribute)arg_0_1;
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             }
             catch (Exception ex)
             {
-                pyIfaceExch.ReportException(ex);
+                ExchangeHost.ReportException(ex);
                 return -1;
             }
         }
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             // This method has no try/catch. An exception escaping an UnmanagedCallersOnly method
             // cannot reach the host and ends the process.
-            var arg_0_1 = pyConvMarsh.ToNotNullInstance(arg_0);
+            var arg_0_1 = GenericMarshaler.ToNotNullInstance(arg_0);
             if (arg_0_1 is Aspose.CAD.FileFormats.Cad.CadEntityAttribute)
             {
                 return 1;
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                object arg_0_1 = pyConvMarsh.ToObjInstance(arg_0);
+                object arg_0_1 = GenericMarshaler.ToObjInstance(arg_0);
                 // The cast runs with no type check first, so a non-matching object throws
                 // InvalidCastException and is reported. Here 0 means failure, not "not this type"
                 // as in the cast methods.
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             }
             catch (Exception ex)
             {
-                pyIfaceExch.ReportException(ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                 // Casting an int to an enum does not check the range, so any int is accepted and
                 // wrapped, even one with no named member.
                 Aspose.CAD.FileFormats.Cad.CadEntityAttribute self = (Aspose.CAD.FileFormats.Cad.CadEntityAttribute)arg_self;
-                *argOut_0 = pyConvMarsh.FromObjInstance(self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(self).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             }
             catch (Exception ex)
             {
-                pyIfaceExch.ReportException(ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                *argOut_0 = pyConvMarsh.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadEntityAttribute)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadEntityAttribute)).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             }
             catch (Exception ex)
             {
-                pyIfaceExch.ReportException(ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }
@@ -164,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                 // GetType on the boxed value gives the enum type itself, the same as TypeOf
                 // returns.
                 Aspose.CAD.FileFormats.Cad.CadEntityAttribute self = (Aspose.CAD.FileFormats.Cad.CadEntityAttribute)arg_self;
-                *argOut_0 = pyConvMarsh.FromObjInstance(self.GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(self.GetType()).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             }
             catch (Exception ex)
             {
-                pyIfaceExch.ReportException(ex);
+                ExchangeHost.ReportException(ex);
                 return 0;
             }
         }

@@ -4,9 +4,7 @@ using System.Buffers;
 using System.CodeDom.Compiler;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using Wrp = Aspose.CAD.FileFormats.Cad;
-using WrpMetdsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using WrpConvsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
+using Cad = Aspose.CAD.FileFormats.Cad;
 #nullable disable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {
@@ -25,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadLongAttribute ret_ = new Wrp::CadLongAttribute((Wrp::CadEntityAttribute)arg_0, (Wrp::CadConsts.CadParameterType)arg_1, GenericMarshaler.ToString(arg_2));
+                    Cad::CadLongAttribute ret_ = new Cad::CadLongAttribute((Cad::CadEntityAttribute)arg_0, (Cad::CadConsts.CadParameterType)arg_1, GenericMarshaler.ToString(arg_2));
                     return GenericMarshaler.FromNotNullInstance(ret_);
                 }
             }
@@ -59,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
                 }
-                if (var0 is Wrp::CadLongAttribute var1)
+                if (var0 is Cad::CadLongAttribute var1)
                 {
                     *argOut_1 = FromObjInstance(var1).ToPointer();
                     return 1;
@@ -85,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                if (ToNotNullInstance(arg_0) is Wrp::CadLongAttribute var0)
+                if (ToNotNullInstance(arg_0) is Cad::CadLongAttribute var0)
                 {
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
@@ -109,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (ToNotNullInstance(arg_0) is Wrp::CadLongAttribute)
+            if (ToNotNullInstance(arg_0) is Cad::CadLongAttribute)
                 return 1;
             return 0;
         }
@@ -122,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadLongAttribute ret_ = (Wrp::CadLongAttribute)ToObjInstance(arg_0);
+                    Cad::CadLongAttribute ret_ = (Cad::CadLongAttribute)ToObjInstance(arg_0);
                     *argOut_1 = FromObjInstance(ret_).ToPointer();
                 }
                 return 1;
@@ -144,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                *argOut_0 = FromObjInstance(typeof(Wrp::CadLongAttribute)).ToPointer();
+                *argOut_0 = FromObjInstance(typeof(Cad::CadLongAttribute)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -5,9 +5,7 @@ using System.Runtime.InteropServices;
 using System.CodeDom.Compiler;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using Wrp = Aspose.CAD.FileFormats.Cad;
-using WrpMetdsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using WrpConvsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
+using Cad = Aspose.CAD.FileFormats.Cad;
 #nullable disable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {
@@ -27,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             {
                 // The enum is passed out as its underlying int; the host has to map it back to
                 // names itself.
-                return (int)((Wrp::CadPropertyAttribute)ToObjInstance(arg_self)).ParameterType;
+                return (int)((Cad::CadPropertyAttribute)ToObjInstance(arg_self)).ParameterType;
             }
             catch (PyInterruptContextException)
             {
@@ -46,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                ((Wrp::CadPropertyAttribute)ToObjInstance(arg_self)).ParameterType = (Wrp::CadConsts.CadParameterType)arg_0;
+                ((Cad::CadPropertyAttribute)ToObjInstance(arg_self)).ParameterType = (Cad::CadConsts.CadParameterType)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -67,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             {
                 // PyInterrupt as the origin means an interrupt raised while marshaling surfaces as
                 // PyInterruptContextException, which is caught below without a report.
-                return FromString(((Wrp::CadPropertyAttribute)ToObjInstance(arg_self)).SubClassName, PyExceptionOrigin.PyInterrupt);
+                return FromString(((Cad::CadPropertyAttribute)ToObjInstance(arg_self)).SubClassName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -83,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                ((Wrp::CadPropertyAttribute)ToObjInstance(arg_self)).SubClassName = GenericMarshaler.ToString(arg_0);
+                ((Cad::CadPropertyAttribute)ToObjInstance(arg_self)).SubClassName = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -103,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                return ((Wrp::CadPropertyAttribute)ToObjInstance(arg_self)).HasDefaultValue;
+                return ((Cad::CadPropertyAttribute)ToObjInstance(arg_self)).HasDefaultValue;
             }
             catch (PyInterruptContextException)
             {
@@ -124,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                ((Wrp::CadPropertyAttribute)ToObjInstance(arg_self)).HasDefaultValue = arg_0;
+                ((Cad::CadPropertyAttribute)ToObjInstance(arg_self)).HasDefaultValue = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -151,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
                 }
-                if (var0 is Wrp::CadPropertyAttribute var1)
+                if (var0 is Cad::CadPropertyAttribute var1)
                 {
                     *argOut_1 = FromObjInstance(var1).ToPointer();
                     return 1;
@@ -173,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                if (ToNotNullInstance(arg_0) is Wrp::CadPropertyAttribute var0)
+                if (ToNotNullInstance(arg_0) is Cad::CadPropertyAttribute var0)
                 {
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
@@ -196,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (ToNotNullInstance(arg_0) is Wrp::CadPropertyAttribute)
+            if (ToNotNullInstance(arg_0) is Cad::CadPropertyAttribute)
                 return 1;
             return 0;
         }
@@ -208,7 +206,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadPropertyAttribute ret_ = (Wrp::CadPropertyAttribute)ToObjInstance(arg_0);
+                    Cad::CadPropertyAttribute ret_ = (Cad::CadPropertyAttribute)ToObjInstance(arg_0);
                     *argOut_1 = FromObjInstance(ret_).ToPointer();
                 }
                 return 1;
@@ -227,7 +225,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                *argOut_0 = FromObjInstance(typeof(Wrp::CadPropertyAttribute)).ToPointer();
+                *argOut_0 = FromObjInstance(typeof(Cad::CadPropertyAttribute)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

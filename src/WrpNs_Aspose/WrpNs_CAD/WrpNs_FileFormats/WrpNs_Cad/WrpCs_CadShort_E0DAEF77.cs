@@ -4,9 +4,7 @@ using System.Buffers;
 using System.CodeDom.Compiler;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using Wrp = Aspose.CAD.FileFormats.Cad;
-using WrpMetdsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using WrpConvsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
+using Cad = Aspose.CAD.FileFormats.Cad;
 #nullable disable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {
@@ -25,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadShortAttribute ret_ = new Wrp::CadShortAttribute((Wrp::CadEntityAttribute)arg_0, (Wrp::CadConsts.CadParameterType)arg_1, GenericMarshaler.ToString(arg_2));
+                    Cad::CadShortAttribute ret_ = new Cad::CadShortAttribute((Cad::CadEntityAttribute)arg_0, (Cad::CadConsts.CadParameterType)arg_1, GenericMarshaler.ToString(arg_2));
                     return GenericMarshaler.FromNotNullInstance(ret_);
                 }
             }
@@ -54,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
                 }
-                if (var0 is Wrp::CadShortAttribute var1)
+                if (var0 is Cad::CadShortAttribute var1)
                 {
                     *argOut_1 = FromObjInstance(var1).ToPointer();
                     return 1;
@@ -79,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                if (ToNotNullInstance(arg_0) is Wrp::CadShortAttribute var0)
+                if (ToNotNullInstance(arg_0) is Cad::CadShortAttribute var0)
                 {
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
@@ -102,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (ToNotNullInstance(arg_0) is Wrp::CadShortAttribute)
+            if (ToNotNullInstance(arg_0) is Cad::CadShortAttribute)
                 return 1;
             return 0;
         }
@@ -114,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadShortAttribute ret_ = (Wrp::CadShortAttribute)ToObjInstance(arg_0);
+                    Cad::CadShortAttribute ret_ = (Cad::CadShortAttribute)ToObjInstance(arg_0);
                     *argOut_1 = FromObjInstance(ret_).ToPointer();
                 }
                 return 1;
@@ -133,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                *argOut_0 = FromObjInstance(typeof(Wrp::CadShortAttribute)).ToPointer();
+                *argOut_0 = FromObjInstance(typeof(Cad::CadShortAttribute)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -4,9 +4,7 @@ using System.Buffers;
 using System.CodeDom.Compiler;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using Wrp = Aspose.CAD.FileFormats.Cad;
-using WrpMetdsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using WrpConvsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
+using Cad = Aspose.CAD.FileFormats.Cad;
 #nullable disable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {
@@ -23,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                return (int)((Wrp::CadSingleValueProperty)ToObjInstance(arg_self)).Attribute;
+                return (int)((Cad::CadSingleValueProperty)ToObjInstance(arg_self)).Attribute;
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                ((Wrp::CadSingleValueProperty)ToObjInstance(arg_self)).Attribute = (Wrp::CadEntityAttribute)arg_0;
+                ((Cad::CadSingleValueProperty)ToObjInstance(arg_self)).Attribute = (Cad::CadEntityAttribute)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -68,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
                 }
-                if (var0 is Wrp::CadSingleValueProperty var1)
+                if (var0 is Cad::CadSingleValueProperty var1)
                 {
                     *argOut_1 = FromObjInstance(var1).ToPointer();
                     return 1;
@@ -93,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                if (ToNotNullInstance(arg_0) is Wrp::CadSingleValueProperty var0)
+                if (ToNotNullInstance(arg_0) is Cad::CadSingleValueProperty var0)
                 {
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
@@ -116,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (ToNotNullInstance(arg_0) is Wrp::CadSingleValueProperty)
+            if (ToNotNullInstance(arg_0) is Cad::CadSingleValueProperty)
                 return 1;
             return 0;
         }
@@ -128,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadSingleValueProperty ret_ = (Wrp::CadSingleValueProperty)ToObjInstance(arg_0);
+                    Cad::CadSingleValueProperty ret_ = (Cad::CadSingleValueProperty)ToObjInstance(arg_0);
                     *argOut_1 = FromObjInstance(ret_).ToPointer();
                 }
                 return 1;
@@ -147,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                *argOut_0 = FromObjInstance(typeof(Wrp::CadSingleValueProperty)).ToPointer();
+                *argOut_0 = FromObjInstance(typeof(Cad::CadSingleValueProperty)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -4,9 +4,7 @@ using System.Buffers;
 using System.CodeDom.Compiler;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using Wrp = Aspose.CAD.FileFormats.Cad;
-using WrpMetdsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using WrpConvsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
+using Cad = Aspose.CAD.FileFormats.Cad;
 #nullable disable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {
@@ -25,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadSizeAttribute ret_ = new Wrp::CadSizeAttribute((Wrp::CadEntityAttribute)arg_0, (Wrp::CadEntityAttribute)arg_1, (Wrp::CadConsts.CadParameterType)arg_2, GenericMarshaler.ToString(arg_3));
+                    Cad::CadSizeAttribute ret_ = new Cad::CadSizeAttribute((Cad::CadEntityAttribute)arg_0, (Cad::CadEntityAttribute)arg_1, (Cad::CadConsts.CadParameterType)arg_2, GenericMarshaler.ToString(arg_3));
                     return GenericMarshaler.FromNotNullInstance(ret_);
                 }
             }
@@ -47,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                return (int)((Wrp::CadSizeAttribute)ToObjInstance(arg_self)).Width;
+                return (int)((Cad::CadSizeAttribute)ToObjInstance(arg_self)).Width;
             }
             catch (PyInterruptContextException)
             {
@@ -66,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                ((Wrp::CadSizeAttribute)ToObjInstance(arg_self)).Width = (Wrp::CadEntityAttribute)arg_0;
+                ((Cad::CadSizeAttribute)ToObjInstance(arg_self)).Width = (Cad::CadEntityAttribute)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -85,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                return (int)((Wrp::CadSizeAttribute)ToObjInstance(arg_self)).Height;
+                return (int)((Cad::CadSizeAttribute)ToObjInstance(arg_self)).Height;
             }
             catch (PyInterruptContextException)
             {
@@ -104,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                ((Wrp::CadSizeAttribute)ToObjInstance(arg_self)).Height = (Wrp::CadEntityAttribute)arg_0;
+                ((Cad::CadSizeAttribute)ToObjInstance(arg_self)).Height = (Cad::CadEntityAttribute)arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -130,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
                 }
-                if (var0 is Wrp::CadSizeAttribute var1)
+                if (var0 is Cad::CadSizeAttribute var1)
                 {
                     *argOut_1 = FromObjInstance(var1).ToPointer();
                     return 1;
@@ -155,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                if (ToNotNullInstance(arg_0) is Wrp::CadSizeAttribute var0)
+                if (ToNotNullInstance(arg_0) is Cad::CadSizeAttribute var0)
                 {
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
@@ -178,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (ToNotNullInstance(arg_0) is Wrp::CadSizeAttribute)
+            if (ToNotNullInstance(arg_0) is Cad::CadSizeAttribute)
                 return 1;
             return 0;
         }
@@ -190,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadSizeAttribute ret_ = (Wrp::CadSizeAttribute)ToObjInstance(arg_0);
+                    Cad::CadSizeAttribute ret_ = (Cad::CadSizeAttribute)ToObjInstance(arg_0);
                     *argOut_1 = FromObjInstance(ret_).ToPointer();
                 }
                 return 1;
@@ -209,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                *argOut_0 = FromObjInstance(typeof(Wrp::CadSizeAttribute)).ToPointer();
+                *argOut_0 = FromObjInstance(typeof(Cad::CadSizeAttribute)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

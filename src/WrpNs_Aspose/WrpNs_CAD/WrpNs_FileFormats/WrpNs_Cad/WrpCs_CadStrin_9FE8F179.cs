@@ -4,9 +4,7 @@ using System.Buffers;
 using System.CodeDom.Compiler;
 using Aspose.WrpGen.Interop;
 using static Aspose.WrpGen.Interop.GenericMarshaler;
-using Wrp = Aspose.CAD.FileFormats.Cad;
-using WrpMetdsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
-using WrpConvsNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad;
+using Cad = Aspose.CAD.FileFormats.Cad;
 #nullable disable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
 {
@@ -24,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadStringAttribute ret_ = new Wrp::CadStringAttribute((Wrp::CadEntityAttribute)arg_0, (Wrp::CadConsts.CadParameterType)arg_1, GenericMarshaler.ToString(arg_2));
+                    Cad::CadStringAttribute ret_ = new Cad::CadStringAttribute((Cad::CadEntityAttribute)arg_0, (Cad::CadConsts.CadParameterType)arg_1, GenericMarshaler.ToString(arg_2));
                     return GenericMarshaler.FromNotNullInstance(ret_);
                 }
             }
@@ -53,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
                 }
-                if (var0 is Wrp::CadStringAttribute var1)
+                if (var0 is Cad::CadStringAttribute var1)
                 {
                     *argOut_1 = FromObjInstance(var1).ToPointer();
                     return 1;
@@ -78,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                if (ToNotNullInstance(arg_0) is Wrp::CadStringAttribute var0)
+                if (ToNotNullInstance(arg_0) is Cad::CadStringAttribute var0)
                 {
                     *argOut_1 = FromObjInstance(var0).ToPointer();
                     return 1;
@@ -101,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (ToNotNullInstance(arg_0) is Wrp::CadStringAttribute)
+            if (ToNotNullInstance(arg_0) is Cad::CadStringAttribute)
                 return 1;
             return 0;
         }
@@ -113,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
             try
             {
                 {
-                    Wrp::CadStringAttribute ret_ = (Wrp::CadStringAttribute)ToObjInstance(arg_0);
+                    Cad::CadStringAttribute ret_ = (Cad::CadStringAttribute)ToObjInstance(arg_0);
                     *argOut_1 = FromObjInstance(ret_).ToPointer();
                 }
                 return 1;
@@ -132,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad
         {
             try
             {
-                *argOut_0 = FromObjInstance(typeof(Wrp::CadStringAttribute)).ToPointer();
+                *argOut_0 = FromObjInstance(typeof(Cad::CadStringAttribute)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,7 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
-using I_CAD = Aspose.CAD;
+using CAD = Aspose.CAD;
 using CadTables = Aspose.CAD.FileFormats.Cad.CadTables;
 using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad;
@@ -27,7 +27,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadStylesList inst = new I_CAD.FileFormats.Cad.CadStylesList();
+            CAD.FileFormats.Cad.CadStylesList inst = new CAD.FileFormats.Cad.CadStylesList();
             return GenericMarshaler.FromNotNullInstance(inst);
         }
         catch (PyInterruptContextException)
@@ -46,7 +46,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadStylesList self = (I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadStylesList self = (CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self);
             // The host array is converted in full before AddRange runs. If conversion throws, the
             // list is left unchanged.
             var v0 = SiApiArray_DFDFC93F.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
@@ -69,7 +69,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadStylesList self = (I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadStylesList self = (CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self);
             // Clone is typed as object, so the result goes back through the variant marshaler
             // rather than as a typed handle.
             object result = self.Clone();
@@ -95,7 +95,7 @@ public static class WrpCs_CadStyle_D8100A82
             // Getters return a handle to the property value held by the list. A zero pointer on
             // failure cannot be told apart from a handle that FromObjInstance makes for a null
             // value.
-            CadTables.CadSymbolTableGroupCodes result = ((I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
+            CadTables.CadSymbolTableGroupCodes result = ((CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
             {
                 return GenericMarshaler.FromObjInstance(result);
             }
@@ -118,7 +118,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            ((I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
+            ((CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -132,7 +132,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            CadObjects.CadApplicationCodesContainer result = ((I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).ApplicationCodesContainer;
+            CadObjects.CadApplicationCodesContainer result = ((CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).ApplicationCodesContainer;
             {
                 return GenericMarshaler.FromObjInstance(result);
             }
@@ -151,7 +151,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            ((I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).ApplicationCodesContainer = (CadObjects.CadApplicationCodesContainer)GenericMarshaler.ToObjInstance(arg_0);
+            ((CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_self)).ApplicationCodesContainer = (CadObjects.CadApplicationCodesContainer)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -178,9 +178,9 @@ public static class WrpCs_CadStyle_D8100A82
                 *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                 return 1;
             }
-            if (instance is I_CAD.FileFormats.Cad.CadStylesList)
+            if (instance is CAD.FileFormats.Cad.CadStylesList)
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((I_CAD.FileFormats.Cad.CadStylesList)instance).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CAD.FileFormats.Cad.CadStylesList)instance).ToPointer();
                 return 1;
             }
             return 0;
@@ -205,7 +205,7 @@ public static class WrpCs_CadStyle_D8100A82
         try
         {
             object obj_ = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_ is I_CAD.FileFormats.Cad.CadStylesList inst)
+            if (obj_ is CAD.FileFormats.Cad.CadStylesList inst)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
                 return 1;
@@ -229,7 +229,7 @@ public static class WrpCs_CadStyle_D8100A82
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
         bool assignable;
-        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as I_CAD.FileFormats.Cad.CadStylesList) is object;
+        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as CAD.FileFormats.Cad.CadStylesList) is object;
         return assignable ? 1 : 0;
     }
 
@@ -241,7 +241,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadStylesList transformed_ret_0 = (I_CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_0);
+            CAD.FileFormats.Cad.CadStylesList transformed_ret_0 = (CAD.FileFormats.Cad.CadStylesList)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(transformed_ret_0).ToPointer();
             return 1;
         }
@@ -262,7 +262,7 @@ public static class WrpCs_CadStyle_D8100A82
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I_CAD.FileFormats.Cad.CadStylesList)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD.FileFormats.Cad.CadStylesList)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

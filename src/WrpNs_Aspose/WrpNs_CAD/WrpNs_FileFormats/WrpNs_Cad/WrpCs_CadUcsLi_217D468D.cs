@@ -2,7 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
-using I_CAD = Aspose.CAD;
+using CAD = Aspose.CAD;
 using CadTables = Aspose.CAD.FileFormats.Cad.CadTables;
 using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad;
@@ -26,7 +26,7 @@ public static class WrpCs_CadUcsLi_217D468D
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadUcsList inst = new I_CAD.FileFormats.Cad.CadUcsList();
+            CAD.FileFormats.Cad.CadUcsList inst = new CAD.FileFormats.Cad.CadUcsList();
             return GenericMarshaler.FromNotNullInstance(inst);
         }
         catch (PyInterruptContextException)
@@ -45,7 +45,7 @@ public static class WrpCs_CadUcsLi_217D468D
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadUcsList self = (I_CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadUcsList self = (CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self);
             // Clone returns object, so the result is marshalled as a variant and not as a
             // CadUcsList handle.
             object result = self.Clone();
@@ -68,7 +68,7 @@ public static class WrpCs_CadUcsLi_217D468D
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadUcsList self = (I_CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadUcsList self = (CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self);
             // The conversion finishes before AddRange is called, so a failed conversion adds no
             // items.
             var v0 = SiApiArray_15CA38DA.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
@@ -92,7 +92,7 @@ public static class WrpCs_CadUcsLi_217D468D
         {
             // A zero pointer may mean either failure or a null property value. The host has to
             // tell these apart through the reported error.
-            CadTables.CadSymbolTableGroupCodes result = ((I_CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
+            CadTables.CadSymbolTableGroupCodes result = ((CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
             {
                 return GenericMarshaler.FromObjInstance(result);
             }
@@ -115,7 +115,7 @@ public static class WrpCs_CadUcsLi_217D468D
     {
         try
         {
-            ((I_CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
+            ((CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -142,9 +142,9 @@ public static class WrpCs_CadUcsLi_217D468D
                 *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                 return 1;
             }
-            if (instance is I_CAD.FileFormats.Cad.CadUcsList)
+            if (instance is CAD.FileFormats.Cad.CadUcsList)
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((I_CAD.FileFormats.Cad.CadUcsList)instance).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CAD.FileFormats.Cad.CadUcsList)instance).ToPointer();
                 return 1;
             }
             return 0;
@@ -169,7 +169,7 @@ public static class WrpCs_CadUcsLi_217D468D
         try
         {
             object obj_ = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_ is I_CAD.FileFormats.Cad.CadUcsList inst)
+            if (obj_ is CAD.FileFormats.Cad.CadUcsList inst)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
                 return 1;
@@ -193,7 +193,7 @@ public static class WrpCs_CadUcsLi_217D468D
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
         bool assignable;
-        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as I_CAD.FileFormats.Cad.CadUcsList) is object;
+        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as CAD.FileFormats.Cad.CadUcsList) is object;
         return assignable ? 1 : 0;
     }
 
@@ -204,7 +204,7 @@ public static class WrpCs_CadUcsLi_217D468D
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadUcsList transformed_ret_0 = (I_CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_0);
+            CAD.FileFormats.Cad.CadUcsList transformed_ret_0 = (CAD.FileFormats.Cad.CadUcsList)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(transformed_ret_0).ToPointer();
             return 1;
         }
@@ -225,7 +225,7 @@ public static class WrpCs_CadUcsLi_217D468D
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I_CAD.FileFormats.Cad.CadUcsList)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD.FileFormats.Cad.CadUcsList)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -2,7 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
-using I_CAD = Aspose.CAD;
+using CAD = Aspose.CAD;
 using CadTables = Aspose.CAD.FileFormats.Cad.CadTables;
 using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad;
@@ -26,7 +26,7 @@ public static class WrpCs_CadViewL_49699DCD
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadViewList inst = new I_CAD.FileFormats.Cad.CadViewList();
+            CAD.FileFormats.Cad.CadViewList inst = new CAD.FileFormats.Cad.CadViewList();
             return GenericMarshaler.FromNotNullInstance(inst);
         }
         catch (PyInterruptContextException)
@@ -45,7 +45,7 @@ public static class WrpCs_CadViewL_49699DCD
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadViewList self = (I_CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadViewList self = (CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self);
             // Clone is declared as object, so the variant marshaler picks the host-side
             // representation.
             object result = self.Clone();
@@ -68,7 +68,7 @@ public static class WrpCs_CadViewL_49699DCD
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadViewList self = (I_CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadViewList self = (CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self);
             // The whole host array is converted before AddRange. If conversion throws, nothing is
             // appended.
             var v0 = SiApiArray_A589456A.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
@@ -91,7 +91,7 @@ public static class WrpCs_CadViewL_49699DCD
         try
         {
             // A zero return covers both a failure and a null property value.
-            CadTables.CadSymbolTableGroupCodes result = ((I_CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
+            CadTables.CadSymbolTableGroupCodes result = ((CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
             {
                 return GenericMarshaler.FromObjInstance(result);
             }
@@ -114,7 +114,7 @@ public static class WrpCs_CadViewL_49699DCD
     {
         try
         {
-            ((I_CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
+            ((CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -140,9 +140,9 @@ public static class WrpCs_CadViewL_49699DCD
                 *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                 return 1;
             }
-            if (instance is I_CAD.FileFormats.Cad.CadViewList)
+            if (instance is CAD.FileFormats.Cad.CadViewList)
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((I_CAD.FileFormats.Cad.CadViewList)instance).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CAD.FileFormats.Cad.CadViewList)instance).ToPointer();
                 return 1;
             }
             return 0;
@@ -167,7 +167,7 @@ public static class WrpCs_CadViewL_49699DCD
         try
         {
             object obj_ = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_ is I_CAD.FileFormats.Cad.CadViewList inst)
+            if (obj_ is CAD.FileFormats.Cad.CadViewList inst)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
                 return 1;
@@ -191,7 +191,7 @@ public static class WrpCs_CadViewL_49699DCD
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
         bool assignable;
-        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as I_CAD.FileFormats.Cad.CadViewList) is object;
+        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as CAD.FileFormats.Cad.CadViewList) is object;
         return assignable ? 1 : 0;
     }
 
@@ -203,7 +203,7 @@ public static class WrpCs_CadViewL_49699DCD
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadViewList transformed_ret_0 = (I_CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_0);
+            CAD.FileFormats.Cad.CadViewList transformed_ret_0 = (CAD.FileFormats.Cad.CadViewList)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(transformed_ret_0).ToPointer();
             return 1;
         }
@@ -224,7 +224,7 @@ public static class WrpCs_CadViewL_49699DCD
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I_CAD.FileFormats.Cad.CadViewList)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD.FileFormats.Cad.CadViewList)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

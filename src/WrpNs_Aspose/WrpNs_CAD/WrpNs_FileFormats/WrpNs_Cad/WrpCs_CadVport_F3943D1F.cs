@@ -2,7 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 
-using I_CAD = Aspose.CAD;
+using CAD = Aspose.CAD;
 using CadTables = Aspose.CAD.FileFormats.Cad.CadTables;
 using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.CAD.FileFormats.Cad;
@@ -25,7 +25,7 @@ public static class WrpCs_CadVport_F3943D1F
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadVportList inst = new I_CAD.FileFormats.Cad.CadVportList();
+            CAD.FileFormats.Cad.CadVportList inst = new CAD.FileFormats.Cad.CadVportList();
             return GenericMarshaler.FromNotNullInstance(inst);
         }
         catch (PyInterruptContextException)
@@ -44,7 +44,7 @@ public static class WrpCs_CadVport_F3943D1F
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadVportList self = (I_CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadVportList self = (CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self);
             // Clone's static type is object, so the result is returned through the variant
             // marshaler.
             object result = self.Clone();
@@ -67,7 +67,7 @@ public static class WrpCs_CadVport_F3943D1F
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadVportList self = (I_CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self);
+            CAD.FileFormats.Cad.CadVportList self = (CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self);
             // The conversion runs before AddRange. If it throws, the list keeps its current items.
             var v0 = SiApiArray_E7252074.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             {
@@ -89,7 +89,7 @@ public static class WrpCs_CadVport_F3943D1F
         try
         {
             // A zero pointer is returned both on failure and possibly for a null property value.
-            CadTables.CadSymbolTableGroupCodes result = ((I_CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
+            CadTables.CadSymbolTableGroupCodes result = ((CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes;
             {
                 return GenericMarshaler.FromObjInstance(result);
             }
@@ -112,7 +112,7 @@ public static class WrpCs_CadVport_F3943D1F
     {
         try
         {
-            ((I_CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
+            ((CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_self)).CadSymbolTableGroupCodes = (CadTables.CadSymbolTableGroupCodes)GenericMarshaler.ToObjInstance(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -139,9 +139,9 @@ public static class WrpCs_CadVport_F3943D1F
                 *argOut_1 = GenericMarshaler.FromObjInstance(instance).ToPointer();
                 return 1;
             }
-            if (instance is I_CAD.FileFormats.Cad.CadVportList)
+            if (instance is CAD.FileFormats.Cad.CadVportList)
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((I_CAD.FileFormats.Cad.CadVportList)instance).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CAD.FileFormats.Cad.CadVportList)instance).ToPointer();
                 return 1;
             }
             return 0;
@@ -166,7 +166,7 @@ public static class WrpCs_CadVport_F3943D1F
         try
         {
             object obj_ = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj_ is I_CAD.FileFormats.Cad.CadVportList inst)
+            if (obj_ is CAD.FileFormats.Cad.CadVportList inst)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
                 return 1;
@@ -190,7 +190,7 @@ public static class WrpCs_CadVport_F3943D1F
     public static int btp_IsAssignable(System.IntPtr arg_0)
     {
         bool assignable;
-        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as I_CAD.FileFormats.Cad.CadVportList) is object;
+        assignable = (GenericMarshaler.ToNotNullInstance(arg_0) as CAD.FileFormats.Cad.CadVportList) is object;
         return assignable ? 1 : 0;
     }
 
@@ -201,7 +201,7 @@ public static class WrpCs_CadVport_F3943D1F
     {
         try
         {
-            I_CAD.FileFormats.Cad.CadVportList transformed_ret_0 = (I_CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_0);
+            CAD.FileFormats.Cad.CadVportList transformed_ret_0 = (CAD.FileFormats.Cad.CadVportList)GenericMarshaler.ToObjInstance(arg_0);
             *argOut_1 = GenericMarshaler.FromObjInstance(transformed_ret_0).ToPointer();
             return 1;
         }
@@ -222,7 +222,7 @@ public static class WrpCs_CadVport_F3943D1F
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(I_CAD.FileFormats.Cad.CadVportList)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD.FileFormats.Cad.CadVportList)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -10,7 +10,6 @@ using Aspose.CAD.FileFormats.Cgm.Commands;
 using System;
 using Aspose.CAD.FileFormats.Cgm.Enums;
 using Aspose.WrpGen.Interop;
-using String = System.String;
 using Aspose.CAD.FileFormats.Cgm;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {

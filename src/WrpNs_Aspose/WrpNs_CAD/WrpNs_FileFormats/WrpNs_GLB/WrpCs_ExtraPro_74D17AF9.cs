@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 // from Aspose.CAD
-using WrpLib_FileFormats_GLB_IO_JsonContent_O = Aspose.CAD.FileFormats.GLB.IO.JsonContent;
+using JsonContent = Aspose.CAD.FileFormats.GLB.IO.JsonContent;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
 {
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
           {
               // Extras is wrapped in SiApiStruct before marshaling. set_Extras expects this same
               // wrapper when it receives an OBJECT_REF.
-              return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<WrpLib_FileFormats_GLB_IO_JsonContent_O>(((global::Aspose.CAD.FileFormats.GLB.ExtraProperties)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Extras));
+              return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<JsonContent>(((global::Aspose.CAD.FileFormats.GLB.ExtraProperties)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Extras));
           }
           catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
           {
@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
           // handle target of some other type throws, and the exception is reported.
           try
           {
-              ((global::Aspose.CAD.FileFormats.GLB.ExtraProperties)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Extras = arg_0->Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<WrpLib_FileFormats_GLB_IO_JsonContent_O>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (WrpLib_FileFormats_GLB_IO_JsonContent_O)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+              ((global::Aspose.CAD.FileFormats.GLB.ExtraProperties)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Extras = arg_0->Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<JsonContent>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (JsonContent)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
           }
           catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
           {

@@ -1,8 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB;
 
-using WrpGen = global::Aspose.WrpGen.Interop;
-using WrpCs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB;
-using WrpPyCs = global::Aspose.CAD.FileFormats.GLB.MeshGpuInstancing;
+using Interop = global::Aspose.WrpGen.Interop;
+using MeshGpuInstancing = global::Aspose.CAD.FileFormats.GLB.MeshGpuInstancing;
 
 using WrpRef.Interop;
 using WrpRef.Interop.attributes;
@@ -23,17 +22,17 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
         // the host; this method has no return value to signal either.
         try
         {
-            ((WrpPyCs)WrpGen.GenericMarshaler.
+            ((MeshGpuInstancing)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).ClearAccessors();
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
             // Reporting hands the exception to the host, which is the only way the caller learns
             // the call failed, because a void entry point gives no status.
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -43,17 +42,17 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     [DllExport][System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "+002350")]
     public static unsafe nint call_000_GetAccessor(
         nint arg_self,
-        WrpGen.PyStringArg* arg_0)
+        Interop.PyStringArg* arg_0)
     {
         try
         {
             // The instance handle is cast straight to the mesh type, so a handle to any other type
             // throws here and is reported instead of being misused.
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).GetAccessor(WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshGpuInstancing)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).GetAccessor(Interop.GenericMarshaler.
                         ToString(arg_0)));
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             // An interrupt yields 0 without a report, so the host tells it apart from an error
             // only by its own interrupt state.
@@ -61,7 +60,7 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -72,22 +71,22 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     [DllExport][System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "+002314")]
     public static unsafe void call_000_SetAccessor(
         nint arg_self,
-        WrpGen.PyStringArg* arg_0,
+        Interop.PyStringArg* arg_0,
         nint arg_1)
     {
         try
         {
-            ((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).SetAccessor(WrpGen.GenericMarshaler.
-                        ToString(arg_0), (global::Aspose.CAD.FileFormats.GLB.Accessor)WrpGen.GenericMarshaler.
+            ((MeshGpuInstancing)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).SetAccessor(Interop.GenericMarshaler.
+                        ToString(arg_0), (global::Aspose.CAD.FileFormats.GLB.Accessor)Interop.GenericMarshaler.
                         ToObjInstance(arg_1));
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -103,17 +102,17 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
         {
             // The transform is a value type, so it is wrapped in a struct holder; the result goes
             // through the not-null path because a struct is never null.
-            return WrpGen.GenericMarshaler.FromNotNullInstance(new WrpValueTypes.SiApiStruct<
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>(((WrpPyCs)WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromNotNullInstance(new WrpValueTypes.SiApiStruct<
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>(((MeshGpuInstancing)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).GetLocalTransform(arg_0)));
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -127,16 +126,16 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshGpuInstancing)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).LogicalParent);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -146,16 +145,16 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshGpuInstancing)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).VisualParent);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -169,16 +168,16 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            return ((WrpPyCs)WrpGen.GenericMarshaler.
+            return ((MeshGpuInstancing)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).Count;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return default(int);
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return default(int);
         }
     }
@@ -193,15 +192,15 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((MeshGpuInstancing)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).LocalTransforms, argRes);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -216,30 +215,30 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            object? varInstance = WrpGen.GenericMarshaler.ToVarInstance(arg_0);
+            object? varInstance = Interop.GenericMarshaler.ToVarInstance(arg_0);
             // A null variant counts as a successful cast, mirroring the C# rule that null converts
             // to any reference type; a null handle is written out.
             if (varInstance == null)
             {
-                *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(varInstance).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(varInstance).ToPointer();
                 return 1;
             }
-            if (varInstance is WrpPyCs pyClass)
+            if (varInstance is MeshGpuInstancing pyClass)
             {
-                *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
                 return 1;
             }
             // A wrong type returns 0 without writing the output, so the caller must not read it
             // after a 0.
             return 0;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return -1;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -256,21 +255,21 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            if (WrpGen.GenericMarshaler.ToNotNullInstance(arg_0)
-                        is WrpPyCs pyClass)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                        is MeshGpuInstancing pyClass)
             {
-                *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
                 return 1;
             }
             return 0;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return -1;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -283,8 +282,8 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     [WrpRef.Interop.attributes.BridgeToPyImplBTPAttribute(true)]
     public static int btp_IsAssignable(nint arg_0)
     {
-        return WrpGen.GenericMarshaler.ToNotNullInstance(arg_0)
-                    is WrpPyCs ? 1 : 0;
+        return Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is MeshGpuInstancing ? 1 : 0;
     }
 
     /// <summary>
@@ -300,17 +299,17 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(
-                (WrpPyCs)WrpGen.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = Interop.GenericMarshaler.FromObjInstance(
+                (MeshGpuInstancing)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -326,16 +325,16 @@ public static class WrpCs_MeshGpuI_A2B6ED1C
     {
         try
         {
-            *argOut_0 = WrpGen.GenericMarshaler.FromObjInstance(typeof(WrpPyCs)).ToPointer();
+            *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(MeshGpuInstancing)).ToPointer();
             return 1;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return 0;
         }
     }

@@ -1,8 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB;
 
-using WrpGen = global::Aspose.WrpGen.Interop;
-using WrpCs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB;
-using WrpPyCs = global::Aspose.CAD.FileFormats.GLB.MeshPrimitiveDracoMesh;
+using Interop = global::Aspose.WrpGen.Interop;
+using MeshPrimitiveDracoMesh = global::Aspose.CAD.FileFormats.GLB.MeshPrimitiveDracoMesh;
 
 using WrpRef.Interop;
 using WrpRef.Interop.attributes;
@@ -31,15 +30,15 @@ public static class WrpCs_MeshPrim_55C34C82
         {
             // The three flags are passed in order to GetBufferViews, and the result is written
             // into the caller's collection buffer.
-            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).GetBufferViews(arg_0, arg_1, arg_2), argRes);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -49,21 +48,21 @@ public static class WrpCs_MeshPrim_55C34C82
     [DllExport][System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "+002400")]
     public static unsafe nint call_000_GetVertexAccessor(
         nint arg_self,
-        WrpGen.PyStringArg* arg_0)
+        Interop.PyStringArg* arg_0)
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).GetVertexAccessor(WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).GetVertexAccessor(Interop.GenericMarshaler.
                         ToString(arg_0)));
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -74,22 +73,22 @@ public static class WrpCs_MeshPrim_55C34C82
     [DllExport][System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "+002373")]
     public static unsafe void call_000_SetVertexAccessor(
         nint arg_self,
-        WrpGen.PyStringArg* arg_0,
+        Interop.PyStringArg* arg_0,
         nint arg_1)
     {
         try
         {
-            ((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).SetVertexAccessor(WrpGen.GenericMarshaler.
-                        ToString(arg_0), (global::Aspose.CAD.FileFormats.GLB.Accessor)WrpGen.GenericMarshaler.
+            ((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).SetVertexAccessor(Interop.GenericMarshaler.
+                        ToString(arg_0), (global::Aspose.CAD.FileFormats.GLB.Accessor)Interop.GenericMarshaler.
                         ToObjInstance(arg_1));
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -99,21 +98,21 @@ public static class WrpCs_MeshPrim_55C34C82
     [DllExport][System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "+002405")]
     public static unsafe nint call_000_GetVertices(
         nint arg_self,
-        WrpGen.PyStringArg* arg_0)
+        Interop.PyStringArg* arg_0)
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).GetVertices(WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).GetVertices(Interop.GenericMarshaler.
                         ToString(arg_0)));
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -127,16 +126,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).GetIndexAccessor());
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -151,16 +150,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            ((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).SetIndexAccessor((global::Aspose.CAD.FileFormats.GLB.Accessor)WrpGen.GenericMarshaler.
+            ((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).SetIndexAccessor((global::Aspose.CAD.FileFormats.GLB.Accessor)Interop.GenericMarshaler.
                         ToObjInstance(arg_0));
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -174,15 +173,15 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).GetIndices(), argRes);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     [DllExport][System.Runtime.InteropServices.UnmanagedCallersOnly(EntryPoint = "+002290")]
@@ -192,15 +191,15 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            global::Aspose.WrpGen.Interop.ProtoObjectMarshaler.FromProtoImplInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).GetPointIndices(), argRes);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -213,16 +212,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            return ((WrpPyCs)WrpGen.GenericMarshaler.
+            return ((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).LogicalIndex;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return default(int);
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return default(int);
         }
     }
@@ -232,16 +231,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).LogicalParent);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -255,16 +254,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).Material);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -279,16 +278,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            ((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).Material = (global::Aspose.CAD.FileFormats.GLB.Material)WrpGen.GenericMarshaler.
+            ((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).Material = (global::Aspose.CAD.FileFormats.GLB.Material)Interop.GenericMarshaler.
                         ToObjInstance(arg_0);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -301,16 +300,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            return (int)((WrpPyCs)WrpGen.GenericMarshaler.
+            return (int)((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).DrawPrimitiveType;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return default(int);
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return default(int);
         }
     }
@@ -325,15 +324,15 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            ((WrpPyCs)WrpGen.GenericMarshaler.
+            ((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).DrawPrimitiveType = (global::Aspose.CAD.FileFormats.GLB.PrimitiveType)arg_0;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -346,16 +345,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            return ((WrpPyCs)WrpGen.GenericMarshaler.
+            return ((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).MorphTargetsCount;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return default(int);
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return default(int);
         }
     }
@@ -369,16 +368,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            return WrpGen.GenericMarshaler.FromObjInstance(((WrpPyCs)WrpGen.GenericMarshaler.
+            return Interop.GenericMarshaler.FromObjInstance(((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
                         ToObjInstance(arg_self)).IndexAccessor);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return (nint)0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return (nint)0;
         }
     }
@@ -393,16 +392,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            ((WrpPyCs)WrpGen.GenericMarshaler.
-                        ToObjInstance(arg_self)).IndexAccessor = (global::Aspose.CAD.FileFormats.GLB.Accessor)WrpGen.GenericMarshaler.
+            ((MeshPrimitiveDracoMesh)Interop.GenericMarshaler.
+                        ToObjInstance(arg_self)).IndexAccessor = (global::Aspose.CAD.FileFormats.GLB.Accessor)Interop.GenericMarshaler.
                         ToObjInstance(arg_0);
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
         }
     }
     /// <summary>
@@ -417,28 +416,28 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            object? varInstance = WrpGen.GenericMarshaler.ToVarInstance(arg_0);
+            object? varInstance = Interop.GenericMarshaler.ToVarInstance(arg_0);
             // Null succeeds and a null handle is written out, so a 1 result does not guarantee a
             // non-null object.
             if (varInstance == null)
             {
-                *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(varInstance).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(varInstance).ToPointer();
                 return 1;
             }
-            if (varInstance is WrpPyCs pyClass)
+            if (varInstance is MeshPrimitiveDracoMesh pyClass)
             {
-                *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
                 return 1;
             }
             return 0;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return -1;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -455,21 +454,21 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            if (WrpGen.GenericMarshaler.ToNotNullInstance(arg_0)
-                        is WrpPyCs pyClass)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                        is MeshPrimitiveDracoMesh pyClass)
             {
-                *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(pyClass).ToPointer();
                 return 1;
             }
             return 0;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return -1;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return -1;
         }
     }
@@ -481,8 +480,8 @@ public static class WrpCs_MeshPrim_55C34C82
     [WrpRef.Interop.attributes.BridgeToPyImplBTPAttribute(true)]
     public static int btp_IsAssignable(nint arg_0)
     {
-        return WrpGen.GenericMarshaler.ToNotNullInstance(arg_0)
-                    is WrpPyCs ? 1 : 0;
+        return Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    is MeshPrimitiveDracoMesh ? 1 : 0;
     }
 
     /// <summary>
@@ -498,17 +497,17 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            *argOut_1 = WrpGen.GenericMarshaler.FromObjInstance(
-                (WrpPyCs)WrpGen.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            *argOut_1 = Interop.GenericMarshaler.FromObjInstance(
+                (MeshPrimitiveDracoMesh)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return 0;
         }
     }
@@ -523,16 +522,16 @@ public static class WrpCs_MeshPrim_55C34C82
     {
         try
         {
-            *argOut_0 = WrpGen.GenericMarshaler.FromObjInstance(typeof(WrpPyCs)).ToPointer();
+            *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(MeshPrimitiveDracoMesh)).ToPointer();
             return 1;
         }
-        catch (WrpGen.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (global::System.Exception exc)
         {
-            WrpGen.ExchangeHost.ReportException(exc);
+            Interop.ExchangeHost.ReportException(exc);
             return 0;
         }
     }

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using DataStreamSupporter = Aspose.CAD.DataStreamSupporter;
-using CadImage = Aspose.CAD.Image;
+using Image = Aspose.CAD.Image;
 using ObjImage = Aspose.CAD.FileFormats.Obj.ObjImage;
 using ObjRoot = Aspose.CAD.FileFormats.Obj.Elements.ObjRoot;
 
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj
         {
             try
             {
-                return ((CadImage)(ObjImage)GenericMarshaler.ToObjInstance(arg_self)).Width;
+                return ((Image)(ObjImage)GenericMarshaler.ToObjInstance(arg_self)).Width;
             }
             catch (PyInterruptContextException)
             {
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj
         {
             try
             {
-                return ((CadImage)(ObjImage)GenericMarshaler.ToObjInstance(arg_self)).Height;
+                return ((Image)(ObjImage)GenericMarshaler.ToObjInstance(arg_self)).Height;
             }
             catch (PyInterruptContextException)
             {
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj
         {
             try
             {
-                return ((CadImage)(ObjImage)GenericMarshaler.ToObjInstance(arg_self)).Depth;
+                return ((Image)(ObjImage)GenericMarshaler.ToObjInstance(arg_self)).Depth;
             }
             catch (PyInterruptContextException)
             {

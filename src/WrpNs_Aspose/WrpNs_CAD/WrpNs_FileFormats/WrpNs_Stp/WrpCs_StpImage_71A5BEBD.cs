@@ -1,5 +1,5 @@
 using System;
-using Alt = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 #pragma warning disable CS0108
 #pragma warning disable CS0618
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
@@ -16,13 +16,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static nint ctor_000_StpImage() {
       try {
-        return Alt::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.StpImage());
+        return Interop::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.StpImage());
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
@@ -33,12 +33,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static void call_000_CopyHeaderValues(nint arg_self, nint arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).CopyHeaderValues((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_0));
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).CopyHeaderValues((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_0));
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -48,13 +48,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static nint call_000_GetLogicalModelsTree(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).GetLogicalModelsTree(), Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).GetLogicalModelsTree(), Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
@@ -65,12 +65,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static void call_000_Append(nint arg_self, nint arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Append((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_0));
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Append((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_0));
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -78,14 +78,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// There is no return value. The collection is written into argRes, which the caller must
     /// supply, and on failure argRes is left as the marshaler last left it.
     /// </summary>
-    public unsafe static void call_000_GetTopLevelItems(nint arg_self, Alt::PyCollectionArg* argRes) {
+    public unsafe static void call_000_GetTopLevelItems(nint arg_self, Interop::PyCollectionArg* argRes) {
       try {
-        Alt::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).GetTopLevelItems(), argRes);
+        Interop::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).GetTopLevelItems(), argRes);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -95,23 +95,23 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static void call_000_CacheData(nint arg_self) {
       try {
-        ((global::Aspose.CAD.DataStreamSupporter)(global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).CacheData();
+        ((global::Aspose.CAD.DataStreamSupporter)(global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).CacheData();
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static void call_000_UpdateSize(nint arg_self) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).UpdateSize();
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).UpdateSize();
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -121,13 +121,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static nint get_Description(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Description, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Description, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
@@ -136,62 +136,62 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// The host string is converted to a .NET string before assignment. A failure during conversion
     /// leaves the property unchanged.
     /// </summary>
-    public unsafe static void set_Description(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_Description(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Description = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Description = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static nint get_ImplementationLevel(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).ImplementationLevel, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).ImplementationLevel, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
-    public unsafe static void set_ImplementationLevel(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_ImplementationLevel(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).ImplementationLevel = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).ImplementationLevel = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static nint get_Name(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Name, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Name, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
-    public unsafe static void set_Name(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_Name(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Name = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Name = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -201,12 +201,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public unsafe static void get_Timestamp(nint arg_self, Int64* argRes) {
       try {
-        Alt::GenericMarshaler.FromDateTime(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Timestamp, argRes);
+        Interop::GenericMarshaler.FromDateTime(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Timestamp, argRes);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -215,132 +215,132 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static void set_Timestamp(nint arg_self, Int64 arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Timestamp = Alt::GenericMarshaler.ToDateTime(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Timestamp = Interop::GenericMarshaler.ToDateTime(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static nint get_Author(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Author, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Author, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
-    public unsafe static void set_Author(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_Author(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Author = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Author = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static nint get_Organization(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Organization, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Organization, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
-    public unsafe static void set_Organization(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_Organization(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Organization = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Organization = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static nint get_PreprocessorVersion(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).PreprocessorVersion, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).PreprocessorVersion, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
-    public unsafe static void set_PreprocessorVersion(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_PreprocessorVersion(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).PreprocessorVersion = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).PreprocessorVersion = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static nint get_OriginatingSystem(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).OriginatingSystem, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).OriginatingSystem, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
-    public unsafe static void set_OriginatingSystem(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_OriginatingSystem(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).OriginatingSystem = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).OriginatingSystem = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
     public static nint get_Authorization(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Authorization, Alt::PyExceptionOrigin.PyInterrupt);
+        return Interop::GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Authorization, Interop::PyExceptionOrigin.PyInterrupt);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
-    public unsafe static void set_Authorization(nint arg_self, Alt::PyStringArg* arg_0) {
+    public unsafe static void set_Authorization(nint arg_self, Interop::PyStringArg* arg_0) {
       try {
-        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Authorization = Alt::GenericMarshaler.ToString(arg_0);
+        ((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Authorization = Interop::GenericMarshaler.ToString(arg_0);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -348,36 +348,36 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// Schemas is marshalled with FromProtoImplInstance. UnsupportedSchemas and Items use
     /// FromProtoInhInstance, and the two calls are not interchangeable.
     /// </summary>
-    public unsafe static void get_Schemas(nint arg_self, Alt::PyCollectionArg* argRes) {
+    public unsafe static void get_Schemas(nint arg_self, Interop::PyCollectionArg* argRes) {
       try {
-        Alt::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Schemas, argRes);
+        Interop::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Schemas, argRes);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
-    public unsafe static void get_UnsupportedSchemas(nint arg_self, Alt::PyCollectionArg* argRes) {
+    public unsafe static void get_UnsupportedSchemas(nint arg_self, Interop::PyCollectionArg* argRes) {
       try {
-        Alt::ProtoObjectMarshaler.FromProtoInhInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).UnsupportedSchemas, argRes);
+        Interop::ProtoObjectMarshaler.FromProtoInhInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).UnsupportedSchemas, argRes);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
-    public unsafe static void get_Items(nint arg_self, Alt::PyCollectionArg* argRes) {
+    public unsafe static void get_Items(nint arg_self, Interop::PyCollectionArg* argRes) {
       try {
-        Alt::ProtoObjectMarshaler.FromProtoInhInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Items, argRes);
+        Interop::ProtoObjectMarshaler.FromProtoInhInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Items, argRes);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
       }
     }
 
@@ -386,13 +386,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static nint get_Collections(nint arg_self) {
       try {
-        return Alt::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Collections);
+        return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Collections);
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
@@ -403,13 +403,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
     public static bool get_IsCached(nint arg_self) {
       try {
-        return ((global::Aspose.CAD.DataStreamSupporter)(global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).IsCached;
+        return ((global::Aspose.CAD.DataStreamSupporter)(global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).IsCached;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return false;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return false;
       }
     }
@@ -420,39 +420,39 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public static int get_Width(nint arg_self) {
       try {
-        return ((global::Aspose.CAD.Image)(global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Width;
+        return ((global::Aspose.CAD.Image)(global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Width;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
     public static int get_Height(nint arg_self) {
       try {
-        return ((global::Aspose.CAD.Image)(global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Height;
+        return ((global::Aspose.CAD.Image)(global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Height;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
     public static int get_Depth(nint arg_self) {
       try {
-        return ((global::Aspose.CAD.Image)(global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_self)).Depth;
+        return ((global::Aspose.CAD.Image)(global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_self)).Depth;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
@@ -461,24 +461,24 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// Returns 1 if the value was cast, 0 if the type does not match, and -1 on error. A null
     /// variant counts as a success and writes the null handle.
     /// </summary>
-    public unsafe static int btp_CastTo(Alt::VariantArg* arg_0, void** argOut_1) {
+    public unsafe static int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) {
       try {
-        object? val_0 = Alt::GenericMarshaler.ToVarInstance(arg_0);
+        object? val_0 = Interop::GenericMarshaler.ToVarInstance(arg_0);
         if (val_0 is null) {
-          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(val_0).ToPointer();
+          *argOut_1 = Interop::GenericMarshaler.FromObjInstance(val_0).ToPointer();
           return 1;
         }
         if (val_0 is global::Aspose.CAD.FileFormats.Stp.StpImage inst0) {
-          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(inst0).ToPointer();
+          *argOut_1 = Interop::GenericMarshaler.FromObjInstance(inst0).ToPointer();
           return 1;
         }
         return 0;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return -1;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return -1;
       }
     }
@@ -489,17 +489,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public unsafe static int btp_CastAs(nint arg_0, void** argOut_1) {
       try {
-        if (Alt::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpImage inst0) {
-          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(inst0).ToPointer();
+        if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpImage inst0) {
+          *argOut_1 = Interop::GenericMarshaler.FromObjInstance(inst0).ToPointer();
           return 1;
         }
         return 0;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return -1;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return -1;
       }
     }
@@ -508,7 +508,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// No try block here, so an exception raised while resolving the handle is not caught.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      if (Alt::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpImage) { return 1; }
+      if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpImage) { return 1; }
       else { return 0; }
     }
 
@@ -518,14 +518,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
       try {
-        *argOut_1 = Alt::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.StpImage)Alt::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        *argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.StpImage)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         return 1;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
@@ -535,14 +535,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp
     /// </summary>
     public unsafe static int btp_TypeOf(void** argOut_0) {
       try {
-        *argOut_0 = Alt::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.StpImage)).ToPointer();
+        *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.StpImage)).ToPointer();
         return 1;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }

@@ -2,7 +2,6 @@ using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
-using STypeMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 {
@@ -17,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromNotNullInstance<global::Aspose.CAD.Vectorization.Common.CurvePriv>(new global::Aspose.CAD.Vectorization.Common.CurvePriv(arg_0));
+				return GenericMarshaler.FromNotNullInstance<global::Aspose.CAD.Vectorization.Common.CurvePriv>(new global::Aspose.CAD.Vectorization.Common.CurvePriv(arg_0));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -38,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 				// 0.
 				return
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).n;
 			}
 			catch (PyInterruptContextException)
@@ -57,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).n = arg_0;
 			}
 			catch (PyInterruptContextException)
@@ -73,9 +72,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).tag);
 			}
 			catch (PyInterruptContextException)
@@ -98,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).tag = SiApiArray_67714188.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
@@ -114,9 +113,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).vertex);
 			}
 			catch (PyInterruptContextException)
@@ -139,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).vertex = SiApiArray_300887C4.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
@@ -155,9 +154,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).c);
 			}
 			catch (PyInterruptContextException)
@@ -176,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).c = SiApiArray_300887C4.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
@@ -192,9 +191,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).alpha);
 			}
 			catch (PyInterruptContextException)
@@ -213,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).alpha = SiApiArray_1BA766B5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
@@ -229,9 +228,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).alpha0);
 			}
 			catch (PyInterruptContextException)
@@ -250,7 +249,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).alpha0 = SiApiArray_1BA766B5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
@@ -266,9 +265,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).beta);
 			}
 			catch (PyInterruptContextException)
@@ -287,7 +286,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).beta = SiApiArray_1BA766B5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
@@ -308,7 +307,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			{
 				return (int)
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).alphacurve;
 			}
 			catch (PyInterruptContextException)
@@ -327,7 +326,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(global::Aspose.CAD.Vectorization.Common.CurvePriv)STypeMarshaler.ToObjInstance(arg_self)
+					(global::Aspose.CAD.Vectorization.Common.CurvePriv)GenericMarshaler.ToObjInstance(arg_self)
 				).alphacurve = arg_0;
 			}
 			catch (PyInterruptContextException)
@@ -347,19 +346,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				object obj = STypeMarshaler.ToVarInstance(arg_0);
+				object obj = GenericMarshaler.ToVarInstance(arg_0);
 				// A null variant counts as a successful cast: the caller gets the null handle and
 				// 1. CurveTag's CastTo handles null differently, because `is` fails on null and it
 				// returns 0.
 				if (obj == null)
 				{
-					*argOut_1 = STypeMarshaler.FromObjInstance(obj).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
 				global::Aspose.CAD.Vectorization.Common.CurvePriv objAfterCast = obj as global::Aspose.CAD.Vectorization.Common.CurvePriv;
 				if (objAfterCast != null)
 				{
-					*argOut_1 = STypeMarshaler.FromObjInstance(objAfterCast).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(objAfterCast).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -383,10 +382,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				global::Aspose.CAD.Vectorization.Common.CurvePriv objAfterCast = STypeMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.Vectorization.Common.CurvePriv;
+				global::Aspose.CAD.Vectorization.Common.CurvePriv objAfterCast = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.Vectorization.Common.CurvePriv;
 				if (objAfterCast != null)
 				{
-					*argOut_1 = STypeMarshaler.FromObjInstance(objAfterCast).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(objAfterCast).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -409,7 +408,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			var x = STypeMarshaler.ToNotNullInstance(arg_0);
+			var x = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(x is global::Aspose.CAD.Vectorization.Common.CurvePriv))
 			{
 				return 0;
@@ -428,8 +427,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				*argOut_1 = STypeMarshaler.FromObjInstance((global::Aspose.CAD.Vectorization.Common.CurvePriv
-				)STypeMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.Vectorization.Common.CurvePriv
+				)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -447,7 +446,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				*argOut_0 = STypeMarshaler.FromObjInstance(typeof(global::Aspose.CAD.Vectorization.Common.CurvePriv)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.Vectorization.Common.CurvePriv)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -472,7 +471,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				var obj = STypeMarshaler.ToVarInstance(arg_0);
+				var obj = GenericMarshaler.ToVarInstance(arg_0);
 				// A null or non-CurveTag variant fails this test, and the method returns 0 without
 				// writing argOut_1.
 				if (obj is global::Aspose.CAD.Vectorization.Common.CurveTag)
@@ -499,7 +498,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				global::Aspose.CAD.Vectorization.Common.CurveTag objBeforeCast;
-				var obj = STypeMarshaler.ToNotNullInstance(arg_0);
+				var obj = GenericMarshaler.ToNotNullInstance(arg_0);
 				if (obj is global::Aspose.CAD.Vectorization.Common.CurveTag)
 				{
 					objBeforeCast = (global::Aspose.CAD.Vectorization.Common.CurveTag)obj;
@@ -521,7 +520,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			var x = STypeMarshaler.ToNotNullInstance(arg_0);
+			var x = GenericMarshaler.ToNotNullInstance(arg_0);
 			if (!(x is global::Aspose.CAD.Vectorization.Common.CurveTag))
 			{
 				return 0;
@@ -541,7 +540,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				*argOut_1 = (int)(global::Aspose.CAD.Vectorization.Common.CurveTag
-				)STypeMarshaler.ToObjInstance(arg_0);
+				)GenericMarshaler.ToObjInstance(arg_0);
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -563,7 +562,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				*argOut_0 = STypeMarshaler.FromObjInstance((
+				*argOut_0 = GenericMarshaler.FromObjInstance((
 					global::Aspose.CAD.Vectorization.Common.CurveTag)arg_self).ToPointer();
 				return 1;
 			}
@@ -582,7 +581,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				*argOut_0 = STypeMarshaler.FromObjInstance(typeof(global::Aspose.CAD.Vectorization.Common.CurveTag)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.Vectorization.Common.CurveTag)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -600,7 +599,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				*argOut_0 = STypeMarshaler.FromObjInstance(((
+				*argOut_0 = GenericMarshaler.FromObjInstance(((
 					global::Aspose.CAD.Vectorization.Common.CurveTag)arg_self).GetType()).ToPointer();
 				return 1;
 			}

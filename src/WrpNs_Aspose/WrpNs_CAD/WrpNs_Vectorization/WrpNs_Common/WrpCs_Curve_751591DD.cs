@@ -3,7 +3,6 @@ using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
-using STypeMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 {
@@ -19,12 +18,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			{
 				// The int becomes a CurveKind without validation. Each nint handle must resolve to
 				// a Point2D, or the cast throws and the constructor returns 0.
-				return STypeMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>(
+				return GenericMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>(
 					new global::Aspose.CAD.Vectorization.Common.Curve((global::Aspose.CAD.Vectorization.Common.CurveKind)arg_0, (
-						global::Aspose.CAD.Vectorization.Common.Point2D)STypeMarshaler.ToObjInstance(arg_1), (
-							global::Aspose.CAD.Vectorization.Common.Point2D)STypeMarshaler.ToObjInstance(arg_2), (
-								global::Aspose.CAD.Vectorization.Common.Point2D)STypeMarshaler.ToObjInstance(arg_3), (
-									global::Aspose.CAD.Vectorization.Common.Point2D)STypeMarshaler.ToObjInstance(arg_4))));
+						global::Aspose.CAD.Vectorization.Common.Point2D)GenericMarshaler.ToObjInstance(arg_1), (
+							global::Aspose.CAD.Vectorization.Common.Point2D)GenericMarshaler.ToObjInstance(arg_2), (
+								global::Aspose.CAD.Vectorization.Common.Point2D)GenericMarshaler.ToObjInstance(arg_3), (
+									global::Aspose.CAD.Vectorization.Common.Point2D)GenericMarshaler.ToObjInstance(arg_4))));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -45,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>());
+				return GenericMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -64,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			{
 				return (int)
 				(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 				).Value.Kind;
 			}
 			catch (PyInterruptContextException)
@@ -86,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 				).Value.Kind = (global::Aspose.CAD.Vectorization.Common.CurveKind)arg_0;
 			}
 			catch (PyInterruptContextException)
@@ -102,9 +101,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 					(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 					).Value.A);
 			}
 			catch (PyInterruptContextException)
@@ -127,9 +126,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 				).Value.A = (global::Aspose.CAD.Vectorization.Common.Point2D
-				)STypeMarshaler.ToObjInstance(arg_0);
+				)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -144,9 +143,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 					(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 					).Value.ControlPointA);
 			}
 			catch (PyInterruptContextException)
@@ -165,9 +164,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 				).Value.ControlPointA = (global::Aspose.CAD.Vectorization.Common.Point2D
-				)STypeMarshaler.ToObjInstance(arg_0);
+				)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -182,9 +181,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 					(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 					).Value.ControlPointB);
 			}
 			catch (PyInterruptContextException)
@@ -203,9 +202,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 				).Value.ControlPointB = (global::Aspose.CAD.Vectorization.Common.Point2D
-				)STypeMarshaler.ToObjInstance(arg_0);
+				)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -220,9 +219,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				return STypeMarshaler.FromObjInstance(
+				return GenericMarshaler.FromObjInstance(
 					(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
 					).Value.B);
 			}
 			catch (PyInterruptContextException)
@@ -241,8 +240,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			try
 			{
 				(
-					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)STypeMarshaler.ToObjInstance(arg_self)
-				).Value.B = (global::Aspose.CAD.Vectorization.Common.Point2D)STypeMarshaler.ToObjInstance(arg_0);
+					(SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>)GenericMarshaler.ToObjInstance(arg_self)
+				).Value.B = (global::Aspose.CAD.Vectorization.Common.Point2D)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -261,13 +260,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				var obj = STypeMarshaler.ToVarInstance(arg_0);
+				var obj = GenericMarshaler.ToVarInstance(arg_0);
 				if (obj is global::Aspose.CAD.Vectorization.Common.Curve)
 				{
 					global::Aspose.CAD.Vectorization.Common.Curve objBeforeCast = (
 						global::Aspose.CAD.Vectorization.Common.Curve
 						)obj;
-					*argOut_1 = STypeMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>(objBeforeCast)).ToPointer();
+					*argOut_1 = GenericMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>(objBeforeCast)).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -289,12 +288,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 			{
 				global::Aspose.CAD.Vectorization.Common.Curve objBeforeCast;
 				// Unlike CastTo, a null variant is rejected here by ToVarNotNullInstance.
-				var obj = STypeMarshaler.ToVarNotNullInstance(arg_0);
+				var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
 				if (obj is global::Aspose.CAD.Vectorization.Common.Curve)
 				{
 					objBeforeCast = (global::Aspose.CAD.Vectorization.Common.Curve
 					)obj;
-					*argOut_1 = STypeMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>(objBeforeCast)).ToPointer();
+					*argOut_1 = GenericMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>(objBeforeCast)).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -315,7 +314,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		/// </summary>
 		unsafe public static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			var x = STypeMarshaler.ToVarNotNullInstance(arg_0);
+			var x = GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (!(x is global::Aspose.CAD.Vectorization.Common.Curve))
 			{
 				return 0;
@@ -334,10 +333,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				*argOut_1 = STypeMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>
+				*argOut_1 = GenericMarshaler.FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve>
 					>(new SiApiStruct<global::Aspose.CAD.Vectorization.Common.Curve
 					>((global::Aspose.CAD.Vectorization.Common.Curve
-					)STypeMarshaler.ToObjInstance(arg_0))).ToPointer();
+					)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -355,7 +354,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization.WrpNs_Common
 		{
 			try
 			{
-				*argOut_0 = STypeMarshaler.FromObjInstance(typeof(global::Aspose.CAD.Vectorization.Common.Curve)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.Vectorization.Common.Curve)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

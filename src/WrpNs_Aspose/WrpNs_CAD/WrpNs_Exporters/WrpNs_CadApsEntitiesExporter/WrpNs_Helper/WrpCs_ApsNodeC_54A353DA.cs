@@ -2,10 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
-using cad = Aspose.CAD;
-using cadpara = Aspose.CAD.FileFormats.Cad.CadParameters;
-using cadobj = Aspose.CAD.FileFormats.Cad.CadObjects;
-using objeditpara = Aspose.CAD.FileFormats.Cad.CadObjects.ObjectContextDataClasses;
+using CAD = Aspose.CAD;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exporters.WrpNs_CadApsEntitiesExporter.WrpNs_Helper
 {
     /// <summary>
@@ -29,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exporters.WrpNs_CadApsEntitiesExporter.Wr
                 }
 
                 {
-                    if (input is cad.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache resObj)
+                    if (input is CAD.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -57,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exporters.WrpNs_CadApsEntitiesExporter.Wr
                 var input = GenericMarshaler.ToNotNullInstance(arg_0);
 
                 {
-                    if (input is cad.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache resObj)
+                    if (input is CAD.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -83,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exporters.WrpNs_CadApsEntitiesExporter.Wr
             var input = GenericMarshaler.ToNotNullInstance(arg_0);
             
             {
-                if (input is cad.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache resObj)
+                if (input is CAD.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache resObj)
                 {
                     return 1;
                 }
@@ -98,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exporters.WrpNs_CadApsEntitiesExporter.Wr
             try
             {
                 var obj = GenericMarshaler.ToObjInstance(arg_0);
-                var resTyped = (cad.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache)obj;
+                var resTyped = (CAD.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache)obj;
                 *argOut_1 = GenericMarshaler.FromObjInstance(resTyped).ToPointer();
                 return 1;
             }
@@ -119,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Exporters.WrpNs_CadApsEntitiesExporter.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(cad.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD.Exporters.CadApsEntitiesExporter.Helper.ApsNodeCache)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
     using static global::Aspose.WrpGen.Interop.ExchangeHost;
     using static global::Aspose.WrpGen.Interop.GenericMarshaler;
-    using NintArg = nint;
 
     /// <summary>
     /// Flat entry points that let the Python host create and use Cad2DPoint objects. Every
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Returns a handle to a new point made by the parameterless constructor; zero handle means
         /// construction failed.
         /// </summary>
-        public static NintArg ctor_000_Cad2DPoint()
+        public static nint ctor_000_Cad2DPoint()
         {
             try
             {
@@ -29,21 +28,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 // An interrupt from the host ends the call quietly with a zero handle and is not
                 // reported again.
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 // Any other failure is handed to the host before the zero handle is returned, so
                 // the caller must check for a pending error rather than trust the zero.
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
         /// <summary>
         /// arg0 and arg1 go to the Cad2DPoint constructor in that order.
         /// </summary>
-        public static NintArg ctor_001_Cad2DPoint(double arg0, double arg1)
+        public static nint ctor_001_Cad2DPoint(double arg0, double arg1)
         {
             try
             {
@@ -51,12 +50,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
@@ -65,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// and yields 0.0, which the caller cannot tell from a real zero distance without checking
         /// for a reported error.
         /// </summary>
-        public static double call_000_Distance(NintArg argSelf, NintArg arg0)
+        public static double call_000_Distance(nint argSelf, nint arg0)
         {
             try
             {
@@ -82,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
         }
 
-        public static double get_X(NintArg argSelf)
+        public static double get_X(nint argSelf)
         {
             try
             {
@@ -103,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Setters return nothing, so a failed cast or assignment is visible to the host only
         /// through the reported exception.
         /// </summary>
-        public static void set_X(NintArg argSelf, double arg0)
+        public static void set_X(nint argSelf, double arg0)
         {
             try
             {
@@ -118,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
         }
 
-        public static double get_Y(NintArg argSelf)
+        public static double get_Y(nint argSelf)
         {
             try
             {
@@ -135,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
         }
 
-        public static void set_Y(NintArg argSelf, double arg0)
+        public static void set_Y(nint argSelf, double arg0)
         {
             try
             {
@@ -191,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Unlike btp_CastTo, null input is not accepted: ToNotNullInstance is used, so a null
         /// handle ends up on the error path with -1.
         /// </summary>
-        public unsafe static int btp_CastAs(NintArg arg0, void** argOut_0)
+        public unsafe static int btp_CastAs(nint arg0, void** argOut_0)
         {
             try
             {
@@ -219,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// This method has no try block, so an exception from ToNotNullInstance is not caught or
         /// reported here.
         /// </summary>
-        public static int btp_IsAssignable(NintArg arg0)
+        public static int btp_IsAssignable(nint arg0)
         {
             if (!((ToNotNullInstance(arg0)) is global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint))
             {
@@ -233,7 +232,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Returns 1 on success and 0 on any failure, including a handle that is not a Cad2DPoint;
         /// there is no separate "not this type" result as in btp_CastTo.
         /// </summary>
-        public unsafe static int btp_ReInterpretObj(NintArg argSelf, void** argOut_0)
+        public unsafe static int btp_ReInterpretObj(nint argSelf, void** argOut_0)
         {
             try
             {

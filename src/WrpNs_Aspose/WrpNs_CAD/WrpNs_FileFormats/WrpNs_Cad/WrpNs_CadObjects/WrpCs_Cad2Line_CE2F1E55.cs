@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
     using static global::Aspose.WrpGen.Interop.ExchangeHost;
     using static global::Aspose.WrpGen.Interop.GenericMarshaler;
-    using NintArg = nint;
 
     /// <summary>
     /// Flat entry points for Cad2LineAngularDimension, following the same pattern: exceptions are
@@ -17,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Zero handle means construction failed or the host interrupted the call.
         /// </summary>
-        public static NintArg ctor_000_Cad2LineAngularDimension()
+        public static nint ctor_000_Cad2LineAngularDimension()
         {
             try
             {
@@ -25,12 +24,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// int. A failure gives 0, which may also be a valid enum value, so the caller must check
         /// for a reported error.
         /// </summary>
-        public static int get_TypeName(NintArg argSelf)
+        public static int get_TypeName(nint argSelf)
         {
             try
             {
@@ -60,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Point getters return a handle to the point object held by the dimension. A zero handle
         /// can mean either a null property or a failure.
         /// </summary>
-        public static NintArg get_AngularArcDefinitionPoint(NintArg argSelf)
+        public static nint get_AngularArcDefinitionPoint(nint argSelf)
         {
             try
             {
@@ -68,12 +67,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
@@ -81,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// arg0 must refer to a Cad3DPoint or to null. Any other type fails the cast and is
         /// reported, and the dimension keeps its old value.
         /// </summary>
-        public static void set_AngularArcDefinitionPoint(NintArg argSelf, NintArg arg0)
+        public static void set_AngularArcDefinitionPoint(nint argSelf, nint arg0)
         {
             try
             {
@@ -99,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Same as the other point getters: a zero handle is returned for null or on failure.
         /// </summary>
-        public static NintArg get_DefinitionPoint1(NintArg argSelf)
+        public static nint get_DefinitionPoint1(nint argSelf)
         {
             try
             {
@@ -107,19 +106,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
         /// <summary>
         /// Same cast rule as the other point setters: arg0 must be a Cad3DPoint or null.
         /// </summary>
-        public static void set_DefinitionPoint1(NintArg argSelf, NintArg arg0)
+        public static void set_DefinitionPoint1(nint argSelf, nint arg0)
         {
             try
             {
@@ -137,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Same as the other point getters: a zero handle is returned for null or on failure.
         /// </summary>
-        public static NintArg get_DefinitionPoint2(NintArg argSelf)
+        public static nint get_DefinitionPoint2(nint argSelf)
         {
             try
             {
@@ -145,19 +144,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
         /// <summary>
         /// Same cast rule as the other point setters: arg0 must be a Cad3DPoint or null.
         /// </summary>
-        public static void set_DefinitionPoint2(NintArg argSelf, NintArg arg0)
+        public static void set_DefinitionPoint2(nint argSelf, nint arg0)
         {
             try
             {
@@ -175,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Same as the other point getters: a zero handle is returned for null or on failure.
         /// </summary>
-        public static NintArg get_RadiusDefinitionPoint(NintArg argSelf)
+        public static nint get_RadiusDefinitionPoint(nint argSelf)
         {
             try
             {
@@ -183,19 +182,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
         /// <summary>
         /// Same cast rule as the other point setters: arg0 must be a Cad3DPoint or null.
         /// </summary>
-        public static void set_RadiusDefinitionPoint(NintArg argSelf, NintArg arg0)
+        public static void set_RadiusDefinitionPoint(nint argSelf, nint arg0)
         {
             try
             {
@@ -249,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// ToNotNullInstance is used, so a null handle goes to the error path and returns -1
         /// instead of 1.
         /// </summary>
-        public unsafe static int btp_CastAs(NintArg arg0, void** argOut_0)
+        public unsafe static int btp_CastAs(nint arg0, void** argOut_0)
         {
             try
             {
@@ -277,7 +276,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// This method has no exception handling, so a failure in ToNotNullInstance escapes to the
         /// caller.
         /// </summary>
-        public static int btp_IsAssignable(NintArg arg0)
+        public static int btp_IsAssignable(nint arg0)
         {
             if (!((ToNotNullInstance(arg0)) is global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2LineAngularDimension))
             {
@@ -291,7 +290,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Returns 0 for both a wrong type and an interrupt; callers tell these apart only through
         /// the reported exception.
         /// </summary>
-        public unsafe static int btp_ReInterpretObj(NintArg argSelf, void** argOut_0)
+        public unsafe static int btp_ReInterpretObj(nint argSelf, void** argOut_0)
         {
             try
             {

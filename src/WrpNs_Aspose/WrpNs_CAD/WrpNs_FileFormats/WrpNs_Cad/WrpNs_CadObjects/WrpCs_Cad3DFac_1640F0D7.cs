@@ -6,7 +6,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
     using static global::Aspose.WrpGen.Interop.ExchangeHost;
     using static global::Aspose.WrpGen.Interop.GenericMarshaler;
-    using NintArg = nint;
 
     /// <summary>
     /// Flat entry points for Cad3DFace. Every call catches its own exceptions so none reach the
@@ -17,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Zero handle means construction failed or the host interrupted the call.
         /// </summary>
-        public static NintArg ctor_000_Cad3DFace()
+        public static nint ctor_000_Cad3DFace()
         {
             try
             {
@@ -25,12 +24,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// in that same order. If any one has the wrong type, no face is created and a zero handle
         /// is returned after the error is reported.
         /// </summary>
-        public static NintArg ctor_001_Cad3DFace(NintArg arg0, NintArg arg1, NintArg arg2, NintArg arg3)
+        public static nint ctor_001_Cad3DFace(nint arg0, nint arg1, nint arg2, nint arg3)
         {
             try
             {
@@ -51,12 +50,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
@@ -64,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// The enum is sent to the host as int. The value 0 on failure is the same as a possible
         /// real value, so check for a reported error.
         /// </summary>
-        public static int get_TypeName(NintArg argSelf)
+        public static int get_TypeName(nint argSelf)
         {
             try
             {
@@ -84,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// EdgesVisible is passed through as a raw short with no range check in either direction.
         /// </summary>
-        public static short get_EdgesVisible(NintArg argSelf)
+        public static short get_EdgesVisible(nint argSelf)
         {
             try
             {
@@ -105,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Any short value is forwarded to the property unchanged; whatever validation exists is
         /// done by the property itself.
         /// </summary>
-        public static void set_EdgesVisible(NintArg argSelf, short arg0)
+        public static void set_EdgesVisible(nint argSelf, short arg0)
         {
             try
             {
@@ -124,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Returns a handle to the stored corner object. A zero handle means either the corner is
         /// null or the call failed.
         /// </summary>
-        public static NintArg get_FirstCorner(NintArg argSelf)
+        public static nint get_FirstCorner(nint argSelf)
         {
             try
             {
@@ -132,12 +131,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
@@ -145,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// arg0 must be a Cad3DPoint or null. Another type is reported, and the corner is left
         /// unchanged.
         /// </summary>
-        public static void set_FirstCorner(NintArg argSelf, NintArg arg0)
+        public static void set_FirstCorner(nint argSelf, nint arg0)
         {
             try
             {
@@ -163,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Same as the other corner getters: a zero handle is returned for null or on failure.
         /// </summary>
-        public static NintArg get_FourthCorner(NintArg argSelf)
+        public static nint get_FourthCorner(nint argSelf)
         {
             try
             {
@@ -171,19 +170,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
         /// <summary>
         /// Same cast rule as the other corner setters: arg0 must be a Cad3DPoint or null.
         /// </summary>
-        public static void set_FourthCorner(NintArg argSelf, NintArg arg0)
+        public static void set_FourthCorner(nint argSelf, nint arg0)
         {
             try
             {
@@ -201,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Same as the other corner getters: a zero handle is returned for null or on failure.
         /// </summary>
-        public static NintArg get_SecondCorner(NintArg argSelf)
+        public static nint get_SecondCorner(nint argSelf)
         {
             try
             {
@@ -209,19 +208,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
         /// <summary>
         /// Same cast rule as the other corner setters: arg0 must be a Cad3DPoint or null.
         /// </summary>
-        public static void set_SecondCorner(NintArg argSelf, NintArg arg0)
+        public static void set_SecondCorner(nint argSelf, nint arg0)
         {
             try
             {
@@ -239,7 +238,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// Same as the other corner getters: a zero handle is returned for null or on failure.
         /// </summary>
-        public static NintArg get_ThirdCorner(NintArg argSelf)
+        public static nint get_ThirdCorner(nint argSelf)
         {
             try
             {
@@ -247,19 +246,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return default(NintArg);
+                return default(nint);
             }
             catch (global::System.Exception e)
             {
                 ReportException(e);
-                return default(NintArg);
+                return default(nint);
             }
         }
 
         /// <summary>
         /// Same cast rule as the other corner setters: arg0 must be a Cad3DPoint or null.
         /// </summary>
-        public static void set_ThirdCorner(NintArg argSelf, NintArg arg0)
+        public static void set_ThirdCorner(nint argSelf, nint arg0)
         {
             try
             {
@@ -315,7 +314,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Null is not allowed here, because ToNotNullInstance is used; a null handle makes the
         /// method return -1.
         /// </summary>
-        public unsafe static int btp_CastAs(NintArg arg0, void** argOut_0)
+        public unsafe static int btp_CastAs(nint arg0, void** argOut_0)
         {
             try
             {
@@ -343,7 +342,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// This method has no try block, so an exception from ToNotNullInstance is neither caught
         /// nor reported.
         /// </summary>
-        public static int btp_IsAssignable(NintArg arg0)
+        public static int btp_IsAssignable(nint arg0)
         {
             if (!((ToNotNullInstance(arg0)) is global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DFace))
             {
@@ -357,7 +356,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Returns 0 on a wrong type, an interrupt, or any other error; only a reported exception
         /// tells these cases apart.
         /// </summary>
-        public unsafe static int btp_ReInterpretObj(NintArg argSelf, void** argOut_0)
+        public unsafe static int btp_ReInterpretObj(nint argSelf, void** argOut_0)
         {
             try
             {

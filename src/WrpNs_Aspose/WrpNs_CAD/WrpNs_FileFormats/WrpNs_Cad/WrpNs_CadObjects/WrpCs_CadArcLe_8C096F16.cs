@@ -1,11 +1,5 @@
 using System.Runtime.InteropServices;
-using Alias_WrpGenInterop = Aspose.WrpGen.Interop;
-using wrpAlias_wrpType = System.IntPtr;
-using wrpAlias_System_String = System.IntPtr;
-using wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType = System.Int32;
-using wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint = System.IntPtr;
-using wrpAlias_System_Int16 = System.Int16;
-using wrpAlias_System_Double = System.Double;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
@@ -17,16 +11,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// any failure the host gets the default zero handle instead of an exception.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(ctor_000_CadArcLengthDimension))]
-        public static wrpAlias_wrpType ctor_000_CadArcLengthDimension()
+        public static IntPtr ctor_000_CadArcLengthDimension()
         {
             // No managed exception may escape an UnmanagedCallersOnly method, because that would
             // end the process. Every export here therefore catches everything and turns it into a
             // return value.
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromNotNullInstance(
+                return Interop.GenericMarshaler.FromNotNullInstance(
                             new Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension());
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 // The host interrupted the call, so nothing is reported and the zero handle is
                 // returned as-is.
                 return default;
@@ -35,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 // Other errors are recorded for the host before the zero handle is returned. The
                 // caller must check for that report, because a zero handle alone does not say why
                 // it failed.
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -45,21 +39,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// returns 0, which cannot be told apart from the enum member whose value is 0.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_TypeName))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType get_TypeName(wrpAlias_wrpType arg_self)
+        public static int get_TypeName(IntPtr arg_self)
         {
             try {
                 // The cast to CadEntityBase makes TypeName bind to the base-class member. A wrong
                 // handle type fails at the first cast and is reported, not returned.
-                return (wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType)
+                return (int)
                             (((Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)
                                 (Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).TypeName);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).TypeName);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -69,18 +63,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// means either a failure or a null point.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_DimLineArcPoint))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint get_DimLineArcPoint(wrpAlias_wrpType arg_self)
+        public static IntPtr get_DimLineArcPoint(IntPtr arg_self)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(
+                return Interop.GenericMarshaler.FromObjInstance(
                             ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).DimLineArcPoint);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).DimLineArcPoint);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -90,120 +84,120 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// throws InvalidCastException, which is reported, and the property is left unchanged.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(set_DimLineArcPoint))]
-        public static void set_DimLineArcPoint(wrpAlias_wrpType arg_self, wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0)
+        public static void set_DimLineArcPoint(IntPtr arg_self, IntPtr arg_0)
         {
             // A void export has no return value to signal failure, so the exception report is the
             // host's only sign that the set did not happen.
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).DimLineArcPoint = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).DimLineArcPoint = 
                         (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                            Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
+                            Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(get_ExtensionLine1Point))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint get_ExtensionLine1Point(wrpAlias_wrpType arg_self)
+        public static IntPtr get_ExtensionLine1Point(IntPtr arg_self)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(
+                return Interop.GenericMarshaler.FromObjInstance(
                             ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine1Point);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine1Point);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(set_ExtensionLine1Point))]
-        public static void set_ExtensionLine1Point(wrpAlias_wrpType arg_self, wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0)
+        public static void set_ExtensionLine1Point(IntPtr arg_self, IntPtr arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine1Point = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine1Point = 
                         (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                            Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
+                            Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(get_ExtensionLine2Point))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint get_ExtensionLine2Point(wrpAlias_wrpType arg_self)
+        public static IntPtr get_ExtensionLine2Point(IntPtr arg_self)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(
+                return Interop.GenericMarshaler.FromObjInstance(
                             ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine2Point);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine2Point);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(set_ExtensionLine2Point))]
-        public static void set_ExtensionLine2Point(wrpAlias_wrpType arg_self, wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0)
+        public static void set_ExtensionLine2Point(IntPtr arg_self, IntPtr arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine2Point = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).ExtensionLine2Point = 
                         (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                            Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
+                            Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
         [UnmanagedCallersOnly( EntryPoint = nameof(get_ArcCenter) )]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint get_ArcCenter(
-                    wrpAlias_wrpType arg_self)
+        public static IntPtr get_ArcCenter(
+                    IntPtr arg_self)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(
+                return Interop.GenericMarshaler.FromObjInstance(
                         ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ArcCenter);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).ArcCenter);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_ArcCenter))]
-        public static void set_ArcCenter(wrpAlias_wrpType arg_self, wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0)
+        public static void set_ArcCenter(IntPtr arg_self, IntPtr arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ArcCenter =
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).ArcCenter =
                         (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                            Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
+                            Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -212,17 +206,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// other than 0 and 1.
         /// </summary>
         [UnmanagedCallersOnly( EntryPoint = nameof(get_IsPartial) )]
-        public static wrpAlias_System_Int16 get_IsPartial(wrpAlias_wrpType arg_self)
+        public static short get_IsPartial(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).IsPartial;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).IsPartial;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
@@ -231,17 +225,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// The Int16 is stored without any range check here.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(set_IsPartial))]
-        public static void set_IsPartial(wrpAlias_wrpType arg_self, wrpAlias_System_Int16 arg_0)
+        public static void set_IsPartial(IntPtr arg_self, short arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).IsPartial = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).IsPartial = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -249,64 +243,64 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Angles pass through as doubles with no conversion or normalisation on this side.
         /// </summary>
         [UnmanagedCallersOnly( EntryPoint = nameof(get_StartAngle) )]
-        public static wrpAlias_System_Double get_StartAngle(wrpAlias_wrpType arg_self)
+        public static double get_StartAngle(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_StartAngle))]
-        public static void set_StartAngle(wrpAlias_wrpType arg_self, wrpAlias_System_Double arg_0)
+        public static void set_StartAngle(IntPtr arg_self, double arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
         [UnmanagedCallersOnly( EntryPoint = nameof(get_EndAngle) )]
-        public static wrpAlias_System_Double get_EndAngle(wrpAlias_wrpType arg_self)
+        public static double get_EndAngle(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_EndAngle))]
-        public static void set_EndAngle(wrpAlias_wrpType arg_self, wrpAlias_System_Double arg_0)
+        public static void set_EndAngle(IntPtr arg_self, double arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -314,99 +308,99 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// HasLeader is an Int16 like IsPartial, not a marshalled bool.
         /// </summary>
         [UnmanagedCallersOnly( EntryPoint = nameof(get_HasLeader) )]
-        public static wrpAlias_System_Int16 get_HasLeader(wrpAlias_wrpType arg_self)
+        public static short get_HasLeader(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).HasLeader;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).HasLeader;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_HasLeader))]
-        public static void set_HasLeader(wrpAlias_wrpType arg_self, wrpAlias_System_Int16 arg_0)
+        public static void set_HasLeader(IntPtr arg_self, short arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).HasLeader = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).HasLeader = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(get_LeaderPoint1))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint get_LeaderPoint1(wrpAlias_wrpType arg_self)
+        public static IntPtr get_LeaderPoint1(IntPtr arg_self)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(
+                return Interop.GenericMarshaler.FromObjInstance(
                             ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint1);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint1);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(set_LeaderPoint1))]
-        public static void set_LeaderPoint1(wrpAlias_wrpType arg_self, wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0)
+        public static void set_LeaderPoint1(IntPtr arg_self, IntPtr arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint1 = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint1 = 
                         (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                            Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
+                            Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(get_LeaderPoint2))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint get_LeaderPoint2(wrpAlias_wrpType arg_self)
+        public static IntPtr get_LeaderPoint2(IntPtr arg_self)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(
+                return Interop.GenericMarshaler.FromObjInstance(
                             ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint2);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint2);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(set_LeaderPoint2))]
-        public static void set_LeaderPoint2(wrpAlias_wrpType arg_self, wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0)
+        public static void set_LeaderPoint2(IntPtr arg_self, IntPtr arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint2 = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).LeaderPoint2 = 
                         (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                            Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
+                            Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         
@@ -415,15 +409,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// input counts as a successful cast, and the null is written to the output slot.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_CastTo))]
-        public static unsafe System.Int32 btp_CastTo(Alias_WrpGenInterop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try {
-                object obj = Alias_WrpGenInterop.GenericMarshaler.ToVarInstance(arg_0);
+                object obj = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // Null converts to any reference type, so it is passed through instead of being
                 // rejected.
                 if (obj == null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1; // was casted
                 }
                 // as yields null for a non-matching type instead of throwing, so a wrong type ends
@@ -431,16 +425,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 var arg_self = obj as Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension;
                 if (arg_self != null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                     return 1; // was casted
                 }
                 return 0; // was NOT casted
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -450,22 +444,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// as -1. The output slot is written only when the result is 1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_CastAs))]
-        public static unsafe System.Int32 btp_CastAs(wrpAlias_wrpType arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try {
-                var arg_self = Alias_WrpGenInterop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension;
+                var arg_self = Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension;
                 if (arg_self != null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                     return 1; // was casted
                 }
                 return 0; // was NOT casted
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -475,9 +469,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// return code.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_IsAssignable))]
-        public static unsafe System.Int32 btp_IsAssignable(wrpAlias_wrpType arg_0)
+        public static unsafe System.Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (Alias_WrpGenInterop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension arg_self)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension arg_self)
                 return 1; // is assignable
             return 0;     // is not assignable
         }
@@ -487,18 +481,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// the three-way CastTo and CastAs.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_ReInterpretObj))]
-        public static unsafe System.Int32 btp_ReInterpretObj(wrpAlias_wrpType arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try {
-                var arg_self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                var arg_self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)Interop.GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                 return 1;
             } 
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }
@@ -511,14 +505,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {
             try {
-                *argOut_0 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadArcLengthDimension)).ToPointer();
                 return 1;
             } 
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }

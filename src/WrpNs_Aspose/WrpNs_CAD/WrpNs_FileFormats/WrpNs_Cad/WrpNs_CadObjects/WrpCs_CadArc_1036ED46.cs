@@ -1,12 +1,5 @@
 using System.Runtime.InteropServices;
-using Alias_WrpGenInterop = Aspose.WrpGen.Interop;
-using wrpAlias_wrpType = System.IntPtr;
-using wrpAlias_System_String = System.IntPtr;
-using wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType = System.Int32;
-using wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint = System.IntPtr;
-using wrpAlias_System_Double = System.Double;
-using wrpAlias_System_Int16 = System.Int16;
-using wrpAlias_System_Boolean = System.Byte;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
@@ -17,17 +10,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Parameterless constructor. It returns the default zero handle if construction fails.
         /// </summary>
         [UnmanagedCallersOnly( EntryPoint = nameof(ctor_000_CadArc) )]
-        public static wrpAlias_wrpType ctor_000_CadArc()
+        public static IntPtr ctor_000_CadArc()
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromNotNullInstance(
+                return Interop.GenericMarshaler.FromNotNullInstance(
                             new Aspose.CAD.FileFormats.Cad.CadObjects.CadArc());
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -38,20 +31,20 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// and is reported, and no arc is created.
         /// </summary>
         [UnmanagedCallersOnly( EntryPoint = nameof(ctor_001_CadArc) )]
-        public static wrpAlias_wrpType ctor_001_CadArc(wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0, wrpAlias_System_Double arg_1, wrpAlias_System_Double arg_2, wrpAlias_System_Double arg_3)
+        public static IntPtr ctor_001_CadArc(IntPtr arg_0, double arg_1, double arg_2, double arg_3)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromNotNullInstance(
+                return Interop.GenericMarshaler.FromNotNullInstance(
                             new Aspose.CAD.FileFormats.Cad.CadObjects.CadArc(
                                 (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0),
+                                    Interop.GenericMarshaler.ToObjInstance(arg_0),
                                                 arg_1, arg_2, arg_3));
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -61,19 +54,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// as an Int32 enum value, with 0 on failure.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_TypeName))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType get_TypeName(wrpAlias_wrpType arg_self)
+        public static int get_TypeName(IntPtr arg_self)
         {
             try {
-                return (wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType)
+                return (int)
                             (((Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)
                                 (Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).TypeName);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).TypeName);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -83,35 +76,35 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// failure or a null value.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_ArcExtrusionDirection))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint get_ArcExtrusionDirection(wrpAlias_wrpType arg_self)
+        public static IntPtr get_ArcExtrusionDirection(IntPtr arg_self)
         {
             try {
-                return Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(
+                return Interop.GenericMarshaler.FromObjInstance(
                             ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ArcExtrusionDirection);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).ArcExtrusionDirection);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(set_ArcExtrusionDirection))]
-        public static void set_ArcExtrusionDirection(wrpAlias_wrpType arg_self, wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_Cad3DPoint arg_0)
+        public static void set_ArcExtrusionDirection(IntPtr arg_self, IntPtr arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).ArcExtrusionDirection = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).ArcExtrusionDirection = 
                         (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)
-                            Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
+                            Interop.GenericMarshaler.ToObjInstance(arg_0);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -120,64 +113,64 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// angle.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_EndAngle))]
-        public static wrpAlias_System_Double get_EndAngle(wrpAlias_wrpType arg_self)
+        public static double get_EndAngle(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_EndAngle))]
-        public static void set_EndAngle(wrpAlias_wrpType arg_self, wrpAlias_System_Double arg_0)
+        public static void set_EndAngle(IntPtr arg_self, double arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).EndAngle = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(get_StartAngle))]
-        public static wrpAlias_System_Double get_StartAngle(wrpAlias_wrpType arg_self)
+        public static double get_StartAngle(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_StartAngle))]
-        public static void set_StartAngle(wrpAlias_wrpType arg_self, wrpAlias_System_Double arg_0)
+        public static void set_StartAngle(IntPtr arg_self, double arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).StartAngle = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -185,33 +178,33 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// The direction flag is a raw Int16, not a bool, and is stored without any range check.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_CounterClockwize))]
-        public static wrpAlias_System_Int16 get_CounterClockwize(wrpAlias_wrpType arg_self)
+        public static short get_CounterClockwize(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).CounterClockwize;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).CounterClockwize;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_CounterClockwize))]
-        public static void set_CounterClockwize(wrpAlias_wrpType arg_self, wrpAlias_System_Int16 arg_0)
+        public static void set_CounterClockwize(IntPtr arg_self, short arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).CounterClockwize = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).CounterClockwize = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
 
@@ -221,33 +214,33 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_FromHatch))]
         [return: MarshalAs(UnmanagedType.I1)]
-        public static bool get_FromHatch(wrpAlias_wrpType arg_self)
+        public static bool get_FromHatch(IntPtr arg_self)
         {
             try {
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).FromHatch;
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).FromHatch;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                  Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                  Interop.ExchangeHost.ReportException(exc);
                   return default;
             }
         }
 
         [UnmanagedCallersOnly(EntryPoint = nameof(set_FromHatch))]
-        public static void set_FromHatch(wrpAlias_wrpType arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
+        public static void set_FromHatch(IntPtr arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0)
         {
             try {
                 ((Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)
-                    Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).FromHatch = 
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).FromHatch = 
                         arg_0;
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
             }
         }
         
@@ -255,49 +248,49 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// 1 means cast (null counts as cast), 0 means wrong type, and -1 means error.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_CastTo))]
-        public static unsafe System.Int32 btp_CastTo(Alias_WrpGenInterop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try {
-                object obj = Alias_WrpGenInterop.GenericMarshaler.ToVarInstance(arg_0);
+                object obj = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1; // was casted
                 }
                 var arg_self = obj as Aspose.CAD.FileFormats.Cad.CadObjects.CadArc;
                 if (arg_self != null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                     return 1; // was casted
                 }
                 return 0; // was NOT casted
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
         
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_CastAs))]
-        public static unsafe System.Int32 btp_CastAs(wrpAlias_wrpType arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try {
-                var arg_self = Alias_WrpGenInterop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadArc;
+                var arg_self = Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadArc;
                 if (arg_self != null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                     return 1; // was casted
                 }
                 return 0; // was NOT casted
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -307,9 +300,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// code.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_IsAssignable))]
-        public static unsafe System.Int32 btp_IsAssignable(wrpAlias_wrpType arg_0)
+        public static unsafe System.Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (Alias_WrpGenInterop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadArc arg_self)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadArc arg_self)
                 return 1; // is assignable
             return 0;     // is not assignable
         }
@@ -318,18 +311,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Returns 1 only on success. A cast failure is reported and gives 0.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_ReInterpretObj))]
-        public static unsafe System.Int32 btp_ReInterpretObj(wrpAlias_wrpType arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try {
-                var arg_self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                var arg_self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)Interop.GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                 return 1;
             } 
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }
@@ -341,14 +334,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {
             try {
-                *argOut_0 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadArc)).ToPointer();
                 return 1;
             } 
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }

@@ -1,9 +1,5 @@
 using System.Runtime.InteropServices;
-using Alias_WrpGenInterop = Aspose.WrpGen.Interop;
-using wrpAlias_wrpType = System.IntPtr;
-using wrpAlias_System_String = System.IntPtr;
-using wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType = System.Int32;
-using wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadBaseAcds_System_Collections_Generic_List_Aspose_CAD_FileFormats_Cad_CadObjects_CadKeyValPair = System.IntPtr;
+using Interop = Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
@@ -16,18 +12,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// apart from a real 0.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(get_TypeName))]
-        public static wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType get_TypeName(wrpAlias_wrpType arg_self)
+        public static int get_TypeName(IntPtr arg_self)
         {
             try {
-                return (wrpAlias_Aspose_CAD_FileFormats_Cad_CadObjects_CadObjectType)
+                return (int)
                             (((Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds)
-                                Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_self)).TypeName);
+                                Interop.GenericMarshaler.ToObjInstance(arg_self)).TypeName);
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return default;
             }
         }
@@ -37,28 +33,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// a CadBaseAcds, and -1 means an error was reported or the call was interrupted.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_CastTo))]
-        public static unsafe System.Int32 btp_CastTo(Alias_WrpGenInterop.VariantArg* arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1)
         {
             try {
-                object obj = Alias_WrpGenInterop.GenericMarshaler.ToVarInstance(arg_0);
+                object obj = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1; // was casted
                 }
                 var arg_self = obj as Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds;
                 if (arg_self != null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                     return 1; // was casted
                 }
                 return 0; // was NOT casted
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -68,22 +64,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// only when the result is 1.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_CastAs))]
-        public static unsafe System.Int32 btp_CastAs(wrpAlias_wrpType arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try {
-                var arg_self = Alias_WrpGenInterop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds;
+                var arg_self = Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds;
                 if (arg_self != null)
                 {
-                    *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                     return 1; // was casted
                 }
                 return 0; // was NOT casted
             }
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return -1;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return -1;
             }
         }
@@ -92,9 +88,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// No exception handling here, unlike the other exports.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_IsAssignable))]
-        public static unsafe System.Int32 btp_IsAssignable(wrpAlias_wrpType arg_0)
+        public static unsafe System.Int32 btp_IsAssignable(IntPtr arg_0)
         {
-            if (Alias_WrpGenInterop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds arg_self)
+            if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds arg_self)
                 return 1; // is assignable
             return 0;     // is not assignable
         }
@@ -103,18 +99,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// A hard cast: a wrong type is reported and gives 0.
         /// </summary>
         [UnmanagedCallersOnly(EntryPoint = nameof(btp_ReInterpretObj))]
-        public static unsafe System.Int32 btp_ReInterpretObj(wrpAlias_wrpType arg_0, void** argOut_1)
+        public static unsafe System.Int32 btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try {
-                var arg_self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds)Alias_WrpGenInterop.GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
+                var arg_self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds)Interop.GenericMarshaler.ToObjInstance(arg_0);
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(arg_self).ToPointer();
                 return 1;
             } 
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }
@@ -127,14 +123,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static unsafe System.Int32 btp_TypeOf(void** argOut_0)
         {
             try {
-                *argOut_0 = Alias_WrpGenInterop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds)).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseAcds)).ToPointer();
                 return 1;
             } 
-            catch (Alias_WrpGenInterop.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
             catch (System.Exception exc) {
-                Alias_WrpGenInterop.ExchangeHost.ReportException(exc);
+                Interop.ExchangeHost.ReportException(exc);
                 return 0;
             }
         }

@@ -2,11 +2,9 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using _ASp = Aspose.CAD;
-using _ASpF = Aspose.CAD.FileFormats;
+using CAD = Aspose.CAD;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
-	using _NsSys = System;
 	
 	/// <summary>
 	/// Flat static entry points over CadGeoData for the host binding. Each one resolves arg_self to
@@ -21,14 +19,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static nint ctor_000_CadGeoData() {
 			try {
-				return GenericMarshaler.FromNotNullInstance(new _ASp.FileFormats.Cad.CadObjects.CadGeoData());
+				return GenericMarshaler.FromNotNullInstance(new CAD.FileFormats.Cad.CadObjects.CadGeoData());
 			} catch (PyInterruptContextException) {
 				// An interrupt raised on the host side is not reported again; the caller only sees
 				// the zero handle. Every other exception is handed to ExchangeHost first, so a
 				// zero return is always paired with either a pending interrupt or a reported
 				// error.
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -42,10 +40,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static int get_ObjectVersion(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObjectVersion;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObjectVersion;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -57,9 +55,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static void set_ObjectVersion(nint arg_self, int arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObjectVersion = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObjectVersion = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -69,10 +67,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static short get_DesignCoordinatesType(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignCoordinatesType;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignCoordinatesType;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -80,9 +78,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_DesignCoordinatesType(nint arg_self, short arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignCoordinatesType = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignCoordinatesType = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -92,10 +90,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 				// String getters pass PyExceptionOrigin.PyInterrupt to FromString, so a conversion
 				// failure surfaces as the interrupt exception caught below and returns IntPtr.Zero
 				// without a host report.
-				return GenericMarshaler.FromString(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HostBlockTableRecord, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HostBlockTableRecord, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -107,19 +105,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static unsafe void set_HostBlockTableRecord(nint arg_self, PyStringArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HostBlockTableRecord = GenericMarshaler.ToString(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HostBlockTableRecord = GenericMarshaler.ToString(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static nint get_DesignPoint(nint arg_self) {
 			try {
-				return GenericMarshaler.FromObjInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignPoint);
+				return GenericMarshaler.FromObjInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignPoint);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -132,19 +130,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static void set_DesignPoint(nint arg_self, nint arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignPoint = (_ASp.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DesignPoint = (CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static nint get_CoordinateSystemCoordinatesReferencePoint(nint arg_self) {
 			try {
-				return GenericMarshaler.FromObjInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemCoordinatesReferencePoint);
+				return GenericMarshaler.FromObjInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemCoordinatesReferencePoint);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -152,19 +150,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_CoordinateSystemCoordinatesReferencePoint(nint arg_self, nint arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemCoordinatesReferencePoint = (_ASp.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemCoordinatesReferencePoint = (CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static nint get_NorthDirectionVector(nint arg_self) {
 			try {
-				return GenericMarshaler.FromObjInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).NorthDirectionVector);
+				return GenericMarshaler.FromObjInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).NorthDirectionVector);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -177,19 +175,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static void set_NorthDirectionVector(nint arg_self, nint arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).NorthDirectionVector = (_ASp.FileFormats.Cad.CadObjects.Cad2DPoint)GenericMarshaler.ToObjInstance(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).NorthDirectionVector = (CAD.FileFormats.Cad.CadObjects.Cad2DPoint)GenericMarshaler.ToObjInstance(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static double get_HorizontalUnitScale(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitScale;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitScale;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -197,19 +195,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_HorizontalUnitScale(nint arg_self, double arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitScale = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitScale = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static double get_VerticalUnitScale(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitScale;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitScale;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -217,9 +215,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_VerticalUnitScale(nint arg_self, double arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitScale = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitScale = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -229,10 +227,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static int get_HorizontalUnitsPerUnitsValueEnumeration(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitsPerUnitsValueEnumeration;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitsPerUnitsValueEnumeration;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -240,19 +238,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_HorizontalUnitsPerUnitsValueEnumeration(nint arg_self, int arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitsPerUnitsValueEnumeration = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).HorizontalUnitsPerUnitsValueEnumeration = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static int get_VerticalUnitsPerUnitsValueEnumeration(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitsPerUnitsValueEnumeration;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitsPerUnitsValueEnumeration;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -260,19 +258,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_VerticalUnitsPerUnitsValueEnumeration(nint arg_self, int arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitsPerUnitsValueEnumeration = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).VerticalUnitsPerUnitsValueEnumeration = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static nint get_UpDirection(nint arg_self) {
 			try {
-				return GenericMarshaler.FromObjInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UpDirection);
+				return GenericMarshaler.FromObjInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UpDirection);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -280,9 +278,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_UpDirection(nint arg_self, nint arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UpDirection = (_ASp.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UpDirection = (CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -292,10 +290,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static int get_ScaleEstimationMethod(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ScaleEstimationMethod;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ScaleEstimationMethod;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -303,9 +301,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_ScaleEstimationMethod(nint arg_self, int arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ScaleEstimationMethod = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ScaleEstimationMethod = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -317,10 +315,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		[return: MarshalAs(UnmanagedType.I1)]
 		public static bool get_BoolFlagSpecifying(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).BoolFlagSpecifying;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).BoolFlagSpecifying;
 			} catch (PyInterruptContextException) {
 				return false;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return false;
 			}
@@ -332,19 +330,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static void set_BoolFlagSpecifying(nint arg_self, [MarshalAs(UnmanagedType.I1)] bool arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).BoolFlagSpecifying = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).BoolFlagSpecifying = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static double get_UserSpecifiedScaleFactor(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UserSpecifiedScaleFactor;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UserSpecifiedScaleFactor;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -352,19 +350,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_UserSpecifiedScaleFactor(nint arg_self, double arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UserSpecifiedScaleFactor = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).UserSpecifiedScaleFactor = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static double get_SeaLevelElevation(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SeaLevelElevation;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SeaLevelElevation;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -372,19 +370,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_SeaLevelElevation(nint arg_self, double arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SeaLevelElevation = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SeaLevelElevation = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static double get_CoordinateProjectionRadius(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateProjectionRadius;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateProjectionRadius;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -392,19 +390,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static void set_CoordinateProjectionRadius(nint arg_self, double arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateProjectionRadius = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateProjectionRadius = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe nint get_CoordinateSystemDefinitionString(nint arg_self) {
 			try {
-				return GenericMarshaler.FromString(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemDefinitionString, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemDefinitionString, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -412,19 +410,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static unsafe void set_CoordinateSystemDefinitionString(nint arg_self, PyStringArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemDefinitionString = GenericMarshaler.ToString(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).CoordinateSystemDefinitionString = GenericMarshaler.ToString(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe nint get_GeoRSSTag(nint arg_self) {
 			try {
-				return GenericMarshaler.FromString(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoRSSTag, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoRSSTag, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -432,19 +430,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static unsafe void set_GeoRSSTag(nint arg_self, PyStringArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoRSSTag = GenericMarshaler.ToString(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoRSSTag = GenericMarshaler.ToString(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe nint get_ObservationFromTag(nint arg_self) {
 			try {
-				return GenericMarshaler.FromString(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationFromTag, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationFromTag, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -452,19 +450,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static unsafe void set_ObservationFromTag(nint arg_self, PyStringArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationFromTag = GenericMarshaler.ToString(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationFromTag = GenericMarshaler.ToString(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe nint get_ObservationToTag(nint arg_self) {
 			try {
-				return GenericMarshaler.FromString(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationToTag, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationToTag, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -472,19 +470,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static unsafe void set_ObservationToTag(nint arg_self, PyStringArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationToTag = GenericMarshaler.ToString(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationToTag = GenericMarshaler.ToString(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe nint get_ObservationCoverageTag(nint arg_self) {
 			try {
-				return GenericMarshaler.FromString(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationCoverageTag, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationCoverageTag, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return IntPtr.Zero;
 			}
@@ -492,19 +490,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 
 		public static unsafe void set_ObservationCoverageTag(nint arg_self, PyStringArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationCoverageTag = GenericMarshaler.ToString(arg_0);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).ObservationCoverageTag = GenericMarshaler.ToString(arg_0);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static int get_GeoMeshPointsNumber(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoMeshPointsNumber;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoMeshPointsNumber;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -516,9 +514,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static void set_GeoMeshPointsNumber(nint arg_self, int arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoMeshPointsNumber = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).GeoMeshPointsNumber = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -530,9 +528,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static unsafe void get_SourceMeshPoints(nint arg_self, PyCollectionArg* argRes) {
 			try {
-				ProtoObjectMarshaler.FromProtoInhInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SourceMeshPoints, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SourceMeshPoints, argRes);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -545,18 +543,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static unsafe void set_SourceMeshPoints(nint arg_self, VariantArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SourceMeshPoints = SiApiList_D283CBF9.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).SourceMeshPoints = SiApiList_D283CBF9.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe void get_DestinationMeshPoints(nint arg_self, PyCollectionArg* argRes) {
 			try {
-				ProtoObjectMarshaler.FromProtoInhInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DestinationMeshPoints, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DestinationMeshPoints, argRes);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -567,19 +565,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static unsafe void set_DestinationMeshPoints(nint arg_self, VariantArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DestinationMeshPoints = SiApiList_D283CBF9.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).DestinationMeshPoints = SiApiList_D283CBF9.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static int get_FacesNumber(nint arg_self) {
 			try {
-				return ((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacesNumber;
+				return ((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacesNumber;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -591,18 +589,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static void set_FacesNumber(nint arg_self, int arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacesNumber = arg_0;
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacesNumber = arg_0;
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe void get_FacePointIndexes1(nint arg_self, PyCollectionArg* argRes) {
 			try {
-				ProtoObjectMarshaler.FromProtoInhInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes1, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes1, argRes);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -614,45 +612,45 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static unsafe void set_FacePointIndexes1(nint arg_self, VariantArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes1 = SiApiList_A4A29720.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes1 = SiApiList_A4A29720.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe void get_FacePointIndexes2(nint arg_self, PyCollectionArg* argRes) {
 			try {
-				ProtoObjectMarshaler.FromProtoInhInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes2, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes2, argRes);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe void set_FacePointIndexes2(nint arg_self, VariantArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes2 = SiApiList_A4A29720.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes2 = SiApiList_A4A29720.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe void get_FacePointIndexes3(nint arg_self, PyCollectionArg* argRes) {
 			try {
-				ProtoObjectMarshaler.FromProtoInhInstance(((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes3, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance(((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes3, argRes);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
 
 		public static unsafe void set_FacePointIndexes3(nint arg_self, VariantArg* arg_0) {
 			try {
-				((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes3 = SiApiList_A4A29720.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_self)).FacePointIndexes3 = SiApiList_A4A29720.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			} catch (PyInterruptContextException) {
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 			}
 		}
@@ -669,7 +667,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 				}
 				// The "as" conversion is used so that a non-matching type gives 0 instead of
 				// throwing. Throwing would be reported to the host as an error.
-				_ASp.FileFormats.Cad.CadObjects.CadGeoData arg_inst = __arg_inst as _ASp.FileFormats.Cad.CadObjects.CadGeoData;
+				CAD.FileFormats.Cad.CadObjects.CadGeoData arg_inst = __arg_inst as CAD.FileFormats.Cad.CadObjects.CadGeoData;
 				if ((object)arg_inst != null) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg_inst).ToPointer();
 					return 1;
@@ -680,7 +678,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 				return 0;
 			} catch (PyInterruptContextException) {
 				return -1;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return -1;
 			}
@@ -696,14 +694,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 			try {
 				// The type pattern binds arg_inst only on a match, so the handle written to
 				// argOut_1 always refers to a CadGeoData.
-				if (GenericMarshaler.ToNotNullInstance(arg_0) is _ASp.FileFormats.Cad.CadObjects.CadGeoData arg_inst) {
+				if (GenericMarshaler.ToNotNullInstance(arg_0) is CAD.FileFormats.Cad.CadObjects.CadGeoData arg_inst) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg_inst).ToPointer();
 					return 1;
 				}
 				return 0;
 			} catch (PyInterruptContextException) {
 				return -1;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return -1;
 			}
@@ -713,7 +711,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 			// This method has no try/catch, unlike every other entry point in the class. Any
 			// exception thrown while resolving the handle, including for a null handle, is neither
 			// turned into a return code nor passed to ExchangeHost.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is _ASp.FileFormats.Cad.CadObjects.CadGeoData)) return 0;
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CAD.FileFormats.Cad.CadObjects.CadGeoData)) return 0;
 			return 1;
 		}
 
@@ -725,11 +723,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
 			try {
-				*argOut_1 = GenericMarshaler.FromObjInstance((_ASp.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((CAD.FileFormats.Cad.CadObjects.CadGeoData)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}
@@ -741,11 +739,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		/// </summary>
 		public static unsafe int btp_TypeOf(void** argOut_0) {
 			try {
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(_ASp.FileFormats.Cad.CadObjects.CadGeoData)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD.FileFormats.Cad.CadObjects.CadGeoData)).ToPointer();
 				return 1;
 			} catch (PyInterruptContextException) {
 				return 0;
-			} catch (_NsSys::Exception __ex_to_translate) {
+			} catch (System.Exception __ex_to_translate) {
 				ExchangeHost.ReportException(__ex_to_translate);
 				return 0;
 			}

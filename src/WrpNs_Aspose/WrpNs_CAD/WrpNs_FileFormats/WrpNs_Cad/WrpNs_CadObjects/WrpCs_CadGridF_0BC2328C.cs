@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using ProtoT = global::Aspose.CAD.FileFormats.Cad.CadObjects.CadGridFormat;
+using CadGridFormat = global::Aspose.CAD.FileFormats.Cad.CadObjects.CadGridFormat;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
     /// <summary>
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 // Returns a handle to the new instance. A zero handle means construction failed.
-                return GenericMarshaler.FromNotNullInstance(new ProtoT());
+                return GenericMarshaler.FromNotNullInstance(new CadGridFormat());
             }
             catch (PyInterruptContextException ex)
             {
@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 // Fills the host collection from the live Values list. Whether the host gets a
                 // copy depends on the marshaler.
-                ProtoObjectMarshaler.FromProtoInhInstance< System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadCodeValue> >(((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).Values, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance< System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadCodeValue> >(((CadGridFormat)GenericMarshaler.ToObjInstance(arg_self)).Values, argRes);
             }
             catch (PyInterruptContextException ex)
             {
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).Values = SiApiList_B8D39D84.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((CadGridFormat)GenericMarshaler.ToObjInstance(arg_self)).Values = SiApiList_B8D39D84.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                     *argOut_1 = GenericMarshaler.FromObjInstance(_c_).ToPointer();
                     return 1;
                 }
-                if(_c_ is ProtoT _py_c_)
+                if(_c_ is CadGridFormat _py_c_)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_py_c_).ToPointer();
                     return 1;
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is ProtoT _py_c_))
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CadGridFormat _py_c_))
                 {
                     return 0;
                 }
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is ProtoT))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CadGridFormat))
             {
                 return 0;
             }
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((ProtoT)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CadGridFormat)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ProtoT)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadGridFormat)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

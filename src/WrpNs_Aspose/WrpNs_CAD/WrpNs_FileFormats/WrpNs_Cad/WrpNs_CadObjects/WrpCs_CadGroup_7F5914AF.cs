@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using ProtoT = global::Aspose.CAD.FileFormats.Cad.CadObjects.CadGroup;
+using CadGroup = global::Aspose.CAD.FileFormats.Cad.CadObjects.CadGroup;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
     /// <summary>
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new ProtoT());
+                return GenericMarshaler.FromNotNullInstance(new CadGroup());
             }
             catch (PyInterruptContextException ex)
             {
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return GenericMarshaler.FromString(((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).Description = GenericMarshaler.ToString(arg_0);
+                ((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).Description = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).UnnamedFlag;
+                return ((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).UnnamedFlag;
             }
             catch (PyInterruptContextException ex)
             {
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).UnnamedFlag = arg_0;
+                ((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).UnnamedFlag = arg_0;
             }
             catch (PyInterruptContextException ex)
             {
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).SelectabilityFlag;
+                return ((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).SelectabilityFlag;
             }
             catch (PyInterruptContextException ex)
             {
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).SelectabilityFlag = arg_0;
+                ((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).SelectabilityFlag = arg_0;
             }
             catch (PyInterruptContextException ex)
             {
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ProtoObjectMarshaler.FromProtoInhInstance< System.Collections.Generic.List<string> >(((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).HardPointerHandles, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance< System.Collections.Generic.List<string> >(((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).HardPointerHandles, argRes);
             }
             catch (PyInterruptContextException ex)
             {
@@ -160,7 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).HardPointerHandles = SiApiList_CBE911FC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((CadGroup)GenericMarshaler.ToObjInstance(arg_self)).HardPointerHandles = SiApiList_CBE911FC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -185,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                     *argOut_1 = GenericMarshaler.FromObjInstance(_c_).ToPointer();
                     return 1;
                 }
-                if(_c_ is ProtoT _py_c_)
+                if(_c_ is CadGroup _py_c_)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_py_c_).ToPointer();
                     return 1;
@@ -210,7 +210,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is ProtoT _py_c_))
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CadGroup _py_c_))
                 {
                     return 0;
                 }
@@ -234,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is ProtoT))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CadGroup))
             {
                 return 0;
             }
@@ -248,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((ProtoT)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CadGroup)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -268,7 +268,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ProtoT)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadGroup)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
-using ProtoT = global::Aspose.CAD.FileFormats.Cad.CadObjects.CadHeader;
+using CadHeader = global::Aspose.CAD.FileFormats.Cad.CadObjects.CadHeader;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
     /// <summary>
@@ -14,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new ProtoT());
+                return GenericMarshaler.FromNotNullInstance(new CadHeader());
             }
             catch (PyInterruptContextException ex)
             {
@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return (int)((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).AcadVersion;
+                return (int)((CadHeader)GenericMarshaler.ToObjInstance(arg_self)).AcadVersion;
             }
             catch (PyInterruptContextException ex)
             {
@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).SummaryInfo);
+                return GenericMarshaler.FromObjInstance(((CadHeader)GenericMarshaler.ToObjInstance(arg_self)).SummaryInfo);
             }
             catch (PyInterruptContextException ex)
             {
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).AppInfo);
+                return GenericMarshaler.FromObjInstance(((CadHeader)GenericMarshaler.ToObjInstance(arg_self)).AppInfo);
             }
             catch (PyInterruptContextException ex)
             {
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                ((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).AppInfo = (global::Aspose.CAD.FileFormats.Cad.Dwg.AppInfo.AppInfoData)GenericMarshaler.ToObjInstance(arg_0);
+                ((CadHeader)GenericMarshaler.ToObjInstance(arg_self)).AppInfo = (global::Aspose.CAD.FileFormats.Cad.Dwg.AppInfo.AppInfoData)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException ex)
             {
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((ProtoT)GenericMarshaler.ToObjInstance(arg_self)).PropertiesSummaryInfoWrapper);
+                return GenericMarshaler.FromObjInstance(((CadHeader)GenericMarshaler.ToObjInstance(arg_self)).PropertiesSummaryInfoWrapper);
             }
             catch (PyInterruptContextException ex)
             {
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                     *argOut_1 = GenericMarshaler.FromObjInstance(_c_).ToPointer();
                     return 1;
                 }
-                if(_c_ is ProtoT _py_c_)
+                if(_c_ is CadHeader _py_c_)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_py_c_).ToPointer();
                     return 1;
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is ProtoT _py_c_))
+                if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CadHeader _py_c_))
                 {
                     return 0;
                 }
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is ProtoT))
+            if(!(GenericMarshaler.ToNotNullInstance(arg_0) is CadHeader))
             {
                 return 0;
             }
@@ -193,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((ProtoT)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CadHeader)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -213,7 +213,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ProtoT)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadHeader)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using WrpNs_Exception=System.Exception;
 
 // classes
-using WrpCs_CadLightList=Aspose.CAD.FileFormats.Cad.CadObjects.CadLightList;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
@@ -21,14 +19,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            return GenericMarshaler.FromNotNullInstance((WrpCs_CadLightList) new WrpCs_CadLightList());
+            return GenericMarshaler.FromNotNullInstance((CadLightList) new CadLightList());
           }
           catch (PyInterruptContextException ex)
           {
             // A host interrupt is not reported; 0 is the null handle the host treats as failure.
             return (nint) 0;
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
             return (nint) 0;
@@ -40,13 +38,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
           {
             // A zero return is ambiguous: it is also returned after an exception, so the host must
             // check for a reported error.
-            return (int) ((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).VersionNumber;
+            return (int) ((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).VersionNumber;
           }
           catch (PyInterruptContextException ex)
           {
             return 0;
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
             return 0;
@@ -56,12 +54,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            ((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).VersionNumber = (int) arg_0;
+            ((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).VersionNumber = (int) arg_0;
           }
           catch (PyInterruptContextException ex)
           {
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
           }
@@ -70,13 +68,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            return (int) ((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightsNumber;
+            return (int) ((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightsNumber;
           }
           catch (PyInterruptContextException ex)
           {
             return 0;
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
             return 0;
@@ -86,12 +84,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            ((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightsNumber = (int) arg_0;
+            ((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightsNumber = (int) arg_0;
           }
           catch (PyInterruptContextException ex)
           {
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
           }
@@ -104,12 +102,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            ProtoObjectMarshaler.FromProtoInhInstance<List<String>>(((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightHandles, argRes);
+            ProtoObjectMarshaler.FromProtoInhInstance<List<String>>(((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightHandles, argRes);
           }
           catch (PyInterruptContextException ex)
           {
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
           }
@@ -122,12 +120,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            ((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightHandles = SiApiList_CBE911FC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+            ((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightHandles = SiApiList_CBE911FC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
           }
           catch (PyInterruptContextException ex)
           {
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
           }
@@ -136,12 +134,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            ProtoObjectMarshaler.FromProtoInhInstance<List<String>>(((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightNames, argRes);
+            ProtoObjectMarshaler.FromProtoInhInstance<List<String>>(((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightNames, argRes);
           }
           catch (PyInterruptContextException ex)
           {
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
           }
@@ -150,12 +148,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            ((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightNames = SiApiList_CBE911FC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+            ((CadLightList)GenericMarshaler.ToObjInstance(arg_self)).LightNames = SiApiList_CBE911FC.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
           }
           catch (PyInterruptContextException ex)
           {
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
           }
@@ -176,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
               (*argOut_1) = GenericMarshaler.FromObjInstance(value).ToPointer();
               return 1;
             }
-            var t_0 = value as WrpCs_CadLightList;
+            var t_0 = value as CadLightList;
             if ( object.ReferenceEquals( t_0, null ) == false )
             {
               (*argOut_1) = GenericMarshaler.FromObjInstance(t_0).ToPointer();
@@ -190,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
           {
             return -1;
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
             return -1;
@@ -202,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
           {
             // Unlike btp_CastTo, null is not accepted here; ToNotNullInstance is relied on to
             // reject it, so a null handle lands in the catch and yields -1.
-            var t_0 = GenericMarshaler.ToNotNullInstance(arg_0) as WrpCs_CadLightList;
+            var t_0 = GenericMarshaler.ToNotNullInstance(arg_0) as CadLightList;
             if ( object.ReferenceEquals( t_0, null ) == false )
             {
               (*argOut_1) = GenericMarshaler.FromObjInstance(t_0).ToPointer();
@@ -214,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
           {
             return -1;
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
             return -1;
@@ -226,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       /// </summary>
       public static int btp_IsAssignable(nint arg_0)
       {
-        return GenericMarshaler.ToNotNullInstance(arg_0) is WrpCs_CadLightList ? 1 : 0;
+        return GenericMarshaler.ToNotNullInstance(arg_0) is CadLightList ? 1 : 0;
       }
       /// <summary>
       /// The hard cast throws for a wrong type; that is caught and reported, and 0 is returned with
@@ -236,14 +234,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            (*argOut_1) = GenericMarshaler.FromObjInstance((WrpCs_CadLightList)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+            (*argOut_1) = GenericMarshaler.FromObjInstance((CadLightList)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
             return 1;
           }
           catch (PyInterruptContextException ex)
           {
             return 0;
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
             return 0;
@@ -257,14 +255,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
       {
           try
           {
-            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(WrpCs_CadLightList)).ToPointer();
+            (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(CadLightList)).ToPointer();
             return 1;
           }
           catch (PyInterruptContextException ex)
           {
             return 0;
           }
-          catch (WrpNs_Exception ex)
+          catch (Exception ex)
           {
             ExchangeHost.ReportException(ex);
             return 0;

@@ -6,8 +6,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 
-using sys = System;
-using sysCg = System.Collections.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {

@@ -1,11 +1,8 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
-    using Ape = global::Aspose.WrpGen.Generic;
-    using ANs_FileFormats = global::Aspose.CAD.FileFormats;
-    using ANs_FileFormats_Cad = global::Aspose.CAD.FileFormats.Cad;
-    using ANs_FileFormats_Cad_CadObjects = global::Aspose.CAD.FileFormats.Cad.CadObjects;
-    using Aifc = global::Aspose.WrpGen.Interop;
-    using UNs_System = global::System;
-    using UNs_System_Collections_Generic = global::System.Collections.Generic;
+    using WrpGenGeneric = global::Aspose.WrpGen.Generic;
+    using CadObjects = global::Aspose.CAD.FileFormats.Cad.CadObjects;
+    using Interop = global::Aspose.WrpGen.Interop;
+    using CollectionsGeneric = global::System.Collections.Generic;
     
     /// <summary>
     /// Each entry point takes or returns raw handles (nint) and catches every exception. The host
@@ -20,16 +17,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // If construction or marshaling fails, the result is 0, the nint default. The host
                 // must check for it before using the handle.
-                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new ANs_FileFormats_Cad_CadObjects.CadViewport());
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new CadObjects.CadViewport());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
                 // An interrupt is not passed to ReportException. The host gets 0 with nothing
                 // reported from here.
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
+            catch (System.Exception _ex_) {
                 // Any other failure is reported and the call still returns normally with 0.
-                Aifc.ExchangeHost.ReportException(_ex_);
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -39,13 +36,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 // The value is read through a CadViewport cast, though the member is declared on
                 // CadEntityBase. The enum reaches the host as its underlying int value. A handle
                 // to a non-viewport object throws InvalidCastException and yields 0.
-                return (int)((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).TypeName;
+                return (int)((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).TypeName;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -58,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 // The flag is written only after this read succeeds. If the read throws,
                 // *argResHasValue keeps whatever the caller left there, so the caller should
                 // preset it to 0.
-                UNs_System.Nullable<short> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement1;
+                System.Nullable<short> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement1;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 // When the property is null the return is 0, the same as a stored 0. Only the flag
                 // tells the two apart.
@@ -68,12 +65,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 }
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 // On an interrupt neither the flag nor a value is produced beyond this default 0.
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -83,16 +80,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 // Presence is decided by argHasValue_0 alone. Any nonzero value such as 1 or -1
                 // counts as present. A value of 0 stores null, and whatever arg_0 holds is then
                 // ignored.
-                UNs_System.Nullable<short> arg_0_noNV = default;
+                System.Nullable<short> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (short)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement1 = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement1 = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AmbientElement2"/>
@@ -100,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // This uses the same flag-plus-value pattern as AmbientElement1, with an int payload.
             // A null property comes back as 0 with the flag at 0.
             try {
-                UNs_System.Nullable<int> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement2;
+                System.Nullable<int> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement2;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 var arg__res_noNV = default(int);
                 if(arg__res.HasValue) {
@@ -108,11 +105,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 }
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -121,16 +118,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // The rule is the same as for AmbientElement1: nonzero argHasValue_0 stores arg_0,
                 // and zero stores null.
-                UNs_System.Nullable<int> arg_0_noNV = default;
+                System.Nullable<int> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (int)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement2 = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement2 = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AmbientElement3"/>
@@ -138,27 +135,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // String properties come back as a handle built by FromString. On an exception the
                 // result is 0, the nint default.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement3, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement3, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_AmbientElement3(nint)"/>
-        public static unsafe void set_AmbientElement3(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_AmbientElement3(nint arg_self, Interop.PyStringArg* arg_0) {
             // The host string is converted before the assignment runs. A failed conversion
             // therefore leaves AmbientElement3 unchanged and is reported.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement3 = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AmbientElement3 = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AxisXOfUcs"/>
@@ -166,13 +163,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // This returns a handle to the point object the property yields. On failure it
                 // returns a zero handle.
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AxisXOfUcs);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AxisXOfUcs);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -181,24 +178,24 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // The argument must be a handle to a Cad3DPoint. A handle to any other type throws
             // InvalidCastException, which is reported, and AxisXOfUcs keeps its old value.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AxisXOfUcs = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AxisXOfUcs = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AxisYOfUcs"/>
         public static nint get_AxisYOfUcs(nint arg_self) {
             try {
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AxisYOfUcs);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AxisYOfUcs);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -207,12 +204,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // This follows the same rule as AxisXOfUcs: a non-Cad3DPoint handle is reported and
             // the property is left as it was.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).AxisYOfUcs = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AxisYOfUcs = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.BackClipZValue"/>
@@ -220,13 +217,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // Doubles pass straight through. On failure the result is 0.0, which only the
                 // reported exception distinguishes from a stored 0.0.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).BackClipZValue;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).BackClipZValue;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -235,12 +232,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // The wrapper applies no range check. Any limits on the value are the property's own,
             // and a rejection by the setter is reported rather than thrown.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).BackClipZValue = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).BackClipZValue = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.BackgroundHandle"/>
@@ -248,37 +245,37 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // BackgroundHandle is exposed as text, not as a reference to another object. The
                 // host gets a string handle, or 0 on failure.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_BackgroundHandle(nint)"/>
-        public static unsafe void set_BackgroundHandle(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_BackgroundHandle(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.CenterPoint"/>
         public static nint get_CenterPoint(nint arg_self) {
             try {
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).CenterPoint);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).CenterPoint);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -287,46 +284,46 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // CenterPoint takes a 3D point, while ViewCenterPoint further down takes a 2D one.
             // Passing the wrong kind is reported as a cast failure.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).CenterPoint = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).CenterPoint = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.CircleZoomPresent"/>
         public static short get_CircleZoomPresent(nint arg_self) {
             try {
                 // The short is returned as a raw number. No mapping to named values happens here.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).CircleZoomPresent;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).CircleZoomPresent;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_CircleZoomPresent(nint)"/>
         public static void set_CircleZoomPresent(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).CircleZoomPresent = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).CircleZoomPresent = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.DefaultLigtingFlag"/>
-        [return: UNs_System.Runtime.InteropServices.MarshalAs(UNs_System.Runtime.InteropServices.UnmanagedType.I1)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static unsafe bool get_DefaultLigtingFlag(nint arg_self, int* argResHasValue) {
             // The value comes back as one byte, marshaled as I1, with presence in *argResHasValue
             // as an int. A null flag property reads as false with the flag at 0.
             try {
-                UNs_System.Nullable<bool> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingFlag;
+                System.Nullable<bool> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingFlag;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 var arg__res_noNV = default(bool);
                 if(arg__res.HasValue) {
@@ -336,29 +333,29 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 // way to tell them apart.
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_DefaultLigtingFlag(nint, int*)"/>
-        public static void set_DefaultLigtingFlag(nint arg_self, int argHasValue_0, [UNs_System.Runtime.InteropServices.MarshalAs(UNs_System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
+        public static void set_DefaultLigtingFlag(nint arg_self, int argHasValue_0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
             // arg_0 arrives as a single byte. argHasValue_0 still decides whether it is stored or
             // null is stored instead.
             try {
-                UNs_System.Nullable<bool> arg_0_noNV = default;
+                System.Nullable<bool> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (bool)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingFlag = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingFlag = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.DefaultLigtingType"/>
@@ -366,7 +363,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // This uses the same nullable pattern as AmbientElement1. A missing type reads as 0
             // with the flag cleared.
             try {
-                UNs_System.Nullable<short> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingType;
+                System.Nullable<short> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingType;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 var arg__res_noNV = default(short);
                 if(arg__res.HasValue) {
@@ -374,11 +371,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 }
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -387,16 +384,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // Clearing the value needs argHasValue_0 set to 0. Passing 0 as arg_0 with a
                 // nonzero flag stores the number 0, not null.
-                UNs_System.Nullable<short> arg_0_noNV = default;
+                System.Nullable<short> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (short)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingType = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).DefaultLigtingType = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.DisplayUcs"/>
@@ -404,50 +401,50 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // DisplayUcs is a plain short with no has-value flag, so it has no null state to
                 // transport.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).DisplayUcs;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).DisplayUcs;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_DisplayUcs(nint)"/>
         public static void set_DisplayUcs(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).DisplayUcs = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).DisplayUcs = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Elevation"/>
         public static double get_Elevation(nint arg_self) {
             try {
                 // Elevation passes through unchanged and returns 0.0 on failure.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Elevation;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Elevation;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_Elevation(nint)"/>
         public static void set_Elevation(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Elevation = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Elevation = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.FrontClipZValue"/>
@@ -455,52 +452,52 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // The front and back clip values are read independently. This wrapper does not
                 // compare them with each other.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).FrontClipZValue;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).FrontClipZValue;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_FrontClipZValue(nint)"/>
         public static void set_FrontClipZValue(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).FrontClipZValue = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).FrontClipZValue = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.FrozenLayerObjectIdList"/>
-        public static unsafe void get_FrozenLayerObjectIdList(nint arg_self, Aifc.PyCollectionArg* argRes) {
+        public static unsafe void get_FrozenLayerObjectIdList(nint arg_self, Interop.PyCollectionArg* argRes) {
             // The result goes into the caller's collection argument rather than a return value. If
             // the read fails, the report is the only signal, and argRes may be left unfilled.
             try {
-                Aifc.ProtoObjectMarshaler.FromProtoInhInstance<UNs_System_Collections_Generic.List<string>>(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).FrozenLayerObjectIdList, argRes);
+                Interop.ProtoObjectMarshaler.FromProtoInhInstance<CollectionsGeneric.List<string>>(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).FrozenLayerObjectIdList, argRes);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <inheritdoc cref="get_FrozenLayerObjectIdList(nint, Aifc.PyCollectionArg*)"/>
-        public static unsafe void set_FrozenLayerObjectIdList(nint arg_self, Aifc.VariantArg* arg_0) {
+        public static unsafe void set_FrozenLayerObjectIdList(nint arg_self, Interop.VariantArg* arg_0) {
             // The setter builds a new list from the variant and assigns it, replacing the whole
             // property rather than merging into the existing list. A variant that cannot be
             // converted is reported and the old list stays.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).FrozenLayerObjectIdList = Ape.SiApiList_CBE911FC.ToProtoList(arg_0, Aifc.PyExceptionOrigin.PyInterrupt);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).FrozenLayerObjectIdList = WrpGenGeneric.SiApiList_CBE911FC.ToProtoList(arg_0, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.GridFrequency"/>
@@ -508,7 +505,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // GridFrequency is nullable, unlike the other short settings here. It follows the
                 // flag-plus-value pattern of AmbientElement1.
-                UNs_System.Nullable<short> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).GridFrequency;
+                System.Nullable<short> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).GridFrequency;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 var arg__res_noNV = default(short);
                 if(arg__res.HasValue) {
@@ -516,11 +513,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 }
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -528,16 +525,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_GridFrequency(nint arg_self, int argHasValue_0, short arg_0) {
             try {
                 // A nonzero flag stores arg_0 and a zero flag stores null.
-                UNs_System.Nullable<short> arg_0_noNV = default;
+                System.Nullable<short> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (short)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).GridFrequency = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).GridFrequency = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.GridSpacing"/>
@@ -545,63 +542,63 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // GridSpacing is a 2D point, so its handle refers to a Cad2DPoint rather than a
                 // Cad3DPoint.
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).GridSpacing);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).GridSpacing);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_GridSpacing(nint)"/>
         public static void set_GridSpacing(nint arg_self, nint arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).GridSpacing = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).GridSpacing = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Height"/>
         public static double get_Height(nint arg_self) {
             try {
                 // Height is returned as is. On failure it reads as 0.0.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Height;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Height;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_Height(nint)"/>
         public static void set_Height(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Height = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Height = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.OriginUcs"/>
         public static nint get_OriginUcs(nint arg_self) {
             try {
                 // OriginUcs is a 3D point, the same as the two UCS axes.
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).OriginUcs);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).OriginUcs);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -609,12 +606,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_OriginUcs(nint arg_self, nint arg_0) {
             // A non-Cad3DPoint handle is reported and OriginUcs keeps its value.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).OriginUcs = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).OriginUcs = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Orthographic"/>
@@ -622,75 +619,75 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // Orthographic is carried as a short, not a bool. Any short value the host passes
                 // is forwarded unchanged.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Orthographic;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Orthographic;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_Orthographic(nint)"/>
         public static void set_Orthographic(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Orthographic = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Orthographic = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.PerspectiveLensLength"/>
         public static double get_PerspectiveLensLength(nint arg_self) {
             try {
                 // The lens length is a plain double with no nullable flag.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).PerspectiveLensLength;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).PerspectiveLensLength;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_PerspectiveLensLength(nint)"/>
         public static void set_PerspectiveLensLength(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).PerspectiveLensLength = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).PerspectiveLensLength = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.PlotStyleSheetName"/>
         public static nint get_PlotStyleSheetName(nint arg_self) {
             try {
                 // The sheet name is returned through FromString. On failure the result is 0.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).PlotStyleSheetName, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).PlotStyleSheetName, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_PlotStyleSheetName(nint)"/>
-        public static unsafe void set_PlotStyleSheetName(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_PlotStyleSheetName(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).PlotStyleSheetName = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).PlotStyleSheetName = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ReferenceToTableRecord"/>
@@ -698,25 +695,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // The table record reference is carried as text. This wrapper does not resolve it
                 // to an object.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecord, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecord, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ReferenceToTableRecord(nint)"/>
-        public static unsafe void set_ReferenceToTableRecord(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_ReferenceToTableRecord(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecord = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecord = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ReferenceToTableRecordOrthoGraphic"/>
@@ -724,138 +721,138 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // This reference is separate from ReferenceToTableRecord. Setting one does not
                 // touch the other here.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecordOrthoGraphic, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecordOrthoGraphic, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ReferenceToTableRecordOrthoGraphic(nint)"/>
-        public static unsafe void set_ReferenceToTableRecordOrthoGraphic(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_ReferenceToTableRecordOrthoGraphic(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecordOrthoGraphic = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ReferenceToTableRecordOrthoGraphic = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.RenderMode"/>
         public static short get_RenderMode(nint arg_self) {
             try {
                 // The mode is forwarded as a raw short with no validation in this wrapper.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).RenderMode;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).RenderMode;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_RenderMode(nint)"/>
         public static void set_RenderMode(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).RenderMode = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).RenderMode = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ShadeHandle"/>
         public static nint get_ShadeHandle(nint arg_self) {
             try {
                 // The shade handle is exposed as a string, like the other handle-named properties.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ShadeHandle, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ShadeHandle, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ShadeHandle(nint)"/>
-        public static unsafe void set_ShadeHandle(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_ShadeHandle(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ShadeHandle = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ShadeHandle = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ShadePlotMode"/>
         public static short get_ShadePlotMode(nint arg_self) {
             try {
                 // The plot mode is forwarded as a raw short.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ShadePlotMode;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ShadePlotMode;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ShadePlotMode(nint)"/>
         public static void set_ShadePlotMode(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ShadePlotMode = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ShadePlotMode = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SnapAngle"/>
         public static double get_SnapAngle(nint arg_self) {
             try {
                 // SnapAngle is forwarded as a double. Any unit conversion is not done here.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SnapAngle;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SnapAngle;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_SnapAngle(nint)"/>
         public static void set_SnapAngle(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SnapAngle = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SnapAngle = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SnapBasePoint"/>
         public static nint get_SnapBasePoint(nint arg_self) {
             try {
                 // SnapBasePoint is a 2D point.
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SnapBasePoint);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SnapBasePoint);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -864,24 +861,24 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // This expects a Cad2DPoint handle. A wrong type is reported and the base point stays
             // as it was.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SnapBasePoint = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SnapBasePoint = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SnapSpacing"/>
         public static nint get_SnapSpacing(nint arg_self) {
             try {
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SnapSpacing);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SnapSpacing);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -889,12 +886,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_SnapSpacing(nint arg_self, nint arg_0) {
             // The same Cad2DPoint rule applies as for SnapBasePoint.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SnapSpacing = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SnapSpacing = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Status"/>
@@ -902,132 +899,132 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // Status is a short. The separate ViewPortStatus below is an int, and the two are
                 // set independently.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Status;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Status;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_Status(nint)"/>
         public static void set_Status(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Status = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Status = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SunHandle"/>
         public static nint get_SunHandle(nint arg_self) {
             try {
                 // SunHandle is text, and 0 is returned on failure.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SunHandle, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SunHandle, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_SunHandle(nint)"/>
-        public static unsafe void set_SunHandle(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_SunHandle(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).SunHandle = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SunHandle = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.TwistAngle"/>
         public static double get_TwistAngle(nint arg_self) {
             try {
                 // TwistAngle is forwarded as a double without normalization here.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).TwistAngle;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).TwistAngle;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_TwistAngle(nint)"/>
         public static void set_TwistAngle(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).TwistAngle = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).TwistAngle = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.UcsPerViewPort"/>
         public static short get_UcsPerViewPort(nint arg_self) {
             try {
                 // UcsPerViewPort is a short, not a bool. The host passes the numeric value.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).UcsPerViewPort;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).UcsPerViewPort;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_UcsPerViewPort(nint)"/>
         public static void set_UcsPerViewPort(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).UcsPerViewPort = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).UcsPerViewPort = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewHeight"/>
         public static double get_ViewHeight(nint arg_self) {
             try {
                 // ViewHeight is separate from Height. Each is read and written on its own.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewHeight;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewHeight;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ViewHeight(nint)"/>
         public static void set_ViewHeight(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewHeight = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewHeight = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewBrigtness"/>
         public static unsafe double get_ViewBrigtness(nint arg_self, int* argResHasValue) {
             try {
                 // ViewBrigtness is a nullable double. A null reads as 0.0 with the flag at 0.
-                UNs_System.Nullable<double> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewBrigtness;
+                System.Nullable<double> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewBrigtness;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 var arg__res_noNV = default(double);
                 if(arg__res.HasValue) {
@@ -1035,11 +1032,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 }
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -1047,29 +1044,29 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_ViewBrigtness(nint arg_self, int argHasValue_0, double arg_0) {
             try {
                 // A nonzero flag stores arg_0, even if it is 0.0, and a zero flag stores null.
-                UNs_System.Nullable<double> arg_0_noNV = default;
+                System.Nullable<double> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (double)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewBrigtness = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewBrigtness = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewCenterPoint"/>
         public static nint get_ViewCenterPoint(nint arg_self) {
             try {
                 // ViewCenterPoint is 2D, unlike CenterPoint, which is 3D.
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewCenterPoint);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewCenterPoint);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -1078,19 +1075,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // This expects a Cad2DPoint handle. A wrong type is reported and the point is
             // unchanged.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewCenterPoint = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewCenterPoint = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewContrast"/>
         public static unsafe double get_ViewContrast(nint arg_self, int* argResHasValue) {
             try {
                 // ViewContrast follows the same nullable double pattern as ViewBrigtness.
-                UNs_System.Nullable<double> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewContrast;
+                System.Nullable<double> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewContrast;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 var arg__res_noNV = default(double);
                 if(arg__res.HasValue) {
@@ -1098,11 +1095,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 }
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -1110,29 +1107,29 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_ViewContrast(nint arg_self, int argHasValue_0, double arg_0) {
             try {
                 // Presence is taken from argHasValue_0 only.
-                UNs_System.Nullable<double> arg_0_noNV = default;
+                System.Nullable<double> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (double)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewContrast = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewContrast = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewDirectionVector"/>
         public static nint get_ViewDirectionVector(nint arg_self) {
             try {
                 // The direction vector is carried as a Cad3DPoint handle.
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewDirectionVector);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewDirectionVector);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -1140,85 +1137,85 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_ViewDirectionVector(nint arg_self, nint arg_0) {
             // A non-Cad3DPoint handle is reported and the direction is left unchanged.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewDirectionVector = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewDirectionVector = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef1"/>
         public static nint get_ViewPointRef1(nint arg_self) {
             try {
                 // The first three view point references are strings. The fourth is a nullable int.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef1, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef1, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ViewPointRef1(nint)"/>
-        public static unsafe void set_ViewPointRef1(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_ViewPointRef1(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef1 = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef1 = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef2"/>
         public static nint get_ViewPointRef2(nint arg_self) {
             try {
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef2, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef2, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ViewPointRef2(nint)"/>
-        public static unsafe void set_ViewPointRef2(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_ViewPointRef2(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef2 = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef2 = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef3"/>
         public static nint get_ViewPointRef3(nint arg_self) {
             try {
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef3, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef3, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ViewPointRef3(nint)"/>
-        public static unsafe void set_ViewPointRef3(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_ViewPointRef3(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef3 = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef3 = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef4"/>
@@ -1226,7 +1223,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // ViewPointRef4 is a nullable int, unlike ViewPointRef1 to ViewPointRef3, and uses
                 // the flag-plus-value pattern.
-                UNs_System.Nullable<int> arg__res = ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef4;
+                System.Nullable<int> arg__res = ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef4;
                 *argResHasValue = arg__res.HasValue ? 1 : 0;
                 var arg__res_noNV = default(int);
                 if(arg__res.HasValue) {
@@ -1234,11 +1231,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 }
                 return arg__res_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -1246,16 +1243,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_ViewPointRef4(nint arg_self, int argHasValue_0, int arg_0) {
             try {
                 // A zero flag stores null. Any nonzero flag stores arg_0.
-                UNs_System.Nullable<int> arg_0_noNV = default;
+                System.Nullable<int> arg_0_noNV = default;
                 if (argHasValue_0 != 0) {
                     arg_0_noNV = (int)(arg_0);
                 }
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef4 = arg_0_noNV;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef4 = arg_0_noNV;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPortId"/>
@@ -1263,25 +1260,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // ViewPortId is a short. Values outside the short range cannot be passed through
                 // this entry point.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPortId;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPortId;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ViewPortId(nint)"/>
         public static void set_ViewPortId(nint arg_self, short arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPortId = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPortId = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPortStatus"/>
@@ -1289,65 +1286,65 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // ViewPortStatus is a 32-bit int, while Status is a 16-bit short. The host must
                 // use the matching width for each.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPortStatus;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPortStatus;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ViewPortStatus(nint)"/>
         public static void set_ViewPortStatus(nint arg_self, int arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewPortStatus = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPortStatus = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.HasNewStatus"/>
-        [return: UNs_System.Runtime.InteropServices.MarshalAs(UNs_System.Runtime.InteropServices.UnmanagedType.I1)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool get_HasNewStatus(nint arg_self) {
             try {
                 // HasNewStatus is a plain bool marshaled as one byte. Unlike DefaultLigtingFlag,
                 // it has no has-value flag and no null state.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).HasNewStatus;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).HasNewStatus;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_HasNewStatus(nint)"/>
-        public static void set_HasNewStatus(nint arg_self, [UNs_System.Runtime.InteropServices.MarshalAs(UNs_System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
+        public static void set_HasNewStatus(nint arg_self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).HasNewStatus = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).HasNewStatus = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewTargetVector"/>
         public static nint get_ViewTargetVector(nint arg_self) {
             try {
                 // The target vector is carried as a Cad3DPoint handle.
-                return Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewTargetVector);
+                return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewTargetVector);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
@@ -1355,121 +1352,121 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static void set_ViewTargetVector(nint arg_self, nint arg_0) {
             // A wrong handle type is reported and ViewTargetVector keeps its value.
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewTargetVector = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Aifc.GenericMarshaler.ToObjInstance(arg_0));
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewTargetVector = ((global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)Interop.GenericMarshaler.ToObjInstance(arg_0));
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewportClippingObjectId"/>
         public static nint get_ViewportClippingObjectId(nint arg_self) {
             try {
                 // The clipping object id is carried as text, not as an object handle.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewportClippingObjectId, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewportClippingObjectId, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_ViewportClippingObjectId(nint)"/>
-        public static unsafe void set_ViewportClippingObjectId(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_ViewportClippingObjectId(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).ViewportClippingObjectId = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewportClippingObjectId = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.VisualStyleHandle"/>
         public static nint get_VisualStyleHandle(nint arg_self) {
             try {
                 // The visual style handle is returned as a string, or 0 on failure.
-                return Aifc.GenericMarshaler.FromString(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle, Aifc.PyExceptionOrigin.PyInterrupt);
+                return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle, Interop.PyExceptionOrigin.PyInterrupt);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_VisualStyleHandle(nint)"/>
-        public static unsafe void set_VisualStyleHandle(nint arg_self, Aifc.PyStringArg* arg_0) {
+        public static unsafe void set_VisualStyleHandle(nint arg_self, Interop.PyStringArg* arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle = Aifc.GenericMarshaler.ToString(arg_0);
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle = Interop.GenericMarshaler.ToString(arg_0);
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Width"/>
         public static double get_Width(nint arg_self) {
             try {
                 // Width is returned as is. On failure it reads as 0.0.
-                return ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Width;
+                return ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Width;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return default;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return default;
             }
         }
         /// <inheritdoc cref="get_Width(nint)"/>
         public static void set_Width(nint arg_self, double arg_0) {
             try {
-                ((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_self)).Width = arg_0;
+                ((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).Width = arg_0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
             }
         }
         /// <see cref="WrpTSys.btp_CastTo_SfV"/>
-        public static unsafe int btp_CastTo(Aifc.VariantArg* arg_0, void** argOut_1) {
+        public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1) {
             // The result has three values. It is 1 when the variant holds a CadViewport or null, 0
             // when it holds some other object, and -1 when unwrapping or marshaling threw. On 0
             // and -1 the caller should not read *argOut_1.
             try {
-                object arg__is = Aifc.GenericMarshaler.ToVarInstance(arg_0);
+                object arg__is = Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as a successful cast. The out slot gets the marshaled form
                 // of null and the result is 1, not 0, so a 1 here does not promise a usable
                 // viewport.
                 if(arg__is == null) {
                     // Null is always castable to a nullable reference type.
-                    *argOut_1 = Aifc.GenericMarshaler.FromObjInstance(((object)arg__is)).ToPointer();
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(((object)arg__is)).ToPointer();
                     return 1;
                 }
                 // A type pattern also matches subclasses of CadViewport, so a derived viewport
                 // passes this test and is handed out under this type.
-                if (arg__is is ANs_FileFormats_Cad_CadObjects.CadViewport arg__is_1) {
-                    *argOut_1 = Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)arg__is_1)).ToPointer();
+                if (arg__is is CadObjects.CadViewport arg__is_1) {
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)arg__is_1)).ToPointer();
                     return 1;
                 }
                 // Any non-null object of another type ends here. The out slot is left exactly as
                 // the caller passed it.
                 return 0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 // The interrupt path returns -1, as a reported failure does. This keeps both apart
                 // from a plain "not castable" answer of 0.
                 return -1;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return -1;
             }
         }
@@ -1480,19 +1477,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             try {
                 // A type pattern is used rather than a hard cast, so a wrong type gives 0 instead
                 // of an exception.
-                if (Aifc.GenericMarshaler.ToNotNullInstance(arg_0) is ANs_FileFormats_Cad_CadObjects.CadViewport arg__as) {
-                    *argOut_1 = Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)arg__as)).ToPointer();
+                if (Interop.GenericMarshaler.ToNotNullInstance(arg_0) is CadObjects.CadViewport arg__as) {
+                    *argOut_1 = Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)arg__as)).ToPointer();
                     return 1;
                 }
                 return 0;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 // As in btp_CastTo, -1 is kept for interrupts and errors so that 0 always means
                 // "not a viewport".
                 return -1;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return -1;
             }
         }
@@ -1501,7 +1498,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // No try block surrounds this check, unlike every other entry point in the class. An
             // exception from the handle lookup is not routed through ExchangeHost and leaves this
             // method.
-            if (!(Aifc.GenericMarshaler.ToNotNullInstance(arg_0) is ANs_FileFormats_Cad_CadObjects.CadViewport)) {
+            if (!(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is CadObjects.CadViewport)) {
                 return 0;
             }
             // The result is 1 for CadViewport and for any type derived from it.
@@ -1513,16 +1510,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // InvalidCastException, which is reported, and the result is 0. Here 0 means failure,
             // not "wrong type" as in the cast methods.
             try {
-                *argOut_1 = Aifc.GenericMarshaler.FromObjInstance(((ANs_FileFormats_Cad_CadObjects.CadViewport)Aifc.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 // This method and btp_TypeOf use 1 for success and 0 for any failure. They have no
                 // -1 value.
                 return 0;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return 0;
             }
         }
@@ -1531,14 +1528,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
             // This needs no instance. It hands the host a handle to the System.Type of
             // CadViewport, so it works before any viewport exists.
             try {
-                *argOut_0 = Aifc.GenericMarshaler.FromObjInstance((typeof(ANs_FileFormats_Cad_CadObjects.CadViewport))).ToPointer();
+                *argOut_0 = Interop.GenericMarshaler.FromObjInstance((typeof(CadObjects.CadViewport))).ToPointer();
                 return 1;
             }
-            catch (Aifc.PyInterruptContextException) {
+            catch (Interop.PyInterruptContextException) {
                 return 0;
             }
-            catch (UNs_System.Exception _ex_) {
-                Aifc.ExchangeHost.ReportException(_ex_);
+            catch (System.Exception _ex_) {
+                Interop.ExchangeHost.ReportException(_ex_);
                 return 0;
             }
         }

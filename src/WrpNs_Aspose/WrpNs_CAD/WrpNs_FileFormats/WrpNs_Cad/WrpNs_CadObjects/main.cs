@@ -1,5 +1,4 @@
 using System;
-using PyNet = System.IntPtr;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
     /// <summary>
@@ -11,7 +10,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
     /// </summary>
     public static class WrpCs_CadRevol_80C25C80
     {
-        public static PyNet ctor_000_CadRevolvedSurface()
+        public static IntPtr ctor_000_CadRevolvedSurface()
         {
             try
             {
@@ -32,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static int get_TypeName(PyNet arg_self)
+        public static int get_TypeName(IntPtr arg_self)
         {
             try
             {
@@ -51,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static int get_BinaryDataSize(PyNet arg_self)
+        public static int get_BinaryDataSize(IntPtr arg_self)
         {
             try
             {
@@ -69,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_BinaryDataSize(PyNet arg_self, int arg_0)
+        public static void set_BinaryDataSize(IntPtr arg_self, int arg_0)
         {
             try
             {
@@ -85,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static PyNet get_AxisPoint(PyNet arg_self)
+        public static IntPtr get_AxisPoint(IntPtr arg_self)
         {
             try
             {
@@ -103,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_AxisPoint(PyNet arg_self, PyNet arg_0)
+        public static void set_AxisPoint(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -119,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static PyNet get_AxisVector(PyNet arg_self)
+        public static IntPtr get_AxisVector(IntPtr arg_self)
         {
             try
             {
@@ -135,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_AxisVector(PyNet arg_self, PyNet arg_0)
+        public static void set_AxisVector(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -151,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static PyNet get_RevolvedSurfaceBinaryData(PyNet arg_self)
+        public static IntPtr get_RevolvedSurfaceBinaryData(IntPtr arg_self)
         {
             try
             {
@@ -169,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static unsafe void set_RevolvedSurfaceBinaryData(PyNet arg_self, Aspose.WrpGen.Interop.PyBytesArg* arg_0)
+        public static unsafe void set_RevolvedSurfaceBinaryData(IntPtr arg_self, Aspose.WrpGen.Interop.PyBytesArg* arg_0)
         {
             try
             {
@@ -190,7 +189,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// a four-byte int. A failure reads as false.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static bool get_CloseToAxisFlag(PyNet arg_self)
+        public static bool get_CloseToAxisFlag(IntPtr arg_self)
         {
             try
             {
@@ -210,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// The incoming flag is also a single byte. A native caller that passes a wider boolean
         /// type must narrow it first.
         /// </summary>
-        public static void set_CloseToAxisFlag(PyNet arg_self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0)
+        public static void set_CloseToAxisFlag(IntPtr arg_self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0)
         {
             try
             {
@@ -230,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// A failure returns 0.0, which is also a valid angle. Check for a reported exception to
         /// tell the two apart.
         /// </summary>
-        public static double get_DraftAngle(PyNet arg_self)
+        public static double get_DraftAngle(IntPtr arg_self)
         {
             try
             {
@@ -246,7 +245,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_DraftAngle(PyNet arg_self, double arg_0)
+        public static void set_DraftAngle(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -262,7 +261,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static double get_EndDraftDistance(PyNet arg_self)
+        public static double get_EndDraftDistance(IntPtr arg_self)
         {
             try
             {
@@ -278,7 +277,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_EndDraftDistance(PyNet arg_self, double arg_0)
+        public static void set_EndDraftDistance(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -298,7 +297,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// A failure returns 0, which is indistinguishable from an id of 0 unless an exception was
         /// reported.
         /// </summary>
-        public static int get_IdOfRevolveEntity(PyNet arg_self)
+        public static int get_IdOfRevolveEntity(IntPtr arg_self)
         {
             try
             {
@@ -314,7 +313,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_IdOfRevolveEntity(PyNet arg_self, int arg_0)
+        public static void set_IdOfRevolveEntity(IntPtr arg_self, int arg_0)
         {
             try
             {
@@ -330,7 +329,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static double get_RevolveAngle(PyNet arg_self)
+        public static double get_RevolveAngle(IntPtr arg_self)
         {
             try
             {
@@ -346,7 +345,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_RevolveAngle(PyNet arg_self, double arg_0)
+        public static void set_RevolveAngle(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -366,7 +365,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Same one-byte bool marshalling as CloseToAxisFlag.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
-        public static bool get_SolidFlag(PyNet arg_self)
+        public static bool get_SolidFlag(IntPtr arg_self)
         {
             try
             {
@@ -382,7 +381,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_SolidFlag(PyNet arg_self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0)
+        public static void set_SolidFlag(IntPtr arg_self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)] bool arg_0)
         {
             try
             {
@@ -398,7 +397,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static double get_StartAngle(PyNet arg_self)
+        public static double get_StartAngle(IntPtr arg_self)
         {
             try
             {
@@ -414,7 +413,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_StartAngle(PyNet arg_self, double arg_0)
+        public static void set_StartAngle(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -430,7 +429,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static double get_StartDraftDistance(PyNet arg_self)
+        public static double get_StartDraftDistance(IntPtr arg_self)
         {
             try
             {
@@ -446,7 +445,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_StartDraftDistance(PyNet arg_self, double arg_0)
+        public static void set_StartDraftDistance(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -467,7 +466,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// argRes. On the interrupt or error paths nothing is written there by this method, so the
         /// caller must not trust argRes after a failure.
         /// </summary>
-        public static unsafe void get_TransformMatrix(PyNet arg_self, Aspose.WrpGen.Interop.PyCollectionArg* argRes)
+        public static unsafe void get_TransformMatrix(IntPtr arg_self, Aspose.WrpGen.Interop.PyCollectionArg* argRes)
         {
             try
             {
@@ -486,7 +485,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static unsafe void set_TransformMatrix(PyNet arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
+        public static unsafe void set_TransformMatrix(IntPtr arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
         {
             try
             {
@@ -502,7 +501,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static double get_TwistAngle(PyNet arg_self)
+        public static double get_TwistAngle(IntPtr arg_self)
         {
             try
             {
@@ -518,7 +517,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_TwistAngle(PyNet arg_self, double arg_0)
+        public static void set_TwistAngle(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -573,7 +572,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Unlike CastTo, this goes through ToNotNullInstance, so the null handling is left to that
         /// call and no null branch here returns 1.
         /// </summary>
-        public static unsafe int btp_CastAs(PyNet arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -598,7 +597,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// This has no try/catch. Any exception from ToNotNullInstance leaves this method
         /// unreported and uncaught, unlike every other entry point here.
         /// </summary>
-        public static int btp_IsAssignable(PyNet arg_0)
+        public static int btp_IsAssignable(IntPtr arg_0)
         {
             if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadRevolvedSurface v0)
             {
@@ -611,7 +610,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// InvalidCastException is reported and 0 is returned. Here 0 means failure, not "other
         /// type" as it does in CastTo and CastAs.
         /// </summary>
-        public static unsafe int btp_ReInterpretObj(PyNet arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -660,7 +659,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
     /// </summary>
     public static class WrpCs_CadRotat_E564021C
     {
-        public static PyNet ctor_000_CadRotatedDimension()
+        public static IntPtr ctor_000_CadRotatedDimension()
         {
             try
             {
@@ -679,7 +678,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// <summary>
         /// The numeric value of TypeName is read through CadEntityBase, as for CadRevolvedSurface.
         /// </summary>
-        public static int get_TypeName(PyNet arg_self)
+        public static int get_TypeName(IntPtr arg_self)
         {
             try
             {
@@ -695,7 +694,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static double get_RotationAngle(PyNet arg_self)
+        public static double get_RotationAngle(IntPtr arg_self)
         {
             try
             {
@@ -711,7 +710,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_RotationAngle(PyNet arg_self, double arg_0)
+        public static void set_RotationAngle(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -733,7 +732,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// example, a stored 0.0 gives flag 1 and 0.0, while an empty value gives flag 0 and 0.0.
         /// Only the flag separates the two cases.
         /// </summary>
-        public static unsafe double get_ExtensionLineAngle(PyNet arg_self, int* argResHasValue)
+        public static unsafe double get_ExtensionLineAngle(IntPtr arg_self, int* argResHasValue)
         {
             try
             {
@@ -765,7 +764,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// The Nullable&lt;double&gt; is rebuilt from a flag and a value. A flag of 0 clears the
         /// angle to null and ignores arg_0. Any nonzero flag, not just 1, stores arg_0.
         /// </summary>
-        public static void set_ExtensionLineAngle(PyNet arg_self, int argHasValue_0, double arg_0)
+        public static void set_ExtensionLineAngle(IntPtr arg_self, int argHasValue_0, double arg_0)
         {
             try
             {
@@ -787,7 +786,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static PyNet get_DefinitionPoint1(PyNet arg_self)
+        public static IntPtr get_DefinitionPoint1(IntPtr arg_self)
         {
             try
             {
@@ -806,7 +805,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_DefinitionPoint1(PyNet arg_self, PyNet arg_0)
+        public static void set_DefinitionPoint1(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -822,7 +821,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static PyNet get_DefinitionPoint2(PyNet arg_self)
+        public static IntPtr get_DefinitionPoint2(IntPtr arg_self)
         {
             try
             {
@@ -838,7 +837,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_DefinitionPoint2(PyNet arg_self, PyNet arg_0)
+        public static void set_DefinitionPoint2(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -854,7 +853,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return;
             }
         }
-        public static PyNet get_InsertionPoint(PyNet arg_self)
+        public static IntPtr get_InsertionPoint(IntPtr arg_self)
         {
             try
             {
@@ -870,7 +869,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 return default;
             }
         }
-        public static void set_InsertionPoint(PyNet arg_self, PyNet arg_0)
+        public static void set_InsertionPoint(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -921,7 +920,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// Null is handled through ToNotNullInstance, and 0 is returned when the object is not a
         /// CadRotatedDimension.
         /// </summary>
-        public static unsafe int btp_CastAs(PyNet arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -946,7 +945,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// There is no exception handling here. An exception from the marshaler leaves this method
         /// unreported and uncaught.
         /// </summary>
-        public static int btp_IsAssignable(PyNet arg_0)
+        public static int btp_IsAssignable(IntPtr arg_0)
         {
             if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadObjects.CadRotatedDimension v0)
             {
@@ -958,7 +957,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// A failed cast is reported and gives 0, so 0 signals an error here rather than a type
         /// mismatch.
         /// </summary>
-        public static unsafe int btp_ReInterpretObj(PyNet arg_0, void** argOut_1)
+        public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try
             {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.CAD.FileFormats.Cad.CadTables;
 using Aspose.WrpGen.Interop;
-using GenericMarshaler_F61B85A9 = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
 {
     /// <summary>
@@ -16,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler_F61B85A9.FromNotNullInstance(new CadAppIdTableObject());
+                return GenericMarshaler.FromNotNullInstance(new CadAppIdTableObject());
             }
             catch (PyInterruptContextException)
             {
@@ -34,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             {
                 // If the cast fails or the handle does not refer to this type, the exception is
                 // reported and a zero pointer is returned, not a string.
-                return GenericMarshaler_F61B85A9.FromString(((CadAppIdTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).AppName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadAppIdTableObject)GenericMarshaler.ToObjInstance(arg_self)).AppName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -54,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadAppIdTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).AppName = GenericMarshaler_F61B85A9.ToString(arg_0);
+                ((CadAppIdTableObject)GenericMarshaler.ToObjInstance(arg_self)).AppName = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -69,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             try
             {
                 // The flag is passed through as a short with no range check in either direction.
-                return ((CadAppIdTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).ApplicationFlag;
+                return ((CadAppIdTableObject)GenericMarshaler.ToObjInstance(arg_self)).ApplicationFlag;
             }
             catch (PyInterruptContextException)
             {
@@ -85,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadAppIdTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).ApplicationFlag = arg_0;
+                ((CadAppIdTableObject)GenericMarshaler.ToObjInstance(arg_self)).ApplicationFlag = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -103,16 +102,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                var argIn_ = GenericMarshaler_F61B85A9.ToVarInstance(arg_0);
+                var argIn_ = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input is accepted as a valid conversion to this type, and the null is
                 // written out.
                 if (argIn_ == null)
                 {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argIn_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_).ToPointer();
                     return 1;
                 }
                 if (argIn_ is CadAppIdTableObject argCast_) {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argCast_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argCast_).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -134,9 +133,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                var argIn_ = GenericMarshaler_F61B85A9.ToNotNullInstance(arg_0) as CadAppIdTableObject;
+                var argIn_ = GenericMarshaler.ToNotNullInstance(arg_0) as CadAppIdTableObject;
                 if ((object)argIn_ != null) {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argIn_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -157,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler_F61B85A9.ToNotNullInstance(arg_0) is CadAppIdTableObject)) 
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CadAppIdTableObject)) 
             {
                 return 0;
             }
@@ -170,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(((CadAppIdTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((CadAppIdTableObject)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -187,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                *argOut_0 = GenericMarshaler_F61B85A9.FromObjInstance(typeof(CadAppIdTableObject)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadAppIdTableObject)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

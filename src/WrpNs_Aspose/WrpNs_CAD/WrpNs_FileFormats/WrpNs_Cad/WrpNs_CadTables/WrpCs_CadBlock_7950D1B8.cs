@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Aspose.CAD.FileFormats.Cad.CadTables;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
-using GenericMarshaler_F61B85A9 = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
 {
     /// <summary>
@@ -17,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler_F61B85A9.FromNotNullInstance(new CadBlockTableObject());
+                return GenericMarshaler.FromNotNullInstance(new CadBlockTableObject());
             }
             catch (PyInterruptContextException)
             {
@@ -35,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             {
                 // Units, scalability and explodability are passed through as raw shorts. This
                 // layer applies no validation or range mapping.
-                return ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockInsertionUnits;
+                return ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockInsertionUnits;
             }
             catch (PyInterruptContextException)
             {
@@ -51,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockInsertionUnits = arg_0;
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockInsertionUnits = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -67,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             {
                 // The byte array is converted to a host bytes object. Whatever the marshaler does
                 // with a null array is what the host sees.
-                return GenericMarshaler_F61B85A9.FromBytes(((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BitmapPreviewData);
+                return GenericMarshaler.FromBytes(((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BitmapPreviewData);
             }
             catch (PyInterruptContextException)
             {
@@ -86,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BitmapPreviewData = GenericMarshaler_F61B85A9.ToBytes(arg_0);
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BitmapPreviewData = GenericMarshaler.ToBytes(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockScalability;
+                return ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockScalability;
             }
             catch (PyInterruptContextException)
             {
@@ -116,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockScalability = arg_0;
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockScalability = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -130,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockExplodability;
+                return ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockExplodability;
             }
             catch (PyInterruptContextException)
             {
@@ -146,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockExplodability = arg_0;
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockExplodability = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -162,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             {
                 // Strings are marshaled with the interrupt origin, so a host interrupt during
                 // conversion goes to the interrupt catch and is not reported again.
-                return GenericMarshaler_F61B85A9.FromString(((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -178,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockName = GenericMarshaler_F61B85A9.ToString(arg_0);
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockName = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -194,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             {
                 // Although the name suggests a reference, this property is exposed as a string,
                 // and the setter accepts a string.
-                return GenericMarshaler_F61B85A9.FromString(((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).HardPointerToLayout, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).HardPointerToLayout, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -210,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).HardPointerToLayout = GenericMarshaler_F61B85A9.ToString(arg_0);
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).HardPointerToLayout = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -224,7 +223,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler_F61B85A9.FromString(((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).XDataAppName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).XDataAppName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -240,7 +239,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).XDataAppName = GenericMarshaler_F61B85A9.ToString(arg_0);
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).XDataAppName = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -254,7 +253,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler_F61B85A9.FromString(((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).XDataStringData, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).XDataStringData, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -270,7 +269,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).XDataStringData = GenericMarshaler_F61B85A9.ToString(arg_0);
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).XDataStringData = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -287,7 +286,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler_F61B85A9.FromString(((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).OriginalBlockName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).OriginalBlockName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -308,7 +307,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).IsAnonymous;
+                return ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).IsAnonymous;
             }
             catch (PyInterruptContextException)
             {
@@ -327,7 +326,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).IsAnonymous = arg_0;
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).IsAnonymous = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -342,7 +341,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).HasAttDefs;
+                return ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).HasAttDefs;
             }
             catch (PyInterruptContextException)
             {
@@ -358,7 +357,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).HasAttDefs = arg_0;
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).HasAttDefs = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -373,7 +372,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockIsXRef;
+                return ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockIsXRef;
             }
             catch (PyInterruptContextException)
             {
@@ -389,7 +388,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_self)).BlockIsXRef = arg_0;
+                ((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_self)).BlockIsXRef = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -407,15 +406,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                var argIn_ = GenericMarshaler_F61B85A9.ToVarInstance(arg_0);
+                var argIn_ = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input is converted successfully and written out as null.
                 if (argIn_ == null)
                 {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argIn_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_).ToPointer();
                     return 1;
                 }
                 if (argIn_ is CadBlockTableObject argCast_) {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argCast_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argCast_).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -437,9 +436,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                var argIn_ = GenericMarshaler_F61B85A9.ToNotNullInstance(arg_0) as CadBlockTableObject;
+                var argIn_ = GenericMarshaler.ToNotNullInstance(arg_0) as CadBlockTableObject;
                 if ((object)argIn_ != null) {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argIn_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -459,7 +458,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler_F61B85A9.ToNotNullInstance(arg_0) is CadBlockTableObject)) 
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CadBlockTableObject)) 
             {
                 return 0;
             }
@@ -472,7 +471,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(((CadBlockTableObject)GenericMarshaler_F61B85A9.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((CadBlockTableObject)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -489,7 +488,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                *argOut_0 = GenericMarshaler_F61B85A9.FromObjInstance(typeof(CadBlockTableObject)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadBlockTableObject)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

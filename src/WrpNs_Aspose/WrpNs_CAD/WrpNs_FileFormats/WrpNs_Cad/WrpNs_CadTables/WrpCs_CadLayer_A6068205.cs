@@ -14,7 +14,7 @@
 #pragma warning disable CS1591   // warning CS1591: missing xmldocs (public element)
 #pragma warning disable CS9113   // warning CS9113: unread primary constructor args
 
-using ss = Aspose.WrpGen.Interop.GenericMarshaler;
+using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using System;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
 #region exports
     public static nint ctor_000_CadLayerTable()
     {
-      try { return ss.FromNotNullInstance(new Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable()); }
+      try { return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable()); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
     {
       try
       {
-        int? res_ = ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Attribute420;
+        int? res_ = ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Attribute420;
         *argResHasValue = res_.HasValue ? 1 : 0;
         return res_.GetValueOrDefault();
       }
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
       {
         int? garg_0 = null;
         if(argHasValue_0 != 0) garg_0 = arg_0;
-        ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Attribute420 = garg_0;
+        ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Attribute420 = garg_0;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
@@ -55,98 +55,98 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
 
     public static short get_ColorId(nint arg_self)
     {
-      try { return ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).ColorId; }
+      try { return ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).ColorId; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static void set_ColorId(nint arg_self, short arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).ColorId = arg_0; }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).ColorId = arg_0; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
 
     public static short get_Flags(nint arg_self)
     {
-      try { return ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Flags; }
+      try { return ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Flags; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static void set_Flags(nint arg_self, short arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Flags = arg_0; }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Flags = arg_0; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
 
     public static nint get_LineTypeName(nint arg_self)
     {
-      try { return ss.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).LineTypeName, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
+      try { return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).LineTypeName, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static unsafe void set_LineTypeName(nint arg_self, Aspose.WrpGen.Interop.PyStringArg* arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).LineTypeName = ss.ToString(arg_0); }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).LineTypeName = GenericMarshaler.ToString(arg_0); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
 
     public static short get_LineWeight(nint arg_self)
     {
-      try { return ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).LineWeight; }
+      try { return ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).LineWeight; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static void set_LineWeight(nint arg_self, short arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).LineWeight = arg_0; }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).LineWeight = arg_0; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
 
     public static nint get_Attribute348(nint arg_self)
     {
-      try { return ss.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Attribute348, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
+      try { return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Attribute348, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static unsafe void set_Attribute348(nint arg_self, Aspose.WrpGen.Interop.PyStringArg* arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Attribute348 = ss.ToString(arg_0); }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Attribute348 = GenericMarshaler.ToString(arg_0); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
 
     public static nint get_MaterialHanlde(nint arg_self)
     {
-      try { return ss.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).MaterialHanlde, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
+      try { return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).MaterialHanlde, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static unsafe void set_MaterialHanlde(nint arg_self, Aspose.WrpGen.Interop.PyStringArg* arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).MaterialHanlde = ss.ToString(arg_0); }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).MaterialHanlde = GenericMarshaler.ToString(arg_0); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
 
     public static nint get_Name(nint arg_self)
     {
-      try { return ss.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Name, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
+      try { return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Name, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static unsafe void set_Name(nint arg_self, Aspose.WrpGen.Interop.PyStringArg* arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).Name = ss.ToString(arg_0); }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
     {
       try
       {
-        bool? res_ = ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).PlotFlag;
+        bool? res_ = ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).PlotFlag;
         *argResHasValue = res_.HasValue ? 1 : 0;
         return res_.GetValueOrDefault();
       }
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
       {
         bool? garg_0 = null;
         if(argHasValue_0 != 0) garg_0 = arg_0;
-        ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).PlotFlag = garg_0;
+        ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).PlotFlag = garg_0;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
@@ -178,14 +178,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
 
     public static nint get_PlotStyleHandle(nint arg_self)
     {
-      try { return ss.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).PlotStyleHandle, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
+      try { return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).PlotStyleHandle, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static unsafe void set_PlotStyleHandle(nint arg_self, Aspose.WrpGen.Interop.PyStringArg* arg_0)
     {
-      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_self)).PlotStyleHandle = ss.ToString(arg_0); }
+      try { ((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_self)).PlotStyleHandle = GenericMarshaler.ToString(arg_0); }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); }
     }
@@ -194,10 +194,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
     {
       try
       {
-        object var_ = ss.ToVarInstance(arg_0);
-        if(var_ == null) { *argOut_1 = ss.FromObjInstance(var_).ToPointer(); return 1; }
+        object var_ = GenericMarshaler.ToVarInstance(arg_0);
+        if(var_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(var_).ToPointer(); return 1; }
         var res_2 = var_ as Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable;
-        if((object)res_2 != null) { *argOut_1 = ss.FromObjInstance(res_2).ToPointer(); return 1; }
+        if((object)res_2 != null) { *argOut_1 = GenericMarshaler.FromObjInstance(res_2).ToPointer(); return 1; }
         return 0;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
@@ -208,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
     {
       try
       {
-        var res_ = ss.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable; if((object)res_ != null) { *argOut_1 = ss.FromObjInstance(res_).ToPointer(); return 1; }
+        var res_ = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable; if((object)res_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(res_).ToPointer(); return 1; }
         return 0;
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; }
@@ -217,19 +217,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
 
     public static int btp_IsAssignable(nint arg_0)
     {
-      return ss.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable ? 1 : 0;
+      return GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable ? 1 : 0;
     }
 
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
     {
-      try { *argOut_1 = ss.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)ss.ToObjInstance(arg_0)).ToPointer(); return 1; }
+      try { *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }
 
     public static unsafe int btp_TypeOf(void** argOut_0)
     {
-      try { *argOut_0 = ss.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)).ToPointer(); return 1; }
+      try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadTables.CadLayerTable)).ToPointer(); return 1; }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
       catch (System.Exception e_) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(e_); return 0; }
     }

@@ -5,11 +5,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
     using static Aspose.WrpGen.Interop.ExchangeHost;
     using static Aspose.WrpGen.Interop.PyExceptionOrigin;
     using static Aspose.WrpGen.Interop.GenericMarshaler;
-    using ProcWrpCs = Aspose.WrpGen.Interop.ProtoObjectMarshaler;
-    using ImplFacTy_A91441FF = Aspose.WrpGen.Generic.SiApiList_A4A29720;
-    using ImplFacTy_216C3D32 = Aspose.WrpGen.Generic.SiApiList_1BA766B5;
-    using ImplFacTy_370C6654 = Aspose.WrpGen.Generic.SiApiList_A2718E40;
-    using ImplFacTy_4AC9A09D = Aspose.WrpGen.Generic.SiApiList_CBE911FC;
+    using SiApiList_A4A29720 = Aspose.WrpGen.Generic.SiApiList_A4A29720;
+    using SiApiList_1BA766B5 = Aspose.WrpGen.Generic.SiApiList_1BA766B5;
+    using SiApiList_A2718E40 = Aspose.WrpGen.Generic.SiApiList_A2718E40;
+    using SiApiList_CBE911FC = Aspose.WrpGen.Generic.SiApiList_CBE911FC;
     /// <summary>
     /// Interop entry points for
     /// <see cref="Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject"/>.
@@ -47,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
                 // precondition.
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.OffsetYElementIndex;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -62,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
                 // The setter assigns the whole converted list and does not edit the existing one.
                 // An interrupt during conversion leaves the property unchanged, because the
                 // assignment is never reached.
-                arg0.OffsetYElementIndex = ImplFacTy_A91441FF.ToProtoList(arg_0, PyInterrupt);
+                arg0.OffsetYElementIndex = SiApiList_A4A29720.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -75,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.OffsetXElementIndex;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -89,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 // The same list factory as the OffsetYElementIndex setter is used, so both index
                 // properties take the same host value shape.
-                arg0.OffsetXElementIndex = ImplFacTy_A91441FF.ToProtoList(arg_0, PyInterrupt);
+                arg0.OffsetXElementIndex = SiApiList_A4A29720.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -102,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.ScaleLinetypeElementIndex;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -115,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 // This uses the same factory as the two element-index setters.
-                arg0.ScaleLinetypeElementIndex = ImplFacTy_A91441FF.ToProtoList(arg_0, PyInterrupt);
+                arg0.ScaleLinetypeElementIndex = SiApiList_A4A29720.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -158,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.DashDotLength;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -172,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 // DashDotLength, OffsetX, OffsetY, RotationAngle and Scale all convert through the
                 // same list factory.
-                arg0.DashDotLength = ImplFacTy_216C3D32.ToProtoList(arg_0, PyInterrupt);
+                arg0.DashDotLength = SiApiList_1BA766B5.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -242,7 +241,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.LineTypeElement;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -255,7 +254,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 // LineTypeElement and ShapeNumber share this factory.
-                arg0.LineTypeElement = ImplFacTy_370C6654.ToProtoList(arg_0, PyInterrupt);
+                arg0.LineTypeElement = SiApiList_A2718E40.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -324,7 +323,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.OffsetX;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -336,7 +335,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             VariantArg* arg_0) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                arg0.OffsetX = ImplFacTy_216C3D32.ToProtoList(arg_0, PyInterrupt);
+                arg0.OffsetX = SiApiList_1BA766B5.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -349,7 +348,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.OffsetY;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -361,7 +360,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             VariantArg* arg_0) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                arg0.OffsetY = ImplFacTy_216C3D32.ToProtoList(arg_0, PyInterrupt);
+                arg0.OffsetY = SiApiList_1BA766B5.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -401,7 +400,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.RotationAngle;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -413,7 +412,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             VariantArg* arg_0) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                arg0.RotationAngle = ImplFacTy_216C3D32.ToProtoList(arg_0, PyInterrupt);
+                arg0.RotationAngle = SiApiList_1BA766B5.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -426,7 +425,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.Scale;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -437,7 +436,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
         public unsafe static void set_Scale(IntPtr arg_self, VariantArg* arg_0) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                arg0.Scale = ImplFacTy_216C3D32.ToProtoList(arg_0, PyInterrupt);
+                arg0.Scale = SiApiList_1BA766B5.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -450,7 +449,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.ShapeNumber;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -462,7 +461,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             VariantArg* arg_0) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                arg0.ShapeNumber = ImplFacTy_370C6654.ToProtoList(arg_0, PyInterrupt);
+                arg0.ShapeNumber = SiApiList_A2718E40.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -475,7 +474,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.StyleReference;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -488,7 +487,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 // StyleReference and TextStrings convert through the same factory.
-                arg0.StyleReference = ImplFacTy_4AC9A09D.ToProtoList(arg_0, PyInterrupt);
+                arg0.StyleReference = SiApiList_CBE911FC.ToProtoList(arg_0, PyInterrupt);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -501,7 +500,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 var locResult = arg0.TextStrings;
-                ProcWrpCs.FromProtoInhInstance(locResult, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance(locResult, argRes);
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;
             } catch (System.Exception e) {
@@ -515,7 +514,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
                 // The list is converted into a local before the assignment, so a conversion
                 // failure leaves TextStrings unchanged.
-                var arg1 = ImplFacTy_4AC9A09D.ToProtoList(arg_0, PyInterrupt);
+                var arg1 = SiApiList_CBE911FC.ToProtoList(arg_0, PyInterrupt);
                 arg0.TextStrings = arg1;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return;

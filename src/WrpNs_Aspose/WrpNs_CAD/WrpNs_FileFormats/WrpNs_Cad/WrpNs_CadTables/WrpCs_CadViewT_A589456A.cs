@@ -1,7 +1,7 @@
 using System;
 using System.Numerics;
 using Aspose.WrpGen.Interop;
-using WrpNs_T = Aspose.CAD.FileFormats.Cad.CadTables.CadViewTableObject;
+using CadViewTableObject = Aspose.CAD.FileFormats.Cad.CadTables.CadViewTableObject;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
 {
@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new WrpNs_T());
+                return GenericMarshaler.FromNotNullInstance(new CadViewTableObject());
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Flag;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Flag;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Flag = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Flag = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewHeight;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewHeight;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewHeight = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewHeight = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).CenterPoint);
+                return GenericMarshaler.FromObjInstance(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).CenterPoint);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).CenterPoint = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)GenericMarshaler.ToObjInstance(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).CenterPoint = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -198,7 +198,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewWidth;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewWidth;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -215,7 +215,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewWidth = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewWidth = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -233,7 +233,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewDirection);
+                return GenericMarshaler.FromObjInstance(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewDirection);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -254,7 +254,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewDirection = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewDirection = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).TargetPoint);
+                return GenericMarshaler.FromObjInstance(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).TargetPoint);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -289,7 +289,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).TargetPoint = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).TargetPoint = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -307,7 +307,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).LensLength;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).LensLength;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -324,7 +324,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).LensLength = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).LensLength = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -342,7 +342,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).FrontClipping;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).FrontClipping;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -359,7 +359,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).FrontClipping = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).FrontClipping = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -377,7 +377,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).BackClipping;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).BackClipping;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -394,7 +394,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).BackClipping = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).BackClipping = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -412,7 +412,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).TwistAngle;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).TwistAngle;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -429,7 +429,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).TwistAngle = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).TwistAngle = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -447,7 +447,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewMode;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewMode;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -464,7 +464,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).ViewMode = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).ViewMode = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -482,7 +482,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).AssociatedUcs;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).AssociatedUcs;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -499,7 +499,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).AssociatedUcs = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).AssociatedUcs = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -517,7 +517,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).CameraPlottable;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).CameraPlottable;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -534,7 +534,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).CameraPlottable = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).CameraPlottable = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -552,7 +552,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).RenderMode;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).RenderMode;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -569,7 +569,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).RenderMode = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).RenderMode = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -591,7 +591,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -608,7 +608,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle = GenericMarshaler.ToString(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).BackgroundHandle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -625,7 +625,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).LiveSectionHandle, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).LiveSectionHandle, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -642,7 +642,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).LiveSectionHandle = GenericMarshaler.ToString(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).LiveSectionHandle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -659,7 +659,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -676,7 +676,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle = GenericMarshaler.ToString(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).VisualStyleHandle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -693,7 +693,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).SunHardOwnership, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).SunHardOwnership, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -710,7 +710,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).SunHardOwnership = GenericMarshaler.ToString(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).SunHardOwnership = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -727,7 +727,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsOrigin);
+                return GenericMarshaler.FromObjInstance(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsOrigin);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -744,7 +744,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsOrigin = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsOrigin = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -762,7 +762,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsXaxis);
+                return GenericMarshaler.FromObjInstance(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsXaxis);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -779,7 +779,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsXaxis = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsXaxis = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -797,7 +797,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsYaxis);
+                return GenericMarshaler.FromObjInstance(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsYaxis);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -814,7 +814,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsYaxis = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsYaxis = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad3DPoint)GenericMarshaler.ToObjInstance(arg_0);
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -840,7 +840,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
                 // UcsType is nullable, so it crosses the boundary as a value plus a separate
                 // presence flag written through argResHasValue; the host must read the flag before
                 // trusting the returned short.
-                System.Nullable<System.Int16> argRes = ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsType;
+                System.Nullable<System.Int16> argRes = ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsType;
                 *argResHasValue = argRes.HasValue ? 1 : 0;
                 // When the property is null the return stays 0, so a returned 0 alone cannot tell
                 // "no value" from a real zero; only the flag written above tells them apart.
@@ -873,7 +873,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
                 if (argHasValue_0 != 0) {
                     arg_0i = arg_0;
                 }
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsType = arg_0i;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsType = arg_0i;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -897,7 +897,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             {
                 // Elevation uses the same split as UcsType: the flag behind argResHasValue says
                 // whether a value exists, and the double returned carries it.
-                System.Nullable<System.Double> argRes = ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Elevation;
+                System.Nullable<System.Double> argRes = ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Elevation;
                 *argResHasValue = argRes.HasValue ? 1 : 0;
                 // A null Elevation returns 0.0 with the flag set to 0, so a caller that ignores
                 // the flag sees an elevation of zero instead of an absent one.
@@ -929,7 +929,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
                 if (argHasValue_0 != 0) {
                     arg_0i = arg_0;
                 }
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Elevation = arg_0i;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Elevation = arg_0i;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -947,7 +947,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsHandle, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsHandle, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -964,7 +964,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsHandle = GenericMarshaler.ToString(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsHandle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -981,7 +981,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsBaseHandle, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsBaseHandle, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -998,7 +998,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UcsBaseHandle = GenericMarshaler.ToString(arg_0);
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UcsBaseHandle = GenericMarshaler.ToString(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -1020,7 +1020,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UseDefaultLights;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UseDefaultLights;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -1043,7 +1043,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).UseDefaultLights = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).UseDefaultLights = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -1064,7 +1064,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).DefaultLightingType;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).DefaultLightingType;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -1081,7 +1081,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).DefaultLightingType = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).DefaultLightingType = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -1099,7 +1099,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Brightness;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Brightness;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -1116,7 +1116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Brightness = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Brightness = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -1134,7 +1134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Contrast;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Contrast;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -1151,7 +1151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).Contrast = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).Contrast = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -1173,7 +1173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                return ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).AbientColor;
+                return ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).AbientColor;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
             {
@@ -1190,7 +1190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                ((WrpNs_T)GenericMarshaler.ToObjInstance(arg_self)).AbientColor = arg_0;
+                ((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_self)).AbientColor = arg_0;
                 return ;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -1221,9 +1221,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
                     *argOut_1 = GenericMarshaler.FromObjInstance(argIn_0).ToPointer();
                     return 1;
                 }
-                else if (argIn_0 is WrpNs_T)
+                else if (argIn_0 is CadViewTableObject)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_0 as WrpNs_T).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_0 as CadViewTableObject).ToPointer();
                     return 1;
                 }
                 // A non-null value of an unrelated type is not an error: nothing is reported and
@@ -1251,9 +1251,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
             try
             {
                 object argIn_0 = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (argIn_0 is WrpNs_T)
+                if (argIn_0 is CadViewTableObject)
                 {
-                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_0 as WrpNs_T).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_0 as CadViewTableObject).ToPointer();
                     return 1;
                 }
                 // A value of another type gives 0 and leaves argOut_1 unwritten; -1 is kept for
@@ -1278,7 +1278,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         /// </summary>
         public static System.Int32 btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is WrpNs_T)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is CadViewTableObject)
             {
                 return 1;
             }
@@ -1293,7 +1293,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpNs_T)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((CadViewTableObject)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)
@@ -1315,7 +1315,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpNs_T)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadViewTableObject)).ToPointer();
                 return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException _ie_)

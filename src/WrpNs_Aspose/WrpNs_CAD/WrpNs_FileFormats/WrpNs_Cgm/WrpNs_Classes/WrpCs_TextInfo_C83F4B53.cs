@@ -10,10 +10,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
 
     using Aspose.WrpGen.Interop;
 
-    using __BTypes = System;
-    using __CTypes = Aspose.CAD.FileFormats.Cgm.Classes;
-    using ___BTypes = System.Type;
-    using __WrpNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes;
+    using CgmClasses = Aspose.CAD.FileFormats.Cgm.Classes;
 
     /// <summary>
     /// Exposes TextInformation to the scripting host; every entry point catches exceptions and
@@ -26,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new __CTypes::TextInformation());
+                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CgmClasses::TextInformation());
             }
             catch (PyInterruptContextException)
             {
@@ -50,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 // The self handle is cast straight to TextInformation; a handle to another type
                 // throws InvalidCastException, which the host sees as a reported error.
-                return (IntPtr)GenericMarshaler.FromObjInstance(((__CTypes::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).TextCommand);
+                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).TextCommand);
             }
             catch (PyInterruptContextException)
             {
@@ -71,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                ((__CTypes::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).TextCommand = (Aspose.CAD.FileFormats.Cgm.Commands.TextCommand)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                ((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).TextCommand = (Aspose.CAD.FileFormats.Cgm.Commands.TextCommand)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -86,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((__CTypes::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ColorCommand);
+                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ColorCommand);
             }
             catch (PyInterruptContextException)
             {
@@ -107,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                ((__CTypes::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ColorCommand = (Aspose.CAD.FileFormats.Cgm.Commands.TextColour)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                ((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ColorCommand = (Aspose.CAD.FileFormats.Cgm.Commands.TextColour)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -122,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((__CTypes::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).HeightCommand);
+                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).HeightCommand);
             }
             catch (PyInterruptContextException)
             {
@@ -142,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                ((__CTypes::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).HeightCommand = (Aspose.CAD.FileFormats.Cgm.Commands.CharacterHeight)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                ((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).HeightCommand = (Aspose.CAD.FileFormats.Cgm.Commands.CharacterHeight)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -168,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 {
                     // A null variant counts as a successful cast and is passed on as a null
                     // handle, so a null always converts.
-                    if (obj_0 == default(__BTypes::Object))
+                    if (obj_0 == default(System.Object))
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
                         return (int)ExchangeHost.PyTrue;
@@ -176,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 }
 
                 {
-                    var lc_0 = obj_0 as __CTypes::TextInformation;
+                    var lc_0 = obj_0 as CgmClasses::TextInformation;
                     if (lc_0 is not null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -205,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as __CTypes::TextInformation;
+                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as CgmClasses::TextInformation;
                 if (lc_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -232,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 as __CTypes::TextInformation is not null) return (int)ExchangeHost.PyTrue;
+            if (var_0 as CgmClasses::TextInformation is not null) return (int)ExchangeHost.PyTrue;
 
             return (int)ExchangeHost.PyFalse;
         }
@@ -247,7 +244,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 // The same object is wrapped again, so the handle written out refers to the
                 // instance behind arg_0.
-                var res_0 = (__CTypes::TextInformation)GenericMarshaler.ToObjInstance(arg_0);
+                var res_0 = (CgmClasses::TextInformation)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
                 return (int)ExchangeHost.PyTrue;
             }
@@ -269,7 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__CTypes::TextInformation)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CgmClasses::TextInformation)).ToPointer();
                 return (int)ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)

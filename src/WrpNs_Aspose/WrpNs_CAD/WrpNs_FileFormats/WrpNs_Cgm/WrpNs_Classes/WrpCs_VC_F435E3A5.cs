@@ -8,10 +8,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
 
     using Aspose.WrpGen.Interop;
 
-    using __BTypes = System;
-    using __CTypes = Aspose.CAD.FileFormats.Cgm.Classes;
-    using ___BTypes = System.Type;
-    using __WrpNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes;
+    using CgmClasses = Aspose.CAD.FileFormats.Cgm.Classes;
 
     /// <summary>
     /// Exposes VC to the host. The value properties are plain int and double, so they cross the
@@ -24,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new __CTypes::VC());
+                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CgmClasses::VC());
             }
             catch (PyInterruptContextException)
             {
@@ -46,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 // On failure this returns 0, which a caller cannot tell apart from a stored
                 // ValueInt of 0; only the reported exception shows the difference.
-                return ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueInt;
+                return ((CgmClasses::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueInt;
             }
             catch (PyInterruptContextException)
             {
@@ -66,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueInt = (System.Int32)(arg_0);
+                ((CgmClasses::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueInt = (System.Int32)(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -83,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 // A failure gives 0.0, the same as a stored ValueReal of zero, so a caller has to
                 // look for the reported exception.
-                return ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueReal;
+                return ((CgmClasses::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueReal;
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                ((__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueReal = (System.Double)(arg_0);
+                ((CgmClasses::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ValueReal = (System.Double)(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -124,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 var obj_0 = GenericMarshaler.ToVarInstance(arg_0);
 
                 {
-                    if (obj_0 == default(__BTypes::Object))
+                    if (obj_0 == default(System.Object))
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
                         return (int)ExchangeHost.PyTrue;
@@ -132,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 }
 
                 {
-                    var lc_0 = obj_0 as __CTypes::VC;
+                    var lc_0 = obj_0 as CgmClasses::VC;
                     if (lc_0 is not null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -161,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as __CTypes::VC;
+                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as CgmClasses::VC;
                 if (lc_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -187,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 as __CTypes::VC is not null) return (int)ExchangeHost.PyTrue;
+            if (var_0 as CgmClasses::VC is not null) return (int)ExchangeHost.PyTrue;
 
             return (int)ExchangeHost.PyFalse;
         }
@@ -200,7 +197,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                var res_0 = (__CTypes::VC)GenericMarshaler.ToObjInstance(arg_0);
+                var res_0 = (CgmClasses::VC)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
                 return (int)ExchangeHost.PyTrue;
             }
@@ -219,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__CTypes::VC)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CgmClasses::VC)).ToPointer();
                 return (int)ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)

@@ -8,10 +8,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
 
     using Aspose.WrpGen.Interop;
 
-    using __BTypes = System;
-    using __CTypes = Aspose.CAD.FileFormats.Cgm.Classes;
-    using ___BTypes = System.Type;
-    using __WrpNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes;
+    using CgmClasses = Aspose.CAD.FileFormats.Cgm.Classes;
 
     /// <summary>
     /// Exposes ViewportPoint, whose two corners are VC objects passed across as handles.
@@ -23,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new __CTypes::ViewportPoint());
+                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CgmClasses::ViewportPoint());
             }
             catch (PyInterruptContextException)
             {
@@ -45,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 // The getter wraps whatever FirstPoint holds; a null corner becomes a null handle
                 // and is not treated as an error.
-                return (IntPtr)GenericMarshaler.FromObjInstance(((__CTypes::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).FirstPoint);
+                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).FirstPoint);
             }
             catch (PyInterruptContextException)
             {
@@ -65,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                ((__CTypes::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).FirstPoint = (__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                ((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).FirstPoint = (CgmClasses::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -80,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((__CTypes::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).SecondPoint);
+                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).SecondPoint);
             }
             catch (PyInterruptContextException)
             {
@@ -101,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                ((__CTypes::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).SecondPoint = (__CTypes::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
+                ((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).SecondPoint = (CgmClasses::VC)GenericMarshaler.ToObjInstance((IntPtr)arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -125,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 var obj_0 = GenericMarshaler.ToVarInstance(arg_0);
 
                 {
-                    if (obj_0 == default(__BTypes::Object))
+                    if (obj_0 == default(System.Object))
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
                         return (int)ExchangeHost.PyTrue;
@@ -133,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 }
 
                 {
-                    var lc_0 = obj_0 as __CTypes::ViewportPoint;
+                    var lc_0 = obj_0 as CgmClasses::ViewportPoint;
                     if (lc_0 is not null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -158,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as __CTypes::ViewportPoint;
+                var lc_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) as CgmClasses::ViewportPoint;
                 if (lc_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
@@ -184,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 as __CTypes::ViewportPoint is not null) return (int)ExchangeHost.PyTrue;
+            if (var_0 as CgmClasses::ViewportPoint is not null) return (int)ExchangeHost.PyTrue;
 
             return (int)ExchangeHost.PyFalse;
         }
@@ -196,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                var res_0 = (__CTypes::ViewportPoint)GenericMarshaler.ToObjInstance(arg_0);
+                var res_0 = (CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
                 return (int)ExchangeHost.PyTrue;
             }
@@ -215,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(__CTypes::ViewportPoint)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CgmClasses::ViewportPoint)).ToPointer();
                 return (int)ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)

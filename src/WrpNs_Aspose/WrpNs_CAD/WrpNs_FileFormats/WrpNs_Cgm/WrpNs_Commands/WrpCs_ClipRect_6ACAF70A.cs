@@ -5,12 +5,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Classes;
 using Aspose.CAD.FileFormats.Cgm.Commands;
-using WrpCs_PCgmF_99B07891 = Aspose.CAD.FileFormats.Cgm.CgmFile;
-using WrpCs_PCgmP_C604360E = Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint;
-using WrpCs_PClR_0A79F81E = Aspose.CAD.FileFormats.Cgm.IBinaryReader;
-using WrpCs_PClW_F35ECBFD = Aspose.CAD.FileFormats.Cgm.IBinaryWriter;
-using WrpCs_PCiW_38CA63B1 = Aspose.CAD.FileFormats.Cgm.IClearTextWriter;
-using WrpCs_PClR_6ACAF70A = Aspose.CAD.FileFormats.Cgm.Commands.ClipRectangle;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
@@ -22,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             {
                 // The new command is built from a CGM file handle; FromNotNullInstance is used
                 // because a constructor result is never null.
-                return GenericMarshaler.FromNotNullInstance(new WrpCs_PClR_6ACAF70A((WrpCs_PCgmF_99B07891)GenericMarshaler.ToObjInstance(arg_0)));
+                return GenericMarshaler.FromNotNullInstance(new ClipRectangle((CgmFile)GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -44,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // The file comes first, then the two corner points in order; the points are cast
                 // to CgmPoint and the file to CgmFile, so a handle of another type fails in the
                 // cast.
-                return GenericMarshaler.FromNotNullInstance(new WrpCs_PClR_6ACAF70A((WrpCs_PCgmF_99B07891)GenericMarshaler.ToObjInstance(arg_0), (WrpCs_PCgmP_C604360E)GenericMarshaler.ToObjInstance(arg_1), (WrpCs_PCgmP_C604360E)GenericMarshaler.ToObjInstance(arg_2)));
+                return GenericMarshaler.FromNotNullInstance(new ClipRectangle((CgmFile)GenericMarshaler.ToObjInstance(arg_0), (CgmPoint)GenericMarshaler.ToObjInstance(arg_1), (CgmPoint)GenericMarshaler.ToObjInstance(arg_2)));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -65,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                ((Command)(WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_self)).ReadFromBinary((WrpCs_PClR_0A79F81E)GenericMarshaler.ToVarInstance(arg_0));
+                ((Command)(ClipRectangle)GenericMarshaler.ToObjInstance(arg_self)).ReadFromBinary((IBinaryReader)GenericMarshaler.ToVarInstance(arg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -81,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                ((Command)(WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_self)).WriteAsBinary((WrpCs_PClW_F35ECBFD)GenericMarshaler.ToVarInstance(arg_0));
+                ((Command)(ClipRectangle)GenericMarshaler.ToObjInstance(arg_self)).WriteAsBinary((IBinaryWriter)GenericMarshaler.ToVarInstance(arg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -97,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                ((Command)(WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_self)).WriteAsClearText((WrpCs_PCiW_38CA63B1)GenericMarshaler.ToVarInstance(arg_0));
+                ((Command)(ClipRectangle)GenericMarshaler.ToObjInstance(arg_self)).WriteAsClearText((IClearTextWriter)GenericMarshaler.ToVarInstance(arg_0));
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -115,7 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             {
                 // FromObjInstance is used instead of FromNotNullInstance, so a point that was
                 // never set comes back as the zero handle.
-                return GenericMarshaler.FromObjInstance(((WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_self)).Point1);
+                return GenericMarshaler.FromObjInstance(((ClipRectangle)GenericMarshaler.ToObjInstance(arg_self)).Point1);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -132,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                ((WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_self)).Point1 = (WrpCs_PCgmP_C604360E)GenericMarshaler.ToObjInstance(arg_0);
+                ((ClipRectangle)GenericMarshaler.ToObjInstance(arg_self)).Point1 = (CgmPoint)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -148,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_self)).Point2);
+                return GenericMarshaler.FromObjInstance(((ClipRectangle)GenericMarshaler.ToObjInstance(arg_self)).Point2);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -165,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                ((WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_self)).Point2 = (WrpCs_PCgmP_C604360E)GenericMarshaler.ToObjInstance(arg_0);
+                ((ClipRectangle)GenericMarshaler.ToObjInstance(arg_self)).Point2 = (CgmPoint)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -186,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // handle and reported with 1, so callers cannot tell a null cast from a real one
                 // by the return code alone.
                 if (result == null) { *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer(); return 1; }
-                if (result is WrpCs_PClR_6ACAF70A) { *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer(); return 1; }
+                if (result is ClipRectangle) { *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer(); return 1; }
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -210,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // Unlike CastTo, CastAs takes a plain handle and goes through ToNotNullInstance,
                 // so it has no null branch of its own and never returns 1 for null.
                 object result = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (result is WrpCs_PClR_6ACAF70A) { *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer(); return 1; }
+                if (result is ClipRectangle) { *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer(); return 1; }
                 return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -229,7 +223,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             // This check sits outside any try block, so whatever ToNotNullInstance throws here is
             // neither reported to the host nor turned into a return code.
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is WrpCs_PClR_6ACAF70A)) { return 0; }
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ClipRectangle)) { return 0; }
             return 1;
         }
 
@@ -237,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((WrpCs_PClR_6ACAF70A)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
+                *argOut_1 = GenericMarshaler.FromObjInstance((ClipRectangle)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -254,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             // This returns the runtime type of ClipRectangle and does not need an instance.
-            try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpCs_PClR_6ACAF70A)).ToPointer(); return 1; }
+            try { *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ClipRectangle)).ToPointer(); return 1; }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
                 return 0;

@@ -4,10 +4,6 @@ using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 using Aspose.CAD.FileFormats.Cgm.Classes;
 using Aspose.WrpGen.Interop;
-using _Object = System.IntPtr;
-using _T0 = Aspose.CAD.FileFormats.Cgm.IBinaryReader;
-using _T1 = Aspose.CAD.FileFormats.Cgm.IBinaryWriter;
-using _T2 = Aspose.CAD.FileFormats.Cgm.IClearTextWriter;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
@@ -24,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Creates an EdgeWidth bound to the given CgmFile. If the handle is not a CgmFile, the
         /// cast throws, the exception is reported and a zero handle comes back.
         /// </summary>
-        public static _Object ctor_000_EdgeWidth(_Object arg_0)
+        public static IntPtr ctor_000_EdgeWidth(IntPtr arg_0)
         {
             try
             {
@@ -44,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// Same as the one-argument constructor, but arg_1 is passed on as the initial width.
         /// </summary>
-        public static _Object ctor_001_EdgeWidth(_Object arg_0, double arg_1)
+        public static IntPtr ctor_001_EdgeWidth(IntPtr arg_0, double arg_1)
         {
             try
             {
@@ -69,11 +65,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Self is cast to EdgeWidth before the upcast to Command. A handle to another command type
         /// therefore throws and is reported, even though that type also has this method.
         /// </summary>
-        static unsafe public void call_000_ReadFromBinary(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_ReadFromBinary(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EdgeWidth)(GenericMarshaler.ToObjInstance(arg_self))).ReadFromBinary((_T0)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EdgeWidth)(GenericMarshaler.ToObjInstance(arg_self))).ReadFromBinary((IBinaryReader)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -83,11 +79,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 ExchangeHost.ReportException(e);
             }
         }
-        static unsafe public void call_000_WriteAsBinary(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_WriteAsBinary(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EdgeWidth)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsBinary((_T1)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EdgeWidth)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsBinary((IBinaryWriter)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -97,11 +93,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 ExchangeHost.ReportException(e);
             }
         }
-        static unsafe public void call_000_WriteAsClearText(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_WriteAsClearText(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EdgeWidth)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsClearText((_T2)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EdgeWidth)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsClearText((IClearTextWriter)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -119,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// A failed read returns 0.0. Without the reported exception, that cannot be told apart
         /// from a real zero width.
         /// </summary>
-        public static double get_Width(_Object arg_self)
+        public static double get_Width(IntPtr arg_self)
         {
             try
             {
@@ -135,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 return default;
             }
         }
-        public static void set_Width(_Object arg_self, double arg_0)
+        public static void set_Width(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -190,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// The input must resolve through ToNotNullInstance. Here 0 means only a type mismatch, and
         /// -1 means an exception.
         /// </summary>
-        static unsafe public int btp_CastAs(_Object arg_0, void** argOut_1)
+        static unsafe public int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -215,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Nothing is caught here, so an exception from the lookup leaves this method instead of
         /// being reported.
         /// </summary>
-        static public int btp_IsAssignable(_Object arg_0)
+        static public int btp_IsAssignable(IntPtr arg_0)
         {
             return GenericMarshaler.ToNotNullInstance(arg_0) is EdgeWidth ? 1 : 0;
         }
@@ -224,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// failure here, not a mismatch. A handle that resolves to null casts without error and
         /// returns 1.
         /// </summary>
-        static unsafe public int btp_ReInterpretObj(_Object arg_0, void** argOut_1)
+        static unsafe public int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try
             {

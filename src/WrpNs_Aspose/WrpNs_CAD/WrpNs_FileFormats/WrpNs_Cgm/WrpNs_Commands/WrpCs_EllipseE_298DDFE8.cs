@@ -4,10 +4,6 @@ using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 using Aspose.CAD.FileFormats.Cgm.Classes;
 using Aspose.WrpGen.Interop;
-using _Object = System.IntPtr;
-using _T0 = Aspose.CAD.FileFormats.Cgm.IBinaryReader;
-using _T1 = Aspose.CAD.FileFormats.Cgm.IBinaryWriter;
-using _T2 = Aspose.CAD.FileFormats.Cgm.IClearTextWriter;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
@@ -24,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Creates an EllipseElement from a CgmFile handle. A handle of another type throws, is
         /// reported and yields a zero handle.
         /// </summary>
-        public static _Object ctor_000_EllipseElement(_Object arg_0)
+        public static IntPtr ctor_000_EllipseElement(IntPtr arg_0)
         {
             try
             {
@@ -45,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Passing a CgmFile here, or CommandConstructorArguments to ctor_000, fails the cast and
         /// gives a zero handle.
         /// </summary>
-        public static _Object ctor_001_EllipseElement(_Object arg_0)
+        public static IntPtr ctor_001_EllipseElement(IntPtr arg_0)
         {
             try
             {
@@ -66,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// in the order the constructor takes them. If any of the four handles has the wrong type,
         /// nothing is created.
         /// </summary>
-        public static _Object ctor_002_EllipseElement(_Object arg_0, _Object arg_1, _Object arg_2, _Object arg_3)
+        public static IntPtr ctor_002_EllipseElement(IntPtr arg_0, IntPtr arg_1, IntPtr arg_2, IntPtr arg_3)
         {
             try
             {
@@ -91,11 +87,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Self is cast to EllipseElement, then to Command. A handle to any other command type
         /// fails the first cast, even though Command declares the method.
         /// </summary>
-        static unsafe public void call_000_ReadFromBinary(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_ReadFromBinary(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EllipseElement)(GenericMarshaler.ToObjInstance(arg_self))).ReadFromBinary((_T0)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EllipseElement)(GenericMarshaler.ToObjInstance(arg_self))).ReadFromBinary((IBinaryReader)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -109,11 +105,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// The writer comes through a variant and must be an IBinaryWriter. Any other value throws
         /// on the cast and is reported.
         /// </summary>
-        static unsafe public void call_000_WriteAsBinary(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_WriteAsBinary(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EllipseElement)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsBinary((_T1)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EllipseElement)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsBinary((IBinaryWriter)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -126,11 +122,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// Same pattern, but the variant must hold an IClearTextWriter.
         /// </summary>
-        static unsafe public void call_000_WriteAsClearText(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_WriteAsClearText(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EllipseElement)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsClearText((_T2)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EllipseElement)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsClearText((IClearTextWriter)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -148,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Uses FromObjInstance rather than FromNotNullInstance, so a point that is not set comes
         /// back as a null handle. A failed call also gives a zero handle.
         /// </summary>
-        public static _Object get_Center(_Object arg_self)
+        public static IntPtr get_Center(IntPtr arg_self)
         {
             try
             {
@@ -168,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// The point handle must resolve to a CgmPoint. Any other type throws and leaves Center
         /// unchanged.
         /// </summary>
-        public static void set_Center(_Object arg_self, _Object arg_0)
+        public static void set_Center(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -185,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// Same pattern as Center: a null or failed read gives a zero handle.
         /// </summary>
-        public static _Object get_FirstConjugateDiameterEndPoint(_Object arg_self)
+        public static IntPtr get_FirstConjugateDiameterEndPoint(IntPtr arg_self)
         {
             try
             {
@@ -201,7 +197,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 return default;
             }
         }
-        public static void set_FirstConjugateDiameterEndPoint(_Object arg_self, _Object arg_0)
+        public static void set_FirstConjugateDiameterEndPoint(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -215,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 ExchangeHost.ReportException(e);
             }
         }
-        public static _Object get_SecondConjugateDiameterEndPoint(_Object arg_self)
+        public static IntPtr get_SecondConjugateDiameterEndPoint(IntPtr arg_self)
         {
             try
             {
@@ -231,7 +227,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 return default;
             }
         }
-        public static void set_SecondConjugateDiameterEndPoint(_Object arg_self, _Object arg_0)
+        public static void set_SecondConjugateDiameterEndPoint(IntPtr arg_self, IntPtr arg_0)
         {
             try
             {
@@ -285,7 +281,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// 0 is a plain type mismatch, and -1 is an exception.
         /// </summary>
-        static unsafe public int btp_CastAs(_Object arg_0, void** argOut_1)
+        static unsafe public int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -310,7 +306,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// This entry has no try block, so an exception from ToNotNullInstance is not caught or
         /// reported here.
         /// </summary>
-        static public int btp_IsAssignable(_Object arg_0)
+        static public int btp_IsAssignable(IntPtr arg_0)
         {
             return GenericMarshaler.ToNotNullInstance(arg_0) is EllipseElement ? 1 : 0;
         }
@@ -318,7 +314,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// The direct cast throws on a wrong type, which is reported and returns 0. A handle that
         /// resolves to null still returns 1.
         /// </summary>
-        static unsafe public int btp_ReInterpretObj(_Object arg_0, void** argOut_1)
+        static unsafe public int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try
             {

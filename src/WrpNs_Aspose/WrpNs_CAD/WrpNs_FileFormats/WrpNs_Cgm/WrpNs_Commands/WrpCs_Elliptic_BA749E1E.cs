@@ -4,10 +4,6 @@ using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 using Aspose.CAD.FileFormats.Cgm.Classes;
 using Aspose.WrpGen.Interop;
-using _Object = System.IntPtr;
-using _T0 = Aspose.CAD.FileFormats.Cgm.IBinaryReader;
-using _T1 = Aspose.CAD.FileFormats.Cgm.IBinaryWriter;
-using _T2 = Aspose.CAD.FileFormats.Cgm.IClearTextWriter;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
@@ -23,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Creates an EllipticalArc from a CgmFile handle. A handle of another type throws, is
         /// reported and yields a zero handle.
         /// </summary>
-        public static _Object ctor_000_EllipticalArc(_Object arg_0)
+        public static IntPtr ctor_000_EllipticalArc(IntPtr arg_0)
         {
             try
             {
@@ -44,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// handle has to be CommandConstructorArguments, or the cast fails and a zero handle comes
         /// back.
         /// </summary>
-        public static _Object ctor_001_EllipticalArc(_Object arg_0)
+        public static IntPtr ctor_001_EllipticalArc(IntPtr arg_0)
         {
             try
             {
@@ -65,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// CgmPoint handles. One mistyped handle is enough to throw, report the exception and
         /// return a zero handle.
         /// </summary>
-        public static _Object ctor_002_EllipticalArc(_Object arg_0, double arg_1, double arg_2, double arg_3, double arg_4, _Object arg_5, _Object arg_6, _Object arg_7)
+        public static IntPtr ctor_002_EllipticalArc(IntPtr arg_0, double arg_1, double arg_2, double arg_3, double arg_4, IntPtr arg_5, IntPtr arg_6, IntPtr arg_7)
         {
             try
             {
@@ -90,11 +86,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Self is cast to EllipticalArc before the upcast to Command. Another command type fails
         /// the first cast, even though the method is on Command.
         /// </summary>
-        static unsafe public void call_000_ReadFromBinary(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_ReadFromBinary(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EllipticalArc)(GenericMarshaler.ToObjInstance(arg_self))).ReadFromBinary((_T0)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EllipticalArc)(GenericMarshaler.ToObjInstance(arg_self))).ReadFromBinary((IBinaryReader)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -108,11 +104,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// The variant must hold an IBinaryWriter. Anything else throws on the cast and is
         /// reported.
         /// </summary>
-        static unsafe public void call_000_WriteAsBinary(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_WriteAsBinary(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EllipticalArc)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsBinary((_T1)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EllipticalArc)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsBinary((IBinaryWriter)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -125,11 +121,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// The variant must hold an IClearTextWriter, or the cast throws and is reported.
         /// </summary>
-        static unsafe public void call_000_WriteAsClearText(_Object arg_self, VariantArg* arg_0)
+        static unsafe public void call_000_WriteAsClearText(IntPtr arg_self, VariantArg* arg_0)
         {
             try
             {
-                ((Command)(EllipticalArc)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsClearText((_T2)(GenericMarshaler.ToVarInstance(arg_0)));
+                ((Command)(EllipticalArc)(GenericMarshaler.ToObjInstance(arg_self))).WriteAsClearText((IClearTextWriter)(GenericMarshaler.ToVarInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -147,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// A failed read returns 0.0, which matches a real zero delta. Only the reported exception
         /// tells the two apart.
         /// </summary>
-        public static double get_StartVectorDeltaX(_Object arg_self)
+        public static double get_StartVectorDeltaX(IntPtr arg_self)
         {
             try
             {
@@ -166,7 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// The value is stored as given. No range is checked here.
         /// </summary>
-        public static void set_StartVectorDeltaX(_Object arg_self, double arg_0)
+        public static void set_StartVectorDeltaX(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -183,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// As with StartVectorDeltaX, 0.0 may mean a failed read.
         /// </summary>
-        public static double get_StartVectorDeltaY(_Object arg_self)
+        public static double get_StartVectorDeltaY(IntPtr arg_self)
         {
             try
             {
@@ -199,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 return default;
             }
         }
-        public static void set_StartVectorDeltaY(_Object arg_self, double arg_0)
+        public static void set_StartVectorDeltaY(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -216,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// <summary>
         /// As with the start vector getters, 0.0 may mean a failed read.
         /// </summary>
-        public static double get_EndVectorDeltaX(_Object arg_self)
+        public static double get_EndVectorDeltaX(IntPtr arg_self)
         {
             try
             {
@@ -232,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 return default;
             }
         }
-        public static void set_EndVectorDeltaX(_Object arg_self, double arg_0)
+        public static void set_EndVectorDeltaX(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -246,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 ExchangeHost.ReportException(e);
             }
         }
-        public static double get_EndVectorDeltaY(_Object arg_self)
+        public static double get_EndVectorDeltaY(IntPtr arg_self)
         {
             try
             {
@@ -262,7 +258,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 return default;
             }
         }
-        public static void set_EndVectorDeltaY(_Object arg_self, double arg_0)
+        public static void set_EndVectorDeltaY(IntPtr arg_self, double arg_0)
         {
             try
             {
@@ -317,7 +313,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// The input must resolve through ToNotNullInstance. 0 means a type mismatch, and -1 means
         /// an exception.
         /// </summary>
-        static unsafe public int btp_CastAs(_Object arg_0, void** argOut_1)
+        static unsafe public int btp_CastAs(IntPtr arg_0, void** argOut_1)
         {
             try
             {
@@ -342,7 +338,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// This entry has no try block, so an exception from the lookup is not caught or reported
         /// here.
         /// </summary>
-        static public int btp_IsAssignable(_Object arg_0)
+        static public int btp_IsAssignable(IntPtr arg_0)
         {
             return GenericMarshaler.ToNotNullInstance(arg_0) is EllipticalArc ? 1 : 0;
         }
@@ -350,7 +346,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// Casts without checking first. A wrong type throws, is reported and gives 0. A handle
         /// that resolves to null casts without error and returns 1.
         /// </summary>
-        static unsafe public int btp_ReInterpretObj(_Object arg_0, void** argOut_1)
+        static unsafe public int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
         {
             try
             {

@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
 using Aspose.WrpGen.Interop;
-using SiInterop=Aspose.WrpGen.Interop;
-using SiGeneric=Aspose.WrpGen.Generic;
-using SiReflection = System.Reflection;
+using Interop=Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 
@@ -18,13 +16,13 @@ public static class WrpCs_Inherita_DE771CFC
   // CPPBTP interface client stuff.
 
   // as implements Aspose_CAD_FileFormats_Cgm_Commands_BeginApplicationStructure_InheritanceFlag::as_implements
-  public unsafe static Int32 btp_CastTo(SiInterop.VariantArg * arg_0, System.Int32 * argOut_1)
+  public unsafe static Int32 btp_CastTo(Interop.VariantArg * arg_0, System.Int32 * argOut_1)
   {
     // The enum goes to the host as its Int32 value; the result codes are 1 for a match, 0 for no
     // match and -1 for an exception.
     try
     {
-      System.Object le_0 = SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      System.Object le_0 = Interop.GenericMarshaler.ToVarInstance(arg_0);
       // Only a boxed InheritanceFlag matches; a plain boxed Int32 of the same value returns 0.
       if (le_0 is Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)
       {
@@ -34,13 +32,13 @@ public static class WrpCs_Inherita_DE771CFC
       } // if (t_tmp0 as Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag) {
       return 0;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return -1;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return -1;
     } // catch (WrpgInternalException_InPythonCallback).
   }
@@ -53,7 +51,7 @@ public static class WrpCs_Inherita_DE771CFC
       Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag t_tmp0;
       // The handle is unwrapped as not-null, so a null handle goes to the exception path instead
       // of yielding a value.
-      Object tmp_msgobj_1 = SiInterop.GenericMarshaler.ToNotNullInstance(arg_0);
+      Object tmp_msgobj_1 = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
       if (tmp_msgobj_1 is Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)
       {
         t_tmp0 = (Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)(tmp_msgobj_1);
@@ -62,13 +60,13 @@ public static class WrpCs_Inherita_DE771CFC
       } // if (t_tmp0 as Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag) {
       return 0;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return -1;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return -1;
     } // catch (WrpgInternalException_InPythonCallback).
   }
@@ -77,7 +75,7 @@ public static class WrpCs_Inherita_DE771CFC
   public static Int32 btp_IsAssignable(IntPtr arg_0)
   {
     // There is no try block here, so an exception from unwrapping reaches the caller unhandled.
-    if ((!(SiInterop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)))
+    if ((!(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)))
       return 0;
     return 1;
   } // end of IsVal
@@ -87,16 +85,16 @@ public static class WrpCs_Inherita_DE771CFC
   {
     try
     {
-      *argOut_1 = (System.Int32)((Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)SiInterop.GenericMarshaler.ToObjInstance(arg_0));
+      *argOut_1 = (System.Int32)((Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)Interop.GenericMarshaler.ToObjInstance(arg_0));
       return 1;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return 0;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return 0;
     } // catch (WrpgInternalException_InPythonCallback).
   } // ReInterpretObj
@@ -109,16 +107,16 @@ public static class WrpCs_Inherita_DE771CFC
       // Any Int32 is cast to the enum without a range check, so undefined values such as 99 are
       // still boxed and passed back.
       Object tmp_msgobj_0 = (Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)arg_self;
-      *argOut_0 = SiInterop.GenericMarshaler.FromObjInstance(tmp_msgobj_0).ToPointer();
+      *argOut_0 = Interop.GenericMarshaler.FromObjInstance(tmp_msgobj_0).ToPointer();
       return 1;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return 0;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return 0;
     } // catch (WrpgInternalException_InPythonCallback).
   } // AsUniEnum
@@ -129,17 +127,17 @@ public static class WrpCs_Inherita_DE771CFC
     try
     {
       Type t_tmp0 = typeof(Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag);
-      void* t_tmp1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+      void* t_tmp1 = Interop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
       *argOut_0 = t_tmp1;
       return 1;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return 0;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return 0;
     } // catch (WrpgInternalException_InPythonCallback).
   }
@@ -152,17 +150,17 @@ public static class WrpCs_Inherita_DE771CFC
       // The value is boxed before GetType, so the host receives the enum type, not Int32.
       Object tmp_msgobj_0 = (Aspose.CAD.FileFormats.Cgm.Commands.BeginApplicationStructure.InheritanceFlag)arg_self;
       Type t_tmp0 = tmp_msgobj_0.GetType();
-      void* t_tmp1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+      void* t_tmp1 = Interop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
       *argOut_0 = t_tmp1;
       return 1;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return 0;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return 0;
     } // catch (WrpgInternalException_InPythonCallback).
   }

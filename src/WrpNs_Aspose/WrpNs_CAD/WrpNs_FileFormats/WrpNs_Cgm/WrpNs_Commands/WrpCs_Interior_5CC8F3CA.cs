@@ -2,9 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics.Contracts;
 using Aspose.WrpGen.Interop;
-using SiInterop=Aspose.WrpGen.Interop;
-using SiGeneric=Aspose.WrpGen.Generic;
-using SiReflection = System.Reflection;
+using Interop=Aspose.WrpGen.Interop;
 using Aspose.CAD.FileFormats.Cgm;
 using Aspose.CAD.FileFormats.Cgm.Commands;
 using Aspose.CAD.FileFormats.Cgm.Enums;
@@ -25,12 +23,12 @@ public static class WrpCs_Interior_5CC8F3CA
     // failures come back as a zero handle instead.
     try
     {
-      Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)SiInterop.GenericMarshaler.ToObjInstance(arg_0);
+      Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)Interop.GenericMarshaler.ToObjInstance(arg_0);
       Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode(le_0);
-      System.IntPtr ret_alloc = SiInterop.GenericMarshaler.FromNotNullInstance(t_holder);
+      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
       return ret_alloc;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       // A host interrupt is already pending on the Python side, so only the zero handle is
       // returned and nothing is reported.
@@ -40,7 +38,7 @@ public static class WrpCs_Interior_5CC8F3CA
     {
       // Other exceptions are reported to the host as Python errors; callers must check for the
       // zero handle.
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return System.IntPtr.Zero;
     } // catch (WrpgInternalException_InPythonCallback).
   }
@@ -50,79 +48,79 @@ public static class WrpCs_Interior_5CC8F3CA
   {
     try
     {
-      Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)SiInterop.GenericMarshaler.ToObjInstance(arg_0);
+      Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)Interop.GenericMarshaler.ToObjInstance(arg_0);
       // The host sends the mode as an Int32 and it is cast to SpecificationMode with no range
       // check, so undefined numbers pass through.
       Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode(le_0, (Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode)arg_1);
-      System.IntPtr ret_alloc = SiInterop.GenericMarshaler.FromNotNullInstance(t_holder);
+      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
       return ret_alloc;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return System.IntPtr.Zero;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return System.IntPtr.Zero;
     } // catch (WrpgInternalException_InPythonCallback).
   }
 
   // 親継承メソッドの紹介: virtual InteriorStyleSpecificationMode.ReadFromBinary(Aspose.CAD.FileFormats.Cgm.IBinaryReader%)
-  public unsafe static void call_000_ReadFromBinary(System.IntPtr arg_self, SiInterop.VariantArg * arg_0)
+  public unsafe static void call_000_ReadFromBinary(System.IntPtr arg_self, Interop.VariantArg * arg_0)
   {
     try
     {
       // The instance is cast to InteriorStyleSpecificationMode first, so a handle of another type
       // fails before the virtual call through Command.
-      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
-      Aspose.CAD.FileFormats.Cgm.IBinaryReader le_0 = (Aspose.CAD.FileFormats.Cgm.IBinaryReader)SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)Interop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.IBinaryReader le_0 = (Aspose.CAD.FileFormats.Cgm.IBinaryReader)Interop.GenericMarshaler.ToVarInstance(arg_0);
       ctx_self.ReadFromBinary(le_0);
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
       // Void entry points have no return code, so a reported exception is the only failure signal
       // the host gets.
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
     } // catch (WrpgInternalException_InPythonCallback).
   }
 
   // 親継承メソッドの紹介: virtual InteriorStyleSpecificationMode.WriteAsBinary(Aspose.CAD.FileFormats.Cgm.IBinaryWriter%)
-  public unsafe static void call_000_WriteAsBinary(System.IntPtr arg_self, SiInterop.VariantArg * arg_0)
+  public unsafe static void call_000_WriteAsBinary(System.IntPtr arg_self, Interop.VariantArg * arg_0)
   {
     try
     {
-      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
-      Aspose.CAD.FileFormats.Cgm.IBinaryWriter le_0 = (Aspose.CAD.FileFormats.Cgm.IBinaryWriter)SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)Interop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.IBinaryWriter le_0 = (Aspose.CAD.FileFormats.Cgm.IBinaryWriter)Interop.GenericMarshaler.ToVarInstance(arg_0);
       ctx_self.WriteAsBinary(le_0);
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
     } // catch (WrpgInternalException_InPythonCallback).
   }
 
   // 親継承メソッドの紹介: virtual InteriorStyleSpecificationMode.WriteAsClearText(Aspose.CAD.FileFormats.Cgm.IClearTextWriter%)
-  public unsafe static void call_000_WriteAsClearText(System.IntPtr arg_self, SiInterop.VariantArg * arg_0)
+  public unsafe static void call_000_WriteAsClearText(System.IntPtr arg_self, Interop.VariantArg * arg_0)
   {
     try
     {
-      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
-      Aspose.CAD.FileFormats.Cgm.IClearTextWriter le_0 = (Aspose.CAD.FileFormats.Cgm.IClearTextWriter)SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      Aspose.CAD.FileFormats.Cgm.Commands.Command ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)Interop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.IClearTextWriter le_0 = (Aspose.CAD.FileFormats.Cgm.IClearTextWriter)Interop.GenericMarshaler.ToVarInstance(arg_0);
       ctx_self.WriteAsClearText(le_0);
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
     } // catch (WrpgInternalException_InPythonCallback).
   }
 
@@ -131,12 +129,12 @@ public static class WrpCs_Interior_5CC8F3CA
   {
     try
     {
-      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)Interop.GenericMarshaler.ToObjInstance(arg_self);
       Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode ret_alloc = ctx_self.Mode;
       // The enum crosses the boundary as its underlying Int32 value.
       return (System.Int32)ret_alloc;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       // An interrupted read returns 0, which the host cannot tell apart from a mode whose value is
       // 0.
@@ -144,7 +142,7 @@ public static class WrpCs_Interior_5CC8F3CA
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return default(System.Int32);
     } // catch (WrpgInternalException_InPythonCallback).
   }
@@ -154,50 +152,50 @@ public static class WrpCs_Interior_5CC8F3CA
   {
     try
     {
-      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_self);
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)Interop.GenericMarshaler.ToObjInstance(arg_self);
       // As in the constructor, any Int32 is cast to SpecificationMode and stored without a range
       // check.
       ctx_self.Mode = (Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode)arg_0;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
     } // catch (WrpgInternalException_InPythonCallback).
   }
 
   // CPPBTP interface client stuff.
 
   // as implements Aspose_CAD_FileFormats_Cgm_Commands_InteriorStyleSpecificationMode::as_implements
-  public unsafe static Int32 btp_CastTo(SiInterop.VariantArg * arg_0, void* * argOut_1)
+  public unsafe static Int32 btp_CastTo(Interop.VariantArg * arg_0, void* * argOut_1)
   {
     try
     {
       // Returns 1 on success, 0 on a type mismatch, and -1 on an exception.
-      System.Object le_0 = SiInterop.GenericMarshaler.ToVarInstance(arg_0);
+      System.Object le_0 = Interop.GenericMarshaler.ToVarInstance(arg_0);
       // A null value is treated as a successful cast and yields a null object to the host.
       if (le_0 == null)
       {
-        *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance(le_0).ToPointer();
+        *argOut_1 = Interop.GenericMarshaler.FromObjInstance(le_0).ToPointer();
         return 1;
       } // if (System.ReferenceEquals(le_0, null)) {
       if (le_0 is Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)
       {
         Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_tmp0 = (Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)le_0;
-        *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+        *argOut_1 = Interop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
         return 1;
       } // if (t_tmp0 as Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode) {
       return 0;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return -1;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return -1;
     } // catch (WrpgInternalException_InPythonCallback).
   }
@@ -208,21 +206,21 @@ public static class WrpCs_Interior_5CC8F3CA
     try
     {
       // The handle is unwrapped as not-null, so null does not count as a successful cast here.
-      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_tmp0 = SiInterop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode;
+      Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_tmp0 = Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode;
       if ((t_tmp0) != null)
       {
-        *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+        *argOut_1 = Interop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
         return 1;
       } // if (t_tmp0 as Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode) {
       return 0;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return -1;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return -1;
     } // catch (WrpgInternalException_InPythonCallback).
   }  // end of CastToPtr
@@ -231,7 +229,7 @@ public static class WrpCs_Interior_5CC8F3CA
   public static Int32 btp_IsAssignable(System.IntPtr arg_0)
   {
     // There is no try block, so an exception from unwrapping reaches the caller directly.
-    if ((!(SiInterop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)))
+    if ((!(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)))
       return 0;
     return 1;
   } // end of IsPtr
@@ -241,16 +239,16 @@ public static class WrpCs_Interior_5CC8F3CA
   {
     try
     {
-      *argOut_1 = SiInterop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)SiInterop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+      *argOut_1 = Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode)Interop.GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
       return 1;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return 0;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return 0;
     } // catch (WrpgInternalException_InPythonCallback).
   } // ReInterpretObj
@@ -261,17 +259,17 @@ public static class WrpCs_Interior_5CC8F3CA
     try
     {
       Type t_tmp0 = typeof(Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode);
-      void* t_tmp1 = SiInterop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
+      void* t_tmp1 = Interop.GenericMarshaler.FromObjInstance(t_tmp0).ToPointer();
       *argOut_0 = t_tmp1;
       return 1;
     } // try.
-    catch (SiInterop.PyInterruptContextException)
+    catch (Interop.PyInterruptContextException)
     {
       return 0;
     } // catch (PyInterrupt).
     catch (Exception caughtExc)
     {
-      SiInterop.ExchangeHost.ReportException(caughtExc);
+      Interop.ExchangeHost.ReportException(caughtExc);
       return 0;
     } // catch (WrpgInternalException_InPythonCallback).
   }

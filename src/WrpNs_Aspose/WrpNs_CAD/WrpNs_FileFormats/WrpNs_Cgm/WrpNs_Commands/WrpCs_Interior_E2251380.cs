@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using AsposeCAD = Aspose.CAD;
+using CAD = Aspose.CAD;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
 	/// <summary>
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			{
 				// The CgmFile handle is cast directly, so a handle of another type throws and is
 				// reported below rather than being silently accepted.
-				return GenericMarshaler.FromNotNullInstance( (object)new AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle( (AsposeCAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0) ) );
+				return GenericMarshaler.FromNotNullInstance( (object)new CAD::FileFormats.Cgm.Commands.InteriorStyle( (CAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0) ) );
 			}
 			catch ( PyInterruptContextException )
 			{
@@ -44,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			{
 				// The int is cast to the Style enum without a range check, so a number outside the
 				// defined members still builds a command holding that raw value.
-				return GenericMarshaler.FromNotNullInstance( (object)new AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle( (AsposeCAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0), (AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle.Style)arg_1 ) );
+				return GenericMarshaler.FromNotNullInstance( (object)new CAD::FileFormats.Cgm.Commands.InteriorStyle( (CAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0), (CAD::FileFormats.Cgm.Commands.InteriorStyle.Style)arg_1 ) );
 			}
 			catch ( PyInterruptContextException )
 			{
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 				}
 				else
 				{
-					var tmp_1 = otmp_2 as AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle;
+					var tmp_1 = otmp_2 as CAD::FileFormats.Cgm.Commands.InteriorStyle;
 					if (tmp_1 != null)
 					{
 						*argOut_1 = GenericMarshaler.FromObjInstance(tmp_1).ToPointer();
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			{
 				// The handle must resolve to a non-null object; a type mismatch gives 0, not an
 				// error.
-				var tmp_3 = GenericMarshaler.ToNotNullInstance(arg_0) as AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle;
+				var tmp_3 = GenericMarshaler.ToNotNullInstance(arg_0) as CAD::FileFormats.Cgm.Commands.InteriorStyle;
 				if (tmp_3 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tmp_3).ToPointer();
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		static public int btp_IsAssignable(IntPtr arg_0)
 		{
 			// No try block here, so any exception from resolving the handle is left to the caller.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle) ? 1 : 0;
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is CAD::FileFormats.Cgm.Commands.InteriorStyle) ? 1 : 0;
 		}
 
 
@@ -163,7 +163,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			// of 0.
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((CAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 			
 				return 1;
 			}
@@ -190,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD::FileFormats.Cgm.Commands.InteriorStyle)).ToPointer();
 			
 				return 1;
 			}
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.Command)(AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).ReadFromBinary((AsposeCAD::FileFormats.Cgm.IBinaryReader)GenericMarshaler.ToVarInstance(arg_0))
+				((CAD::FileFormats.Cgm.Commands.Command)(CAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).ReadFromBinary((CAD::FileFormats.Cgm.IBinaryReader)GenericMarshaler.ToVarInstance(arg_0))
 				;
 			}
 			catch (PyInterruptContextException)
@@ -237,7 +237,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.Command)(AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).WriteAsBinary((AsposeCAD::FileFormats.Cgm.IBinaryWriter)GenericMarshaler.ToVarInstance(arg_0))
+				((CAD::FileFormats.Cgm.Commands.Command)(CAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).WriteAsBinary((CAD::FileFormats.Cgm.IBinaryWriter)GenericMarshaler.ToVarInstance(arg_0))
 				;
 			}
 			catch (PyInterruptContextException)
@@ -256,7 +256,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.Command)(AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).WriteAsClearText((AsposeCAD::FileFormats.Cgm.IClearTextWriter)GenericMarshaler.ToVarInstance(arg_0))
+				((CAD::FileFormats.Cgm.Commands.Command)(CAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).WriteAsClearText((CAD::FileFormats.Cgm.IClearTextWriter)GenericMarshaler.ToVarInstance(arg_0))
 				;
 			}
 			catch (PyInterruptContextException)
@@ -278,7 +278,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			{
 				// The enum is returned as its underlying int; 0 is also the value returned on
 				// failure, so it cannot by itself signal an error.
-				return (int)((AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).Value;
+				return (int)((CAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -301,7 +301,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).Value = (AsposeCAD::FileFormats.Cgm.Commands.InteriorStyle.Style)arg_0;
+				((CAD::FileFormats.Cgm.Commands.InteriorStyle)GenericMarshaler.ToObjInstance(arg_self)).Value = (CAD::FileFormats.Cgm.Commands.InteriorStyle.Style)arg_0;
 			}
 			catch (PyInterruptContextException)
 			{}

@@ -3,8 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using AsposeCAD = Aspose.CAD;
-using WrpNs_Cgm_Class = Aspose.CAD.FileFormats.Cgm.Classes;
+using CAD = Aspose.CAD;
+using CgmClasses = Aspose.CAD.FileFormats.Cgm.Classes;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
 	/// <summary>
@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance( (object)new AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior( (AsposeCAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0) ) );
+				return GenericMarshaler.FromNotNullInstance( (object)new CAD::FileFormats.Cgm.Commands.InterpolatedInterior( (CAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0) ) );
 			}
 			catch ( PyInterruptContextException )
 			{
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 				// The three double sequences and the colour sequence are converted from Python
 				// objects before the constructor runs; a conversion failure is reported and yields
 				// a zero handle.
-				return GenericMarshaler.FromNotNullInstance( (object)new AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior( (AsposeCAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0), arg_1, ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<double>, WrpEnumerable_1BA766B5>(arg_2, null), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<double>, WrpEnumerable_1BA766B5>(arg_3, null), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<double>, WrpEnumerable_1BA766B5>(arg_4, null), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<WrpNs_Cgm_Class::CgmColor>, WrpEnumerable_1D65C0CB>(arg_5, null)) );
+				return GenericMarshaler.FromNotNullInstance( (object)new CAD::FileFormats.Cgm.Commands.InterpolatedInterior( (CAD::FileFormats.Cgm.CgmFile)GenericMarshaler.ToObjInstance(arg_0), arg_1, ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<double>, WrpEnumerable_1BA766B5>(arg_2, null), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<double>, WrpEnumerable_1BA766B5>(arg_3, null), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<double>, WrpEnumerable_1BA766B5>(arg_4, null), ProtoObjectMarshaler.ToProtoInstanceByGenesis<System.Collections.Generic.IEnumerable<CgmClasses::CgmColor>, WrpEnumerable_1D65C0CB>(arg_5, null)) );
 			}
 			catch ( PyInterruptContextException )
 			{
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 				}
 				else
 				{
-					var tmp_1 = otmp_2 as AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior;
+					var tmp_1 = otmp_2 as CAD::FileFormats.Cgm.Commands.InterpolatedInterior;
 					if (tmp_1 != null)
 					{
 						*argOut_1 = GenericMarshaler.FromObjInstance(tmp_1).ToPointer();
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			try
 			{
 				// A non-null object of another type gives 0; errors give -1.
-				var tmp_3 = GenericMarshaler.ToNotNullInstance(arg_0) as AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior;
+				var tmp_3 = GenericMarshaler.ToNotNullInstance(arg_0) as CAD::FileFormats.Cgm.Commands.InterpolatedInterior;
 				if (tmp_3 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(tmp_3).ToPointer();
@@ -147,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		static public int btp_IsAssignable(IntPtr arg_0)
 		{
 			// Not wrapped in try, so a failure to resolve the handle propagates to the caller.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior) ? 1 : 0;
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is CAD::FileFormats.Cgm.Commands.InterpolatedInterior) ? 1 : 0;
 		}
 
 
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 			
 				return 1;
 			}
@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD::FileFormats.Cgm.Commands.InterpolatedInterior)).ToPointer();
 			
 				return 1;
 			}
@@ -214,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.Command)(AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).ReadFromBinary((AsposeCAD::FileFormats.Cgm.IBinaryReader)GenericMarshaler.ToVarInstance(arg_0))
+				((CAD::FileFormats.Cgm.Commands.Command)(CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).ReadFromBinary((CAD::FileFormats.Cgm.IBinaryReader)GenericMarshaler.ToVarInstance(arg_0))
 				;
 			}
 			catch (PyInterruptContextException)
@@ -233,7 +233,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.Command)(AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).WriteAsBinary((AsposeCAD::FileFormats.Cgm.IBinaryWriter)GenericMarshaler.ToVarInstance(arg_0))
+				((CAD::FileFormats.Cgm.Commands.Command)(CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).WriteAsBinary((CAD::FileFormats.Cgm.IBinaryWriter)GenericMarshaler.ToVarInstance(arg_0))
 				;
 			}
 			catch (PyInterruptContextException)
@@ -252,7 +252,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.Command)(AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).WriteAsClearText((AsposeCAD::FileFormats.Cgm.IClearTextWriter)GenericMarshaler.ToVarInstance(arg_0))
+				((CAD::FileFormats.Cgm.Commands.Command)(CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).WriteAsClearText((CAD::FileFormats.Cgm.IClearTextWriter)GenericMarshaler.ToVarInstance(arg_0))
 				;
 			}
 			catch (PyInterruptContextException)
@@ -274,7 +274,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			{
 				// Style is a plain int here, not the InteriorStyle enum, and 0 is also the failure
 				// value.
-				return ((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Style;
+				return ((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Style;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -297,7 +297,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Style = arg_0;
+				((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Style = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -319,7 +319,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			{
 				// The list is written into the caller's collection argument rather than returned,
 				// so nothing is written when an error is reported.
-				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<double>>(((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoX, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<double>>(((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoX, argRes);
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -339,7 +339,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoX = SiApiList_1BA766B5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoX = SiApiList_1BA766B5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -359,7 +359,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<double>>(((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoY, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<double>>(((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoY, argRes);
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -379,7 +379,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoY = SiApiList_1BA766B5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).GeoY = SiApiList_1BA766B5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -399,7 +399,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<double>>(((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).StageDesignators, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<double>>(((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).StageDesignators, argRes);
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -419,7 +419,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).StageDesignators = SiApiList_1BA766B5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).StageDesignators = SiApiList_1BA766B5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -439,7 +439,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<WrpNs_Cgm_Class::CgmColor>>(((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Colors, argRes);
+				ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<CgmClasses::CgmColor>>(((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Colors, argRes);
 			}
 			catch (PyInterruptContextException)
 			{}
@@ -459,7 +459,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				((AsposeCAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Colors = SiApiList_1D65C0CB.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+				((CAD::FileFormats.Cgm.Commands.InterpolatedInterior)GenericMarshaler.ToObjInstance(arg_self)).Colors = SiApiList_1D65C0CB.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{}

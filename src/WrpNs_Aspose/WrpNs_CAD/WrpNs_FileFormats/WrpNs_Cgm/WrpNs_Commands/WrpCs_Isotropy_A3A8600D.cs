@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using AsposeCAD = Aspose.CAD;
+using CAD = Aspose.CAD;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
 	/// <summary>
@@ -24,9 +24,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 				Object otmp_2 = GenericMarshaler.ToVarInstance(arg_0);
 				// Only a boxed Isotropy matches; a plain int or another enum gives 0, not a
 				// conversion.
-				if (otmp_2 is AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)
+				if (otmp_2 is CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)
 				{
-					AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy tmp_1 = (AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)otmp_2;
+					CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy tmp_1 = (CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)otmp_2;
 					*argOut_1 = (int)tmp_1;
     
 					return 1;
@@ -59,9 +59,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 			{
 				// Null is not accepted here, unlike the Variant path in btp_CastTo.
 				Object otmp_3 = GenericMarshaler.ToNotNullInstance(arg_0);
-				if (otmp_3 is AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)
+				if (otmp_3 is CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)
 				{
-					AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy tmp_1 = (AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)otmp_3;
+					CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy tmp_1 = (CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)otmp_3;
 					*argOut_1 = (int)tmp_1;
     
 					return 1;
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		static public int btp_IsAssignable(IntPtr arg_0)
 		{
 			// Not wrapped in try, so exceptions from resolving the handle reach the caller.
-			return (GenericMarshaler.ToNotNullInstance(arg_0) is AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy) ? 1 : 0;
+			return (GenericMarshaler.ToNotNullInstance(arg_0) is CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy) ? 1 : 0;
 		}
 
 
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				*argOut_1 = (int)(AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)GenericMarshaler.ToObjInstance(arg_0);
+				*argOut_1 = (int)(CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)GenericMarshaler.ToObjInstance(arg_0);
 			
 				return 1;
 			}
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance((object)(AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)arg_self).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance((object)(CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)arg_self).ToPointer();
 			
 				return 1;
 			}
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)).ToPointer();
 			
 				return 1;
 			}
@@ -181,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(AsposeCAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)arg_self).GetType()).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(((object)(CAD::FileFormats.Cgm.Commands.DeviceViewportMapping.Isotropy)arg_self).GetType()).ToPointer();
 			
 				return 1;
 			}

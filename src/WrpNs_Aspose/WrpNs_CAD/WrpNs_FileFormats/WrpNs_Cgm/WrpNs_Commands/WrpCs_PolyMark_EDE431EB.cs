@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using EDE431EB = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands.WrpCs_PolyMark_EDE431EB;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using ProtoObjectMarshaler = Aspose.WrpGen.Interop.ProtoObjectMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;

@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using F1569F42 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands.WrpCs_PolySymb_F1569F42;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using ProtoObjectMarshaler = Aspose.WrpGen.Interop.ProtoObjectMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using F15E53B4 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands.WrpCs_Polyline_F15E53B4;
 using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using ProtoObjectMarshaler = Aspose.WrpGen.Interop.ProtoObjectMarshaler;
 using VariantArg = Aspose.WrpGen.Interop.VariantArg;

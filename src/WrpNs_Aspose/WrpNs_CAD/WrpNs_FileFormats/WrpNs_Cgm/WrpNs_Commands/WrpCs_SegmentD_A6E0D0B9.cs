@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
 using System;
-using system = Aspose.WrpGen.Interop;
 using System.Collections.Concurrent;
 using System.Drawing.Imaging;
 using System.Runtime;

@@ -1,16 +1,6 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
 {
-    using _AsNs_ = global::Aspose;
-    using _StNs_ = global::System;
-    using _CoNs_ = global::System.Collections;
-    using _DiNs_ = global::System.Diagnostics;
-    using _ReNs_ = global::System.Reflection;
-    using _RuCo_ = global::System.Runtime.CompilerServices;
-    using _RuIn_ = global::System.Runtime.InteropServices;
-    using _StTa_ = global::System.Threading.Tasks;
-    using _AsGe_ = global::Aspose.WrpGen.Interop;
-    using _PgCo_ = global::Aspose.PyGC;
-    using _PgWr_ = global::Aspose.PyGC.WrpValueTypes;
+    using Interop = global::Aspose.WrpGen.Interop;
 
     /// <summary>
     /// Static entry points the host calls for VertexBufferColumns. Every method catches all
@@ -27,15 +17,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                return _AsGe_::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns());
+                return Interop::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns());
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -48,15 +38,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                return _AsGe_::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)_AsGe_::GenericMarshaler.ToObjInstance(arg_0)));
+                return Interop::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)Interop::GenericMarshaler.ToObjInstance(arg_0)));
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -68,14 +58,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).IsolateColumns();
+                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)Interop::GenericMarshaler.ToObjInstance(arg_self)).IsolateColumns();
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
             }
         }
 
@@ -84,22 +74,22 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         /// IGeometryTransform is accepted; a value of the wrong type fails the cast and is
         /// reported.
         /// </summary>
-        public static unsafe nint call_000_WithTransform(nint arg_self, _AsGe_::VariantArg* arg_0)
+        public static unsafe nint call_000_WithTransform(nint arg_self, Interop::VariantArg* arg_0)
         {
             try
             {
                 // FromObjInstance is used rather than FromNotNullInstance, so a null result can
                 // come back as a handle; the host cannot tell it from the zero failure value
                 // without checking for a reported error.
-                return _AsGe_::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).WithTransform((global::Aspose.CAD.FileFormats.GLB.Transforms.IGeometryTransform)_AsGe_::GenericMarshaler.ToVarInstance(arg_0)));
+                return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)Interop::GenericMarshaler.ToObjInstance(arg_self)).WithTransform((global::Aspose.CAD.FileFormats.GLB.Transforms.IGeometryTransform)Interop::GenericMarshaler.ToVarInstance(arg_0)));
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -112,15 +102,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                return _AsGe_::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).AddMorphTarget());
+                return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)Interop::GenericMarshaler.ToObjInstance(arg_self)).AddMorphTarget());
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -129,15 +119,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                return _AsGe_::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).GetCompatibleVertexType());
+                return Interop::GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)Interop::GenericMarshaler.ToObjInstance(arg_self)).GetCompatibleVertexType());
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -146,18 +136,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         /// The collection is written through argRes rather than returned, and argRes is left
         /// untouched when an exception is caught.
         /// </summary>
-        public static unsafe void get_MorphTargets(nint arg_self, _AsGe_::PyCollectionArg* argRes)
+        public static unsafe void get_MorphTargets(nint arg_self, Interop::PyCollectionArg* argRes)
         {
             try
             {
-                _AsGe_::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).MorphTargets, argRes);
+                Interop::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)Interop::GenericMarshaler.ToObjInstance(arg_self)).MorphTargets, argRes);
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
             }
         }
 
@@ -165,21 +155,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         /// Returns 1 on success, 0 if the value is of another type, and -1 on error. A null variant
         /// counts as a successful cast and yields a null handle.
         /// </summary>
-        public static unsafe int btp_CastTo(_AsGe_::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                _StNs_::Object castInst = _AsGe_::GenericMarshaler.ToVarInstance(arg_0);
+                System.Object castInst = Interop::GenericMarshaler.ToVarInstance(arg_0);
 
                 if (castInst == null)
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance(castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(castInst).ToPointer();
                     return 1;
                 }
 
                 if (castInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
                     return 1;
                 }
                 else
@@ -187,13 +177,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
                     return 0;
                 }
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return -1;
             }
         }
@@ -206,11 +196,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                if (_AsGe_::GenericMarshaler.ToNotNullInstance(arg_0) is _StNs_::Object castInst && (
+                if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is System.Object castInst && (
                     castInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns
                     ))
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
                     return 1;
                 }
                 else
@@ -218,13 +208,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
                     return 0;
                 }
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return -1;
             }
         }
@@ -235,7 +225,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            _StNs_::Object varInst = _AsGe_::GenericMarshaler.ToNotNullInstance(arg_0);
+            System.Object varInst = Interop::GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (!(varInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns))
             {
@@ -253,16 +243,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)_AsGe_::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -275,16 +265,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
         {
             try
             {
-                *argOut_0 = _AsGe_::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)).ToPointer();
+                *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexBufferColumns)).ToPointer();
                 return 1;
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }

@@ -3,7 +3,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory;
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using WrpNs_System = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using ExchHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
 {
@@ -27,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             {
                 // Other failures are reported to the host before the zero handle signals the
                 // error.
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (nint)0;
             }
         }
@@ -47,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (nint)0;
             }
         }
@@ -68,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (float)0;
             }
         }
@@ -84,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             catch (PyInterruptContextException) { }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
             }
         }
 
@@ -122,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)-1;
             }
         }
@@ -151,7 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)-1;
             }
         }
@@ -192,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)0;
             }
         }
@@ -215,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)0;
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 
-using ExchHost = Aspose.WrpGen.Interop.ExchangeHost;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
 {
@@ -30,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (nint)0;
             }
         }
@@ -49,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (nint)0;
             }
         }
@@ -70,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (nint)0;
             }
         }
@@ -86,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             catch (PyInterruptContextException) { }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
             }
         }
 
@@ -107,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (nint)0;
             }
         }
@@ -126,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             catch (PyInterruptContextException) { }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
             }
         }
 
@@ -145,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (nint)0;
             }
         }
@@ -162,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             catch (PyInterruptContextException) { }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
             }
         }
 
@@ -200,7 +199,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)-1;
             }
         }
@@ -229,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)-1;
             }
         }
@@ -268,7 +267,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)0;
             }
         }
@@ -288,7 +287,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             }
             catch (Exception e__)
             {
-                ExchHost.ReportException(e__);
+                ExchangeHost.ReportException(e__);
                 return (int)0;
             }
         }

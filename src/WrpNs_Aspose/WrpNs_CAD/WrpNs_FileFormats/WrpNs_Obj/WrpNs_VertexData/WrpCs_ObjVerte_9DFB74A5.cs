@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 
-using TSelf = Aspose.CAD.FileFormats.Obj.VertexData.ObjVertexColor;
+using ObjVertexColor = Aspose.CAD.FileFormats.Obj.VertexData.ObjVertexColor;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
 {
@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var ret = new TSelf(arg_0, arg_1, arg_2, arg_3, arg_4, arg_5);
+                var ret = new ObjVertexColor(arg_0, arg_1, arg_2, arg_3, arg_4, arg_5);
                 return GenericMarshaler.FromNotNullInstance(ret);
             }
             catch (PyInterruptContextException)
@@ -44,10 +44,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexColor)GenericMarshaler.ToObjInstance(arg_self);
                 // If either handle does not hold this type the cast throws, and the host gets
                 // false with a reported error, so false alone does not mean "not equal".
-                return uSelf.Equals((TSelf)GenericMarshaler.ToObjInstance(arg_0));
+                return uSelf.Equals((ObjVertexColor)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexColor)GenericMarshaler.ToObjInstance(arg_self);
                 // On failure this returns 0, which cannot be told apart from a real zero component
                 // without checking for a reported error.
                 return uSelf.R;
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexColor)GenericMarshaler.ToObjInstance(arg_self);
                 return uSelf.G;
             }
             catch (PyInterruptContextException)
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexColor)GenericMarshaler.ToObjInstance(arg_self);
                 return uSelf.B;
             }
             catch (PyInterruptContextException)
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
                     return 0b01;
                 }
 
-                if (managedObj is TSelf managedSelf)
+                if (managedObj is ObjVertexColor managedSelf)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(managedSelf).ToPointer();
                     return 0b01;
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf managedSelf))
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexColor managedSelf))
                 {
                     return 0;
                 }
@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexColor))
             {
                 return 0;
             }
@@ -204,7 +204,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((ObjVertexColor)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)
@@ -225,7 +225,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ObjVertexColor)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)

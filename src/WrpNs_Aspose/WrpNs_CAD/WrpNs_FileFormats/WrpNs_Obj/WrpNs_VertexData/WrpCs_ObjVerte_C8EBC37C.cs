@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Interop;
 
-using TSelf = Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex;
+using ObjVertex = Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
 {
@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var ret = new TSelf(arg_0, arg_1, arg_2);
+                var ret = new ObjVertex(arg_0, arg_1, arg_2);
                 return GenericMarshaler.FromNotNullInstance(ret);
             }
             catch (PyInterruptContextException)
@@ -42,10 +42,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertex)GenericMarshaler.ToObjInstance(arg_self);
                 // A handle of the wrong type throws on the cast and yields false plus a reported
                 // error, so false alone does not prove inequality.
-                return uSelf.Equals((TSelf)GenericMarshaler.ToObjInstance(arg_0));
+                return uSelf.Equals((ObjVertex)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertex)GenericMarshaler.ToObjInstance(arg_self);
                 // A failure returns 0, the same as a real zero coordinate; the host has to check
                 // for a reported error to tell them apart.
                 return uSelf.X;
@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertex)GenericMarshaler.ToObjInstance(arg_self);
                 return uSelf.Y;
             }
             catch (PyInterruptContextException)
@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertex)GenericMarshaler.ToObjInstance(arg_self);
                 return uSelf.Z;
             }
             catch (PyInterruptContextException)
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
                     return 0b01;
                 }
 
-                if (managedObj is TSelf managedSelf)
+                if (managedObj is ObjVertex managedSelf)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(managedSelf).ToPointer();
                     return 0b01;
@@ -158,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf managedSelf))
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertex managedSelf))
                 {
                     return 0;
                 }
@@ -182,7 +182,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertex))
             {
                 return 0;
             }
@@ -200,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((ObjVertex)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)
@@ -222,7 +222,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ObjVertex)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)

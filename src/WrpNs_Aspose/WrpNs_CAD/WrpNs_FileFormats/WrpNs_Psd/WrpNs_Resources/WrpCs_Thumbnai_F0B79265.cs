@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using AW_ = global::Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 {
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return AW_.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource());
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -44,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).ValidateValues();
+				((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).ValidateValues();
 			}
 			catch (PyInterruptContextException)
 			{
@@ -61,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// A null JpegOptions is passed through FromObjInstance rather than
 				// FromNotNullInstance, so the host may receive a null handle.
-				return AW_.FromObjInstance(((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).JpegOptions);
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).JpegOptions);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -78,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).JpegOptions = (global::Aspose.CAD.ImageOptions.JpegOptions) AW_.ToObjInstance(arg_0);
+				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).JpegOptions = (global::Aspose.CAD.ImageOptions.JpegOptions) GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -95,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// A zero return is ambiguous: it may be the real width or the default after a
 				// reported exception.
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).Width;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).Width;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -112,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).Width = arg_0;
+				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).Width = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -127,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).Height;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).Height;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -144,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).Height = arg_0;
+				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).Height = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -161,7 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// WidthBytes, TotalSize and SizeAfterCompression have getters only here; the host
 				// cannot set them directly.
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).WidthBytes;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).WidthBytes;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -178,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).TotalSize;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).TotalSize;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -195,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).SizeAfterCompression;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).SizeAfterCompression;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -212,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).BitsPixel;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).BitsPixel;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -229,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).BitsPixel = arg_0;
+				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).BitsPixel = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -244,7 +243,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).PlanesCount;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).PlanesCount;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -261,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).PlanesCount = arg_0;
+				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).PlanesCount = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -278,7 +277,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// The array is handed back as an object handle, not copied into host memory by
 				// this method.
-				return AW_.FromObjInstance(((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).ThumbnailArgb32Data);
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).ThumbnailArgb32Data);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -299,7 +298,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).ThumbnailArgb32Data = SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).ThumbnailArgb32Data = SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -314,7 +313,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return AW_.FromObjInstance(((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).ThumbnailData);
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).ThumbnailData);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -335,7 +334,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).ThumbnailData = SiApiArray_ED275232.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+				((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).ThumbnailData = SiApiArray_ED275232.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -350,7 +349,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).DataSize;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).DataSize;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -367,7 +366,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_self)).MinimalVersion;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_self)).MinimalVersion;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -388,18 +387,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				object var = AW_.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				// A null value counts as a successful cast and yields a null handle, matching
 				// reference cast rules.
 				if (var == null)
 				{
-					*argOut_1 = AW_.FromObjInstance(var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
 					
 					return 1;
 				}
 				if (var is global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource v)
 				{
-					*argOut_1 = AW_.FromObjInstance(v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
 					
 					return 1;
 				}
@@ -424,10 +423,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource wrp_v = AW_.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource;
+				global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource wrp_v = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource;
 				if (wrp_v != null)
 				{
-					*argOut_1 = AW_.FromObjInstance(wrp_v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(wrp_v).ToPointer();
 					
 					return 1;
 				}
@@ -450,7 +449,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-			if (!(AW_.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource))
 			{
 				return 0;
 			}
@@ -465,7 +464,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				*argOut_1 = AW_.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)AW_.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				
 				return 1;
 			}
@@ -487,7 +486,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				*argOut_0 = AW_.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.ThumbnailResource)).ToPointer();
 				
 				return 1;
 			}

@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using AW_ = global::Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 {
@@ -16,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			try
 			{
 				// Returns zero if construction failed; the error is then pending on the host side.
-				return AW_.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource());
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -35,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// DataSize and MinimalVersion are read through the ResourceBlock base type because
 				// they belong to that class.
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)AW_.ToObjInstance(arg_self)).DataSize;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)GenericMarshaler.ToObjInstance(arg_self)).DataSize;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -52,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)AW_.ToObjInstance(arg_self)).MinimalVersion;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)GenericMarshaler.ToObjInstance(arg_self)).MinimalVersion;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -71,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// Zero can be a valid index or the default after a reported error, so the caller
 				// must check for a pending exception.
-				return ((global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)AW_.ToObjInstance(arg_self)).TransparencyIndex;
+				return ((global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)GenericMarshaler.ToObjInstance(arg_self)).TransparencyIndex;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -88,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)AW_.ToObjInstance(arg_self)).TransparencyIndex = arg_0;
+				((global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)GenericMarshaler.ToObjInstance(arg_self)).TransparencyIndex = arg_0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -107,16 +106,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				object var = AW_.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				if (var == null)
 				{
-					*argOut_1 = AW_.FromObjInstance(var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
 					
 					return 1;
 				}
 				if (var is global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource v)
 				{
-					*argOut_1 = AW_.FromObjInstance(v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
 					
 					return 1;
 				}
@@ -139,10 +138,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// The as cast turns a type mismatch into 0 instead of an exception, while a null
 				// handle still fails in ToNotNullInstance.
-				global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource wrp_v = AW_.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource;
+				global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource wrp_v = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource;
 				if (wrp_v != null)
 				{
-					*argOut_1 = AW_.FromObjInstance(wrp_v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(wrp_v).ToPointer();
 					
 					return 1;
 				}
@@ -162,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			// No try block here, so a failure inside ToNotNullInstance escapes to the caller.
-			if (!(AW_.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource))
 			{
 				return 0;
 			}
@@ -176,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				*argOut_1 = AW_.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)AW_.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				
 				return 1;
 			}
@@ -195,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				*argOut_0 = AW_.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.TransparencyIndexResource)).ToPointer();
 				
 				return 1;
 			}

@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using AW_ = global::Aspose.WrpGen.Interop.GenericMarshaler;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 {
@@ -15,7 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			try
 			{
 				// On failure the error is reported and a zero handle is returned.
-				return AW_.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce());
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -32,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)AW_.ToObjInstance(arg_self)).DataSize;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)GenericMarshaler.ToObjInstance(arg_self)).DataSize;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -49,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)AW_.ToObjInstance(arg_self)).MinimalVersion;
+				return ((global::Aspose.CAD.FileFormats.Psd.ResourceBlock)(global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)GenericMarshaler.ToObjInstance(arg_self)).MinimalVersion;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -68,16 +67,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// A null value is a successful cast to a null handle; a mismatch returns 0, and an
 				// error returns -1.
-				object var = AW_.ToVarInstance(arg_0);
+				object var = GenericMarshaler.ToVarInstance(arg_0);
 				if (var == null)
 				{
-					*argOut_1 = AW_.FromObjInstance(var).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
 					
 					return 1;
 				}
 				if (var is global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce v)
 				{
-					*argOut_1 = AW_.FromObjInstance(v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(v).ToPointer();
 					
 					return 1;
 				}
@@ -100,10 +99,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				// Returns 0 on a type mismatch, but a null input throws in ToNotNullInstance and
 				// gives -1.
-				global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce wrp_v = AW_.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce;
+				global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce wrp_v = GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce;
 				if (wrp_v != null)
 				{
-					*argOut_1 = AW_.FromObjInstance(wrp_v).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(wrp_v).ToPointer();
 					
 					return 1;
 				}
@@ -123,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		public static int btp_IsAssignable(nint arg_0)
 		{
 			// Has no try block, so exceptions propagate to the caller.
-			if (!(AW_.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce))
 			{
 				return 0;
 			}
@@ -137,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				*argOut_1 = AW_.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)AW_.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				
 				return 1;
 			}
@@ -156,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 		{
 			try
 			{
-				*argOut_0 = AW_.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Psd.Resources.XmpResouce)).ToPointer();
 				
 				return 1;
 			}

@@ -1,5 +1,5 @@
 using System;
-using CommonInterop = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items;
 /// <summary>
 /// Represents an enumeration of STEP item types.
@@ -10,11 +10,11 @@ public static class WrpCs_StepItem_7E48CCCB
     /// The enum crosses as a plain int, so the out parameter is an int and not a handle. Returns 1,
     /// 0 on mismatch, -1 on error.
     /// </summary>
-    public static unsafe int btp_CastTo(CommonInterop.VariantArg* arg_0, int* argOut_1)
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, int* argOut_1)
     {
         try
         {
-            object obj = CommonInterop.GenericMarshaler.ToVarInstance(arg_0);
+            object obj = Interop.GenericMarshaler.ToVarInstance(arg_0);
             // A null or boxed value of another enum fails the is test and returns 0, so null is
             // not accepted here as it is for class casts.
             if (obj is Aspose.CAD.FileFormats.Stp.Items.StepItemType)
@@ -26,13 +26,13 @@ public static class WrpCs_StepItem_7E48CCCB
 
             return 0;
         }
-        catch (CommonInterop.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return -1;
         }
         catch (Exception error)
         {
-            CommonInterop.ExchangeHost.ReportException(error);
+            Interop.ExchangeHost.ReportException(error);
             return -1;
         }
     }
@@ -43,7 +43,7 @@ public static class WrpCs_StepItem_7E48CCCB
         {
             Aspose.CAD.FileFormats.Stp.Items.StepItemType source;
             // The boxed enum must come from a live handle; a null handle cannot be cast.
-            object obj = CommonInterop.GenericMarshaler.ToNotNullInstance(arg_0);
+            object obj = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
             if (obj is Aspose.CAD.FileFormats.Stp.Items.StepItemType)
             {
                 source = (Aspose.CAD.FileFormats.Stp.Items.StepItemType)obj;
@@ -53,13 +53,13 @@ public static class WrpCs_StepItem_7E48CCCB
 
             return 0;
         }
-        catch (CommonInterop.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return -1;
         }
         catch (Exception error)
         {
-            CommonInterop.ExchangeHost.ReportException(error);
+            Interop.ExchangeHost.ReportException(error);
             return -1;
         }
     }
@@ -67,7 +67,7 @@ public static class WrpCs_StepItem_7E48CCCB
     public static int btp_IsAssignable(nint arg_0)
     {
         // Runs outside any try, so a failing lookup is not reported to the host.
-        if (!(CommonInterop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Stp.Items.StepItemType))
+        if (!(Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Stp.Items.StepItemType))
         {
             return 0;
         }
@@ -82,16 +82,16 @@ public static class WrpCs_StepItem_7E48CCCB
     {
         try
         {
-            *argOut_1 = (int)(Aspose.CAD.FileFormats.Stp.Items.StepItemType)CommonInterop.GenericMarshaler.ToObjInstance(arg_0);
+            *argOut_1 = (int)(Aspose.CAD.FileFormats.Stp.Items.StepItemType)Interop.GenericMarshaler.ToObjInstance(arg_0);
             return 1;
         }
-        catch (CommonInterop.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (Exception error)
         {
-            CommonInterop.ExchangeHost.ReportException(error);
+            Interop.ExchangeHost.ReportException(error);
             return 0;
         }
     }
@@ -104,16 +104,16 @@ public static class WrpCs_StepItem_7E48CCCB
     {
         try
         {
-            *argOut_0 = CommonInterop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Stp.Items.StepItemType)arg_self).ToPointer();
+            *argOut_0 = Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Stp.Items.StepItemType)arg_self).ToPointer();
             return 1;
         }
-        catch (CommonInterop.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (Exception error)
         {
-            CommonInterop.ExchangeHost.ReportException(error);
+            Interop.ExchangeHost.ReportException(error);
             return 0;
         }
     }
@@ -122,16 +122,16 @@ public static class WrpCs_StepItem_7E48CCCB
     {
         try
         {
-            *argOut_0 = CommonInterop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Stp.Items.StepItemType)).ToPointer();
+            *argOut_0 = Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Stp.Items.StepItemType)).ToPointer();
             return 1;
         }
-        catch (CommonInterop.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (Exception error)
         {
-            CommonInterop.ExchangeHost.ReportException(error);
+            Interop.ExchangeHost.ReportException(error);
             return 0;
         }
     }
@@ -143,16 +143,16 @@ public static class WrpCs_StepItem_7E48CCCB
     {
         try
         {
-            *argOut_0 = CommonInterop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Stp.Items.StepItemType)arg_self).GetType()).ToPointer();
+            *argOut_0 = Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Stp.Items.StepItemType)arg_self).GetType()).ToPointer();
             return 1;
         }
-        catch (CommonInterop.PyInterruptContextException)
+        catch (Interop.PyInterruptContextException)
         {
             return 0;
         }
         catch (Exception error)
         {
-            CommonInterop.ExchangeHost.ReportException(error);
+            Interop.ExchangeHost.ReportException(error);
             return 0;
         }
     }

@@ -1,6 +1,6 @@
 using System;
 
-using p = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 [assembly: Aspose.WrpGen.Interop.BtpRegistration(
 	method = "WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items.WrpCs_StepLine_F544F24D.btp_ReInterpretObj",
 	fromType = typeof(Aspose.CAD.FileFormats.Stp.Items.StepLine))]
@@ -28,18 +28,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// Builds a line from a host string, a cartesian point and a vector. An argument of another
 		/// type fails its cast, is reported, and returns zero.
 		/// </summary>
-		public unsafe static nint ctor_000_StepLine(p::PyStringArg* arg_0, nint arg_1, nint arg_2)
+		public unsafe static nint ctor_000_StepLine(Interop::PyStringArg* arg_0, nint arg_1, nint arg_2)
 		{
 			
 
 			try
 			{
 				
-				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepLine(p::GenericMarshaler.ToString(arg_0), 
-					(global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint)p::GenericMarshaler.ToObjInstance(arg_1), 
-					(global::Aspose.CAD.FileFormats.Stp.Items.StepVector)p::GenericMarshaler.ToObjInstance(arg_2));
+				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepLine(Interop::GenericMarshaler.ToString(arg_0), 
+					(global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint)Interop::GenericMarshaler.ToObjInstance(arg_1), 
+					(global::Aspose.CAD.FileFormats.Stp.Items.StepVector)Interop::GenericMarshaler.ToObjInstance(arg_2));
 				// The new instance is never null, so the not-null marshaling path is used here.
-				return p::GenericMarshaler.FromNotNullInstance(ret);
+				return Interop::GenericMarshaler.FromNotNullInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 				
 			var ret = global::Aspose.CAD.FileFormats.Stp.Items.StepLine.FromPoints(arg_0, arg_1, arg_2, arg_3, arg_4, arg_5);
 			// The factory result may be null, so it goes through the marshaler that accepts null.
-			return p::GenericMarshaler.FromObjInstance(ret);
+			return Interop::GenericMarshaler.FromObjInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			// ItemType is read through the base representation item, and the enum goes out as its
 			// underlying int. An error also returns 0, so the host cannot tell it from a real kind
 			// of 0.
-			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)p::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
+			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)Interop::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
 			return (int)ret;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -113,8 +113,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			try
 			{
 				
-			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)p::GenericMarshaler.ToObjInstance(arg_self)).Point;
-			return p::GenericMarshaler.FromObjInstance(ret);
+			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)Interop::GenericMarshaler.ToObjInstance(arg_self)).Point;
+			return Interop::GenericMarshaler.FromObjInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			try
 			{
 				
-			((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)p::GenericMarshaler.ToObjInstance(arg_self)).Point=(global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint)p::GenericMarshaler.ToObjInstance(arg_0);
+			((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)Interop::GenericMarshaler.ToObjInstance(arg_self)).Point=(global::Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -154,8 +154,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			try
 			{
 				
-			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)p::GenericMarshaler.ToObjInstance(arg_self)).Vector;
-			return p::GenericMarshaler.FromObjInstance(ret);
+			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)Interop::GenericMarshaler.ToObjInstance(arg_self)).Vector;
+			return Interop::GenericMarshaler.FromObjInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			try
 			{
 				
-			((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)p::GenericMarshaler.ToObjInstance(arg_self)).Vector=(global::Aspose.CAD.FileFormats.Stp.Items.StepVector)p::GenericMarshaler.ToObjInstance(arg_0);
+			((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)Interop::GenericMarshaler.ToObjInstance(arg_self)).Vector=(global::Aspose.CAD.FileFormats.Stp.Items.StepVector)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -191,25 +191,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// <summary>
 		/// Returns 1 when converted, 0 when the value is not a StepLine, and -1 after an error.
 		/// </summary>
-		public unsafe static int btp_CastTo(p::VariantArg* arg_0, void** argOut_1)
+		public unsafe static int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			
 
 			try
 			{
-				object objInstance = p::GenericMarshaler.ToVarInstance(arg_0);
+				object objInstance = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				
 				// A null input counts as a successful cast and writes a null handle to the output.
 				if (objInstance==null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
 					return 1;
 				}
 
 				var instance = objInstance as global::Aspose.CAD.FileFormats.Stp.Items.StepLine;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -235,10 +235,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				var instance = p::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepLine;
+				var instance = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepLine;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -260,7 +260,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			// There is no try block here, so a failure in ToNotNullInstance is not caught in this
 			// method.
-			if (!(p::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepLine))
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepLine))
 				return 0;
 			return 1;
 		}
@@ -273,7 +273,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		{
 			try
 			{
-				*argOut_1 = p::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)p::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepLine)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -298,7 +298,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				*argOut_0 = p::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepLine)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepLine)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

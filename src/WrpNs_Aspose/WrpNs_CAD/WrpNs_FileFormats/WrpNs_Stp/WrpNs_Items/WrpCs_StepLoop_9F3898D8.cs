@@ -1,6 +1,6 @@
 using System;
 
-using p = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 [assembly: Aspose.WrpGen.Interop.BtpRegistration(
 	method = "WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items.WrpCs_StepLoop_9F3898D8.btp_ReInterpretObj",
 	fromType = typeof(Aspose.CAD.FileFormats.Stp.Items.StepLoop))]
@@ -27,25 +27,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// Converts a host variant to StepLoop. Returns 1 when converted, including for null, 0
 		/// when the value has another type, and -1 after an error.
 		/// </summary>
-		public unsafe static int btp_CastTo(p::VariantArg* arg_0, void** argOut_1)
+		public unsafe static int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			
 
 			try
 			{
-				object objInstance = p::GenericMarshaler.ToVarInstance(arg_0);
+				object objInstance = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				
 				// Null passes as a successful cast and gives a null handle.
 				if (objInstance==null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
 					return 1;
 				}
 
 				var instance = objInstance as global::Aspose.CAD.FileFormats.Stp.Items.StepLoop;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -70,10 +70,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				var instance = p::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepLoop;
+				var instance = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepLoop;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			
 
 			// Exceptions from ToNotNullInstance are not caught here and reach the native caller.
-			if (!(p::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepLoop))
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepLoop))
 				return 0;
 			return 1;
 		}
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		{
 			try
 			{
-				*argOut_1 = p::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepLoop)p::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepLoop)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				*argOut_0 = p::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepLoop)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepLoop)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

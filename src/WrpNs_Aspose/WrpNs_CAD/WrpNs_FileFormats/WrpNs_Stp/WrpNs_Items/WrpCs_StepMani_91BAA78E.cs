@@ -1,6 +1,6 @@
 using System;
 
-using p = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 [assembly: Aspose.WrpGen.Interop.BtpRegistration(
 	method = "WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items.WrpCs_StepMani_91BAA78E.btp_ReInterpretObj",
 	fromType = typeof(Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep))]
@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			{
 				
 				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep();
-				return p::GenericMarshaler.FromNotNullInstance(ret);
+				return Interop::GenericMarshaler.FromNotNullInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -49,16 +49,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// Takes a host string and a closed shell. A handle to any other type fails the cast, is
 		/// reported, and returns zero.
 		/// </summary>
-		public unsafe static nint ctor_001_StepManifoldSolidBrep(p::PyStringArg* arg_0, nint arg_1)
+		public unsafe static nint ctor_001_StepManifoldSolidBrep(Interop::PyStringArg* arg_0, nint arg_1)
 		{
 			
 
 			try
 			{
 				
-				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep(p::GenericMarshaler.ToString(arg_0), 
-					(global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell)p::GenericMarshaler.ToObjInstance(arg_1));
-				return p::GenericMarshaler.FromNotNullInstance(ret);
+				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep(Interop::GenericMarshaler.ToString(arg_0), 
+					(global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell)Interop::GenericMarshaler.ToObjInstance(arg_1));
+				return Interop::GenericMarshaler.FromNotNullInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 				
 			// ItemType comes from the base representation item as an int. On error 0 is returned,
 			// which looks the same as a kind of 0.
-			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)p::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
+			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)Interop::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
 			return (int)ret;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -101,9 +101,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			try
 			{
 				
-			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)p::GenericMarshaler.ToObjInstance(arg_self)).ClosedShell;
+			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)Interop::GenericMarshaler.ToObjInstance(arg_self)).ClosedShell;
 			// ClosedShell may be null, so the marshaler that accepts null is used.
-			return p::GenericMarshaler.FromObjInstance(ret);
+			return Interop::GenericMarshaler.FromObjInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			try
 			{
 				
-			((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)p::GenericMarshaler.ToObjInstance(arg_self)).ClosedShell=(global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell)p::GenericMarshaler.ToObjInstance(arg_0);
+			((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)Interop::GenericMarshaler.ToObjInstance(arg_self)).ClosedShell=(global::Aspose.CAD.FileFormats.Stp.Items.StepClosedShell)Interop::GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -144,25 +144,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// Returns 1 when converted, null included, 0 for a value of another type, and -1 after an
 		/// error.
 		/// </summary>
-		public unsafe static int btp_CastTo(p::VariantArg* arg_0, void** argOut_1)
+		public unsafe static int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			
 
 			try
 			{
-				object objInstance = p::GenericMarshaler.ToVarInstance(arg_0);
+				object objInstance = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				
 				// Null is accepted as a valid cast result.
 				if (objInstance==null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
 					return 1;
 				}
 
 				var instance = objInstance as global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -187,10 +187,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				var instance = p::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep;
+				var instance = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -211,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			
 
 			// There is no exception handling, so failures propagate to the caller.
-			if (!(p::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep))
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep))
 				return 0;
 			return 1;
 		}
@@ -223,7 +223,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		{
 			try
 			{
-				*argOut_1 = p::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)p::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -244,7 +244,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				*argOut_0 = p::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSolidBrep)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

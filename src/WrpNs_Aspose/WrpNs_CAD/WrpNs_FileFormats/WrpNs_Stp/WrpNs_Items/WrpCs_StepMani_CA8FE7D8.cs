@@ -1,6 +1,6 @@
 using System;
 
-using p = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 [assembly: Aspose.WrpGen.Interop.BtpRegistration(
 	method = "WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items.WrpCs_StepMani_CA8FE7D8.btp_ReInterpretObj",
 	fromType = typeof(Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation))]
@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			{
 				
 				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation();
-				return p::GenericMarshaler.FromNotNullInstance(ret);
+				return Interop::GenericMarshaler.FromNotNullInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -49,17 +49,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// The item list is converted from a host variant by ToProtoList. A conversion failure is
 		/// reported and returns a zero handle.
 		/// </summary>
-		public unsafe static nint ctor_001_StepManifoldSurfaceShapeRepresentation(p::PyStringArg* arg_0, p::VariantArg* arg_1)
+		public unsafe static nint ctor_001_StepManifoldSurfaceShapeRepresentation(Interop::PyStringArg* arg_0, Interop::VariantArg* arg_1)
 		{
 			
 
 			try
 			{
 				
-				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation(p::GenericMarshaler.ToString(arg_0), 
+				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation(Interop::GenericMarshaler.ToString(arg_0), 
 					global::Aspose.WrpGen.Generic.SiApiList_07B5C685.ToProtoList(arg_1,
-						p::PyExceptionOrigin.PyInterrupt));
-				return p::GenericMarshaler.FromNotNullInstance(ret);
+						Interop::PyExceptionOrigin.PyInterrupt));
+				return Interop::GenericMarshaler.FromNotNullInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			{
 				
 			// ItemType goes out as an int through the base item. A failure also yields 0.
-			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation)p::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
+			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation)Interop::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
 			return (int)ret;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -98,25 +98,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// <summary>
 		/// Returns 1 when converted, null included, 0 for another type, and -1 after an error.
 		/// </summary>
-		public unsafe static int btp_CastTo(p::VariantArg* arg_0, void** argOut_1)
+		public unsafe static int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			
 
 			try
 			{
-				object objInstance = p::GenericMarshaler.ToVarInstance(arg_0);
+				object objInstance = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				
 				// Null counts as a successful cast.
 				if (objInstance==null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
 					return 1;
 				}
 
 				var instance = objInstance as global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -141,10 +141,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				var instance = p::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation;
+				var instance = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -165,7 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			
 
 			// There is no try block, so errors are not reported here and propagate.
-			if (!(p::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation))
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation))
 				return 0;
 			return 1;
 		}
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		{
 			try
 			{
-				*argOut_1 = p::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation)p::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -198,7 +198,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				*argOut_0 = p::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepManifoldSurfaceShapeRepresentation)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

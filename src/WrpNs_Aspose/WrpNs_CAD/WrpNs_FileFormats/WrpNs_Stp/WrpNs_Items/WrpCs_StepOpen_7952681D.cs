@@ -1,6 +1,6 @@
 using System;
 
-using p = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 [assembly: Aspose.WrpGen.Interop.BtpRegistration(
 	method = "WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items.WrpCs_StepOpen_7952681D.btp_ReInterpretObj",
 	fromType = typeof(Aspose.CAD.FileFormats.Stp.Items.StepOpenShell))]
@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			{
 				
 				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell();
-				return p::GenericMarshaler.FromNotNullInstance(ret);
+				return Interop::GenericMarshaler.FromNotNullInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -49,17 +49,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// Faces arrive as a host variant converted by ToProtoList. A conversion failure is
 		/// reported and returns a zero handle.
 		/// </summary>
-		public unsafe static nint ctor_001_StepOpenShell(p::PyStringArg* arg_0, p::VariantArg* arg_1)
+		public unsafe static nint ctor_001_StepOpenShell(Interop::PyStringArg* arg_0, Interop::VariantArg* arg_1)
 		{
 			
 
 			try
 			{
 				
-				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell(p::GenericMarshaler.ToString(arg_0), 
+				var ret = new global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell(Interop::GenericMarshaler.ToString(arg_0), 
 					global::Aspose.WrpGen.Generic.SiApiList_07B5C685.ToProtoList(arg_1,
-						p::PyExceptionOrigin.PyInterrupt));
-				return p::GenericMarshaler.FromNotNullInstance(ret);
+						Interop::PyExceptionOrigin.PyInterrupt));
+				return Interop::GenericMarshaler.FromNotNullInstance(ret);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -76,16 +76,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// The list is written into the caller-supplied collection argument instead of being
 		/// returned as a handle. On error nothing is written, and the method simply returns.
 		/// </summary>
-		public unsafe static void get_Faces(nint arg_self, p::PyCollectionArg* argRes)
+		public unsafe static void get_Faces(nint arg_self, Interop::PyCollectionArg* argRes)
 		{
 			
 
 			try
 			{
-				var tmpRes = ((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)p::GenericMarshaler.ToObjInstance(arg_self)).Faces;
+				var tmpRes = ((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)Interop::GenericMarshaler.ToObjInstance(arg_self)).Faces;
 				// Marshals each face as a representation item, so derived items go out through the
 				// base type.
-				p::ProtoObjectMarshaler.FromProtoInhInstance<global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>>(tmpRes, argRes);
+				Interop::ProtoObjectMarshaler.FromProtoInhInstance<global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>>(tmpRes, argRes);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -102,14 +102,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// Replaces the whole Faces list with the converted one. If conversion fails, the old list
 		/// stays.
 		/// </summary>
-		public unsafe static void set_Faces(nint arg_self, p::VariantArg* arg_0)
+		public unsafe static void set_Faces(nint arg_self, Interop::VariantArg* arg_0)
 		{
 			
 
 			try
 			{
-				((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)p::GenericMarshaler.ToObjInstance(arg_self)).Faces=global::Aspose.WrpGen.Generic.SiApiList_07B5C685.ToProtoList(arg_0, 
-					p::PyExceptionOrigin.PyInterrupt);
+				((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)Interop::GenericMarshaler.ToObjInstance(arg_self)).Faces=global::Aspose.WrpGen.Generic.SiApiList_07B5C685.ToProtoList(arg_0, 
+					Interop::PyExceptionOrigin.PyInterrupt);
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			{
 				
 			// ItemType goes out as an int. A failure returns 0.
-			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)p::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
+			var ret = ((global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)Interop::GenericMarshaler.ToObjInstance(arg_self))).ItemType;
 			return (int)ret;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -147,25 +147,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		/// <summary>
 		/// Returns 1 when converted, null included, 0 for another type, and -1 after an error.
 		/// </summary>
-		public unsafe static int btp_CastTo(p::VariantArg* arg_0, void** argOut_1)
+		public unsafe static int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
 		{
 			
 
 			try
 			{
-				object objInstance = p::GenericMarshaler.ToVarInstance(arg_0);
+				object objInstance = Interop::GenericMarshaler.ToVarInstance(arg_0);
 				
 				// Null is treated as a successful cast with a null handle.
 				if (objInstance==null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(objInstance).ToPointer();
 					return 1;
 				}
 
 				var instance = objInstance as global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -190,10 +190,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				var instance = p::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell;
+				var instance = Interop::GenericMarshaler.ToNotNullInstance(arg_0) as global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell;
 				if(instance!= null)
 				{
-					*argOut_1 = p::GenericMarshaler.FromObjInstance(instance).ToPointer();
+					*argOut_1 = Interop::GenericMarshaler.FromObjInstance(instance).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -214,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			
 
 			// No exception handling: errors propagate to the native caller.
-			if (!(p::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell))
+			if (!(Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell))
 				return 0;
 			return 1;
 		}
@@ -226,7 +226,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 		{
 			try
 			{
-				*argOut_1 = p::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)p::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -247,7 +247,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 
 			try
 			{
-				*argOut_0 = p::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)).ToPointer();
+				*argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.Items.StepOpenShell)).ToPointer();
 				return 1;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -1,6 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Cs = Aspose.CAD.FileFormats.Stp.Items;
+using StpItems = Aspose.CAD.FileFormats.Stp.Items;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 {
@@ -14,7 +14,7 @@ public static nint ctor_000_StepProductDefinitionShape()
 {
 try
 {
-return GenericMarshaler.FromNotNullInstance(new Cs::StepProductDefinitionShape());
+return GenericMarshaler.FromNotNullInstance(new StpItems::StepProductDefinitionShape());
 }
 catch (PyInterruptContextException)
 {
@@ -35,7 +35,7 @@ try
 {
 // The third argument is cast to StepProductDefinition, so a handle of another type throws here and
 // gets reported instead of building a shape.
-return GenericMarshaler.FromNotNullInstance(new Cs::StepProductDefinitionShape(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (Cs::StepProductDefinition)GenericMarshaler.ToObjInstance(arg_2)));
+return GenericMarshaler.FromNotNullInstance(new StpItems::StepProductDefinitionShape(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), (StpItems::StepProductDefinition)GenericMarshaler.ToObjInstance(arg_2)));
 }
 catch (PyInterruptContextException)
 {
@@ -52,7 +52,7 @@ public static nint get_Definition(nint arg_self)
 {
 try
 {
-return GenericMarshaler.FromObjInstance(((Cs::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Definition);
+return GenericMarshaler.FromObjInstance(((StpItems::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Definition);
 }
 catch (PyInterruptContextException)
 {
@@ -69,7 +69,7 @@ public static void set_Definition(nint arg_self, nint arg_0)
 {
 try
 {
-((Cs::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Definition = (Cs::StepProductDefinition)GenericMarshaler.ToObjInstance(arg_0);
+((StpItems::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Definition = (StpItems::StepProductDefinition)GenericMarshaler.ToObjInstance(arg_0);
 }
 catch (PyInterruptContextException)
 {
@@ -85,7 +85,7 @@ public static nint get_Description(nint arg_self)
 try
 {
 // The interrupt origin passed here sets how a failure to build the host string is raised.
-return GenericMarshaler.FromString(((Cs::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
+return GenericMarshaler.FromString(((StpItems::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
 }
 catch (PyInterruptContextException)
 {
@@ -102,7 +102,7 @@ public static unsafe void set_Description(nint arg_self, PyStringArg* arg_0)
 {
 try
 {
-((Cs::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Description = GenericMarshaler.ToString(arg_0);
+((StpItems::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).Description = GenericMarshaler.ToString(arg_0);
 }
 catch (PyInterruptContextException)
 {
@@ -119,7 +119,7 @@ try
 {
 // The cast to the base type reads ItemType through StepRepresentationItem, and the enum value
 // crosses as a plain Int32.
-return (Int32)((Cs::StepRepresentationItem)(Cs::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
+return (Int32)((StpItems::StepRepresentationItem)(StpItems::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
 }
 catch (PyInterruptContextException)
 {
@@ -148,7 +148,7 @@ if (inst is null)
 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
 return 1;
 }
-else if (inst is Cs::StepProductDefinitionShape inst_as_cls_0)
+else if (inst is StpItems::StepProductDefinitionShape inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -177,7 +177,7 @@ try
 // Unlike CastTo, a null handle is not accepted here, so a null input goes to the catch blocks and
 // yields -1.
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is Cs::StepProductDefinitionShape inst_as_cls_0)
+if (inst is StpItems::StepProductDefinitionShape inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -205,7 +205,7 @@ return -1;
 public static Int32 btp_IsAssignable(nint arg_0)
 {
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is not Cs::StepProductDefinitionShape)
+if (inst is not StpItems::StepProductDefinitionShape)
 {
 return 0;
 }
@@ -216,7 +216,7 @@ public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 try
 {
-*argOut_1 = GenericMarshaler.FromObjInstance((Cs::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+*argOut_1 = GenericMarshaler.FromObjInstance((StpItems::StepProductDefinitionShape)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)
@@ -234,7 +234,7 @@ public static unsafe Int32 btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Cs::StepProductDefinitionShape)).ToPointer();
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(StpItems::StepProductDefinitionShape)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)

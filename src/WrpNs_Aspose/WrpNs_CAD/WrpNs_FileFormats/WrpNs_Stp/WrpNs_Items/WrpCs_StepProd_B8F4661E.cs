@@ -1,9 +1,8 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Col = System.Collections.Generic;
-using Cs = Aspose.CAD.FileFormats.Stp.Items;
-using Gen = Aspose.WrpGen.Generic;
-using Sys = System;
+using CollectionsGeneric = System.Collections.Generic;
+using StpItems = Aspose.CAD.FileFormats.Stp.Items;
+using WrpGenGeneric = Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 {
@@ -17,7 +16,7 @@ public static nint ctor_000_StepProduct()
 {
 try
 {
-return GenericMarshaler.FromNotNullInstance(new Cs::StepProduct());
+return GenericMarshaler.FromNotNullInstance(new StpItems::StepProduct());
 }
 catch (PyInterruptContextException)
 {
@@ -34,7 +33,7 @@ public static unsafe nint ctor_001_StepProduct(PyStringArg* arg_0, PyStringArg* 
 {
 try
 {
-return GenericMarshaler.FromNotNullInstance(new Cs::StepProduct(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2)));
+return GenericMarshaler.FromNotNullInstance(new StpItems::StepProduct(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1), GenericMarshaler.ToString(arg_2)));
 }
 catch (PyInterruptContextException)
 {
@@ -53,7 +52,7 @@ try
 {
 // The list is written into the host collection through argRes, so there is no return value; on
 // failure argRes stays untouched.
-ProtoObjectMarshaler.FromProtoInhInstance<Col::List<Cs::StepRepresentationItem>>(((Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).FrameOfReference, argRes);
+ProtoObjectMarshaler.FromProtoInhInstance<CollectionsGeneric::List<StpItems::StepRepresentationItem>>(((StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).FrameOfReference, argRes);
 }
 catch (PyInterruptContextException)
 {
@@ -68,7 +67,7 @@ public static unsafe void set_FrameOfReference(nint arg_self, VariantArg* arg_0)
 {
 try
 {
-((Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).FrameOfReference = Gen.SiApiList_07B5C685.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+((StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).FrameOfReference = WrpGenGeneric.SiApiList_07B5C685.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
 }
 catch (PyInterruptContextException)
 {
@@ -84,7 +83,7 @@ public static Int32 get_ItemType(nint arg_self)
 try
 {
 // ItemType is read through the base class and sent to the host as its Int32 value.
-return (Int32)((Cs::StepRepresentationItem)(Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
+return (Int32)((StpItems::StepRepresentationItem)(StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
 }
 catch (PyInterruptContextException)
 {
@@ -101,7 +100,7 @@ public static nint get_LabelName(nint arg_self)
 {
 try
 {
-return GenericMarshaler.FromString(((Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).LabelName, PyExceptionOrigin.PyInterrupt);
+return GenericMarshaler.FromString(((StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).LabelName, PyExceptionOrigin.PyInterrupt);
 }
 catch (PyInterruptContextException)
 {
@@ -118,7 +117,7 @@ public static unsafe void set_LabelName(nint arg_self, PyStringArg* arg_0)
 {
 try
 {
-((Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).LabelName = GenericMarshaler.ToString(arg_0);
+((StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).LabelName = GenericMarshaler.ToString(arg_0);
 }
 catch (PyInterruptContextException)
 {
@@ -133,7 +132,7 @@ public static nint get_Description(nint arg_self)
 {
 try
 {
-return GenericMarshaler.FromString(((Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
+return GenericMarshaler.FromString(((StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).Description, PyExceptionOrigin.PyInterrupt);
 }
 catch (PyInterruptContextException)
 {
@@ -150,7 +149,7 @@ public static unsafe void set_Description(nint arg_self, PyStringArg* arg_0)
 {
 try
 {
-((Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).Description = GenericMarshaler.ToString(arg_0);
+((StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_self)).Description = GenericMarshaler.ToString(arg_0);
 }
 catch (PyInterruptContextException)
 {
@@ -175,7 +174,7 @@ if (inst is null)
 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
 return 1;
 }
-else if (inst is Cs::StepProduct inst_as_cls_0)
+else if (inst is StpItems::StepProduct inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -202,7 +201,7 @@ try
 {
 // A null handle is rejected here, so it ends in -1 and never reaches the type test.
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is Cs::StepProduct inst_as_cls_0)
+if (inst is StpItems::StepProduct inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -229,7 +228,7 @@ return -1;
 public static Int32 btp_IsAssignable(nint arg_0)
 {
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is not Cs::StepProduct)
+if (inst is not StpItems::StepProduct)
 {
 return 0;
 }
@@ -240,7 +239,7 @@ public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 try
 {
-*argOut_1 = GenericMarshaler.FromObjInstance((Cs::StepProduct)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+*argOut_1 = GenericMarshaler.FromObjInstance((StpItems::StepProduct)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)
@@ -258,7 +257,7 @@ public static unsafe Int32 btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Cs::StepProduct)).ToPointer();
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(StpItems::StepProduct)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)

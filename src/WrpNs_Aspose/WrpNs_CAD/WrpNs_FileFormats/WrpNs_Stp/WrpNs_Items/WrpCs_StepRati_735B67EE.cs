@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Cs = Aspose.CAD.FileFormats.Stp.Items;
-using Sys = System;
+using StpItems = Aspose.CAD.FileFormats.Stp.Items;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 {
@@ -14,7 +13,7 @@ public static nint ctor_000_StepRationalBSplineSurface()
 {
 try
 {
-return GenericMarshaler.FromNotNullInstance(new Cs::StepRationalBSplineSurface());
+return GenericMarshaler.FromNotNullInstance(new StpItems::StepRationalBSplineSurface());
 }
 catch (PyInterruptContextException)
 {
@@ -31,7 +30,7 @@ public static Int32 get_ItemType(nint arg_self)
 {
 try
 {
-return (Int32)((Cs::StepRepresentationItem)(Cs::StepRationalBSplineSurface)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
+return (Int32)((StpItems::StepRepresentationItem)(StpItems::StepRationalBSplineSurface)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
 }
 catch (PyInterruptContextException)
 {
@@ -50,7 +49,7 @@ try
 {
 // Each element is a double array, so the weights come back as a list of rows; the result goes into
 // argRes, not a return value.
-ProtoObjectMarshaler.FromProtoInhInstance<Sys::Collections.Generic.List<Sys::Double[]>>(((Cs::StepRationalBSplineSurface)GenericMarshaler.ToObjInstance(arg_self)).WeightsData, argRes);
+ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<System.Double[]>>(((StpItems::StepRationalBSplineSurface)GenericMarshaler.ToObjInstance(arg_self)).WeightsData, argRes);
 }
 catch (PyInterruptContextException)
 {
@@ -74,7 +73,7 @@ if (inst is null)
 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
 return 1;
 }
-else if (inst is Cs::StepRationalBSplineSurface inst_as_cls_0)
+else if (inst is StpItems::StepRationalBSplineSurface inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -101,7 +100,7 @@ try
 {
 // A null handle is rejected here and ends in -1.
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is Cs::StepRationalBSplineSurface inst_as_cls_0)
+if (inst is StpItems::StepRationalBSplineSurface inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -128,7 +127,7 @@ return -1;
 public static Int32 btp_IsAssignable(nint arg_0)
 {
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is not Cs::StepRationalBSplineSurface)
+if (inst is not StpItems::StepRationalBSplineSurface)
 {
 return 0;
 }
@@ -139,7 +138,7 @@ public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 try
 {
-*argOut_1 = GenericMarshaler.FromObjInstance((Cs::StepRationalBSplineSurface)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+*argOut_1 = GenericMarshaler.FromObjInstance((StpItems::StepRationalBSplineSurface)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)
@@ -157,7 +156,7 @@ public static unsafe Int32 btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Cs::StepRationalBSplineSurface)).ToPointer();
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(StpItems::StepRationalBSplineSurface)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)

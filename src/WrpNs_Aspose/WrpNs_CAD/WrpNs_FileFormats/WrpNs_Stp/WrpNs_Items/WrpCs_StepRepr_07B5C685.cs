@@ -1,7 +1,6 @@
 using System;
 using Aspose.WrpGen.Interop;
-using Col = System.Collections.Generic;
-using Cs = Aspose.CAD.FileFormats.Stp.Items;
+using StpItems = Aspose.CAD.FileFormats.Stp.Items;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 {
@@ -15,7 +14,7 @@ public static Int32 get_ItemType(nint arg_self)
 {
 try
 {
-return (Int32)((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
+return (Int32)((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
 }
 catch (PyInterruptContextException)
 {
@@ -32,7 +31,7 @@ public static nint get_Name(nint arg_self)
 {
 try
 {
-return GenericMarshaler.FromString(((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+return GenericMarshaler.FromString(((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
 }
 catch (PyInterruptContextException)
 {
@@ -49,7 +48,7 @@ public static unsafe void set_Name(nint arg_self, PyStringArg* arg_0)
 {
 try
 {
-((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
+((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
 }
 catch (PyInterruptContextException)
 {
@@ -67,7 +66,7 @@ public static Int32 get_UId(nint arg_self)
 {
 try
 {
-return ((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).UId;
+return ((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).UId;
 }
 catch (PyInterruptContextException)
 {
@@ -84,7 +83,7 @@ public static void set_UId(nint arg_self, Int32 arg_0)
 {
 try
 {
-((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).UId = arg_0;
+((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).UId = arg_0;
 }
 catch (PyInterruptContextException)
 {
@@ -99,7 +98,7 @@ public static nint get_Id(nint arg_self)
 {
 try
 {
-return GenericMarshaler.FromString(((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Id, PyExceptionOrigin.PyInterrupt);
+return GenericMarshaler.FromString(((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Id, PyExceptionOrigin.PyInterrupt);
 }
 catch (PyInterruptContextException)
 {
@@ -118,7 +117,7 @@ try
 {
 // The children are marshaled as their declared implementation type into argRes; on error argRes
 // stays untouched.
-ProtoObjectMarshaler.FromProtoImplInstance(((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Childs, argRes);
+ProtoObjectMarshaler.FromProtoImplInstance(((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Childs, argRes);
 }
 catch (PyInterruptContextException)
 {
@@ -135,7 +134,7 @@ try
 {
 // Area and Length are computed by the item itself, and 0 is returned whenever an exception was
 // reported.
-return ((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Area;
+return ((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Area;
 }
 catch (PyInterruptContextException)
 {
@@ -152,7 +151,7 @@ public static Double get_Length(nint arg_self)
 {
 try
 {
-return ((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Length;
+return ((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_self)).Length;
 }
 catch (PyInterruptContextException)
 {
@@ -176,7 +175,7 @@ if (inst is null)
 *argOut_1 = GenericMarshaler.FromObjInstance(inst).ToPointer();
 return 1;
 }
-else if (inst is Cs::StepRepresentationItem inst_as_cls_0)
+else if (inst is StpItems::StepRepresentationItem inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -203,7 +202,7 @@ try
 {
 // A null handle is rejected here, so the call returns -1.
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is Cs::StepRepresentationItem inst_as_cls_0)
+if (inst is StpItems::StepRepresentationItem inst_as_cls_0)
 {
 *argOut_1 = GenericMarshaler.FromObjInstance(inst_as_cls_0).ToPointer();
 return 1;
@@ -230,7 +229,7 @@ return -1;
 public static Int32 btp_IsAssignable(nint arg_0)
 {
 var inst = GenericMarshaler.ToNotNullInstance(arg_0);
-if (inst is not Cs::StepRepresentationItem)
+if (inst is not StpItems::StepRepresentationItem)
 {
 return 0;
 }
@@ -241,7 +240,7 @@ public static unsafe Int32 btp_ReInterpretObj(nint arg_0, void** argOut_1)
 {
 try
 {
-*argOut_1 = GenericMarshaler.FromObjInstance((Cs::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+*argOut_1 = GenericMarshaler.FromObjInstance((StpItems::StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)
@@ -259,7 +258,7 @@ public static unsafe Int32 btp_TypeOf(void** argOut_0)
 {
 try
 {
-*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Cs::StepRepresentationItem)).ToPointer();
+*argOut_0 = GenericMarshaler.FromObjInstance(typeof(StpItems::StepRepresentationItem)).ToPointer();
 return 1;
 }
 catch (PyInterruptContextException)

@@ -1,6 +1,5 @@
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.CAD.FileFormats.Stp.Items;
-using InstB = Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
@@ -46,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                return (int)((InstB)(StepShapeRepresentation)ToObjInstance(arg_self)).ItemType;
+                return (int)((StepRepresentationItem)(StepShapeRepresentation)ToObjInstance(arg_self)).ItemType;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (System.Exception x) { ExchangeHost.ReportException(x); return 0; }

@@ -1,6 +1,5 @@
 using static Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.CAD.FileFormats.Stp.Items;
-using InstB = Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem;
 using Aspose.WrpGen.Interop;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
@@ -31,8 +30,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 return GenericMarshaler.FromNotNullInstance(new StepShapeRepresentationRelationship(
                     GenericMarshaler.ToString(arg_0),
                     GenericMarshaler.ToString(arg_1),
-                    (InstB)GenericMarshaler.ToObjInstance(arg_2),
-                    (InstB)GenericMarshaler.ToObjInstance(arg_3)
+                    (StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_2),
+                    (StepRepresentationItem)GenericMarshaler.ToObjInstance(arg_3)
                 ));
             }
             catch (PyInterruptContextException) { return 0; }
@@ -81,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 ((StepShapeRepresentationRelationship)ToObjInstance(arg_self)).Rep1 =
-                    (InstB)ToObjInstance(arg_0);
+                    (StepRepresentationItem)ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (System.Exception x) { ExchangeHost.ReportException(x); }
@@ -103,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 ((StepShapeRepresentationRelationship)ToObjInstance(arg_self)).Rep2 =
-                    (InstB)ToObjInstance(arg_0);
+                    (StepRepresentationItem)ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
             catch (System.Exception x) { ExchangeHost.ReportException(x); }
@@ -112,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                return (int)((InstB)(StepShapeRepresentationRelationship)ToObjInstance(arg_self)).ItemType;
+                return (int)((StepRepresentationItem)(StepShapeRepresentationRelationship)ToObjInstance(arg_self)).ItemType;
             }
             catch (PyInterruptContextException) { return 0; }
             catch (System.Exception x) { ExchangeHost.ReportException(x); return 0; }

@@ -6,19 +6,14 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen;
 using Aspose.CAD.FileFormats.ThreeDS.Elements;
 
-using SCH_OBJ_LATE_T = nint;
 using SCH_OBJ_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>;
-using SCH_CLS_ACTUAL_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace;
 
-using SCH_OBJ_0_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSPoly;
 
 
 using SCH_OBJ_0_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSPoly>;
 
-using SCH_OBJ_1_T = global::System.UInt16;
 
 
-using SCH_OBJ_1_PRM_T = global::System.UInt16;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 {
@@ -29,14 +24,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 public static class WrpCs_ThreeDSF_14BF38B4
 {
     //ctor(87:2): ThreeDSFace(Obj:ThreeDSPoly, Abbr:UInt16)
-    public unsafe static SCH_OBJ_LATE_T ctor_000_ThreeDSFace(Aspose.WrpGen.Interop.VariantArg* arg_0, ushort arg_1)
+    public unsafe static nint ctor_000_ThreeDSFace(Aspose.WrpGen.Interop.VariantArg* arg_0, ushort arg_1)
     {
         try
         {
             // A VariantArg of Kind 1 carries a boxed SiApiStruct, so its Value is unwrapped; any
             // other kind is taken as a handle to a bare ThreeDSPoly and cast directly, which
             // throws if the target is neither.
-            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(new SCH_CLS_ACTUAL_T((*arg_0).Kind == 1 ? ((SiApiStruct<SCH_OBJ_0_T>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SCH_OBJ_0_T)GCHandle.FromIntPtr((*arg_0).Value).Target, arg_1)));
+            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(new ThreeDSFace((*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target, arg_1)));
         }
         catch (PyInterruptContextException)
         {
@@ -54,7 +49,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
     }
 
     //ctor(87:4): ThreeDSFace()
-    public static SCH_OBJ_LATE_T ctor_001_ThreeDSFace()
+    public static nint ctor_001_ThreeDSFace()
     {
         try
         {
@@ -75,7 +70,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
 
 
     //get(112:1): Poly(Obj:ThreeDSPoly)
-    public static SCH_OBJ_LATE_T get_Poly(SCH_OBJ_LATE_T arg_self)
+    public static nint get_Poly(nint arg_self)
     {
         try
         {
@@ -95,14 +90,14 @@ public static class WrpCs_ThreeDSF_14BF38B4
     }
 
     //set(113:1): Poly(Obj:ThreeDSPoly)
-    public unsafe static void set_Poly(SCH_OBJ_LATE_T arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
+    public unsafe static void set_Poly(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
     {
         // The assignment goes to the face held inside the handle's box, so the change shows
         // through every holder of the same handle; the poly argument is unwrapped by Kind the same
         // way the constructor does it.
         try
         {
-            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly = (*arg_0).Kind == 1 ? ((SiApiStruct<SCH_OBJ_0_T>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SCH_OBJ_0_T)GCHandle.FromIntPtr((*arg_0).Value).Target;
+            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly = (*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target;
         }
         catch (PyInterruptContextException)
         {
@@ -114,7 +109,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
     }
 
     //get(118:2): FaceInfo(UInt16)
-    public static SCH_OBJ_1_PRM_T get_FaceInfo(SCH_OBJ_LATE_T arg_self)
+    public static UInt16 get_FaceInfo(nint arg_self)
     {
         // Reads the face flags as a raw UInt16 with no range check or decoding here.
         try
@@ -135,7 +130,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
     }
 
     //set(119:2): FaceInfo(UInt16)
-    public static void set_FaceInfo(SCH_OBJ_LATE_T arg_self, SCH_OBJ_1_PRM_T arg_0)
+    public static void set_FaceInfo(nint arg_self, UInt16 arg_0)
     {
         // Any UInt16 is stored as given; nothing here limits the range.
         try
@@ -164,7 +159,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
             var res = GenericMarshaler.ToVarInstance(arg_0);
             // A matching face is boxed again, so the output is a fresh handle and not the one
             // passed in.
-            if (res is SCH_CLS_ACTUAL_T dRes)
+            if (res is ThreeDSFace dRes)
             {
                 *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(dRes)).ToPointer();
                 return 1;
@@ -189,9 +184,9 @@ public static class WrpCs_ThreeDSF_14BF38B4
             // Unlike CastTo, this takes the not-null path, so a null argument ends in an error
             // instead of 0.
             var res = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if (res is SCH_CLS_ACTUAL_T actresFound)
+            if (res is ThreeDSFace actresFound)
             {
-                SCH_CLS_ACTUAL_T res2 = actresFound;
+                ThreeDSFace res2 = actresFound;
                 *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(res2)).ToPointer();
                 return 1;
             }
@@ -212,20 +207,20 @@ public static class WrpCs_ThreeDSF_14BF38B4
     {
         // Nothing is caught here, so an exception from the lookup goes straight to the native
         // caller.
-        if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not SCH_CLS_ACTUAL_T)
+        if (GenericMarshaler.ToVarNotNullInstance(arg_0) is not ThreeDSFace)
         {
             return 0;
         }
         return 1;
     }
     //typecast_0(316:29): REINTERPRET
-    public unsafe static int btp_ReInterpretObj(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
     {
         // The cast throws unless the handle holds a bare ThreeDSFace, and that error is reported
         // with a result of 0.
         try
         {
-            *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T((SCH_CLS_ACTUAL_T)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T((ThreeDSFace)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -244,7 +239,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         // Hands back the managed Type object so the scripting side can compare types.
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(SCH_CLS_ACTUAL_T)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ThreeDSFace)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

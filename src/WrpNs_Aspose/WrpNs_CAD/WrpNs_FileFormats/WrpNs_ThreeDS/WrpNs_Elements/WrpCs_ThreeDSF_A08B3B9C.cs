@@ -6,16 +6,11 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen;
 using Aspose.CAD.FileFormats.ThreeDS.Elements;
 
-using SCH_OBJ_LATE_T = nint;
-using SCH_OBJ_PRM_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup;
-
-using SCH_CLS_ACTUAL_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup;
 
 
-using SCH_OBJ_0_PRM_T = global::System.String;
+
 
 using SCH_OBJ_1_T = global::System.Collections.Generic.List<global::System.UInt16>;
-using SCH_OBJ_1_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 {
@@ -26,13 +21,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 public static class WrpCs_ThreeDSF_A08B3B9C
 {
     //ctor(83:2): ThreeDSFaceMaterialGroup(Str:MBStr)
-    public unsafe static SCH_OBJ_LATE_T ctor_000_ThreeDSFaceMaterialGroup(PyStringArg* arg_0)
+    public unsafe static nint ctor_000_ThreeDSFaceMaterialGroup(PyStringArg* arg_0)
     {
         try
         {
             // The name is turned from a native string into a managed one before the group is
             // built.
-            return GenericMarshaler.FromNotNullInstance(new SCH_CLS_ACTUAL_T(GenericMarshaler.ToString(arg_0)));
+            return GenericMarshaler.FromNotNullInstance(new ThreeDSFaceMaterialGroup(GenericMarshaler.ToString(arg_0)));
         }
         catch (PyInterruptContextException)
         {
@@ -47,12 +42,12 @@ public static class WrpCs_ThreeDSF_A08B3B9C
 
 
     //get(102:1): Name(Str:MBStr)
-    public static SCH_OBJ_LATE_T get_Name(SCH_OBJ_LATE_T arg_self)
+    public static nint get_Name(nint arg_self)
     {
         try
         {
             // PyInterrupt is passed as the error origin for string conversion failures.
-            return GenericMarshaler.FromString(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+            return GenericMarshaler.FromString(((ThreeDSFaceMaterialGroup)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {
@@ -68,12 +63,12 @@ public static class WrpCs_ThreeDSF_A08B3B9C
 
     //get(107:2): HasFaces(Bool)
     [return: MarshalAs(UnmanagedType.I1)]
-    public static bool get_HasFaces(SCH_OBJ_LATE_T arg_self)
+    public static bool get_HasFaces(nint arg_self)
     {
         // false is returned both for no faces and on failure.
         try
         {
-            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasFaces;
+            return ((ThreeDSFaceMaterialGroup)GenericMarshaler.ToObjInstance(arg_self)).HasFaces;
         }
         catch (PyInterruptContextException)
         {
@@ -87,13 +82,13 @@ public static class WrpCs_ThreeDSF_A08B3B9C
     }
 
     //get(113:1): Faces(List[UInt16])
-    public unsafe static void get_Faces(SCH_OBJ_LATE_T arg_self, SCH_OBJ_1_PRM_T* argRes)
+    public unsafe static void get_Faces(nint arg_self, PyCollectionArg* argRes)
     {
         try
         {
             // Faces is handed on as a List of UInt16 through the collection marshaler, which
             // writes into argRes; on error argRes stays as the caller left it.
-            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Faces, argRes);
+            ProtoObjectMarshaler.FromProtoInhInstance(((ThreeDSFaceMaterialGroup)GenericMarshaler.ToObjInstance(arg_self)).Faces, argRes);
         }
         catch (PyInterruptContextException)
         {
@@ -118,7 +113,7 @@ public static class WrpCs_ThreeDSF_A08B3B9C
                 *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                 return 1;
             }
-            var dRes = res as SCH_CLS_ACTUAL_T;
+            var dRes = res as ThreeDSFaceMaterialGroup;
             if (dRes != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(dRes).ToPointer();
@@ -137,13 +132,13 @@ public static class WrpCs_ThreeDSF_A08B3B9C
         }
     }
     //typecast_0(185:11): API Wrapper -> RAWFORM
-    public unsafe static int btp_CastAs(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
     {
         try
         {
             // The not-null path means a null handle ends in an error and -1 instead of 0.
             var res = GenericMarshaler.ToNotNullInstance(arg_0);
-            var res2 = res as SCH_CLS_ACTUAL_T;
+            var res2 = res as ThreeDSFaceMaterialGroup;
             if (res2 != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(res2).ToPointer();
@@ -162,23 +157,23 @@ public static class WrpCs_ThreeDSF_A08B3B9C
         }
     }
     //typecast_0(214:52): API Wrapper -> __IS_ASSIGNABLE__
-    public static int btp_IsAssignable(SCH_OBJ_LATE_T arg_0)
+    public static int btp_IsAssignable(nint arg_0)
     {
         // Nothing is caught here, so an exception from the lookup goes straight to the native
         // caller.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is not SCH_CLS_ACTUAL_T)
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is not ThreeDSFaceMaterialGroup)
         {
             return 0;
         }
         return 1;
     }
     //typecast_0(220:29): REINTERPRET
-    public unsafe static int btp_ReInterpretObj(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
     {
         // The cast throws on any other type; the error is reported and 0 is returned.
         try
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance(((SCH_CLS_ACTUAL_T)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(((ThreeDSFaceMaterialGroup)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -197,7 +192,7 @@ public static class WrpCs_ThreeDSF_A08B3B9C
         // Hands back the managed Type object so the scripting side can compare types.
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(SCH_CLS_ACTUAL_T)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ThreeDSFaceMaterialGroup)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

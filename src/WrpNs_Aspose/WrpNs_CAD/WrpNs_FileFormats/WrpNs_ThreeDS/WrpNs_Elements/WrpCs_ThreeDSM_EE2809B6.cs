@@ -6,30 +6,21 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen;
 using Aspose.CAD.FileFormats.ThreeDS.Elements;
 
-using SCH_OBJ_LATE_T = nint;
-using SCH_OBJ_PRM_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMesh;
-
-using SCH_CLS_ACTUAL_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMesh;
 
 
-using SCH_OBJ_0_PRM_T = global::System.String;
 
-using SCH_OBJ_1_T = global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem;
+
 
 
 using SCH_OBJ_1_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>;
 
 using SCH_OBJ_2_T = global::System.Collections.Generic.List<global::Aspose.CAD.Vector3F>;
-using SCH_OBJ_2_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
 
 using SCH_OBJ_3_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>;
-using SCH_OBJ_3_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
 
 using SCH_OBJ_4_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup>;
-using SCH_OBJ_4_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
 
 using SCH_OBJ_5_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSVectorUV>;
-using SCH_OBJ_5_PRM_T = global::Aspose.WrpGen.Interop.PyCollectionArg;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 {
@@ -40,12 +31,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 public static class WrpCs_ThreeDSM_EE2809B6
 {
     //ctor(51:3): ThreeDSMesh(Str:MBStr)
-    public unsafe static SCH_OBJ_LATE_T ctor_000_ThreeDSMesh(PyStringArg* arg_0)
+    public unsafe static nint ctor_000_ThreeDSMesh(PyStringArg* arg_0)
     {
         try
         {
             // The name is turned from a native string into a managed one before the mesh is built.
-            return GenericMarshaler.FromNotNullInstance(new SCH_CLS_ACTUAL_T(GenericMarshaler.ToString(arg_0)));
+            return GenericMarshaler.FromNotNullInstance(new ThreeDSMesh(GenericMarshaler.ToString(arg_0)));
         }
         catch (PyInterruptContextException)
         {
@@ -60,12 +51,12 @@ public static class WrpCs_ThreeDSM_EE2809B6
 
 
     //get(61:1): Name(Str:MBStr)
-    public static SCH_OBJ_LATE_T get_Name(SCH_OBJ_LATE_T arg_self)
+    public static nint get_Name(nint arg_self)
     {
         try
         {
             // PyInterrupt is passed as the error origin for string conversion failures.
-            return GenericMarshaler.FromString(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+            return GenericMarshaler.FromString(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException)
         {
@@ -79,13 +70,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
     }
 
     //set(62:1): Name(Str:MBStr)
-    public unsafe static void set_Name(SCH_OBJ_LATE_T arg_self, PyStringArg* arg_0)
+    public unsafe static void set_Name(nint arg_self, PyStringArg* arg_0)
     {
         // The native string is converted before assignment; if conversion throws, Name keeps its
         // old value.
         try
         {
-            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
+            ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
         }
         catch (PyInterruptContextException)
         {
@@ -99,13 +90,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
 
     //get(63:1): Visible(Bool)
     [return: MarshalAs(UnmanagedType.I1)]
-    public static bool get_Visible(SCH_OBJ_LATE_T arg_self)
+    public static bool get_Visible(nint arg_self)
     {
         try
         {
             // false is returned both for a hidden mesh and on failure, so the reported error is
             // what tells them apart.
-            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Visible;
+            return ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).Visible;
         }
         catch (PyInterruptContextException)
         {
@@ -119,13 +110,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
     }
 
     //set(64:1): Visible(Bool)
-    public static void set_Visible(SCH_OBJ_LATE_T arg_self, [MarshalAs(UnmanagedType.I1)]bool arg_0)
+    public static void set_Visible(nint arg_self, [MarshalAs(UnmanagedType.I1)]bool arg_0)
     {
         // A setter has no return value, so the reported exception is the caller's only sign of
         // failure.
         try
         {
-            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Visible = arg_0;
+            ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).Visible = arg_0;
         }
         catch (PyInterruptContextException)
         {
@@ -138,13 +129,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
 
 
     //get(65:1): LocalCoordinateSystem(Obj:ThreeDSCoordinateSystem)
-    public static SCH_OBJ_LATE_T get_LocalCoordinateSystem(SCH_OBJ_LATE_T arg_self)
+    public static nint get_LocalCoordinateSystem(nint arg_self)
     {
         try
         {
             // The coordinate system is boxed in a new SiApiStruct on each read, so changes made
             // through the returned handle do not reach the mesh; set it back with the setter.
-            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_1_PRM_T(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem));
+            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_1_PRM_T(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem));
         }
         catch (PyInterruptContextException)
         {
@@ -158,13 +149,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
     }
 
     //set(66:1): LocalCoordinateSystem(Obj:ThreeDSCoordinateSystem)
-    public unsafe static void set_LocalCoordinateSystem(SCH_OBJ_LATE_T arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
+    public unsafe static void set_LocalCoordinateSystem(nint arg_self, Aspose.WrpGen.Interop.VariantArg* arg_0)
     {
         // Kind 1 means a boxed SiApiStruct and its Value is unwrapped; any other kind is cast as a
         // bare ThreeDSCoordinateSystem, which throws if it is not one.
         try
         {
-            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem = (*arg_0).Kind == 1 ? ((SiApiStruct<SCH_OBJ_1_T>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SCH_OBJ_1_T)GCHandle.FromIntPtr((*arg_0).Value).Target;
+            ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem = (*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSCoordinateSystem>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSCoordinateSystem)GCHandle.FromIntPtr((*arg_0).Value).Target;
         }
         catch (PyInterruptContextException)
         {
@@ -178,12 +169,12 @@ public static class WrpCs_ThreeDSM_EE2809B6
 
     //get(68:2): HasVertices(Bool)
     [return: MarshalAs(UnmanagedType.I1)]
-    public static bool get_HasVertices(SCH_OBJ_LATE_T arg_self)
+    public static bool get_HasVertices(nint arg_self)
     {
         // false is returned both for no vertices and on failure.
         try
         {
-            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasVertices;
+            return ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).HasVertices;
         }
         catch (PyInterruptContextException)
         {
@@ -197,13 +188,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
     }
 
     //get(69:1): Vertices(List[Vector3F])
-    public unsafe static void get_Vertices(SCH_OBJ_LATE_T arg_self, SCH_OBJ_2_PRM_T* argRes)
+    public unsafe static void get_Vertices(nint arg_self, PyCollectionArg* argRes)
     {
         try
         {
             // Vertices is marshaled as a List of Vector3F into argRes; on error argRes stays as
             // the caller left it.
-            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Vertices, argRes);
+            ProtoObjectMarshaler.FromProtoInhInstance(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).Vertices, argRes);
         }
         catch (PyInterruptContextException)
         {
@@ -216,12 +207,12 @@ public static class WrpCs_ThreeDSM_EE2809B6
 
     //get(75:2): HasFaces(Bool)
     [return: MarshalAs(UnmanagedType.I1)]
-    public static bool get_HasFaces(SCH_OBJ_LATE_T arg_self)
+    public static bool get_HasFaces(nint arg_self)
     {
         // false is returned both for no faces and on failure.
         try
         {
-            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasFaces;
+            return ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).HasFaces;
         }
         catch (PyInterruptContextException)
         {
@@ -235,13 +226,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
     }
 
     //get(76:1): Faces(List[ThreeDSFace])
-    public unsafe static void get_Faces(SCH_OBJ_LATE_T arg_self, SCH_OBJ_3_PRM_T* argRes)
+    public unsafe static void get_Faces(nint arg_self, PyCollectionArg* argRes)
     {
         try
         {
             // Faces is marshaled as a List of ThreeDSFace into argRes; on error argRes stays as
             // the caller left it.
-            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Faces, argRes);
+            ProtoObjectMarshaler.FromProtoInhInstance(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).Faces, argRes);
         }
         catch (PyInterruptContextException)
         {
@@ -254,12 +245,12 @@ public static class WrpCs_ThreeDSM_EE2809B6
 
     //get(82:2): HasFaceMaterialGroups(Bool)
     [return: MarshalAs(UnmanagedType.I1)]
-    public static bool get_HasFaceMaterialGroups(SCH_OBJ_LATE_T arg_self)
+    public static bool get_HasFaceMaterialGroups(nint arg_self)
     {
         // false is returned both for no material groups and on failure.
         try
         {
-            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasFaceMaterialGroups;
+            return ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).HasFaceMaterialGroups;
         }
         catch (PyInterruptContextException)
         {
@@ -273,13 +264,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
     }
 
     //get(83:1): FaceMaterialGroups(List[ThreeDSFaceMaterialGroup])
-    public unsafe static void get_FaceMaterialGroups(SCH_OBJ_LATE_T arg_self, SCH_OBJ_4_PRM_T* argRes)
+    public unsafe static void get_FaceMaterialGroups(nint arg_self, PyCollectionArg* argRes)
     {
         try
         {
             // FaceMaterialGroups is marshaled as a List of ThreeDSFaceMaterialGroup into argRes;
             // on error argRes stays as the caller left it.
-            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).FaceMaterialGroups, argRes);
+            ProtoObjectMarshaler.FromProtoInhInstance(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).FaceMaterialGroups, argRes);
         }
         catch (PyInterruptContextException)
         {
@@ -292,12 +283,12 @@ public static class WrpCs_ThreeDSM_EE2809B6
 
     //get(89:2): HasMappingCoordinates(Bool)
     [return: MarshalAs(UnmanagedType.I1)]
-    public static bool get_HasMappingCoordinates(SCH_OBJ_LATE_T arg_self)
+    public static bool get_HasMappingCoordinates(nint arg_self)
     {
         // false is returned both for no mapping coordinates and on failure.
         try
         {
-            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).HasMappingCoordinates;
+            return ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).HasMappingCoordinates;
         }
         catch (PyInterruptContextException)
         {
@@ -311,13 +302,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
     }
 
     //get(90:1): MappingCoordinates(List[ThreeDSVectorUV])
-    public unsafe static void get_MappingCoordinates(SCH_OBJ_LATE_T arg_self, SCH_OBJ_5_PRM_T* argRes)
+    public unsafe static void get_MappingCoordinates(nint arg_self, PyCollectionArg* argRes)
     {
         try
         {
             // MappingCoordinates is marshaled as a List of ThreeDSVectorUV into argRes; on error
             // argRes stays as the caller left it.
-            ProtoObjectMarshaler.FromProtoInhInstance(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).MappingCoordinates, argRes);
+            ProtoObjectMarshaler.FromProtoInhInstance(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).MappingCoordinates, argRes);
         }
         catch (PyInterruptContextException)
         {
@@ -342,7 +333,7 @@ public static class WrpCs_ThreeDSM_EE2809B6
                 *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
                 return 1;
             }
-            var dRes = res as SCH_CLS_ACTUAL_T;
+            var dRes = res as ThreeDSMesh;
             if (dRes != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(dRes).ToPointer();
@@ -361,13 +352,13 @@ public static class WrpCs_ThreeDSM_EE2809B6
         }
     }
     //typecast_0(200:29): API Wrapper -> RAWFORM
-    public unsafe static int btp_CastAs(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    public unsafe static int btp_CastAs(nint arg_0, void** argOut_1)
     {
         try
         {
             // The not-null path means a null handle ends in an error and -1 instead of 0.
             var res = GenericMarshaler.ToNotNullInstance(arg_0);
-            var res2 = res as SCH_CLS_ACTUAL_T;
+            var res2 = res as ThreeDSMesh;
             if (res2 != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(res2).ToPointer();
@@ -386,23 +377,23 @@ public static class WrpCs_ThreeDSM_EE2809B6
         }
     }
     //typecast_0(230:33): API Wrapper -> __IS_ASSIGNABLE__
-    public static int btp_IsAssignable(SCH_OBJ_LATE_T arg_0)
+    public static int btp_IsAssignable(nint arg_0)
     {
         // Nothing is caught here, so an exception from the lookup goes straight to the native
         // caller.
-        if (GenericMarshaler.ToNotNullInstance(arg_0) is not SCH_CLS_ACTUAL_T)
+        if (GenericMarshaler.ToNotNullInstance(arg_0) is not ThreeDSMesh)
         {
             return 0;
         }
         return 1;
     }
     //typecast_0(236:29): REINTERPRET
-    public unsafe static int btp_ReInterpretObj(SCH_OBJ_LATE_T arg_0, void** argOut_1)
+    public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1)
     {
         // The cast throws on any other type; the error is reported and 0 is returned.
         try
         {
-            *argOut_1 = GenericMarshaler.FromObjInstance(((SCH_CLS_ACTUAL_T)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = GenericMarshaler.FromObjInstance(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -421,7 +412,7 @@ public static class WrpCs_ThreeDSM_EE2809B6
         // Hands back the managed Type object so the scripting side can compare types.
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(SCH_CLS_ACTUAL_T)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ThreeDSMesh)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -1,6 +1,6 @@
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Wrp = Aspose.CAD.FileFormats.Tiff.Enums;
+using TiffEnums = Aspose.CAD.FileFormats.Tiff.Enums;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
 {
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
             try
             {
                 var o = GenericMarshaler.ToVarInstance(arg_0);
-                if (o is Wrp.Group3Options c)
+                if (o is TiffEnums.Group3Options c)
                 {
                     *argOut_1 = (uint)c;
                     return 1;
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
             try
             {
                 var o = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (o is Wrp.Group3Options c)
+                if (o is TiffEnums.Group3Options c)
                 {
                     *argOut_1 = (uint)c;
                     return 1;
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
             var o = GenericMarshaler.ToNotNullInstance(arg_0);
-            var isAssignable = o is Wrp.Group3Options;
+            var isAssignable = o is TiffEnums.Group3Options;
             return isAssignable ? 1 : 0;
         }
         public unsafe static int btp_ReInterpretObj(global::System.IntPtr arg_0, uint* argOut_1)
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
             {
                 // The value is unboxed from the object handle; the cast throws on a wrong type,
                 // and that case returns 0.
-                var o = (Wrp.Group3Options)GenericMarshaler.ToObjInstance(arg_0);
+                var o = (TiffEnums.Group3Options)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = (uint)o;
                 return 1;
             }
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((Wrp.Group3Options)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((TiffEnums.Group3Options)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Wrp.Group3Options)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TiffEnums.Group3Options)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((Wrp.Group3Options)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((TiffEnums.Group3Options)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

@@ -1,6 +1,6 @@
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Wrp = Aspose.CAD.FileFormats.Tiff.Enums;
+using TiffEnums = Aspose.CAD.FileFormats.Tiff.Enums;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
 {
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
             try
             {
                 var o = GenericMarshaler.ToVarInstance(arg_0);
-                if (o is Wrp.TiffAlphaStorage c)
+                if (o is TiffEnums.TiffAlphaStorage c)
                 {
                     *argOut_1 = (ushort)c;
                     return 1;
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
             try
             {
                 var o = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (o is Wrp.TiffAlphaStorage c)
+                if (o is TiffEnums.TiffAlphaStorage c)
                 {
                     *argOut_1 = (ushort)c;
                     return 1;
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
             var o = GenericMarshaler.ToNotNullInstance(arg_0);
-            var isAssignable = o is Wrp.TiffAlphaStorage;
+            var isAssignable = o is TiffEnums.TiffAlphaStorage;
             return isAssignable ? 1 : 0;
         }
         public unsafe static int btp_ReInterpretObj(global::System.IntPtr arg_0, ushort* argOut_1)
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
             {
                 // The unbox cast throws if the handle holds a different type, giving 0 after the
                 // exception is reported.
-                var o = (Wrp.TiffAlphaStorage)GenericMarshaler.ToObjInstance(arg_0);
+                var o = (TiffEnums.TiffAlphaStorage)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = (ushort)o;
                 return 1;
             }
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance((Wrp.TiffAlphaStorage)arg_self).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance((TiffEnums.TiffAlphaStorage)arg_self).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Wrp.TiffAlphaStorage)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TiffEnums.TiffAlphaStorage)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_Enums
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(((Wrp.TiffAlphaStorage)arg_self).GetType()).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(((TiffEnums.TiffAlphaStorage)arg_self).GetType()).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

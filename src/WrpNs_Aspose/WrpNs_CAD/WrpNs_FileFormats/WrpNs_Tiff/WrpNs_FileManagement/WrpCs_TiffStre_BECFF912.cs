@@ -1,6 +1,6 @@
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Wrp = Aspose.CAD.FileFormats.Tiff.FileManagement;
+using FileManagement = Aspose.CAD.FileFormats.Tiff.FileManagement;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManagement
 {
@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
             {
                 // The cast throws if the handle holds something other than a StreamContainer, and
                 // that exception is reported rather than escaping into native code.
-                var ret = new Wrp.TiffStreamWriter((global::Aspose.CAD.StreamContainer)GenericMarshaler.ToObjInstance(arg_0));
+                var ret = new FileManagement.TiffStreamWriter((global::Aspose.CAD.StreamContainer)GenericMarshaler.ToObjInstance(arg_0));
                 // The writer is freshly created, so the not-null conversion is used here.
                 return GenericMarshaler.FromNotNullInstance(ret);
             }
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToBytes(arg_0), arg_1, arg_2);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToBytes(arg_0), arg_1, arg_2);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToBytes(arg_0));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Write(GenericMarshaler.ToBytes(arg_0));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteDouble(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteDouble(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteDoubleArray(SiApiArray_1BA766B5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteDoubleArray(SiApiArray_1BA766B5.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteFloat(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteFloat(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteFloatArray(SiApiArray_FCB07591.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteFloatArray(SiApiArray_FCB07591.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteRational((global::Aspose.CAD.FileFormats.Tiff.TiffRational)GenericMarshaler.ToObjInstance(arg_0));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteRational((global::Aspose.CAD.FileFormats.Tiff.TiffRational)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSRational((global::Aspose.CAD.FileFormats.Tiff.TiffSRational)GenericMarshaler.ToObjInstance(arg_0));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSRational((global::Aspose.CAD.FileFormats.Tiff.TiffSRational)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -121,7 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteRationalArray(SiApiArray_840F0DA4.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteRationalArray(SiApiArray_840F0DA4.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSRationalArray(SiApiArray_2F93040D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSRationalArray(SiApiArray_2F93040D.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSByte(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSByte(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSByteArray(SiApiArray_CF33F510.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSByteArray(SiApiArray_CF33F510.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -157,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSLongArray(SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSLongArray(SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -166,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSShort(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSShort(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSShortArray(SiApiArray_A2718E40.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSShortArray(SiApiArray_A2718E40.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSlong(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteSlong(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -193,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteUByte(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteUByte(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -202,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteULong(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteULong(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -211,7 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteULongArray(SiApiArray_110A8374.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteULongArray(SiApiArray_110A8374.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -220,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteUShort(arg_0);
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteUShort(arg_0);
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -229,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteUShortArray(SiApiArray_57AC8DC4.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).WriteUShortArray(SiApiArray_57AC8DC4.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -241,7 +241,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                var ret = ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).SyncRoot;
+                var ret = ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).SyncRoot;
                 return VariantMarshaler.FromVariant(ret, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return default; }
@@ -255,7 +255,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                var ret = ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Position;
+                var ret = ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Position;
                 return ret;
             }
             catch (PyInterruptContextException) { return default; }
@@ -269,7 +269,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                ((Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Position = arg_0;
+                ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Position = arg_0;
             }
             catch (PyInterruptContextException) { return; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return; }
@@ -288,7 +288,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
                     *argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
                     return 1;
                 }
-                if (o is Wrp.TiffStreamWriter c)
+                if (o is FileManagement.TiffStreamWriter c)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(c).ToPointer();
                     return 1;
@@ -306,7 +306,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
             try
             {
                 var o = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (o is Wrp.TiffStreamWriter c)
+                if (o is FileManagement.TiffStreamWriter c)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(c).ToPointer();
                     return 1;
@@ -323,7 +323,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
             var o = GenericMarshaler.ToNotNullInstance(arg_0);
-            var isAssignable = o is Wrp.TiffStreamWriter;
+            var isAssignable = o is FileManagement.TiffStreamWriter;
             return isAssignable ? 1 : 0;
         }
         /// <summary>
@@ -334,7 +334,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                var o = (Wrp.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_0);
+                var o = (FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
                 return 1;
             }
@@ -348,7 +348,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Wrp.TiffStreamWriter)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(FileManagement.TiffStreamWriter)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

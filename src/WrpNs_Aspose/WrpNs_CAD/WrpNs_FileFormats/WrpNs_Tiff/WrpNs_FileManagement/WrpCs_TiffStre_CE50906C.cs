@@ -1,6 +1,6 @@
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Wrp = Aspose.CAD.FileFormats.Tiff.FileManagement;
+using FileManagement = Aspose.CAD.FileFormats.Tiff.FileManagement;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManagement
 {
@@ -24,7 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
                     *argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
                     return 1;
                 }
-                if (o is Wrp.TiffStreamSeeker c)
+                if (o is FileManagement.TiffStreamSeeker c)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(c).ToPointer();
                     return 1;
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
             try
             {
                 var o = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (o is Wrp.TiffStreamSeeker c)
+                if (o is FileManagement.TiffStreamSeeker c)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(c).ToPointer();
                     return 1;
@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         public static int btp_IsAssignable(global::System.IntPtr arg_0)
         {
             var o = GenericMarshaler.ToNotNullInstance(arg_0);
-            var isAssignable = o is Wrp.TiffStreamSeeker;
+            var isAssignable = o is FileManagement.TiffStreamSeeker;
             return isAssignable ? 1 : 0;
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                var o = (Wrp.TiffStreamSeeker)GenericMarshaler.ToObjInstance(arg_0);
+                var o = (FileManagement.TiffStreamSeeker)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
                 return 1;
             }
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Wrp.TiffStreamSeeker)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(FileManagement.TiffStreamSeeker)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }

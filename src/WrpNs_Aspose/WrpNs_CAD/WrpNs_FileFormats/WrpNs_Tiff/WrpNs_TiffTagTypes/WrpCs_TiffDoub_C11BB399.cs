@@ -3,13 +3,7 @@ using Aspose.CAD.FileFormats.Tiff.FileManagement;
 using Aspose.CAD.FileFormats.Tiff.TiffTagTypes;
 using Aspose.CAD.FileFormats.Tiff;
 using System;
-using _R = Aspose.WrpGen.Interop;
-using SR = System.Reflection;
-using SE = System.Linq.Expressions;
-using X_TiffTags = Aspose.CAD.FileFormats.Tiff.Enums.TiffTags;
-using X_TiffDoubleType = Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffDoubleType;
-using X_TiffDataType = Aspose.CAD.FileFormats.Tiff.TiffDataType;
-using X_TiffStreamWriter = Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
@@ -27,28 +21,28 @@ public static class WrpCs_TiffDoub_C11BB399
     /// </summary>
     public static System.IntPtr ctor_000_TiffDoubleType(int arg_0) {
         try {
-            return _R.GenericMarshaler.FromNotNullInstance(
-                new X_TiffDoubleType((X_TiffTags)arg_0));
-        } catch (_R.PyInterruptContextException) {
+            return Interop.GenericMarshaler.FromNotNullInstance(
+                new TiffDoubleType((TiffTags)arg_0));
+        } catch (Interop.PyInterruptContextException) {
             // An interrupt raised inside the host returns a zero handle without reporting, since
             // the host already holds that error.
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
             // Other failures are handed to the host before the zero handle goes back, so a zero
             // result only means failure when an error is pending.
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
 
     public static System.IntPtr ctor_001_TiffDoubleType(ushort arg_0) {
         try {
-            return _R.GenericMarshaler.FromNotNullInstance(
-                new X_TiffDoubleType(arg_0));
-        } catch (_R.PyInterruptContextException) {
+            return Interop.GenericMarshaler.FromNotNullInstance(
+                new TiffDoubleType(arg_0));
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
@@ -61,15 +55,15 @@ public static class WrpCs_TiffDoub_C11BB399
 
         try {
             return
-                ((X_TiffDataType) (X_TiffDoubleType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
-                .WriteAdditionalData((X_TiffStreamWriter)
-                    _R.GenericMarshaler.ToObjInstance(arg_0))
+                ((TiffDataType) (TiffDoubleType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
+                .WriteAdditionalData((TiffStreamWriter)
+                    Interop.GenericMarshaler.ToObjInstance(arg_0))
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (long)(0L);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (long)(0L);
         }
     }
@@ -77,14 +71,14 @@ public static class WrpCs_TiffDoub_C11BB399
     public static System.IntPtr get_Values(System.IntPtr arg_self) {
 
         try {
-            return _R.GenericMarshaler.FromObjInstance(
-                ((X_TiffDoubleType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+            return Interop.GenericMarshaler.FromObjInstance(
+                ((TiffDoubleType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .Values);
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
@@ -93,15 +87,15 @@ public static class WrpCs_TiffDoub_C11BB399
     /// The incoming variant is converted to a typed array before assignment, so a wrong element
     /// type fails in the converter and is reported, and the property is left unchanged.
     /// </summary>
-    public static unsafe void set_Values(System.IntPtr arg_self, _R.VariantArg* arg_0) {
+    public static unsafe void set_Values(System.IntPtr arg_self, Interop.VariantArg* arg_0) {
 
         try {
-            ((X_TiffDoubleType)
-                _R.GenericMarshaler.ToObjInstance(arg_self))
-            .Values = Aspose.WrpGen.Generic.SiApiArray_1BA766B5.ToProtoArray(arg_0, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            ((TiffDoubleType)
+                Interop.GenericMarshaler.ToObjInstance(arg_self))
+            .Values = Aspose.WrpGen.Generic.SiApiArray_1BA766B5.ToProtoArray(arg_0, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
@@ -109,17 +103,17 @@ public static class WrpCs_TiffDoub_C11BB399
     /// The result goes into the caller's collection slot rather than a return value, so on failure
     /// that slot is left untouched.
     /// </summary>
-    public static unsafe void get_ValuesContainer(System.IntPtr arg_self, _R.PyCollectionArg* argRes) {
+    public static unsafe void get_ValuesContainer(System.IntPtr arg_self, Interop.PyCollectionArg* argRes) {
 
         try {
-            _R.ProtoObjectMarshaler.FromProtoInhInstance<System.Array>(
+            Interop.ProtoObjectMarshaler.FromProtoInhInstance<System.Array>(
                 ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType)
-                    (X_TiffDoubleType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                    (TiffDoubleType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .ValuesContainer, argRes);
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
@@ -129,17 +123,17 @@ public static class WrpCs_TiffDoub_C11BB399
             // TagType passes through int before ushort; a value above 65535 would wrap under C#'s
             // default unchecked conversion.
             return (ushort)(int)
-                ((X_TiffDataType)
-                    (X_TiffDoubleType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                ((TiffDataType)
+                    (TiffDoubleType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .TagType
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             // A zero here is also what the host sees on failure, so it is only meaningful if no
             // error is pending.
             return (ushort)(ushort)0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (ushort)(ushort)0;
         }
     }
@@ -149,14 +143,14 @@ public static class WrpCs_TiffDoub_C11BB399
         try {
             return
                 ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType)
-                    (X_TiffDoubleType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                    (TiffDoubleType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .ElementSize
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (uint)0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (uint)0;
         }
     }
@@ -164,26 +158,26 @@ public static class WrpCs_TiffDoub_C11BB399
     public static System.IntPtr get_Value(System.IntPtr arg_self) {
 
         try {
-            return _R.VariantMarshaler.FromVariant(((X_TiffDataType) (X_TiffDoubleType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self)).Value, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            return Interop.VariantMarshaler.FromVariant(((TiffDataType) (TiffDoubleType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).Value, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
 
-    public static unsafe void set_Value(System.IntPtr arg_self, _R.VariantArg* arg_0) {
+    public static unsafe void set_Value(System.IntPtr arg_self, Interop.VariantArg* arg_0) {
 
         try {
-            ((X_TiffDataType)
-                    (X_TiffDoubleType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
-                .Value = _R.VariantMarshaler.ToVariant(arg_0, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            ((TiffDataType)
+                    (TiffDoubleType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
+                .Value = Interop.VariantMarshaler.ToVariant(arg_0, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
@@ -191,32 +185,32 @@ public static class WrpCs_TiffDoub_C11BB399
     /// Returns 1 on success, 0 if the object is not this type and -1 on error, and a null input
     /// counts as a successful cast.
     /// </summary>
-    public static unsafe int btp_CastTo(_R.VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1) {
 
         try {
             object _arg0 =
-                _R.GenericMarshaler.ToVarInstance(arg_0);
+                Interop.GenericMarshaler.ToVarInstance(arg_0);
             // A null variant is passed back as a null handle and reported as success, so null can
             // stand wherever this type is expected.
             if (_arg0 == null) {
                 (*argOut_1) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(_arg0).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(_arg0).ToPointer());
                 return 1;
             }
 
             var _vb_By_TiffDoubleType =
-                _arg0 as X_TiffDoubleType;
+                _arg0 as TiffDoubleType;
             if(_vb_By_TiffDoubleType != null) {
                 (*argOut_1) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(_vb_By_TiffDoubleType).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(_vb_By_TiffDoubleType).ToPointer());
                 return 1;
             }
 
             return 0;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return -1;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return -1;
         }
     }
@@ -228,18 +222,18 @@ public static class WrpCs_TiffDoub_C11BB399
     public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 
         try {
-            X_TiffDoubleType _instAs =
-                _R.GenericMarshaler.ToNotNullInstance(arg_0)
-                    as X_TiffDoubleType;
+            TiffDoubleType _instAs =
+                Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    as TiffDoubleType;
             if (_instAs != null) {
                 (*argOut_1) = (void*)(
-                    _R.GenericMarshaler.FromObjInstance(_instAs).ToPointer());
+                    Interop.GenericMarshaler.FromObjInstance(_instAs).ToPointer());
                 return 1;
             } else { return 0; }
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return -1;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return -1;
         }
     }
@@ -250,8 +244,8 @@ public static class WrpCs_TiffDoub_C11BB399
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0) {
 
-        var inst = _R.GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(inst is X_TiffDoubleType)) {
+        var inst = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+        if (!(inst is TiffDoubleType)) {
             return 0;
         }
         return 1;
@@ -265,14 +259,14 @@ public static class WrpCs_TiffDoub_C11BB399
 
         try {
             (*argOut_1) = (void*)(
-                    _R.GenericMarshaler.FromObjInstance(
-                ((X_TiffDoubleType)
-                        _R.GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
+                    Interop.GenericMarshaler.FromObjInstance(
+                ((TiffDoubleType)
+                        Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
             return 1;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return 0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return 0;
         }
     }
@@ -284,12 +278,12 @@ public static class WrpCs_TiffDoub_C11BB399
 
         try {
             (*argOut_0) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(typeof(X_TiffDoubleType)).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(typeof(TiffDoubleType)).ToPointer());
             return 1;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return 0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return 0;
         }
     }

@@ -3,13 +3,7 @@ using Aspose.CAD.FileFormats.Tiff.FileManagement;
 using Aspose.CAD.FileFormats.Tiff.TiffTagTypes;
 using Aspose.CAD.FileFormats.Tiff;
 using System;
-using _R = Aspose.WrpGen.Interop;
-using SR = System.Reflection;
-using SE = System.Linq.Expressions;
-using X_TiffTags = Aspose.CAD.FileFormats.Tiff.Enums.TiffTags;
-using X_TiffFloatType = Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffFloatType;
-using X_TiffDataType = Aspose.CAD.FileFormats.Tiff.TiffDataType;
-using X_TiffStreamWriter = Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
@@ -27,28 +21,28 @@ public static class WrpCs_TiffFloa_8C43FA3E
     /// </summary>
     public static System.IntPtr ctor_000_TiffFloatType(int arg_0) {
         try {
-            return _R.GenericMarshaler.FromNotNullInstance(
-                new X_TiffFloatType((X_TiffTags)arg_0));
-        } catch (_R.PyInterruptContextException) {
+            return Interop.GenericMarshaler.FromNotNullInstance(
+                new TiffFloatType((TiffTags)arg_0));
+        } catch (Interop.PyInterruptContextException) {
             // An interrupt already known to the host gives a zero handle and is not reported a
             // second time.
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
             // All other exceptions are reported, so the caller has to check for a pending error
             // before treating zero as a result.
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
 
     public static System.IntPtr ctor_001_TiffFloatType(ushort arg_0) {
         try {
-            return _R.GenericMarshaler.FromNotNullInstance(
-                new X_TiffFloatType(arg_0));
-        } catch (_R.PyInterruptContextException) {
+            return Interop.GenericMarshaler.FromNotNullInstance(
+                new TiffFloatType(arg_0));
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
@@ -61,15 +55,15 @@ public static class WrpCs_TiffFloa_8C43FA3E
 
         try {
             return
-                ((X_TiffDataType) (X_TiffFloatType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
-                .WriteAdditionalData((X_TiffStreamWriter)
-                    _R.GenericMarshaler.ToObjInstance(arg_0))
+                ((TiffDataType) (TiffFloatType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
+                .WriteAdditionalData((TiffStreamWriter)
+                    Interop.GenericMarshaler.ToObjInstance(arg_0))
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (long)(0L);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (long)(0L);
         }
     }
@@ -77,14 +71,14 @@ public static class WrpCs_TiffFloa_8C43FA3E
     public static System.IntPtr get_Values(System.IntPtr arg_self) {
 
         try {
-            return _R.GenericMarshaler.FromObjInstance(
-                ((X_TiffFloatType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+            return Interop.GenericMarshaler.FromObjInstance(
+                ((TiffFloatType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .Values);
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
@@ -92,15 +86,15 @@ public static class WrpCs_TiffFloa_8C43FA3E
     /// <summary>
     /// A failed conversion of the variant leaves Values as it was and reports the error.
     /// </summary>
-    public static unsafe void set_Values(System.IntPtr arg_self, _R.VariantArg* arg_0) {
+    public static unsafe void set_Values(System.IntPtr arg_self, Interop.VariantArg* arg_0) {
 
         try {
-            ((X_TiffFloatType)
-                _R.GenericMarshaler.ToObjInstance(arg_self))
-            .Values = Aspose.WrpGen.Generic.SiApiArray_FCB07591.ToProtoArray(arg_0, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            ((TiffFloatType)
+                Interop.GenericMarshaler.ToObjInstance(arg_self))
+            .Values = Aspose.WrpGen.Generic.SiApiArray_FCB07591.ToProtoArray(arg_0, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
@@ -109,14 +103,14 @@ public static class WrpCs_TiffFloa_8C43FA3E
         try {
             return
                 ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType)
-                    (X_TiffFloatType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                    (TiffFloatType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .ElementSize
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (uint)0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (uint)0;
         }
     }
@@ -125,17 +119,17 @@ public static class WrpCs_TiffFloa_8C43FA3E
     /// The output goes into argRes; after a caught exception that slot keeps whatever the caller
     /// put there.
     /// </summary>
-    public static unsafe void get_ValuesContainer(System.IntPtr arg_self, _R.PyCollectionArg* argRes) {
+    public static unsafe void get_ValuesContainer(System.IntPtr arg_self, Interop.PyCollectionArg* argRes) {
 
         try {
-            _R.ProtoObjectMarshaler.FromProtoInhInstance<System.Array>(
+            Interop.ProtoObjectMarshaler.FromProtoInhInstance<System.Array>(
                 ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType)
-                    (X_TiffFloatType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                    (TiffFloatType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .ValuesContainer, argRes);
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
@@ -145,15 +139,15 @@ public static class WrpCs_TiffFloa_8C43FA3E
             // The enum becomes int and then ushort, so anything outside 0 to 65535 would be
             // truncated.
             return (ushort)(int)
-                ((X_TiffDataType)
-                    (X_TiffFloatType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                ((TiffDataType)
+                    (TiffFloatType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .TagType
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (ushort)(ushort)0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (ushort)(ushort)0;
         }
     }
@@ -161,57 +155,57 @@ public static class WrpCs_TiffFloa_8C43FA3E
     public static System.IntPtr get_Value(System.IntPtr arg_self) {
 
         try {
-            return _R.VariantMarshaler.FromVariant(((X_TiffDataType) (X_TiffFloatType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self)).Value, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            return Interop.VariantMarshaler.FromVariant(((TiffDataType) (TiffFloatType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).Value, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
 
-    public static unsafe void set_Value(System.IntPtr arg_self, _R.VariantArg* arg_0) {
+    public static unsafe void set_Value(System.IntPtr arg_self, Interop.VariantArg* arg_0) {
 
         try {
-            ((X_TiffDataType)
-                    (X_TiffFloatType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
-                .Value = _R.VariantMarshaler.ToVariant(arg_0, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            ((TiffDataType)
+                    (TiffFloatType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
+                .Value = Interop.VariantMarshaler.ToVariant(arg_0, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
     /// <summary>
     /// Returns 1 for a match or null, 0 for another type and -1 when an error was reported.
     /// </summary>
-    public static unsafe int btp_CastTo(_R.VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1) {
 
         try {
             object _arg0 =
-                _R.GenericMarshaler.ToVarInstance(arg_0);
+                Interop.GenericMarshaler.ToVarInstance(arg_0);
             // Null is accepted and comes back as a null handle with success.
             if (_arg0 == null) {
                 (*argOut_1) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(_arg0).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(_arg0).ToPointer());
                 return 1;
             }
 
             var _vb_By_TiffFloatType =
-                _arg0 as X_TiffFloatType;
+                _arg0 as TiffFloatType;
             if(_vb_By_TiffFloatType != null) {
                 (*argOut_1) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(_vb_By_TiffFloatType).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(_vb_By_TiffFloatType).ToPointer());
                 return 1;
             }
 
             return 0;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return -1;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return -1;
         }
     }
@@ -222,18 +216,18 @@ public static class WrpCs_TiffFloa_8C43FA3E
     public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 
         try {
-            X_TiffFloatType _instAs =
-                _R.GenericMarshaler.ToNotNullInstance(arg_0)
-                    as X_TiffFloatType;
+            TiffFloatType _instAs =
+                Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    as TiffFloatType;
             if (_instAs != null) {
                 (*argOut_1) = (void*)(
-                    _R.GenericMarshaler.FromObjInstance(_instAs).ToPointer());
+                    Interop.GenericMarshaler.FromObjInstance(_instAs).ToPointer());
                 return 1;
             } else { return 0; }
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return -1;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return -1;
         }
     }
@@ -243,8 +237,8 @@ public static class WrpCs_TiffFloa_8C43FA3E
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0) {
 
-        var inst = _R.GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(inst is X_TiffFloatType)) {
+        var inst = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+        if (!(inst is TiffFloatType)) {
             return 0;
         }
         return 1;
@@ -257,14 +251,14 @@ public static class WrpCs_TiffFloa_8C43FA3E
 
         try {
             (*argOut_1) = (void*)(
-                    _R.GenericMarshaler.FromObjInstance(
-                ((X_TiffFloatType)
-                        _R.GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
+                    Interop.GenericMarshaler.FromObjInstance(
+                ((TiffFloatType)
+                        Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
             return 1;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return 0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return 0;
         }
     }
@@ -276,12 +270,12 @@ public static class WrpCs_TiffFloa_8C43FA3E
 
         try {
             (*argOut_0) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(typeof(X_TiffFloatType)).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(typeof(TiffFloatType)).ToPointer());
             return 1;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return 0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return 0;
         }
     }

@@ -3,13 +3,7 @@ using Aspose.CAD.FileFormats.Tiff.FileManagement;
 using Aspose.CAD.FileFormats.Tiff.TiffTagTypes;
 using Aspose.CAD.FileFormats.Tiff;
 using System;
-using _R = Aspose.WrpGen.Interop;
-using SR = System.Reflection;
-using SE = System.Linq.Expressions;
-using X_TiffTags = Aspose.CAD.FileFormats.Tiff.Enums.TiffTags;
-using X_TiffIfdType = Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffIfdType;
-using X_TiffDataType = Aspose.CAD.FileFormats.Tiff.TiffDataType;
-using X_TiffStreamWriter = Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter;
+using Interop = Aspose.WrpGen.Interop;
 
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
@@ -26,28 +20,28 @@ public static class WrpCs_TiffIfdT_0790A784
     /// </summary>
     public static System.IntPtr ctor_000_TiffIfdType(int arg_0) {
         try {
-            return _R.GenericMarshaler.FromNotNullInstance(
-                new X_TiffIfdType((X_TiffTags)arg_0));
-        } catch (_R.PyInterruptContextException) {
+            return Interop.GenericMarshaler.FromNotNullInstance(
+                new TiffIfdType((TiffTags)arg_0));
+        } catch (Interop.PyInterruptContextException) {
             // An interrupt that originated in the host returns a zero handle with no second
             // report.
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
             // The exception is reported before returning, so a zero handle together with a pending
             // error means failure.
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
 
     public static System.IntPtr ctor_001_TiffIfdType(ushort arg_0) {
         try {
-            return _R.GenericMarshaler.FromNotNullInstance(
-                new X_TiffIfdType(arg_0));
-        } catch (_R.PyInterruptContextException) {
+            return Interop.GenericMarshaler.FromNotNullInstance(
+                new TiffIfdType(arg_0));
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
@@ -60,15 +54,15 @@ public static class WrpCs_TiffIfdT_0790A784
 
         try {
             return
-                ((X_TiffDataType) (X_TiffIfdType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
-                .WriteAdditionalData((X_TiffStreamWriter)
-                    _R.GenericMarshaler.ToObjInstance(arg_0))
+                ((TiffDataType) (TiffIfdType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
+                .WriteAdditionalData((TiffStreamWriter)
+                    Interop.GenericMarshaler.ToObjInstance(arg_0))
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (long)(0L);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (long)(0L);
         }
     }
@@ -76,14 +70,14 @@ public static class WrpCs_TiffIfdT_0790A784
     public static System.IntPtr get_Values(System.IntPtr arg_self) {
 
         try {
-            return _R.GenericMarshaler.FromObjInstance(
-                ((X_TiffIfdType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+            return Interop.GenericMarshaler.FromObjInstance(
+                ((TiffIfdType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .Values);
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
@@ -92,15 +86,15 @@ public static class WrpCs_TiffIfdT_0790A784
     /// Values is only assigned after the variant converts without error, so a failed call leaves
     /// the old array in place.
     /// </summary>
-    public static unsafe void set_Values(System.IntPtr arg_self, _R.VariantArg* arg_0) {
+    public static unsafe void set_Values(System.IntPtr arg_self, Interop.VariantArg* arg_0) {
 
         try {
-            ((X_TiffIfdType)
-                _R.GenericMarshaler.ToObjInstance(arg_self))
-            .Values = Aspose.WrpGen.Generic.SiApiArray_110A8374.ToProtoArray(arg_0, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            ((TiffIfdType)
+                Interop.GenericMarshaler.ToObjInstance(arg_self))
+            .Values = Aspose.WrpGen.Generic.SiApiArray_110A8374.ToProtoArray(arg_0, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
@@ -108,17 +102,17 @@ public static class WrpCs_TiffIfdT_0790A784
     /// The container is written into the caller's argRes slot, which stays as it was if an
     /// exception is caught.
     /// </summary>
-    public static unsafe void get_ValuesContainer(System.IntPtr arg_self, _R.PyCollectionArg* argRes) {
+    public static unsafe void get_ValuesContainer(System.IntPtr arg_self, Interop.PyCollectionArg* argRes) {
 
         try {
-            _R.ProtoObjectMarshaler.FromProtoInhInstance<System.Array>(
+            Interop.ProtoObjectMarshaler.FromProtoInhInstance<System.Array>(
                 ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType)
-                    (X_TiffIfdType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                    (TiffIfdType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .ValuesContainer, argRes);
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
@@ -127,14 +121,14 @@ public static class WrpCs_TiffIfdT_0790A784
         try {
             return
                 ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType)
-                    (X_TiffIfdType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                    (TiffIfdType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .ElementSize
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (uint)0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (uint)0;
         }
     }
@@ -145,15 +139,15 @@ public static class WrpCs_TiffIfdT_0790A784
             // TagType is converted through int to ushort; out-of-range values would wrap instead
             // of failing.
             return (ushort)(int)
-                ((X_TiffDataType)
-                    (X_TiffIfdType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
+                ((TiffDataType)
+                    (TiffIfdType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
                 .TagType
                 ;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return (ushort)(ushort)0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return (ushort)(ushort)0;
         }
     }
@@ -161,58 +155,58 @@ public static class WrpCs_TiffIfdT_0790A784
     public static System.IntPtr get_Value(System.IntPtr arg_self) {
 
         try {
-            return _R.VariantMarshaler.FromVariant(((X_TiffDataType) (X_TiffIfdType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self)).Value, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            return Interop.VariantMarshaler.FromVariant(((TiffDataType) (TiffIfdType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self)).Value, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
             return default(System.IntPtr);
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return default(System.IntPtr);
         }
     }
 
-    public static unsafe void set_Value(System.IntPtr arg_self, _R.VariantArg* arg_0) {
+    public static unsafe void set_Value(System.IntPtr arg_self, Interop.VariantArg* arg_0) {
 
         try {
-            ((X_TiffDataType)
-                    (X_TiffIfdType)
-                    _R.GenericMarshaler.ToObjInstance(arg_self))
-                .Value = _R.VariantMarshaler.ToVariant(arg_0, _R.PyExceptionOrigin.PyInterrupt);
-        } catch (_R.PyInterruptContextException) {
+            ((TiffDataType)
+                    (TiffIfdType)
+                    Interop.GenericMarshaler.ToObjInstance(arg_self))
+                .Value = Interop.VariantMarshaler.ToVariant(arg_0, Interop.PyExceptionOrigin.PyInterrupt);
+        } catch (Interop.PyInterruptContextException) {
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
         }
     }
 
     /// <summary>
     /// The tri-state result is 1 for a match or null, 0 for another type and -1 for an error.
     /// </summary>
-    public static unsafe int btp_CastTo(_R.VariantArg* arg_0, void** argOut_1) {
+    public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1) {
 
         try {
             object _arg0 =
-                _R.GenericMarshaler.ToVarInstance(arg_0);
+                Interop.GenericMarshaler.ToVarInstance(arg_0);
             // A null variant is treated as a valid TiffIfdType reference and returns a null
             // handle.
             if (_arg0 == null) {
                 (*argOut_1) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(_arg0).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(_arg0).ToPointer());
                 return 1;
             }
 
             var _vb_By_TiffIfdType =
-                _arg0 as X_TiffIfdType;
+                _arg0 as TiffIfdType;
             if(_vb_By_TiffIfdType != null) {
                 (*argOut_1) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(_vb_By_TiffIfdType).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(_vb_By_TiffIfdType).ToPointer());
                 return 1;
             }
 
             return 0;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return -1;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return -1;
         }
     }
@@ -223,18 +217,18 @@ public static class WrpCs_TiffIfdT_0790A784
     public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 
         try {
-            X_TiffIfdType _instAs =
-                _R.GenericMarshaler.ToNotNullInstance(arg_0)
-                    as X_TiffIfdType;
+            TiffIfdType _instAs =
+                Interop.GenericMarshaler.ToNotNullInstance(arg_0)
+                    as TiffIfdType;
             if (_instAs != null) {
                 (*argOut_1) = (void*)(
-                    _R.GenericMarshaler.FromObjInstance(_instAs).ToPointer());
+                    Interop.GenericMarshaler.FromObjInstance(_instAs).ToPointer());
                 return 1;
             } else { return 0; }
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return -1;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return -1;
         }
     }
@@ -244,8 +238,8 @@ public static class WrpCs_TiffIfdT_0790A784
     /// </summary>
     public static int btp_IsAssignable(System.IntPtr arg_0) {
 
-        var inst = _R.GenericMarshaler.ToNotNullInstance(arg_0);
-        if (!(inst is X_TiffIfdType)) {
+        var inst = Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+        if (!(inst is TiffIfdType)) {
             return 0;
         }
         return 1;
@@ -258,14 +252,14 @@ public static class WrpCs_TiffIfdT_0790A784
 
         try {
             (*argOut_1) = (void*)(
-                    _R.GenericMarshaler.FromObjInstance(
-                ((X_TiffIfdType)
-                        _R.GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
+                    Interop.GenericMarshaler.FromObjInstance(
+                ((TiffIfdType)
+                        Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer());
             return 1;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return 0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return 0;
         }
     }
@@ -277,12 +271,12 @@ public static class WrpCs_TiffIfdT_0790A784
 
         try {
             (*argOut_0) = (void*)(
-                     _R.GenericMarshaler.FromObjInstance(typeof(X_TiffIfdType)).ToPointer());
+                     Interop.GenericMarshaler.FromObjInstance(typeof(TiffIfdType)).ToPointer());
             return 1;
-        } catch (_R.PyInterruptContextException) {
+        } catch (Interop.PyInterruptContextException) {
             return 0;
         } catch (Exception _pyEx1) {
-            _R.ExchangeHost.ReportException(_pyEx1);
+            Interop.ExchangeHost.ReportException(_pyEx1);
             return 0;
         }
     }

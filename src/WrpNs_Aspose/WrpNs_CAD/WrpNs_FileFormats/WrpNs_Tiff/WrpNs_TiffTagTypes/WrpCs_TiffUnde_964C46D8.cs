@@ -5,7 +5,6 @@ using Aspose.CAD.FileFormats.Tiff.FileManagement;
 using Aspose.CAD.FileFormats.Tiff.TiffTagTypes;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using WrpNs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
 {

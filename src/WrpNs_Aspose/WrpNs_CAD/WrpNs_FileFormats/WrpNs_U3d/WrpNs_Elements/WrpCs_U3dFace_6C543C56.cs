@@ -5,18 +5,8 @@ using Aspose.PyGC.WrpValueTypes;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 {
-	using IntP = System.IntPtr;
 
-	using GLib_WrpCs_TypeRef = System.Int32;
-	using GLib_WrpCs_ObjectRef = System.IntPtr;
-	using GLib_WrpCs_UnaryFunction = System.Object;
-	using GLib_WrpCs_BinaryPredicate = System.Object;
 
-	using GenTypes_WrpCs_Double = System.Double;
-	using GenTypes_WrpCs_Int = System.Int32;
-	using GenTypes_WrpCs_UInt = System.UInt32;
-	using GenTypes_WrpCs_Bool = System.Boolean;
-	using GenTypes_WrpCs_String = System.String;
 
 	/// <summary>
 	/// U3dFace is a value type, so every instance crosses the boundary boxed in a SiApiStruct.

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using App = Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using __thisCls = Aspose.CAD.Xmp.Schemas.XmpRm.XmpRightsManagementPackage;
@@ -18,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				return App.FromNotNullInstance(new __thisCls());
+				return GenericMarshaler.FromNotNullInstance(new __thisCls());
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((global::Aspose.CAD.Xmp.XmpPackage)(__thisCls)App.ToObjInstance(arg_self)).AddValue(App.ToString(arg_0), App.ToString(arg_1));
+				((global::Aspose.CAD.Xmp.XmpPackage)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).AddValue(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -54,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).SetCertificate(App.ToString(arg_0));
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetCertificate(GenericMarshaler.ToString(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -74,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).SetMarkedAsRightManagement(arg_0);
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetMarkedAsRightManagement(arg_0);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -93,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).SetOwners(SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetOwners(SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -112,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).SetUsageTerms((global::Aspose.CAD.Xmp.LangAlt)App.ToObjInstance(arg_0));
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetUsageTerms((global::Aspose.CAD.Xmp.LangAlt)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -127,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).SetWebStatement(App.ToString(arg_0));
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetWebStatement(GenericMarshaler.ToString(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -142,18 +141,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				object o = App.ToVarInstance(arg_0);
+				object o = GenericMarshaler.ToVarInstance(arg_0);
 				// A null variant returns 1 with a null handle, a different type returns 0, and an
 				// exception returns -1.
 				if (o == null)
 				{
-					*argOut_1 = App.FromObjInstance(o).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
 				__thisCls result = (o as __thisCls);
 				if (result != null)
 				{
-					*argOut_1 = App.FromObjInstance(result).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -173,10 +172,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				__thisCls __thisCls = App.ToNotNullInstance(arg_0) as __thisCls;
+				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
 				if (__thisCls != null)
 				{
-					*argOut_1 = App.FromObjInstance(__thisCls).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -196,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			// This method has no try block, so a failed lookup is not reported through
 			// ExchangeHost.
-			if (!(App.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
 			{
 				return 0;
 			}
@@ -210,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				*argOut_1 = App.FromObjInstance((__thisCls)App.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -228,7 +227,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				*argOut_0 = App.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

@@ -1,5 +1,4 @@
 using System;
-using App = Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using __thisCls = Aspose.CAD.Xmp.Types.Basic.XmpInteger;
@@ -17,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return App.FromNotNullInstance(new __thisCls(arg_0));
+				return GenericMarshaler.FromNotNullInstance(new __thisCls(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -38,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return App.FromNotNullInstance(new __thisCls(arg_0));
+				return GenericMarshaler.FromNotNullInstance(new __thisCls(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -57,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// The Python string is converted to a .NET string first; if the constructor
 				// rejects the text, the host gets the reported exception and a zero handle.
-				return App.FromNotNullInstance(new __thisCls(App.ToString(arg_0)));
+				return GenericMarshaler.FromNotNullInstance(new __thisCls(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -76,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// The cast through XmpTypeBase calls the base-class method, so
 				// GetXmpRepresentation is reached through the base type.
-				return App.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)App.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -93,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return ((__thisCls)App.ToObjInstance(arg_self)).Value;
+				return ((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -112,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).Value = arg_0;
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -129,17 +128,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			// and the output is untouched, -1 means an exception occurred.
 			try
 			{
-				object o = App.ToVarInstance(arg_0);
+				object o = GenericMarshaler.ToVarInstance(arg_0);
 				// A null variant counts as a successful cast and writes the handle of null.
 				if (o == null)
 				{
-					*argOut_1 = App.FromObjInstance(o).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
 				__thisCls result = (o as __thisCls);
 				if (result != null)
 				{
-					*argOut_1 = App.FromObjInstance(result).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -160,10 +159,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			try
 			{
 				// ToNotNullInstance is used here, unlike the null-tolerant path in CastTo.
-				__thisCls __thisCls = App.ToNotNullInstance(arg_0) as __thisCls;
+				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
 				if (__thisCls != null)
 				{
-					*argOut_1 = App.FromObjInstance(__thisCls).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -182,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			// This method has no try block, so an exception from the lookup is not reported here.
-			if (!(App.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
 			{
 				return 0;
 			}
@@ -197,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_1 = App.FromObjInstance((__thisCls)App.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -215,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_0 = App.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

@@ -1,5 +1,4 @@
 using System;
-using App = Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using __thisCls = Aspose.CAD.Xmp.Types.Basic.XmpReal;
@@ -20,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return App.FromNotNullInstance(new __thisCls(arg_0));
+				return GenericMarshaler.FromNotNullInstance(new __thisCls(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -37,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return App.FromNotNullInstance(new __thisCls(App.ToString(arg_0)));
+				return GenericMarshaler.FromNotNullInstance(new __thisCls(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -55,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			try
 			{
 				// GetXmpRepresentation is called through XmpTypeBase, as in the other basic types.
-				return App.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)App.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return ((__thisCls)App.ToObjInstance(arg_self)).Value;
+				return ((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -91,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).Value = arg_0;
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -108,16 +107,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// A null input returns 1 with a null handle; a non-null input of another type
 				// returns 0 and leaves the output unwritten.
-				object o = App.ToVarInstance(arg_0);
+				object o = GenericMarshaler.ToVarInstance(arg_0);
 				if (o == null)
 				{
-					*argOut_1 = App.FromObjInstance(o).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
 				__thisCls result = (o as __thisCls);
 				if (result != null)
 				{
-					*argOut_1 = App.FromObjInstance(result).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -137,10 +136,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				__thisCls __thisCls = App.ToNotNullInstance(arg_0) as __thisCls;
+				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
 				if (__thisCls != null)
 				{
-					*argOut_1 = App.FromObjInstance(__thisCls).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -160,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			// This call is not wrapped in a try block, so exceptions from the lookup are not
 			// reported by this method.
-			if (!(App.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
 			{
 				return 0;
 			}
@@ -174,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_1 = App.FromObjInstance((__thisCls)App.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -192,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_0 = App.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

@@ -1,5 +1,4 @@
 using System;
-using App = Aspose.WrpGen.Interop.GenericMarshaler;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 using __thisCls = Aspose.CAD.Xmp.Types.Basic.XmpText;
@@ -16,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return App.FromNotNullInstance(new __thisCls(App.ToString(arg_0)));
+				return GenericMarshaler.FromNotNullInstance(new __thisCls(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -33,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return App.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)App.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -52,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// On failure this returns a zero IntPtr, which the host must tell apart from a
 				// handle for a real string.
-				return App.FromString(((__thisCls)App.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -73,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				((__thisCls)App.ToObjInstance(arg_self)).Value = App.ToString(arg_0);
+				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -90,16 +89,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// The cast returns 1 with a written output, 0 for a different type, or -1 after an
 				// exception. Null input succeeds.
-				object o = App.ToVarInstance(arg_0);
+				object o = GenericMarshaler.ToVarInstance(arg_0);
 				if (o == null)
 				{
-					*argOut_1 = App.FromObjInstance(o).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
 				__thisCls result = (o as __thisCls);
 				if (result != null)
 				{
-					*argOut_1 = App.FromObjInstance(result).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -119,10 +118,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				__thisCls __thisCls = App.ToNotNullInstance(arg_0) as __thisCls;
+				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
 				if (__thisCls != null)
 				{
-					*argOut_1 = App.FromObjInstance(__thisCls).ToPointer();
+					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
 					return 1;
 				}
 				return 0;
@@ -141,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			// There is no exception handling here, unlike the other btp_ methods.
-			if (!(App.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
 			{
 				return 0;
 			}
@@ -156,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_1 = App.FromObjInstance((__thisCls)App.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -174,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_0 = App.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
-using Cs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch.WrpCs_CadHatch_FED3EFA6;
+using Hatch = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch
 {
@@ -17,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new A::CadHatchPatternData());
+                return GenericMarshaler.FromNotNullInstance(new Hatch::CadHatchPatternData());
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             {
                 // The cast throws if the handle is not a CadHatchPatternData, and that lands in
                 // the generic catch as a reported error.
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 return tself.DashLengthCount;
             }
             catch (PyInterruptContextException)
@@ -59,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 tself.DashLengthCount = arg_0;
             }
             catch (PyInterruptContextException)
@@ -78,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 ProtoObjectMarshaler.FromProtoInhInstance(tself.DashLengths, argRes);
             }
             catch (PyInterruptContextException)
@@ -93,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 // The host sequence is converted into the list type this property expects.
                 // Interrupts raised while converting surface as PyInterruptContextException and
                 // are swallowed below.
@@ -111,7 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 return tself.LineAngle;
             }
             catch (PyInterruptContextException)
@@ -128,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 tself.LineAngle = arg_0;
             }
             catch (PyInterruptContextException)
@@ -143,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 return GenericMarshaler.FromObjInstance(tself.LineBasePoint);
             }
             catch (PyInterruptContextException)
@@ -160,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 // A handle that is not a Cad2DPoint throws here, and the property then keeps its
                 // old value.
                 tself.LineBasePoint = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)GenericMarshaler.ToObjInstance(arg_0);
@@ -177,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 return GenericMarshaler.FromObjInstance(tself.LineOffset);
             }
             catch (PyInterruptContextException)
@@ -194,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_self);
                 tself.LineOffset = (Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
@@ -220,7 +219,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                     *argOut_1 = GenericMarshaler.FromObjInstance(vself).ToPointer();
                     return 1;
                 }
-                if (vself is A::CadHatchPatternData tself)
+                if (vself is Hatch::CadHatchPatternData tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -248,7 +247,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is A::CadHatchPatternData tself)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Hatch::CadHatchPatternData tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -274,7 +273,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is A::CadHatchPatternData)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is Hatch::CadHatchPatternData)
             {
                 return 1;
             }
@@ -291,7 +290,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((A::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Hatch::CadHatchPatternData)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -312,7 +311,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(A::CadHatchPatternData)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Hatch::CadHatchPatternData)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
-using Cs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch.WrpCs_CadPolyl_9926CC05;
+using Hatch = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch
 {
@@ -16,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new A::CadPolylineBoundaryPath());
+                return GenericMarshaler.FromNotNullInstance(new Hatch::CadPolylineBoundaryPath());
             }
             catch (PyInterruptContextException)
             {
@@ -39,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 // HasBugle is the library's own property name and is passed through unchanged.
                 return tself.HasBugle;
             }
@@ -58,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 tself.HasBugle = arg_0;
             }
             catch (PyInterruptContextException)
@@ -74,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 return tself.IsClosed;
             }
             catch (PyInterruptContextException)
@@ -91,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 tself.IsClosed = arg_0;
             }
             catch (PyInterruptContextException)
@@ -109,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 return tself.MaxArrayLen;
             }
             catch (PyInterruptContextException)
@@ -126,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 tself.MaxArrayLen = arg_0;
             }
             catch (PyInterruptContextException)
@@ -145,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 ProtoObjectMarshaler.FromProtoInhInstance(tself.Vertices, argRes);
             }
             catch (PyInterruptContextException)
@@ -160,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 // Vertices and Bugles are set independently, and this code does not check that
                 // their lengths agree.
                 tself.Vertices = Aspose.WrpGen.Generic.SiApiList_866EB4C3.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
@@ -177,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 ProtoObjectMarshaler.FromProtoInhInstance(tself.Bugles, argRes);
             }
             catch (PyInterruptContextException)
@@ -192,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_self);
                 // Bugles uses the same list converter as DashLengths in the pattern data.
                 tself.Bugles = Aspose.WrpGen.Generic.SiApiList_1BA766B5.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
@@ -217,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                     *argOut_1 = GenericMarshaler.FromObjInstance(vself).ToPointer();
                     return 1;
                 }
-                if (vself is A::CadPolylineBoundaryPath tself)
+                if (vself is Hatch::CadPolylineBoundaryPath tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -244,7 +243,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is A::CadPolylineBoundaryPath tself)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Hatch::CadPolylineBoundaryPath tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -269,7 +268,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is A::CadPolylineBoundaryPath)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is Hatch::CadPolylineBoundaryPath)
             {
                 return 1;
             }
@@ -286,7 +285,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((A::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Hatch::CadPolylineBoundaryPath)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -304,7 +303,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(A::CadPolylineBoundaryPath)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Hatch::CadPolylineBoundaryPath)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

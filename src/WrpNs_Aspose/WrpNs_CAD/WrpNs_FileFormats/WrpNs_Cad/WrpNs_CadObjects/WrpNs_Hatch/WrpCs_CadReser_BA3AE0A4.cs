@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
-using Cs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch.WrpCs_CadReser_BA3AE0A4;
+using Hatch = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch
 {
@@ -16,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new A::CadReservedForFutureValues());
+                return GenericMarshaler.FromNotNullInstance(new Hatch::CadReservedForFutureValues());
             }
             catch (PyInterruptContextException)
             {
@@ -37,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
                 var resHasValue = tself.Attribute463;
                 *argResHasValue = resHasValue.HasValue ? 1 : 0;
                 double res = default;
@@ -65,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
                 double? arg0;
                 arg0 = default;
                 if (argHasValue_0 != 0)
@@ -90,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
                 var resHasValue = tself.Attribute63;
                 *argResHasValue = resHasValue.HasValue ? 1 : 0;
                 short res = default;
@@ -117,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
                 short? arg0;
                 arg0 = default;
                 if (argHasValue_0 != 0)
@@ -141,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
                 var resHasValue = tself.Attribute421;
                 *argResHasValue = resHasValue.HasValue ? 1 : 0;
                 int res = default;
@@ -165,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var tself = (A::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
+                var tself = (Hatch::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_self);
                 int? arg0;
                 arg0 = default;
                 if (argHasValue_0 != 0)
@@ -195,7 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                     *argOut_1 = GenericMarshaler.FromObjInstance(vself).ToPointer();
                     return 1;
                 }
-                if (vself is A::CadReservedForFutureValues tself)
+                if (vself is Hatch::CadReservedForFutureValues tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -219,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                if (GenericMarshaler.ToNotNullInstance(arg_0) is A::CadReservedForFutureValues tself)
+                if (GenericMarshaler.ToNotNullInstance(arg_0) is Hatch::CadReservedForFutureValues tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -244,7 +243,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         /// </summary>
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
-            if (GenericMarshaler.ToNotNullInstance(arg_0) is A::CadReservedForFutureValues)
+            if (GenericMarshaler.ToNotNullInstance(arg_0) is Hatch::CadReservedForFutureValues)
             {
                 return 1;
             }
@@ -260,7 +259,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((A::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Hatch::CadReservedForFutureValues)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -278,7 +277,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(A::CadReservedForFutureValues)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Hatch::CadReservedForFutureValues)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,6 +1,5 @@
 using Aspose.WrpGen.Interop;
-using A = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
-using Cs = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch.WrpCs_ICadBoun_B4F8EF02;
+using Hatch = Aspose.CAD.FileFormats.Cad.CadObjects.Hatch;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Hatch
 {
@@ -23,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                     *argOut_1 = GenericMarshaler.FromObjInstance(vself).ToPointer();
                     return 1;
                 }
-                if (vself is A::ICadBoundaryPath tself)
+                if (vself is Hatch::ICadBoundaryPath tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -51,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is A::ICadBoundaryPath tself)
+                if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Hatch::ICadBoundaryPath tself)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tself).ToPointer();
                     return 1;
@@ -77,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         /// </summary>
         public static unsafe int btp_IsAssignable(VariantArg* arg_0)
         {
-            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is A::ICadBoundaryPath)
+            if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Hatch::ICadBoundaryPath)
             {
                 return 1;
             }
@@ -94,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(A::ICadBoundaryPath)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Hatch::ICadBoundaryPath)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,10 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
-using cad = Aspose.CAD;
-using cadpara = Aspose.CAD.FileFormats.Cad.CadParameters;
-using cadobj = Aspose.CAD.FileFormats.Cad.CadObjects;
-using objeditpara = Aspose.CAD.FileFormats.Cad.CadObjects.ObjectContextDataClasses;
+using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Helpers
 {
     /// <summary>
@@ -20,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(cadobj.Helpers.Cad2DPointHelper)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadObjects.Helpers.Cad2DPointHelper)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

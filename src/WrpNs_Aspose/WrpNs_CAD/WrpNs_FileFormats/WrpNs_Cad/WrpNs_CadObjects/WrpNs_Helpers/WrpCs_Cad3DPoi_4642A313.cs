@@ -3,10 +3,7 @@ using System.Linq;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
-using cad = Aspose.CAD;
-using cadpara = Aspose.CAD.FileFormats.Cad.CadParameters;
-using cadobj = Aspose.CAD.FileFormats.Cad.CadObjects;
-using objeditpara = Aspose.CAD.FileFormats.Cad.CadObjects.ObjectContextDataClasses;
+using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Helpers
 {
     /// <summary>
@@ -23,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return cadobj.Helpers.Cad3DPointHelper.AngleBetween3Points((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_2)));
+                return CadObjects.Helpers.Cad3DPointHelper.AngleBetween3Points((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_2)));
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(cadobj.Helpers.Cad3DPointHelper.RotatePoint((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)), arg_2));
+                return GenericMarshaler.FromObjInstance(CadObjects.Helpers.Cad3DPointHelper.RotatePoint((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)), arg_2));
             }
             catch (PyInterruptContextException)
             {
@@ -61,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return cadobj.Helpers.Cad3DPointHelper.Distance((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)));
+                return CadObjects.Helpers.Cad3DPointHelper.Distance((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)));
             }
             catch (PyInterruptContextException)
             {
@@ -80,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return cadobj.Helpers.Cad3DPointHelper.Length((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)));
+                return CadObjects.Helpers.Cad3DPointHelper.Length((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -99,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(cadobj.Helpers.Cad3DPointHelper.Cross((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1))));
+                return GenericMarshaler.FromObjInstance(CadObjects.Helpers.Cad3DPointHelper.Cross((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -119,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return cadobj.Helpers.Cad3DPointHelper.Dot((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)));
+                return CadObjects.Helpers.Cad3DPointHelper.Dot((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1)));
             }
             catch (PyInterruptContextException)
             {
@@ -139,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(cadobj.Helpers.Cad3DPointHelper.Min((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1))));
+                return GenericMarshaler.FromObjInstance(CadObjects.Helpers.Cad3DPointHelper.Min((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -158,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(cadobj.Helpers.Cad3DPointHelper.Max((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1))));
+                return GenericMarshaler.FromObjInstance(CadObjects.Helpers.Cad3DPointHelper.Max((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0)), (CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -177,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(cadobj.Helpers.Cad3DPointHelper.Inverse((cadobj.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0))));
+                return GenericMarshaler.FromObjInstance(CadObjects.Helpers.Cad3DPointHelper.Inverse((CadObjects.Cad3DPoint)(GenericMarshaler.ToObjInstance(arg_0))));
             }
             catch (PyInterruptContextException)
             {
@@ -196,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(cadobj.Helpers.Cad3DPointHelper)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadObjects.Helpers.Cad3DPointHelper)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,10 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
-using cad = Aspose.CAD;
-using cadpara = Aspose.CAD.FileFormats.Cad.CadParameters;
-using cadobj = Aspose.CAD.FileFormats.Cad.CadObjects;
-using objeditpara = Aspose.CAD.FileFormats.Cad.CadObjects.ObjectContextDataClasses;
+using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_ObjectContextDataClasses
 {
     /// <summary>
@@ -22,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new cadobj.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass());
+                return GenericMarshaler.FromNotNullInstance(new CadObjects.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass());
             }
             catch (PyInterruptContextException)
             {
@@ -54,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 }
 
                 {
-                    if (input is cadobj.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass resObj)
+                    if (input is CadObjects.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -82,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var input = GenericMarshaler.ToNotNullInstance(arg_0);
 
                 {
-                    if (input is cadobj.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass resObj)
+                    if (input is CadObjects.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -108,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             var input = GenericMarshaler.ToNotNullInstance(arg_0);
             
             {
-                if (input is cadobj.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass resObj)
+                if (input is CadObjects.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass resObj)
                 {
                     return 1;
                 }
@@ -123,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 var obj = GenericMarshaler.ToObjInstance(arg_0);
-                var resTyped = (cadobj.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass)obj;
+                var resTyped = (CadObjects.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass)obj;
                 *argOut_1 = GenericMarshaler.FromObjInstance(resTyped).ToPointer();
                 return 1;
             }
@@ -144,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(cadobj.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadObjects.ObjectContextDataClasses.CadAcDbMTextObjectContextDataClass)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

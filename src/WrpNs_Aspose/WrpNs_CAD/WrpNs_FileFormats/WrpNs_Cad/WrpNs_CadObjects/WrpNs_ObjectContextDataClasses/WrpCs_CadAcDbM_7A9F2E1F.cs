@@ -3,10 +3,9 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
-using cad = Aspose.CAD;
-using cadpara = Aspose.CAD.FileFormats.Cad.CadParameters;
-using cadobj = Aspose.CAD.FileFormats.Cad.CadObjects;
-using objeditpara = Aspose.CAD.FileFormats.Cad.CadObjects.ObjectContextDataClasses;
+using CadParameters = Aspose.CAD.FileFormats.Cad.CadParameters;
+using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
+using ObjectContextDataClasses = Aspose.CAD.FileFormats.Cad.CadObjects.ObjectContextDataClasses;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_ObjectContextDataClasses
 {
     /// <summary>
@@ -22,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new cadobj.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass());
+                return GenericMarshaler.FromNotNullInstance(new CadObjects.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass());
             }
             catch (PyInterruptContextException)
             {
@@ -44,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             {
                 // The self handle must refer to a CadAcDbMLeaderObjectContextDataClass, otherwise
                 // the cast throws and the error is reported.
-                ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<cadpara.CadParameter>>(((objeditpara.CadAcDbMLeaderObjectContextDataClass)(GenericMarshaler.ToObjInstance(arg_self))).AnnotateScaleParameterList, argRes);
+                ProtoObjectMarshaler.FromProtoInhInstance<System.Collections.Generic.List<CadParameters.CadParameter>>(((ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass)(GenericMarshaler.ToObjInstance(arg_self))).AnnotateScaleParameterList, argRes);
             }
             catch (PyInterruptContextException)
             {
@@ -64,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                ((objeditpara.CadAcDbMLeaderObjectContextDataClass)(GenericMarshaler.ToObjInstance(arg_self))).AnnotateScaleParameterList = SiApiList_DD64F086.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass)(GenericMarshaler.ToObjInstance(arg_self))).AnnotateScaleParameterList = SiApiList_DD64F086.ToProtoList(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -95,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 }
 
                 {
-                    if (input is cadobj.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass resObj)
+                    if (input is CadObjects.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -123,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var input = GenericMarshaler.ToNotNullInstance(arg_0);
 
                 {
-                    if (input is cadobj.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass resObj)
+                    if (input is CadObjects.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -149,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             var input = GenericMarshaler.ToNotNullInstance(arg_0);
             
             {
-                if (input is cadobj.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass resObj)
+                if (input is CadObjects.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass resObj)
                 {
                     return 1;
                 }
@@ -165,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 var obj = GenericMarshaler.ToObjInstance(arg_0);
-                var resTyped = (cadobj.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass)obj;
+                var resTyped = (CadObjects.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass)obj;
                 *argOut_1 = GenericMarshaler.FromObjInstance(resTyped).ToPointer();
                 return 1;
             }
@@ -186,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(cadobj.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadObjects.ObjectContextDataClasses.CadAcDbMLeaderObjectContextDataClass)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,10 +2,7 @@ using System;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
-using cad = Aspose.CAD;
-using cadpara = Aspose.CAD.FileFormats.Cad.CadParameters;
-using cadobj = Aspose.CAD.FileFormats.Cad.CadObjects;
-using objeditpara = Aspose.CAD.FileFormats.Cad.CadObjects.ObjectContextDataClasses;
+using CadObjects = Aspose.CAD.FileFormats.Cad.CadObjects;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_ObjectContextDataClasses
 {
     /// <summary>
@@ -21,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new cadobj.ObjectContextDataClasses.CadAcDbObjectContextData());
+                return GenericMarshaler.FromNotNullInstance(new CadObjects.ObjectContextDataClasses.CadAcDbObjectContextData());
             }
             catch (PyInterruptContextException)
             {
@@ -51,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 
                 {
                     // Any subclass instance also matches this test, since it is a type pattern.
-                    if (input is cadobj.ObjectContextDataClasses.CadAcDbObjectContextData resObj)
+                    if (input is CadObjects.ObjectContextDataClasses.CadAcDbObjectContextData resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -79,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var input = GenericMarshaler.ToNotNullInstance(arg_0);
 
                 {
-                    if (input is cadobj.ObjectContextDataClasses.CadAcDbObjectContextData resObj)
+                    if (input is CadObjects.ObjectContextDataClasses.CadAcDbObjectContextData resObj)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(resObj).ToPointer();
                         return 1;
@@ -105,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             var input = GenericMarshaler.ToNotNullInstance(arg_0);
             
             {
-                if (input is cadobj.ObjectContextDataClasses.CadAcDbObjectContextData resObj)
+                if (input is CadObjects.ObjectContextDataClasses.CadAcDbObjectContextData resObj)
                 {
                     return 1;
                 }
@@ -120,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 var obj = GenericMarshaler.ToObjInstance(arg_0);
-                var resTyped = (cadobj.ObjectContextDataClasses.CadAcDbObjectContextData)obj;
+                var resTyped = (CadObjects.ObjectContextDataClasses.CadAcDbObjectContextData)obj;
                 *argOut_1 = GenericMarshaler.FromObjInstance(resTyped).ToPointer();
                 return 1;
             }
@@ -141,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(cadobj.ObjectContextDataClasses.CadAcDbObjectContextData)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadObjects.ObjectContextDataClasses.CadAcDbObjectContextData)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

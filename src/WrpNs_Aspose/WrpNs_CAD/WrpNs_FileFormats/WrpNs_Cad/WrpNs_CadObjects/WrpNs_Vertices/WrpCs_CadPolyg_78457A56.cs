@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using sysi = System;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Vertices
 {

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.CAD.FileFormats.Cad.Dwg.AcDBObjects;
 using Aspose.WrpGen.Interop;
-using GenericMarshaler_F61B85A9 = Aspose.WrpGen.Interop.GenericMarshaler;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcDBObjects
 {
     /// <summary>
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcD
                 // The new instance is passed to the host through the not-null marshaler, so a
                 // successful call never returns a zero handle. A zero return means the
                 // construction failed.
-                return GenericMarshaler_F61B85A9.FromNotNullInstance(new HandleCodes());
+                return GenericMarshaler.FromNotNullInstance(new HandleCodes());
             }
             catch (PyInterruptContextException)
             {
@@ -175,17 +174,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcD
         {
             try
             {
-                var argIn_ = GenericMarshaler_F61B85A9.ToVarInstance(arg_0);
+                var argIn_ = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input counts as a successful cast, and a null object reference is written
                 // out. This matches reference-type cast semantics, where null converts to any
                 // class.
                 if (argIn_ == null)
                 {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argIn_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_).ToPointer();
                     return 1;
                 }
                 if (argIn_ is HandleCodes argCast_) {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argCast_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argCast_).ToPointer();
                     return 1;
                 }
                 // A type mismatch leaves *argOut_1 untouched, so the caller must not read it when
@@ -210,11 +209,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcD
         {
             try
             {
-                var argIn_ = GenericMarshaler_F61B85A9.ToNotNullInstance(arg_0) as HandleCodes;
+                var argIn_ = GenericMarshaler.ToNotNullInstance(arg_0) as HandleCodes;
                 // The cast to object forces a reference comparison, so any overloaded equality
                 // operator on the type is bypassed.
                 if ((object)argIn_ != null) {
-                    *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(argIn_).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(argIn_).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -235,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcD
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            if (!(GenericMarshaler_F61B85A9.ToNotNullInstance(arg_0) is HandleCodes)) 
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is HandleCodes)) 
             {
                 return 0;
             }
@@ -249,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcD
         {
             try
             {
-                *argOut_1 = GenericMarshaler_F61B85A9.FromObjInstance(((HandleCodes)GenericMarshaler_F61B85A9.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((HandleCodes)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -270,7 +269,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_AcD
         {
             try
             {
-                *argOut_0 = GenericMarshaler_F61B85A9.FromObjInstance(typeof(HandleCodes)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(HandleCodes)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

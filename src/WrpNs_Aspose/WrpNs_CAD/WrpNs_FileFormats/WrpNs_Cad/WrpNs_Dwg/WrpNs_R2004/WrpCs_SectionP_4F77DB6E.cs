@@ -1,8 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using WrapPerformSpace = Aspose.CAD.FileFormats.Cad.Dwg.R2004;
-using UserPerformSpace = Aspose.CAD.FileFormats.Cad.Dwg.R2004;
+using R2004 = Aspose.CAD.FileFormats.Cad.Dwg.R2004;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_R2004
 {
@@ -20,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_R20
         {
             try
             {
-                return (uint)(UserPerformSpace.SectionPageDataChecksum.Calculate(arg_0, GenericMarshaler.ToBytes(arg_1), arg_2));
+                return (uint)(R2004.SectionPageDataChecksum.Calculate(arg_0, GenericMarshaler.ToBytes(arg_1), arg_2));
             }
             catch (PyInterruptContextException ex)
             {
@@ -37,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_R20
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(UserPerformSpace.SectionPageDataChecksum)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(R2004.SectionPageDataChecksum)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -1,8 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using WrapPerformSpace = Aspose.CAD.FileFormats.Cad.Dwg.RevHistory;
-using UserPerformSpace = Aspose.CAD.FileFormats.Cad.Dwg.RevHistory;
+using RevHistory = Aspose.CAD.FileFormats.Cad.Dwg.RevHistory;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_RevHistory
 {
@@ -17,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new UserPerformSpace.RevHistoryData());
+                return GenericMarshaler.FromNotNullInstance(new RevHistory.RevHistoryData());
             }
             catch (PyInterruptContextException ex)
             {
@@ -40,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
             {
                 // The (uint) cast is a no-op when Val1 is already uint. If the property type ever
                 // changes, the cast would silently truncate or reinterpret the value.
-                return (uint)((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val1;
+                return (uint)((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val1;
             }
             catch (PyInterruptContextException ex)
             {
@@ -59,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
             {
                 uint __value;
                 __value = arg_0;
-                ((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val1 = __value;
+                ((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val1 = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -76,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                return (uint)((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val2;
+                return (uint)((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val2;
             }
             catch (PyInterruptContextException ex)
             {
@@ -95,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
             {
                 uint __value;
                 __value = arg_0;
-                ((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val2 = __value;
+                ((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val2 = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -112,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                return (uint)((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val3;
+                return (uint)((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val3;
             }
             catch (PyInterruptContextException ex)
             {
@@ -131,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
             {
                 uint __value;
                 __value = arg_0;
-                ((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val3 = __value;
+                ((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val3 = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -148,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                return (uint)((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val4;
+                return (uint)((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val4;
             }
             catch (PyInterruptContextException ex)
             {
@@ -167,7 +166,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
             {
                 uint __value;
                 __value = arg_0;
-                ((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val4 = __value;
+                ((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).Val4 = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -188,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                return (int)((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).CadVersion;
+                return (int)((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).CadVersion;
             }
             catch (PyInterruptContextException ex)
             {
@@ -209,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
                 // Casting an int to an enum never checks range. Any value, including undefined
                 // ones, is stored as it is.
                 __value = (Aspose.CAD.FileFormats.Cad.CadConsts.CadAcadVersion)arg_0;
-                ((UserPerformSpace.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).CadVersion = __value;
+                ((RevHistory.RevHistoryData)(GenericMarshaler.ToObjInstance(arg_self))).CadVersion = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -238,7 +237,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
                 }
 
                 {
-                    UserPerformSpace.RevHistoryData __cast = __var as UserPerformSpace.RevHistoryData;
+                    RevHistory.RevHistoryData __cast = __var as RevHistory.RevHistoryData;
                     if (null != __cast)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(__cast).ToPointer();
@@ -263,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                UserPerformSpace.RevHistoryData __cast = GenericMarshaler.ToNotNullInstance(arg_0) as UserPerformSpace.RevHistoryData;
+                RevHistory.RevHistoryData __cast = GenericMarshaler.ToNotNullInstance(arg_0) as RevHistory.RevHistoryData;
                 if (null != __cast)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__cast).ToPointer();
@@ -290,7 +289,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             {
-                return (GenericMarshaler.ToNotNullInstance(arg_0) is UserPerformSpace.RevHistoryData) ? 1 : 0;
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is RevHistory.RevHistoryData) ? 1 : 0;
             }
         }
 
@@ -301,7 +300,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((UserPerformSpace.RevHistoryData)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((RevHistory.RevHistoryData)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -319,7 +318,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Rev
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(UserPerformSpace.RevHistoryData)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(RevHistory.RevHistoryData)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -1,8 +1,7 @@
 using Aspose.WrpGen.Interop;
 using System;
 
-using WrapPerformSpace = Aspose.CAD.FileFormats.Cad.Dwg.SummaryInfo;
-using UserPerformSpace = Aspose.CAD.FileFormats.Cad.Dwg.SummaryInfo;
+using SummaryInfo = Aspose.CAD.FileFormats.Cad.Dwg.SummaryInfo;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_SummaryInfo
 {
@@ -22,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new UserPerformSpace.SummaryInfoData());
+                return GenericMarshaler.FromNotNullInstance(new SummaryInfo.SummaryInfoData());
             }
             catch (PyInterruptContextException ex)
             {
@@ -48,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
                 // PyExceptionOrigin.PyInterrupt is passed so that a failure inside FromString is
                 // raised as a host interrupt. That interrupt lands in the first catch below, which
                 // returns zero without reporting.
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Title, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Title, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -71,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Title = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Title = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -88,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Subject, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Subject, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -107,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Subject = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Subject = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -124,7 +123,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Author, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Author, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -143,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Author = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Author = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -160,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Keywords, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Keywords, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -179,7 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Keywords = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Keywords = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -196,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Comments, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Comments, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -215,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Comments = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).Comments = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -232,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).LastSavedBy, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).LastSavedBy, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -251,7 +250,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).LastSavedBy = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).LastSavedBy = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -268,7 +267,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).RevisionNumber, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).RevisionNumber, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -287,7 +286,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).RevisionNumber = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).RevisionNumber = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -304,7 +303,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                return GenericMarshaler.FromString(((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).HyperlinkBase, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).HyperlinkBase, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException ex)
             {
@@ -323,7 +322,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 string __value;
                 __value = GenericMarshaler.ToString(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).HyperlinkBase = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).HyperlinkBase = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -346,7 +345,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             try
             {
                 System.TimeSpan ___return;
-                ___return = ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).EditingTime;
+                ___return = ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).EditingTime;
                 return ___return.Ticks;
             }
             catch (PyInterruptContextException ex)
@@ -368,7 +367,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
                 // Any long is a valid tick count for the TimeSpan constructor, so negative
                 // durations are accepted as they are.
                 __value = new System.TimeSpan(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).EditingTime = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).EditingTime = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -389,7 +388,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                GenericMarshaler.FromDateTime((((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).CreateDateTime), argRes);
+                GenericMarshaler.FromDateTime((((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).CreateDateTime), argRes);
             }
             catch (PyInterruptContextException ex)
             {
@@ -411,7 +410,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
                 // encoding that FromDateTime produces in the getter, or values will not
                 // round-trip.
                 __value = GenericMarshaler.ToDateTime(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).CreateDateTime = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).CreateDateTime = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -428,7 +427,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                GenericMarshaler.FromDateTime((((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).ModifiedDateTime), argRes);
+                GenericMarshaler.FromDateTime((((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).ModifiedDateTime), argRes);
             }
             catch (PyInterruptContextException ex)
             {
@@ -447,7 +446,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
             {
                 System.DateTime __value;
                 __value = GenericMarshaler.ToDateTime(arg_0);
-                ((UserPerformSpace.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).ModifiedDateTime = __value;
+                ((SummaryInfo.SummaryInfoData)(GenericMarshaler.ToObjInstance(arg_self))).ModifiedDateTime = __value;
             }
             catch (PyInterruptContextException ex)
             {
@@ -477,7 +476,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
                 }
 
                 {
-                    UserPerformSpace.SummaryInfoData __cast = __var as UserPerformSpace.SummaryInfoData;
+                    SummaryInfo.SummaryInfoData __cast = __var as SummaryInfo.SummaryInfoData;
                     if (null != __cast)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(__cast).ToPointer();
@@ -505,7 +504,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
                 // ToNotNullInstance is used here, unlike the null branch of CastTo. CastAs
                 // therefore takes the not-null marshaling path, and its results can differ from
                 // CastTo.
-                UserPerformSpace.SummaryInfoData __cast = GenericMarshaler.ToNotNullInstance(arg_0) as UserPerformSpace.SummaryInfoData;
+                SummaryInfo.SummaryInfoData __cast = GenericMarshaler.ToNotNullInstance(arg_0) as SummaryInfo.SummaryInfoData;
                 if (null != __cast)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(__cast).ToPointer();
@@ -533,7 +532,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             {
-                return (GenericMarshaler.ToNotNullInstance(arg_0) is UserPerformSpace.SummaryInfoData) ? 1 : 0;
+                return (GenericMarshaler.ToNotNullInstance(arg_0) is SummaryInfo.SummaryInfoData) ? 1 : 0;
             }
         }
 
@@ -545,7 +544,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance(((UserPerformSpace.SummaryInfoData)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance(((SummaryInfo.SummaryInfoData)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)
@@ -566,7 +565,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_Dwg.WrpNs_Sum
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(UserPerformSpace.SummaryInfoData)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(SummaryInfo.SummaryInfoData)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException ex)

@@ -4,11 +4,10 @@
 
 using System;
 using Aspose.WrpGen.Interop;
-using ExceptionOrigin = Aspose.WrpGen.Interop.PyExceptionOrigin;
 
-using decl_SceneType = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Scene;
-using decl_ShellsType = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Shells;
-using decl_SidRefArrayType = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.SidRefArray;
+using Scene = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Scene;
+using Shells = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Shells;
+using SidRefArray = global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.SidRefArray;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements
 {
@@ -27,7 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new decl_SceneType());
+                return GenericMarshaler.FromNotNullInstance(new Scene());
             }
             catch (PyInterruptContextException)
             {
@@ -55,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((decl_SceneType)GenericMarshaler.ToObjInstance(arg_self)).InstancePhysicsScene);
+                return GenericMarshaler.FromObjInstance(((Scene)GenericMarshaler.ToObjInstance(arg_self)).InstancePhysicsScene);
             }
             catch (PyInterruptContextException)
             {
@@ -76,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_SceneType)GenericMarshaler.ToObjInstance(arg_self)).InstancePhysicsScene = global::Aspose.WrpGen.Generic.SiApiArray_D366211A.ToProtoArray(arg_0, ExceptionOrigin.PyInterrupt);
+                ((Scene)GenericMarshaler.ToObjInstance(arg_self)).InstancePhysicsScene = global::Aspose.WrpGen.Generic.SiApiArray_D366211A.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -93,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((decl_SceneType)GenericMarshaler.ToObjInstance(arg_self)).InstanceVisualScene);
+                return GenericMarshaler.FromObjInstance(((Scene)GenericMarshaler.ToObjInstance(arg_self)).InstanceVisualScene);
             }
             catch (PyInterruptContextException)
             {
@@ -115,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_SceneType)GenericMarshaler.ToObjInstance(arg_self)).InstanceVisualScene = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceVisualScene)GenericMarshaler.ToObjInstance(arg_0);
+                ((Scene)GenericMarshaler.ToObjInstance(arg_self)).InstanceVisualScene = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceVisualScene)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -132,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((decl_SceneType)GenericMarshaler.ToObjInstance(arg_self)).Extra);
+                return GenericMarshaler.FromObjInstance(((Scene)GenericMarshaler.ToObjInstance(arg_self)).Extra);
             }
             catch (PyInterruptContextException)
             {
@@ -153,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_SceneType)GenericMarshaler.ToObjInstance(arg_self)).Extra = global::Aspose.WrpGen.Generic.SiApiArray_C061825E.ToProtoArray(arg_0, ExceptionOrigin.PyInterrupt);
+                ((Scene)GenericMarshaler.ToObjInstance(arg_self)).Extra = global::Aspose.WrpGen.Generic.SiApiArray_C061825E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -188,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 
                 // `is` also accepts subclasses of Scene, so a derived element passes the cast
                 // unchanged.
-                if (obj is decl_SceneType)
+                if (obj is Scene)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -219,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             {
                 object obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 
-                if (obj is decl_SceneType)
+                if (obj is Scene)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -247,7 +246,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is decl_SceneType)
+            if (obj is Scene)
                 return 1;
             
             return 0;
@@ -262,7 +261,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((decl_SceneType)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Scene)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -284,7 +283,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(decl_SceneType)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Scene)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -316,7 +315,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new decl_ShellsType());
+                return GenericMarshaler.FromNotNullInstance(new Shells());
             }
             catch (PyInterruptContextException)
             {
@@ -337,7 +336,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Input);
+                return GenericMarshaler.FromObjInstance(((Shells)GenericMarshaler.ToObjInstance(arg_self)).Input);
             }
             catch (PyInterruptContextException)
             {
@@ -354,7 +353,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Input = global::Aspose.WrpGen.Generic.SiApiArray_04F4B178.ToProtoArray(arg_0, ExceptionOrigin.PyInterrupt);
+                ((Shells)GenericMarshaler.ToObjInstance(arg_self)).Input = global::Aspose.WrpGen.Generic.SiApiArray_04F4B178.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -375,7 +374,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromString(((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).FacesCount, ExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Shells)GenericMarshaler.ToObjInstance(arg_self)).FacesCount, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -396,7 +395,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).FacesCount = GenericMarshaler.ToString(arg_0);
+                ((Shells)GenericMarshaler.ToObjInstance(arg_self)).FacesCount = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -413,7 +412,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Primitives);
+                return GenericMarshaler.FromObjInstance(((Shells)GenericMarshaler.ToObjInstance(arg_self)).Primitives);
             }
             catch (PyInterruptContextException)
             {
@@ -434,7 +433,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Primitives = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives)GenericMarshaler.ToObjInstance(arg_0);
+                ((Shells)GenericMarshaler.ToObjInstance(arg_self)).Primitives = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Primitives)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -451,7 +450,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Extra);
+                return GenericMarshaler.FromObjInstance(((Shells)GenericMarshaler.ToObjInstance(arg_self)).Extra);
             }
             catch (PyInterruptContextException)
             {
@@ -471,7 +470,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Extra = global::Aspose.WrpGen.Generic.SiApiArray_C061825E.ToProtoArray(arg_0, ExceptionOrigin.PyInterrupt);
+                ((Shells)GenericMarshaler.ToObjInstance(arg_self)).Extra = global::Aspose.WrpGen.Generic.SiApiArray_C061825E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -488,7 +487,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromString(((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Id, ExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Shells)GenericMarshaler.ToObjInstance(arg_self)).Id, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -505,7 +504,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToString(arg_0);
+                ((Shells)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -522,7 +521,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromString(((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Name, ExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Shells)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -539,7 +538,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
+                ((Shells)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -560,7 +559,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Count;
+                return ((Shells)GenericMarshaler.ToObjInstance(arg_self)).Count;
             }
             catch (PyInterruptContextException)
             {
@@ -581,7 +580,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_self)).Count = arg_0;
+                ((Shells)GenericMarshaler.ToObjInstance(arg_self)).Count = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -611,7 +610,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                     return 1;
                 }
                 
-                if (obj is decl_ShellsType)
+                if (obj is Shells)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -641,7 +640,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             {
                 object obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 
-                if (obj is decl_ShellsType)
+                if (obj is Shells)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -667,7 +666,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is decl_ShellsType)
+            if (obj is Shells)
                 return 1;
             
             return 0;
@@ -681,7 +680,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((decl_ShellsType)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((Shells)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -703,7 +702,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(decl_ShellsType)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Shells)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -735,7 +734,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new decl_SidRefArrayType());
+                return GenericMarshaler.FromNotNullInstance(new SidRefArray());
             }
             catch (PyInterruptContextException)
             {
@@ -756,7 +755,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromString(((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Id, ExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Id, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -773,7 +772,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToString(arg_0);
+                ((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Id = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -790,7 +789,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromString(((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Name, ExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -807,7 +806,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
+                ((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Name = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -828,7 +827,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return ((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Count;
+                return ((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Count;
             }
             catch (PyInterruptContextException)
             {
@@ -848,7 +847,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Count = arg_0;
+                ((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Count = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -865,7 +864,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                return GenericMarshaler.FromString(((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Text, ExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Text, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -882,7 +881,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                ((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_self)).Text = GenericMarshaler.ToString(arg_0);
+                ((SidRefArray)GenericMarshaler.ToObjInstance(arg_self)).Text = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -912,7 +911,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                     return 1;
                 }
                 
-                if (obj is decl_SidRefArrayType)
+                if (obj is SidRefArray)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -942,7 +941,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             {
                 object obj = GenericMarshaler.ToNotNullInstance(arg_0);
                 
-                if (obj is decl_SidRefArrayType)
+                if (obj is SidRefArray)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
@@ -968,7 +967,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             object obj = GenericMarshaler.ToNotNullInstance(arg_0);
-            if (obj is decl_SidRefArrayType)
+            if (obj is SidRefArray)
                 return 1;
             
             return 0;
@@ -982,7 +981,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((decl_SidRefArrayType)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((SidRefArray)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -1004,7 +1003,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(decl_SidRefArrayType)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(SidRefArray)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

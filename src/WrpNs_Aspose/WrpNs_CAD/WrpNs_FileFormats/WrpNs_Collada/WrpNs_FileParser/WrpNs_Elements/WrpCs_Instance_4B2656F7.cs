@@ -1,6 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using AW = Aspose.WrpGen;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements
 {

@@ -1,4 +1,3 @@
-using __UnicodeEncoding = System.Text.UnicodeEncoding;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements
 {

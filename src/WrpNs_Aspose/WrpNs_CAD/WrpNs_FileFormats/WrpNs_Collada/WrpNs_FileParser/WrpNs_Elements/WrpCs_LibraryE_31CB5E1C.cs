@@ -4,26 +4,6 @@ using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
 using Aspose.PyGC;
 
-using WrpCsDt_string = System.String;
-using WrpCsDt_stringBuilder = System.Text.StringBuilder;
-using WrpCsDt_FILE_p0 = System.IO.FileStream;
-using WrpCsDt_vtarg = Aspose.WrpGen.Interop.VariantArg;
-using WrpCsDt_size_t = System.UIntPtr;
-using WrpCsDt_pstrarg = Aspose.WrpGen.Interop.PyStringArg;
-using WrpCsDt_ool = System.Boolean;
-using WrpCsDt_char = System.Char;
-using WrpCsDt_schar = System.SByte;
-using WrpCsDt_uchar = System.Byte;
-using WrpCsDt_short = System.Int16;
-using WrpCsDt_ushort = System.UInt16;
-using WrpCsDt_int = System.Int32;
-using WrpCsDt_uint = System.UInt32;
-using WrpCsDt_long = System.Int64;
-using WrpCsDt_ulong = System.UInt64;
-using WrpCsDt_longlong = System.Int64;
-using WrpCsDt_ulonglong = System.UInt64;
-using WrpCsDt_float = System.Single;
-using WrpCsDt_double = System.Double;
 
 
 
@@ -109,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// The host passes a variant; the array converter builds the Effect array from it and may raise
     /// an interrupt instead of returning.
     /// </summary>
-    public static unsafe void set_Effect( nint arg_self, WrpCsDt_vtarg* arg_0 ) {
+    public static unsafe void set_Effect( nint arg_self, VariantArg* arg_0 ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
         // Assignment happens only after conversion succeeds, so a failed conversion never
@@ -144,7 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// Extra uses the same converter here as in the cameras and geometries wrappers, so all three
     /// accept the same input for it.
     /// </summary>
-    public static unsafe void set_Extra( nint arg_self, WrpCsDt_vtarg* arg_0 ) {
+    public static unsafe void set_Extra( nint arg_self, VariantArg* arg_0 ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
         self.Extra = SiApiArray_C061825E.ToProtoArray( arg_0, PyExceptionOrigin.PyInterrupt );
@@ -175,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
       }
     }
     
-    public static unsafe void set_Id( nint arg_self, WrpCsDt_pstrarg* arg_0 ) {
+    public static unsafe void set_Id( nint arg_self, PyStringArg* arg_0 ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
         self.Id = GenericMarshaler.ToString( arg_0 );
@@ -204,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
       }
     }
     
-    public static unsafe void set_Name( nint arg_self, WrpCsDt_pstrarg* arg_0 ) {
+    public static unsafe void set_Name( nint arg_self, PyStringArg* arg_0 ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
         self.Name = GenericMarshaler.ToString( arg_0 );
@@ -223,7 +203,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// Returns 1 with the cast result written out, 0 when the value is not a LibraryEffects, and -1
     /// on error.
     /// </summary>
-    public static unsafe WrpCsDt_int btp_CastTo( WrpCsDt_vtarg* arg_0, void** argOut_1 ) {
+    public static unsafe Int32 btp_CastTo( VariantArg* arg_0, void** argOut_1 ) {
       try {
         var val = GenericMarshaler.ToVarInstance( arg_0 );
         // A null value counts as a successful cast and writes out the null handle, so null passes
@@ -251,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// Unlike CastTo, the input must be a non-null instance; anything else gives 0, not a null
     /// result.
     /// </summary>
-    public static unsafe WrpCsDt_int btp_CastAs( nint arg_0, void** argOut_1 ) {
+    public static unsafe Int32 btp_CastAs( nint arg_0, void** argOut_1 ) {
       try {
         if( GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects val ) {
           *argOut_1 = GenericMarshaler.FromObjInstance( val ).ToPointer();
@@ -271,7 +251,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// <summary>
     /// Has no try block, so any failure inside ToNotNullInstance reaches the caller unhandled.
     /// </summary>
-    public static WrpCsDt_int btp_IsAssignable( nint arg_0 ) {
+    public static Int32 btp_IsAssignable( nint arg_0 ) {
       if( !(GenericMarshaler.ToNotNullInstance( arg_0 ) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) )
         return 0;
       return 1;
@@ -281,7 +261,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// Casts without checking the type first; a wrong type throws, is reported, and gives 0, not
     /// -1.
     /// </summary>
-    public static unsafe WrpCsDt_int btp_ReInterpretObj( nint arg_0, void** argOut_1 ) {
+    public static unsafe Int32 btp_ReInterpretObj( nint arg_0, void** argOut_1 ) {
       try {
         *argOut_1 = GenericMarshaler.FromObjInstance( (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_0 ) ).ToPointer();
         return 1;
@@ -298,7 +278,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// <summary>
     /// Writes out a handle to the LibraryEffects type object; 1 on success, 0 on failure.
     /// </summary>
-    public static unsafe WrpCsDt_int btp_TypeOf( void** argOut_0 ) {
+    public static unsafe Int32 btp_TypeOf( void** argOut_0 ) {
       try {
         *argOut_0 = GenericMarshaler.FromObjInstance( typeof(global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) ).ToPointer();
         return 1;

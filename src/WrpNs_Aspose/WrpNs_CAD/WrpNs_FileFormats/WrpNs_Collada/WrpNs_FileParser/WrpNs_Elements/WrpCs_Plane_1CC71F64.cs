@@ -6,7 +6,7 @@ using Aspose.CAD.FileFormats;
 using Aspose.CAD.FileFormats.Collada;
 using Aspose.CAD.FileFormats.Collada.FileParser;
 using Aspose.WrpGen.Interop;
-using Generic = Aspose.WrpGen.Generic;
+using WrpGenGeneric = Aspose.WrpGen.Generic;
 
 #pragma warning disable CS1591
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				((Plane)GenericMarshaler.ToObjInstance(arg_self)).Extra = Generic.SiApiArray_C061825E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+				((Plane)GenericMarshaler.ToObjInstance(arg_self)).Extra = WrpGenGeneric.SiApiArray_C061825E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{

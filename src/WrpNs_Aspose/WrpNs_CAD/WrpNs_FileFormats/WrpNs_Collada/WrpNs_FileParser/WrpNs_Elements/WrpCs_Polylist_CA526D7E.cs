@@ -6,7 +6,7 @@ using Aspose.CAD.FileFormats.Collada.FileParser;
 using Aspose.WrpGen.Interop;
 using System;
 using System.Runtime.Versioning;
-using Generic = Aspose.WrpGen.Generic;
+using WrpGenGeneric = Aspose.WrpGen.Generic;
 
 #pragma warning disable CS1591
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				((Polylist)GenericMarshaler.ToObjInstance(arg_self)).Input = Generic.SiApiArray_04F4B178.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+				((Polylist)GenericMarshaler.ToObjInstance(arg_self)).Input = WrpGenGeneric.SiApiArray_04F4B178.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				((Polylist)GenericMarshaler.ToObjInstance(arg_self)).Extra = Generic.SiApiArray_C061825E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+				((Polylist)GenericMarshaler.ToObjInstance(arg_self)).Extra = WrpGenGeneric.SiApiArray_C061825E.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException)
 			{

@@ -2,12 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using _System = System;
-using _En = System.Collections;
-using _En6 = System.Collections.Generic;
-using _Security = System.Security.Cryptography.X509Certificates;
-using _Text_RegularExpressions = System.Text.RegularExpressions;
-using _Collections_Generic = System.Collections.Generic;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements

@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using String = System.String;
-using Int32 = System.Int32;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements
 {

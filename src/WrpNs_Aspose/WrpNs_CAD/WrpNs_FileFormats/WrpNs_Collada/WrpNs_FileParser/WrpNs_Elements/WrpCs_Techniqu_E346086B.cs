@@ -1,5 +1,4 @@
 using System;
-using InteropEx = System.Runtime.InteropServices;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements {
     /// <summary>

@@ -1,16 +1,7 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpNs_VertexTypes
 {
-    using _AsNs_ = global::Aspose;
-    using _StNs_ = global::System;
-    using _CoNs_ = global::System.Collections;
-    using _DiNs_ = global::System.Diagnostics;
-    using _ReNs_ = global::System.Reflection;
-    using _RuCo_ = global::System.Runtime.CompilerServices;
-    using _RuIn_ = global::System.Runtime.InteropServices;
-    using _StTa_ = global::System.Threading.Tasks;
-    using _AsGe_ = global::Aspose.WrpGen.Interop;
-    using _PgCo_ = global::Aspose.PyGC;
-    using _PgWr_ = global::Aspose.PyGC.WrpValueTypes;
+    using InteropServices = global::System.Runtime.InteropServices;
+    using Interop = global::Aspose.WrpGen.Interop;
 
     /// <summary>
     /// Entry points for the IVertexCustom interface. The same sentinel and error-reporting rules
@@ -22,14 +13,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).Validate();
+                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)Interop::GenericMarshaler.ToObjInstance(arg_self)).Validate();
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
             }
         }
 
@@ -37,31 +28,31 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// The bool is marshaled as a single byte, so the native side has to read one byte and not
         /// a four-byte int.
         /// </summary>
-        [return: _RuIn_::MarshalAs(_RuIn_::UnmanagedType.I1)]
-        public static unsafe bool call_000_TryGetCustomAttribute(nint arg_self, _AsGe_::PyStringArg* arg_0, _AsGe_::VariantArg* arg_1, void** argTrPyObjStack)
+        [return: InteropServices::MarshalAs(InteropServices::UnmanagedType.I1)]
+        public static unsafe bool call_000_TryGetCustomAttribute(nint arg_self, Interop::PyStringArg* arg_0, Interop::VariantArg* arg_1, void** argTrPyObjStack)
         {
             try
             {
                 // The value converted from arg_1 is overwritten by the out parameter of
                 // TryGetCustomAttribute, so the conversion affects nothing except that it may
                 // throw.
-                _StNs_::Object attributeValue = _AsGe_::VariantMarshaler.ToVariant(arg_1, _AsGe_::PyExceptionOrigin.PyInterrupt);
-                bool found = ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).TryGetCustomAttribute(_AsGe_::GenericMarshaler.ToString(arg_0), out attributeValue);
-                *argTrPyObjStack = _AsGe_::VariantMarshaler.FromVariant(attributeValue, _AsGe_::PyExceptionOrigin.PyInterrupt).ToPointer();
+                System.Object attributeValue = Interop::VariantMarshaler.ToVariant(arg_1, Interop::PyExceptionOrigin.PyInterrupt);
+                bool found = ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)Interop::GenericMarshaler.ToObjInstance(arg_self)).TryGetCustomAttribute(Interop::GenericMarshaler.ToString(arg_0), out attributeValue);
+                *argTrPyObjStack = Interop::VariantMarshaler.FromVariant(attributeValue, Interop::PyExceptionOrigin.PyInterrupt).ToPointer();
                 // The value pointer has already been written even when found is false, so the
                 // caller should check found before using it.
                 return found;
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 // When an exception occurs, *argTrPyObjStack may not have been written, so the
                 // caller should not read it after a false result unless it checks for a reported
                 // error.
                 return false;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return false;
             }
         }
@@ -70,18 +61,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// The name is converted from a Python string and the value from a variant; a conversion
         /// error is reported just like a failure inside the call.
         /// </summary>
-        public static unsafe void call_000_SetCustomAttribute(nint arg_self, _AsGe_::PyStringArg* arg_0, _AsGe_::VariantArg* arg_1)
+        public static unsafe void call_000_SetCustomAttribute(nint arg_self, Interop::PyStringArg* arg_0, Interop::VariantArg* arg_1)
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).SetCustomAttribute(_AsGe_::GenericMarshaler.ToString(arg_0), _AsGe_::VariantMarshaler.ToVariant(arg_1, _AsGe_::PyExceptionOrigin.PyInterrupt));
+                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)Interop::GenericMarshaler.ToObjInstance(arg_self)).SetCustomAttribute(Interop::GenericMarshaler.ToString(arg_0), Interop::VariantMarshaler.ToVariant(arg_1, Interop::PyExceptionOrigin.PyInterrupt));
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
             }
         }
 
@@ -89,18 +80,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// The attribute collection is written through argRes and is left unchanged when an
         /// exception occurs.
         /// </summary>
-        public static unsafe void get_CustomAttributes(nint arg_self, _AsGe_::PyCollectionArg* argRes)
+        public static unsafe void get_CustomAttributes(nint arg_self, Interop::PyCollectionArg* argRes)
         {
             try
             {
-                _AsGe_::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).CustomAttributes, argRes);
+                Interop::ProtoObjectMarshaler.FromProtoImplInstance(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)Interop::GenericMarshaler.ToObjInstance(arg_self)).CustomAttributes, argRes);
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
             }
         }
 
@@ -108,21 +99,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// Returns 1 if the value is null or implements IVertexCustom, 0 for any other type, and -1
         /// on error.
         /// </summary>
-        public static unsafe int btp_CastTo(_AsGe_::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                _StNs_::Object castInst = _AsGe_::GenericMarshaler.ToVarInstance(arg_0);
+                System.Object castInst = Interop::GenericMarshaler.ToVarInstance(arg_0);
 
                 if (castInst == null)
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance(castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(castInst).ToPointer();
                     return 1;
                 }
 
                 if (castInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
                     return 1;
                 }
                 else
@@ -130,13 +121,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                     return 0;
                 }
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return -1;
             }
         }
@@ -145,15 +136,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// Here the input is a variant, not a handle, and it must not be null; whatever
         /// ToVarNotNullInstance raises becomes -1.
         /// </summary>
-        public static unsafe int btp_CastAs(_AsGe_::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                if (_AsGe_::GenericMarshaler.ToVarNotNullInstance(arg_0) is _StNs_::Object castInst && (
+                if (Interop::GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Object castInst && (
                     castInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom
                     ))
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
                     return 1;
                 }
                 else
@@ -161,13 +152,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                     return 0;
                 }
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return -1;
             }
         }
@@ -175,9 +166,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// <summary>
         /// Has no try block, so an exception from the conversion passes to the caller unreported.
         /// </summary>
-        public static unsafe int btp_IsAssignable(_AsGe_::VariantArg* arg_0)
+        public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
         {
-            _StNs_::Object varInst = _AsGe_::GenericMarshaler.ToVarNotNullInstance(arg_0);
+            System.Object varInst = Interop::GenericMarshaler.ToVarNotNullInstance(arg_0);
 
             if (!(varInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom))
             {
@@ -191,16 +182,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         {
             try
             {
-                *argOut_0 = _AsGe_::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)).ToPointer();
+                *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexCustom)).ToPointer();
                 return 1;
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }

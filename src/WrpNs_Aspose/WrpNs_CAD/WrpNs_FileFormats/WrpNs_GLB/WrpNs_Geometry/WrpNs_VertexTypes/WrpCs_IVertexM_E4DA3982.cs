@@ -1,37 +1,29 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpNs_VertexTypes
 {
-    using _AsNs_ = global::Aspose;
-    using _StNs_ = global::System;
-    using _CoNs_ = global::System.Collections;
-    using _DiNs_ = global::System.Diagnostics;
-    using _ReNs_ = global::System.Reflection;
-    using _RuCo_ = global::System.Runtime.CompilerServices;
-    using _RuIn_ = global::System.Runtime.InteropServices;
-    using _StTa_ = global::System.Threading.Tasks;
-    using _AsGe_ = global::Aspose.WrpGen.Interop;
-    using _PgCo_ = global::Aspose.PyGC;
-    using _PgWr_ = global::Aspose.PyGC.WrpValueTypes;
+    using InteropServices = global::System.Runtime.InteropServices;
+    using Interop = global::Aspose.WrpGen.Interop;
+    using WrpValueTypes = global::Aspose.PyGC.WrpValueTypes;
 
     /// <summary>
     /// Entry points for the IVertexMaterial interface; the delta handling matches IVertexGeometry.
     /// </summary>
     public static class WrpCs_IVertexM_E4DA3982
     {
-        public static unsafe nint call_000_Subtract(nint arg_self, _AsGe_::VariantArg* arg_0)
+        public static unsafe nint call_000_Subtract(nint arg_self, Interop::VariantArg* arg_0)
         {
             try
             {
                 // The struct result is boxed in SiApiStruct, so the handle is never zero on
                 // success.
-                return _AsGe_::GenericMarshaler.FromNotNullInstance(new _PgWr_::SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).Subtract((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)_AsGe_::GenericMarshaler.ToVarInstance(arg_0))));
+                return Interop::GenericMarshaler.FromNotNullInstance(new WrpValueTypes::SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>(((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)Interop::GenericMarshaler.ToObjInstance(arg_self)).Subtract((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)Interop::GenericMarshaler.ToVarInstance(arg_0))));
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -40,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// The delta is passed by ref to a local copy; changes Add makes to it stay on the managed
         /// side.
         /// </summary>
-        public static unsafe void call_000_Add(nint arg_self, _AsGe_::VariantArg* arg_0)
+        public static unsafe void call_000_Add(nint arg_self, Interop::VariantArg* arg_0)
         {
             try
             {
@@ -50,27 +42,27 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 {
                     // This unwraps the SiApiStruct form produced by Subtract; the default branch
                     // expects a plain boxed VertexMaterialDelta.
-                    case _AsGe_::VariantKind.SiApiStruct:
+                    case Interop::VariantKind.SiApiStruct:
                     {
-                        deltaValue = ((_PgWr_::SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)_RuIn_::GCHandle.FromIntPtr(arg_0->Value).Target).Value;
+                        deltaValue = ((WrpValueTypes::SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)InteropServices::GCHandle.FromIntPtr(arg_0->Value).Target).Value;
                         break;
                     }
 
                     default:
                     {
-                        deltaValue = (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)_RuIn_::GCHandle.FromIntPtr(arg_0->Value).Target;
+                        deltaValue = (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)InteropServices::GCHandle.FromIntPtr(arg_0->Value).Target;
                         break;
                     }
                 }
 
-                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).Add(ref deltaValue);
+                ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)Interop::GenericMarshaler.ToObjInstance(arg_self)).Add(ref deltaValue);
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
             }
         }
 
@@ -82,15 +74,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         {
             try
             {
-                return ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).MaxColors;
+                return ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)Interop::GenericMarshaler.ToObjInstance(arg_self)).MaxColors;
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -102,15 +94,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         {
             try
             {
-                return ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)_AsGe_::GenericMarshaler.ToObjInstance(arg_self)).MaxTextCoords;
+                return ((global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)Interop::GenericMarshaler.ToObjInstance(arg_self)).MaxTextCoords;
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }
@@ -119,21 +111,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// Returns 1 if the value is null or implements IVertexMaterial, 0 for any other type, and
         /// -1 on error.
         /// </summary>
-        public static unsafe int btp_CastTo(_AsGe_::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                _StNs_::Object castInst = _AsGe_::GenericMarshaler.ToVarInstance(arg_0);
+                System.Object castInst = Interop::GenericMarshaler.ToVarInstance(arg_0);
 
                 if (castInst == null)
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance(castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance(castInst).ToPointer();
                     return 1;
                 }
 
                 if (castInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
                     return 1;
                 }
                 else
@@ -141,26 +133,26 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                     return 0;
                 }
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return -1;
             }
         }
 
-        public static unsafe int btp_CastAs(_AsGe_::VariantArg* arg_0, void** argOut_1)
+        public static unsafe int btp_CastAs(Interop::VariantArg* arg_0, void** argOut_1)
         {
             try
             {
-                if (_AsGe_::GenericMarshaler.ToVarNotNullInstance(arg_0) is _StNs_::Object castInst && (
+                if (Interop::GenericMarshaler.ToVarNotNullInstance(arg_0) is System.Object castInst && (
                     castInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial
                     ))
                 {
-                    *argOut_1 = _AsGe_::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
+                    *argOut_1 = Interop::GenericMarshaler.FromObjInstance((object)castInst).ToPointer();
                     return 1;
                 }
                 else
@@ -168,13 +160,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                     return 0;
                 }
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return -1;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return -1;
             }
         }
@@ -182,9 +174,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         /// <summary>
         /// Has no try block, so any conversion exception propagates unreported.
         /// </summary>
-        public static unsafe int btp_IsAssignable(_AsGe_::VariantArg* arg_0)
+        public static unsafe int btp_IsAssignable(Interop::VariantArg* arg_0)
         {
-            _StNs_::Object varInst = _AsGe_::GenericMarshaler.ToVarNotNullInstance(arg_0);
+            System.Object varInst = Interop::GenericMarshaler.ToVarNotNullInstance(arg_0);
 
             if (!(varInst is global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial))
             {
@@ -198,16 +190,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         {
             try
             {
-                *argOut_0 = _AsGe_::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)).ToPointer();
+                *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.IVertexMaterial)).ToPointer();
                 return 1;
             }
-            catch (_AsGe_::PyInterruptContextException)
+            catch (Interop::PyInterruptContextException)
             {
                 return 0;
             }
-            catch (_StNs_::Exception caughtEx)
+            catch (System.Exception caughtEx)
             {
-                _AsGe_::ExchangeHost.ReportException(caughtEx);
+                Interop::ExchangeHost.ReportException(caughtEx);
                 return 0;
             }
         }

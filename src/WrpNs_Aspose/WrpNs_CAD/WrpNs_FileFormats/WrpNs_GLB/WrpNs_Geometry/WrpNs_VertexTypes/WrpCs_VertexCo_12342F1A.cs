@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using Color = System.Numerics.Vector4;
+using Vector4 = System.Numerics.Vector4;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpNs_VertexTypes
 {
     /// <summary>
@@ -179,9 +179,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 }
                 // Color is an alias for System.Numerics.Vector4 here. A bare Vector4 is turned
                 // into a VertexColor1 through the explicit conversion operator.
-                if (source is Color)
+                if (source is Vector4)
                 {
-                    var val_1 = (Color)source;
+                    var val_1 = (Vector4)source;
                     (*argOut_1) = (GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>((Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1)val_1))).ToPointer();
                     return 1;
                 }

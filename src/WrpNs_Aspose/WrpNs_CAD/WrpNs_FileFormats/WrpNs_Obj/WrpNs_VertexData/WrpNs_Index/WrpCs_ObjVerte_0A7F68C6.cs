@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using TSelf = Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureNormalIndex;
+using ObjVertexTextureNormalIndex = Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureNormalIndex;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.WrpNs_Index
 {
@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                var ret = new TSelf();
+                var ret = new ObjVertexTextureNormalIndex();
                 return GenericMarshaler.FromNotNullInstance(ret);
             }
             catch (PyInterruptContextException)
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexTextureNormalIndex)GenericMarshaler.ToObjInstance(arg_self);
                 // Returns 0 on failure, which cannot be told apart from a stored zero index.
                 return uSelf.NormalIndex;
             }
@@ -58,7 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexTextureNormalIndex)GenericMarshaler.ToObjInstance(arg_self);
                 // The value is passed as is; any range rule belongs to the wrapped property.
                 uSelf.NormalIndex = arg_0;
             }
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
                     return 0b01;
                 }
 
-                if (managedObj is TSelf managedSelf)
+                if (managedObj is ObjVertexTextureNormalIndex managedSelf)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(managedSelf).ToPointer();
                     return 0b01;
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf managedSelf))
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexTextureNormalIndex managedSelf))
                 {
                     return 0;
                 }
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexTextureNormalIndex))
             {
                 return 0;
             }
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((ObjVertexTextureNormalIndex)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)
@@ -172,7 +172,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ObjVertexTextureNormalIndex)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)

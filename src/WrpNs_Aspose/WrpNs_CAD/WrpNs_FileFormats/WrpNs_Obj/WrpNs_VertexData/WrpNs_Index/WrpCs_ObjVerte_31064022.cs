@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using TSelf = Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureIndex;
+using ObjVertexTextureIndex = Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureIndex;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.WrpNs_Index
 {
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexTextureIndex)GenericMarshaler.ToObjInstance(arg_self);
                 // Returns 0 on failure, which is indistinguishable from a stored zero index
                 // without the error report.
                 return uSelf.TextureIndex;
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexTextureIndex)GenericMarshaler.ToObjInstance(arg_self);
                 uSelf.TextureIndex = arg_0;
             }
             catch (PyInterruptContextException)
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
                     return 0b01;
                 }
 
-                if (managedObj is TSelf managedSelf)
+                if (managedObj is ObjVertexTextureIndex managedSelf)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(managedSelf).ToPointer();
                     return 0b01;
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf managedSelf))
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexTextureIndex managedSelf))
                 {
                     return 0;
                 }
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexTextureIndex))
             {
                 return 0;
             }
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((ObjVertexTextureIndex)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)
@@ -151,7 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ObjVertexTextureIndex)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)

@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using TSelf = Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexIndex;
+using ObjVertexIndex = Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexIndex;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.WrpNs_Index
 {
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexIndex)GenericMarshaler.ToObjInstance(arg_self);
                 // Returns 0 on failure, the same as a stored zero; check for a reported error to
                 // tell them apart.
                 return uSelf.VertexIndex;
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                var uSelf = (TSelf)GenericMarshaler.ToObjInstance(arg_self);
+                var uSelf = (ObjVertexIndex)GenericMarshaler.ToObjInstance(arg_self);
                 uSelf.VertexIndex = arg_0;
             }
             catch (PyInterruptContextException)
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
                     return 0b01;
                 }
 
-                if (managedObj is TSelf managedSelf)
+                if (managedObj is ObjVertexIndex managedSelf)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(managedSelf).ToPointer();
                     return 0b01;
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf managedSelf))
+                if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexIndex managedSelf))
                 {
                     return 0;
                 }
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is TSelf))
+            if (!(GenericMarshaler.ToNotNullInstance(arg_0) is ObjVertexIndex))
             {
                 return 0;
             }
@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                *argOut_1 = GenericMarshaler.FromObjInstance((TSelf)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((ObjVertexIndex)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Obj.WrpNs_VertexData.Wr
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TSelf)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(ObjVertexIndex)).ToPointer();
                 return 0b01;
             }
             catch (PyInterruptContextException)

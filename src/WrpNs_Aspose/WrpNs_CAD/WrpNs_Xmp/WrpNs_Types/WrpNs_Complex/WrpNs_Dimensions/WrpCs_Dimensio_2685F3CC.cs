@@ -5,7 +5,7 @@ using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimensions
 {
-    using WrpTp_Aspose = Aspose.CAD.Xmp.Types.Complex.Dimensions;
+    using Dimensions = Aspose.CAD.Xmp.Types.Complex.Dimensions;
 
     /// <summary>
     /// Entry points the scripting host calls for the width/height/units value type. They follow the
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new WrpTp_Aspose.Dimensions());
+                return GenericMarshaler.FromNotNullInstance(new Dimensions.Dimensions());
             }
             catch (PyInterruptContextException)
             {
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new WrpTp_Aspose.Dimensions(arg_0, arg_1));
+                return GenericMarshaler.FromNotNullInstance(new Dimensions.Dimensions(arg_0, arg_1));
             }
             catch (PyInterruptContextException)
             {
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
             try
             {
                 // The instance is cast to the base type before the call, as in the font wrapper.
-                return GenericMarshaler.FromString(((Aspose.CAD.Xmp.Types.XmpTypeBase)(WrpTp_Aspose.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Aspose.CAD.Xmp.Types.XmpTypeBase)(Dimensions.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -67,7 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                return ((WrpTp_Aspose.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Width;
+                return ((Dimensions.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Width;
             }
             catch (PyInterruptContextException)
             {
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                ((WrpTp_Aspose.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Width = arg_0;
+                ((Dimensions.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Width = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                return ((WrpTp_Aspose.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Height;
+                return ((Dimensions.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Height;
             }
             catch (PyInterruptContextException)
             {
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                ((WrpTp_Aspose.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Height = arg_0;
+                ((Dimensions.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Height = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpTp_Aspose.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Units, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Dimensions.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Units, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                ((WrpTp_Aspose.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Units = GenericMarshaler.ToString(arg_0);
+                ((Dimensions.Dimensions)GenericMarshaler.ToObjInstance(arg_self)).Units = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -165,9 +165,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
                     *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(varValue);
                     return 1;
                 }
-                else if (varValue is WrpTp_Aspose.Dimensions)
+                else if (varValue is Dimensions.Dimensions)
                 {
-                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((WrpTp_Aspose.Dimensions)varValue);
+                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((Dimensions.Dimensions)varValue);
                     return 1;
                 }
                 else return 0;
@@ -187,9 +187,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
                 // Null input throws here and the method returns -1, instead of the null success
                 // that btp_CastTo gives.
                 var srcInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (srcInstance is WrpTp_Aspose.Dimensions)
+                if (srcInstance is Dimensions.Dimensions)
                 {
-                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((WrpTp_Aspose.Dimensions)srcInstance);
+                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((Dimensions.Dimensions)srcInstance);
                     return 1;
                 }
                 else return 0;
@@ -207,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is WrpTp_Aspose.Dimensions) ? (int)1 : (int)0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is Dimensions.Dimensions) ? (int)1 : (int)0;
         }
         /// <summary>
         /// An unchecked cast. The wrong type throws and the method returns 0.
@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((WrpTp_Aspose.Dimensions)(GenericMarshaler.ToObjInstance(arg_0)));
+                *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((Dimensions.Dimensions)(GenericMarshaler.ToObjInstance(arg_0)));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -234,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         {
             try
             {
-                *(IntPtr*)argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpTp_Aspose.Dimensions));
+                *(IntPtr*)argOut_0 = GenericMarshaler.FromObjInstance(typeof(Dimensions.Dimensions));
                 return 1;
             }
             catch (PyInterruptContextException)

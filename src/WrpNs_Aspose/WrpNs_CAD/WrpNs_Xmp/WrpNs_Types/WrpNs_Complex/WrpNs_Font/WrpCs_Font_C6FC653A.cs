@@ -7,7 +7,7 @@ using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
 {
-    using WrpTp_Aspose = Aspose.CAD.Xmp.Types.Complex.Font;
+    using ComplexFont = Aspose.CAD.Xmp.Types.Complex.Font;
 
     /// <summary>
     /// Entry points the scripting host calls for the font value type. Each one catches every
@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new WrpTp_Aspose.Font());
+                return GenericMarshaler.FromNotNullInstance(new ComplexFont.Font());
             }
             catch (PyInterruptContextException)
             {
@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new WrpTp_Aspose.Font(GenericMarshaler.ToString(arg_0)));
+                return GenericMarshaler.FromNotNullInstance(new ComplexFont.Font(GenericMarshaler.ToString(arg_0)));
             }
             catch (PyInterruptContextException)
             {
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
             {
                 // The instance is cast to the base type first, so the base GetXmpRepresentation is
                 // the method called.
-                return GenericMarshaler.FromString(((Aspose.CAD.Xmp.Types.XmpTypeBase)(WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((Aspose.CAD.Xmp.Types.XmpTypeBase)(ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -75,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromObjInstance(((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).ChildFontFiles);
+                return GenericMarshaler.FromObjInstance(((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).ChildFontFiles);
             }
             catch (PyInterruptContextException)
             {
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).ChildFontFiles = SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).ChildFontFiles = SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).IsComposite;
+                return ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).IsComposite;
             }
             catch (PyInterruptContextException)
             {
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).IsComposite = arg_0;
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).IsComposite = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFace, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFace, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -160,7 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFace = GenericMarshaler.ToString(arg_0);
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFace = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFamily, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFamily, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -188,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFamily = GenericMarshaler.ToString(arg_0);
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFamily = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFileName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFileName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFileName = GenericMarshaler.ToString(arg_0);
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontFileName = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -229,7 +229,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontName, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -244,7 +244,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontName = GenericMarshaler.ToString(arg_0);
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontName = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -257,7 +257,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontType, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontType, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -272,7 +272,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).FontType = GenericMarshaler.ToString(arg_0);
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).FontType = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -285,7 +285,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                return GenericMarshaler.FromString(((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).Version, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).Version, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -300,7 +300,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                ((WrpTp_Aspose.Font)GenericMarshaler.ToObjInstance(arg_self)).Version = GenericMarshaler.ToString(arg_0);
+                ((ComplexFont.Font)GenericMarshaler.ToObjInstance(arg_self)).Version = GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -325,9 +325,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
                     *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance(varValue);
                     return 1;
                 }
-                else if (varValue is WrpTp_Aspose.Font)
+                else if (varValue is ComplexFont.Font)
                 {
-                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((WrpTp_Aspose.Font)varValue);
+                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((ComplexFont.Font)varValue);
                     return 1;
                 }
                 else return 0;
@@ -349,9 +349,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
             try
             {
                 var srcInstance = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (srcInstance is WrpTp_Aspose.Font)
+                if (srcInstance is ComplexFont.Font)
                 {
-                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((WrpTp_Aspose.Font)srcInstance);
+                    *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((ComplexFont.Font)srcInstance);
                     return 1;
                 }
                 else return 0;
@@ -370,7 +370,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is WrpTp_Aspose.Font) ? (int)1 : (int)0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is ComplexFont.Font) ? (int)1 : (int)0;
         }
         /// <summary>
         /// The cast is unchecked, so an instance that is not a Font throws and ends in the catch.
@@ -380,7 +380,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((WrpTp_Aspose.Font)(GenericMarshaler.ToObjInstance(arg_0)));
+                *(IntPtr*)argOut_1 = GenericMarshaler.FromObjInstance((ComplexFont.Font)(GenericMarshaler.ToObjInstance(arg_0)));
                 return 1;
             }
             catch (PyInterruptContextException)
@@ -399,7 +399,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         {
             try
             {
-                *(IntPtr*)argOut_0 = GenericMarshaler.FromObjInstance(typeof(WrpTp_Aspose.Font));
+                *(IntPtr*)argOut_0 = GenericMarshaler.FromObjInstance(typeof(ComplexFont.Font));
                 return 1;
             }
             catch (PyInterruptContextException)

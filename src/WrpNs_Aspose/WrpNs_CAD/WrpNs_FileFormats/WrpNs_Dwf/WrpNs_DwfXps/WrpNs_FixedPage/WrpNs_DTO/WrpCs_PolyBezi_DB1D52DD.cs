@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using sc = System.Collections;
-using scg = System.Collections.Generic;
 
 using Aspose.WrpGen.Interop;
-using wrp = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO;
-using cnv = Aspose.WrpGen.Interop.GenericMarshaler;
+using DTO = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO;
 using obj = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO
@@ -23,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // The new segment goes back as a non-null handle; IntPtr.Zero from this method
                 // means construction failed.
-                return cnv.FromNotNullInstance(new wrp.PolyBezierSegment());
+                return GenericMarshaler.FromNotNullInstance(new DTO.PolyBezierSegment());
             }
             catch (PyInterruptContextException)
             {
@@ -45,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // Points travels as one string in both directions; this layer passes it through
                 // without parsing or checking it.
-                return cnv.FromString(((wrp.PolyBezierSegment)cnv.ToObjInstance(arg_self)).Points, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((DTO.PolyBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).Points, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -63,8 +60,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                ((wrp.PolyBezierSegment)cnv.ToObjInstance(arg_self)).Points =
-                    cnv.ToString(arg_0);
+                ((DTO.PolyBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).Points =
+                    GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -80,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                return ((wrp.PolyBezierSegment)cnv.ToObjInstance(arg_self)).IsStroked;
+                return ((DTO.PolyBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).IsStroked;
             }
             catch (PyInterruptContextException)
             {
@@ -100,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                ((wrp.PolyBezierSegment)cnv.ToObjInstance(arg_self)).IsStroked = arg_0;
+                ((DTO.PolyBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).IsStroked = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -118,18 +115,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // A null variant counts as a successful cast: it returns 1 with a null handle
                 // written, not 0.
-                object obj = cnv.ToVarInstance(arg_0);
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
 
-                var x5_1 = obj as wrp.PolyBezierSegment;
+                var x5_1 = obj as DTO.PolyBezierSegment;
 
                 if (x5_1 != null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(x5_1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(x5_1).ToPointer();
                     return 1;
                 }
 
@@ -154,10 +151,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try {
                 // Unlike CastTo, the handle here must not be null; a wrong type gives 0, not an
                 // error.
-                var obj = cnv.ToNotNullInstance(arg_0) as wrp.PolyBezierSegment;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0) as DTO.PolyBezierSegment;
                 if (obj != null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
 
@@ -179,7 +176,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             // This method has no try/catch, so an exception from the handle conversion is not
             // reported to the host.
-            if (cnv.ToNotNullInstance(arg_0) as wrp.PolyBezierSegment == null) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) as DTO.PolyBezierSegment == null) return 0;
             return 1;
         }
 
@@ -188,7 +185,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                *argOut_1 = cnv.FromObjInstance((wrp.PolyBezierSegment)cnv.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((DTO.PolyBezierSegment)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // Here 1 means success and 0 means failure, unlike the 1/0/-1 codes that CastTo
                 // and CastAs use.
                 return 1; // object
@@ -212,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                *argOut_0 = cnv.FromObjInstance(typeof(wrp.PolyBezierSegment)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(DTO.PolyBezierSegment)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using sc = System.Collections;
-using scg = System.Collections.Generic;
 
 using Aspose.WrpGen.Interop;
-using wrp = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO;
-using cnv = Aspose.WrpGen.Interop.GenericMarshaler;
+using DTO = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO;
 using obj = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO
@@ -23,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // Returns the handle of the new line segment, or IntPtr.Zero if creating or
                 // wrapping it threw.
-                return cnv.FromNotNullInstance(new wrp.PolyLineSegment());
+                return GenericMarshaler.FromNotNullInstance(new DTO.PolyLineSegment());
             }
             catch (PyInterruptContextException)
             {
@@ -43,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // The point list is returned as the library's string form; a failure gives
                 // IntPtr.Zero after reporting, so callers must not treat Zero as an empty list.
-                return cnv.FromString(((wrp.PolyLineSegment)cnv.ToObjInstance(arg_self)).Points, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((DTO.PolyLineSegment)GenericMarshaler.ToObjInstance(arg_self)).Points, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -61,8 +58,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                ((wrp.PolyLineSegment)cnv.ToObjInstance(arg_self)).Points =
-                    cnv.ToString(arg_0);
+                ((DTO.PolyLineSegment)GenericMarshaler.ToObjInstance(arg_self)).Points =
+                    GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -78,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                return ((wrp.PolyLineSegment)cnv.ToObjInstance(arg_self)).IsStroked;
+                return ((DTO.PolyLineSegment)GenericMarshaler.ToObjInstance(arg_self)).IsStroked;
             }
             catch (PyInterruptContextException)
             {
@@ -98,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                ((wrp.PolyLineSegment)cnv.ToObjInstance(arg_self)).IsStroked = arg_0;
+                ((DTO.PolyLineSegment)GenericMarshaler.ToObjInstance(arg_self)).IsStroked = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -116,18 +113,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // A null variant is passed on as a null handle and counts as success (1), so
                 // Python None casts without error.
-                object obj = cnv.ToVarInstance(arg_0);
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
 
-                var x5_1 = obj as wrp.PolyLineSegment;
+                var x5_1 = obj as DTO.PolyLineSegment;
 
                 if (x5_1 != null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(x5_1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(x5_1).ToPointer();
                     return 1;
                 }
 
@@ -152,10 +149,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try {
                 // The handle must not be null here; a value of another type returns 0 instead of
                 // throwing.
-                var obj = cnv.ToNotNullInstance(arg_0) as wrp.PolyLineSegment;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0) as DTO.PolyLineSegment;
                 if (obj != null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
 
@@ -177,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             // There is no try/catch, so a failed handle conversion gets out unreported rather than
             // coming back as 0.
-            if (cnv.ToNotNullInstance(arg_0) as wrp.PolyLineSegment == null) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) as DTO.PolyLineSegment == null) return 0;
             return 1;
         }
 
@@ -186,7 +183,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                *argOut_1 = cnv.FromObjInstance((wrp.PolyLineSegment)cnv.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((DTO.PolyLineSegment)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // 1 marks success as an object handle; failure is 0, not -1 as in the cast
                 // methods.
                 return 1; // object
@@ -210,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                *argOut_0 = cnv.FromObjInstance(typeof(wrp.PolyLineSegment)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(DTO.PolyLineSegment)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -1,11 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using sc = System.Collections;
-using scg = System.Collections.Generic;
 
 using Aspose.WrpGen.Interop;
-using wrp = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO;
-using cnv = Aspose.WrpGen.Interop.GenericMarshaler;
+using DTO = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO;
 using obj = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO
@@ -23,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // Zero is returned only on failure; a successful construction always produces a
                 // non-null handle.
-                return cnv.FromNotNullInstance(new wrp.PolyQuadraticBezierSegment());
+                return GenericMarshaler.FromNotNullInstance(new DTO.PolyQuadraticBezierSegment());
             }
             catch (PyInterruptContextException)
             {
@@ -43,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // The points string is handed over as-is, with no check that it holds a whole
                 // number of quadratic point pairs.
-                return cnv.FromString(((wrp.PolyQuadraticBezierSegment)cnv.ToObjInstance(arg_self)).Points, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((DTO.PolyQuadraticBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).Points, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -61,8 +58,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                ((wrp.PolyQuadraticBezierSegment)cnv.ToObjInstance(arg_self)).Points =
-                    cnv.ToString(arg_0);
+                ((DTO.PolyQuadraticBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).Points =
+                    GenericMarshaler.ToString(arg_0);
             }
             catch (PyInterruptContextException)
             {
@@ -78,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                return ((wrp.PolyQuadraticBezierSegment)cnv.ToObjInstance(arg_self)).IsStroked;
+                return ((DTO.PolyQuadraticBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).IsStroked;
             }
             catch (PyInterruptContextException)
             {
@@ -98,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                ((wrp.PolyQuadraticBezierSegment)cnv.ToObjInstance(arg_self)).IsStroked = arg_0;
+                ((DTO.PolyQuadraticBezierSegment)GenericMarshaler.ToObjInstance(arg_self)).IsStroked = arg_0;
             }
             catch (PyInterruptContextException)
             {
@@ -116,18 +113,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             {
                 // A null variant gives 1 with a null handle; only a non-null value of another type
                 // gives 0.
-                object obj = cnv.ToVarInstance(arg_0);
+                object obj = GenericMarshaler.ToVarInstance(arg_0);
                 if (obj == null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
 
-                var x5_1 = obj as wrp.PolyQuadraticBezierSegment;
+                var x5_1 = obj as DTO.PolyQuadraticBezierSegment;
 
                 if (x5_1 != null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(x5_1).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(x5_1).ToPointer();
                     return 1;
                 }
 
@@ -152,10 +149,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try {
                 // Takes a handle that must not be null; a type that does not match returns 0 with
                 // the out pointer left unwritten.
-                var obj = cnv.ToNotNullInstance(arg_0) as wrp.PolyQuadraticBezierSegment;
+                var obj = GenericMarshaler.ToNotNullInstance(arg_0) as DTO.PolyQuadraticBezierSegment;
                 if (obj != null)
                 {
-                    *argOut_1 = cnv.FromObjInstance(obj).ToPointer();
+                    *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
 
@@ -177,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             // Without try/catch, an exception from a bad handle goes to the caller instead of to
             // ExchangeHost.
-            if (cnv.ToNotNullInstance(arg_0) as wrp.PolyQuadraticBezierSegment == null) return 0;
+            if (GenericMarshaler.ToNotNullInstance(arg_0) as DTO.PolyQuadraticBezierSegment == null) return 0;
             return 1;
         }
 
@@ -186,7 +183,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                *argOut_1 = cnv.FromObjInstance((wrp.PolyQuadraticBezierSegment)cnv.ToObjInstance(arg_0)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromObjInstance((DTO.PolyQuadraticBezierSegment)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
                 // The hard cast throws on a type that does not match, which is reported and
                 // returns 0; 1 means the handle was rewrapped.
                 return 1; // object
@@ -210,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try
             {
-                *argOut_0 = cnv.FromObjInstance(typeof(wrp.PolyQuadraticBezierSegment)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(DTO.PolyQuadraticBezierSegment)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -2,18 +2,7 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
-using USize = System.IntPtr;
-using voidp = System.IntPtr;
 
-using bool8 = System.Boolean;
-using int8 = System.SByte;
-using int32 = System.Int32;
-using int64 = System.Int64;
-using uint8 = System.Byte;
-using uint32 = System.UInt32;
-using uint64 = System.UInt64;
-using single = System.Single;
-using double64 = System.Double;
 
 using ClsAttribute       = System.Attribute;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service;
-using obj_DwfWhipLineStyle = global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.DwfWhipLineStyle;
 using Aspose.WrpGen.Interop;
 using System.Diagnostics.CodeAnalysis;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service
@@ -52,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
             {
                 // A handle that is not a DwfWhipLineStyle throws InvalidCastException here. That
                 // exception is reported, and the caller gets 0.
-                var selfMarsh = (obj_DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_self);
+                var selfMarsh = (DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_self);
                 return GenericMarshaler.FromObjInstance((System.Object)selfMarsh.JoinStyle);
             }
             catch (PyInterruptContextException)
@@ -75,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var selfMarsh = (obj_DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_self);
+                var selfMarsh = (DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_self);
                 return GenericMarshaler.FromObjInstance((System.Object)selfMarsh.StartCap);
             }
             catch (PyInterruptContextException)
@@ -98,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var selfMarsh = (obj_DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_self);
+                var selfMarsh = (DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_self);
                 return GenericMarshaler.FromObjInstance((System.Object)selfMarsh.EndCap);
             }
             catch (PyInterruptContextException)
@@ -132,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
                     return 1;
                 }
 
-                if (v is obj_DwfWhipLineStyle vObjTyped)
+                if (v is DwfWhipLineStyle vObjTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(vObjTyped).ToPointer();
                     return 1;
@@ -162,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is obj_DwfWhipLineStyle objTyped)
+                if (obj is DwfWhipLineStyle objTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(objTyped).ToPointer();
                     return 1;
@@ -188,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         public static int btp_IsAssignable([MarshalAs(UnmanagedType.SysInt)] nint arg_0)
         {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is obj_DwfWhipLineStyle) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is DwfWhipLineStyle) ? 1 : 0;
         }
         /// <summary>
         /// Unlike CastAs, this uses a hard cast. A wrong type is reported and gives 0 instead of a
@@ -200,7 +199,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var obj = (obj_DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (DwfWhipLineStyle)GenericMarshaler.ToObjInstance(arg_0);
                 * (void**)argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
                 

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service;
-using obj_DwfWhipLineWeight = global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.DwfWhipLineWeight;
 using Aspose.WrpGen.Interop;
 using System.Diagnostics.CodeAnalysis;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service
@@ -53,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
                     return 1;
                 }
 
-                if (v is obj_DwfWhipLineWeight vObjTyped)
+                if (v is DwfWhipLineWeight vObjTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(vObjTyped).ToPointer();
                     return 1;
@@ -81,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is obj_DwfWhipLineWeight objTyped)
+                if (obj is DwfWhipLineWeight objTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(objTyped).ToPointer();
                     return 1;
@@ -107,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         public static int btp_IsAssignable([MarshalAs(UnmanagedType.SysInt)] nint arg_0)
         {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is obj_DwfWhipLineWeight) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is DwfWhipLineWeight) ? 1 : 0;
         }
         /// <summary>
         /// The hard cast makes a wrong type an exception that is reported, and the result is then 0
@@ -119,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var obj = (obj_DwfWhipLineWeight)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (DwfWhipLineWeight)GenericMarshaler.ToObjInstance(arg_0);
                 * (void**)argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
                 

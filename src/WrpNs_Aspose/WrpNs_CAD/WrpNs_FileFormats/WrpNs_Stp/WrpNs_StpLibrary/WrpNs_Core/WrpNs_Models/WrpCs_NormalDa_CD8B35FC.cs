@@ -1,5 +1,5 @@
 using System;
-using Alt = Aspose.WrpGen.Interop;
+using Interop = Aspose.WrpGen.Interop;
 #pragma warning disable CS0108
 #pragma warning disable CS0618
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_StpLibrary.WrpNs_Core.WrpNs_Models
@@ -11,13 +11,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_StpLibrary.Wr
   public static class WrpCs_NormalDa_CD8B35FC {
     public static nint ctor_000_NormalDataUnit() {
       try {
-        return Alt::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit());
+        return Interop::GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit());
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
@@ -25,24 +25,24 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_StpLibrary.Wr
     /// <summary>
     /// Returns 1 for a match or for null, 0 for another type, and -1 on error.
     /// </summary>
-    public unsafe static int btp_CastTo(Alt::VariantArg* arg_0, void** argOut_1) {
+    public unsafe static int btp_CastTo(Interop::VariantArg* arg_0, void** argOut_1) {
       try {
-        object? val_0 = Alt::GenericMarshaler.ToVarInstance(arg_0);
+        object? val_0 = Interop::GenericMarshaler.ToVarInstance(arg_0);
         if (val_0 is null) {
-          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(val_0).ToPointer();
+          *argOut_1 = Interop::GenericMarshaler.FromObjInstance(val_0).ToPointer();
           return 1;
         }
         if (val_0 is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit inst0) {
-          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(inst0).ToPointer();
+          *argOut_1 = Interop::GenericMarshaler.FromObjInstance(inst0).ToPointer();
           return 1;
         }
         return 0;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return -1;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return -1;
       }
     }
@@ -52,17 +52,17 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_StpLibrary.Wr
     /// </summary>
     public unsafe static int btp_CastAs(nint arg_0, void** argOut_1) {
       try {
-        if (Alt::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit inst0) {
-          *argOut_1 = Alt::GenericMarshaler.FromObjInstance(inst0).ToPointer();
+        if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit inst0) {
+          *argOut_1 = Interop::GenericMarshaler.FromObjInstance(inst0).ToPointer();
           return 1;
         }
         return 0;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return -1;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return -1;
       }
     }
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_StpLibrary.Wr
     /// Exceptions here are not caught and can propagate to the native caller.
     /// </summary>
     public static int btp_IsAssignable(nint arg_0) {
-      if (Alt::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit) { return 1; }
+      if (Interop::GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit) { return 1; }
       else { return 0; }
     }
 
@@ -80,28 +80,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_StpLibrary.Wr
     /// </summary>
     public unsafe static int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
       try {
-        *argOut_1 = Alt::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit)Alt::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+        *argOut_1 = Interop::GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit)Interop::GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
         return 1;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }
 
     public unsafe static int btp_TypeOf(void** argOut_0) {
       try {
-        *argOut_0 = Alt::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit)).ToPointer();
+        *argOut_0 = Interop::GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Stp.StpLibrary.Core.Models.NormalDataUnit)).ToPointer();
         return 1;
       }
-      catch (Alt::PyInterruptContextException) {
+      catch (Interop::PyInterruptContextException) {
         return 0;
       }
       catch (Exception exc) {
-        Alt::ExchangeHost.ReportException(exc);
+        Interop::ExchangeHost.ReportException(exc);
         return 0;
       }
     }

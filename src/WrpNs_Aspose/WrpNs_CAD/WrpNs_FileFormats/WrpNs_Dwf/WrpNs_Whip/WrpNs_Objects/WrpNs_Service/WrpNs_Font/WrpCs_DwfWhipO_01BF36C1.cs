@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font;
-using obj_DwfWhipOptionFontName = global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font.DwfWhipOptionFontName;
 using Aspose.WrpGen.Interop;
 using System.Diagnostics.CodeAnalysis;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service.WrpNs_Font
@@ -46,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var selfMarsh = (obj_DwfWhipOptionFontName)GenericMarshaler.ToObjInstance(arg_self);
+                var selfMarsh = (DwfWhipOptionFontName)GenericMarshaler.ToObjInstance(arg_self);
                 return GenericMarshaler.FromObjInstance((System.Object)selfMarsh.Value);
             }
             catch (PyInterruptContextException)
@@ -69,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var selfMarsh = (obj_DwfWhipOptionFontName)GenericMarshaler.ToObjInstance(arg_self);
+                var selfMarsh = (DwfWhipOptionFontName)GenericMarshaler.ToObjInstance(arg_self);
                 // A handle that is not a DwfString throws here, before the assignment, so Value is
                 // left unchanged.
                 var valueMarsh = (global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfString)GenericMarshaler.ToObjInstance(arg_0);
@@ -102,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
                     return 1;
                 }
 
-                if (v is obj_DwfWhipOptionFontName vObjTyped)
+                if (v is DwfWhipOptionFontName vObjTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(vObjTyped).ToPointer();
                     return 1;
@@ -129,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is obj_DwfWhipOptionFontName objTyped)
+                if (obj is DwfWhipOptionFontName objTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(objTyped).ToPointer();
                     return 1;
@@ -154,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         public static int btp_IsAssignable([MarshalAs(UnmanagedType.SysInt)] nint arg_0)
         {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is obj_DwfWhipOptionFontName) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is DwfWhipOptionFontName) ? 1 : 0;
         }
         /// <summary>
         /// A wrong type raises InvalidCastException, which is reported and returns 0.
@@ -165,7 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var obj = (obj_DwfWhipOptionFontName)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (DwfWhipOptionFontName)GenericMarshaler.ToObjInstance(arg_0);
                 * (void**)argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
                 

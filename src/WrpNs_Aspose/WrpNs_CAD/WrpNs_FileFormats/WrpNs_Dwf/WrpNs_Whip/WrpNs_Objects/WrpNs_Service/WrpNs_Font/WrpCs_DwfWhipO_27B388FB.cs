@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font;
-using obj_DwfWhipOptionFontOblique = global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font.DwfWhipOptionFontOblique;
 using Aspose.WrpGen.Interop;
 using System.Diagnostics.CodeAnalysis;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service.WrpNs_Font
@@ -45,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var selfMarsh = (obj_DwfWhipOptionFontOblique)GenericMarshaler.ToObjInstance(arg_self);
+                var selfMarsh = (DwfWhipOptionFontOblique)GenericMarshaler.ToObjInstance(arg_self);
                 return selfMarsh.Value;
             }
             catch (PyInterruptContextException)
@@ -77,7 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
                     return 1;
                 }
 
-                if (v is obj_DwfWhipOptionFontOblique vObjTyped)
+                if (v is DwfWhipOptionFontOblique vObjTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(vObjTyped).ToPointer();
                     return 1;
@@ -104,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is obj_DwfWhipOptionFontOblique objTyped)
+                if (obj is DwfWhipOptionFontOblique objTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(objTyped).ToPointer();
                     return 1;
@@ -129,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         public static int btp_IsAssignable([MarshalAs(UnmanagedType.SysInt)] nint arg_0)
         {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is obj_DwfWhipOptionFontOblique) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is DwfWhipOptionFontOblique) ? 1 : 0;
         }
         /// <summary>
         /// A wrong type is reported and returns 0, and 1 means the output was written.
@@ -140,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var obj = (obj_DwfWhipOptionFontOblique)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (DwfWhipOptionFontOblique)GenericMarshaler.ToObjInstance(arg_0);
                 * (void**)argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
                 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Drawing;
 using Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font;
-using obj_DwfWhipOptionFontFamily = global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font.DwfWhipOptionFontFamily;
 using Aspose.WrpGen.Interop;
 using System.Diagnostics.CodeAnalysis;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service.WrpNs_Font
@@ -45,7 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var selfMarsh = (obj_DwfWhipOptionFontFamily)GenericMarshaler.ToObjInstance(arg_self);
+                var selfMarsh = (DwfWhipOptionFontFamily)GenericMarshaler.ToObjInstance(arg_self);
                 // The explicit byte cast converts Value to its numeric byte form. A byte of 0 is
                 // also what the caller gets on failure.
                 return (byte)selfMarsh.Value;
@@ -79,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
                     return 1;
                 }
 
-                if (v is obj_DwfWhipOptionFontFamily vObjTyped)
+                if (v is DwfWhipOptionFontFamily vObjTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(vObjTyped).ToPointer();
                     return 1;
@@ -106,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
             try
             {
                 var obj = GenericMarshaler.ToNotNullInstance(arg_0);
-                if (obj is obj_DwfWhipOptionFontFamily objTyped)
+                if (obj is DwfWhipOptionFontFamily objTyped)
                 {
                     * (void**)argOut_1 = GenericMarshaler.FromObjInstance(objTyped).ToPointer();
                     return 1;
@@ -131,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         public static int btp_IsAssignable([MarshalAs(UnmanagedType.SysInt)] nint arg_0)
         {
             
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is obj_DwfWhipOptionFontFamily) ? 1 : 0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is DwfWhipOptionFontFamily) ? 1 : 0;
         }
         /// <summary>
         /// A wrong type is reported and returns 0, and 1 means the output was written.
@@ -142,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         {
             try
             {
-                var obj = (obj_DwfWhipOptionFontFamily)GenericMarshaler.ToObjInstance(arg_0);
+                var obj = (DwfWhipOptionFontFamily)GenericMarshaler.ToObjInstance(arg_0);
                 * (void**)argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
                 

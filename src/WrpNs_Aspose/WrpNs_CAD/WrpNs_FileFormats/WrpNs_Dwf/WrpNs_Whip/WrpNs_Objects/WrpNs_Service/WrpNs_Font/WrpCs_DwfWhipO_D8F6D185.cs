@@ -1,13 +1,6 @@
 using System;
-using SdUI = System.Drawing;
-using SdC = System.Collections;
-using SrmRs = System.Reflection;
-using SCg = System.Collections.Generic;
-using SingcSnM = System.Numerics;
-using AO = Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font;
-using AM = Aspose.WrpGen.Interop;
-using SgcSe = System.ComponentModel;
-using APG = Aspose.PyGC;
+using ServiceFont = Aspose.CAD.FileFormats.Dwf.Whip.Objects.Service.Font;
+using Interop = Aspose.WrpGen.Interop;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Objects.WrpNs_Service.WrpNs_Font
 {
  //Generic Class : DwfWhipOptionFontWidthScale
@@ -21,65 +14,65 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
 /// </summary>
 public static nint ctor_000_DwfWhipOptionFontWidthScale(  )  { 
 try {
-var result0 = AM.GenericMarshaler.FromNotNullInstance(new AO.DwfWhipOptionFontWidthScale()); return result0; }
-catch(AM.PyInterruptContextException) { return 0; }catch(System.Exception ex) { AM.ExchangeHost.ReportException(ex); return 0; }
+var result0 = Interop.GenericMarshaler.FromNotNullInstance(new ServiceFont.DwfWhipOptionFontWidthScale()); return result0; }
+catch(Interop.PyInterruptContextException) { return 0; }catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return 0; }
 }
 /// <summary>
 /// A failed read returns 0.0, which is also a valid scale value, so callers must check for a
 /// reported exception.
 /// </summary>
 public static double get_Value( nint arg_self  ) {
-try { var result0 = ((AO.DwfWhipOptionFontWidthScale)AM.GenericMarshaler.ToObjInstance(arg_self)).Value; return result0; }
-catch(AM.PyInterruptContextException) { return 0d; }catch(System.Exception ex) { AM.ExchangeHost.ReportException(ex); return 0d; }
+try { var result0 = ((ServiceFont.DwfWhipOptionFontWidthScale)Interop.GenericMarshaler.ToObjInstance(arg_self)).Value; return result0; }
+catch(Interop.PyInterruptContextException) { return 0d; }catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return 0d; }
 }
 // Stub function for casting instance to other type
-public static unsafe int btp_CastTo(AM.VariantArg* arg_0, void** argOut_1 )
+public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1 )
 {
 try {
 // A null variant is a successful cast to a null handle.
-var arg_0_0 = AM.GenericMarshaler.ToVarInstance(arg_0);
-if (arg_0_0 == null) { var outarg_1_0 = AM.GenericMarshaler.FromObjInstance(arg_0_0).ToPointer(); *argOut_1 = outarg_1_0; return 1; }
+var arg_0_0 = Interop.GenericMarshaler.ToVarInstance(arg_0);
+if (arg_0_0 == null) { var outarg_1_0 = Interop.GenericMarshaler.FromObjInstance(arg_0_0).ToPointer(); *argOut_1 = outarg_1_0; return 1; }
 // Returns 0 for another type and -1 for a caught exception.
-var fast_arg_0_0 = arg_0_0 as AO.DwfWhipOptionFontWidthScale;
-if (fast_arg_0_0 != null) { var outarg_1_0 = AM.GenericMarshaler.FromObjInstance<AO.DwfWhipOptionFontWidthScale>( fast_arg_0_0 ).ToPointer(); *argOut_1 = outarg_1_0; return 1;}
+var fast_arg_0_0 = arg_0_0 as ServiceFont.DwfWhipOptionFontWidthScale;
+if (fast_arg_0_0 != null) { var outarg_1_0 = Interop.GenericMarshaler.FromObjInstance<ServiceFont.DwfWhipOptionFontWidthScale>( fast_arg_0_0 ).ToPointer(); *argOut_1 = outarg_1_0; return 1;}
 return 0; }
-catch(AM.PyInterruptContextException) { return -1; }catch(System.Exception ex) { AM.ExchangeHost.ReportException(ex); return -1; }
+catch(Interop.PyInterruptContextException) { return -1; }catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return -1; }
 }
 
 // Stub function for casting instance to other type [Not Null]
 public static unsafe int btp_CastAs(nint arg_0, void** argOut_1 ) {
 try {
 // Requires a non-null input; a typed handle is written only on a match.
-var arg_0_0 = AM.GenericMarshaler.ToNotNullInstance(arg_0) as AO.DwfWhipOptionFontWidthScale;
-if ( arg_0_0 != null ) { var outarg_1_0 = AM.GenericMarshaler.FromObjInstance<AO.DwfWhipOptionFontWidthScale>( arg_0_0 ).ToPointer(); *argOut_1 = outarg_1_0; return 1; }
+var arg_0_0 = Interop.GenericMarshaler.ToNotNullInstance(arg_0) as ServiceFont.DwfWhipOptionFontWidthScale;
+if ( arg_0_0 != null ) { var outarg_1_0 = Interop.GenericMarshaler.FromObjInstance<ServiceFont.DwfWhipOptionFontWidthScale>( arg_0_0 ).ToPointer(); *argOut_1 = outarg_1_0; return 1; }
 return 0; }
-catch(AM.PyInterruptContextException) { return -1; } catch(System.Exception ex) { AM.ExchangeHost.ReportException(ex); return -1; }
+catch(Interop.PyInterruptContextException) { return -1; } catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return -1; }
 }
 // Stub function for checking if instance can be cast to other type
 public static int btp_IsAssignable( nint arg_0 ) {
 // Unguarded, so marshaler exceptions escape the stub.
-if ( !( AM.GenericMarshaler.ToNotNullInstance(arg_0) is  AO.DwfWhipOptionFontWidthScale) ) { return 0; }
+if ( !( Interop.GenericMarshaler.ToNotNullInstance(arg_0) is  ServiceFont.DwfWhipOptionFontWidthScale) ) { return 0; }
 return 1; }
 // Stub function for extraction of proxy object from pure wrapper instance
 public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
 try {
 // A direct cast, so a wrong type throws and is reported with result 0.
-var obj = (AO.DwfWhipOptionFontWidthScale)AM.GenericMarshaler.ToObjInstance( arg_0 );
-var ret = AM.GenericMarshaler.FromObjInstance<AO.DwfWhipOptionFontWidthScale>(obj).ToPointer();
+var obj = (ServiceFont.DwfWhipOptionFontWidthScale)Interop.GenericMarshaler.ToObjInstance( arg_0 );
+var ret = Interop.GenericMarshaler.FromObjInstance<ServiceFont.DwfWhipOptionFontWidthScale>(obj).ToPointer();
 *argOut_1 = ret; 
 return 1;
 }  
-catch(AM.PyInterruptContextException) { return 0; }catch(System.Exception ex) { AM.ExchangeHost.ReportException(ex); return 0; }
+catch(Interop.PyInterruptContextException) { return 0; }catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return 0; }
 }
 // Stub function for Type of pure wrapper instance
 public static unsafe int btp_TypeOf( void** argOut_0 ) {
 try {
 // Returns the Type object of the width scale class.
-var ret = AM.GenericMarshaler.FromObjInstance( typeof(AO.DwfWhipOptionFontWidthScale) ).ToPointer();
+var ret = Interop.GenericMarshaler.FromObjInstance( typeof(ServiceFont.DwfWhipOptionFontWidthScale) ).ToPointer();
 *argOut_0 = ret;
 return 1;
 }  
-catch(AM.PyInterruptContextException) { return 0; }catch(System.Exception ex) { AM.ExchangeHost.ReportException(ex); return 0; }
+catch(Interop.PyInterruptContextException) { return 0; }catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return 0; }
 }
 }
 }
