@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     using CADRectangleF = global::Aspose.CAD.RectangleF;
     using SList = global::System.Collections.Generic.List<object>;
     using UnmanagedType = global::System.Runtime.InteropServices.UnmanagedType;
-    using MA = global::System.Runtime.InteropServices.MarshalAsAttribute;
+    using MarshalAsAttribute = global::System.Runtime.InteropServices.MarshalAsAttribute;
     using PointF = global::Aspose.CAD.PointF;
     using Rectangle = global::Aspose.CAD.Rectangle;
 
@@ -376,7 +376,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         /// The bool is marshalled as a single byte so the host reads exactly 0 or 1. The static
         /// Equals is used, so either handle may refer to null.
         /// </summary>
-        [return: MA(UnmanagedType.I1)]
+        [return: MarshalAs(UnmanagedType.I1)]
         public static bool call_000_Equals( global::System.IntPtr arg_0,  global::System.IntPtr arg_1 )
         {
             try

@@ -10,7 +10,6 @@ namespace WrpNs_Aspose.WrpNs_CAD
     using PyInterruptContextException = global::Aspose.WrpGen.Interop.PyInterruptContextException;
     using GenericMarshaler = global::Aspose.WrpGen.Interop.GenericMarshaler;
     using MifCodePageDecoder = global::Aspose.CAD.MifCodePageDecoder;
-    using MA = global::System.Runtime.InteropServices.MarshalAsAttribute;
     /// <summary> Provides typical conversion code page for decoding Mif elements.</summary>
 
     public static class WrpCs_MifCodeP_AAF2048B

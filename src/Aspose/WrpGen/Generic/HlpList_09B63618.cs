@@ -4,7 +4,6 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Cad.CadObjects;
-	using _TpCadObjectAttribute_ = Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectAttribute;
 	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectAttribute>;
 
 	internal static class HlpList_09B63618
@@ -23,7 +22,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpCadObjectAttribute_ itm;
+                CadObjectAttribute itm;
                 if (PyApiSeq_09B63618.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }
@@ -40,7 +39,7 @@ namespace Aspose.WrpGen.Generic
             var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__(length);
             for (int idx = 0; idx < length; idx++)
             {
-                _TpCadObjectAttribute_ itm;
+                CadObjectAttribute itm;
                 if (PyApiList_09B63618.GetItem(obj, idx, out itm) < 0) { throw PyExceptionFactory.FromOrigin(origin); }
                 lst.Add(itm);
             }

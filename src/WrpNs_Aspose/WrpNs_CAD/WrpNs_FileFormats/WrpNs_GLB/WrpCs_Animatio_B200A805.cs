@@ -5,7 +5,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
     using Aspose.WrpGen.Interop;
     using System;
     using System.Runtime.CompilerServices;
-    using Unl = System.Runtime.CompilerServices.CallerArgumentExpressionAttribute;
 
     //##################################
     public static class WrpCs_Animatio_B200A805 // Aspose.CAD.FileFormats.GLB.AnimationChannel

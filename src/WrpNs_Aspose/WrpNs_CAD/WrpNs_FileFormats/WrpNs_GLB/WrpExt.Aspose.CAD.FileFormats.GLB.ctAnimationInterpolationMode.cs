@@ -172,7 +172,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     using System;
-    using Unl = System.Runtime.CompilerServices.CallerArgumentExpressionAttribute;
     //##################################
     public static class WrpCs_Asset_7F83FDEC // Aspose.CAD.FileFormats.GLB.Asset
     {
@@ -415,7 +414,6 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
     using Aspose.PyGC.WrpValueTypes;
     using Aspose.WrpGen.Interop;
     using System;
-    using Unl = System.Runtime.CompilerServices.CallerArgumentExpressionAttribute;
 
     /// <summary>
     /// AttributeFormatTuple is a value type. It crosses the boundary wrapped in SiApiStruct, so

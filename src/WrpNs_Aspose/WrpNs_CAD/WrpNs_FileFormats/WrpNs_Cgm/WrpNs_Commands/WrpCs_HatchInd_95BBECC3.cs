@@ -18,7 +18,7 @@ using System;
 
 using Aspose.WrpGen.Interop;
 
-using EntryPointAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
+using UnmanagedCallersOnlyAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
 
 #nullable enable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// UnmanagedCallersOnly means the host calls this through a function pointer, and any
         /// exception escaping it would end the process.
         /// </summary>
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static nint ctor_000_HatchIndex(nint arg_0)
         {
             try
@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static nint ctor_001_HatchIndex(nint arg_0, int arg_1)
         {
             try
@@ -80,7 +80,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// A void entry point has no return code, so the host has to learn of a failure only
         /// through the reported exception.
         /// </summary>
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void call_000_ReadFromBinary(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void call_000_WriteAsBinary(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void call_000_WriteAsClearText(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static int get_Type(nint arg_self)
         {
             try
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_Type(nint arg_self, int arg_0)
         {
             try
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
@@ -192,7 +192,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
             // This method has no try, so an exception from ToNotNullInstance would escape the
@@ -231,7 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             return 1;
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
@@ -250,7 +250,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try

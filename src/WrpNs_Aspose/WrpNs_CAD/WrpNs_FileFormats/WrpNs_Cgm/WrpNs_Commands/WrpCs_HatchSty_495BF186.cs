@@ -20,7 +20,7 @@ using System.Collections.Generic;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
 
-using EntryPointAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
+using UnmanagedCallersOnlyAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
 
 #nullable enable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
@@ -31,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
     /// </summary>
     public static class WrpCs_HatchSty_495BF186
     {
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static nint ctor_000_HatchStyleDefinition(nint arg_0)
         {
             try
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe nint ctor_001_HatchStyleDefinition(nint arg_0, int arg_1, int arg_2, double arg_3, double arg_4, double arg_5, double arg_6, double arg_7, VariantArg* arg_8, VariantArg* arg_9)
         {
             try
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void call_000_ReadFromBinary(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void call_000_WriteAsBinary(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void call_000_WriteAsClearText(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -115,7 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static int get_Index(nint arg_self)
         {
             try
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_Index(nint arg_self, int arg_0)
         {
             try
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static int get_Style(nint arg_self)
         {
             try
@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_Style(nint arg_self, int arg_0)
         {
             try
@@ -182,7 +182,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static double get_FirstDirX(nint arg_self)
         {
             try
@@ -202,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_FirstDirX(nint arg_self, double arg_0)
         {
             try
@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static double get_FirstDirY(nint arg_self)
         {
             try
@@ -234,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_FirstDirY(nint arg_self, double arg_0)
         {
             try
@@ -248,7 +248,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static double get_SecondDirX(nint arg_self)
         {
             try
@@ -266,7 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_SecondDirX(nint arg_self, double arg_0)
         {
             try
@@ -280,7 +280,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static double get_SecondDirY(nint arg_self)
         {
             try
@@ -298,7 +298,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_SecondDirY(nint arg_self, double arg_0)
         {
             try
@@ -312,7 +312,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static double get_CycleLength(nint arg_self)
         {
             try
@@ -331,7 +331,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static void set_CycleLength(nint arg_self, double arg_0)
         {
             try
@@ -345,7 +345,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void get_GapWidths(nint arg_self, PyCollectionArg* argRes)
         {
             try
@@ -361,7 +361,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void set_GapWidths(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -375,7 +375,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void get_LineTypes(nint arg_self, PyCollectionArg* argRes)
         {
             try
@@ -391,7 +391,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe void set_LineTypes(nint arg_self, VariantArg* arg_0)
         {
             try
@@ -405,7 +405,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try
@@ -439,7 +439,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
         {
             try
@@ -463,7 +463,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
             // This method has no try/catch, so a throw here would escape the unmanaged entry
@@ -476,7 +476,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             return 1;
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
         {
             try
@@ -495,7 +495,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try

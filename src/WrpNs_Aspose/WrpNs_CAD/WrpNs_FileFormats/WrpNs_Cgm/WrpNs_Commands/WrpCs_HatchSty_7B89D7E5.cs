@@ -18,7 +18,7 @@ using System;
 
 using Aspose.WrpGen.Interop;
 
-using EntryPointAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
+using UnmanagedCallersOnlyAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
 
 #nullable enable
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         /// The enum is unboxed to its int and written to argOut_1; the return code is 1 on a match,
         /// 0 on a mismatch and -1 on an error.
         /// </summary>
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
         {
             try
@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
         {
             try
@@ -88,7 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static int btp_IsAssignable(nint arg_0)
         {
             // This method has no try/catch, so an exception from ToNotNullInstance is not reported
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             return 1;
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
         {
             try
@@ -120,7 +120,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
         {
             try
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_TypeOf(void** argOut_0)
         {
             try
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
         }
 
-        [EntryPoint]
+        [UnmanagedCallersOnly]
         public static unsafe int btp_GetType(int arg_self, void** argOut_0)
         {
             try

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using NRT = System.Diagnostics.CodeAnalysis.NotNullWhenAttribute;
-using MTUnmanagedCallersOnlyAttribute = System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute;
 
 using Aspose.CAD.Xmp.Types.Derived;
 

@@ -1,7 +1,6 @@
 using System;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities {
     using Aspose.WrpGen.Interop;
-    using PInvoke = System.Runtime.InteropServices.DllImportAttribute;
     using static Aspose.WrpGen.Interop.GenericMarshaler;
 
     /// <summary>

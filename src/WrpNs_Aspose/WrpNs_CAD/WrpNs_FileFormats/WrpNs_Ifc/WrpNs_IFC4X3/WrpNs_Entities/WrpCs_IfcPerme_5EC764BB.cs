@@ -6,7 +6,6 @@ using GenericMarshaler = Aspose.WrpGen.Interop.GenericMarshaler;
 using IFC4X3 = Aspose.CAD.FileFormats.Ifc.IFC4X3;
 using IntPtr = System.IntPtr;
 using Marshal = System.Runtime.InteropServices.Marshal;
-using MarshalAs = System.Runtime.InteropServices.MarshalAsAttribute;
 using PyInterruptContextException = Aspose.WrpGen.Interop.PyInterruptContextException;
 using UnmanagedType = System.Runtime.InteropServices.UnmanagedType;
 

@@ -4,9 +4,7 @@ using System.Runtime.InteropServices;
 
 
 
-using ClsAttribute       = System.Attribute;
 
-using ArrayOfAttribute   = System.Runtime.InteropServices.MarshalAsAttribute;
 using UnmanagedType      = System.Runtime.InteropServices.UnmanagedType;
 using DllImportAttribute = System.Runtime.InteropServices.DllImportAttribute;
 using CallingConvention  = System.Runtime.InteropServices.CallingConvention;
