@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using __thisCls = Aspose.CAD.Xmp.Schemas.XmpRm.XmpRightsManagementPackage;
+using XmpRightsManagementPackage = Aspose.CAD.Xmp.Schemas.XmpRm.XmpRightsManagementPackage;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 {
@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new __thisCls());
+				return GenericMarshaler.FromNotNullInstance(new XmpRightsManagementPackage());
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((global::Aspose.CAD.Xmp.XmpPackage)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).AddValue(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1));
+				((global::Aspose.CAD.Xmp.XmpPackage)(XmpRightsManagementPackage)GenericMarshaler.ToObjInstance(arg_self)).AddValue(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetCertificate(GenericMarshaler.ToString(arg_0));
+				((XmpRightsManagementPackage)GenericMarshaler.ToObjInstance(arg_self)).SetCertificate(GenericMarshaler.ToString(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetMarkedAsRightManagement(arg_0);
+				((XmpRightsManagementPackage)GenericMarshaler.ToObjInstance(arg_self)).SetMarkedAsRightManagement(arg_0);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetOwners(SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
+				((XmpRightsManagementPackage)GenericMarshaler.ToObjInstance(arg_self)).SetOwners(SiApiArray_CBE911FC.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetUsageTerms((global::Aspose.CAD.Xmp.LangAlt)GenericMarshaler.ToObjInstance(arg_0));
+				((XmpRightsManagementPackage)GenericMarshaler.ToObjInstance(arg_self)).SetUsageTerms((global::Aspose.CAD.Xmp.LangAlt)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).SetWebStatement(GenericMarshaler.ToString(arg_0));
+				((XmpRightsManagementPackage)GenericMarshaler.ToObjInstance(arg_self)).SetWebStatement(GenericMarshaler.ToString(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
-				__thisCls result = (o as __thisCls);
+				XmpRightsManagementPackage result = (o as XmpRightsManagementPackage);
 				if (result != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -172,7 +172,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
+				XmpRightsManagementPackage __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as XmpRightsManagementPackage;
 				if (__thisCls != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
@@ -195,7 +195,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			// This method has no try block, so a failed lookup is not reported through
 			// ExchangeHost.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is XmpRightsManagementPackage))
 			{
 				return 0;
 			}
@@ -209,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((XmpRightsManagementPackage)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -227,7 +227,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpRm
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(XmpRightsManagementPackage)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

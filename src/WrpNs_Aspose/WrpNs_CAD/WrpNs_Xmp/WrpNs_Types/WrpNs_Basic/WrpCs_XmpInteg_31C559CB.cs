@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using __thisCls = Aspose.CAD.Xmp.Types.Basic.XmpInteger;
+using XmpInteger = Aspose.CAD.Xmp.Types.Basic.XmpInteger;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 {
@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new __thisCls(arg_0));
+				return GenericMarshaler.FromNotNullInstance(new XmpInteger(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new __thisCls(arg_0));
+				return GenericMarshaler.FromNotNullInstance(new XmpInteger(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// The Python string is converted to a .NET string first; if the constructor
 				// rejects the text, the host gets the reported exception and a zero handle.
-				return GenericMarshaler.FromNotNullInstance(new __thisCls(GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromNotNullInstance(new XmpInteger(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -75,7 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// The cast through XmpTypeBase calls the base-class method, so
 				// GetXmpRepresentation is reached through the base type.
-				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(XmpInteger)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return ((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value;
+				return ((XmpInteger)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+				((XmpInteger)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
-				__thisCls result = (o as __thisCls);
+				XmpInteger result = (o as XmpInteger);
 				if (result != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			try
 			{
 				// ToNotNullInstance is used here, unlike the null-tolerant path in CastTo.
-				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
+				XmpInteger __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as XmpInteger;
 				if (__thisCls != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
@@ -181,7 +181,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			// This method has no try block, so an exception from the lookup is not reported here.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is XmpInteger))
 			{
 				return 0;
 			}
@@ -196,7 +196,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((XmpInteger)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -214,7 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(XmpInteger)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using __thisCls = Aspose.CAD.Xmp.Types.Basic.XmpReal;
+using XmpReal = Aspose.CAD.Xmp.Types.Basic.XmpReal;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 {
@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new __thisCls(arg_0));
+				return GenericMarshaler.FromNotNullInstance(new XmpReal(arg_0));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new __thisCls(GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromNotNullInstance(new XmpReal(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -54,7 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			try
 			{
 				// GetXmpRepresentation is called through XmpTypeBase, as in the other basic types.
-				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(XmpReal)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return ((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value;
+				return ((XmpReal)GenericMarshaler.ToObjInstance(arg_self)).Value;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
+				((XmpReal)GenericMarshaler.ToObjInstance(arg_self)).Value = arg_0;
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
-				__thisCls result = (o as __thisCls);
+				XmpReal result = (o as XmpReal);
 				if (result != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
+				XmpReal __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as XmpReal;
 				if (__thisCls != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			// This call is not wrapped in a try block, so exceptions from the lookup are not
 			// reported by this method.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is XmpReal))
 			{
 				return 0;
 			}
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((XmpReal)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -191,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(XmpReal)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

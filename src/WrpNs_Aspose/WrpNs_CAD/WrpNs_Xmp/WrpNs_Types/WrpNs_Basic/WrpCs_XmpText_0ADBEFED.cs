@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Generic;
 using Aspose.WrpGen.Interop;
-using __thisCls = Aspose.CAD.Xmp.Types.Basic.XmpText;
+using XmpText = Aspose.CAD.Xmp.Types.Basic.XmpText;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 {
@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new __thisCls(GenericMarshaler.ToString(arg_0)));
+				return GenericMarshaler.FromNotNullInstance(new XmpText(GenericMarshaler.ToString(arg_0)));
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(__thisCls)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((global::Aspose.CAD.Xmp.Types.XmpTypeBase)(XmpText)GenericMarshaler.ToObjInstance(arg_self)).GetXmpRepresentation(), PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -51,7 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 			{
 				// On failure this returns a zero IntPtr, which the host must tell apart from a
 				// handle for a real string.
-				return GenericMarshaler.FromString(((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
+				return GenericMarshaler.FromString(((XmpText)GenericMarshaler.ToObjInstance(arg_self)).Value, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				((__thisCls)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
+				((XmpText)GenericMarshaler.ToObjInstance(arg_self)).Value = GenericMarshaler.ToString(arg_0);
 			}
 			catch (PyInterruptContextException ex)
 			{
@@ -95,7 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 					*argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer();
 					return 1;
 				}
-				__thisCls result = (o as __thisCls);
+				XmpText result = (o as XmpText);
 				if (result != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				__thisCls __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as __thisCls;
+				XmpText __thisCls = GenericMarshaler.ToNotNullInstance(arg_0) as XmpText;
 				if (__thisCls != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(__thisCls).ToPointer();
@@ -140,7 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
 			// There is no exception handling here, unlike the other btp_ methods.
-			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is __thisCls))
+			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is XmpText))
 			{
 				return 0;
 			}
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_1 = GenericMarshaler.FromObjInstance((__thisCls)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
+				*argOut_1 = GenericMarshaler.FromObjInstance((XmpText)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(__thisCls)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(XmpText)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException ex)

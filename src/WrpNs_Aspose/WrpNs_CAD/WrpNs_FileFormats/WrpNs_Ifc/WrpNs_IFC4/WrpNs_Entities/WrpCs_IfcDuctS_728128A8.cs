@@ -1,6 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using s = System;
     using Aspose.WrpGen.Interop;
     using IfcDuctSegmentType4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDuctSegmentType4;
     
@@ -18,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromNotNullInstance(new IfcDuctSegmentType4());
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 // Exceptions are reported to the host rather than thrown across the native
                 // boundary, and zero tells the caller to check for a pending error.
@@ -49,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return argConverted;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;
@@ -73,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcDuctSegmentType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = argConv_0;
             }
             catch (PyInterruptContextException) { }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
             }
@@ -86,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A null variant counts as a successful cast, returning a null handle with result
                 // 1.
-                s::Object s = GenericMarshaler.ToVarInstance(arg_0);
+                System.Object s = GenericMarshaler.ToVarInstance(arg_0);
                 if ((s is null))
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(s).ToPointer();
@@ -105,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return -1;
@@ -129,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return -1;
@@ -158,7 +157,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;
@@ -174,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;

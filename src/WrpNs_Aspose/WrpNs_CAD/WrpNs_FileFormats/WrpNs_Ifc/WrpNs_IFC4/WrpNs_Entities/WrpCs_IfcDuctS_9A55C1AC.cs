@@ -1,6 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using s = System;
     using Aspose.WrpGen.Interop;
     using IfcDuctSegment4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcDuctSegment4;
     
@@ -18,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromNotNullInstance(new IfcDuctSegment4());
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 // Exceptions are reported to the host rather than thrown across the native
                 // boundary, and zero tells the caller to check for a pending error.
@@ -49,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return argConverted;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;
@@ -74,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcDuctSegment4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = argConv_0;
             }
             catch (PyInterruptContextException) { }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
             }
@@ -87,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A null variant counts as a successful cast, returning a null handle with result
                 // 1.
-                s::Object s = GenericMarshaler.ToVarInstance(arg_0);
+                System.Object s = GenericMarshaler.ToVarInstance(arg_0);
                 if ((s is null))
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(s).ToPointer();
@@ -106,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return -1;
@@ -130,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return -1;
@@ -159,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;
@@ -175,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;

@@ -1,6 +1,5 @@
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
-    using s = System;
     using Aspose.WrpGen.Interop;
     using IfcEdge4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdge4;
     using IfcVertex4 = global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcVertex4;
@@ -19,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromNotNullInstance(new IfcEdge4());
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 // Exceptions are reported to the host rather than thrown across the native
                 // boundary, and zero tells the caller to check for a pending error.
@@ -38,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeStart);
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 // Zero here also signals failure, so a reported error is the only way to tell it
                 // from an unset vertex.
@@ -57,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeStart = (IfcVertex4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
             }
@@ -72,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return GenericMarshaler.FromObjInstance(((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeEnd);
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 // Zero here also signals failure, so a reported error is the only way to tell it
                 // from an unset vertex.
@@ -91,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 ((IfcEdge4)GenericMarshaler.ToObjInstance(arg_self)).EdgeEnd = (IfcVertex4)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException) { }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
             }
@@ -104,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A null variant counts as a successful cast, returning a null handle with result
                 // 1.
-                s::Object s = GenericMarshaler.ToVarInstance(arg_0);
+                System.Object s = GenericMarshaler.ToVarInstance(arg_0);
                 if ((s is null))
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(s).ToPointer();
@@ -123,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return -1;
@@ -147,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 0;
             }
             catch (PyInterruptContextException) { return -1; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return -1;
@@ -176,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;
@@ -192,7 +191,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 return 1;
             }
             catch (PyInterruptContextException) { return 0; }
-            catch (s::Exception _unmapped_exception_)
+            catch (System.Exception _unmapped_exception_)
             {
                 ExchangeHost.ReportException(_unmapped_exception_);
                 return 0;

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 using DTO = Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO;
-using obj = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_FixedPage.WrpNs_DTO
 {
