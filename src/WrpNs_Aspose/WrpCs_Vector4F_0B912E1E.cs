@@ -6,8 +6,8 @@ using Aspose.WrpGen.Interop;
 
 using Vector4F = Aspose.CAD.Vector4F;
 using CADColor = Aspose.CAD.Color;
-using __Vector4FStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vector4F>;
-using __ColorStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Color>;
+using Vector4FStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vector4F>;
+using ColorStruct = Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Color>;
 
 namespace WrpNs_Aspose {
 namespace WrpNs_CAD {
@@ -26,7 +26,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// </summary>
     private static unsafe Vector4F ToVector4F(VariantArg* arg) {
         var target = GCHandle.FromIntPtr(arg->Value).Target;
-        return arg->Kind == 1 ? ((__Vector4FStruct)target).Value : (Vector4F)target;
+        return arg->Kind == 1 ? ((Vector4FStruct)target).Value : (Vector4F)target;
     }
 
     /// <summary>
@@ -35,7 +35,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// </summary>
     private static unsafe CADColor ToColor(VariantArg* arg) {
         var target = GCHandle.FromIntPtr(arg->Value).Target;
-        return arg->Kind == 1 ? ((__ColorStruct)target).Value : (CADColor)target;
+        return arg->Kind == 1 ? ((ColorStruct)target).Value : (CADColor)target;
     }
 
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_4ce6fd3f8ecc2829")]
@@ -45,7 +45,7 @@ public static class WrpCs_Vector4F_0B912E1E {
         // On failure every constructor returns a 0 handle. Only ordinary exceptions are reported
         // to the host; an interrupt is passed over silently.
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(arg_0)));
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct(new Vector4F(arg_0)));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_21ff6f8b0925) {
@@ -59,7 +59,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:ctor_Vector4F(float,float,float,float)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "",1)][return: ExpectsNotNullHandle]
     public static nint ctor_001_Vector4F(float arg_0, float arg_1, float arg_2, float arg_3) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(arg_0, arg_1, arg_2, arg_3)));
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct(new Vector4F(arg_0, arg_1, arg_2, arg_3)));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_de0a68f39325) {
@@ -77,7 +77,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:ctor_Vector4F(Vector4F)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "",1)][return: ExpectsNotNullHandle]
     public static unsafe nint ctor_002_Vector4F(VariantArg* arg_0) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(ToVector4F(arg_0))));
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct(new Vector4F(ToVector4F(arg_0))));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_7ee11452ec84) {
@@ -94,7 +94,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:ctor_Vector4F(Color)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "",1)][return: ExpectsNotNullHandle]
     public static unsafe nint ctor_003_Vector4F(VariantArg* arg_0) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(new Vector4F(ToColor(arg_0))));
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct(new Vector4F(ToColor(arg_0))));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_4026ad16a0e2) {
@@ -111,7 +111,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:ctor_Vector4F()->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "",1)][return: ExpectsNotNullHandle]
     public static nint ctor_004_Vector4F() {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct());
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct());
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_e50cbc769cde) {
@@ -128,7 +128,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Normalized(Vector4F)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "get__normalized",1)][return: ExpectsNotNullHandle]
     public static nint call_000_Normalized(nint arg_self) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Normalized()));
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct(((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Normalized()));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_c2b09f9e9932c475) {
@@ -145,7 +145,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_SafeNormalized(Vector4F)->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "get__safeNormalized",1)][return: ExpectsNotNullHandle]
     public static nint call_000_SafeNormalized(nint arg_self) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.SafeNormalized()));
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct(((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.SafeNormalized()));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_0b960fef797ee432) {
@@ -162,7 +162,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_ToVector2F(Vector4F)->object_handle<Vector2F>", "cs", "CAD", "Vector4F", "ToVector2F",1)][return: ExpectsNotNullHandle]
     public static nint call_000_ToVector2F(nint arg_self) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vector2F>(((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.ToVector2F()));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vector2F>(((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.ToVector2F()));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_408d2b89f9c154ea) {
@@ -179,7 +179,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_ToVector3F(Vector4F)->object_handle<Vector3F>", "cs", "CAD", "Vector4F", "ToVector3F",1)][return: ExpectsNotNullHandle]
     public static nint call_000_ToVector3F(nint arg_self) {
         try {
-            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vector3F>(((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.ToVector3F()));
+            return GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vector3F>(((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.ToVector3F()));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_5c3104ec0096c6f7) {
@@ -199,7 +199,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [return: MarshalAs(UnmanagedType.I1)]
     public static unsafe bool call_000_Equals(nint arg_self, VariantArg* arg_0) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals(ToVector4F(arg_0));
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals(ToVector4F(arg_0));
         } catch (PyInterruptContextException) {
             return false;
         } catch (System.Exception x_1b67f8b2e6d23b60) {
@@ -217,7 +217,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Zero()->object_handle<Vector4F>", "cs", "CAD", "Vector4F", "get__zero",1)][return: ExpectsNotNullHandle]
     public static nint call_000_Zero() {
         try {
-            return GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(Vector4F.Zero()));
+            return GenericMarshaler.FromNotNullInstance(new Vector4FStruct(Vector4F.Zero()));
         } catch (PyInterruptContextException) {
             return 0;
         } catch (System.Exception x_93ab38057c25a82c) {
@@ -235,7 +235,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_R()->float", "cs", "CAD", "Vector4F", "field:R",1)]
     public static float get_R(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.R;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.R;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_ebb94862bcf14f18) {
@@ -249,7 +249,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_R(float)->void", "cs", "CAD", "Vector4F", "field:R",2)]
     public static void set_R(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.R = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.R = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_0638cd060799e845) {
             ExchangeHost.ReportException(x_0638cd060799e845);
@@ -261,7 +261,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_G()->float", "cs", "CAD", "Vector4F", "field:G",1)]
     public static float get_G(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.G;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.G;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_4395916d3bc6ca15) {
@@ -275,7 +275,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_G(float)->void", "cs", "CAD", "Vector4F", "field:G",2)]
     public static void set_G(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.G = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.G = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_eaa2b59f3ad5c0bf) {
             ExchangeHost.ReportException(x_eaa2b59f3ad5c0bf);
@@ -287,7 +287,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_B()->float", "cs", "CAD", "Vector4F", "field:B",1)]
     public static float get_B(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.B;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.B;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_d8640aa6dc191d10) {
@@ -301,7 +301,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_B(float)->void", "cs", "CAD", "Vector4F", "field:B",2)]
     public static void set_B(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.B = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.B = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_27f2c4da0fd4e842) {
             ExchangeHost.ReportException(x_27f2c4da0fd4e842);
@@ -313,7 +313,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_A()->float", "cs", "CAD", "Vector4F", "field:A",1)]
     public static float get_A(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.A;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.A;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_b9ae18f0a5993fa1) {
@@ -327,7 +327,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_A(float)->void", "cs", "CAD", "Vector4F", "field:A",2)]
     public static void set_A(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.A = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.A = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_1dd2b63f11dae94c) {
             ExchangeHost.ReportException(x_1dd2b63f11dae94c);
@@ -342,7 +342,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Length()->float", "cs", "CAD", "Vector4F", "field:Length",1)]
     public static float get_Length(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Length;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Length;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_42a5bc0995a73b51) {
@@ -356,7 +356,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_SquareLength()->float", "cs", "CAD", "Vector4F", "field:SquareLength",1)]
     public static float get_SquareLength(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.SquareLength;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.SquareLength;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_268e75c8c93de9c4) {
@@ -370,7 +370,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_X()->float", "cs", "CAD", "Vector4F", "field:X",1)]
     public static float get_X(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.X;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.X;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_d0512b6d11d1ed87) {
@@ -384,7 +384,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_X(float)->void", "cs", "CAD", "Vector4F", "field:X",2)]
     public static void set_X(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.X = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.X = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_3d868b1693f5dc44) {
             ExchangeHost.ReportException(x_3d868b1693f5dc44);
@@ -396,7 +396,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Y()->float", "cs", "CAD", "Vector4F", "field:Y",1)]
     public static float get_Y(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Y;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Y;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_ab4ffd8b36c1bf4a) {
@@ -410,7 +410,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Y(float)->void", "cs", "CAD", "Vector4F", "field:Y",2)]
     public static void set_Y(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Y = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Y = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_5f2764ed37cb4f49) {
             ExchangeHost.ReportException(x_5f2764ed37cb4f49);
@@ -422,7 +422,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Z()->float", "cs", "CAD", "Vector4F", "field:Z",1)]
     public static float get_Z(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Z;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Z;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_c4e6ce2894fa125f) {
@@ -436,7 +436,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_Z(float)->void", "cs", "CAD", "Vector4F", "field:Z",2)]
     public static void set_Z(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Z = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Z = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_2d7e0a4c87455181) {
             ExchangeHost.ReportException(x_2d7e0a4c87455181);
@@ -448,7 +448,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_W()->float", "cs", "CAD", "Vector4F", "field:W",1)]
     public static float get_W(nint arg_self) {
         try {
-            return ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.W;
+            return ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.W;
         } catch (PyInterruptContextException) {
             return 0f;
         } catch (System.Exception x_cca08c9110dcf134) {
@@ -462,7 +462,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [SourceRoleIdentityAttribute("impl_func:Vector4F_W(float)->void", "cs", "CAD", "Vector4F", "field:W",2)]
     public static void set_W(nint arg_self, float arg_0) {
         try {
-            ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.W = arg_0;
+            ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.W = arg_0;
         } catch (PyInterruptContextException) {
         } catch (System.Exception x_f493a2791bf08738) {
             ExchangeHost.ReportException(x_f493a2791bf08738);
@@ -480,7 +480,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     public static unsafe int btp_SqGetItem(nint arg_self, int index, float* argOut_0) {
         try {
             // Taking a ref avoids copying the struct before indexing it; only a read happens here.
-            ref var ds = ref ((__Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value;
+            ref var ds = ref ((Vector4FStruct)GenericMarshaler.ToObjInstance(arg_self)).Value;
             *argOut_0 = ds[index];
             return 0;
         } catch (ArgumentOutOfRangeException) {
@@ -503,7 +503,7 @@ public static class WrpCs_Vector4F_0B912E1E {
         try {
             var vd = GenericMarshaler.ToVarInstance(arg_0);
             if (vd is Aspose.CAD.Vector4F dt) {
-                *argOut_1 = GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(dt)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromNotNullInstance(new Vector4FStruct(dt)).ToPointer();
                 return 1;
             }
             return 0;
@@ -524,7 +524,7 @@ public static class WrpCs_Vector4F_0B912E1E {
         try {
             var vd = GenericMarshaler.ToVarNotNullInstance(arg_0);
             if (vd is Aspose.CAD.Vector4F dt) {
-                *argOut_1 = GenericMarshaler.FromNotNullInstance(new __Vector4FStruct(dt)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromNotNullInstance(new Vector4FStruct(dt)).ToPointer();
                 return 1;
             }
             return 0;
@@ -555,7 +555,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     [CalleeHandlesException]
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
         try {
-            *argOut_1 = GenericMarshaler.FromNotNullInstance(new __Vector4FStruct((Aspose.CAD.Vector4F)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = GenericMarshaler.FromNotNullInstance(new Vector4FStruct((Aspose.CAD.Vector4F)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         } catch (PyInterruptContextException) {
             return 0;

@@ -1,6 +1,5 @@
 #nullable disable
 
-using InternalList = System.Collections.Generic.List<System.Object>;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {
@@ -12,8 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     using GenericMarshaler = global::Aspose.WrpGen.Interop.GenericMarshaler;
     using Matrix = global::Aspose.CAD.Matrix;
     using MatrixOrder = global::Aspose.CAD.MatrixOrder;
-    using CADRectangleF = global::Aspose.CAD.RectangleF;
-    using SList = global::System.Collections.Generic.List<object>;
+    using RectangleF = global::Aspose.CAD.RectangleF;
     using UnmanagedType = global::System.Runtime.InteropServices.UnmanagedType;
     using MarshalAsAttribute = global::System.Runtime.InteropServices.MarshalAsAttribute;
     using PointF = global::Aspose.CAD.PointF;
@@ -83,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
                 // unwrapped through Value; any other Kind means the GCHandle target is the
                 // RectangleF itself. A wrong Kind makes the cast throw, and that error is reported
                 // to the host.
-                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<CADRectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((CADRectangleF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
+                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((RectangleF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
             }
             catch (PyInterruptContextException)
             {

@@ -1,6 +1,5 @@
 #nullable disable
 
-using InternalList = System.Collections.Generic.List<System.Object>;
 
 namespace WrpNs_Aspose.WrpNs_CAD
 {

@@ -4,7 +4,7 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.U3d.Elements;
-	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>;
+	using U3dAuthorMaterialList = System.Collections.Generic.List<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>;
 
 	internal static class HlpList_03BAFE33
 	{
@@ -12,13 +12,13 @@ namespace Aspose.WrpGen.Generic
         /// Builds a U3dAuthorMaterial list from a Python sequence and stops at the first failing
         /// item.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__ CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
+        internal static U3dAuthorMaterialList CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.SequenceLength.Value(obj);
             // A negative length is the Python failure signal and becomes an exception tied to the
             // origin.
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__(length);
+            var lst = new U3dAuthorMaterialList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 U3dAuthorMaterial itm;
@@ -32,11 +32,11 @@ namespace Aspose.WrpGen.Generic
         /// List-API form; pre-sizing to the length means 0 items gives an empty list with capacity
         /// 0.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__ CreateListFromPyList(nint obj, PyExceptionOrigin origin)
+        internal static U3dAuthorMaterialList CreateListFromPyList(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.ListLength.Value(obj);
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EU3d_X002EElements_X002EU3dAuthorMaterial__(length);
+            var lst = new U3dAuthorMaterialList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 U3dAuthorMaterial itm;

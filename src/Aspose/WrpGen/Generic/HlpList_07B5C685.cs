@@ -4,7 +4,7 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Stp.Items;
-	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>;
+	using StepRepresentationItemList = System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>;
 
 	internal static class HlpList_07B5C685
 	{
@@ -12,13 +12,13 @@ namespace Aspose.WrpGen.Generic
         /// Fills a StepRepresentationItem list in index order, so it keeps the Python element
         /// order.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__ CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
+        internal static StepRepresentationItemList CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.SequenceLength.Value(obj);
             // A negative length signals a Python error, which is raised as an exception for the
             // origin.
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__(length);
+            var lst = new StepRepresentationItemList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 StepRepresentationItem itm;
@@ -31,11 +31,11 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Uses the list-length API, so it expects an actual Python list rather than any sequence.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__ CreateListFromPyList(nint obj, PyExceptionOrigin origin)
+        internal static StepRepresentationItemList CreateListFromPyList(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.ListLength.Value(obj);
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EStp_X002EItems_X002EStepRepresentationItem__(length);
+            var lst = new StepRepresentationItemList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 StepRepresentationItem itm;

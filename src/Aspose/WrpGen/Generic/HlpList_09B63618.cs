@@ -4,7 +4,7 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Cad.CadObjects;
-	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectAttribute>;
+	using CadObjectAttributeList = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectAttribute>;
 
 	internal static class HlpList_09B63618
 	{
@@ -12,14 +12,14 @@ namespace Aspose.WrpGen.Generic
         /// Copies a Python sequence into a new List; any failed length read or item read throws, so
         /// no partial list is returned.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__ CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
+        internal static CadObjectAttributeList CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.SequenceLength.Value(obj);
             // A negative length means the Python call failed and has already set an error.
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
             // The list is pre-sized to the length, so a sequence of 3 items allocates exactly 3
             // slots.
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__(length);
+            var lst = new CadObjectAttributeList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 CadObjectAttribute itm;
@@ -32,11 +32,11 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// Same as the sequence form but uses the list API; an empty list returns an empty List.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__ CreateListFromPyList(nint obj, PyExceptionOrigin origin)
+        internal static CadObjectAttributeList CreateListFromPyList(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.ListLength.Value(obj);
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002ECad_X002ECadObjects_X002ECadObjectAttribute__(length);
+            var lst = new CadObjectAttributeList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 CadObjectAttribute itm;

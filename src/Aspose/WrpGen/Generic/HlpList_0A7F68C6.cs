@@ -4,7 +4,7 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Obj.VertexData.Index;
-	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureNormalIndex>;
+	using ObjVertexTextureNormalIndexList = System.Collections.Generic.List<Aspose.CAD.FileFormats.Obj.VertexData.Index.ObjVertexTextureNormalIndex>;
 
 	internal static class HlpList_0A7F68C6
 	{
@@ -12,12 +12,12 @@ namespace Aspose.WrpGen.Generic
         /// Converts a Python sequence of ObjVertexTextureNormalIndex values; each element is
         /// converted by its GetItem call.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__ CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
+        internal static ObjVertexTextureNormalIndexList CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.SequenceLength.Value(obj);
             // A negative length means the Python length call failed.
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__(length);
+            var lst = new ObjVertexTextureNormalIndexList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 ObjVertexTextureNormalIndex itm;
@@ -31,11 +31,11 @@ namespace Aspose.WrpGen.Generic
         /// List variant of the conversion; an item that fails to convert throws, and the items
         /// already read are dropped with the list.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__ CreateListFromPyList(nint obj, PyExceptionOrigin origin)
+        internal static ObjVertexTextureNormalIndexList CreateListFromPyList(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.ListLength.Value(obj);
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EVertexData_X002EIndex_X002EObjVertexTextureNormalIndex__(length);
+            var lst = new ObjVertexTextureNormalIndexList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 ObjVertexTextureNormalIndex itm;

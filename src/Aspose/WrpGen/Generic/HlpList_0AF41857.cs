@@ -4,7 +4,7 @@ namespace Aspose.WrpGen.Generic
 	using System.Collections.Generic;
 	using Aspose.WrpGen.Interop;
 	using Aspose.CAD.FileFormats.Obj.Elements;
-	using _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__ = System.Collections.Generic.List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>;
+	using ObjShapeList = System.Collections.Generic.List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>;
 
 	internal static class HlpList_0AF41857
 	{
@@ -12,12 +12,12 @@ namespace Aspose.WrpGen.Generic
         /// Builds an ObjShape list from a Python sequence; any negative return aborts with the
         /// origin's exception.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__ CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
+        internal static ObjShapeList CreateListFromPySequence(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.SequenceLength.Value(obj);
             // A negative length means the Python call failed, not that the sequence is empty.
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__(length);
+            var lst = new ObjShapeList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 ObjShape itm;
@@ -30,11 +30,11 @@ namespace Aspose.WrpGen.Generic
         /// <summary>
         /// The list form of the conversion reads items by index from 0 to length-1.
         /// </summary>
-        internal static _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__ CreateListFromPyList(nint obj, PyExceptionOrigin origin)
+        internal static ObjShapeList CreateListFromPyList(nint obj, PyExceptionOrigin origin)
         {
             int length = PyApiUcol.ListLength.Value(obj);
             if (length < 0) { throw PyExceptionFactory.FromOrigin(origin); }
-            var lst = new _TpList_Aspose_X002ECAD_X002EFileFormats_X002EObj_X002EElements_X002EObjShape__(length);
+            var lst = new ObjShapeList(length);
             for (int idx = 0; idx < length; idx++)
             {
                 ObjShape itm;

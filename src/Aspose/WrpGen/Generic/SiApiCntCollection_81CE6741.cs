@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using interop_type = System.Collections.Generic.ICollection<Aspose.CAD.FileFormats.Stp.StepSchemaTypes>;
+using StepSchemaTypesCollection = System.Collections.Generic.ICollection<Aspose.CAD.FileFormats.Stp.StepSchemaTypes>;
 using StepSchemaTypes = Aspose.CAD.FileFormats.Stp.StepSchemaTypes;
 
 namespace Aspose.WrpGen.Generic
@@ -21,7 +21,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
             return list.Count;
         }
         catch (PyInterruptContextException)
@@ -40,7 +40,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
             list.Add((StepSchemaTypes)(arg_0));
         }
         catch (PyInterruptContextException)
@@ -60,7 +60,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
             int originCount = list.Count;
             list.Remove((StepSchemaTypes)(arg_0));
             if (list.Count < originCount)
@@ -84,7 +84,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
             list.Clear();
         }
         catch (PyInterruptContextException)
@@ -100,7 +100,7 @@ public static class SiApiCntCollection_81CE6741
     /// value &lt;= 0 empties the collection; otherwise the contents are repeated, for example 2
     /// items with value 3 gives 6.
     /// </summary>
-    private static void InplaceRepeat(interop_type list, int value)
+    private static void InplaceRepeat(StepSchemaTypesCollection list, int value)
     {
         if (value <= 0)
         {
@@ -133,7 +133,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
 
             var src = ((*srcPtr).Kind != VariantKind.Object) ? ((ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
             // Concatenating the collection with itself becomes a repeat by 2, which avoids
@@ -183,7 +183,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
             InplaceRepeat(list, value);
         }
         catch (PyInterruptContextException)
@@ -200,7 +200,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
             return list.Contains((StepSchemaTypes)(arg_0)) ? 1 : 0;
         }
         catch (PyInterruptContextException)
@@ -219,7 +219,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(listPtr);
-            interop_type list = (interop_type)(gch.Target);
+            StepSchemaTypesCollection list = (StepSchemaTypesCollection)(gch.Target);
             StepSchemaTypes target = (StepSchemaTypes)(arg_0);
             int result = 0;
             foreach (var item in list)
@@ -253,7 +253,7 @@ public static class SiApiCntCollection_81CE6741
                 *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                 return 1;
             }
-            var result = obj as interop_type;
+            var result = obj as StepSchemaTypesCollection;
             if(result != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -277,7 +277,7 @@ public static class SiApiCntCollection_81CE6741
         try
         {
             var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            var result = (obj as interop_type);
+            var result = (obj as StepSchemaTypesCollection);
             if (result != null)
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance(result).ToPointer();
@@ -302,7 +302,7 @@ public static class SiApiCntCollection_81CE6741
     public static unsafe int btp_IsAssignable(VariantArg* arg_0)
     {
         var obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-        if (!(obj is interop_type))
+        if (!(obj is StepSchemaTypesCollection))
             return 0;
         return 1;
     }
@@ -311,7 +311,7 @@ public static class SiApiCntCollection_81CE6741
     {
         try
         {
-            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(interop_type)).ToPointer();
+            *argOut_0 = GenericMarshaler.FromObjInstance(typeof(StepSchemaTypesCollection)).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

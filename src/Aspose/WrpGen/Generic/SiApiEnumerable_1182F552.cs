@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
-using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
+using U3dParentNodeEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.U3d.Elements.U3dParentNode>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -19,7 +18,7 @@ public static class SiApiEnumerable_1182F552
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(arg);
-            interop_type obj = (interop_type)(gch.Target);
+            U3dParentNodeEnumerable obj = (U3dParentNodeEnumerable)(gch.Target);
             GenericMarshaler.FromImplInstance(obj.GetEnumerator(), value);
             return 0;
         }

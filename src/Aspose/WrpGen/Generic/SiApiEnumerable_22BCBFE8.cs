@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices;
 
-using Impl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>;
+using StepOrientedEdgeEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				// A bad or foreign handle makes the cast throw, which ends as -1.
-				GenericMarshaler.FromImplInstance(((Impl)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				GenericMarshaler.FromImplInstance(((StepOrientedEdgeEnumerable)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
 
 				return 0;
 			}
@@ -45,7 +45,7 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedCallersOnly(EntryPoint = nameof(btp_IsAssignable) + c + nameof(SiApiEnumerable_22BCBFE8))]
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Impl)
+			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is StepOrientedEdgeEnumerable)
 			{
 				return 1;
 			}

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices;
 
-using Impl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>;
+using StepPresentationStyleAssignmentEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				GenericMarshaler.FromImplInstance(((Impl)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				GenericMarshaler.FromImplInstance(((StepPresentationStyleAssignmentEnumerable)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
 
 				return 0;
 			}

@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.Vectorization.TracePath>;
-using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.Vectorization.TracePath>;
+using TracePathEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.Vectorization.TracePath>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -19,7 +18,7 @@ public static class SiApiEnumerable_2D740645
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(arg);
-            interop_type obj = (interop_type)(gch.Target);
+            TracePathEnumerable obj = (TracePathEnumerable)(gch.Target);
             GenericMarshaler.FromImplInstance(obj.GetEnumerator(), value);
             return 0;
         }

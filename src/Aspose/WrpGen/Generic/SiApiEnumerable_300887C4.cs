@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.Vectorization.Common.Point2D>;
-using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.Vectorization.Common.Point2D>;
+using Point2DEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.Vectorization.Common.Point2D>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -19,7 +18,7 @@ public static class SiApiEnumerable_300887C4
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(arg);
-            interop_type obj = (interop_type)(gch.Target);
+            Point2DEnumerable obj = (Point2DEnumerable)(gch.Target);
             GenericMarshaler.FromImplInstance(obj.GetEnumerator(), value);
             return 0;
         }

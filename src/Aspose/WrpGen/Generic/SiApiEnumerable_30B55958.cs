@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet>;
-using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet>;
+using TriangularFacetEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -19,7 +18,7 @@ public static class SiApiEnumerable_30B55958
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(arg);
-            interop_type obj = (interop_type)(gch.Target);
+            TriangularFacetEnumerable obj = (TriangularFacetEnumerable)(gch.Target);
             GenericMarshaler.FromImplInstance(obj.GetEnumerator(), value);
             return 0;
         }

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices;
 
-using Impl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.Memory.MemoryAccessor>;
+using MemoryAccessorEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.Memory.MemoryAccessor>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedCallersOnly(EntryPoint = nameof(btp_IsAssignable) + c + nameof(SiApiEnumerable_387424A2))]
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Impl)
+			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is MemoryAccessorEnumerable)
 			{
 				return 1;
 			}

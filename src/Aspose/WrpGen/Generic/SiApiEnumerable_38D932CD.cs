@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices;
 
-using Impl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Collada.FileParser.Elements.VisualScene>;
+using VisualSceneEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Collada.FileParser.Elements.VisualScene>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				GenericMarshaler.FromImplInstance(((Impl)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				GenericMarshaler.FromImplInstance(((VisualSceneEnumerable)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
 
 				return 0;
 			}

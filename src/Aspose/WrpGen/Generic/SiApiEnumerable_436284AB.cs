@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices;
 
-using Impl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.CadEmbeddedObject>;
+using CadEmbeddedObjectEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.CadEmbeddedObject>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				GenericMarshaler.FromImplInstance(((Impl)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				GenericMarshaler.FromImplInstance(((CadEmbeddedObjectEnumerable)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
 
 				return 0;
 			}

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Numerics;
 using System.Runtime.InteropServices;
 
-using Impl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>;
+using MaterialValueEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				GenericMarshaler.FromImplInstance(((Impl)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
+				GenericMarshaler.FromImplInstance(((MaterialValueEnumerable)GCHandle.FromIntPtr(arg).Target).GetEnumerator(), value);
 
 				return 0;
 			}
@@ -54,7 +54,7 @@ namespace Aspose.WrpGen.Generic
 
 				// Any other value that is not the sequence type gives 0 and leaves argOut_1
 				// unwritten.
-				if (tmp is Impl obj)
+				if (tmp is MaterialValueEnumerable obj)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
@@ -82,7 +82,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 
-				if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Impl obj)
+				if (GenericMarshaler.ToVarNotNullInstance(arg_0) is MaterialValueEnumerable obj)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
 		[UnmanagedCallersOnly(EntryPoint = nameof(btp_IsAssignable) + c + nameof(SiApiEnumerable_4949B68E))]
 		public unsafe static int btp_IsAssignable(VariantArg* arg_0)
 		{
-			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is Impl)
+			if (GenericMarshaler.ToVarNotNullInstance(arg_0) is MaterialValueEnumerable)
 			{
 				return 1;
 			}
@@ -124,7 +124,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Impl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(MaterialValueEnumerable)).ToPointer();
 
 				return 1;
 			}

@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 using Aspose.PyGC;
 using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen.Interop;
-using interop_type = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase>;
-using interop_enumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase>;
+using CadBaseEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -19,7 +18,7 @@ public static class SiApiEnumerable_65EB52D5
         try
         {
             GCHandle gch = GCHandle.FromIntPtr(arg);
-            interop_type obj = (interop_type)(gch.Target);
+            CadBaseEnumerable obj = (CadBaseEnumerable)(gch.Target);
             GenericMarshaler.FromImplInstance(obj.GetEnumerator(), value);
             return 0;
         }

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.BufferView>;
+	using BufferViewEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.BufferView>;
 
 	/// <summary>
 	/// Exposes the BufferView sequence to the host as flat entry points; each returns a status code
@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				BufferViewEnumerable impl = (BufferViewEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.GLB.BufferView> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;
@@ -51,7 +51,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
 					return 1;
 				}
-				TImpl val = arg0 as TImpl;
+				BufferViewEnumerable val = arg0 as BufferViewEnumerable;
 				if (val != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
@@ -76,7 +76,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				object val = GenericMarshaler.ToVarNotNullInstance(arg_0);
-				TImpl val2 = val as TImpl;
+				BufferViewEnumerable val2 = val as BufferViewEnumerable;
 				if (val2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val2).ToPointer();
@@ -96,7 +96,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			// This check has no try block, so any exception from reading the argument reaches the
 			// caller directly.
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TImpl))
+			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is BufferViewEnumerable))
 			{
 				return 0;
 			}
@@ -110,7 +110,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TImpl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(BufferViewEnumerable)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

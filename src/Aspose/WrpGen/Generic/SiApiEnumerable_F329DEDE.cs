@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder>;
+	using MaterialBuilderEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder>;
 
 	/// <summary>
 	/// Host glue for the MaterialBuilder sequence. Return codes are 0 or 1 for the result and -1
@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				MaterialBuilderEnumerable impl = (MaterialBuilderEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.GLB.Materials.MaterialBuilder> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;
@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
 					return 1;
 				}
-				TImpl val = arg0 as TImpl;
+				MaterialBuilderEnumerable val = arg0 as MaterialBuilderEnumerable;
 				if (val != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
@@ -73,7 +73,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				object val = GenericMarshaler.ToVarNotNullInstance(arg_0);
-				TImpl val2 = val as TImpl;
+				MaterialBuilderEnumerable val2 = val as MaterialBuilderEnumerable;
 				if (val2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val2).ToPointer();
@@ -92,7 +92,7 @@ namespace Aspose.WrpGen.Generic
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
 			// No exception guard: a conversion failure is not reported through the host.
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TImpl))
+			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is MaterialBuilderEnumerable))
 			{
 				return 0;
 			}
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TImpl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(MaterialBuilderEnumerable)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

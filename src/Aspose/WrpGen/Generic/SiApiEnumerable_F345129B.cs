@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer>;
+	using DwfWhipLayerEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer>;
 
 	/// <summary>
 	/// Host glue for the DwfWhipLayer sequence; it only hands out enumerators.
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				DwfWhipLayerEnumerable impl = (DwfWhipLayerEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

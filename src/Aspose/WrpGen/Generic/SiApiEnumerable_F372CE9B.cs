@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<object>;
+	using ObjectEnumerable = System.Collections.Generic.IEnumerable<object>;
 
 	/// <summary>
 	/// Host glue for a sequence of plain objects.
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				ObjectEnumerable impl = (ObjectEnumerable)self.Target;
 				IEnumerator<object> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>;
+	using FontInfoEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>;
 
 	/// <summary>
 	/// Host glue for the FontInfo sequence; only enumeration is exposed.
@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				FontInfoEnumerable impl = (FontInfoEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

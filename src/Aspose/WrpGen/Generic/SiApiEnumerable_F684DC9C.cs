@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMaterial>;
+	using ThreeDSMaterialEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMaterial>;
 
 	/// <summary>
 	/// Host glue for the ThreeDSMaterial sequence; only enumeration is exposed.
@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				ThreeDSMaterialEnumerable impl = (ThreeDSMaterialEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSMaterial> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

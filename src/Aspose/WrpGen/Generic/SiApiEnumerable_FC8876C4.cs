@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.Vector3F>;
+	using Vector3FEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.Vector3F>;
 
 	/// <summary>
 	/// Host glue for the Vector3F sequence.
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				Vector3FEnumerable impl = (Vector3FEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.Vector3F> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<float>;
+	using FloatEnumerable = System.Collections.Generic.IEnumerable<float>;
 
 	/// <summary>
 	/// Host glue for the float sequence, including cast and type checks.
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				FloatEnumerable impl = (FloatEnumerable)self.Target;
 				IEnumerator<float> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;
@@ -48,7 +48,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
 					return 1;
 				}
-				TImpl val = arg0 as TImpl;
+				FloatEnumerable val = arg0 as FloatEnumerable;
 				if (val != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
@@ -72,7 +72,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				object val = GenericMarshaler.ToVarNotNullInstance(arg_0);
-				TImpl val2 = val as TImpl;
+				FloatEnumerable val2 = val as FloatEnumerable;
 				if (val2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val2).ToPointer();
@@ -92,7 +92,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Unguarded: exceptions from reading the argument are not converted into a return
 			// code.
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TImpl))
+			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is FloatEnumerable))
 			{
 				return 0;
 			}
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TImpl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(FloatEnumerable)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition>;
+	using CF2LineTypeDefinitionEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition>;
 
 	/// <summary>
 	/// Host glue for the CF2LineTypeDefinition sequence; only enumeration is exposed.
@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				CF2LineTypeDefinitionEnumerable impl = (CF2LineTypeDefinitionEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Collada.FileParser.Elements.Technique>;
+	using TechniqueEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Collada.FileParser.Elements.Technique>;
 
 	/// <summary>
 	/// Host glue for the Technique sequence; only enumeration is exposed.
@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				TechniqueEnumerable impl = (TechniqueEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.Collada.FileParser.Elements.Technique> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>;
+	using CadHatchPatternDataEnumerable = System.Collections.Generic.IEnumerable<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>;
 
 	/// <summary>
 	/// Host glue for the CadHatchPatternData sequence; only enumeration is exposed.
@@ -20,7 +20,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				CadHatchPatternDataEnumerable impl = (CadHatchPatternDataEnumerable)self.Target;
 				IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData> res = impl.GetEnumerator();
 				GenericMarshaler.FromImplInstance(res, value);
 				return 0;

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>;
+	using U3dAuthorMaterialEnumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial>;
 
 	/// <summary>
 	/// Steps a U3dAuthorMaterial enumerator on behalf of the host.
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				U3dAuthorMaterialEnumerator impl = (U3dAuthorMaterialEnumerator)self.Target;
 				if (impl.MoveNext())
 				{
 					*argOut_0 = GenericMarshaler.FromObjInstance(impl.Current).ToPointer();
@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
 					return 1;
 				}
-				TImpl val = arg0 as TImpl;
+				U3dAuthorMaterialEnumerator val = arg0 as U3dAuthorMaterialEnumerator;
 				if (val != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
@@ -76,7 +76,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				object val = GenericMarshaler.ToVarNotNullInstance(arg_0);
-				TImpl val2 = val as TImpl;
+				U3dAuthorMaterialEnumerator val2 = val as U3dAuthorMaterialEnumerator;
 				if (val2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val2).ToPointer();
@@ -95,7 +95,7 @@ namespace Aspose.WrpGen.Generic
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
 			// No exception guard around the argument conversion.
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TImpl))
+			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is U3dAuthorMaterialEnumerator))
 			{
 				return 0;
 			}
@@ -109,7 +109,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TImpl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(U3dAuthorMaterialEnumerator)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

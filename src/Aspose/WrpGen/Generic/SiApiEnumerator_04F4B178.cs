@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InputLocalOffset>;
+	using InputLocalOffsetEnumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Collada.FileParser.Elements.InputLocalOffset>;
 
 	/// <summary>
 	/// Steps an InputLocalOffset enumerator on behalf of the host.
@@ -21,7 +21,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				InputLocalOffsetEnumerator impl = (InputLocalOffsetEnumerator)self.Target;
 				if (impl.MoveNext())
 				{
 					*argOut_0 = GenericMarshaler.FromObjInstance(impl.Current).ToPointer();
@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
 					return 1;
 				}
-				TImpl val = arg0 as TImpl;
+				InputLocalOffsetEnumerator val = arg0 as InputLocalOffsetEnumerator;
 				if (val != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
@@ -76,7 +76,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				object val = GenericMarshaler.ToVarNotNullInstance(arg_0);
-				TImpl val2 = val as TImpl;
+				InputLocalOffsetEnumerator val2 = val as InputLocalOffsetEnumerator;
 				if (val2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val2).ToPointer();
@@ -95,7 +95,7 @@ namespace Aspose.WrpGen.Generic
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
 			// Unguarded: a conversion exception reaches the caller directly.
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TImpl))
+			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is InputLocalOffsetEnumerator))
 			{
 				return 0;
 			}
@@ -109,7 +109,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TImpl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(InputLocalOffsetEnumerator)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

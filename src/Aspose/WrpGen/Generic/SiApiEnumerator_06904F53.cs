@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Tiff.Enums.TiffSampleFormats>;
+	using TiffSampleFormatsEnumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Tiff.Enums.TiffSampleFormats>;
 
 	/// <summary>
 	/// Steps a TiffSampleFormats enumerator. Enum items are passed to the host as their numeric
@@ -22,7 +22,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				TiffSampleFormatsEnumerator impl = (TiffSampleFormatsEnumerator)self.Target;
 				if (impl.MoveNext())
 				{
 					*argOut_0 = (int)impl.Current;
@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
 					return 1;
 				}
-				TImpl val = arg0 as TImpl;
+				TiffSampleFormatsEnumerator val = arg0 as TiffSampleFormatsEnumerator;
 				if (val != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
@@ -76,7 +76,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				object val = GenericMarshaler.ToVarNotNullInstance(arg_0);
-				TImpl val2 = val as TImpl;
+				TiffSampleFormatsEnumerator val2 = val as TiffSampleFormatsEnumerator;
 				if (val2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val2).ToPointer();
@@ -95,7 +95,7 @@ namespace Aspose.WrpGen.Generic
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
 			// No try block, so failures are not reported through the host.
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TImpl))
+			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TiffSampleFormatsEnumerator))
 			{
 				return 0;
 			}
@@ -109,7 +109,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TImpl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TiffSampleFormatsEnumerator)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

@@ -6,7 +6,7 @@ namespace Aspose.WrpGen.Generic
 	using System;
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
-	using TImpl = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.GLB.MaterialChannel>;
+	using MaterialChannelEnumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.GLB.MaterialChannel>;
 
 	/// <summary>
 	/// Steps a MaterialChannel enumerator. Each value-type item is wrapped in a SiApiStruct before
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle self = GCHandle.FromIntPtr(arg);
-				TImpl impl = (TImpl)self.Target;
+				MaterialChannelEnumerator impl = (MaterialChannelEnumerator)self.Target;
 				if (impl.MoveNext())
 				{
 					*argOut_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<MaterialChannel>(impl.Current)).ToPointer();
@@ -54,7 +54,7 @@ namespace Aspose.WrpGen.Generic
 					*argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
 					return 1;
 				}
-				TImpl val = arg0 as TImpl;
+				MaterialChannelEnumerator val = arg0 as MaterialChannelEnumerator;
 				if (val != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
@@ -78,7 +78,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				object val = GenericMarshaler.ToVarNotNullInstance(arg_0);
-				TImpl val2 = val as TImpl;
+				MaterialChannelEnumerator val2 = val as MaterialChannelEnumerator;
 				if (val2 != null)
 				{
 					*argOut_1 = GenericMarshaler.FromObjInstance(val2).ToPointer();
@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic
 		public static unsafe int btp_IsAssignable(VariantArg* arg_0)
 		{
 			// Unguarded, unlike the other entry points.
-			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is TImpl))
+			if (!(GenericMarshaler.ToVarNotNullInstance(arg_0) is MaterialChannelEnumerator))
 			{
 				return 0;
 			}
@@ -111,7 +111,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(TImpl)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(MaterialChannelEnumerator)).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException) { return 0; }

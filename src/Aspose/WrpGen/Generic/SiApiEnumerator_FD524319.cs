@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using IEnumerator_1_t = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition>;
+    using CF2LineTypeDefinitionEnumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition>;
 
     /// <summary>
     /// Static bridge over IEnumerator&lt;CF2LineTypeDefinition&gt;; every entry point returns a
@@ -24,7 +24,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // arg must be a GCHandle whose Target implements this enumerator type, otherwise
                 // the cast throws and 2 is returned.
-                IEnumerator_1_t _this = (IEnumerator_1_t)GCHandle.FromIntPtr(arg).Target;
+                CF2LineTypeDefinitionEnumerator _this = (CF2LineTypeDefinitionEnumerator)GCHandle.FromIntPtr(arg).Target;
                 bool _result = _this.MoveNext();
                 if (_result)
                 {
@@ -60,7 +60,7 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
-                IEnumerator_1_t _cast = obj as IEnumerator_1_t;
+                CF2LineTypeDefinitionEnumerator _cast = obj as CF2LineTypeDefinitionEnumerator;
                 if (_cast != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_cast).ToPointer();
@@ -87,7 +87,7 @@ namespace Aspose.WrpGen.Generic
                 // Null input is not accepted here, so only an instance of this enumerator type
                 // yields 1.
                 object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-                IEnumerator_1_t _cast = obj as IEnumerator_1_t;
+                CF2LineTypeDefinitionEnumerator _cast = obj as CF2LineTypeDefinitionEnumerator;
                 if (_cast != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_cast).ToPointer();
@@ -111,7 +111,7 @@ namespace Aspose.WrpGen.Generic
             // No try block, so any exception from the conversion or check propagates to the
             // caller.
             object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if (!(obj is IEnumerator_1_t))
+            if (!(obj is CF2LineTypeDefinitionEnumerator))
                 return 0;
             return 1;
         }
@@ -123,7 +123,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator_1_t)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CF2LineTypeDefinitionEnumerator)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

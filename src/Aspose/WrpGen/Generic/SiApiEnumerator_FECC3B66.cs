@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using IEnumerator_1_t = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Collada.FileParser.Elements.Technique>;
+    using TechniqueEnumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Collada.FileParser.Elements.Technique>;
 
     /// <summary>
     /// Same protocol as the line type enumerator bridge, for IEnumerator&lt;Technique&gt;.
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // Fails with status 2 if the handle is invalid or its target is not this
                 // enumerator type.
-                IEnumerator_1_t _this = (IEnumerator_1_t)GCHandle.FromIntPtr(arg).Target;
+                TechniqueEnumerator _this = (TechniqueEnumerator)GCHandle.FromIntPtr(arg).Target;
                 bool _result = _this.MoveNext();
                 if (_result)
                 {
@@ -57,7 +57,7 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
-                IEnumerator_1_t _cast = obj as IEnumerator_1_t;
+                TechniqueEnumerator _cast = obj as TechniqueEnumerator;
                 if (_cast != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_cast).ToPointer();
@@ -83,7 +83,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // Rejects null input, unlike btp_CastTo, so a null never produces 1.
                 object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-                IEnumerator_1_t _cast = obj as IEnumerator_1_t;
+                TechniqueEnumerator _cast = obj as TechniqueEnumerator;
                 if (_cast != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_cast).ToPointer();
@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
         {
             // Unguarded: exceptions here are neither caught nor reported to the host.
             object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if (!(obj is IEnumerator_1_t))
+            if (!(obj is TechniqueEnumerator))
                 return 0;
             return 1;
         }
@@ -118,7 +118,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator_1_t)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(TechniqueEnumerator)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

@@ -5,7 +5,7 @@ namespace Aspose.WrpGen.Generic
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using Aspose.WrpGen.Interop;
-    using IEnumerator_1_t = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>;
+    using CadHatchPatternDataEnumerator = System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>;
 
     /// <summary>
     /// Same protocol as the other enumerator bridges, for IEnumerator&lt;CadHatchPatternData&gt;.
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // The handle target must implement this enumerator type; a wrong target throws and
                 // yields 2.
-                IEnumerator_1_t _this = (IEnumerator_1_t)GCHandle.FromIntPtr(arg).Target;
+                CadHatchPatternDataEnumerator _this = (CadHatchPatternDataEnumerator)GCHandle.FromIntPtr(arg).Target;
                 bool _result = _this.MoveNext();
                 if (_result)
                 {
@@ -58,7 +58,7 @@ namespace Aspose.WrpGen.Generic
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     return 1;
                 }
-                IEnumerator_1_t _cast = obj as IEnumerator_1_t;
+                CadHatchPatternDataEnumerator _cast = obj as CadHatchPatternDataEnumerator;
                 if (_cast != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_cast).ToPointer();
@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic
                 // Null input is rejected here, so status 1 requires an actual instance of this
                 // enumerator type.
                 object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-                IEnumerator_1_t _cast = obj as IEnumerator_1_t;
+                CadHatchPatternDataEnumerator _cast = obj as CadHatchPatternDataEnumerator;
                 if (_cast != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(_cast).ToPointer();
@@ -108,7 +108,7 @@ namespace Aspose.WrpGen.Generic
         {
             // No exception handling, so failures escape to the caller unreported.
             object obj = GenericMarshaler.ToVarNotNullInstance(arg_0);
-            if (!(obj is IEnumerator_1_t))
+            if (!(obj is CadHatchPatternDataEnumerator))
                 return 0;
             return 1;
         }
@@ -120,7 +120,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IEnumerator_1_t)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadHatchPatternDataEnumerator)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

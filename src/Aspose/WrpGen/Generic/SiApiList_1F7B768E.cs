@@ -10,7 +10,7 @@ namespace Aspose.WrpGen.Generic
 
 
     using CadTableCell = Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell;
-    using btp_List_1F7B768E = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell>;
+    using CadTableCellList = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.CadTableCell>;
 
 
     public static unsafe class SiApiList_1F7B768E
@@ -23,7 +23,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                return ((btp_List_1F7B768E)list.Target).Count;
+                return ((CadTableCellList)list.Target).Count;
             }
             catch (PyInterruptContextException)
             {
@@ -40,7 +40,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 list.Add((CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
@@ -60,7 +60,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 Int32 count = list.Count;
                 list.Remove((CadTableCell)GenericMarshaler.ToObjInstance(arg_0));
                 return (list.Count < count) ? 1 : 0;
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 list.Clear();
             }
             catch (PyInterruptContextException)
@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                return ((btp_List_1F7B768E)list.Target).Contains((CadTableCell)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
+                return ((CadTableCellList)list.Target).Contains((CadTableCell)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
             catch (PyInterruptContextException)
             {
@@ -119,7 +119,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
                 if (index < 0 || index >= vec.Count)
                     return 2;
                 *argOut_0 = GenericMarshaler.FromObjInstance(vec[index]).ToPointer();
@@ -144,7 +144,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                return GenericMarshaler.FromObjInstance(((btp_List_1F7B768E)list.Target)[index]);
+                return GenericMarshaler.FromObjInstance(((CadTableCellList)list.Target)[index]);
             }
             catch (PyInterruptContextException)
             {
@@ -162,7 +162,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
                 if (index < 0 || index >= vec.Count)
                     return 2;
                 vec[index] = (CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
@@ -187,7 +187,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
                 vec[index] = (CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
             }
             catch (PyInterruptContextException)
@@ -208,7 +208,7 @@ namespace Aspose.WrpGen.Generic
         { 
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 if (index < 0)
                     index += list.Count;
                 if (index < 0)
@@ -231,7 +231,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
                 if (index < 0 || index >= vec.Count)
                     return 2;
                 vec.RemoveAt(index);
@@ -258,7 +258,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
 
                 if (vec.Count == 0)
                 {
@@ -298,7 +298,7 @@ namespace Aspose.WrpGen.Generic
             }
         }
 
-        static void TryEnsureCapacity(btp_List_1F7B768E list, Int32 incCapacity)
+        static void TryEnsureCapacity(CadTableCellList list, Int32 incCapacity)
         {
             if (list.Capacity < incCapacity)
                 list.Capacity = incCapacity;
@@ -312,7 +312,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
                 TryEnsureCapacity(vec, vec.Count + incCapacity);
             }
             catch (PyInterruptContextException)
@@ -328,7 +328,7 @@ namespace Aspose.WrpGen.Generic
         /// Repeats the list contents value times in place, like Python's *=. A count of zero or
         /// less empties the list. For example, 2 items with value 3 gives 6 items.
         /// </summary>
-        static void InplaceRepeat(btp_List_1F7B768E list, Int32 value)
+        static void InplaceRepeat(CadTableCellList list, Int32 value)
         {
             if (value <= 0)
             {
@@ -389,7 +389,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
 
                 object obj;
                 if ((*srcPtr).Kind == 0)
@@ -457,7 +457,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
                 InplaceRepeat(vec, value);
             }
             catch (PyInterruptContextException)
@@ -484,7 +484,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
 
                 object obj;
                 if ((*srcPtr).Kind == 0)
@@ -575,7 +575,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = GCHandle.FromIntPtr(listPtr);
-                var vec = (btp_List_1F7B768E)list.Target;
+                var vec = (CadTableCellList)list.Target;
 
                 if (step == 1)
                 {
@@ -607,7 +607,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 list.Reverse();
             }
             catch (PyInterruptContextException)
@@ -629,7 +629,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 if (reverse == 1)
                 {
                     list.Sort(btp_mHiToLoSort);
@@ -656,7 +656,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 if (start < 0)
                 {
                     start += list.Count;
@@ -702,7 +702,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                btp_List_1F7B768E list = (btp_List_1F7B768E)GCHandle.FromIntPtr(listPtr).Target;
+                CadTableCellList list = (CadTableCellList)GCHandle.FromIntPtr(listPtr).Target;
                 CadTableCell el = (CadTableCell)GenericMarshaler.ToObjInstance(arg_0);
                 Int32 count = 0;
                 for (int i = 0; i < list.Count; i++)
@@ -726,12 +726,12 @@ namespace Aspose.WrpGen.Generic
         /// Python lists and sequences are copied into a new list. Other kinds throw
         /// NotSupportedException.
         /// </summary>
-        internal static btp_List_1F7B768E ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
+        internal static CadTableCellList ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
             switch ((*arg).Kind)
             {
                 case 0: //ARG_ATOM:
-                    return (btp_List_1F7B768E)GenericMarshaler.ToObjInstance((*arg).Value);
+                    return (CadTableCellList)GenericMarshaler.ToObjInstance((*arg).Value);
                 case 2: //ARG_LIST:
                     return HlpList_1F7B768E.CreateListFromPyList((*arg).Value, origin);
                 case 3: //ARG_SEQ:
@@ -757,7 +757,7 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 {
-                    var type = arg0 as btp_List_1F7B768E;
+                    var type = arg0 as CadTableCellList;
                     if (type != null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(type).ToPointer();
@@ -787,7 +787,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
                 {
-                    var type = arg0 as btp_List_1F7B768E;
+                    var type = arg0 as CadTableCellList;
                     if (type != null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(type).ToPointer();
@@ -814,7 +814,7 @@ namespace Aspose.WrpGen.Generic
         public static Int32 btp_IsAssignable(IntPtr arg_0)
         {
             var arg0 = GenericMarshaler.ToNotNullInstance(arg_0);
-            var val0 = arg0 as btp_List_1F7B768E;
+            var val0 = arg0 as CadTableCellList;
             if (val0 == null) return 0;
             return 1;
         }
@@ -826,7 +826,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var arg0 = (btp_List_1F7B768E)GenericMarshaler.ToObjInstance(arg_0);
+                var arg0 = (CadTableCellList)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(arg0).ToPointer();
                 return 1;
             }
@@ -845,7 +845,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(btp_List_1F7B768E)).ToPointer();
+                *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CadTableCellList)).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException)

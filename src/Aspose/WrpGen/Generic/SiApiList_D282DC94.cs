@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 using Aspose.WrpGen.Interop;
 
-using T_Mutable_0 = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.Command>;
+using CommandList = System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.Command>;
 
 namespace Aspose.WrpGen.Generic
 {
@@ -17,7 +17,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				return list.Count;
 			}
 			catch(PyInterruptContextException)
@@ -36,7 +36,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				list.Add((Aspose.CAD.FileFormats.Cgm.Commands.Command)GenericMarshaler.ToObjInstance(arg_0));
 			}
 			catch(PyInterruptContextException)
@@ -55,7 +55,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				int oldCount = list.Count;
 				list.Remove((Aspose.CAD.FileFormats.Cgm.Commands.Command)GenericMarshaler.ToObjInstance(arg_0));
 				// Returns 1 only if an item was actually removed, which is found by comparing
@@ -78,7 +78,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				list.Clear();
 			}
 			catch(PyInterruptContextException)
@@ -97,7 +97,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				return list.Contains((Aspose.CAD.FileFormats.Cgm.Commands.Command)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
 			}
 			catch(PyInterruptContextException)
@@ -116,7 +116,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				// Return codes are 0 for success, 2 for an index out of range and 3 for an error
 				// already reported to the host. Negative indexes are expected to be normalised by
 				// the caller.
@@ -147,7 +147,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				return GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cgm.Commands.Command)list[index]);
 			}
 			catch(PyInterruptContextException)
@@ -166,7 +166,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				if(index < 0 || index >= list.Count)
 				{
 					return 2;
@@ -190,7 +190,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				list[index] = (Aspose.CAD.FileFormats.Cgm.Commands.Command)GenericMarshaler.ToObjInstance(arg_0);
 			}
 			catch(PyInterruptContextException)
@@ -209,7 +209,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				// Insert clamps instead of failing, as a host list does. For example, -10 on 3
 				// items goes to 0, and 99 goes to 3.
 				if(index < 0)
@@ -242,7 +242,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				if(index < 0 || index >= list.Count)
 				{
 					return 2;
@@ -266,7 +266,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				// An empty list is reported with code 1, which is separate from code 2 for a bad
 				// index.
 				if(list.Count == 0)
@@ -304,7 +304,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		private static void TryEnsureCapacity(T_Mutable_0 list, int incCapacity)
+		private static void TryEnsureCapacity(CommandList list, int incCapacity)
 		{
 			// Capacity is only ever raised, never reduced.
 			if(list.Capacity < incCapacity)
@@ -318,7 +318,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				TryEnsureCapacity(list, list.Count + incCapacity);
 			}
 			catch(PyInterruptContextException)
@@ -332,7 +332,7 @@ namespace Aspose.WrpGen.Generic
 			}
 		}
 
-		private static void InplaceRepeat(T_Mutable_0 list, int value)
+		private static void InplaceRepeat(CommandList list, int value)
 		{
 			// A count of zero or below empties the list, the same as repeating a sequence zero
 			// times.
@@ -385,7 +385,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				object arg_0 = (srcPtr->Kind == 0) 
 					? GCHandle.FromIntPtr(srcPtr->Value).Target 
 					: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
@@ -440,7 +440,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				InplaceRepeat(list, value);
 			}
 			catch(PyInterruptContextException)
@@ -460,7 +460,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				object arg_0 = (srcPtr->Kind != 0)
 					? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 					: GCHandle.FromIntPtr(srcPtr->Value).Target;
@@ -540,7 +540,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				// A step of 1 covers a contiguous run, so one RemoveRange clears it. The host is
 				// expected to pass start as the lowest index of that run.
 				if(step == 1)
@@ -575,7 +575,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				list.Reverse();
 			}
 			catch(PyInterruptContextException)
@@ -594,7 +594,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				if(reverse == 1)
 				{
 					// Reverse order uses the default comparer inverted, so Command must be
@@ -622,7 +622,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				// Negative start counts from the end and is clamped at 0. For example, -2 on 5
 				// items gives 3.
 				if(start < 0)
@@ -665,7 +665,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				var list = (T_Mutable_0)handle.Target;
+				var list = (CommandList)handle.Target;
 				var obj = (Aspose.CAD.FileFormats.Cgm.Commands.Command)GenericMarshaler.ToObjInstance(arg_0);
 				int count = 0;
 				for(int i = 0;i < list.Count;i++)
@@ -774,7 +774,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(T_Mutable_0)).ToPointer();
+				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(CommandList)).ToPointer();
 				return 1;
 			}
 			catch(PyInterruptContextException)

@@ -8,7 +8,7 @@ namespace Aspose.WrpGen.Generic
     using System.Linq;
     using global::System.Collections.ObjectModel;
     using global::Aspose.CAD.FileFormats.Dgn.DgnElements;
-    using ReadOnlyCollectionSubclass = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase>;
+    using DgnDrawingElementBaseReadOnlyCollection = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase>;
 
     /// <summary>
     /// Has methods to access a System.Collections.ObjectModel.ReadOnlyCollection`1 object as if it were a sequence in Python.
@@ -28,7 +28,7 @@ namespace Aspose.WrpGen.Generic
                 // below throws if the handle's target is some other collection type, and that
                 // exception goes to the general catch.
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnDrawingElementBaseReadOnlyCollection list = (DgnDrawingElementBaseReadOnlyCollection)gcHandle.Target;
 
                 return list.Count;
             }
@@ -53,7 +53,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnDrawingElementBaseReadOnlyCollection list = (DgnDrawingElementBaseReadOnlyCollection)gcHandle.Target;
 
                 // Contains uses the default equality of the element type. A null argument is
                 // compared like any other value.
@@ -83,7 +83,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnDrawingElementBaseReadOnlyCollection list = (DgnDrawingElementBaseReadOnlyCollection)gcHandle.Target;
 
                 // Negative indexes are not wrapped here. With a Count of 5, -1 gives 2 rather than
                 // the last item.
@@ -119,7 +119,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnDrawingElementBaseReadOnlyCollection list = (DgnDrawingElementBaseReadOnlyCollection)gcHandle.Target;
 
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
@@ -149,7 +149,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnDrawingElementBaseReadOnlyCollection list = (DgnDrawingElementBaseReadOnlyCollection)gcHandle.Target;
 
                 // Python-style wrap of a negative start. With a Count of 5, a start of -2 becomes
                 // 3, and -9 becomes -4, which is then clamped to 0. A start past Count is left as
@@ -223,7 +223,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnDrawingElementBaseReadOnlyCollection list = (DgnDrawingElementBaseReadOnlyCollection)gcHandle.Target;
 
                 DgnDrawingElementBase arg0 = (DgnDrawingElementBase)GenericMarshaler.ToObjInstance(arg_0);
                 int count = 0;

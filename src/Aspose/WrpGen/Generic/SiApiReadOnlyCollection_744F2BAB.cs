@@ -8,7 +8,7 @@ namespace Aspose.WrpGen.Generic
     using System.Linq;
     using global::System.Collections.ObjectModel;
     using global::Aspose.CAD.FileFormats.Dgn;
-    using ReadOnlyCollectionSubclass = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dgn.DgnTag>;
+    using DgnTagReadOnlyCollection = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dgn.DgnTag>;
 
     /// <summary>
     /// Has methods to access a System.Collections.ObjectModel.ReadOnlyCollection`1 object as if it were a sequence in Python.
@@ -27,7 +27,7 @@ namespace Aspose.WrpGen.Generic
                 // listPtr must be a value made by GCHandle.ToIntPtr. If the target is not a
                 // ReadOnlyCollection of DgnTag, the cast throws, and the general catch handles it.
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnTagReadOnlyCollection list = (DgnTagReadOnlyCollection)gcHandle.Target;
 
                 return list.Count;
             }
@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnTagReadOnlyCollection list = (DgnTagReadOnlyCollection)gcHandle.Target;
 
                 return list.Contains((DgnTag)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnTagReadOnlyCollection list = (DgnTagReadOnlyCollection)gcHandle.Target;
 
                 // Negative indexes are not wrapped here. With a Count of 5, -1 gives 2.
                 if (index < 0 || index >= list.Count)
@@ -115,7 +115,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnTagReadOnlyCollection list = (DgnTagReadOnlyCollection)gcHandle.Target;
 
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
@@ -145,7 +145,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnTagReadOnlyCollection list = (DgnTagReadOnlyCollection)gcHandle.Target;
 
                 // Python-style wrap of a negative start. With a Count of 5, a start of -2 becomes
                 // 3, and -9 becomes 0. A start past Count is not clamped, and the loop then does
@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnTagReadOnlyCollection list = (DgnTagReadOnlyCollection)gcHandle.Target;
 
                 DgnTag arg0 = (DgnTag)GenericMarshaler.ToObjInstance(arg_0);
                 int count = 0;

@@ -8,7 +8,7 @@ namespace Aspose.WrpGen.Generic
     using System.Linq;
     using global::System.Collections.ObjectModel;
     using global::Aspose.CAD.FileFormats.Dgn.DgnElements;
-    using ReadOnlyCollectionSubclass = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>;
+    using DgnElementReadOnlyCollection = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnElement>;
 
     /// <summary>
     /// Has methods to access a System.Collections.ObjectModel.ReadOnlyCollection`1 object as if it were a sequence in Python.
@@ -27,7 +27,7 @@ namespace Aspose.WrpGen.Generic
                 // ReadOnlyCollection of DgnElement, the cast throws, and the general catch handles
                 // it.
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnElementReadOnlyCollection list = (DgnElementReadOnlyCollection)gcHandle.Target;
 
                 return list.Count;
             }
@@ -52,7 +52,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnElementReadOnlyCollection list = (DgnElementReadOnlyCollection)gcHandle.Target;
 
                 return list.Contains((DgnElement)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
@@ -80,7 +80,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnElementReadOnlyCollection list = (DgnElementReadOnlyCollection)gcHandle.Target;
 
                 // Negative indexes are not wrapped here. With a Count of 5, -1 gives 2.
                 if (index < 0 || index >= list.Count)
@@ -115,7 +115,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnElementReadOnlyCollection list = (DgnElementReadOnlyCollection)gcHandle.Target;
 
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
@@ -145,7 +145,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnElementReadOnlyCollection list = (DgnElementReadOnlyCollection)gcHandle.Target;
 
                 // Python-style wrap of a negative start. With a Count of 5, a start of -2 becomes
                 // 3, and -9 becomes 0. A start past Count is not clamped, and the loop then does
@@ -219,7 +219,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DgnElementReadOnlyCollection list = (DgnElementReadOnlyCollection)gcHandle.Target;
 
                 DgnElement arg0 = (DgnElement)GenericMarshaler.ToObjInstance(arg_0);
                 int count = 0;

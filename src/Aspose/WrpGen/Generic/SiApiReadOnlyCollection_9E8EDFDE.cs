@@ -9,7 +9,7 @@ namespace Aspose.WrpGen.Generic
     using global::System.Collections.ObjectModel;
     using global::Aspose.CAD.FileFormats.Dwf.Whip.Objects;
     using global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable;
-    using ReadOnlyCollectionSubclass = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.DwfWhipDrawable>;
+    using DwfWhipDrawableReadOnlyCollection = global::System.Collections.ObjectModel.ReadOnlyCollection<global::Aspose.CAD.FileFormats.Dwf.Whip.Objects.Drawable.DwfWhipDrawable>;
 
     /// <summary>
     /// Has methods to access a System.Collections.ObjectModel.ReadOnlyCollection`1 object as if it were a sequence in Python.
@@ -28,7 +28,7 @@ namespace Aspose.WrpGen.Generic
                 // ReadOnlyCollection of DwfWhipDrawable, the cast throws, and the general catch
                 // handles it.
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DwfWhipDrawableReadOnlyCollection list = (DwfWhipDrawableReadOnlyCollection)gcHandle.Target;
 
                 return list.Count;
             }
@@ -53,7 +53,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DwfWhipDrawableReadOnlyCollection list = (DwfWhipDrawableReadOnlyCollection)gcHandle.Target;
 
                 return list.Contains((DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0)) ? 1 : 0;
             }
@@ -81,7 +81,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DwfWhipDrawableReadOnlyCollection list = (DwfWhipDrawableReadOnlyCollection)gcHandle.Target;
 
                 // Negative indexes are not wrapped here. With a Count of 5, -1 gives 2.
                 if (index < 0 || index >= list.Count)
@@ -116,7 +116,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DwfWhipDrawableReadOnlyCollection list = (DwfWhipDrawableReadOnlyCollection)gcHandle.Target;
 
                 return GenericMarshaler.FromObjInstance(list[index]);
             }
@@ -146,7 +146,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DwfWhipDrawableReadOnlyCollection list = (DwfWhipDrawableReadOnlyCollection)gcHandle.Target;
 
                 // Python-style wrap of a negative start. With a Count of 5, a start of -2 becomes
                 // 3, and -9 becomes 0. A start past Count is not clamped, and the loop then does
@@ -220,7 +220,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 GCHandle gcHandle = GCHandle.FromIntPtr(listPtr);
-                ReadOnlyCollectionSubclass list = (ReadOnlyCollectionSubclass)gcHandle.Target;
+                DwfWhipDrawableReadOnlyCollection list = (DwfWhipDrawableReadOnlyCollection)gcHandle.Target;
 
                 DwfWhipDrawable arg0 = (DwfWhipDrawable)GenericMarshaler.ToObjInstance(arg_0);
                 int count = 0;

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization
   using Aspose.CAD.Vectorization;
   using Aspose.WrpGen.Generic;
   using Aspose.WrpGen.Interop;
-  using GenericSymStr_6C7C6986 = System.Collections.Generic.List<Aspose.CAD.Vectorization.Common.Point2I>;
+  using Point2IList = System.Collections.Generic.List<Aspose.CAD.Vectorization.Common.Point2I>;
 
   /// <summary>
   /// Entry points that let the host build a TracePath, run its tracing steps and read or set its
@@ -301,7 +301,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization
       {
         // The point list is written into the collection that argRes points to, not returned. On
         // failure argRes is left as it was.
-        ProtoObjectMarshaler.FromProtoInhInstance<GenericSymStr_6C7C6986>(((TracePath)GenericMarshaler.ToObjInstance(arg_self)).pt, argRes);
+        ProtoObjectMarshaler.FromProtoInhInstance<Point2IList>(((TracePath)GenericMarshaler.ToObjInstance(arg_self)).pt, argRes);
       }
       catch (PyInterruptContextException exi)
       {

@@ -6,7 +6,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization
   using Aspose.CAD.Vectorization;
   using Aspose.WrpGen.Generic;
   using Aspose.WrpGen.Interop;
-  using GenericSymCls_6C7C6986 = System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>;
+  using TracePathList = System.Collections.Generic.List<Aspose.CAD.Vectorization.TracePath>;
 
   /// <summary>
   /// Entry points for Tracer. They follow the same return conventions as the TracePath wrappers: a
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization
     {
       try
       {
-        ProtoObjectMarshaler.FromProtoInhInstance<GenericSymCls_6C7C6986>(((Tracer)GenericMarshaler.ToObjInstance(arg_self)).PathList, argRes);
+        ProtoObjectMarshaler.FromProtoInhInstance<TracePathList>(((Tracer)GenericMarshaler.ToObjInstance(arg_self)).PathList, argRes);
       }
       catch (PyInterruptContextException exi)
       {

@@ -1,7 +1,7 @@
 using System;
 using Aspose.WrpGen.Interop;
 
-using V = System.Nullable<short>;
+using NullableInt16 = System.Nullable<short>;
 using Aspose.CAD.FileFormats.Cad.CadObjects;
 using System.Runtime.InteropServices;
 
@@ -81,8 +81,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
                 // Starts as null so that a zero flag leaves the property cleared rather than set
                 // to 0.
-                V v = default(V);
-                if (argHasValue_0 != 0) v = new V(arg_0);
+                NullableInt16 v = default(NullableInt16);
+                if (argHasValue_0 != 0) v = new NullableInt16(arg_0);
                 self.Attribute271 = v;
             }   
             catch (PyInterruptContextException ex)

@@ -9,143 +9,53 @@ using Aspose.CAD.FileFormats.Cad.CadObjects;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 {
-	using new_CadMLeaderContextData_0 = System.Func<System.IntPtr>;
-
-	using get_BlockContentId_0 = System.Func<System.IntPtr, System.IntPtr>;
-
-	using get_BlockContentNormalDirection_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_BlockContentNormalDirection_0 = System.Action<System.IntPtr, System.IntPtr>;
-
-	using get_BlockContentPosition_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_BlockContentPosition_0 = System.Action<System.IntPtr, System.IntPtr>;
-
-	using get_BlockContentScale_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_BlockContentScale_0 = System.Action<System.IntPtr, System.IntPtr>;
-
-	using get_BlockContentRotation_0 = System.Func<System.IntPtr, System.Double>;
-	using set_BlockContentRotation_0 = System.Action<System.IntPtr, System.Double>;
-
-	using get_BlockContentColor_0 = System.Func<System.IntPtr, System.Int32>;
-	using set_BlockContentColor_0 = System.Action<System.IntPtr, System.Int32>;
 
 
-	using get_PlaneNormalReversed_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_PlaneNormalReversed_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_PlaneYAxisDirection_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_PlaneYAxisDirection_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_PlaneXAxisDirection_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_PlaneXAxisDirection_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_PlaneOriginPoint_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_PlaneOriginPoint_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_TextColumnFlowReversed_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_TextColumnFlowReversed_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_TextUseWordBreak_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_TextUseWordBreak_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_HasBlock_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_HasBlock_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_HasMText_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_HasMText_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_TextFlowDirection_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_TextFlowDirection_0 = System.Action<System.IntPtr, System.Int16>;
 
-	using get_TextColumnType_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_TextColumnType_0 = System.Action<System.IntPtr, System.Int16>;
 
-	using get_TextBackgroundColorOn_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_TextBackgroundColorOn_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_TextBackgroundFillOn_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_TextBackgroundFillOn_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_DefaultText_0 = System.Func<System.IntPtr, System.IntPtr>;
 
-	using get_TextLineSpacingStyle_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_TextLineSpacingStyle_0 = System.Action<System.IntPtr, System.Int16>;
 
-	using get_TextStyleID_0 = System.Func<System.IntPtr, System.IntPtr>;
 
-	using get_TextWidth_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextWidth_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_TextColumnGutterWidth_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextColumnGutterWidth_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_TextColumnHeight_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextColumnHeight_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_TextBackgroundScaleFactor_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextBackgroundScaleFactor_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_TextBackgroundTransparency_0 = System.Func<System.IntPtr, System.Int32>;
-	using set_TextBackgroundTransparency_0 = System.Action<System.IntPtr, System.Int32>;
 
-	using get_TextLandingGap_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextLandingGap_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_UseTextAutoheight_0 = System.Func<System.IntPtr, System.Boolean>;
-	using set_UseTextAutoheight_0 = System.Action<System.IntPtr, System.Boolean>;
 
-	using get_ColumnWidth_0 = System.Func<System.IntPtr, System.Double>;
-	using set_ColumnWidth_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_TextLineSpacingFactor_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextLineSpacingFactor_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_ContentScale_0 = System.Func<System.IntPtr, System.Double>;
-	using set_ContentScale_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_TextRotation_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextRotation_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_TextHeight_0 = System.Func<System.IntPtr, System.Double>;
-	using set_TextHeight_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_ArrowHeadSize_0 = System.Func<System.IntPtr, System.Double>;
-	using set_ArrowHeadSize_0 = System.Action<System.IntPtr, System.Double>;
 
-	using get_BasePoint_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_BasePoint_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_TextNormalDirection_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_TextNormalDirection_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_TextLocationPoint_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_TextLocationPoint_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_TextDirectionPoint_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_TextDirectionPoint_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_LeaderNode_0 = System.Func<System.IntPtr, System.IntPtr>;
-	using set_LeaderNode_0 = System.Action<System.IntPtr, System.IntPtr>;
 
-	using get_TextColor_0 = System.Func<System.IntPtr, System.Int32>;
-	using set_TextColor_0 = System.Action<System.IntPtr, System.Int32>;
 
-	using get_TextBackgroundColor_0 = System.Func<System.IntPtr, System.Int32>;
-	using set_TextBackgroundColor_0 = System.Action<System.IntPtr, System.Int32>;
 
-	using get_TextAttachmentType_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_TextAttachmentType_0 = System.Action<System.IntPtr, System.Int16>;
 
-	using get_TextLeftAttachmentType_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_TextLeftAttachmentType_0 = System.Action<System.IntPtr, System.Int16>;
 
-	using get_TextRightAttachmentType_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_TextRightAttachmentType_0 = System.Action<System.IntPtr, System.Int16>;
 
-	using get_StyleTopAttachment_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_StyleTopAttachment_0 = System.Action<System.IntPtr, System.Int16>;
 
-	using get_StyleBottomAttachment_0 = System.Func<System.IntPtr, System.Int16>;
-	using set_StyleBottomAttachment_0 = System.Action<System.IntPtr, System.Int16>;
+
+
+
+
+
+
 
 	/// <summary>
 	/// Each public method is a flat entry point for the host over one member of

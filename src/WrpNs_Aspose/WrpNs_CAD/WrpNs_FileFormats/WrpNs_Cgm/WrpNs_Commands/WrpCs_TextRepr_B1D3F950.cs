@@ -5,14 +5,6 @@ using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
-    using uint32_t = UInt32;
-    using int32_t = Int32;
-    using int64_t = Int64;
-    using uint64_t = UInt64;
-    using int16_t = Int16;
-    using uint16_t = UInt16;
-    using int8_t = SByte;
-    using uint8_t = Byte;
 
 /// <summary>
 /// Native entry points for TextRepresentation. Every member catches all exceptions, so none reaches
@@ -46,7 +38,7 @@ public static class WrpCs_TextRepr_B1D3F950
     /// The argument order follows the library constructor: file, bundle index, font index,
     /// precision, spacing, expansion, color.
     /// </summary>
-    public static nint ctor_001_TextRepresentation(nint ptr_arg_0, int32_t arg_1, int32_t arg_2, int32_t arg_3, double arg_4, double arg_5, nint ptr_arg_6)
+    public static nint ctor_001_TextRepresentation(nint ptr_arg_0, int arg_1, int arg_2, int arg_3, double arg_4, double arg_5, nint ptr_arg_6)
     {
     nint res;
     try
@@ -110,13 +102,13 @@ public static class WrpCs_TextRepr_B1D3F950
     /// A failed call also returns 0, so the host cannot tell a real index of 0 from an error
     /// without checking for a reported exception.
     /// </summary>
-    public static int32_t get_BundleIndex(nint arg_self)
+    public static int get_BundleIndex(nint arg_self)
     {
-    int32_t res;
+    int res;
     try
     {
     var line_lres = ((Aspose.CAD.FileFormats.Cgm.Commands.TextRepresentation)GenericMarshaler.ToObjInstance((nint)arg_self)).BundleIndex; 
-       res = (int32_t)line_lres; 
+       res = (int)line_lres; 
     }
     catch (PyInterruptContextException)
       { return 0; }
@@ -125,7 +117,7 @@ public static class WrpCs_TextRepr_B1D3F950
     return res;
     }
 
-    public static void set_BundleIndex(nint arg_self, int32_t arg_0)
+    public static void set_BundleIndex(nint arg_self, int arg_0)
     {
     try
     {
@@ -138,13 +130,13 @@ public static class WrpCs_TextRepr_B1D3F950
     return ;
     }
 
-    public static int32_t get_FontIndex(nint arg_self)
+    public static int get_FontIndex(nint arg_self)
     {
-    int32_t res;
+    int res;
     try
     {
     var line_lres = ((Aspose.CAD.FileFormats.Cgm.Commands.TextRepresentation)GenericMarshaler.ToObjInstance((nint)arg_self)).FontIndex; 
-       res = (int32_t)line_lres; 
+       res = (int)line_lres; 
     }
     catch (PyInterruptContextException)
       { return 0; }
@@ -153,7 +145,7 @@ public static class WrpCs_TextRepr_B1D3F950
     return res;
     }
 
-    public static void set_FontIndex(nint arg_self, int32_t arg_0)
+    public static void set_FontIndex(nint arg_self, int arg_0)
     {
     try
     {
@@ -169,13 +161,13 @@ public static class WrpCs_TextRepr_B1D3F950
     /// <summary>
     /// Returns the enum's underlying integer, the same form set_Precision accepts.
     /// </summary>
-    public static int32_t get_Precision(nint arg_self)
+    public static int get_Precision(nint arg_self)
     {
-    int32_t res;
+    int res;
     try
     {
     var line_lres = ((Aspose.CAD.FileFormats.Cgm.Commands.TextRepresentation)GenericMarshaler.ToObjInstance((nint)arg_self)).Precision; 
-       res = (int32_t)line_lres; 
+       res = (int)line_lres; 
     }
     catch (PyInterruptContextException)
       { return 0; }
@@ -184,7 +176,7 @@ public static class WrpCs_TextRepr_B1D3F950
     return res;
     }
 
-    public static void set_Precision(nint arg_self, int32_t arg_0)
+    public static void set_Precision(nint arg_self, int arg_0)
     {
     try
     {
@@ -293,7 +285,7 @@ public static class WrpCs_TextRepr_B1D3F950
     /// Returns 1 with the handle written, 0 if the value is not a TextRepresentation, and -1 on
     /// exception. A null input counts as a successful cast and writes the handle for null.
     /// </summary>
-    public static unsafe int32_t btp_CastTo(VariantArg* ptr_arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_CastTo(VariantArg* ptr_arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -319,7 +311,7 @@ public static class WrpCs_TextRepr_B1D3F950
     /// Unlike CastTo, this resolves the handle with ToNotNullInstance, so a null handle takes the
     /// exception path and returns -1 rather than 0.
     /// </summary>
-    public static unsafe int32_t btp_CastAs(nint arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_CastAs(nint arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -341,7 +333,7 @@ public static class WrpCs_TextRepr_B1D3F950
     /// This has no try/catch, so any exception from resolving the handle leaves this method
     /// uncaught, unlike the others.
     /// </summary>
-    public static int32_t btp_IsAssignable(nint ptr_arg_0)
+    public static int btp_IsAssignable(nint ptr_arg_0)
     {
     return (GenericMarshaler.ToNotNullInstance((nint)ptr_arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.TextRepresentation) ? 1 : 0;
     }
@@ -350,7 +342,7 @@ public static class WrpCs_TextRepr_B1D3F950
     /// The cast is unconditional: a mismatched type throws, is reported, and returns 0, so callers
     /// should check assignability first.
     /// </summary>
-    public static unsafe int32_t btp_ReInterpretObj(nint arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_ReInterpretObj(nint arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -369,7 +361,7 @@ public static class WrpCs_TextRepr_B1D3F950
     /// Hands out the System.Type of TextRepresentation so the host can match types without an
     /// instance.
     /// </summary>
-    public static unsafe int32_t btp_TypeOf(void** ptr_argOut_0)
+    public static unsafe int btp_TypeOf(void** ptr_argOut_0)
     {
     int res;
     try

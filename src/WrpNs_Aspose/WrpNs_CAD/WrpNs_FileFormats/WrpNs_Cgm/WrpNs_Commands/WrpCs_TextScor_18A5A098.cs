@@ -6,14 +6,6 @@ using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
-    using uint32_t = UInt32;
-    using int32_t = Int32;
-    using int64_t = Int64;
-    using uint64_t = UInt64;
-    using int16_t = Int16;
-    using uint16_t = UInt16;
-    using int8_t = SByte;
-    using uint8_t = Byte;
 
 /// <summary>
 /// Native entry points for TextScoreType, using the same error rules as the other wrappers:
@@ -133,7 +125,7 @@ public static class WrpCs_TextScor_18A5A098
     /// Returns 1 and writes the handle for a TextScoreType or for null, 0 for any other type, and
     /// -1 on exception.
     /// </summary>
-    public static unsafe int32_t btp_CastTo(VariantArg* ptr_arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_CastTo(VariantArg* ptr_arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -153,7 +145,7 @@ public static class WrpCs_TextScor_18A5A098
     return res;
     }
 
-    public static unsafe int32_t btp_CastAs(nint arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_CastAs(nint arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -177,7 +169,7 @@ public static class WrpCs_TextScor_18A5A098
     /// There is no exception guard, so a failure while resolving the handle is not reported through
     /// ExchangeHost.
     /// </summary>
-    public static int32_t btp_IsAssignable(nint ptr_arg_0)
+    public static int btp_IsAssignable(nint ptr_arg_0)
     {
     return (GenericMarshaler.ToNotNullInstance((nint)ptr_arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType) ? 1 : 0;
     }
@@ -185,7 +177,7 @@ public static class WrpCs_TextScor_18A5A098
     /// <summary>
     /// The direct cast throws on a type mismatch, and the result is 0 after the report.
     /// </summary>
-    public static unsafe int32_t btp_ReInterpretObj(nint arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_ReInterpretObj(nint arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -200,7 +192,7 @@ public static class WrpCs_TextScor_18A5A098
     return res;
     }
 
-    public static unsafe int32_t btp_TypeOf(void** ptr_argOut_0)
+    public static unsafe int btp_TypeOf(void** ptr_argOut_0)
     {
     int res;
     try

@@ -5,14 +5,6 @@ using Aspose.WrpGen.Generic;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 {
-    using uint32_t = UInt32;
-    using int32_t = Int32;
-    using int64_t = Int64;
-    using uint64_t = UInt64;
-    using int16_t = Int16;
-    using uint16_t = UInt16;
-    using int8_t = SByte;
-    using uint8_t = Byte;
 
 /// <summary>
 /// Native entry points for Text. They follow the same pattern: exceptions are reported to the host
@@ -132,7 +124,7 @@ public static class WrpCs_Text_60620388
     /// Returns 1 and writes the handle for a Text or for null, 0 when the type does not match, and
     /// -1 on exception. Null is tested first because a type pattern never matches null.
     /// </summary>
-    public static unsafe int32_t btp_CastTo(VariantArg* ptr_arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_CastTo(VariantArg* ptr_arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -156,7 +148,7 @@ public static class WrpCs_Text_60620388
     /// A null handle makes ToNotNullInstance fail, which gives -1 rather than the 0 of an ordinary
     /// mismatch.
     /// </summary>
-    public static unsafe int32_t btp_CastAs(nint arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_CastAs(nint arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -177,7 +169,7 @@ public static class WrpCs_Text_60620388
     /// <summary>
     /// This has no try/catch, so errors from resolving the handle leave this method unreported.
     /// </summary>
-    public static int32_t btp_IsAssignable(nint ptr_arg_0)
+    public static int btp_IsAssignable(nint ptr_arg_0)
     {
     return (GenericMarshaler.ToNotNullInstance((nint)ptr_arg_0) is Aspose.CAD.FileFormats.Cgm.Commands.Text) ? 1 : 0;
     }
@@ -185,7 +177,7 @@ public static class WrpCs_Text_60620388
     /// <summary>
     /// The cast is unchecked, so a mismatch throws, is reported, and returns 0.
     /// </summary>
-    public static unsafe int32_t btp_ReInterpretObj(nint arg_0, void** ptr_argOut_1)
+    public static unsafe int btp_ReInterpretObj(nint arg_0, void** ptr_argOut_1)
     {
     int res;
     try
@@ -200,7 +192,7 @@ public static class WrpCs_Text_60620388
     return res;
     }
 
-    public static unsafe int32_t btp_TypeOf(void** ptr_argOut_0)
+    public static unsafe int btp_TypeOf(void** ptr_argOut_0)
     {
     int res;
     try

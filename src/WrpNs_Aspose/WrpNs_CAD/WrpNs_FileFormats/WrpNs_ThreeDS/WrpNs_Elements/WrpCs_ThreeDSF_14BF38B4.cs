@@ -6,11 +6,11 @@ using Aspose.PyGC.WrpValueTypes;
 using Aspose.WrpGen;
 using Aspose.CAD.FileFormats.ThreeDS.Elements;
 
-using SCH_OBJ_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>;
+using ThreeDSFaceStruct = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>;
 
 
 
-using SCH_OBJ_0_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSPoly>;
+using ThreeDSPolyStruct = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSPoly>;
 
 
 
@@ -31,7 +31,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
             // A VariantArg of Kind 1 carries a boxed SiApiStruct, so its Value is unwrapped; any
             // other kind is taken as a handle to a bare ThreeDSPoly and cast directly, which
             // throws if the target is neither.
-            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(new ThreeDSFace((*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target, arg_1)));
+            return GenericMarshaler.FromNotNullInstance(new ThreeDSFaceStruct(new ThreeDSFace((*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target, arg_1)));
         }
         catch (PyInterruptContextException)
         {
@@ -55,7 +55,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         {
             // The parameterless form boxes a default-valued face rather than calling a face
             // constructor.
-            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T());
+            return GenericMarshaler.FromNotNullInstance(new ThreeDSFaceStruct());
         }
         catch (PyInterruptContextException)
         {
@@ -76,7 +76,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         {
             // Poly is read from the boxed face and boxed again in its own SiApiStruct, so the
             // caller gets a new handle each time.
-            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_0_PRM_T(((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly));
+            return GenericMarshaler.FromNotNullInstance(new ThreeDSPolyStruct(((ThreeDSFaceStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly));
         }
         catch (PyInterruptContextException)
         {
@@ -97,7 +97,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         // way the constructor does it.
         try
         {
-            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly = (*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target;
+            ((ThreeDSFaceStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly = (*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target;
         }
         catch (PyInterruptContextException)
         {
@@ -114,7 +114,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         // Reads the face flags as a raw UInt16 with no range check or decoding here.
         try
         {
-            return ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.FaceInfo;
+            return ((ThreeDSFaceStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.FaceInfo;
         }
         catch (PyInterruptContextException)
         {
@@ -135,7 +135,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         // Any UInt16 is stored as given; nothing here limits the range.
         try
         {
-            ((SCH_OBJ_PRM_T)GenericMarshaler.ToObjInstance(arg_self)).Value.FaceInfo = arg_0;
+            ((ThreeDSFaceStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.FaceInfo = arg_0;
         }
         catch (PyInterruptContextException)
         {
@@ -161,7 +161,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
             // passed in.
             if (res is ThreeDSFace dRes)
             {
-                *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(dRes)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromNotNullInstance(new ThreeDSFaceStruct(dRes)).ToPointer();
                 return 1;
             }
             return 0;
@@ -187,7 +187,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
             if (res is ThreeDSFace actresFound)
             {
                 ThreeDSFace res2 = actresFound;
-                *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T(res2)).ToPointer();
+                *argOut_1 = GenericMarshaler.FromNotNullInstance(new ThreeDSFaceStruct(res2)).ToPointer();
                 return 1;
             }
             return 0;
@@ -220,7 +220,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         // with a result of 0.
         try
         {
-            *argOut_1 = GenericMarshaler.FromNotNullInstance(new SCH_OBJ_PRM_T((ThreeDSFace)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = GenericMarshaler.FromNotNullInstance(new ThreeDSFaceStruct((ThreeDSFace)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

@@ -10,7 +10,6 @@ using Aspose.CAD.FileFormats.ThreeDS.Elements;
 
 
 
-using SCH_OBJ_1_T = global::System.Collections.Generic.List<global::System.UInt16>;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 {

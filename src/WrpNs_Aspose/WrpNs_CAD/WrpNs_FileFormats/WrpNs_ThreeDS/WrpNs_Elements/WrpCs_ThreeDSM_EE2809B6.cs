@@ -12,15 +12,11 @@ using Aspose.CAD.FileFormats.ThreeDS.Elements;
 
 
 
-using SCH_OBJ_1_PRM_T = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>;
+using ThreeDSCoordinateSystemStruct = global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>;
 
-using SCH_OBJ_2_T = global::System.Collections.Generic.List<global::Aspose.CAD.Vector3F>;
 
-using SCH_OBJ_3_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFace>;
 
-using SCH_OBJ_4_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup>;
 
-using SCH_OBJ_5_T = global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSVectorUV>;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_ThreeDS.WrpNs_Elements
 {
@@ -135,7 +131,7 @@ public static class WrpCs_ThreeDSM_EE2809B6
         {
             // The coordinate system is boxed in a new SiApiStruct on each read, so changes made
             // through the returned handle do not reach the mesh; set it back with the setter.
-            return GenericMarshaler.FromNotNullInstance(new SCH_OBJ_1_PRM_T(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem));
+            return GenericMarshaler.FromNotNullInstance(new ThreeDSCoordinateSystemStruct(((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem));
         }
         catch (PyInterruptContextException)
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Aspose.WrpGen.Interop;
 using Aspose.WrpGen.Generic;
-using Lst = System.Collections.Generic.List<object>;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParser.WrpNs_Elements {
   /// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Runtime;
 using Aspose.WrpGen.Interop;
-using t___ = System.Collections.Generic.IEnumerator<System.Int32>;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Entities {
 /*Stubbing class CS_Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralAnalysisModel2X3 */
 public static class WrpCs_IfcStruc_B7BAE7BA

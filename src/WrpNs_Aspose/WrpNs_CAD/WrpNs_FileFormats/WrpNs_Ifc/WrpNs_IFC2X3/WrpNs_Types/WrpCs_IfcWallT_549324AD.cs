@@ -2,7 +2,6 @@ using Aspose.WrpGen.Interop;
 using System;
 
 using IFC2X3Types = global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
-using _py_ = global::WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {

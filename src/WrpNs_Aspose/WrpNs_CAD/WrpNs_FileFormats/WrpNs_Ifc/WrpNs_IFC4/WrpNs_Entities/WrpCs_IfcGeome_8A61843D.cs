@@ -1,12 +1,10 @@
 using System;
 using Aspose.WrpGen.Interop;
 using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities
 {
     using IFC4Entities = Aspose.CAD.FileFormats.Ifc.IFC4.Entities;
-    using N_A_CAD_WrpNs_FileFormats_WrpNs_Ifc_WrpNs_IFC4_WrpNs_Entities = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
 
     /// <summary>
     /// Type-check entry points for the representation item entity; it has no constructor or

@@ -1,7 +1,5 @@
 using System;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
-using __WrpNs_ = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Entities;
-using POINTERREF = IntPtr;
 #nullable enable
 
 /// <summary>

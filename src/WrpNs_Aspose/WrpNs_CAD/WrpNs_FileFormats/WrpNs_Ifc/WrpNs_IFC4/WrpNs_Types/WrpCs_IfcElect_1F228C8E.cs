@@ -1,6 +1,5 @@
 using System;
 using Interop = Aspose.WrpGen.Interop;
-using __WrpAsposeCADFileFormatsIfcIFC4Types = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 using Aspose.WrpGen.Interop;
 using IFC4Types = Aspose.CAD.FileFormats.Ifc.IFC4.Types;
-using ModTypes = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Types
 {

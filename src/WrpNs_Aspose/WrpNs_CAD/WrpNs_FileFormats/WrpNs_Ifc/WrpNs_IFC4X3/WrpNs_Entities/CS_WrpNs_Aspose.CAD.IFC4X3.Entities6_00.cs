@@ -1,6 +1,5 @@
 using System;
 
-using NetVector = System.Numerics.Vector<float>;
 
 using Aspose.CAD.FileFormats.Ifc.IFC4;
 using Aspose.CAD.FileFormats.Ifc.IFC4.Entities;

@@ -1,7 +1,5 @@
 using System;
 using Aspose.WrpGen.Interop;
-using WrpNsPlaceholder = WrpNs_Aspose;
-using WrpNsNested4 = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities
 {
 

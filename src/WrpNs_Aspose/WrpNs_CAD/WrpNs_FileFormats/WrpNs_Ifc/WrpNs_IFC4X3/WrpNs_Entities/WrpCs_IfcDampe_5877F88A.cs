@@ -3,7 +3,7 @@ using Aspose.CAD.FileFormats.Ifc.IFC4X3.Types;
 using Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities;
 using Aspose.WrpGen.Interop;
 
-using __T1 = global::System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDamperTypeEnum4X3>;
+using NullableIfcDamperTypeEnum4X3 = global::System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDamperTypeEnum4X3>;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Entities;
 
@@ -43,7 +43,7 @@ public static  unsafe int get_PredefinedType(nint arg_self, int* argResHasValue)
 		var __self = (IfcDamperType4X3)GenericMarshaler.ToObjInstance(arg_self);
 		// A null PredefinedType is signalled through argResHasValue, so a returned 0 alone cannot
 		// tell "unset" from the enum member with value 0.
-		__T1 __ret = __self.PredefinedType;
+		NullableIfcDamperTypeEnum4X3 __ret = __self.PredefinedType;
 		*argResHasValue = __ret == null ? 0 : 1;
 		int __retNotNull = default;
 		if (__ret != null)
@@ -68,10 +68,10 @@ public static  void set_PredefinedType(nint arg_self, int argHasValue_0, int arg
 {
 	try
 	{
-		__T1 __value;
+		NullableIfcDamperTypeEnum4X3 __value;
 			// argHasValue_0 of 0 clears the property to null and ignores arg_0; any other value
 			// casts arg_0 to the enum without range checking.
-			__value = argHasValue_0 == 0 ? default(__T1) : (__T1)arg_0;
+			__value = argHasValue_0 == 0 ? default(NullableIfcDamperTypeEnum4X3) : (NullableIfcDamperTypeEnum4X3)arg_0;
 		var __self = (IfcDamperType4X3)GenericMarshaler.ToObjInstance(arg_self);
 		__self.PredefinedType = __value;
 	}
