@@ -1,7 +1,6 @@
 using System;
 using Assoc = Aspose.CAD.FileFormats.Cad.CadObjects.Assoc;
 using WrpNs_CAD   = WrpNs_Aspose.WrpNs_CAD;
-using WrpNs_Peers   = WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.WrpNs_Assoc;
 
 namespace WrpNs_Aspose
 { namespace WrpNs_CAD { namespace WrpNs_FileFormats { namespace WrpNs_Cad { namespace WrpNs_CadObjects { namespace WrpNs_Assoc
