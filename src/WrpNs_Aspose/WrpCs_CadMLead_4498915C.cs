@@ -336,7 +336,7 @@ namespace WrpNs_CadObjects
             {
                 System.Nullable<System.Int32> ret_ = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderStyleObject)GenericMarshaler.ToObjInstance(arg_self)).PropertyOverrideFlag;
                 *argResHasValue = ret_.HasValue ? 1 : 0;
-                System.Int32 @__out_ret_ = (System.Int32)0;
+                System.Int32 @__out_ret_ = 0;
                 if(ret_.HasValue)
                 {
                     @__out_ret_ = ret_.Value;
@@ -554,7 +554,7 @@ namespace WrpNs_CadObjects
             {
                 System.Nullable<System.Int32> ret_ = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderStyleObject)GenericMarshaler.ToObjInstance(arg_self)).LeadeLineColor;
                 *argResHasValue = ret_.HasValue ? 1 : 0;
-                System.Int32 @__out_ret_ = (System.Int32)0;
+                System.Int32 @__out_ret_ = 0;
                 if(ret_.HasValue)
                 {
                     @__out_ret_ = ret_.Value;
@@ -649,7 +649,7 @@ namespace WrpNs_CadObjects
             {
                 System.Nullable<System.Int32> ret_ = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderStyleObject)GenericMarshaler.ToObjInstance(arg_self)).TextColor;
                 *argResHasValue = ret_.HasValue ? 1 : 0;
-                System.Int32 @__out_ret_ = (System.Int32)0;
+                System.Int32 @__out_ret_ = 0;
                 if(ret_.HasValue)
                 {
                     @__out_ret_ = ret_.Value;
@@ -1359,7 +1359,7 @@ namespace WrpNs_CadObjects
             {
                 System.Nullable<System.Int32> ret_ = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderStyleObject)GenericMarshaler.ToObjInstance(arg_self)).BlockContentColor;
                 *argResHasValue = ret_.HasValue ? 1 : 0;
-                System.Int32 @__out_ret_ = (System.Int32)0;
+                System.Int32 @__out_ret_ = 0;
                 if(ret_.HasValue)
                 {
                     @__out_ret_ = ret_.Value;
@@ -1671,7 +1671,7 @@ namespace WrpNs_CadObjects
             {
                 System.Nullable<System.Int32> ret_ = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderStyleObject)GenericMarshaler.ToObjInstance(arg_self)).ArrowheadIndex;
                 *argResHasValue = ret_.HasValue ? 1 : 0;
-                System.Int32 @__out_ret_ = (System.Int32)0;
+                System.Int32 @__out_ret_ = 0;
                 if(ret_.HasValue)
                 {
                     @__out_ret_ = ret_.Value;

@@ -59,12 +59,12 @@ static public class WrpCs_CadWipeo_7A4F37B5
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
     public static void set_ClassVersion(IntPtr arg_self, int arg_0)
@@ -583,12 +583,12 @@ static public class WrpCs_CadWipeo_7A4F37B5
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
     public static void set_ClipBoundariesCount(IntPtr arg_self, int arg_0)
@@ -715,12 +715,12 @@ static public class WrpCs_CadWipeo_7A4F37B5
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
     /// <summary>
@@ -741,12 +741,12 @@ static public class WrpCs_CadWipeo_7A4F37B5
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
 };

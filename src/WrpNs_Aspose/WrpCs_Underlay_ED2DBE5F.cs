@@ -113,12 +113,12 @@ static public class WrpCs_Underlay_ED2DBE5F
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
     /// <summary>
@@ -140,12 +140,12 @@ static public class WrpCs_Underlay_ED2DBE5F
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
     /// <summary>
@@ -165,12 +165,12 @@ static public class WrpCs_Underlay_ED2DBE5F
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
     /// <summary>
@@ -192,12 +192,12 @@ static public class WrpCs_Underlay_ED2DBE5F
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
         {
-            return unchecked((int)0);
+            return unchecked(0);
         }
         catch(Exception e)
         {
             Aspose.WrpGen.Interop.ExchangeHost.ReportException(e);
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
 };

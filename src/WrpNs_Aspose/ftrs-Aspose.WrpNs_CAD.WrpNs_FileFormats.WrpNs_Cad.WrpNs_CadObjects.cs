@@ -59,12 +59,12 @@ namespace WrpNs_Aspose
 							}
 							catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 							{
-								return (int)(0);
+								return 0;
 							}
 							catch (Exception error)
 							{
 								Aspose.WrpGen.Interop.ExchangeHost.ReportException(error);
-								return (int)(0);
+								return 0;
 							}
 						}
 						

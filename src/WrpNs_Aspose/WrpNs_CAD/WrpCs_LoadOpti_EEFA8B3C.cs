@@ -47,12 +47,12 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			}
 			catch(PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch(Exception aex)
 			{
 				ExchangeHost.ReportException(aex);
-				return (int)0;
+				return 0;
 			}
 		}
 		/// <summary>
@@ -120,12 +120,12 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			}
 			catch(PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch(Exception aex)
 			{
 				ExchangeHost.ReportException(aex);
-				return (int)0;
+				return 0;
 			}
 		}
 		public static void set_SpecifiedEncoding(nint arg_self, int arg_0)
@@ -152,12 +152,12 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			}
 			catch(PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch(Exception aex)
 			{
 				ExchangeHost.ReportException(aex);
-				return (int)0;
+				return 0;
 			}
 		}
 		public static void set_SpecifiedMifEncoding(nint arg_self, int arg_0)

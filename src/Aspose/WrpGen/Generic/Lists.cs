@@ -145,7 +145,7 @@ namespace Aspose.WrpGen.Generic
             // The callback writes an object reference into value_native only when it returns 0. On
             // any other code value_native is left as default and is never read.
             var funcResult = GetItemField.Value(listId, index, &value_native);
-            if (funcResult == (int)0)
+            if (funcResult == 0)
             {
                 // The cast throws InvalidCastException if the reference is not a Point2D. The cast
                 // exception is not turned into the caller's exception here.
@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* value_native = default(void*);
             var funcResult = GetItemField.Value(listId, index, &value_native);
-            if (funcResult == (int)0)
+            if (funcResult == 0)
             {
                 value = (Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 return funcResult;
@@ -195,7 +195,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* value_native = default(void*);
             var funcResult = GetItemField.Value(listId, index, &value_native);
-            if (funcResult == (int)0)
+            if (funcResult == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 return funcResult;
@@ -216,7 +216,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* value_native = default(void*);
             var funcResult = GetItemField.Value(listId, index, &value_native);
-            if (funcResult == (int)0)
+            if (funcResult == 0)
             {
                 value = (Aspose.CAD.FileFormats.Stp.Items.StepAdvancedFace)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 return funcResult;
@@ -239,7 +239,7 @@ namespace Aspose.WrpGen.Generic
             // a Kind tag, not as a plain object reference.
             Aspose.WrpGen.Interop.VariantArg value_native = default(Aspose.WrpGen.Interop.VariantArg);
             var funcResult = GetItemField.Value(listId, index, &value_native);
-            if (funcResult == (int)0)
+            if (funcResult == 0)
             {
                 // A zero Kind takes the target directly as a boxed Point2I. A Kind of 1 means the
                 // target is a wrapper around the struct, so its Value is read instead. Any other
@@ -266,7 +266,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* value_native = default(void*);
             var funcResult = GetItemField.Value(listId, index, &value_native);
-            if (funcResult == (int)0)
+            if (funcResult == 0)
             {
                 value = (Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 return funcResult;
@@ -287,7 +287,7 @@ namespace Aspose.WrpGen.Generic
         {
             void* value_native = default(void*);
             var funcResult = GetItemField.Value(listId, index, &value_native);
-            if (funcResult == (int)0)
+            if (funcResult == 0)
             {
                 value = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 return funcResult;
@@ -316,7 +316,7 @@ namespace Aspose.WrpGen.Generic
                 // The sequence callback takes an extra out slot for the fetched item, which this
                 // method owns and must release. The converted value is written separately.
                 var funcResult = GetItemField.Value(listId, index, &item_native, &value_native);
-                if (funcResult == (int)0)
+                if (funcResult == 0)
                 {
                     // The conversion happens before the finally block runs. That way the item
                     // reference stays alive while its value is being read.
@@ -356,7 +356,7 @@ namespace Aspose.WrpGen.Generic
             {
                 void* value_native = default(void*);
                 var funcResult = GetItemField.Value(listId, index, &item_native, &value_native);
-                if (funcResult == (int)0)
+                if (funcResult == 0)
                 {
                     value = (Aspose.CAD.FileFormats.Stl.StlLibrary.Core.Models.TriangularFacet)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 }
@@ -391,7 +391,7 @@ namespace Aspose.WrpGen.Generic
             {
                 void* value_native = default(void*);
                 var funcResult = GetItemField.Value(listId, index, &item_native, &value_native);
-                if (funcResult == (int)0)
+                if (funcResult == 0)
                 {
                     value = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 }
@@ -426,7 +426,7 @@ namespace Aspose.WrpGen.Generic
             {
                 void* value_native = default(void*);
                 var funcResult = GetItemField.Value(listId, index, &item_native, &value_native);
-                if (funcResult == (int)0)
+                if (funcResult == 0)
                 {
                     value = (Aspose.CAD.FileFormats.Stp.Items.StepAdvancedFace)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 }
@@ -461,7 +461,7 @@ namespace Aspose.WrpGen.Generic
             {
                 Aspose.WrpGen.Interop.VariantArg value_native = default(Aspose.WrpGen.Interop.VariantArg);
                 var funcResult = GetItemField.Value(listId, index, &item_native, &value_native);
-                if (funcResult == (int)0)
+                if (funcResult == 0)
                 {
                     // Same two-way unpacking as the list reader. Kind 1 unwraps the struct
                     // wrapper, and every other Kind casts the handle target directly.
@@ -507,7 +507,7 @@ namespace Aspose.WrpGen.Generic
             {
                 void* value_native = default(void*);
                 var funcResult = GetItemField.Value(listId, index, &item_native, &value_native);
-                if (funcResult == (int)0)
+                if (funcResult == 0)
                 {
                     value = (Aspose.CAD.FileFormats.Stp.Items.StepAxis2Placement3D)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 }
@@ -542,7 +542,7 @@ namespace Aspose.WrpGen.Generic
             {
                 void* value_native = default(void*);
                 var funcResult = GetItemField.Value(listId, index, &item_native, &value_native);
-                if (funcResult == (int)0)
+                if (funcResult == 0)
                 {
                     value = (Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseEntity)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstanceRef(value_native);
                 }

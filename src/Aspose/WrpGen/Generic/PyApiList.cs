@@ -548,7 +548,7 @@ namespace Aspose.WrpGen.Generic
                 // handle's target is an SiApiStruct box whose Value holds the struct; otherwise
                 // the target is cast straight to AttributeFormat. The cast and the unbox throw if
                 // the target has another type.
-                value = (tmpValue.Kind == (int)VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>)GCHandle.FromIntPtr(tmpValue.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)GCHandle.FromIntPtr(tmpValue.Value).Target;
+                value = (tmpValue.Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>)GCHandle.FromIntPtr(tmpValue.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)GCHandle.FromIntPtr(tmpValue.Value).Target;
                 return returnCode;
             }
 
@@ -773,7 +773,7 @@ namespace Aspose.WrpGen.Generic
                 // handle targets an SiApiStruct box around the AffineTransform, any other kind
                 // means the target is the AffineTransform itself. GCHandle.FromIntPtr throws on a
                 // zero handle, so this runs only after a zero return code.
-                value = (tmpValue.Kind == (int)VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)GCHandle.FromIntPtr(tmpValue.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)GCHandle.FromIntPtr(tmpValue.Value).Target;
+                value = (tmpValue.Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)GCHandle.FromIntPtr(tmpValue.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)GCHandle.FromIntPtr(tmpValue.Value).Target;
                 return returnCode;
             }
 

@@ -133,7 +133,7 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var list = (Source[])GCHandle.FromIntPtr(listPtr).Target;
 				var src = 
-					(*srcPtr).Kind != (int)VariantKind.Object
+					(*srcPtr).Kind != VariantKind.Object
 						? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 						: GCHandle.FromIntPtr((*srcPtr).Value).Target;
 				// When the source is this same array, walking it while writing would read values
@@ -307,13 +307,13 @@ namespace Aspose.WrpGen.Generic
 		/// are copied into a new array, and every other kind is rejected.
 		/// </summary>
 		internal static unsafe Source[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-			if ((*arg).Kind == (int)VariantKind.Object) {
+			if ((*arg).Kind == VariantKind.Object) {
 				return (Source[])GenericMarshaler.ToObjInstance((*arg).Value);
 			} 
-			if ((*arg).Kind == (int)VariantKind.PyList) {
+			if ((*arg).Kind == VariantKind.PyList) {
 				return CreateArrayFromPyList((*arg).Value, origin);
 			} 
-			if ((*arg).Kind == (int)VariantKind.PySequence) {
+			if ((*arg).Kind == VariantKind.PySequence) {
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}
 			throw new NotSupportedException();

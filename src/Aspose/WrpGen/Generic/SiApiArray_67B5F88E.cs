@@ -380,15 +380,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static DwfWhipLogicalPoint[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == (int)VariantKind.Object)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (DwfWhipLogicalPoint[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)VariantKind.PyList)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return CreateArrayFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (int)VariantKind.PySequence)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return CreateArrayFromPySequence((*arg).Value, origin);
             }

@@ -52,9 +52,9 @@ namespace Aspose.WrpGen.Generic
             {
             case 0:
                 return (AttributeFormat[])GenericMarshaler.ToObjInstance(arg->Value);
-            case (int)VariantKind.PyList:
+            case VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case (int)VariantKind.PySequence:
+            case VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
             default:
                 throw new NotSupportedException();

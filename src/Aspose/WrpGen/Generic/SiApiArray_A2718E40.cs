@@ -355,9 +355,9 @@ namespace Aspose.WrpGen.Generic
             {
             case 0:
                 return (short[])GenericMarshaler.ToObjInstance(arg->Value);
-            case (int)VariantKind.PyList:
+            case VariantKind.PyList:
                 return CreateArrayFromPyList(arg->Value, origin);
-            case (int)VariantKind.PySequence:
+            case VariantKind.PySequence:
                 return CreateArrayFromPySequence(arg->Value, origin);
             default:
                 throw new NotSupportedException();

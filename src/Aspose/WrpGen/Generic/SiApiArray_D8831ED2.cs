@@ -41,7 +41,7 @@ namespace Aspose.WrpGen.Generic
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
                 // The item comes either as a boxed struct wrapper or as a plain handle, so both
                 // forms are unwrapped to a Point3D value before comparing.
-                var arg_0_1 = arg_0->Kind == (int)VariantKind.SiApiStruct ?
+                var arg_0_1 = arg_0->Kind == VariantKind.SiApiStruct ?
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
                 // The comparison goes through the default equality comparer, so Point3D's own
@@ -124,7 +124,7 @@ namespace Aspose.WrpGen.Generic
                 // been validated.
                 if (index < 0 || index >= self.Length)
                     return 2;
-                self[index] = arg_0->Kind == (int)VariantKind.SiApiStruct ?
+                self[index] = arg_0->Kind == VariantKind.SiApiStruct ?
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
                 return 0;
@@ -150,7 +150,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
-                self[index] = arg_0->Kind == (int)VariantKind.SiApiStruct ?
+                self[index] = arg_0->Kind == VariantKind.SiApiStruct ?
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
             }
@@ -172,7 +172,7 @@ namespace Aspose.WrpGen.Generic
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
                 // Any kind except ObjHandle is treated as a boxed struct wrapper and unwrapped to
                 // the object it holds, so the identity check below compares the real targets.
-                var src = srcPtr->Kind != (int)VariantKind.Object ?
+                var src = srcPtr->Kind != VariantKind.Object ?
                             ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(GCHandle.FromIntPtr(srcPtr->Value).Target)).Target :
                             GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Reference equality: the slice source is this same array, so the elements are
@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic
                 // failure.
                 if (start < end)
                 {
-                    var arg_0_1 = arg_0->Kind == (int)VariantKind.SiApiStruct ?
+                    var arg_0_1 = arg_0->Kind == VariantKind.SiApiStruct ?
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                                     (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
                     // The count passed is end - start. For example, start 3 and end 5 search
@@ -337,7 +337,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var self = (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])handle.Target;
-                var arg_0_1 = arg_0->Kind == (int)VariantKind.SiApiStruct ?
+                var arg_0_1 = arg_0->Kind == VariantKind.SiApiStruct ?
                                 (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)((Aspose.PyGC.WrpValueTypes.SiApiStruct< Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
                                 (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)GCHandle.FromIntPtr(arg_0->Value).Target;
                 // Every element is compared, so the count includes duplicates at any position. An
@@ -404,11 +404,11 @@ namespace Aspose.WrpGen.Generic
             // An ObjHandle is an existing managed array and is returned as it is, so changes made
             // through it affect the shared array. PyList and PySeq values are copied into a new
             // array.
-            if (arg->Kind == (int)VariantKind.Object)
+            if (arg->Kind == VariantKind.Object)
                 return (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D[])GenericMarshaler.ToObjInstance(arg->Value);
-            else if (arg->Kind == (int)VariantKind.PyList)
+            else if (arg->Kind == VariantKind.PyList)
                 return CreateArrayFromPyList(arg->Value, origin);
-            else if (arg->Kind == (int)VariantKind.PySequence)
+            else if (arg->Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence(arg->Value, origin);
             else
                 throw new NotImplementedException();

@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
 				// ProtoValue arguments carry a boxed SiApiStruct wrapper; any other kind holds the
 				// CmykColor itself behind the handle.
-				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
+				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)VariantKind.SiApiStruct) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 				for(int i = 0; i<self_AT.Length; ++i)
@@ -132,7 +132,7 @@ namespace Aspose.WrpGen.Generic
 				{
 				    return 2;
 				} 
-				self_AT[index] = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
+				self_AT[index] = ((*arg_0).Kind == (IntPtr)VariantKind.SiApiStruct) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 				return 0;
@@ -159,7 +159,7 @@ namespace Aspose.WrpGen.Generic
                 					
 				var nativeRef = GCHandle.FromIntPtr(listPtr);
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
-				self_AT[index] = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
+				self_AT[index] = ((*arg_0).Kind == (IntPtr)VariantKind.SiApiStruct) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 			}
@@ -185,7 +185,7 @@ namespace Aspose.WrpGen.Generic
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
                 // Values that are not object instances arrive wrapped in an ISiApiStruct, so the
                 // wrapped target is unwrapped before comparing or enumerating.
-                object others = ((*srcPtr).Kind != (IntPtr)(int)(VariantKind.Object)) ?
+                object others = ((*srcPtr).Kind != (IntPtr)VariantKind.Object) ?
 				((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
 				: GCHandle.FromIntPtr((*srcPtr).Value).Target;
 	
@@ -334,7 +334,7 @@ namespace Aspose.WrpGen.Generic
 				// index is absolute, not relative to start.
 				if(start < end)
 				{					
-					var value_0 = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
+					var value_0 = ((*arg_0).Kind == (IntPtr)VariantKind.SiApiStruct) ?
 					((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 					: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 					return Array.IndexOf(self_AT, value_0, start, end-start);
@@ -361,7 +361,7 @@ namespace Aspose.WrpGen.Generic
                 				
 				var nativeRef = GCHandle.FromIntPtr(listPtr);
 				var self_AT = ((Aspose.CAD.CmykColor[])nativeRef.Target);
-				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)(int)(VariantKind.SiApiStruct)) ?
+				Aspose.CAD.CmykColor value_0 = ((*arg_0).Kind == (IntPtr)VariantKind.SiApiStruct) ?
 				((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
 				: (Aspose.CAD.CmykColor)(GCHandle.FromIntPtr((*arg_0).Value).Target);
 								
@@ -441,15 +441,15 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Object instances are returned as the same array, not a copy; lists and sequences are
 			// copied into a new array.
-			if((*arg).Kind == (IntPtr)(int)(VariantKind.Object))
+			if((*arg).Kind == (IntPtr)VariantKind.Object)
 			{		
 				return (Aspose.CAD.CmykColor[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			else if((*arg).Kind == (IntPtr)(int)VariantKind.PyList)
+			else if((*arg).Kind == (IntPtr)VariantKind.PyList)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			else if((*arg).Kind == (IntPtr)(int)VariantKind.PySequence)
+			else if((*arg).Kind == (IntPtr)VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

@@ -260,7 +260,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var list = (IList<float>)GCHandle.FromIntPtr(listPtr).Target;
 
-                object? rhs = srcPtr->Kind == (int)VariantKind.Object
+                object? rhs = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -358,7 +358,7 @@ namespace Aspose.WrpGen.Generic
                 var sourceHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<float>)sourceHandle.Target;
 
-                object? rhs = srcPtr->Kind == (int)VariantKind.Object
+                object? rhs = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 

@@ -25,7 +25,7 @@ public static class SiApiCntReadOnlyCollection_9EBC2E42 {
     try {
       GCHandle collectionHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
       IEnumerable<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance> collection = (IEnumerable<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)collectionHdl.Target;
-      Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = obj->Kind == (int)VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target;
+      Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = obj->Kind == VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target;
       foreach (Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance entry in collection) {
         if (EqualityComparer<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>.Default.Equals(entry, item)) {
           return 1;
@@ -45,7 +45,7 @@ public static class SiApiCntReadOnlyCollection_9EBC2E42 {
     try {
       GCHandle collectionHdl = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
       IEnumerable<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance> collection = (IEnumerable<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)collectionHdl.Target;
-      Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = obj->Kind == (int)VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target;
+      Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance item = obj->Kind == VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance)System.Runtime.InteropServices.GCHandle.FromIntPtr(obj->Value).Target;
       int count = 0;
       foreach (Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance entry in collection) {
         if (EqualityComparer<Aspose.CAD.FileFormats.GLB.Runtime.DrawableInstance>.Default.Equals(entry, item)) {

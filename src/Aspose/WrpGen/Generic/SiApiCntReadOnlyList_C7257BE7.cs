@@ -82,18 +82,18 @@ namespace Aspose.WrpGen.Generic
                 for(int i = 0; i < list.Count; i++)
                 {
                     if(EqualityComparer<Node>.Default.Equals(list[i],obj_0))
-                        return (int)1;
+                        return 1;
                 }
                 return 0;
             }
             catch(PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch(Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)-1;
+                return -1;
             }
         }
 

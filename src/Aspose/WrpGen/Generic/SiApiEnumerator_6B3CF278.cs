@@ -31,23 +31,23 @@ namespace Aspose.WrpGen.Generic
                     *argOut_0 = GenericMarshaler.FromObjInstance(typedArg.Current).ToPointer();
                     // The output pointer is written only on success; on GI_NOVALUE or GI_ERROR the
                     // caller must not read it.
-                    return (int) EGeneralInterrupts.GI_SUCCESS; 
+                    return EGeneralInterrupts.GI_SUCCESS; 
                 }
                 else
-                    return (int)EGeneralInterrupts.GI_NOVALUE;
+                    return EGeneralInterrupts.GI_NOVALUE;
             }
             catch (PyInterruptContextException exPyCtx)
             {
                 // An interrupt raised from the Python side has already been handled there, so it
                 // is not reported again and only GI_ERROR comes back.
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
             catch (Exception exc)
             {
                 // Any other exception is handed to the host before returning, so the caller sees
                 // both the error code and the exception.
                 ExchangeHost.ReportException(exc);
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
         }
 

@@ -31,21 +31,21 @@ namespace Aspose.WrpGen.Generic
                     *argOut_0 = (int) typedArg.Current;
                     // The output int holds the enum's numeric value, so the host has to map it
                     // back to a StepSchemaTypes member itself.
-                    return (int) EGeneralInterrupts.GI_SUCCESS; 
+                    return EGeneralInterrupts.GI_SUCCESS; 
                 }
                 else
-                    return (int)EGeneralInterrupts.GI_NOVALUE;
+                    return EGeneralInterrupts.GI_NOVALUE;
             }
             catch (PyInterruptContextException exPyCtx)
             {
                 // Python-side interrupts return GI_ERROR without being reported again.
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
             catch (Exception exc)
             {
                 // All other exceptions are passed to the host before GI_ERROR is returned.
                 ExchangeHost.ReportException(exc);
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
         }
 

@@ -31,21 +31,21 @@ namespace Aspose.WrpGen.Generic
                     // The current list is written into the caller's collection argument, so
                     // argOut_0 must point to memory the caller owns.
                     ProtoObjectMarshaler.FromProtoInhInstance(typedArg.Current, argOut_0);
-                    return (int) EGeneralInterrupts.GI_SUCCESS; 
+                    return EGeneralInterrupts.GI_SUCCESS; 
                 }
                 else
-                    return (int)EGeneralInterrupts.GI_NOVALUE;
+                    return EGeneralInterrupts.GI_NOVALUE;
             }
             catch (PyInterruptContextException exPyCtx)
             {
                 // Python-side interrupts return GI_ERROR without being reported again.
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
             catch (Exception exc)
             {
                 // All other exceptions are passed to the host before GI_ERROR is returned.
                 ExchangeHost.ReportException(exc);
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
         }
 

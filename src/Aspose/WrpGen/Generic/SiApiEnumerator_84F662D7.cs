@@ -30,21 +30,21 @@ namespace Aspose.WrpGen.Generic
                 {
                     *argOut_0 = GenericMarshaler.FromObjInstance(typedArg.Current).ToPointer();
                     // The output pointer is valid only when GI_SUCCESS is returned.
-                    return (int) EGeneralInterrupts.GI_SUCCESS; 
+                    return EGeneralInterrupts.GI_SUCCESS; 
                 }
                 else
-                    return (int)EGeneralInterrupts.GI_NOVALUE;
+                    return EGeneralInterrupts.GI_NOVALUE;
             }
             catch (PyInterruptContextException exPyCtx)
             {
                 // Python-side interrupts return GI_ERROR without being reported again.
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
             catch (Exception exc)
             {
                 // All other exceptions are passed to the host before GI_ERROR is returned.
                 ExchangeHost.ReportException(exc);
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
         }
 

@@ -34,21 +34,21 @@ namespace Aspose.WrpGen.Generic
                         new SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>(typedArg.Current)).ToPointer();
                     // Each call wraps its own copy of the current point, so later MoveNext calls
                     // do not change a value the host already holds.
-                    return (int) EGeneralInterrupts.GI_SUCCESS; 
+                    return EGeneralInterrupts.GI_SUCCESS; 
                 }
                 else
-                    return (int)EGeneralInterrupts.GI_NOVALUE;
+                    return EGeneralInterrupts.GI_NOVALUE;
             }
             catch (PyInterruptContextException exPyCtx)
             {
                 // Python-side interrupts return GI_ERROR without being reported again.
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
             catch (Exception exc)
             {
                 // All other exceptions are passed to the host before GI_ERROR is returned.
                 ExchangeHost.ReportException(exc);
-                return (int)EGeneralInterrupts.GI_ERROR;
+                return EGeneralInterrupts.GI_ERROR;
             }
         }
 

@@ -692,10 +692,10 @@ namespace Aspose.WrpGen.Generic
             if (arg->Kind == 0)
                 return (List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>)GenericMarshaler.ToObjInstance(arg->Value);
 
-            if (arg->Kind == (int)VariantKind.PyList)
+            if (arg->Kind == VariantKind.PyList)
                 return HlpList_07B5C685.CreateListFromPyList(arg->Value, origin);
 
-            if (arg->Kind == (int)VariantKind.PySequence)
+            if (arg->Kind == VariantKind.PySequence)
                 return HlpList_07B5C685.CreateListFromPySequence(arg->Value, origin);
 
             throw new NotSupportedException();

@@ -410,7 +410,7 @@ public static class SiApiList_0BC2328C
 
             GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
             List<CadGridFormat> list = (List<CadGridFormat>)listHandle.Target;
-            object srcInst = (((*srcPtr).Kind == (int)VariantKind.Object) ?
+            object srcInst = (((*srcPtr).Kind == VariantKind.Object) ?
                               GCHandle.FromIntPtr((*srcPtr).Value).Target :
                               ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target)!;
             if(list == srcInst)
@@ -497,7 +497,7 @@ public static class SiApiList_0BC2328C
         {
             GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
             List<CadGridFormat> list = (List<CadGridFormat>)listHandle.Target;
-            object srcInst = (((*srcPtr).Kind == (int)VariantKind.Object) ?
+            object srcInst = (((*srcPtr).Kind == VariantKind.Object) ?
                               GCHandle.FromIntPtr((*srcPtr).Value).Target :
                               ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target)!;
             if(list == srcInst)
@@ -733,15 +733,15 @@ public static class SiApiList_0BC2328C
 
     internal unsafe static List<CadGridFormat> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-        if((*arg).Kind == (int)VariantKind.Object)
+        if((*arg).Kind == VariantKind.Object)
         {
             return (List<CadGridFormat>)GenericMarshaler.ToObjInstance((*arg).Value)!;
         }
-        else if((*arg).Kind == (int)VariantKind.PyList )
+        else if((*arg).Kind == VariantKind.PyList )
         {
             return HlpList_0BC2328C.CreateListFromPyList((*arg).Value, origin);
         }
-        else if((*arg).Kind == (int)VariantKind.PySequence )
+        else if((*arg).Kind == VariantKind.PySequence )
         {
             return HlpList_0BC2328C.CreateListFromPySequence((*arg).Value, origin);
         }

@@ -430,17 +430,17 @@ else { return -1;} } }
         /// </summary>
         internal unsafe static global::System.Collections.Generic.List<UInt32> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if((*arg).Kind == (int)VariantKind.Object)
+            if((*arg).Kind == VariantKind.Object)
             {
                 // The wrapped instance itself is returned, so the caller and the host share one
                 // list.
                 return (global::System.Collections.Generic.List<UInt32>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if((*arg).Kind == (int)VariantKind.PyList)
+            else if((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_110A8374.CreateListFromPyList((*arg).Value, origin);
             }
-            else if((*arg).Kind == (int)VariantKind.PySequence)
+            else if((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_110A8374.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -28,7 +28,7 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException)
             {
                 // Preserve Python keyboard interrupts
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
@@ -75,7 +75,7 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException)
             {
                 // Preserve Python keyboard interrupts
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
@@ -114,7 +114,7 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException)
             {
                 // Preserve Python keyboard interrupts
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
@@ -718,7 +718,7 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException)
             {
                 // Preserve Python keyboard interrupts
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
@@ -750,7 +750,7 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException)
             {
                 // Preserve Python keyboard interrupts
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
@@ -784,7 +784,7 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException)
             {
                 // Preserve Python keyboard interrupts
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {
@@ -810,7 +810,7 @@ namespace Aspose.WrpGen.Generic
             catch (PyInterruptContextException)
             {
                 // Preserve Python keyboard interrupts
-                return (int)-1;
+                return -1;
             }
             catch (Exception e)
             {

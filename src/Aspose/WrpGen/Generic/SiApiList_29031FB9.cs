@@ -456,7 +456,7 @@ public static class SiApiList_29031FB9
         {
             var selfHandle = GCHandle.FromIntPtr(listPtr);
             var self = (List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>)selfHandle.Target!;
-            object? src = (*srcPtr).Kind == (int)VariantKind.Object
+            object? src = (*srcPtr).Kind == VariantKind.Object
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target;
 
@@ -548,7 +548,7 @@ public static class SiApiList_29031FB9
         {
             var selfHandle = GCHandle.FromIntPtr(listPtr);
             var self = (List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>)selfHandle.Target!;
-            object? src = (*srcPtr).Kind != (int)VariantKind.Object
+            object? src = (*srcPtr).Kind != VariantKind.Object
                 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
                 : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
@@ -801,15 +801,15 @@ public static class SiApiList_29031FB9
     /// </summary>
     internal static unsafe List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-        if ((*arg).Kind == (int)VariantKind.Object)
+        if ((*arg).Kind == VariantKind.Object)
         {
             return (List<Aspose.CAD.FileFormats.Stp.Items.StepPresentationStyleAssignment>)GenericMarshaler.ToObjInstance((*arg).Value)!;
         }
-        else if ((*arg).Kind == (int)VariantKind.PyList)
+        else if ((*arg).Kind == VariantKind.PyList)
         {
             return HlpList_29031FB9.CreateListFromPyList((*arg).Value, origin);
         }
-        else if ((*arg).Kind == (int)VariantKind.PySequence)
+        else if ((*arg).Kind == VariantKind.PySequence)
         {
             return HlpList_29031FB9.CreateListFromPySequence((*arg).Value, origin);
         }

@@ -396,7 +396,7 @@ namespace Aspose.WrpGen.Generic
                 // The source arrives as a variant. A value-type kind holds the object directly
                 // behind its handle. Any other kind holds an ISiApiStruct wrapper, and the real
                 // object is that wrapper's Target.
-                object srcObj = srcPtr->Kind == (int)VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object srcObj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a list to itself while enumerating it would change the list under its
                 // own enumerator. This case is handled as a doubling instead. For example, 3 items
                 // become 6, in the same order repeated.
@@ -473,7 +473,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn> list = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn>)listHandle.Target;
                 // The source is unwrapped the same way as in SqInplaceConcat.
-                object srcObj = srcPtr->Kind == (int)VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object srcObj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is this very list, it is not enumerated while being written. A
                 // negative step reverses the whole list. Any other step writes each element back
                 // onto its own slot.
@@ -673,13 +673,13 @@ namespace Aspose.WrpGen.Generic
         {
             switch (arg->Kind)
             {
-                case (int)VariantKind.Object:
+                case VariantKind.Object:
                     return (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn>)GenericMarshaler.ToObjInstance(arg->Value);
 
-                case (int)VariantKind.PyList:
+                case VariantKind.PyList:
                     return HlpList_3824BEA5.CreateListFromPyList(arg->Value, origin);
 
-                case (int)VariantKind.PySequence:
+                case VariantKind.PySequence:
                     return HlpList_3824BEA5.CreateListFromPySequence(arg->Value, origin);
 
             }

@@ -553,10 +553,10 @@ namespace Aspose.WrpGen.Generic {
             if ((*arg).Kind == 0) {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadCellStyle>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)VariantKind.PyList) {
+            if ((*arg).Kind == VariantKind.PyList) {
                 return HlpList_7179BB93.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (int)VariantKind.PySequence) {
+            if ((*arg).Kind == VariantKind.PySequence) {
                 return HlpList_7179BB93.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new System.NotImplementedException();

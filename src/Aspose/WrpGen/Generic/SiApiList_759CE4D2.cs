@@ -417,12 +417,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception error)
             {
                 ExchangeHost.ReportException(error);
-                return (int)(-1);
+                return -1;
             }
             finally
             {
@@ -518,12 +518,12 @@ namespace Aspose.WrpGen.Generic
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception error)
             {
                 ExchangeHost.ReportException(error);
-                return (int)(-1);
+                return -1;
             }
             finally
             {

@@ -65,7 +65,7 @@ namespace Aspose.WrpGen.Generic
                 // Comparing counts before and after tells whether an element was removed, so the
                 // host gets True only when a match existed; only the first equal element is
                 // removed.
-                return list.Count < n ? (int)PyCastResult.True : (int)PyCastResult.False;
+                return list.Count < n ? PyCastResult.True : PyCastResult.False;
             }
             catch(PyInterruptContextException)
             {
@@ -101,7 +101,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
-                return list.Contains((CadMLeaderBlock)GenericMarshaler.ToObjInstance(arg_0)) ? (int)PyCastResult.True : (int)PyCastResult.False;
+                return list.Contains((CadMLeaderBlock)GenericMarshaler.ToObjInstance(arg_0)) ? PyCastResult.True : PyCastResult.False;
             }
             catch(PyInterruptContextException)
             {
@@ -258,7 +258,7 @@ namespace Aspose.WrpGen.Generic
                 // Without an explicit index the last element is popped; a negative index is
                 // wrapped once, so with 4 items -1 gives 3 and -5 stays out of range and returns
                 // NotFound.
-                if (hasIndex == (int)PyCastResult.False) { index = list.Count - 1; }
+                if (hasIndex == PyCastResult.False) { index = list.Count - 1; }
                 if (index < 0) { index += list.Count; }
                 if (index < 0 || index >= list.Count) { return 2; }
                 // The element is read before RemoveAt, since removal shifts later elements down
@@ -371,33 +371,33 @@ namespace Aspose.WrpGen.Generic
                 var src = srcHnd;
                 // Concatenating a list onto itself would enumerate a collection being modified,
                 // which List's enumerator rejects, so it is done as a doubling instead.
-                if(System.Object.ReferenceEquals(list, src)) { InplaceRepeat(list, 2); return (int)PyCastResult.True; }
+                if(System.Object.ReferenceEquals(list, src)) { InplaceRepeat(list, 2); return PyCastResult.True; }
                 
                 // An IEnumerable is preferred; a bare IEnumerator is also accepted and is drained
                 // from its current position.
                 if (src is IEnumerable<CadMLeaderBlock> i1)
                 {
                     enumerator = i1.GetEnumerator();
-                    if(enumerator == null) { return (int)PyCastResult.False; }
+                    if(enumerator == null) { return PyCastResult.False; }
                 }
                 else
                 {
                     enumerator = src as IEnumerator<CadMLeaderBlock>;
-                    if(enumerator == null) { return (int)PyCastResult.False; }
+                    if(enumerator == null) { return PyCastResult.False; }
                 }
                 
                 TryEnsureCapacity(list, list.Count + GetLengthOf(src));
                 while (enumerator.MoveNext()) { list.Add(enumerator.Current); }
-                return (int)PyCastResult.True;
+                return PyCastResult.True;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             finally
             {
@@ -457,11 +457,11 @@ namespace Aspose.WrpGen.Generic
                     if(src is IEnumerable<CadMLeaderBlock> lespp)
                     {
                         enumerator = lespp.GetEnumerator();
-                        if(enumerator == null) { return (int)PyCastResult.False; }
+                        if(enumerator == null) { return PyCastResult.False; }
                     }
                     else
                     {
-                        return (int)PyCastResult.False;
+                        return PyCastResult.False;
                     }
                     
                     // Slice positions come in already resolved: with start 1, step 2 and length 3,
@@ -481,16 +481,16 @@ namespace Aspose.WrpGen.Generic
                     // positions were written.
                     if(enumerator.MoveNext()) { throw new ArgumentException("the length of extended slice not equal to sequence length"); }
                 }
-                return (int)PyCastResult.True;
+                return PyCastResult.True;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             finally
             {
@@ -550,7 +550,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<CadMLeaderBlock>)listHnd.Target;
                 // Only the True code sorts descending; any other value sorts ascending with the
                 // default comparer, which throws if CadMLeaderBlock provides no ordering.
-                if(reverse == (int)PyCastResult.True)
+                if(reverse == PyCastResult.True)
                 {
                     list.Sort(btp_mHiToLoSort);
                 }
@@ -579,7 +579,7 @@ namespace Aspose.WrpGen.Generic
                     if(start < 0) { start = 0; }
                 }
                 // An absent end is replaced by the count before the negative adjustment.
-                if(hasEnd == (int)PyCastResult.False) { end = list.Count; }
+                if(hasEnd == PyCastResult.False) { end = list.Count; }
                 if(end < 0) { end += list.Count; }
                 if(end > list.Count) { end = list.Count; }
                 
@@ -665,19 +665,19 @@ namespace Aspose.WrpGen.Generic
             {
                 var src = GenericMarshaler.ToVarInstance(arg_0);
                 // A null source converts successfully and yields the marshalled form of null.
-                if (src == null) { *argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer(); return (int)PyCastResult.True; }
+                if (src == null) { *argOut_1 = GenericMarshaler.FromObjInstance(src).ToPointer(); return PyCastResult.True; }
                 var rdl = src as List<CadMLeaderBlock>;
-                if (rdl != null) { *argOut_1 = GenericMarshaler.FromObjInstance(rdl).ToPointer(); return (int)PyCastResult.True; }
-                return (int)PyCastResult.False;
+                if (rdl != null) { *argOut_1 = GenericMarshaler.FromObjInstance(rdl).ToPointer(); return PyCastResult.True; }
+                return PyCastResult.False;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
         }
         
@@ -689,17 +689,17 @@ namespace Aspose.WrpGen.Generic
                 // object that is not exactly this list type or a subclass.
                 var src = GenericMarshaler.ToNotNullInstance(arg_0);
                 var rdl = src as List<CadMLeaderBlock>;
-                if (rdl != null) { *argOut_1 = GenericMarshaler.FromObjInstance(rdl).ToPointer(); return (int)PyCastResult.True; }
-                return (int)PyCastResult.False;
+                if (rdl != null) { *argOut_1 = GenericMarshaler.FromObjInstance(rdl).ToPointer(); return PyCastResult.True; }
+                return PyCastResult.False;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
         }
         
@@ -711,7 +711,7 @@ namespace Aspose.WrpGen.Generic
         {
             var src = GenericMarshaler.ToNotNullInstance(arg_0);
             var rdl = src as List<CadMLeaderBlock>;
-            return rdl == null ? (int)PyCastResult.False : (int)PyCastResult.True;
+            return rdl == null ? PyCastResult.False : PyCastResult.True;
         }
         
         public unsafe static System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1)
@@ -722,16 +722,16 @@ namespace Aspose.WrpGen.Generic
                 // False instead of Errored.
                 var arg_0_ = (List<CadMLeaderBlock>)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_).ToPointer();
-                return (int)PyCastResult.True;
+                return PyCastResult.True;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyCastResult.False;
+                return PyCastResult.False;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyCastResult.False;
+                return PyCastResult.False;
             }
         }
         
@@ -740,16 +740,16 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(List<CadMLeaderBlock>)).ToPointer();
-                return (int)PyCastResult.True;
+                return PyCastResult.True;
             }
             catch(PyInterruptContextException)
             {
-                return (int)PyCastResult.False;
+                return PyCastResult.False;
             }
             catch(Exception e) 
             {
                 ExchangeHost.ReportException(e);
-                return (int)PyCastResult.False;
+                return PyCastResult.False;
             }
         }
     }

@@ -405,7 +405,7 @@ public static class SiApiList_866EB4C3
 			var list = (System.Collections.Generic.List<Aspose.CAD.Primitives.Point2D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
 			// A value-type source arrives boxed in an ISiApiStruct wrapper and is unwrapped to the
 			// struct it holds. An Object source is taken straight from its handle.
-			var other = srcPtr->Kind == (int)Aspose.WrpGen.Interop.VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			var other = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 			// Extending a list with itself cannot enumerate it while adding to it, because the
 			// enumerator would fail once the list changes. Doubling it in place gives the same
 			// result: [a,b] becomes [a,b,a,b].
@@ -485,7 +485,7 @@ public static class SiApiList_866EB4C3
 		try
 		{
 			var list = (System.Collections.Generic.List<Aspose.CAD.Primitives.Point2D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-			var other = srcPtr->Kind == (int)Aspose.WrpGen.Interop.VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+			var other = srcPtr->Kind == Aspose.WrpGen.Interop.VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 			// When the list is assigned to a slice of itself, the source equals the target. Only
 			// the direction matters here: a negative step reverses the list, and any other step
 			// leaves the values as they are.

@@ -343,7 +343,7 @@ namespace Aspose.WrpGen.Generic
                     // Appending a list to itself is done as a repeat by two, so the loop never
                     // enumerates a list while adding to it, which would throw for List<T>.
                     InplaceRepeat(list, 2);
-                    return (Int32)1;
+                    return 1;
                 }
                 // A source that is neither an enumerable nor an enumerator of these items returns
                 // 0, so the host can fall back to another path; 1 means success and -1 an error.
@@ -351,19 +351,19 @@ namespace Aspose.WrpGen.Generic
                 if(srcEnumerable != (object)null) {
                     srcEnum = srcEnumerable.GetEnumerator();
                     if(srcEnum == (object)null) {
-                        return (Int32)0;
+                        return 0;
                     }
                 } else  {
                     srcEnum = src as System.Collections.Generic.IEnumerator<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> ;
                     if(srcEnum == (object)null) {
-                        return (Int32)0;
+                        return 0;
                     }
                 }
                 TryEnsureCapacity(list, list.Count + GetLengthOf(src));
                 while(srcEnum.MoveNext()) {
                     list.Add(srcEnum.Current);
                 }
-                return (Int32)1;
+                return 1;
             } catch (PyInterruptContextException) {
                 return -1;
             } catch (Exception caughtExc) {
@@ -414,15 +414,15 @@ namespace Aspose.WrpGen.Generic
                             list[srcIdx] = list[srcIdx];
                         }
                     }
-                    return (Int32)1;
+                    return 1;
                 }
                 var srcEnumerable = src as System.Collections.Generic.IEnumerable<global::Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>;
                 if(srcEnumerable == (object)null) {
-                    return (Int32)0;
+                    return 0;
                 }
                 srcEnum = srcEnumerable.GetEnumerator();
                 if(srcEnum == (object)null) {
-                    return (Int32)0;
+                    return 0;
                 }
                 Int32 stored = 0;
                 Int32 pos = start;
@@ -441,7 +441,7 @@ namespace Aspose.WrpGen.Generic
                 if(srcEnum.MoveNext()) {
                     throw new System.ArgumentException("the length of extended slice not equal to sequence length");
                 }
-                return (Int32)1;
+                return 1;
               } catch (PyInterruptContextException) {
                   return -1;
               } catch (Exception caughtExc) {

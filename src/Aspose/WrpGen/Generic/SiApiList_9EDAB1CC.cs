@@ -369,7 +369,7 @@ namespace Aspose.WrpGen.Generic
                 object tmp;
                 // An OBJECT kind holds a handle to the source directly; any other kind holds a
                 // wrapper struct whose Target is the real source.
-                if (srcPtr->Kind == (int) VariantKind.Object)
+                if (srcPtr->Kind == VariantKind.Object)
                 {
                     GCHandle srcHnd = GCHandle.FromIntPtr(srcPtr->Value);
                     tmp = srcHnd.Target;
@@ -457,7 +457,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHnd = GCHandle.FromIntPtr(listPtr);
                 List<ObjMaterial> list = (List<ObjMaterial>) listHnd.Target;
                 object tmp;
-                if (srcPtr->Kind != (int) VariantKind.Object)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     GCHandle srcHnd = GCHandle.FromIntPtr(srcPtr->Value);
                     tmp = ((ISiApiStruct) srcHnd.Target).Target;
@@ -683,15 +683,15 @@ namespace Aspose.WrpGen.Generic
         {
             // Host lists and sequences are copied into a new List, while an OBJECT kind returns
             // the wrapped list itself; any other kind throws.
-            if (arg->Kind == (int) VariantKind.Object)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (List<ObjMaterial>) GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == (int) VariantKind.PyList)
+            else if (arg->Kind == VariantKind.PyList)
             {
                 return HlpList_9EDAB1CC.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == (int) VariantKind.PySequence)
+            else if (arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_9EDAB1CC.CreateListFromPySequence(arg->Value, origin);
             }
@@ -761,7 +761,7 @@ namespace Aspose.WrpGen.Generic
 
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return GenericMarshaler.ToNotNullInstance(arg_0) is List<ObjMaterial> ? (int) 1 : (int) 0;
+            return GenericMarshaler.ToNotNullInstance(arg_0) is List<ObjMaterial> ? 1 : 0;
         }
 
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)

@@ -769,11 +769,11 @@ namespace Aspose.WrpGen.Generic
         {
             switch ((*arg).Kind)
             {
-                case (int)VariantKind.Object:
+                case VariantKind.Object:
                     return (List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo>)GenericMarshaler.ToObjInstance((*arg).Value);
-                case (int)VariantKind.PyList:
+                case VariantKind.PyList:
                     return HlpList_9F39DB07.CreateListFromPyList((*arg).Value, origin);
-                case (int)VariantKind.PySequence:
+                case VariantKind.PySequence:
                     return HlpList_9F39DB07.CreateListFromPySequence((*arg).Value, origin);
                 default:
                     throw new NotImplementedException();

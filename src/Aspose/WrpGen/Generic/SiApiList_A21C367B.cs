@@ -441,7 +441,7 @@ public static class SiApiList_A21C367B
 			GCHandle list = GCHandle.FromIntPtr(listPtr);
 			var list_t = (List<TableStyleCellBorder>)list.Target!;
 
-			object src_t = (*srcPtr).Kind == (int)VariantKind.Object
+			object src_t = (*srcPtr).Kind == VariantKind.Object
 				? GCHandle.FromIntPtr((*srcPtr).Value).Target!
 				: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target!;
 			// Self-concat is handled as doubling, so the loop never reads from the list it is
@@ -526,7 +526,7 @@ public static class SiApiList_A21C367B
 			GCHandle list = GCHandle.FromIntPtr(listPtr);
 			var list_t = (List<TableStyleCellBorder>)list.Target!;
 			
-			object src_t = (*srcPtr).Kind == (int)VariantKind.Object
+			object src_t = (*srcPtr).Kind == VariantKind.Object
 				? GCHandle.FromIntPtr((*srcPtr).Value).Target!
 				: ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target!;
 			// When the source is the list itself, the slice is not walked; a negative step
@@ -763,15 +763,15 @@ public static class SiApiList_A21C367B
 	/// </summary>
 	internal unsafe static List<TableStyleCellBorder> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 	{
-		if ((*arg).Kind == (int)VariantKind.Object) // GCHandle pointer
+		if ((*arg).Kind == VariantKind.Object) // GCHandle pointer
 		{
 			return (List<TableStyleCellBorder>)GenericMarshaler.ToObjInstance((*arg).Value)!;
 		}
-		else if ((*arg).Kind == (int)VariantKind.PyList) // new copy
+		else if ((*arg).Kind == VariantKind.PyList) // new copy
 		{
 			return HlpList_A21C367B.CreateListFromPyList((*arg).Value, origin)!;
 		}
-		else if ((*arg).Kind == (int)VariantKind.PySequence) // unsafe reference
+		else if ((*arg).Kind == VariantKind.PySequence) // unsafe reference
 		{
 			return HlpList_A21C367B.CreateListFromPySequence((*arg).Value, origin)!;
 		}

@@ -271,7 +271,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem>)listHandle.Target;
-                var rawSrc = src->Kind == (int)VariantKind.Object ? GCHandle.FromIntPtr(src->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(src->Value).Target).Target;
+                var rawSrc = src->Kind == VariantKind.Object ? GCHandle.FromIntPtr(src->Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(src->Value).Target).Target;
                 // filter special cases
                 if(list == rawSrc) {
                     InplaceRepeat(list, 2);
@@ -327,7 +327,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem>)listHandle.Target;
-                var rawSrc = src->Kind != (int)VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(src->Value).Target).Target : GCHandle.FromIntPtr(src->Value).Target;
+                var rawSrc = src->Kind != VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(src->Value).Target).Target : GCHandle.FromIntPtr(src->Value).Target;
                 // filter special cases
                 if(list == rawSrc) {
                     if(step < 0) {
@@ -479,13 +479,13 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == (int)VariantKind.Object) {
+            if (arg->Kind == VariantKind.Object) {
                 return (List<Aspose.CAD.FileFormats.Stp.Items.StepGeometricRepresentationItem>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == (int)VariantKind.PyList) {
+            else if (arg->Kind == VariantKind.PyList) {
                 return HlpList_C6DD2530.CreateListFromPyList(arg->Value, origin);
             }
-            else if(arg->Kind == (int)VariantKind.PySequence) {
+            else if(arg->Kind == VariantKind.PySequence) {
                 return HlpList_C6DD2530.CreateListFromPySequence(arg->Value, origin);
             }
             else { throw new NotImplementedException(); }

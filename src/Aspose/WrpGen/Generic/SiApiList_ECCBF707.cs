@@ -469,13 +469,13 @@ namespace Aspose.WrpGen.Generic
             }
         }
         internal unsafe static System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == (int)VariantKind.Object) {
+            if ((*arg).Kind == VariantKind.Object) {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == (int)VariantKind.PyList) {
+            if ((*arg).Kind == VariantKind.PyList) {
                 return HlpList_ECCBF707.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == (int)VariantKind.PySequence) {
+            if ((*arg).Kind == VariantKind.PySequence) {
                 return HlpList_ECCBF707.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new NotSupportedException();

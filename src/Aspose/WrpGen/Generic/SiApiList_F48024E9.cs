@@ -365,7 +365,7 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)hnd.Target;
 
-                var obj = srcPtr->Kind == (int)VariantKind.Object
+                var obj = srcPtr->Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
                         : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -444,7 +444,7 @@ namespace Aspose.WrpGen.Generic
                 var hnd = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)hnd.Target;
 
-                var obj = srcPtr->Kind == (int)VariantKind.Object
+                var obj = srcPtr->Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr(srcPtr->Value).Target
                         : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 
@@ -661,15 +661,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == (int)VariantKind.Object)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (List<global::Aspose.CAD.FileFormats.Cgm.Commands.FontProperties.FontInfo>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            if (arg->Kind == (int)VariantKind.PyList)
+            if (arg->Kind == VariantKind.PyList)
             {
                 return HlpList_F48024E9.CreateListFromPyList(arg->Value, origin);
             }
-            if (arg->Kind == (int)VariantKind.PySequence)
+            if (arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_F48024E9.CreateListFromPySequence(arg->Value, origin);
             }

@@ -326,7 +326,7 @@ public unsafe static int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr) {
 
         // The source arrives as a variant: a native argument's handle points straight at the
         // object, while any other kind points at a struct wrapper whose Target holds the object.
-        Object obj = (*srcPtr).Kind == (int)VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+        Object obj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         // Concatenating a list onto itself is handled as doubling, because enumerating the list
         // while adding to it would throw. For example, [a, b] becomes [a, b, a, b].
         if (list == obj) {
@@ -397,7 +397,7 @@ public unsafe static int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int star
         handle = GCHandle.FromIntPtr(listPtr);
         obj = (List<global::Aspose.CAD.FileFormats.CF2.CF2LineTypeDefinition>)handle.Target;
 
-        val0 = (*srcPtr).Kind != (int)VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
+        val0 = (*srcPtr).Kind != VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
              : GCHandle.FromIntPtr((*srcPtr).Value).Target;
 
         // Assigning a list to a slice of itself needs no copying. A negative step means the slice

@@ -89,10 +89,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp {
 			} catch (PyInterruptContextException) {
 				// -1 is kept distinct from 0 so the host can tell "wrong type" apart from "error
 				// pending".
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			} catch (Exception excObj) {
 				ExchangeHost.ReportException(excObj);
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			}
 		}
 		
@@ -107,10 +107,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp {
 				}
 				return 0;
 			} catch (PyInterruptContextException) {
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			} catch (Exception excObj) {
 				ExchangeHost.ReportException(excObj);
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			}
 		}
 		

@@ -20,10 +20,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp {
 				}
 				return 0;
 			} catch (PyInterruptContextException) {
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			} catch (Exception excObj) {
 				ExchangeHost.ReportException(excObj);
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			}
 		}
 		
@@ -37,10 +37,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp {
 				}
 				return 0;
 			} catch (PyInterruptContextException) {
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			} catch (Exception excObj) {
 				ExchangeHost.ReportException(excObj);
-				return unchecked((int)(-1));
+				return unchecked(-1);
 			}
 		}
 		

@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                     if (obj_0 == default(System.Object))
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
-                        return (int)PyBoolean.True;
+                        return PyBoolean.True;
                     }
                 }
 
@@ -79,11 +79,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                     if (lc_0 is not null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
-                        return (int)PyBoolean.True;
+                        return PyBoolean.True;
                     }
                 }
 
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (PyInterruptContextException)
             {
@@ -108,10 +108,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                 if (lc_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
-                    return (int)PyBoolean.True;
+                    return PyBoolean.True;
                 }
 
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (PyInterruptContextException)
             {
@@ -130,9 +130,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 as CF2::CF2Aux is not null) return (int)PyBoolean.True;
+            if (var_0 as CF2::CF2Aux is not null) return PyBoolean.True;
 
-            return (int)PyBoolean.False;
+            return PyBoolean.False;
         }
 
         /// <summary>
@@ -144,16 +144,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
             {
                 var res_0 = (CF2::CF2Aux)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
-                return (int)PyBoolean.True;
+                return PyBoolean.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
         }
 
@@ -162,16 +162,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CF2::CF2Aux)).ToPointer();
-                return (int)PyBoolean.True;
+                return PyBoolean.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
         }
 

@@ -28,10 +28,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                 if (obj_0 is CF2::CF2DimensionLineTypes lc_0)
                 {
                     *argOut_1 = (System.Int32)(lc_0);
-                    return (int)PyBoolean.True;
+                    return PyBoolean.True;
                 }
 
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (PyInterruptContextException)
             {
@@ -53,10 +53,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                 if (GenericMarshaler.ToNotNullInstance((IntPtr)arg_0) is CF2::CF2DimensionLineTypes lc_0)
                 {
                     *argOut_1 = (System.Int32)(lc_0);
-                    return (int)PyBoolean.True;
+                    return PyBoolean.True;
                 }
 
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (PyInterruptContextException)
             {
@@ -75,9 +75,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 is CF2::CF2DimensionLineTypes) return (int)PyBoolean.True;
+            if (var_0 is CF2::CF2DimensionLineTypes) return PyBoolean.True;
 
-            return (int)PyBoolean.False;
+            return PyBoolean.False;
         }
 
         unsafe static public int btp_ReInterpretObj(IntPtr arg_0, System.Int32* argOut_1)
@@ -86,16 +86,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
             {
                 *argOut_1 = (int)(CF2::CF2DimensionLineTypes)(
                     System.Enum)GenericMarshaler.ToObjInstance(arg_0);
-                return (int)PyBoolean.True;
+                return PyBoolean.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
         }
 
@@ -111,16 +111,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance((System.Enum)(CF2::CF2DimensionLineTypes)(arg_self)).ToPointer();
-                return (int)PyBoolean.True;
+                return PyBoolean.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
         }
 
@@ -131,16 +131,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CF2::CF2DimensionLineTypes)).ToPointer();
-                return (int)PyBoolean.True;
+                return PyBoolean.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
         }
 
@@ -153,16 +153,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(((System.Enum)(CF2::CF2DimensionLineTypes)arg_self).GetType()).ToPointer();
-                return (int)PyBoolean.True;
+                return PyBoolean.True;
             }
             catch (PyInterruptContextException)
             {
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)PyBoolean.False;
+                return PyBoolean.False;
             }
         }
 

@@ -62,9 +62,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		  try
 		  {
 			var x = GenericMarshaler.ToVarInstance(arg_0);
-			if (x == default(object)) { *argOut_1 = GenericMarshaler.FromObjInstance(x).ToPointer(); return (int)ValueTypeKind.Base; }
-			var obj = x as Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing; if (obj != default(object)) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return (int)ValueTypeKind.Base; }
-			return (int)ValueTypeKind.Undefined;
+			if (x == default(object)) { *argOut_1 = GenericMarshaler.FromObjInstance(x).ToPointer(); return ValueTypeKind.Base; }
+			var obj = x as Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing; if (obj != default(object)) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return ValueTypeKind.Base; }
+			return ValueTypeKind.Undefined;
 		  }
 		  catch (PyInterruptContextException) { return -1; }
 		  catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -78,8 +78,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		  try
 		  {
 			var x = GenericMarshaler.ToNotNullInstance(arg_0);
-			{ var obj = x as Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing; if (obj != default(object)) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return (int)ValueTypeKind.Base; } }
-			return (int)ValueTypeKind.Undefined;
+			{ var obj = x as Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing; if (obj != default(object)) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return ValueTypeKind.Base; } }
+			return ValueTypeKind.Undefined;
 		  }
 		  catch (PyInterruptContextException) { return -1; }
 		  catch (Exception ex) { ExchangeHost.ReportException(ex); return -1; }
@@ -90,8 +90,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		/// </summary>
 		public static int btp_IsAssignable(nint arg_0)
 		{
-		  { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing; if (obj == default(object)) { return (int)ValueTypeKind.Undefined; } }
-		  return (int)ValueTypeKind.Base;
+		  { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing; if (obj == default(object)) { return ValueTypeKind.Undefined; } }
+		  return ValueTypeKind.Base;
 		}
 		
 		/// <summary>
@@ -101,10 +101,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		{
 		  try
 		  {
-			*argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return (int)ValueTypeKind.Base;
+			*argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return ValueTypeKind.Base;
 		  }
-		  catch (PyInterruptContextException) { return (int)ValueTypeKind.Undefined; }
-		  catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)ValueTypeKind.Undefined; }
+		  catch (PyInterruptContextException) { return ValueTypeKind.Undefined; }
+		  catch (Exception ex) { ExchangeHost.ReportException(ex); return ValueTypeKind.Undefined; }
 		}
 		
 		/// <summary>
@@ -114,10 +114,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 		{
 		  try
 		  {
-			*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing)).ToPointer(); return (int)ValueTypeKind.Base;
+			*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.CF2.CF2OrderOutputDescribing)).ToPointer(); return ValueTypeKind.Base;
 		  }
-		  catch (PyInterruptContextException) { return (int)ValueTypeKind.Undefined; }
-		  catch (Exception ex) { ExchangeHost.ReportException(ex); return (int)ValueTypeKind.Undefined; }
+		  catch (PyInterruptContextException) { return ValueTypeKind.Undefined; }
+		  catch (Exception ex) { ExchangeHost.ReportException(ex); return ValueTypeKind.Undefined; }
 		}
 		
     }

@@ -18,13 +18,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {
 				if (obj is CgmFileFormat) {
 					CgmFileFormat typed_obj = (CgmFileFormat)obj;
 					*argOut_1 = unchecked((Int32)typed_obj);
-					return unchecked((Int32)1);
+					return unchecked(1);
 				} else {
 					return default(Int32);
 				}
 			}
-			catch (PyInterruptContextException) { return unchecked((Int32)(-1)); }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked((Int32)(-1)); }
+			catch (PyInterruptContextException) { return unchecked(-1); }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked(-1); }
 		}
 
 
@@ -35,13 +35,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {
 				if (obj is CgmFileFormat) {
 					typed_obj = (CgmFileFormat)obj;
 					*argOut_1 = unchecked((Int32)typed_obj);
-					return unchecked((Int32)1);
+					return unchecked(1);
 				} else {
 					return default(Int32);
 				}
 			}
-			catch (PyInterruptContextException) { return unchecked((Int32)(-1)); }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked((Int32)(-1)); }
+			catch (PyInterruptContextException) { return unchecked(-1); }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked(-1); }
 		}
 
 
@@ -50,7 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {
 		/// </summary>
 		public static Int32 btp_IsAssignable(System.IntPtr arg_0) {
 			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is CgmFileFormat)) { return default(Int32); }
-			return unchecked((Int32)1);
+			return unchecked(1);
 		}
 
 
@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {
 		public static unsafe Int32 btp_ReInterpretObj(System.IntPtr arg_0, Int32 *argOut_1) {
 			try {
 				*argOut_1 = unchecked((Int32)((CgmFileFormat)GenericMarshaler.ToObjInstance(arg_0)));
-				return unchecked((Int32)1);
+				return unchecked(1);
 			}
 			catch (PyInterruptContextException) { return default(Int32); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(Int32); }
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {
 		public static unsafe Int32 btp_AsUniEnum(Int32 arg_self, void **argOut_0) {
 			try {
 				*argOut_0 = GenericMarshaler.FromObjInstance(((object)((CgmFileFormat)arg_self))).ToPointer();
-				return unchecked((Int32)1);
+				return unchecked(1);
 			}
 			catch (PyInterruptContextException) { return default(Int32); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(Int32); }
@@ -84,7 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {
 		public static unsafe Int32 btp_TypeOf(void **argOut_0) {
 			try {
 				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(CgmFileFormat)).ToPointer();
-				return unchecked((Int32)1);
+				return unchecked(1);
 			}
 			catch (PyInterruptContextException) { return default(Int32); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(Int32); }
@@ -98,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm {
 		public static unsafe Int32 btp_GetType(Int32 arg_self, void **argOut_0) {
 			try {
 				*argOut_0 = GenericMarshaler.FromObjInstance(((object)((CgmFileFormat)arg_self)).GetType()).ToPointer();
-				return unchecked((Int32)1);
+				return unchecked(1);
 			}
 			catch (PyInterruptContextException) { return default(Int32); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(Int32); }

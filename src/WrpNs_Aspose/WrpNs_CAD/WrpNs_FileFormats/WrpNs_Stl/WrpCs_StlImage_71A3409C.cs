@@ -97,12 +97,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception exc)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -116,12 +116,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception exc)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-				return (int)0;
+				return 0;
 			}
 		}
 
@@ -135,12 +135,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception exc)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-				return (int)0;
+				return 0;
 			}
 		}
 

@@ -184,11 +184,11 @@ using System.Drawing;
             if (tmp == null) {
                ptrRes = (void*)GenericMarshaler.FromObjInstance(tmp).ToPointer();
                *argOut_1 = ptrRes;
-               return (int)1;
+               return 1;
             } else if (__res != null) {
                ptrRes = (void*)GenericMarshaler.FromObjInstance(__res).ToPointer();
                *argOut_1 = ptrRes;
-               return (int)1;
+               return 1;
             } else {
                return 0;
             }
@@ -209,7 +209,7 @@ using System.Drawing;
             if (tmpT != null) {
                ptrRes = (void*)GenericMarshaler.FromObjInstance(tmpT).ToPointer();
                *argOut_1 = ptrRes;
-               return (int)1;
+               return 1;
             } else {
                return 0;
             }
@@ -235,7 +235,7 @@ using System.Drawing;
             // exception.
             ptrRes = (void*)GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.ThreeDS.ThreeDSImage)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             *argOut_1 = ptrRes;
-            return (int)1;
+            return 1;
          } catch (PyInterruptContextException) {
             return 0;
          } catch (Exception __ex) {

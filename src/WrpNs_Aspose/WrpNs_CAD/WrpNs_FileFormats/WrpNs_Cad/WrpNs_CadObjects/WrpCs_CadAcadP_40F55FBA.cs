@@ -103,7 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static unsafe int get_EntityDataSizeAttribute93(nint arg_self, int* argResHasValue) {
             try {
                 var arg_res = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).EntityDataSizeAttribute93;
-                *argResHasValue = arg_res is null ? (int)0 : 1;
+                *argResHasValue = arg_res is null ? 0 : 1;
                 return arg_res ?? default(int);
             } catch(PyInterruptContextException) {return 0;}
             catch(Exception ex) {ExchangeHost.ReportException(ex); return 0;}
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         /// stores null whatever arg_0 holds.
         /// </summary>
         public static void set_EntityDataSizeAttribute93(nint arg_self, int argHasValue_0, int arg_0) {
-            try { ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).EntityDataSizeAttribute93 = argHasValue_0 != (int)0 ? (System.Nullable<System.Int32>)arg_0 : (System.Nullable<System.Int32>)null; } catch(PyInterruptContextException) {}
+            try { ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).EntityDataSizeAttribute93 = argHasValue_0 != 0 ? (System.Nullable<System.Int32>)arg_0 : (System.Nullable<System.Int32>)null; } catch(PyInterruptContextException) {}
             catch(Exception ex) {ExchangeHost.ReportException(ex);}
         }
 
@@ -123,13 +123,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static unsafe long get_EntityDataSizeAttribute161(nint arg_self, int* argResHasValue) {
             try {
                 var arg_res = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).EntityDataSizeAttribute161;
-                *argResHasValue = arg_res is null ? (int)0 : 1;
+                *argResHasValue = arg_res is null ? 0 : 1;
                 return arg_res ?? default(long);
             } catch(PyInterruptContextException) {return 0L;}
             catch(Exception ex) {ExchangeHost.ReportException(ex); return 0L;}
         }
         public static void set_EntityDataSizeAttribute161(nint arg_self, int argHasValue_0, long arg_0) {
-            try { ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).EntityDataSizeAttribute161 = argHasValue_0 != (int)0 ? (System.Nullable<System.Int64>)arg_0 : (System.Nullable<System.Int64>)null; } catch(PyInterruptContextException) {}
+            try { ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).EntityDataSizeAttribute161 = argHasValue_0 != 0 ? (System.Nullable<System.Int64>)arg_0 : (System.Nullable<System.Int64>)null; } catch(PyInterruptContextException) {}
             catch(Exception ex) {ExchangeHost.ReportException(ex);}
         }
 
@@ -139,13 +139,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         public static unsafe long get_BinaryDataSize(nint arg_self, int* argResHasValue) {
             try {
                 var arg_res = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).BinaryDataSize;
-                *argResHasValue = arg_res is null ? (int)0 : 1;
+                *argResHasValue = arg_res is null ? 0 : 1;
                 return arg_res ?? default(long);
             } catch(PyInterruptContextException) {return 0L;}
             catch(Exception ex) {ExchangeHost.ReportException(ex); return 0L;}
         }
         public static void set_BinaryDataSize(nint arg_self, int argHasValue_0, long arg_0) {
-            try { ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).BinaryDataSize = argHasValue_0 != (int)0 ? (System.Nullable<System.Int64>)arg_0 : (System.Nullable<System.Int64>)null; } catch(PyInterruptContextException) {}
+            try { ((Aspose.CAD.FileFormats.Cad.CadObjects.CadAcadProxyEntity)GenericMarshaler.ToObjInstance(arg_self)).BinaryDataSize = argHasValue_0 != 0 ? (System.Nullable<System.Int64>)arg_0 : (System.Nullable<System.Int64>)null; } catch(PyInterruptContextException) {}
             catch(Exception ex) {ExchangeHost.ReportException(ex);}
         }
 

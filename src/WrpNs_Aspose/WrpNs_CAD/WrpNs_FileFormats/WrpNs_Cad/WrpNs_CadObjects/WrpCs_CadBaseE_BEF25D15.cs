@@ -48,12 +48,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int32)0;
+				return 0;
 			}
 			finally
 			{
@@ -242,12 +242,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int32)0;
+				return 0;
 			}
 			finally
 			{
@@ -516,12 +516,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int32)0;
+				return 0;
 			}
 			finally
 			{
@@ -648,12 +648,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int32)0;
+				return 0;
 			}
 			finally
 			{
@@ -735,12 +735,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (Int32)0;
+				return 0;
 			}
 			finally
 			{

@@ -47,12 +47,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			{
 				// A zero from any getter is ambiguous: it may be a real value or a failure, so
 				// callers must check for a reported exception.
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception __wrpGenCatchVar0)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wrpGenCatchVar0);
-				return (int)0;
+				return 0;
 			}
 		}
 		public unsafe static global::System.IntPtr get_Name(global::System.IntPtr arg_self)
@@ -160,12 +160,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception __wrpGenCatchVar0)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wrpGenCatchVar0);
-				return (int)0;
+				return 0;
 			}
 		}
 		public static void set_ProxyCapabilitiesFlag(global::System.IntPtr arg_self, int arg_0)
@@ -190,12 +190,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception __wrpGenCatchVar0)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wrpGenCatchVar0);
-				return (int)0;
+				return 0;
 			}
 		}
 		public static void set_CountForCustomClass(global::System.IntPtr arg_self, int arg_0)
@@ -454,7 +454,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 					*argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__wrpGenAso).ToPointer();
 					return 1;
 				}
-				return (int)0;
+				return 0;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -473,8 +473,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 		public static int btp_IsAssignable(global::System.IntPtr arg_0)
 		{
 			if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Cad.CadObjects.CadClassEntity))
-				return (int)0;
-			return (int)1;
+				return 0;
+			return 1;
 		}
 		/// <summary>
 		/// The hard cast throws when the object is not a CadClassEntity; the error is reported and

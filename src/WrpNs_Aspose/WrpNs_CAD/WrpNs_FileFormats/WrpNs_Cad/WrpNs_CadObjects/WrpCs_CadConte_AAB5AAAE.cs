@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 					*argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__wrpGenAso).ToPointer();
 					return 1;
 				}
-				return (int)0;
+				return 0;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -91,8 +91,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 		public static int btp_IsAssignable(global::System.IntPtr arg_0)
 		{
 			if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Cad.CadObjects.CadContentFormat))
-				return (int)0;
-			return (int)1;
+				return 0;
+			return 1;
 		}
 		/// <summary>
 		/// The cast throws on a wrong type, which is reported and turned into a return of 0.

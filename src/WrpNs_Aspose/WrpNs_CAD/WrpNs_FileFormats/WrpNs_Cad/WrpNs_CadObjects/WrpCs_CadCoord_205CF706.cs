@@ -40,12 +40,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception __wrpGenCatchVar0)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(__wrpGenCatchVar0);
-				return (int)0;
+				return 0;
 			}
 		}
 		public unsafe static global::System.IntPtr get_SoftPointerToAcDbNavisworksModelDef(global::System.IntPtr arg_self)
@@ -210,7 +210,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 					*argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(__wrpGenAso).ToPointer();
 					return 1;
 				}
-				return (int)0;
+				return 0;
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -228,8 +228,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 		public static int btp_IsAssignable(global::System.IntPtr arg_0)
 		{
 			if (!(global::Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Cad.CadObjects.CadCoordinationModel))
-				return (int)0;
-			return (int)1;
+				return 0;
+			return 1;
 		}
 		/// <summary>
 		/// A wrong type makes the cast throw, which is reported and returned as 0.

@@ -55,8 +55,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 // here.
                 return (int) ((CadEntityBase)self).TypeName;
             }
-            catch (PyInterruptContextException) { return (int)0;} // Exit on Python's request
-            catch(Exception ex) { ExchangeHost.ReportException(ex); return (int)0;}
+            catch (PyInterruptContextException) { return 0;} // Exit on Python's request
+            catch(Exception ex) { ExchangeHost.ReportException(ex); return 0;}
         }
 
         /// <summary>

@@ -378,7 +378,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 // Zero is also a legal index, so a caller cannot tell a failure from index 0 by
                 // the return alone; the host report is the only signal.
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ex)
             {

@@ -219,19 +219,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         // to any wrapped type.
         if (source is null) {
           *argOut_1 = GenericMarshaler.FromObjInstance(source).ToPointer();
-          return (int)1;
+          return 1;
         }
         var target = source as /* gcls CadMLeaderLine_789A2004 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine/*CadMLeaderLine;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine*/;
         if (target is not null) {
           *argOut_1 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance(target).ToPointer();
-          return (int)1;
+          return 1;
         }
         return default;
       }
-      catch (PyInterruptContextException) { return (int)-1; }
+      catch (PyInterruptContextException) { return -1; }
       catch (Exception exp) {
         ExchangeHost.ReportException(exp);
-        return (int)-1;
+        return -1;
       }
     }
     /// <summary>
@@ -243,14 +243,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         var target = /* Obj:p2r */ GenericMarshaler.ToNotNullInstance(arg_0) as /* gcls CadMLeaderLine_789A2004 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine/*CadMLeaderLine;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine*/;
         if (target is not null) {
           *argOut_1 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance(target).ToPointer();
-          return (int)1;
+          return 1;
         }
         return default;
       }
-      catch (PyInterruptContextException) { return (int)-1; }
+      catch (PyInterruptContextException) { return -1; }
       catch (Exception exp) {
         ExchangeHost.ReportException(exp);
-        return (int)-1;
+        return -1;
       }
     }
     /// <summary>
@@ -258,7 +258,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
     /// escapes to the host.
     /// </summary>
     public static /* .int32;b *//* sys .Int32;i */ int btp_IsAssignable(/* void*;p */ IntPtr arg_0) {
-      return /* bool;r */ GenericMarshaler.ToNotNullInstance(arg_0) is /* gcls CadMLeaderLine_789A2004 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine/*CadMLeaderLine;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine*/ ? (int)1 : (int)0;
+      return /* bool;r */ GenericMarshaler.ToNotNullInstance(arg_0) is /* gcls CadMLeaderLine_789A2004 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine/*CadMLeaderLine;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine*/ ? 1 : 0;
     }
     /// <summary>
     /// This is a hard cast with no type test. A mismatch throws, is reported, and returns 0, which
@@ -267,7 +267,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
     public static unsafe /* .int32;b *//* sys .Int32;i */ int btp_ReInterpretObj(/* void*;p */ IntPtr arg_0, /* void*[];rw */ void** argOut_1) {
       try {
         *argOut_1 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance((/* gcls CadMLeaderLine_789A2004 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine/*CadMLeaderLine;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine*/)/* Obj:p2r */ GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-        return (int)1;
+        return 1;
       }
       catch (PyInterruptContextException) { return default; }
       catch (Exception exp) {
@@ -281,7 +281,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
     public static unsafe /* .int32;b *//* sys .Int32;i */ int btp_TypeOf(/* void*[];rw */ void** argOut_0) {
       try {
         *argOut_0 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance(typeof(/* gcls CadMLeaderLine_789A2004 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine/*CadMLeaderLine;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderLine*/)).ToPointer();
-        return (int)1;
+        return 1;
       }
       catch (PyInterruptContextException) { return default; }
       catch (Exception exp) {

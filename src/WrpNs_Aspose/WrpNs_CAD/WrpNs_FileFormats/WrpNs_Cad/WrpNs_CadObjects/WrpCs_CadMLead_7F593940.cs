@@ -99,19 +99,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         // A null source succeeds with a null handle rather than returning 0.
         if (source is null) {
           *argOut_1 = GenericMarshaler.FromObjInstance(source).ToPointer();
-          return (int)1;
+          return 1;
         }
         var target = source as /* gcls CadMLeaderBlock_7F593940 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock/*CadMLeaderBlock;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock*/;
         if (target is not null) {
           *argOut_1 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance(target).ToPointer();
-          return (int)1;
+          return 1;
         }
         return default;
       }
-      catch (PyInterruptContextException) { return (int)-1; }
+      catch (PyInterruptContextException) { return -1; }
       catch (Exception exp) {
         ExchangeHost.ReportException(exp);
-        return (int)-1;
+        return -1;
       }
     }
     /// <summary>
@@ -122,21 +122,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
         var target = /* Obj:p2r */ GenericMarshaler.ToNotNullInstance(arg_0) as /* gcls CadMLeaderBlock_7F593940 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock/*CadMLeaderBlock;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock*/;
         if (target is not null) {
           *argOut_1 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance(target).ToPointer();
-          return (int)1;
+          return 1;
         }
         return default;
       }
-      catch (PyInterruptContextException) { return (int)-1; }
+      catch (PyInterruptContextException) { return -1; }
       catch (Exception exp) {
         ExchangeHost.ReportException(exp);
-        return (int)-1;
+        return -1;
       }
     }
     /// <summary>
     /// Has no exception guard; a failure to resolve the handle propagates to the caller.
     /// </summary>
     public static /* .int32;b *//* sys .Int32;i */ int btp_IsAssignable(/* void*;p */ IntPtr arg_0) {
-      return /* bool;r */ GenericMarshaler.ToNotNullInstance(arg_0) is /* gcls CadMLeaderBlock_7F593940 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock/*CadMLeaderBlock;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock*/ ? (int)1 : (int)0;
+      return /* bool;r */ GenericMarshaler.ToNotNullInstance(arg_0) is /* gcls CadMLeaderBlock_7F593940 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock/*CadMLeaderBlock;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock*/ ? 1 : 0;
     }
     /// <summary>
     /// An unchecked cast: an object of the wrong type is reported and gives 0.
@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
     public static unsafe /* .int32;b *//* sys .Int32;i */ int btp_ReInterpretObj(/* void*;p */ IntPtr arg_0, /* void*[];rw */ void** argOut_1) {
       try {
         *argOut_1 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance((/* gcls CadMLeaderBlock_7F593940 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock/*CadMLeaderBlock;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock*/)/* Obj:p2r */ GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-        return (int)1;
+        return 1;
       }
       catch (PyInterruptContextException) { return default; }
       catch (Exception exp) {
@@ -158,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
     public static unsafe /* .int32;b *//* sys .Int32;i */ int btp_TypeOf(/* void*[];rw */ void** argOut_0) {
       try {
         *argOut_0 = /* .IntPtr:r2p */ GenericMarshaler.FromObjInstance(typeof(/* gcls CadMLeaderBlock_7F593940 */ global::Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock/*CadMLeaderBlock;Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeaderBlock*/)).ToPointer();
-        return (int)1;
+        return 1;
       }
       catch (PyInterruptContextException) { return default; }
       catch (Exception exp) {

@@ -54,12 +54,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -131,12 +131,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -188,12 +188,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -241,12 +241,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -295,12 +295,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -348,12 +348,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -401,12 +401,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -454,12 +454,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -507,12 +507,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -560,12 +560,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -613,12 +613,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -1212,12 +1212,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -1256,12 +1256,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -1306,12 +1306,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -1681,12 +1681,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     
@@ -1912,12 +1912,12 @@ public static class WrpCs_CadMText_A0E5B23B
         }
         catch (PyInterruptContextException)
         {
-            return (int)0;
+            return 0;
         }
         catch (Exception exc)
         {
             ExchangeHost.ReportException(exc);
-            return (int)0;
+            return 0;
         }
     }
     

@@ -48,12 +48,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 // Zero is also a possible enum value, so a zero result can't be told apart from a
                 // failure without checking the host's error state.
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -167,12 +167,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -587,12 +587,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -694,12 +694,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -724,12 +724,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -761,12 +761,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -783,12 +783,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
     }

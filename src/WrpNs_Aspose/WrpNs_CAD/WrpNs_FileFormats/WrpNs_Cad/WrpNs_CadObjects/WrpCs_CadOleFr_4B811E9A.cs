@@ -46,12 +46,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -159,12 +159,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -259,12 +259,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -288,12 +288,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -324,12 +324,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -343,12 +343,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             }
             catch (PyInterruptContextException __pyic_ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception __ex)
             {
                 ExchangeHost.ReportException(__ex);
-                return (int)0;
+                return 0;
             }
         }
     }

@@ -993,7 +993,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 		/// </summary>
 		public static int btp_IsAssignable(IntPtr arg_0)
 		{
-			return GenericMarshaler.ToNotNullInstance(arg_0) is CadSweptSurface ? (int)1 : 0;
+			return GenericMarshaler.ToNotNullInstance(arg_0) is CadSweptSurface ? 1 : 0;
 		}
 		
 		/// <summary>

@@ -581,11 +581,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadParameters
 			try {
 				return ((CadParameter<int>)((CadIntParameter)GenericMarshaler.ToObjInstance(arg_self))).Value;
 			} catch (PyInterruptContextException) {
-				return (int)0;
+				return 0;
 			}
 			catch (Exception error) {
 				ExchangeHost.ReportException(error);
-				return (int)0;
+				return 0;
 			}
 		}
 

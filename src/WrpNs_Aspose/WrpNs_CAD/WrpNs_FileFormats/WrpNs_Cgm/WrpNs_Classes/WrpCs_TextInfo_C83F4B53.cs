@@ -168,7 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                     if (obj_0 == default(System.Object))
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(obj_0).ToPointer();
-                        return (int)ExchangeHost.PyTrue;
+                        return ExchangeHost.PyTrue;
                     }
                 }
 
@@ -177,11 +177,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                     if (lc_0 is not null)
                     {
                         *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
-                        return (int)ExchangeHost.PyTrue;
+                        return ExchangeHost.PyTrue;
                     }
                 }
 
-                return (int)ExchangeHost.PyFalse;
+                return ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -206,10 +206,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 if (lc_0 is not null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(lc_0).ToPointer();
-                    return (int)ExchangeHost.PyTrue;
+                    return ExchangeHost.PyTrue;
                 }
 
-                return (int)ExchangeHost.PyFalse;
+                return ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -229,9 +229,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         static public int btp_IsAssignable(nint arg_0)
         {
             var var_0 = GenericMarshaler.ToNotNullInstance((IntPtr)arg_0);
-            if (var_0 as CgmClasses::TextInformation is not null) return (int)ExchangeHost.PyTrue;
+            if (var_0 as CgmClasses::TextInformation is not null) return ExchangeHost.PyTrue;
 
-            return (int)ExchangeHost.PyFalse;
+            return ExchangeHost.PyFalse;
         }
 
         /// <summary>
@@ -246,16 +246,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
                 // instance behind arg_0.
                 var res_0 = (CgmClasses::TextInformation)GenericMarshaler.ToObjInstance(arg_0);
                 *argOut_1 = GenericMarshaler.FromObjInstance(res_0).ToPointer();
-                return (int)ExchangeHost.PyTrue;
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ExchangeHost.PyFalse;
+                return ExchangeHost.PyFalse;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)ExchangeHost.PyFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -267,16 +267,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(CgmClasses::TextInformation)).ToPointer();
-                return (int)ExchangeHost.PyTrue;
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return (int)ExchangeHost.PyFalse;
+                return ExchangeHost.PyFalse;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)ExchangeHost.PyFalse;
+                return ExchangeHost.PyFalse;
             }
         }
 

@@ -52,12 +52,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       {
         // Zero is also a legal indicator value, so the caller cannot tell a failure from a real
         // zero by the result alone.
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
     
@@ -86,13 +86,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         // A failure returns zero, the same as a stored priority of zero.
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
     
@@ -223,12 +223,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
     
@@ -241,12 +241,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
   }

@@ -211,12 +211,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
     
@@ -229,12 +229,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
   }

@@ -204,12 +204,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
     
@@ -222,12 +222,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
       }
       catch (Aspose.WrpGen.Interop.PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception __e)
       {
         ExchangeHost.ReportException(__e);
-        return (int)0;
+        return 0;
       }
     }
   }

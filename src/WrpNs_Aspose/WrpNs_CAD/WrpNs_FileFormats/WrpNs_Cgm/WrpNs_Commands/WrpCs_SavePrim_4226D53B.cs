@@ -134,12 +134,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // after a reported exception.
                 return ((SavePrimitiveContext)GenericMarshaler.ToObjInstance(arg_self)).Name; // CS2026:3032453354-cs
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // void set_Name(int)
@@ -190,12 +190,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // interrupts.
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool CastAs(Object ^, Object ^%)
@@ -218,12 +218,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // 0 for an object of another type; the out pointer is left untouched in that case.
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool IsAssignable(Object ^)
@@ -252,12 +252,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // exception is reported, and 0 is returned.
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // static System::Type ^ TypeOf()
@@ -273,12 +273,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(SavePrimitiveContext)).ToPointer(); // CS2024:732936668-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
 }

@@ -35,12 +35,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // 0 means wrong type; -1 below means an exception or an interrupt.
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool CastAs(Object ^, Int32 %)
@@ -64,12 +64,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // The out value is written only on a match.
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool IsAssignable(Object ^)
@@ -95,12 +95,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_1) = (int)((ScaleIndicator)GenericMarshaler.ToObjInstance(arg_0)); // CS2100:3517276810-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // static System::Object ^ ReInterpretEnumToObj(Int32)
@@ -114,12 +114,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_0) = GenericMarshaler.FromObjInstance((object)((ScaleIndicator)arg_self)).ToPointer(); // CS2024:1013567546-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // static System::Type ^ TypeOf()
@@ -133,12 +133,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(ScaleIndicator)).ToPointer(); // CS2024:732936668-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // static System::Type ^ GetType(Object ^)
@@ -152,12 +152,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_0) = GenericMarshaler.FromObjInstance(((object)((ScaleIndicator)arg_self)).GetType()).ToPointer(); // CS2024:77785281-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
 }

@@ -123,12 +123,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // value, so a real zero mode cannot be told from an error.
                 return (int)((ScalingMode)GenericMarshaler.ToObjInstance(arg_self)).Value; // CS2026:1101364713-cs
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // void set_Value(Mode)
@@ -212,12 +212,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // 0 means wrong type; -1 means an exception or an interrupt.
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool CastAs(Object ^, Object ^%)
@@ -238,12 +238,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 }
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool IsAssignable(Object ^)
@@ -269,12 +269,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_1) = GenericMarshaler.FromObjInstance(((ScalingMode)GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); // CS2024:1531136095-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // static System::Type ^ TypeOf()
@@ -288,12 +288,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(ScalingMode)).ToPointer(); // CS2024:732936668-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
 }

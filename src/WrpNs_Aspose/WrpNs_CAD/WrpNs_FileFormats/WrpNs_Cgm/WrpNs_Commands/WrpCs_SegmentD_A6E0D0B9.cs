@@ -118,12 +118,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // to tell them apart.
                 return ((SegmentDisplayPriority)GenericMarshaler.ToObjInstance(arg_self)).Name; // CS2026:2984372528-cs
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // void set_Name(int)
@@ -155,12 +155,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // failure.
                 return ((SegmentDisplayPriority)GenericMarshaler.ToObjInstance(arg_self)).Prio; // CS2026:2984372528-cs
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // void set_Prio(int)
@@ -206,12 +206,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 // 0 for a non-null object of another type; -1 is kept for errors.
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool CastAs(Object ^, Object ^%)
@@ -232,12 +232,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 }
                 return 0;
             }
-            catch(PyInterruptContextException) { return unchecked((int)-1); }
+            catch(PyInterruptContextException) { return unchecked(-1); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)-1);
+            return unchecked(-1);
         }
 
         // static bool IsAssignable(Object ^)
@@ -263,12 +263,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_1) = GenericMarshaler.FromObjInstance(((SegmentDisplayPriority)GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); // CS2024:1531136095-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
 
         // static System::Type ^ TypeOf()
@@ -282,12 +282,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 (*argOut_0) = GenericMarshaler.FromObjInstance(typeof(SegmentDisplayPriority)).ToPointer(); // CS2024:732936668-cs
                 return 1;
             }
-            catch(PyInterruptContextException) { return unchecked((int)0); }
+            catch(PyInterruptContextException) { return unchecked(0); }
             catch(Exception exc)
             {
                 ExchangeHost.ReportException(exc);
             } // CS5131:854480658
-            return unchecked((int)0);
+            return unchecked(0);
         }
     }
 }

@@ -111,12 +111,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(0);
+                return 0;
             }
             catch (Exception ex_)
             {
                 ExchangeHost.ReportException(ex_);
-                return (Int32)(0);
+                return 0;
             }
         }
         public static void set_Index(IntPtr arg_self, Int32 arg_0)
@@ -141,12 +141,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(0);
+                return 0;
             }
             catch (Exception ex_)
             {
                 ExchangeHost.ReportException(ex_);
-                return (Int32)(0);
+                return 0;
             }
         }
         public static void set_Indicator(IntPtr arg_self, Int32 arg_0)
@@ -472,12 +472,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(0);
+                return 0;
             }
             catch (Exception ex_)
             {
                 ExchangeHost.ReportException(ex_);
-                return (Int32)(0);
+                return 0;
             }
         }
         public static unsafe Int32 btp_CastTo(VariantArg* arg_0, void** argOut_1)

@@ -523,10 +523,10 @@ public static class WrpCs_Attribut_9FEBC08F
 		// No try block here, so any exception from reading the argument, such as a null one,
 		// propagates to the caller instead of being reported and turned into 0.
 		if (global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0)  is global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat) {
-			return (int)1;
+			return 1;
 		}
 		
-		return (int)0;
+		return 0;
 	}
 	/// <summary>re-interpret-cast
 	/// </summary>

@@ -197,10 +197,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory {
             } catch (PyInterruptContextException) {
                 // An interrupt raised on the host side returns -1 without ReportException, so the
                 // host's own pending interrupt is not replaced by a second error.
-                return unchecked((int)(-1));
+                return unchecked(-1);
             } catch (System.Exception __ex) {
                 ExchangeHost.ReportException(__ex);
-                return unchecked((int)(-1));
+                return unchecked(-1);
             }
         }
         
@@ -218,10 +218,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory {
                 }
                 return 0;
             } catch (PyInterruptContextException) {
-                return unchecked((int)(-1));
+                return unchecked(-1);
             } catch (System.Exception __ex) {
                 ExchangeHost.ReportException(__ex);
-                return unchecked((int)(-1));
+                return unchecked(-1);
             }
         }
         

@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 {
                     *	argOut_1
                         = GenericMarshaler.FromObjInstance(obj__).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
 
                 Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Point obj_p = obj__ as Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Point;
@@ -109,20 +109,20 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 {
                     *	argOut_1
                         = GenericMarshaler.FromObjInstance(obj_p).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
 
                 // Zero means the object is not a Point; -1 is kept for errors.
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -139,19 +139,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 {
                     *	argOut_1
                         = GenericMarshaler.FromObjInstance(obj_p).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
 
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -165,10 +165,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             if (!	(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Point)
                 )
             {
-                return (int)0;
+                return 0;
             }
 
-            return (int)1;
+            return 1;
         }
 
 
@@ -183,16 +183,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 *	argOut_1
                     = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Point)
                         GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -206,16 +206,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             {
                 *	argOut_0
                     = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.GLB.Scenes.LightBuilder.Point)).ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)0;
+                return 0;
             }
         }
     }

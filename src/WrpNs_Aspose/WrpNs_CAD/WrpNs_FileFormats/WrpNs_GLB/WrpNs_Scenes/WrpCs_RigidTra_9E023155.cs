@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 {
                     *	argOut_1
                         = GenericMarshaler.FromObjInstance(obj__).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
 
                 Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer obj_p = obj__ as Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer;
@@ -186,21 +186,21 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 {
                     *	argOut_1
                         = GenericMarshaler.FromObjInstance(obj_p).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
 
                 // 0 means a valid object of another type; -1 is returned only when an exception
                 // occurred.
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -217,19 +217,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 {
                     *	argOut_1
                         = GenericMarshaler.FromObjInstance(obj_p).ToPointer();
-                    return (int)1;
+                    return 1;
                 }
 
-                return (int)0;
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)-1;
+                return -1;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -242,10 +242,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             if (!	(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer)
                 )
             {
-                return (int)0;
+                return 0;
             }
 
-            return (int)1;
+            return 1;
         }
 
 
@@ -259,16 +259,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 *	argOut_1
                     = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer)
                         GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -279,16 +279,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             {
                 *	argOut_0
                     = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer)).ToPointer();
-                return (int)1;
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception e__)
             {
                 ExchangeHost.ReportException(e__);
-                return (int)0;
+                return 0;
             }
         }
     }

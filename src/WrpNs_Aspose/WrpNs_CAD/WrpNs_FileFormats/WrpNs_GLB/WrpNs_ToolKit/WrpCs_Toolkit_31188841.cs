@@ -772,12 +772,12 @@ public static class WrpCs_Toolkit_31188841
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (Int32)0;
+                return 0;
             }
         }
         public static Int32 call_000_ToToolkit(Int32 arg_0)
@@ -791,12 +791,12 @@ public static class WrpCs_Toolkit_31188841
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (Int32)0;
+                return 0;
             }
         }
         public static nint call_000_GetDiffuseTexture(nint arg_0)

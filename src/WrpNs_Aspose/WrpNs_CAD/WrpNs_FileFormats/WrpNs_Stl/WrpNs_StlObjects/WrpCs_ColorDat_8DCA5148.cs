@@ -38,12 +38,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl.WrpNs_StlObjects
 			}
 			catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception exc)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-				return (int)0;
+				return 0;
 			}
 		}
 

@@ -84,12 +84,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exUser)
             {
                 ExchangeHost.ReportException(exUser);
-                return (int)(-1);
+                return -1;
             }
         }
 
@@ -112,12 +112,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exUser)
             {
                 ExchangeHost.ReportException(exUser);
-                return (int)(-1);
+                return -1;
             }
         }
 

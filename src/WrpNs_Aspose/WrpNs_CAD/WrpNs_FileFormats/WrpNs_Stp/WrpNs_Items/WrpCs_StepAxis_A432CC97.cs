@@ -126,12 +126,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exUser)
             {
                 ExchangeHost.ReportException(exUser);
-                return (int)(-1);
+                return -1;
             }
         }
 
@@ -154,12 +154,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exUser)
             {
                 ExchangeHost.ReportException(exUser);
-                return (int)(-1);
+                return -1;
             }
         }
 

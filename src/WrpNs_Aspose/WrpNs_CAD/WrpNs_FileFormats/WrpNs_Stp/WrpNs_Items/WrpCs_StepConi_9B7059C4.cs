@@ -289,15 +289,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 {
                     var nullPtr = GenericMarshaler.FromObjInstance(sourceObj);
                     *(argOut_1) = (nullPtr).ToPointer();
-                    return (int)(PyCastResult.PySuccess);
+                    return PyCastResult.PySuccess;
                 }
                 var asThis = sourceObj as StepConicalSurface;
                 if (asThis != null)
                 {
                     *(argOut_1) = (GenericMarshaler.FromObjInstance(asThis)).ToPointer();
-                    return (int)(PyCastResult.PySuccess);
+                    return PyCastResult.PySuccess;
                 }
-                return (int)(PyCastResult.PyCastFail);
+                return PyCastResult.PyCastFail;
             }
             catch (PyInterruptContextException _x)
             {
@@ -325,9 +325,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 if (asThis != null)
                 {
                     *(argOut_1) = (GenericMarshaler.FromObjInstance(asThis)).ToPointer();
-                    return (int)(PyCastResult.PySuccess);
+                    return PyCastResult.PySuccess;
                 }
-                return (int)(PyCastResult.PyCastFail);
+                return PyCastResult.PyCastFail;
             }
             catch (PyInterruptContextException _x)
             {
@@ -347,7 +347,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
             var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
-            return (sourceObj is StepConicalSurface) ? ((int)(1)) : ((int)(0));
+            return (sourceObj is StepConicalSurface) ? (1) : (0);
         }//WrpCs_StepConi_9B7059C4.btp_IsAssignable
 
         /// <summary>

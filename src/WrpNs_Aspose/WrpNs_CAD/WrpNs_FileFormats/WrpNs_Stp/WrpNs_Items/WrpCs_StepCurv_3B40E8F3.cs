@@ -237,15 +237,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 {
                     var nullPtr = GenericMarshaler.FromObjInstance(sourceObj);
                     *(argOut_1) = (nullPtr).ToPointer();
-                    return (int)(PyCastResult.PySuccess);
+                    return PyCastResult.PySuccess;
                 }
                 var asThis = sourceObj as StepCurveStyle;
                 if (asThis != null)
                 {
                     *(argOut_1) = (GenericMarshaler.FromObjInstance(asThis)).ToPointer();
-                    return (int)(PyCastResult.PySuccess);
+                    return PyCastResult.PySuccess;
                 }
-                return (int)(PyCastResult.PyCastFail);
+                return PyCastResult.PyCastFail;
             }
             catch (PyInterruptContextException _x)
             {
@@ -272,9 +272,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 if (asThis != null)
                 {
                     *(argOut_1) = (GenericMarshaler.FromObjInstance(asThis)).ToPointer();
-                    return (int)(PyCastResult.PySuccess);
+                    return PyCastResult.PySuccess;
                 }
-                return (int)(PyCastResult.PyCastFail);
+                return PyCastResult.PyCastFail;
             }
             catch (PyInterruptContextException _x)
             {
@@ -293,7 +293,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
             var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
-            return (sourceObj is StepCurveStyle) ? ((int)(1)) : ((int)(0));
+            return (sourceObj is StepCurveStyle) ? (1) : (0);
         }//WrpCs_StepCurv_3B40E8F3.btp_IsAssignable
 
         /// <summary>

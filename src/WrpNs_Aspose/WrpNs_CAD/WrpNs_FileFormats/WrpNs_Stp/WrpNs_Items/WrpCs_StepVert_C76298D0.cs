@@ -48,12 +48,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
 			{
 				// Zero is also a possible ItemType value, so callers must check for a reported
 				// error rather than trust the number.
-				return (int)0;
+				return 0;
 			}
 			catch (global::System.Exception exc)
 			{
 				global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-				return (int)0;
+				return 0;
 			}
 		}
 

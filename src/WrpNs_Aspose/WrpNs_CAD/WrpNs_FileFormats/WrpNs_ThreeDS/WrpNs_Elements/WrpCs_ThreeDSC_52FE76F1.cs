@@ -103,7 +103,7 @@ using System.Runtime.InteropServices;
                global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem arg_X = (global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem)tmp;
                ptrRes = (void*)GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>(arg_X)).ToPointer();
                *argOut_1 = ptrRes;
-               return (int)1;
+               return 1;
             } else {
                return 0;
             }
@@ -125,7 +125,7 @@ using System.Runtime.InteropServices;
                arg_T = (global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem)tmp;
                ptrRes = (void*)GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>(arg_T)).ToPointer();
                *argOut_1 = ptrRes;
-               return (int)1;
+               return 1;
             } else {
                return 0;
             }
@@ -154,7 +154,7 @@ using System.Runtime.InteropServices;
             // fails this cast and the method returns 0.
             ptrRes = (void*)GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>(((global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem)GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
             *argOut_1 = ptrRes;
-            return (int)1;
+            return 1;
          } catch (PyInterruptContextException) {
             return 0;
          } catch (Exception __ex) {

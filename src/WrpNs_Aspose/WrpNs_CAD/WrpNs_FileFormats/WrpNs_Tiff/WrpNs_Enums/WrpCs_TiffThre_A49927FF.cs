@@ -19,7 +19,7 @@ public static class WrpCs_TiffThre_A49927FF {
                // above 65535 or below zero would wrap when written out.
                Nullable<int> argS = (Nullable<int>)arg_X;
                *argOut_1 = (ushort)(int)argS;
-               return (int)1;
+               return 1;
             } else {
                return 0;
             }
@@ -40,7 +40,7 @@ public static class WrpCs_TiffThre_A49927FF {
                arg_T = (global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds)tmp;
                Nullable<int> argS = (Nullable<int>)(arg_T);
                *argOut_1 = (ushort)(int)argS;
-               return (int)1;
+               return 1;
             } else {
                return 0;
             }
@@ -73,7 +73,7 @@ public static class WrpCs_TiffThre_A49927FF {
             // cast throw, and that exception is reported.
             Nullable<int> argS = (Nullable<int>)((global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds?)GenericMarshaler.ToObjInstance(arg_0));
             *argOut_1 = (ushort)(int)argS;
-            return (int)1;
+            return 1;
          } catch (PyInterruptContextException) {
             return 0;
          } catch (Exception __ex) {
@@ -89,7 +89,7 @@ public static class WrpCs_TiffThre_A49927FF {
             global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds tmpN = (global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds)(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds?)arg_self;
             ptrRes = (void*)GenericMarshaler.FromObjInstance(tmpN).ToPointer();
             *argOut_0 = ptrRes;
-            return (int)1;
+            return 1;
          } catch (PyInterruptContextException) {
             return 0;
          } catch (Exception __ex) {
@@ -117,7 +117,7 @@ public static class WrpCs_TiffThre_A49927FF {
             // input value.
             ptrRes = (void*)GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds)(global::Aspose.CAD.FileFormats.Tiff.Enums.TiffThresholds?)arg_self).GetType()).ToPointer();
             *argOut_0 = ptrRes;
-            return (int)1;
+            return 1;
          } catch (PyInterruptContextException) {
             return 0;
          } catch (Exception __ex) {

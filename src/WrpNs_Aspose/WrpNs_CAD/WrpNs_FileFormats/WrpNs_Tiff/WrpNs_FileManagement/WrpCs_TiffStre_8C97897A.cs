@@ -307,12 +307,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
             }
             catch (PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)(0);
+                return 0;
             }
         }
         public static IntPtr call_000_ReadSLongArray(IntPtr arg_self, long arg_0, long arg_1)

@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Positions = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Positions = (arg_0->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Normals = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Normals = (arg_0->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.DiffuseColors = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.DiffuseColors = (arg_0->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -189,7 +189,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.SpecularColors = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.SpecularColors = (arg_0->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -219,7 +219,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements
 		{
 			try
 			{
-				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.TexCoords = (arg_0->Kind == (int)Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
+				((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dFace>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.TexCoords = (arg_0->Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((SiApiStruct<global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (global::Aspose.CAD.FileFormats.U3d.Elements.U3dPoly)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -69,10 +69,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Schemas.WrpNs_XmpDm
             try {
                 return ((global::Aspose.CAD.Xmp.Schemas.XmpDm.Time)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value;
             } catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
-                return (int)0;
+                return 0;
             } catch(global::System.Exception ex) {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
 

@@ -30,11 +30,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                  .DxfCode;
       }
       catch (PyInterruptContextException) {
-        return (int)0;
+        return 0;
       }
       catch (System.Exception ex) {
         ExchangeHost.ReportException(ex);
-        return (int)0;
+        return 0;
       }
     }
     /// <summary>
@@ -90,11 +90,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
       }
       catch (PyInterruptContextException) {
         // 0 is returned both for a stored zero and for a failed read.
-        return (int)0;
+        return 0;
       }
       catch (System.Exception ex) {
         ExchangeHost.ReportException(ex);
-        return (int)0;
+        return 0;
       }
     }
     public static void set_BitLongValue(System.IntPtr arg_self, int arg_0) {

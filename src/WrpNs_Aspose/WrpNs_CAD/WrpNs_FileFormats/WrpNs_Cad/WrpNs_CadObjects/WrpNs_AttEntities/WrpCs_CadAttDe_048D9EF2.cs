@@ -650,10 +650,10 @@ public static class WrpCs_CadAttDe_048D9EF2 {
   }
   return 0;
     } catch (PyInterruptContextException) {
-      return (int) -1;
+      return -1;
     } catch (Exception argEx_) {
       ExchangeHost.ReportException(argEx_);
-      return (int) -1;
+      return -1;
     }
   }
 
@@ -671,10 +671,10 @@ public static class WrpCs_CadAttDe_048D9EF2 {
   }
   return 0;
     } catch (PyInterruptContextException) {
-      return (int) -1;
+      return -1;
     } catch (Exception argEx_) {
       ExchangeHost.ReportException(argEx_);
-      return (int) -1;
+      return -1;
     }
   }
 

@@ -60,7 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 *argResHasValue = tmp == null ? 0 : 1;
                 // Keeps the result at 0 when the property is null, so the return value is always
                 // defined.
-                int rtmp = (int)0;
+                int rtmp = 0;
                 if (tmp != null)
                 {
                     rtmp = (int)tmp;
@@ -119,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             {
                 int? tmp = ((Aspose.CAD.FileFormats.Cad.CadObjects.Blocks.CadBlockStretchAction)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Attribute93;
                 *argResHasValue = tmp == null ? 0 : 1;
-                int rtmp = (int)0;
+                int rtmp = 0;
                 if (tmp != null)
                 {
                     rtmp = (int)tmp;

@@ -55,11 +55,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer)GenericMarshaler.ToObjInstance(arg_self)).BoundaryObjectCount;
             }
             catch(PyInterruptContextException) {
-                return (int)0;
+                return 0;
             }
             catch(Exception __dotnext__local_c) {
                 ExchangeHost.ReportException(__dotnext__local_c);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -104,11 +104,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 return ((Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchBoundaryPathContainer)GenericMarshaler.ToObjInstance(arg_self)).PathType;
             }
             catch(PyInterruptContextException) {
-                return (int)0;
+                return 0;
             }
             catch(Exception __dotnext__local_c) {
                 ExchangeHost.ReportException(__dotnext__local_c);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -145,11 +145,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             catch(PyInterruptContextException) {
                 // An interrupt raised on the host side returns -1 without reporting, since the
                 // host already knows about it.
-                return (int)-1;
+                return -1;
             }
             catch(Exception __dotnext__local_c) {
                 ExchangeHost.ReportException(__dotnext__local_c);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -165,11 +165,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 return 0;
             }
             catch(PyInterruptContextException) {
-                return (int)-1;
+                return -1;
             }
             catch(Exception __dotnext__local_c) {
                 ExchangeHost.ReportException(__dotnext__local_c);
-                return (int)-1;
+                return -1;
             }
         }
 
@@ -202,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             }
             catch(Exception __dotnext__local_c) {
                 ExchangeHost.ReportException(__dotnext__local_c);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -212,11 +212,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 return 1;
             }
             catch(PyInterruptContextException) {
-                return (int)0;
+                return 0;
             }
             catch(Exception __dotnext__local_c) {
                 ExchangeHost.ReportException(__dotnext__local_c);
-                return (int)0;
+                return 0;
             }
         }
 

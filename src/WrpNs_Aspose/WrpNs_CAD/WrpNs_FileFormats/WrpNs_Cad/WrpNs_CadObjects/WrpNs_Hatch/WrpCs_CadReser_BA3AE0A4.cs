@@ -152,12 +152,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         public static void set_Attribute421(System.IntPtr arg_self, System.Int32 argHasValue_0, int arg_0)

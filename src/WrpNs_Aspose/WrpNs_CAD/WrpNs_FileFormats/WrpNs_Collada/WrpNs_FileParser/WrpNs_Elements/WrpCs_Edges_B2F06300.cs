@@ -179,12 +179,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         var i_ = GenericMarshaler.ToVarInstance(arg_0);
         // A null variant counts as a successful cast and yields a null handle, matching the rule
         // that null can be converted to any reference type.
-        if (i_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(i_).ToPointer(); return (int)ExchangeHost.PyTrue; }
+        if (i_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(i_).ToPointer(); return ExchangeHost.PyTrue; }
         var t_ = i_ as Aspose.CAD.FileFormats.Collada.FileParser.Elements.Edges;
-        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return (int)ExchangeHost.PyTrue; }
+        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return ExchangeHost.PyTrue; }
 		// False means the object exists but is not an Edges; -1 is kept for errors so the host can
 		// distinguish a failed cast from a failure.
-		return (int)ExchangeHost.PyFalse;
+		return ExchangeHost.PyFalse;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -200,8 +200,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         // Unlike CastTo, this path requires a non-null instance, so null is not treated as a match
         // here.
         var t_ = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Collada.FileParser.Elements.Edges;
-        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return (int)ExchangeHost.PyTrue; }
-        return (int)ExchangeHost.PyFalse;
+        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return ExchangeHost.PyTrue; }
+        return ExchangeHost.PyFalse;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -215,35 +215,35 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     {
       // This has no try block, so an exception from the marshaler propagates straight to the
       // native caller.
-      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.Edges)) { return (int)ExchangeHost.PyFalse; } else { return (int)ExchangeHost.PyTrue; }
+      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.Edges)) { return ExchangeHost.PyFalse; } else { return ExchangeHost.PyTrue; }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
       try {
         var l_ = GenericMarshaler.ToObjInstance(arg_0);
         *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.Edges)l_).ToPointer();
-        return (int)ExchangeHost.PyTrue;
+        return ExchangeHost.PyTrue;
       }
       catch (PyInterruptContextException) {
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
       catch (Exception e_) {
         ExchangeHost.ReportException(e_);
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
     }
     public static unsafe int btp_TypeOf(void** argOut_0)
     {
       try {
         *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.Edges)).ToPointer();
-        return (int)ExchangeHost.PyTrue;
+        return ExchangeHost.PyTrue;
       }
       catch (PyInterruptContextException) {
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
       catch (Exception e_) {
         ExchangeHost.ReportException(e_);
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
     }
   }  // class WrpCs_Edges_B2F06300

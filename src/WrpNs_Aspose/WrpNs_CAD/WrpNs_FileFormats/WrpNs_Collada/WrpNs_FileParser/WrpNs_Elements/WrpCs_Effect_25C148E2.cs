@@ -225,12 +225,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         var i_ = GenericMarshaler.ToVarInstance(arg_0);
         // A null input succeeds with a null handle; only a non-null object of the wrong type gives
         // False.
-        if (i_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(i_).ToPointer(); return (int)ExchangeHost.PyTrue; }
+        if (i_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(i_).ToPointer(); return ExchangeHost.PyTrue; }
         var t_ = i_ as Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect;
-        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return (int)ExchangeHost.PyTrue; }
+        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return ExchangeHost.PyTrue; }
 		// The three-way result is True for a match, False for no match and -1 for an error already
 		// passed to the host.
-		return (int)ExchangeHost.PyFalse;
+		return ExchangeHost.PyFalse;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -246,8 +246,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         // Null input is rejected by ToNotNullInstance instead of matching, which is how this
         // differs from CastTo.
         var t_ = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect;
-        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return (int)ExchangeHost.PyTrue; }
-        return (int)ExchangeHost.PyFalse;
+        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return ExchangeHost.PyTrue; }
+        return ExchangeHost.PyFalse;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -261,35 +261,35 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     {
       // Without a try block, any marshaling exception here escapes to the native caller
       // unreported.
-      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect)) { return (int)ExchangeHost.PyFalse; } else { return (int)ExchangeHost.PyTrue; }
+      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect)) { return ExchangeHost.PyFalse; } else { return ExchangeHost.PyTrue; }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
       try {
         var l_ = GenericMarshaler.ToObjInstance(arg_0);
         *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect)l_).ToPointer();
-        return (int)ExchangeHost.PyTrue;
+        return ExchangeHost.PyTrue;
       }
       catch (PyInterruptContextException) {
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
       catch (Exception e_) {
         ExchangeHost.ReportException(e_);
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
     }
     public static unsafe int btp_TypeOf(void** argOut_0)
     {
       try {
         *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.Effect)).ToPointer();
-        return (int)ExchangeHost.PyTrue;
+        return ExchangeHost.PyTrue;
       }
       catch (PyInterruptContextException) {
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
       catch (Exception e_) {
         ExchangeHost.ReportException(e_);
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
     }
   }  // class WrpCs_Effect_25C148E2

@@ -76,10 +76,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
       try {
         var i_ = GenericMarshaler.ToVarInstance(arg_0);
         // Null converts successfully to a null handle, as in the other wrappers' CastTo.
-        if (i_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(i_).ToPointer(); return (int)ExchangeHost.PyTrue; }
+        if (i_ == null) { *argOut_1 = GenericMarshaler.FromObjInstance(i_).ToPointer(); return ExchangeHost.PyTrue; }
         var t_ = i_ as Aspose.CAD.FileFormats.Collada.FileParser.Elements.Ellipse;
-        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return (int)ExchangeHost.PyTrue; }
-		return (int)ExchangeHost.PyFalse;
+        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return ExchangeHost.PyTrue; }
+		return ExchangeHost.PyFalse;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -94,8 +94,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
       try {
         // A null handle is not accepted as a match here, unlike CastTo.
         var t_ = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Collada.FileParser.Elements.Ellipse;
-        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return (int)ExchangeHost.PyTrue; }
-        return (int)ExchangeHost.PyFalse;
+        if (t_ != null) { *argOut_1 = GenericMarshaler.FromObjInstance(t_).ToPointer(); return ExchangeHost.PyTrue; }
+        return ExchangeHost.PyFalse;
       }
       catch (PyInterruptContextException) {
         return -1;
@@ -109,35 +109,35 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     {
       // There is no exception guard, so a failure in the marshaler reaches the native caller
       // directly.
-      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.Ellipse)) { return (int)ExchangeHost.PyFalse; } else { return (int)ExchangeHost.PyTrue; }
+      if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Collada.FileParser.Elements.Ellipse)) { return ExchangeHost.PyFalse; } else { return ExchangeHost.PyTrue; }
     }
     public static unsafe int btp_ReInterpretObj(IntPtr arg_0, void** argOut_1)
     {
       try {
         var l_ = GenericMarshaler.ToObjInstance(arg_0);
         *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.Ellipse)l_).ToPointer();
-        return (int)ExchangeHost.PyTrue;
+        return ExchangeHost.PyTrue;
       }
       catch (PyInterruptContextException) {
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
       catch (Exception e_) {
         ExchangeHost.ReportException(e_);
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
     }
     public static unsafe int btp_TypeOf(void** argOut_0)
     {
       try {
         *argOut_0 = GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.Ellipse)).ToPointer();
-        return (int)ExchangeHost.PyTrue;
+        return ExchangeHost.PyTrue;
       }
       catch (PyInterruptContextException) {
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
       catch (Exception e_) {
         ExchangeHost.ReportException(e_);
-        return (int)ExchangeHost.PyFalse;
+        return ExchangeHost.PyFalse;
       }
     }
   }  // class WrpCs_Ellipse_20271BAF

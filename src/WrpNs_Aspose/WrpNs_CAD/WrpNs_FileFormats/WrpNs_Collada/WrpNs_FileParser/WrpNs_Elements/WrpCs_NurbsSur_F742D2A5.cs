@@ -395,15 +395,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (inertObj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(inertObj).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
                 else if (inertObj is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.NurbsSurface obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
                 // The value was non-null but of another type. The out pointer is left untouched.
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -432,9 +432,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.NurbsSurface obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -457,8 +457,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             // IsAssignable has no try block, so any exception thrown while resolving the handle is
             // not caught here.
             if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.NurbsSurface)
-                return(int)(ExchangeHost.PyTrue);
-            return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyTrue;
+            return ExchangeHost.PyFalse;
         }
 
         /// <summary>
@@ -473,16 +473,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.NurbsSurface)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -497,16 +497,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.NurbsSurface)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
     }

@@ -288,14 +288,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (inertObj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(inertObj).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
                 else if (inertObj is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Nurbs obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -324,9 +324,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Nurbs obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -349,8 +349,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             // This runs outside any try block, so a handle that fails to resolve propagates its
             // exception instead of returning 0.
             if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Nurbs)
-                return(int)(ExchangeHost.PyTrue);
-            return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyTrue;
+            return ExchangeHost.PyFalse;
         }
 
         /// <summary>
@@ -365,16 +365,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Nurbs)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -387,16 +387,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Nurbs)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
     }

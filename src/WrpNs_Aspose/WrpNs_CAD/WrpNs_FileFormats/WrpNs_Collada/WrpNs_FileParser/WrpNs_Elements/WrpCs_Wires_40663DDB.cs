@@ -237,13 +237,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 				object obj = GenericMarshaler.ToVarInstance(arg_0);
 				// A null value counts as a successful cast and writes the wrapped null to the out
 				// slot.
-				if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return unchecked((Int32)1); }
+				if (obj == null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return unchecked(1); }
 				Wires typed_obj = obj as Wires;
-				if (typed_obj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(typed_obj).ToPointer(); return unchecked((Int32)1); }
+				if (typed_obj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(typed_obj).ToPointer(); return unchecked(1); }
 				else { return default(Int32); }
 			}
-			catch (PyInterruptContextException) { return unchecked((Int32)(-1)); }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked((Int32)(-1)); }
+			catch (PyInterruptContextException) { return unchecked(-1); }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked(-1); }
 		}
 
 
@@ -254,11 +254,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		public static unsafe Int32 btp_CastAs(IntPtr arg_0, void **argOut_1) {
 			try {
 				Wires obj = GenericMarshaler.ToNotNullInstance(arg_0) as Wires;
-				if (obj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return unchecked((Int32)1); }
+				if (obj != null) { *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer(); return unchecked(1); }
 				else { return default(Int32); }
 			}
-			catch (PyInterruptContextException) { return unchecked((Int32)(-1)); }
-			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked((Int32)(-1)); }
+			catch (PyInterruptContextException) { return unchecked(-1); }
+			catch (Exception ex) { ExchangeHost.ReportException(ex); return unchecked(-1); }
 		}
 
 
@@ -268,7 +268,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		/// </summary>
 		public static Int32 btp_IsAssignable(IntPtr arg_0) {
 			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Wires)) { return default(Int32); }
-			return unchecked((Int32)1);
+			return unchecked(1);
 		}
 
 
@@ -279,7 +279,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		public static unsafe Int32 btp_ReInterpretObj(IntPtr arg_0, void **argOut_1) {
 			try {
 				*argOut_1 = GenericMarshaler.FromObjInstance(((Wires)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
-				return unchecked((Int32)1);
+				return unchecked(1);
 			}
 			catch (PyInterruptContextException) { return default(Int32); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(Int32); }
@@ -292,7 +292,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		public static unsafe Int32 btp_TypeOf(void **argOut_0) {
 			try {
 				*argOut_0 = GenericMarshaler.FromObjInstance(typeof(Wires)).ToPointer();
-				return unchecked((Int32)1);
+				return unchecked(1);
 			}
 			catch (PyInterruptContextException) { return default(Int32); }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return default(Int32); }

@@ -102,15 +102,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (inertObj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(inertObj).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
                 else if (inertObj is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Orient obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
                 // A non-null value of another type gives 0, and the out pointer is not written.
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -138,9 +138,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Orient obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -163,8 +163,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             // There is no exception handling here, so handle resolution errors escape to the
             // caller.
             if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Orient)
-                return(int)(ExchangeHost.PyTrue);
-            return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyTrue;
+            return ExchangeHost.PyFalse;
         }
 
         /// <summary>
@@ -179,16 +179,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Orient)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -202,16 +202,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Orient)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
     }
@@ -315,14 +315,14 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (inertObj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(inertObj).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
                 else if (inertObj is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Origin obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -351,9 +351,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Origin obj_1)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj_1).ToPointer();
-                    return(int)(ExchangeHost.PyTrue);
+                    return ExchangeHost.PyTrue;
                 }
-                retVar = (int)(ExchangeHost.PyFalse);
+                retVar = ExchangeHost.PyFalse;
             }
             catch (PyInterruptContextException)
             {
@@ -376,8 +376,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             // The check is unguarded, so a resolution failure throws to the caller instead of
             // returning 0.
             if (GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Origin)
-                return(int)(ExchangeHost.PyTrue);
-            return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyTrue;
+            return ExchangeHost.PyFalse;
         }
 
         /// <summary>
@@ -392,16 +392,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Origin)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
 
@@ -414,16 +414,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Origin)).ToPointer();
-                return(int)(ExchangeHost.PyTrue);
+                return ExchangeHost.PyTrue;
             }
             catch (PyInterruptContextException)
             {
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
             catch (global::System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return(int)(ExchangeHost.PyFalse);
+                return ExchangeHost.PyFalse;
             }
         }
     }

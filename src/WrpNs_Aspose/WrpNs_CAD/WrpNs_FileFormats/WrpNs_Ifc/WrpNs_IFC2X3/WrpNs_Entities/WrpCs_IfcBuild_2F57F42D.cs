@@ -97,12 +97,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int) -1;
+                return -1;
             }
             catch (System.Exception excpt)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(excpt);
-                return (int) -1;
+                return -1;
             }
         }
 
@@ -124,12 +124,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int) -1;
+                return -1;
             }
             catch (System.Exception excpt)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(excpt);
-                return (int) -1;
+                return -1;
             }
         }
 

@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var res = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBuildingElementProxyType2X3) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = res.HasValue ? 1 : 0;
-                var resValue = ((int) 0);
+                var resValue = (0);
                 if (res.HasValue)
                 {
                     resValue = (int) res.Value;
@@ -107,12 +107,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int) -1;
+                return -1;
             }
             catch (System.Exception excpt)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(excpt);
-                return (int) -1;
+                return -1;
             }
         }
 
@@ -133,12 +133,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int) -1;
+                return -1;
             }
             catch (System.Exception excpt)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(excpt);
-                return (int) -1;
+                return -1;
             }
         }
 

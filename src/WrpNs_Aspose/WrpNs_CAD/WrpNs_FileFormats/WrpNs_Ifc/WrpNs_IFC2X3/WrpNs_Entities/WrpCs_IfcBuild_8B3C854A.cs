@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var res = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcBuildingElementProxy2X3) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CompositionType;
                 *argResHasValue = res.HasValue ? 1 : 0;
-                var resValue = ((int) 0);
+                var resValue = (0);
                 if (res.HasValue)
                 {
                     resValue = (int) res.Value;
@@ -103,12 +103,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int) -1;
+                return -1;
             }
             catch (System.Exception excpt)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(excpt);
-                return (int) -1;
+                return -1;
             }
         }
 
@@ -129,12 +129,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int) -1;
+                return -1;
             }
             catch (System.Exception excpt)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(excpt);
-                return (int) -1;
+                return -1;
             }
         }
 

@@ -86,23 +86,23 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 if (target == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(target).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
                 if (target is IfcCartesianTransformationOperator3D2X3 castTarget)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castTarget).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
-                return (int)(0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(-1);
+                return -1;
             }
         }
 
@@ -115,18 +115,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 if ((GenericMarshaler.ToNotNullInstance(arg_0) as IfcCartesianTransformationOperator3D2X3) is IfcCartesianTransformationOperator3D2X3 castTarget)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castTarget).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
-                return (int)(0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(-1);
+                return -1;
             }
         }
 
@@ -145,16 +145,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance((((IfcCartesianTransformationOperator3D2X3) GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -167,16 +167,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance((typeof(IfcCartesianTransformationOperator3D2X3))).ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(0);
+                return 0;
             }
         }
 

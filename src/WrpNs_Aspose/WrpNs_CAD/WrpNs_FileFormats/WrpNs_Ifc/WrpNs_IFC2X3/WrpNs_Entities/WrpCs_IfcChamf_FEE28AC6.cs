@@ -118,23 +118,23 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 if (target == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(target).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
                 if (target is IfcChamferEdgeFeature2X3 castTarget)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castTarget).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
-                return (int)(0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(-1);
+                return -1;
             }
         }
 
@@ -146,18 +146,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 if ((GenericMarshaler.ToNotNullInstance(arg_0) as IfcChamferEdgeFeature2X3) is IfcChamferEdgeFeature2X3 castTarget)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(castTarget).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
-                return (int)(0);
+                return 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(-1);
+                return -1;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(-1);
+                return -1;
             }
         }
 
@@ -171,16 +171,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 *argOut_1 = GenericMarshaler.FromObjInstance((((IfcChamferEdgeFeature2X3) GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -189,16 +189,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 *argOut_0 = GenericMarshaler.FromObjInstance((typeof(IfcChamferEdgeFeature2X3))).ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)(0);
+                return 0;
             }
         }
 

@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argResHasValue = t_resnullable.HasValue ? 1 : 0;
                 // Stays 0 when the property is empty, so the host must check the flag before using
                 // the result.
-                int t_resnullableRes = (int)0;
+                int t_resnullableRes = 0;
                 if (t_resnullable.HasValue) {
                     t_resnullableRes = (int)t_resnullable.Value;
                 }

@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argResHasValue = t_resnullable.HasValue ? 1 : 0;
                 // The default of 0 is returned for an empty property and cannot be told apart from
                 // an enum member whose value is 0.
-                int t_resnullableRes = (int)0;
+                int t_resnullableRes = 0;
                 if (t_resnullable.HasValue) {
                     t_resnullableRes = (int)t_resnullable.Value;
                 }

@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 
                 *argResHasValue = t_resnullable.HasValue ? 1 : 0;
                 // Remains 0 when PredefinedType is null.
-                int t_resnullableRes = (int)0;
+                int t_resnullableRes = 0;
                 if (t_resnullable.HasValue) {
                     t_resnullableRes = (int)t_resnullable.Value;
                 }

@@ -457,12 +457,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // In the reinterpret and type-of calls, 0 means failure and 1 means success; there
                 // is no -1 code.
-                return (int)0;
+                return 0;
             }
             catch(global::System.Exception ex__liame)
             {
                 ExchangeHost.ReportException(ex__liame);
-                return (int)0;
+                return 0;
             }
         }
         
@@ -479,12 +479,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch(PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(global::System.Exception ex__liame)
             {
                 ExchangeHost.ReportException(ex__liame);
-                return (int)0;
+                return 0;
             }
         }
     }

@@ -151,12 +151,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch(PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(global::System.Exception ex__liame)
             {
                 ExchangeHost.ReportException(ex__liame);
-                return (int)0;
+                return 0;
             }
         }
         
@@ -173,12 +173,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch(PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch(global::System.Exception ex__liame)
             {
                 ExchangeHost.ReportException(ex__liame);
-                return (int)0;
+                return 0;
             }
         }
     }

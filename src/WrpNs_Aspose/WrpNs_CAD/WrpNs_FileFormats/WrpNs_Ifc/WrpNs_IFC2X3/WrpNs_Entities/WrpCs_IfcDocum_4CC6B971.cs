@@ -525,12 +525,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // On interrupt or error *argResHasValue may never have been written, so the host
                 // cannot trust the flag; it has to rely on the reported exception or interrupt
                 // state instead.
-                return (int)0;
+                return 0;
             }
             catch (Exception x0)
             {
                 ExchangeHost.ReportException(x0);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -577,12 +577,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception x0)
             {
                 ExchangeHost.ReportException(x0);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -682,9 +682,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             object x = GenericMarshaler.ToNotNullInstance(arg_0);
             if (!(x is IfcDocumentInformation2X3))
             {
-                return (int)0;
+                return 0;
             }
-            return (int)1;
+            return 1;
         }
 
         /// <summary>

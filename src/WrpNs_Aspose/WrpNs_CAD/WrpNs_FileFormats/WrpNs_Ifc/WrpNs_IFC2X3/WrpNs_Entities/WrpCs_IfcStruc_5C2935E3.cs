@@ -38,18 +38,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var exres = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralPlanarAction2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ProjectedOrTrue;
                 *argResHasValue = exres.HasValue ? 1 : 0;
-                var exretv = (int)(0);
+                var exretv = 0;
                 if (exres.HasValue) exretv = (int)(exres.Value);
                 return exretv;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (Exception exc)
             {
                 Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc);
-                return (int)(0);
+                return 0;
             }
         }
 

@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // The default of 0 is what the host receives when the nullable has no value, so
                 // HasValue is the only reliable way to tell "unset" from the enum member whose
                 // value is 0.
-                var varResultWrapped   = (Int32) 0;
+                var varResultWrapped   = 0;
                 if (varResult.HasValue)
                 {
                     varResultWrapped   = (Int32) varResult.Value;

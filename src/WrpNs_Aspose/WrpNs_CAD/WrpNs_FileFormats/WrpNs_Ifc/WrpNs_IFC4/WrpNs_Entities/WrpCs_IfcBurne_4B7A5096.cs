@@ -49,12 +49,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (PyInterruptContextException)
 			{
-				return (global::System.Int32)0;
+				return 0;
 			}
 			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (global::System.Int32)0;
+				return 0;
 			}
 		}
 
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (global::System.Int32)0;
+				return 0;
 			}
 		}
 
@@ -193,12 +193,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (PyInterruptContextException)
 			{
-				return (global::System.Int32)0;
+				return 0;
 			}
 			catch (System.Exception ex)
 			{
 				ExchangeHost.ReportException(ex);
-				return (global::System.Int32)0;
+				return 0;
 			}
 		}
 	}

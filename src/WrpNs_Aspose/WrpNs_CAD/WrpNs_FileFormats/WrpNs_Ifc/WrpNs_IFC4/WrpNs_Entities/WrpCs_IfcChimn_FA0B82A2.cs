@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var argResSystemVar = ( (IFC4Entities.IfcChimney4)(GenericMarshaler.ToObjInstance( arg_self )) ).PredefinedType;
-                *argResHasValue = argResSystemVar.HasValue ? (int)1 : (int)0;
+                *argResHasValue = argResSystemVar.HasValue ? 1 : 0;
 
                 // Without a value the return stays 0, so the caller must check the flag and not
                 // the number to tell null from the first enum member.
@@ -118,18 +118,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argResSystemVar == null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argResSystemVar );
-                    return (int)1;
+                    return 1;
                 }
 
                 IFC4Entities.IfcChimney4 argTmpC = argResSystemVar as IFC4Entities.IfcChimney4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
 
                 // On a type mismatch argOut_1 is left unwritten.
-                return (int)0;
+                return 0;
             }
             catch ( PyInterruptContextException )
             {
@@ -157,11 +157,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
                 else
                 {
-                    return (int)0;
+                    return 0;
                 }
             }
             catch ( PyInterruptContextException )
@@ -186,11 +186,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             
             if( argTmpC is IFC4Entities.IfcChimney4 )
             {
-                return (int)1;
+                return 1;
             }
             else
             {
-                return (int)0;
+                return 0;
             }
         }
         
@@ -205,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcChimney4)(GenericMarshaler.ToObjInstance(arg_0)) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {
@@ -228,7 +228,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcChimney4) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {

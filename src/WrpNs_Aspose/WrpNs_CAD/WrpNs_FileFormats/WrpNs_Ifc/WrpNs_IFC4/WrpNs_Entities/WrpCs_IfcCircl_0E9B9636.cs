@@ -95,18 +95,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argResSystemVar == null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argResSystemVar );
-                    return (int)1;
+                    return 1;
                 }
 
                 IFC4Entities.IfcCircleHollowProfileDef4 argTmpC = argResSystemVar as IFC4Entities.IfcCircleHollowProfileDef4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
 
                 // argOut_1 is not written when the type does not match.
-                return (int)0;
+                return 0;
             }
             catch ( PyInterruptContextException )
             {
@@ -133,11 +133,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
                 else
                 {
-                    return (int)0;
+                    return 0;
                 }
             }
             catch ( PyInterruptContextException )
@@ -161,11 +161,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             
             if( argTmpC is IFC4Entities.IfcCircleHollowProfileDef4 )
             {
-                return (int)1;
+                return 1;
             }
             else
             {
-                return (int)0;
+                return 0;
             }
         }
         
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCircleHollowProfileDef4)(GenericMarshaler.ToObjInstance(arg_0)) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {
@@ -203,7 +203,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCircleHollowProfileDef4) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {

@@ -91,18 +91,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argResSystemVar == null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argResSystemVar );
-                    return (int)1;
+                    return 1;
                 }
 
                 IFC4Entities.IfcCircle4 argTmpC = argResSystemVar as IFC4Entities.IfcCircle4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
 
                 // argOut_1 is not touched on a mismatch.
-                return (int)0;
+                return 0;
             }
             catch ( PyInterruptContextException )
             {
@@ -129,11 +129,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
                 else
                 {
-                    return (int)0;
+                    return 0;
                 }
             }
             catch ( PyInterruptContextException )
@@ -157,11 +157,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             
             if( argTmpC is IFC4Entities.IfcCircle4 )
             {
-                return (int)1;
+                return 1;
             }
             else
             {
-                return (int)0;
+                return 0;
             }
         }
         
@@ -175,7 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCircle4)(GenericMarshaler.ToObjInstance(arg_0)) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {
@@ -197,7 +197,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCircle4) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {

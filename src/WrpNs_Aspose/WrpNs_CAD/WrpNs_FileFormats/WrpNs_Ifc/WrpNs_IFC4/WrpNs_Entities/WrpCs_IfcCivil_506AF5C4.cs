@@ -49,18 +49,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argResSystemVar == null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argResSystemVar );
-                    return (int)1;
+                    return 1;
                 }
 
                 IFC4Entities.IfcCivilElementType4 argTmpC = argResSystemVar as IFC4Entities.IfcCivilElementType4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
 
                 // argOut_1 is left unchanged on a mismatch.
-                return (int)0;
+                return 0;
             }
             catch ( PyInterruptContextException )
             {
@@ -87,11 +87,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
                 else
                 {
-                    return (int)0;
+                    return 0;
                 }
             }
             catch ( PyInterruptContextException )
@@ -115,11 +115,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             
             if( argTmpC is IFC4Entities.IfcCivilElementType4 )
             {
-                return (int)1;
+                return 1;
             }
             else
             {
-                return (int)0;
+                return 0;
             }
         }
         
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCivilElementType4)(GenericMarshaler.ToObjInstance(arg_0)) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {
@@ -155,7 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCivilElementType4) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {

@@ -48,18 +48,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argResSystemVar == null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argResSystemVar );
-                    return (int)1;
+                    return 1;
                 }
 
                 IFC4Entities.IfcCivilElement4 argTmpC = argResSystemVar as IFC4Entities.IfcCivilElement4;
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
 
                 // The output is not written on a mismatch.
-                return (int)0;
+                return 0;
             }
             catch ( PyInterruptContextException )
             {
@@ -86,11 +86,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 if ( argTmpC != null )
                 {
                     *argOut_1 = (void*)GenericMarshaler.FromObjInstance( argTmpC );
-                    return (int)1;
+                    return 1;
                 }
                 else
                 {
-                    return (int)0;
+                    return 0;
                 }
             }
             catch ( PyInterruptContextException )
@@ -114,11 +114,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             
             if( argTmpC is IFC4Entities.IfcCivilElement4 )
             {
-                return (int)1;
+                return 1;
             }
             else
             {
-                return (int)0;
+                return 0;
             }
         }
         
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_1 = (void*)GenericMarshaler.FromObjInstance( (IFC4Entities.IfcCivilElement4)(GenericMarshaler.ToObjInstance(arg_0)) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 *argOut_0 = (void*)GenericMarshaler.FromObjInstance( typeof(IFC4Entities.IfcCivilElement4) );
-                return (int)1;
+                return 1;
             }
             catch ( PyInterruptContextException )
             {

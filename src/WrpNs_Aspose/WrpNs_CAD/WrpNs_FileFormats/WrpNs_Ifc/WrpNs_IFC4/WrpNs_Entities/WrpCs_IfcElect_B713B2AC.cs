@@ -44,18 +44,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 *argResHasValue = result.HasValue ? 1 : 0;
                 // When empty, 0 is returned with argResHasValue set to 0, so a zero result means
                 // nothing until the flag is checked.
-                return result.HasValue ? (int)(result.Value) : (int)0;
+                return result.HasValue ? (int)(result.Value) : 0;
             }
             catch (PyInterruptContextException)
             {
                 // On failure argResHasValue may be left unwritten, so the caller cannot rely on it
                 // after an error.
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
@@ -164,12 +164,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>
@@ -184,12 +184,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
     }

@@ -44,16 +44,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 *argResHasValue = result.HasValue ? 1 : 0;
                 // An empty value also returns 0, so only the flag tells it apart from a member
                 // whose value is 0.
-                return result.HasValue ? (int)(result.Value) : (int)0;
+                return result.HasValue ? (int)(result.Value) : 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
@@ -158,12 +158,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>
@@ -178,12 +178,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
     }

@@ -43,16 +43,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 *argResHasValue = result.HasValue ? 1 : 0;
                 // An absent value returns 0, so the caller must read the flag before trusting the
                 // result.
-                return result.HasValue ? (int)(result.Value) : (int)0;
+                return result.HasValue ? (int)(result.Value) : 0;
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         public static void set_PredefinedType(IntPtr arg_self, int argHasValue_0, int arg_0)
@@ -156,12 +156,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>
@@ -176,12 +176,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
     }

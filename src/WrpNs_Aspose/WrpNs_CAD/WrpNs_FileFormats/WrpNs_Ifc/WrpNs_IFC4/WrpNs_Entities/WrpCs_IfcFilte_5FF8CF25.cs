@@ -52,13 +52,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // On failure the flag may not have been written, so the caller must not trust it
                 // after an error.
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>

@@ -52,13 +52,13 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // The flag output may be left unwritten when the read throws, so it is only
                 // meaningful after a successful call.
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ex_x)
             {
                 global::Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_x);
                 
-                return (int)0;
+                return 0;
             }
         }
         /// <summary>

@@ -52,12 +52,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                // On failure the flag may be left unwritten, so the host should not rely on it
                // after an error.
-               return (int)0;
+               return 0;
             }
             catch(Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)0;
+                return 0;
             }
         }
         //IfcFlowMeter4::PredefinedType

@@ -109,26 +109,26 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (__pyObject == null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(__pyObject).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
             if (__pyObject is IfcPersonAndOrganization4 _ret)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_ret).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
             // Mismatch leaves argOut_1 unwritten, so the caller must not read it.
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
             // Unlike ReInterpretObj, failures here return Error, keeping them apart from a plain
             // type mismatch.
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -142,18 +142,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (_retRaw != null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_retRaw).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -162,8 +162,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
       public static int btp_IsAssignable(IntPtr arg_0)
       {
          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPersonAndOrganization4))
-            return (int)PyCastResult.False;
-         return (int)PyCastResult.True;
+            return PyCastResult.False;
+         return PyCastResult.True;
       }
       /// <summary>
       /// ReInterpretObj uses a hard cast; a wrong type throws and ends as Mismatch after the
@@ -174,16 +174,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_1 = GenericMarshaler.FromObjInstance((IfcPersonAndOrganization4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
       /// <summary>
@@ -195,16 +195,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcPersonAndOrganization4)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
    }

@@ -143,25 +143,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (__pyObject == null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(__pyObject).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
             if (__pyObject is IfcPerson4 _ret)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_ret).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
             // Mismatch means argOut_1 was not written.
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
             // Interrupts and other exceptions both return Error; only the second is also reported.
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -175,18 +175,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (_retRaw != null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_retRaw).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -196,8 +196,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
       public static int btp_IsAssignable(IntPtr arg_0)
       {
          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPerson4))
-            return (int)PyCastResult.False;
-         return (int)PyCastResult.True;
+            return PyCastResult.False;
+         return PyCastResult.True;
       }
       /// <summary>
       /// Hard cast: a wrong type throws, is reported, and the result is Mismatch, not Error.
@@ -207,16 +207,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_1 = GenericMarshaler.FromObjInstance((IfcPerson4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
       /// <summary>
@@ -227,16 +227,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcPerson4)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
    }

@@ -143,24 +143,24 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (__pyObject == null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(__pyObject).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
             if (__pyObject is IfcPhysicalComplexQuantity4 _ret)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_ret).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
             // argOut_1 is left untouched on Mismatch.
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -175,18 +175,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (_retRaw != null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_retRaw).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -195,8 +195,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
       public static int btp_IsAssignable(IntPtr arg_0)
       {
          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPhysicalComplexQuantity4))
-            return (int)PyCastResult.False;
-         return (int)PyCastResult.True;
+            return PyCastResult.False;
+         return PyCastResult.True;
       }
       /// <summary>
       /// Hard cast: a wrong type is reported and returned as Mismatch, so callers cannot tell it
@@ -207,16 +207,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_1 = GenericMarshaler.FromObjInstance((IfcPhysicalComplexQuantity4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
       /// <summary>
@@ -227,16 +227,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcPhysicalComplexQuantity4)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
    }

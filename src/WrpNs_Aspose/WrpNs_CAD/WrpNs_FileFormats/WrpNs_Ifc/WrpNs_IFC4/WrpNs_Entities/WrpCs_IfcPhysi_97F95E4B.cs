@@ -60,24 +60,24 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (__pyObject == null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(__pyObject).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
             if (__pyObject is IfcPhysicalSimpleQuantity4 _ret)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_ret).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
             // Error covers both interrupts and other exceptions; only the latter are reported.
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -91,18 +91,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             if (_retRaw != null)
             {
                *argOut_1 = GenericMarshaler.FromObjInstance(_retRaw).ToPointer();
-               return (int)PyCastResult.True;
+               return PyCastResult.True;
             }
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.Errored;
+            return PyCastResult.Errored;
          }
       }
       /// <summary>
@@ -111,8 +111,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
       public static int btp_IsAssignable(IntPtr arg_0)
       {
          if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcPhysicalSimpleQuantity4))
-            return (int)PyCastResult.False;
-         return (int)PyCastResult.True;
+            return PyCastResult.False;
+         return PyCastResult.True;
       }
       /// <summary>
       /// Hard cast: a wrong type is reported and returns Mismatch rather than Error.
@@ -122,16 +122,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_1 = GenericMarshaler.FromObjInstance((IfcPhysicalSimpleQuantity4)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
       /// <summary>
@@ -142,16 +142,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
          try
          {
             *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcPhysicalSimpleQuantity4)).ToPointer();
-            return (int)PyCastResult.True;
+            return PyCastResult.True;
          }
          catch (PyInterruptContextException __pyEx)
          {
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
          catch (global::System.Exception __exc)
          {
             ExchangeHost.ReportException(__exc);
-            return (int)PyCastResult.False;
+            return PyCastResult.False;
          }
       }
    }

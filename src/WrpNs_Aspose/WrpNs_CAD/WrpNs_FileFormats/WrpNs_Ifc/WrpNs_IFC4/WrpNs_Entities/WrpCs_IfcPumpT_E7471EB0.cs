@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static void set_PredefinedType(nint arg_self, int argHasValue_0, int arg_0) {
             try {
                 IfcPumpTypeEnum4? optional_arg_0 = default(IfcPumpTypeEnum4?);
-                optional_arg_0 = (argHasValue_0 /* is has_value */ != (int)0) ? 
+                optional_arg_0 = (argHasValue_0 /* is has_value */ != 0) ? 
                 (IfcPumpTypeEnum4)arg_0 : 
                 default(IfcPumpTypeEnum4?);
                 ((IfcPumpType4)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType = (optional_arg_0);

@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 // If arg_self does not refer to an IfcRelConnectsPathElements4, this cast throws,
                 // and the method reports the error and returns 0 with the flag left unwritten.
                 var localRes_ = ((IfcRelConnectsPathElements4)GenericMarshaler.ToObjInstance(arg_self)).RelatedConnectionType;
-                *argResHasValue = localRes_.HasValue ?(int) 1 :(int) 0;
+                *argResHasValue = localRes_.HasValue ?1 :0;
                 // When the value is absent, the return is 0 and the flag is 0. The host must read
                 // the flag, because 0 can also be a real enum value.
                 int localOutRes_ = 0;
@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var localRes_ = ((IfcRelConnectsPathElements4)GenericMarshaler.ToObjInstance(arg_self)).RelatingConnectionType;
-                *argResHasValue = localRes_.HasValue ?(int) 1 :(int) 0;
+                *argResHasValue = localRes_.HasValue ?1 :0;
                 // An absent value returns 0 with the flag at 0, so the flag alone tells absence
                 // apart from enum value 0.
                 int localOutRes_ = 0;

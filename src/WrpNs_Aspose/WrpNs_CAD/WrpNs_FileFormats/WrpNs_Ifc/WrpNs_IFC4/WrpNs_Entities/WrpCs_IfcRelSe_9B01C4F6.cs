@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 *argResHasValue = (res_791629.HasValue ? 1 : 0);
                 // When unset, 0 is returned, which may also be a real enum value; only the flag
                 // tells the two apart.
-                var res_979546 = ((global::System.Int32)0);
+                var res_979546 = (0);
                 if (res_791629.HasValue)
                     res_979546 = ((global::System.Int32)(global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSequenceEnum4)(res_791629.Value));
                 return res_979546;

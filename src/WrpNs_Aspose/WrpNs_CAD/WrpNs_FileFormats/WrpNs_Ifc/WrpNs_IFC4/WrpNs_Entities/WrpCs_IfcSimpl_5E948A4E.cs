@@ -384,12 +384,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (Int32)(-1);
+                return -1;
             }
         }
 
@@ -411,12 +411,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (Int32)(-1);
+                return -1;
             }
         }
 

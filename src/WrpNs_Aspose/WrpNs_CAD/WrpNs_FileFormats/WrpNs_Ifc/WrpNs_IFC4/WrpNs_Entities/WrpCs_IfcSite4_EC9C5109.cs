@@ -238,12 +238,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (Int32)(-1);
+                return -1;
             }
         }
 
@@ -264,12 +264,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (Int32)(-1);
+                return -1;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (Int32)(-1);
+                return -1;
             }
         }
 

@@ -43,12 +43,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (global::System.Exception e)
             {
                 ExchangeHost.ReportException(e);
-                return (int)0;
+                return 0;
             }
         }
 

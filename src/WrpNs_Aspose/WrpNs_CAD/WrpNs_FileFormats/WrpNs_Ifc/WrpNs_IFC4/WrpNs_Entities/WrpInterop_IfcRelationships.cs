@@ -99,12 +99,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -127,12 +127,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -145,9 +145,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			{
 				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelContainedInSpatialStructure4))
-					return (global::System.Int32)0;
+					return 0;
 			}
-			return (global::System.Int32)1;
+			return 1;
 		}
 		
 		/// <summary>
@@ -348,12 +348,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -371,12 +371,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -384,9 +384,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			{
 				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnectsPorts4))
-					return (global::System.Int32)0;
+					return 0;
 			}
-			return (global::System.Int32)1;
+			return 1;
 		}
 		
 		public static unsafe global::System.Int32 btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1)
@@ -456,12 +456,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -479,12 +479,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -492,9 +492,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			{
 				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnects4))
-					return (global::System.Int32)0;
+					return 0;
 			}
-			return (global::System.Int32)1;
+			return 1;
 		}
 		
 		public static unsafe global::System.Int32 btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1)
@@ -611,12 +611,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -634,12 +634,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -647,9 +647,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			{
 				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelConnectsWithRealizingElements4))
-					return (global::System.Int32)0;
+					return 0;
 			}
-			return (global::System.Int32)1;
+			return 1;
 		}
 		
 		public static unsafe global::System.Int32 btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1)
@@ -766,12 +766,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -789,12 +789,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 			catch(global::System.Exception ex_)
 			{
 				Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-				return (global::System.Int32)(-1);
+				return -1;
 			}
 		}
 		
@@ -802,9 +802,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			{
 				if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRelDefinesByType4))
-					return (global::System.Int32)0;
+					return 0;
 			}
-			return (global::System.Int32)1;
+			return 1;
 		}
 		
 		public static unsafe global::System.Int32 btp_ReInterpretObj(global::System.IntPtr arg_0, void** argOut_1)

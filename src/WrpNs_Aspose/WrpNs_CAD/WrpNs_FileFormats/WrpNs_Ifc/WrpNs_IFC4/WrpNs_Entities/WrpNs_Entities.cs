@@ -46,12 +46,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // On an interrupt or error argResHasValue may not have been written, so a 0 result
                 // with an unset flag must be treated as failure rather than as null.
-                return (int)0;
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -95,12 +95,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -551,12 +551,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             }
             catch (PyInterruptContextException)
             {
-                return (int)0;
+                return 0;
             }
             catch (Exception exc)
             {
                 ExchangeHost.ReportException(exc);
-                return (int)0;
+                return 0;
             }
         }
 

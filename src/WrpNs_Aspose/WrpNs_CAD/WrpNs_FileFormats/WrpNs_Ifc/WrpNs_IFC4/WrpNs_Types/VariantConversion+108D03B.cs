@@ -47,9 +47,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     // The is test above guarantees that this unboxing cannot fail.
                     var argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBurnerTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -81,9 +81,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcBurnerTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -221,9 +221,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     var argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -247,9 +247,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableFittingTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -370,9 +370,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     var argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierFittingTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -396,9 +396,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierFittingTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -519,9 +519,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     var argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -545,9 +545,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableSegmentTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -668,9 +668,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     var argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -694,9 +694,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcCableCarrierSegmentTypeEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -897,7 +897,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance( argOut_1_converted ).ToPointer();
                     return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -925,7 +925,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     *argOut_1 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance( argOut_1_converted ).ToPointer();
                     return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -1013,9 +1013,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     var argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChangeActionEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {
@@ -1039,9 +1039,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     argOut_1_converted = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcChangeActionEnum4)arg_0_converted;
                     *argOut_1 = (int)argOut_1_converted;
-                    return (int)1;
+                    return 1;
                 }
-                return (int)0;
+                return 0;
             }
             catch ( global::Aspose.WrpGen.Interop.PyInterruptContextException )
             {

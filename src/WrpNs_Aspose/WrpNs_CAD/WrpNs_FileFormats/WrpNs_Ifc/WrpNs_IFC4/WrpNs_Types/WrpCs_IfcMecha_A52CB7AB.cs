@@ -28,11 +28,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     // to argOut_1.
                     var va = (int)nsx_1;
                     *argOut_1 = va;
-                    return (int)(1);
+                    return 1;
                 }
                 else
                 {
-                    return (int)(0);
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -62,10 +62,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     vsx_2 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4)vsx_0;
                     var va = (int)vsx_2;
                     *argOut_1 = va;
-                    return (int)(1);
+                    return 1;
                 }
 
-                return (int)(0);
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -83,10 +83,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             var vsx_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (!(vsx_0 is IfcMechanicalFastenerTypeEnum4))
-                return (int)(0);
+                return 0;
             
             else
-                return (int)(1);
+                return 1;
         }
 
         /// <summary>
@@ -101,16 +101,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var vsx_2 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4)v_obj;
                 var va = (int)vsx_2;
                 *argOut_1 = va;
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -123,16 +123,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4)arg_self;
                 var vsx_1 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_1.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -143,16 +143,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMechanicalFastenerTypeEnum4);
                 var vsx_0 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_0.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -166,16 +166,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = v_this.GetType();
                 var vsx_2 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_2.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 

@@ -27,11 +27,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     // The enum's numeric value is passed out. A member with value 7 writes 7.
                     var va = (int)nsx_1;
                     *argOut_1 = va;
-                    return (int)(1);
+                    return 1;
                 }
                 else
                 {
-                    return (int)(0);
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -61,10 +61,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                     vsx_2 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4)vsx_0;
                     var va = (int)vsx_2;
                     *argOut_1 = va;
-                    return (int)(1);
+                    return 1;
                 }
 
-                return (int)(0);
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -82,10 +82,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             var vsx_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (!(vsx_0 is IfcMedicalDeviceTypeEnum4))
-                return (int)(0);
+                return 0;
             
             else
-                return (int)(1);
+                return 1;
         }
 
         /// <summary>
@@ -100,16 +100,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var vsx_2 = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4)v_obj;
                 var va = (int)vsx_2;
                 *argOut_1 = va;
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -122,16 +122,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4)arg_self;
                 var vsx_1 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_1.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -142,16 +142,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMedicalDeviceTypeEnum4);
                 var vsx_0 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_0.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -165,16 +165,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = v_this.GetType();
                 var vsx_2 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_2.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 

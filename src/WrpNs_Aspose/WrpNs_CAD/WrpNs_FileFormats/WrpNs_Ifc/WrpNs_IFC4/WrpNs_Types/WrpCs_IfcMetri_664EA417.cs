@@ -47,18 +47,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 if (vsx_0 == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(vsx_0).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
                 if (vsx_0 is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect4)
                 {
                     // The preceding is test guarantees that as yields a non-null reference.
                     var nsx_2 = vsx_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect4;
                     *argOut_1 = GenericMarshaler.FromObjInstance(nsx_2).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
                 else
                 {
-                    return (int)(0);
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -85,10 +85,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     vsx_2 = vsx_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect4;
                     *argOut_1 = GenericMarshaler.FromObjInstance(vsx_2).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
 
-                return (int)(0);
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -106,10 +106,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             var vsx_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (!(vsx_0 is IfcMetricValueSelect4))
-                return (int)(0);
+                return 0;
             
             else
-                return (int)(1);
+                return 1;
         }
 
         /// <summary>
@@ -124,16 +124,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var vsx_3 = (IfcMetricValueSelect4)v_obj;
                 var vsx_4 = GenericMarshaler.FromObjInstance(vsx_3);
                 *argOut_1 = vsx_4.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -144,16 +144,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMetricValueSelect4);
                 var vsx_0 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_0.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 

@@ -46,18 +46,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 if (vsx_0 == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(vsx_0).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
                 if (vsx_0 is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfTranslationalSubgradeReactionSelect4)
                 {
                     // Because of the is test, as cannot return null here.
                     var nsx_2 = vsx_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfTranslationalSubgradeReactionSelect4;
                     *argOut_1 = GenericMarshaler.FromObjInstance(nsx_2).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
                 else
                 {
-                    return (int)(0);
+                    return 0;
                 }
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -84,10 +84,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 {
                     vsx_2 = vsx_0 as Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfTranslationalSubgradeReactionSelect4;
                     *argOut_1 = GenericMarshaler.FromObjInstance(vsx_2).ToPointer();
-                    return (int)(1);
+                    return 1;
                 }
 
-                return (int)(0);
+                return 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -105,10 +105,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             var vsx_0 = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (!(vsx_0 is IfcModulusOfTranslationalSubgradeReactionSelect4))
-                return (int)(0);
+                return 0;
             
             else
-                return (int)(1);
+                return 1;
         }
 
         /// <summary>
@@ -123,16 +123,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var vsx_3 = (IfcModulusOfTranslationalSubgradeReactionSelect4)v_obj;
                 var vsx_4 = GenericMarshaler.FromObjInstance(vsx_3);
                 *argOut_1 = vsx_4.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 
@@ -143,16 +143,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 var v_obj = typeof(Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfTranslationalSubgradeReactionSelect4);
                 var vsx_0 = GenericMarshaler.FromObjInstance(v_obj);
                 *argOut_0 = vsx_0.ToPointer();
-                return (int)(1);
+                return 1;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(0);
+                return 0;
             }
             catch (System.Exception _ex)
             {
                 ExchangeHost.ReportException(_ex);
-                return (int)(0);
+                return 0;
             }
         }
 

@@ -123,24 +123,24 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if (val == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer();
-                    return (int)InterlanguageSpecialBooleanValue.DOTNET_TRUE;
+                    return InterlanguageSpecialBooleanValue.DOTNET_TRUE;
                 }
                 if (val is Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcAirTerminal4X3 cast_inst)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(cast_inst).ToPointer();
-                    return (int)InterlanguageSpecialBooleanValue.DOTNET_TRUE;
+                    return InterlanguageSpecialBooleanValue.DOTNET_TRUE;
                 }
-                return (int)InterlanguageSpecialBooleanValue.DOTNET_FALSE;
+                return InterlanguageSpecialBooleanValue.DOTNET_FALSE;
             }
 
             catch(PyInterruptContextException ex)
             {
-                return (int)InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
+                return InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
+                return InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
             }
         }
 
@@ -158,19 +158,19 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if(ret_val != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(ret_val).ToPointer();
-                    return (int)InterlanguageSpecialBooleanValue.DOTNET_TRUE;
+                    return InterlanguageSpecialBooleanValue.DOTNET_TRUE;
                 }
-                return (int)InterlanguageSpecialBooleanValue.DOTNET_FALSE;
+                return InterlanguageSpecialBooleanValue.DOTNET_FALSE;
             }
 
             catch(PyInterruptContextException ex)
             {
-                return (int)InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
+                return InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
+                return InterlanguageSpecialBooleanValue.USER_CODE_EXCEPTION;
             }
         }
 		

@@ -17,7 +17,7 @@ public static class WrpCs_IfcCable_85323E9D
     /// value is set the result is 0, so the host must check the flag rather than the returned
     /// number.
     /// </summary>
-    public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) { try { Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCableCarrierFittingTypeEnum4X3? resVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCableCarrierFitting4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType; *argResHasValue = resVal.HasValue? (int)1: (int)0; int r; if (resVal.HasValue) r = (int)resVal; else r = (int)0; return r; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }
+    public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) { try { Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCableCarrierFittingTypeEnum4X3? resVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCableCarrierFitting4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType; *argResHasValue = resVal.HasValue? 1: 0; int r; if (resVal.HasValue) r = (int)resVal; else r = 0; return r; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }
 
     /// <summary>
     /// argHasValue_0 of zero clears the property to null and arg_0 is ignored; any nonzero flag
@@ -34,7 +34,7 @@ public static class WrpCs_IfcCable_85323E9D
     /// <summary>
     /// Has no try block, so a failure inside ToNotNullInstance is not reported to the host here.
     /// </summary>
-    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCableCarrierFitting4X3; if (obj == null) return 0; return (int)1; }
+    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCableCarrierFitting4X3; if (obj == null) return 0; return 1; }
 
     [global::System.Security.SecuritySafeCriticalAttribute()]
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) { try { *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCableCarrierFitting4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return  1; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }

@@ -16,7 +16,7 @@ public static class WrpCs_IfcCaiss_8ECD8521
     /// The result is meaningful only when *argResHasValue is 1; a missing value returns 0 as a
     /// placeholder.
     /// </summary>
-    public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) { try { Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCaissonFoundationTypeEnum4X3? resVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundationType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType; *argResHasValue = resVal.HasValue? (int)1: (int)0; int r; if (resVal.HasValue) r = (int)resVal; else r = (int)0; return r; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }
+    public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) { try { Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCaissonFoundationTypeEnum4X3? resVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundationType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType; *argResHasValue = resVal.HasValue? 1: 0; int r; if (resVal.HasValue) r = (int)resVal; else r = 0; return r; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }
 
     /// <summary>
     /// The value is default (null) unless argHasValue_0 is nonzero, in which case arg_0 becomes the
@@ -33,7 +33,7 @@ public static class WrpCs_IfcCaiss_8ECD8521
     /// <summary>
     /// Not wrapped in try, so exceptions from unmarshalling reach the caller unreported.
     /// </summary>
-    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundationType4X3; if (obj == null) return 0; return (int)1; }
+    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundationType4X3; if (obj == null) return 0; return 1; }
 
     [global::System.Security.SecuritySafeCriticalAttribute()]
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) { try { *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundationType4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return  1; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }

@@ -15,7 +15,7 @@ public static class WrpCs_IfcCaiss_D6B60BDB
     /// <summary>
     /// A null property gives flag 0 and result 0; the host reads the flag first.
     /// </summary>
-    public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) { try { Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCaissonFoundationTypeEnum4X3? resVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundation4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType; *argResHasValue = resVal.HasValue? (int)1: (int)0; int r; if (resVal.HasValue) r = (int)resVal; else r = (int)0; return r; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }
+    public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) { try { Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcCaissonFoundationTypeEnum4X3? resVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundation4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType; *argResHasValue = resVal.HasValue? 1: 0; int r; if (resVal.HasValue) r = (int)resVal; else r = 0; return r; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }
 
     /// <summary>
     /// A zero flag clears the property; a nonzero flag casts arg_0 unchecked to the shared caisson
@@ -29,7 +29,7 @@ public static class WrpCs_IfcCaiss_D6B60BDB
     [global::System.Security.SecuritySafeCriticalAttribute()]
     public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) { try { var arg = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundation4X3; if (arg != null) { *argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer(); return  1; } return 0; } catch(PyInterruptContextException) { return -1; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1;} }
 
-    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundation4X3; if (obj == null) return 0; return (int)1; }
+    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundation4X3; if (obj == null) return 0; return 1; }
 
     [global::System.Security.SecuritySafeCriticalAttribute()]
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) { try { *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCaissonFoundation4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return  1; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }

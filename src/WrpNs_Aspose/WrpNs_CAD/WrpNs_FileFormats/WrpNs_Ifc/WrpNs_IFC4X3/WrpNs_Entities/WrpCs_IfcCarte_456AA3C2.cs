@@ -30,7 +30,7 @@ public static class WrpCs_IfcCarte_456AA3C2
     [global::System.Security.SecuritySafeCriticalAttribute()]
     public static unsafe int btp_CastAs(nint arg_0, void** argOut_1) { try { var arg = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCartesianTransformationOperator3D4X3; if (arg != null) { *argOut_1 = GenericMarshaler.FromObjInstance(arg).ToPointer(); return  1; } return 0; } catch(PyInterruptContextException) { return -1; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return -1;} }
 
-    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCartesianTransformationOperator3D4X3; if (obj == null) return 0; return (int)1; }
+    public static int btp_IsAssignable(nint arg_0) { var obj = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCartesianTransformationOperator3D4X3; if (obj == null) return 0; return 1; }
 
     [global::System.Security.SecuritySafeCriticalAttribute()]
     public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) { try { *argOut_1 = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCartesianTransformationOperator3D4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer(); return  1; } catch(PyInterruptContextException) { return 0; } catch(global::System.Exception ex) { ExchangeHost.ReportException(ex); return default;} }

@@ -39,10 +39,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // If the handle does not resolve to this entity type, the cast throws before the
                 // flag is written, so argResHasValue keeps whatever the caller stored there.
                 global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConstructionEquipmentResourceTypeEnum4X3> argRes = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcConstructionEquipmentResource4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
-                *argResHasValue = (argRes.HasValue) ? (int)(1) : (int)(0);
+                *argResHasValue = (argRes.HasValue) ? 1 : 0;
                 // 0 is the placeholder when there is no value. It is indistinguishable from enum
                 // member 0 without the flag.
-                int argResV = (int)(0);
+                int argResV = 0;
                 if ((argRes.HasValue) == true)
                 {
                     argResV = ((int)(argRes.Value));

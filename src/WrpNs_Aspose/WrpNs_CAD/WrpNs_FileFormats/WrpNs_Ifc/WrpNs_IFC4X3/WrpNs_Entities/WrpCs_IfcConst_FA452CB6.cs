@@ -38,9 +38,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // A failed cast throws here, before the flag is written, so the caller should
                 // preset argResHasValue.
                 global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConstructionEquipmentResourceTypeEnum4X3> argRes = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcConstructionEquipmentResourceType4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
-                *argResHasValue = (argRes.HasValue) ? (int)(1) : (int)(0);
+                *argResHasValue = (argRes.HasValue) ? 1 : 0;
                 // This stays 0 when there is no value.
-                int argResV = (int)(0);
+                int argResV = 0;
                 if ((argRes.HasValue) == true)
                 {
                     argResV = ((int)(argRes.Value));

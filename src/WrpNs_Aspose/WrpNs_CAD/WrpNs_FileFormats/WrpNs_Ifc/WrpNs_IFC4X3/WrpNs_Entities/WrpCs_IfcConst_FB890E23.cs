@@ -38,9 +38,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // If arg_self is not this entity type, the cast throws and argResHasValue is left
                 // as the caller set it.
                 global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcConstructionMaterialResourceTypeEnum4X3> argRes = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcConstructionMaterialResourceType4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
-                *argResHasValue = (argRes.HasValue) ? (int)(1) : (int)(0);
+                *argResHasValue = (argRes.HasValue) ? 1 : 0;
                 // This is the default returned when the property is null.
-                int argResV = (int)(0);
+                int argResV = 0;
                 if ((argRes.HasValue) == true)
                 {
                     argResV = ((int)(argRes.Value));

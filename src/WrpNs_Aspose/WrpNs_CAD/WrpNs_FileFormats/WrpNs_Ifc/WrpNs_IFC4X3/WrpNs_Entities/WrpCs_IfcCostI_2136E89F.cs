@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 int x1;
                 // A null property is sent as 0; only the flag tells it apart from an enum member
                 // whose value is 0.
-                x1 = (global::System.Int32)0;
+                x1 = 0;
                 if (x.HasValue)
                 {
                     x1 = (global::System.Int32)x.Value;

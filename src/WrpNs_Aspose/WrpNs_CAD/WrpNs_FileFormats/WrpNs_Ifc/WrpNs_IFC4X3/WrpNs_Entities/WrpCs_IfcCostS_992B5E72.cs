@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 int x1;
                 // Defaults to 0 so that a null property still gives a defined int to the native
                 // side.
-                x1 = (global::System.Int32)0;
+                x1 = 0;
                 if (x.HasValue)
                 {
                     x1 = (global::System.Int32)x.Value;

@@ -143,7 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argResHasValue = _t_result.HasValue ? 1 : 0;
                 // When there is no value, 0 is returned only as filler; the host has to check
                 // argResHasValue, because 0 can also be a real enum member.
-                var _m_result = (int)0;
+                var _m_result = 0;
                 if (_t_result.HasValue)
                 {
                     // The enum is converted to its underlying int value; the host has to use the
@@ -205,7 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 
                 var _t_result = p_self.OperationType;
                 *argResHasValue = _t_result.HasValue ? 1 : 0;
-                var _m_result = (int)0;
+                var _m_result = 0;
                 if (_t_result.HasValue)
                 {
                     _m_result = ((int)_t_result.Value);

@@ -34,7 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				*argResHasValue = (x_ == null) ? (0) : (1);
 				// Unset kinds and failures both return 0, so the flag is the only way to tell them
 				// apart.
-				int res__ = (int)(0);
+				int res__ = 0;
 				if ((x_ != null)) {
 					res__ = (int)(System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcElectricGeneratorTypeEnum4X3>)(x_);
 				}

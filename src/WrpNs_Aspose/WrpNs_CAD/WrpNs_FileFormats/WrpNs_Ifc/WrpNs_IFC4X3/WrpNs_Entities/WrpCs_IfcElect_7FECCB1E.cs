@@ -31,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			try {
 				System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcElectricFlowStorageDeviceTypeEnum4X3> x_ = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElectricFlowStorageDeviceType4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
 				*argResHasValue = (x_ == null) ? (0) : (1);
-				int res__ = (int)(0);
+				int res__ = 0;
 				if ((x_ != null)) {
 					res__ = (int)(System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcElectricFlowStorageDeviceTypeEnum4X3>)(x_);
 				}

@@ -41,7 +41,7 @@ try
 {
 System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcAssemblyPlaceEnum4X3> retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElementAssembly4X3)GenericMarshaler.ToObjInstance(arg_self)).@AssemblyPlace;
 *(argResHasValue) = (retVal.HasValue ? 1 : 0);
-int sbpRetVal = (int)(0);
+int sbpRetVal = 0;
 if(retVal.HasValue)
 {
 // The enum is passed as its underlying integer, so the host must use the same numbering.
@@ -92,7 +92,7 @@ try
 {
 System.Nullable<Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcElementAssemblyTypeEnum4X3> retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcElementAssembly4X3)GenericMarshaler.ToObjInstance(arg_self)).@PredefinedType;
 *(argResHasValue) = (retVal.HasValue ? 1 : 0);
-int sbpRetVal = (int)(0);
+int sbpRetVal = 0;
 if(retVal.HasValue)
 {
 sbpRetVal = (int)(retVal.Value);

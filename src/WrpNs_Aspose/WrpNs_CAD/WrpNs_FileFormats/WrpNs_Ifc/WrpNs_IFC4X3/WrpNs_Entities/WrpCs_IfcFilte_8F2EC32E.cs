@@ -62,10 +62,10 @@ public static class WrpCs_IfcFilte_8F2EC32E
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
       // On an exception the flag may already have been written or may still be unwritten, so the
       // caller should not rely on it after a failure.
-      return unchecked((int) 0);
+      return unchecked(0);
     } catch (System.Exception ex) {
       Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-      return unchecked((int) 0);
+      return unchecked(0);
     }
   }
 

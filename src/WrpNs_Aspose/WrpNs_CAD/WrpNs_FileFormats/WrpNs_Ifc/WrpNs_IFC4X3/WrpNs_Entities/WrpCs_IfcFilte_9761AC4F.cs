@@ -60,10 +60,10 @@ public static class WrpCs_IfcFilte_9761AC4F
       }
       return valueRes;
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-      return unchecked((int) 0);
+      return unchecked(0);
     } catch (System.Exception ex) {
       Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-      return unchecked((int) 0);
+      return unchecked(0);
     }
   }
 

@@ -62,10 +62,10 @@ public static class WrpCs_IfcFireS_3AD3333D
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
       // After an exception *argResHasValue may be written or unwritten, so zero is the only
       // failure signal here.
-      return unchecked((int) 0);
+      return unchecked(0);
     } catch (System.Exception ex) {
       Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex);
-      return unchecked((int) 0);
+      return unchecked(0);
     }
   }
 

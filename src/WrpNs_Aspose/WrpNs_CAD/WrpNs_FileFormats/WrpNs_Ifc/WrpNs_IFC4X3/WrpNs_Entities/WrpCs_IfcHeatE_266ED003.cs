@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var resLoc = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcHeatExchangerType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = resLoc.HasValue ? 1 : 0;
-                var res = (int)0;
+                var res = 0;
                 if (resLoc.HasValue) {
                     res = (int)resLoc.Value;
                 }

@@ -27,7 +27,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var res__4 = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPlateType4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = res__4.HasValue ? 1 : 0;
-                var res__8 = (int)0;
+                var res__8 = 0;
                 if (res__4.HasValue) {
                     res__8 = (int)res__4.Value;
                 }

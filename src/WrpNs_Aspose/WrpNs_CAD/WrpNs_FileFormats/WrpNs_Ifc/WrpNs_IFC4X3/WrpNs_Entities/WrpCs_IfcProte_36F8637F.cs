@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				// The cast throws if the handle is not this type. The exception is reported
 				// through the catch below, not left to propagate.
 				global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProtectiveDeviceTypeEnum4X3> result = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProtectiveDeviceType4X3)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).PredefinedType;
-				((*argResHasValue)) = result.HasValue ? (global::System.Int32)1 : (global::System.Int32)0;
+				((*argResHasValue)) = result.HasValue ? 1 : 0;
 				// When no value is set, this returns 0 and *argResHasValue is 0. The host must
 				// read the flag, because 0 can also be a real enum value.
 				int tmpref_resRes = default;

@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				// A wrong-type handle makes this cast throw. The exception is reported and default
 				// is returned.
 				global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProtectiveDeviceTrippingUnitTypeEnum4X3> result = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProtectiveDeviceTrippingUnitType4X3)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).PredefinedType;
-				((*argResHasValue)) = result.HasValue ? (global::System.Int32)1 : (global::System.Int32)0;
+				((*argResHasValue)) = result.HasValue ? 1 : 0;
 				// With no value present, this returns 0 and sets the flag to 0. Because 0 is also
 				// a valid enum value, the flag decides.
 				int tmpref_resRes = default;

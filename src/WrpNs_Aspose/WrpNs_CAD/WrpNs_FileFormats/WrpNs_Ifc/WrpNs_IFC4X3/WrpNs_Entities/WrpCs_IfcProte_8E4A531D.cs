@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				// A handle of another type makes this cast throw. The catch reports it and returns
 				// 0 with the flag left unset.
 				global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProtectiveDeviceTypeEnum4X3> result = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProtectiveDevice4X3)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).PredefinedType;
-				((*argResHasValue)) = result.HasValue ? (global::System.Int32)1 : (global::System.Int32)0;
+				((*argResHasValue)) = result.HasValue ? 1 : 0;
 				// Absence is signalled by *argResHasValue = 0 and a return of 0. Callers must
 				// check the flag before using the result.
 				int tmpref_resRes = default;

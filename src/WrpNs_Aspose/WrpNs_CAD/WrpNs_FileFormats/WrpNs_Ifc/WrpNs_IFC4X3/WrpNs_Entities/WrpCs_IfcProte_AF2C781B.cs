@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				// The cast throws when the handle holds another type. That exception is reported,
 				// and 0 is returned.
 				global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcProtectiveDeviceTrippingUnitTypeEnum4X3> result = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcProtectiveDeviceTrippingUnit4X3)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).PredefinedType;
-				((*argResHasValue)) = result.HasValue ? (global::System.Int32)1 : (global::System.Int32)0;
+				((*argResHasValue)) = result.HasValue ? 1 : 0;
 				// An unset property gives a return of 0 and a flag of 0. The flag, not the value,
 				// tells whether a value exists.
 				int tmpref_resRes = default;

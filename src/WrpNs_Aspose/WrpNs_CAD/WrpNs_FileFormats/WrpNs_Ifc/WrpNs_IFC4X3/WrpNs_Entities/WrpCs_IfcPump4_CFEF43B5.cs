@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				// A handle of the wrong type makes this cast throw. The catch reports it and
 				// returns 0.
 				global::System.Nullable<global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPumpTypeEnum4X3> result = ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPump4X3)(global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self))).PredefinedType;
-				((*argResHasValue)) = result.HasValue ? (global::System.Int32)1 : (global::System.Int32)0;
+				((*argResHasValue)) = result.HasValue ? 1 : 0;
 				// An unset type returns 0 with the flag at 0. Since 0 can also be a real member,
 				// only the flag shows presence.
 				int tmpref_resRes = default;

@@ -33,7 +33,7 @@ public static unsafe int get_PredefinedType(nint arg_self, int* argResHasValue) 
         // hold 1 while 0 is returned.
         argResHasValue[0] = retVal.HasValue ? 1 : 0;
         // An absent value returns 0, so 0 is only meaningful when the flag is 1.
-        var retValIntValue = (int) 0;
+        var retValIntValue = 0;
         if (retVal.HasValue) {
             retValIntValue = (int)((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcReferentTypeEnum4X3)retVal);
         }

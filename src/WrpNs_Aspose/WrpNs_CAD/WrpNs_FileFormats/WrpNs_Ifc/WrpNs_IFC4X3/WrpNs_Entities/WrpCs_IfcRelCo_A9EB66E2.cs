@@ -38,10 +38,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				// argResHasValue says whether a value exists, and the return value is 0 when it
 				// does not.
 				var r = ((IfcRelConnectsPathElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatedConnectionType;
-				*argResHasValue = r.HasValue ? (Int32)1 : (Int32)0;
+				*argResHasValue = r.HasValue ? 1 : 0;
 				// Callers must check the flag, because 0 is returned both for "no value" and for
 				// an enum member whose numeric value is 0.
-				Int32 rv = (Int32)0;
+				Int32 rv = 0;
 				if(r.HasValue)
 					rv = (Int32)r.Value;
 				return rv;
@@ -50,12 +50,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			{
 				// An interrupt from the scripting side returns 0 without reporting; the has-value
 				// flag may not have been written in that case.
-				return (Int32)0; //NULL
+				return 0; //NULL
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0; //NULL
+				return 0; //NULL
 			}
 		}
 		public static void set_RelatedConnectionType(IntPtr arg_self, Int32 argHasValue_0, Int32 arg_0)
@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				// flag stores arg_0 cast to the enum without a range check.
 				Nullable<IfcConnectionTypeEnum4X3> val;
 				val = default;
-				if ((Int32)0 != argHasValue_0)
+				if (0 != argHasValue_0)
 					val = (IfcConnectionTypeEnum4X3)arg_0;
 				((IfcRelConnectsPathElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatedConnectionType = val;
 			}
@@ -87,20 +87,20 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			try
 			{
 				var r = ((IfcRelConnectsPathElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingConnectionType;
-				*argResHasValue = r.HasValue ? (Int32)1 : (Int32)0;
-				Int32 rv = (Int32)0;
+				*argResHasValue = r.HasValue ? 1 : 0;
+				Int32 rv = 0;
 				if(r.HasValue)
 					rv = (Int32)r.Value;
 				return rv;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0; //NULL
+				return 0; //NULL
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0; //NULL
+				return 0; //NULL
 			}
 		}
 		public static void set_RelatingConnectionType(IntPtr arg_self, Int32 argHasValue_0, Int32 arg_0)
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				val = default;
 				// Zero means null here too, so a caller cannot store a value without also passing
 				// a non-zero flag.
-				if ((Int32)0 != argHasValue_0)
+				if (0 != argHasValue_0)
 					val = (IfcConnectionTypeEnum4X3)arg_0;
 				((IfcRelConnectsPathElements4X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingConnectionType = val;
 			}
@@ -141,16 +141,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
 					return 1;
 				}
-				return (Int32)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)(-1);
+				return -1;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)(-1);
+				return -1;
 			}
 		}
 
@@ -166,16 +166,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				return (Int32)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)(-1);
+				return -1;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)(-1);
+				return -1;
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			// This has no try block, so an exception from resolving the handle propagates to the
 			// native caller instead of being reported.
 			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcRelConnectsPathElements4X3))
-				return (Int32)0;
+				return 0;
 			return 1;
 		}
 
@@ -197,12 +197,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -215,12 +215,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 	}

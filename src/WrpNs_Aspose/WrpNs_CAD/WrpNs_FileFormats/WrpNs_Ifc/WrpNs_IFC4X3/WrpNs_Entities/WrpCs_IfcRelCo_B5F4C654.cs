@@ -76,16 +76,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
 					return 1;
 				}
-				return (Int32)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)(-1);
+				return -1;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)(-1);
+				return -1;
 			}
 		}
 
@@ -100,16 +100,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				return (Int32)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)(-1);
+				return -1;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)(-1);
+				return -1;
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			// Has no exception guard, so failures from resolving the handle are not passed to
 			// ExchangeHost.
 			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcRelCoversSpaces4X3))
-				return (Int32)0;
+				return 0;
 			return 1;
 		}
 
@@ -131,12 +131,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -149,12 +149,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 	}

@@ -142,16 +142,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(ret).ToPointer();
 					return 1;
 				}
-				return (Int32)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)(-1);
+				return -1;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)(-1);
+				return -1;
 			}
 		}
 
@@ -167,16 +167,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 					*argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
 					return 1;
 				}
-				return (Int32)0;
+				return 0;
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)(-1);
+				return -1;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)(-1);
+				return -1;
 			}
 		}
 
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			// Lacks a try block, so errors propagate unreported to the native caller.
 			if (!(GenericMarshaler.ToNotNullInstance(arg_0) is IfcRelConnectsPorts4X3))
-				return (Int32)0;
+				return 0;
 			return 1;
 		}
 
@@ -197,12 +197,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 
@@ -215,12 +215,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			}
 			catch (PyInterruptContextException)
 			{
-				return (Int32)0;
+				return 0;
 			}
 			catch (Exception exc)
 			{
 				ExchangeHost.ReportException(exc);
-				return (Int32)0;
+				return 0;
 			}
 		}
 	}

@@ -282,28 +282,28 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
                     // Null passes the cast, so callers must not take Success to mean a non-null
                     // object.
-                    return (int) PyCastResult.True;
+                    return PyCastResult.True;
                 }
 
                 var res = obj as IfcRelInterferesElements4X3;
                 if(res != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
-                    return (int) PyCastResult.True;
+                    return PyCastResult.True;
                 }
                 // A mismatch is an ordinary result, not an error, so nothing is reported.
-                return (int) PyCastResult.False;
+                return PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
                 // Interrupts and other failures both map to UnknownError; only the latter are
                 // reported.
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
         }
 
@@ -320,18 +320,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if(res != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
-                    return (int) PyCastResult.True;
+                    return PyCastResult.True;
                 }
-                return (int) PyCastResult.False;
+                return PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
         }
 

@@ -84,25 +84,25 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if (obj == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();
-                    return (int) PyCastResult.True;
+                    return PyCastResult.True;
                 }
 
                 var res = obj as IfcRelNests4X3;
                 if(res != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
-                    return (int) PyCastResult.True;
+                    return PyCastResult.True;
                 }
-                return (int) PyCastResult.False;
+                return PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
         }
 
@@ -119,18 +119,18 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if(res != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(res).ToPointer();
-                    return (int) PyCastResult.True;
+                    return PyCastResult.True;
                 }
-                return (int) PyCastResult.False;
+                return PyCastResult.False;
             }
             catch (PyInterruptContextException)
             {
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int) PyCastResult.Errored;
+                return PyCastResult.Errored;
             }
         }
 

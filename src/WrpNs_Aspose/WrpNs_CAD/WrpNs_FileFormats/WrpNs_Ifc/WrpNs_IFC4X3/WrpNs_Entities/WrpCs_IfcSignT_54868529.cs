@@ -45,12 +45,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -170,12 +170,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -188,12 +188,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
     }

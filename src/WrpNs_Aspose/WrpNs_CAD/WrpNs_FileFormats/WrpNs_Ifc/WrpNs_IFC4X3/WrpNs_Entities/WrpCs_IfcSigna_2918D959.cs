@@ -52,12 +52,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 // On failure argResHasValue may be left unwritten, and the 0 returned here looks
                 // the same as an absent value.
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -182,12 +182,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -203,12 +203,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
     }

@@ -98,12 +98,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -116,12 +116,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
     }

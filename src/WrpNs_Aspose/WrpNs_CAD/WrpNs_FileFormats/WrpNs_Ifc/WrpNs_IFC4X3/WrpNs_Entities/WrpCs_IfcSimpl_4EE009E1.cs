@@ -47,12 +47,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -312,12 +312,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -435,12 +435,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
 
@@ -453,12 +453,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                return ((int)0);
+                return (0);
             }
             catch (Exception exception)
             {
                 ExchangeHost.ReportException(exception);
-                return ((int)0);
+                return (0);
             }
         }
     }

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argResHasValue = a.HasValue ? 1 : 0;
                 // This starts at zero so that an absent value returns 0 rather than whatever the
                 // enum's first member is.
-                int b = ((int)(0));
+                int b = (0);
                 if (a.HasValue)
                 {
                     // The enum's underlying integer is passed through unchanged, so host-side

@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var a = ((IfcStackTerminalType4X3)GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = a.HasValue ? 1 : 0;
                 // The default of zero keeps the return value defined when the enum is absent.
-                int b = ((int)(0));
+                int b = (0);
                 if (a.HasValue)
                 {
                     // The raw underlying integer of the enum is passed to the host without

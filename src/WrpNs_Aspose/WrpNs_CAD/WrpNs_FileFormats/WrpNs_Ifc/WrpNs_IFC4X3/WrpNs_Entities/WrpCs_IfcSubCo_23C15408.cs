@@ -58,12 +58,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
          }
          catch (PyInterruptContextException)
          {
-            return (int) 0;
+            return 0;
          }
          catch (Exception __WrpInteropExc)
          {
             ExchangeHost.ReportException(__WrpInteropExc);
-            return (int) 0;
+            return 0;
          }
       }
 

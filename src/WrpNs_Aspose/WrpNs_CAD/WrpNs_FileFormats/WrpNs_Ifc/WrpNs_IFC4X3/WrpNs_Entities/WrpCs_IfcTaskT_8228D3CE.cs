@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argResHasValue = (output != null) ? 1:0;
                 // When the property is null the return value stays 0, and only the flag tells it
                 // apart from an enum member whose value is 0.
-                Int32 __c__output = (Int32)(0);
+                Int32 __c__output = 0;
                 if (null != output)
                 {
                     __c__output = (Int32)output;

@@ -693,7 +693,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         if ((object)var == null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(var).ToPointer();
-          return (int)1;
+          return 1;
         }
         // The "as" operator yields null for a wrong type instead of throwing, so a mismatch
         // returns 0 rather than reaching the catch blocks.
@@ -701,9 +701,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         if ((object)typedVar != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(typedVar).ToPointer();
-          return (int)1;
+          return 1;
         }
-        return (int)0;
+        return 0;
       }
       catch (PyInterruptContextException)
       {
@@ -730,9 +730,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         if ((object)typedVar != null)
         {
           *argOut_1 = GenericMarshaler.FromObjInstance(typedVar).ToPointer();
-          return (int)1;
+          return 1;
         }
-        return (int)0;
+        return 0;
       }
       catch (PyInterruptContextException)
       {
@@ -755,9 +755,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       // The "is" check is true for IfcTaskTime4X3 and for any type derived from it.
       if (!(notNullInstance is IfcTaskTime4X3))
       {
-        return (int)0;
+        return 0;
       }
-      return (int)1;
+      return 1;
     }
     /// <summary>
     /// The direct cast throws InvalidCastException for a wrong type; that exception is caught,
@@ -768,16 +768,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         *argOut_1 = GenericMarshaler.FromObjInstance((IfcTaskTime4X3)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-        return (int)1;
+        return 1;
       }
       catch (PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (int)0;
+        return 0;
       }
     }
     /// <summary>
@@ -789,16 +789,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
       try
       {
         *argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcTaskTime4X3)).ToPointer();
-        return (int)1;
+        return 1;
       }
       catch (PyInterruptContextException)
       {
-        return (int)0;
+        return 0;
       }
       catch (Exception ex)
       {
         ExchangeHost.ReportException(ex);
-        return (int)0;
+        return 0;
       }
     }
   }

@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argResHasValue = rAsp.HasValue ? 1 : 0;
                 // This starts at 0 so that an unset property still gives a defined return value
                 // alongside a has-value flag of 0.
-                var rTsAsp = ((int)0);
+                var rTsAsp = (0);
                 if (rAsp.HasValue)
                 {
                     rTsAsp = ((int)rAsp.Value);

@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 IfcTendonConduitType4X3 arg_selfTs = ((IfcTendonConduitType4X3)GenericMarshaler.ToObjInstance(arg_self));
                 System.Nullable<IfcTendonConduitTypeEnum4X3> rAsp = arg_selfTs.PredefinedType;
                 *argResHasValue = rAsp.HasValue ? 1 : 0;
-                var rTsAsp = ((int)0);
+                var rTsAsp = (0);
                 if (rAsp.HasValue)
                 {
                     rTsAsp = ((int)rAsp.Value);

@@ -53,7 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 System.Nullable<IfcTendonTypeEnum4X3> rAsp = arg_selfTs.PredefinedType;
                 *argResHasValue = rAsp.HasValue ? 1 : 0;
                 // This 0 default makes the return value well defined when the property is unset.
-                var rTsAsp = ((int)0);
+                var rTsAsp = (0);
                 if (rAsp.HasValue)
                 {
                     rTsAsp = ((int)rAsp.Value);

@@ -83,19 +83,19 @@ public unsafe static int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, voi
         System.Object obj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
         if ((obj is null)) {
             *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(obj).ToPointer();
-            return (int)1;
+            return 1;
         }
         Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3 tmp_IfcTextStyleForDefinedFont4X3 = obj as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3;
         if ((!(tmp_IfcTextStyleForDefinedFont4X3 is null))) {
             *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp_IfcTextStyleForDefinedFont4X3).ToPointer();
-            return (int)1;
+            return 1;
         }
-        return (int)0;
+        return 0;
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return unchecked((int)(-1));
+        return unchecked(-1);
     } catch (System.Exception ex_) {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-        return unchecked((int)(-1));
+        return unchecked(-1);
     }
 }
 
@@ -111,14 +111,14 @@ public unsafe static int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
         Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3 tmp_IfcTextStyleForDefinedFont4X3 = obj as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3;
         if ((!(tmp_IfcTextStyleForDefinedFont4X3 is null))) {
             *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(tmp_IfcTextStyleForDefinedFont4X3).ToPointer();
-            return (int)1;
+            return 1;
         }
-        return (int)0;
+        return 0;
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return unchecked((int)(-1));
+        return unchecked(-1);
     } catch (System.Exception ex_) {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-        return unchecked((int)(-1));
+        return unchecked(-1);
     }
 }
 
@@ -129,9 +129,9 @@ public unsafe static int btp_CastAs(System.IntPtr arg_0, void** argOut_1)
 public static int btp_IsAssignable(System.IntPtr arg_0)
 {
     if (!((Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3))) {
-        return (int)0;
+        return 0;
     }
-    return (int)1;
+    return 1;
 }
 
 
@@ -142,12 +142,12 @@ public unsafe static int btp_ReInterpretObj(System.IntPtr arg_0, void** argOut_1
 {
     try {
         *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3)(Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))))).ToPointer();
-        return (int)1;
+        return 1;
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (int)0;
+        return 0;
     } catch (System.Exception ex_) {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-        return (int)0;
+        return 0;
     }
 }
 
@@ -159,12 +159,12 @@ public unsafe static int btp_TypeOf(void** argOut_0)
 {
     try {
         *argOut_0 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((typeof(Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTextStyleForDefinedFont4X3))).ToPointer();
-        return (int)1;
+        return 1;
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
-        return (int)0;
+        return 0;
     } catch (System.Exception ex_) {
         Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex_);
-        return (int)0;
+        return 0;
     }
 }
 

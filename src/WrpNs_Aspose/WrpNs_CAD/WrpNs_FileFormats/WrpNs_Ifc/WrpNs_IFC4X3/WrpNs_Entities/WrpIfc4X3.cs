@@ -440,7 +440,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argResHasValue = r.HasValue ? 1 : 0;
                 // When the value is absent this returns 0, which may also be a real enum member.
                 // Only *argResHasValue tells "unset" apart from member 0.
-                return r.HasValue ? (System.Int32)r.Value : (System.Int32)0;
+                return r.HasValue ? (System.Int32)r.Value : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -641,7 +641,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argResHasValue = r.HasValue ? 1 : 0;
                 // The 0 returned when the value is absent can look like enum member 0. Check the
                 // flag first.
-                return r.HasValue ? (System.Int32)r.Value : (System.Int32)0;
+                return r.HasValue ? (System.Int32)r.Value : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -838,7 +838,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argResHasValue = r.HasValue ? 1 : 0;
                 // An absent value returns 0, which is indistinguishable from member 0 unless the
                 // flag is checked.
-                return r.HasValue ? (System.Int32)r.Value : (System.Int32)0;
+                return r.HasValue ? (System.Int32)r.Value : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             if (!(GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcDiscreteAccessoryTypeEnum4X3))
                 return 0;
-            return (int)1;
+            return 1;
         }
 
         /// <summary>

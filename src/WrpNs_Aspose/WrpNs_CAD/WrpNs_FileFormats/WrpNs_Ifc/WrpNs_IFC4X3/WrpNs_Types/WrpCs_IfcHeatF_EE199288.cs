@@ -81,15 +81,15 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if (boxedSelf == null)
                 {
                     *argOut_1 = FromObjInstance(boxedSelf).ToPointer();
-                    return (int)_BOOL.TRUE;
+                    return _BOOL.TRUE;
                 }
 
                 if (boxedSelf is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHeatFluxDensityMeasure4X3 self)
                 {
                     *argOut_1 = FromObjInstance(self).ToPointer();
-                    return (int)_BOOL.TRUE;
+                    return _BOOL.TRUE;
                 }
-                else return (int)_BOOL.FALSE;
+                else return _BOOL.FALSE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -115,9 +115,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if (self != null)
                 {
                     *argOut_1 = FromObjInstance(self).ToPointer();
-                    return (int)_BOOL.TRUE;
+                    return _BOOL.TRUE;
                 }
-                else return (int)_BOOL.FALSE;
+                else return _BOOL.FALSE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -137,9 +137,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // There is no exception handling here, unlike the other entry points.
             if ((ToNotNullInstance(arg_0)) is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHeatFluxDensityMeasure4X3)
             {
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
-            return (int)_BOOL.FALSE;
+            return _BOOL.FALSE;
         }
 
 
@@ -156,16 +156,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHeatFluxDensityMeasure4X3)(ToObjInstance(arg_0)))
                 .ToPointer();
 
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(_BOOL.FALSE);
+                return _BOOL.FALSE;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
         }
 
@@ -178,16 +178,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argOut_0 = FromObjInstance(
                 typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHeatFluxDensityMeasure4X3))
                 .ToPointer();
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
         }
     }

@@ -23,9 +23,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if (boxedSelf is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3 self)
                 {
                     *argOut_1 = (int)self;
-                    return (int)_BOOL.TRUE;
+                    return _BOOL.TRUE;
                 }
-                else return (int)_BOOL.FALSE;
+                else return _BOOL.FALSE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -52,9 +52,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 {
                     result = (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3)self;
                     *argOut_1 = (int)result;
-                    return (int)_BOOL.TRUE;
+                    return _BOOL.TRUE;
                 }
-                else return (int)_BOOL.FALSE;
+                else return _BOOL.FALSE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -74,9 +74,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // There is no exception handling around this type test.
             if ((ToNotNullInstance(arg_0)) is global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3)
             {
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
-            return (int)_BOOL.FALSE;
+            return _BOOL.FALSE;
         }
 
 
@@ -89,16 +89,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 *argOut_1 = (int)(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3)(ToObjInstance(arg_0));
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
         }
 
@@ -115,16 +115,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3)(arg_self))
                 .ToPointer();
 
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(_BOOL.FALSE);
+                return _BOOL.FALSE;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
         }
 
@@ -137,16 +137,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 *argOut_0 = FromObjInstance(
                 typeof(global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3))
                 .ToPointer();
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
         }
 
@@ -163,16 +163,16 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             ((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcHumidifierTypeEnum4X3)(arg_self))
                 .GetType())
                 .ToPointer();
-                return (int)_BOOL.TRUE;
+                return _BOOL.TRUE;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
-                return (int)(_BOOL.FALSE);
+                return _BOOL.FALSE;
             }
             catch (System.Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                return (int)_BOOL.FALSE;
+                return _BOOL.FALSE;
             }
         }
     }

@@ -105,8 +105,8 @@ public static class WrpCs_IfcMassF_1DD17D98
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>
@@ -128,8 +128,8 @@ public static class WrpCs_IfcMassF_1DD17D98
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>

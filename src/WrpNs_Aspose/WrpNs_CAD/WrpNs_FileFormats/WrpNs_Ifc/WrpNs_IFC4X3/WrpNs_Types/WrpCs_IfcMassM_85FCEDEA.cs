@@ -96,8 +96,8 @@ public static class WrpCs_IfcMassM_85FCEDEA
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>
@@ -119,8 +119,8 @@ public static class WrpCs_IfcMassM_85FCEDEA
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>

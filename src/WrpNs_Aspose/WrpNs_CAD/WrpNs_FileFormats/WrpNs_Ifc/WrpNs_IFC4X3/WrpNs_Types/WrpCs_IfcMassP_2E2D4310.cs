@@ -100,8 +100,8 @@ public static class WrpCs_IfcMassP_2E2D4310
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>
@@ -123,8 +123,8 @@ public static class WrpCs_IfcMassP_2E2D4310
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>

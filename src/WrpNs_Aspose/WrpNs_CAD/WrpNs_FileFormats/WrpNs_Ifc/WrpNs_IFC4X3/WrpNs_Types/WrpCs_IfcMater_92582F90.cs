@@ -57,8 +57,8 @@ public static class WrpCs_IfcMater_92582F90
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>
@@ -80,8 +80,8 @@ public static class WrpCs_IfcMater_92582F90
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>

@@ -56,8 +56,8 @@ public static class WrpCs_IfcMeasu_62996FCB
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>
@@ -79,8 +79,8 @@ public static class WrpCs_IfcMeasu_62996FCB
 
             else return 0 /*false*/;
         }
-        catch (PyInterruptContextException) { return  unchecked((int)-1); }        // pass interrupt from python
-        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked((int)-1); }
+        catch (PyInterruptContextException) { return  unchecked(-1); }        // pass interrupt from python
+        catch(System.Exception e) { ExchangeHost.ReportException(e); return  unchecked(-1); }
     }
 
     /// <summary>

@@ -207,7 +207,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Dimen
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is Dimensions.Dimensions) ? (int)1 : (int)0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is Dimensions.Dimensions) ? 1 : 0;
         }
         /// <summary>
         /// An unchecked cast. The wrong type throws and the method returns 0.

@@ -370,7 +370,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Font
         /// </summary>
         public static int btp_IsAssignable(IntPtr arg_0)
         {
-            return (GenericMarshaler.ToNotNullInstance(arg_0) is ComplexFont.Font) ? (int)1 : (int)0;
+            return (GenericMarshaler.ToNotNullInstance(arg_0) is ComplexFont.Font) ? 1 : 0;
         }
         /// <summary>
         /// The cast is unchecked, so an instance that is not a Font throws and ends in the catch.

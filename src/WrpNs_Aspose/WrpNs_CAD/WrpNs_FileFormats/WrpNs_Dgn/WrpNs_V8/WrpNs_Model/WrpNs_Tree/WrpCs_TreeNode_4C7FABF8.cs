@@ -85,12 +85,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn.WrpNs_V8.WrpNs_Mode
             {
                 // Zero is also a valid count, so the host cannot tell a failed call from an empty
                 // node by the return value alone.
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ___ex)
             {
                 ExchangeHost.ReportException(___ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -183,12 +183,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn.WrpNs_V8.WrpNs_Mode
             }
             catch (PyInterruptContextException ___ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ___ex)
             {
                 ExchangeHost.ReportException(___ex);
-                return (int)0;
+                return 0;
             }
         }
 

@@ -111,12 +111,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn.WrpNs_V8.WrpNs_Mode
             }
             catch (PyInterruptContextException ___ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ___ex)
             {
                 ExchangeHost.ReportException(___ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -191,12 +191,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn.WrpNs_V8.WrpNs_Mode
             }
             catch (PyInterruptContextException ___ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ___ex)
             {
                 ExchangeHost.ReportException(___ex);
-                return (int)0;
+                return 0;
             }
         }
 
@@ -211,12 +211,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn.WrpNs_V8.WrpNs_Mode
             }
             catch (PyInterruptContextException ___ex)
             {
-                return (int)0;
+                return 0;
             }
             catch (System.Exception ___ex)
             {
                 ExchangeHost.ReportException(___ex);
-                return (int)0;
+                return 0;
             }
         }
 

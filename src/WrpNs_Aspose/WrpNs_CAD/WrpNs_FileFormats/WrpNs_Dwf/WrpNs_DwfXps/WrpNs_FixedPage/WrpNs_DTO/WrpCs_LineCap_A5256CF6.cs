@@ -40,21 +40,21 @@ namespace WrpNs_Aspose
                     if (vobj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap) {
                       global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap v_0001 = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)vobj;
                       *argOut_1 = (int)v_0001;
-                      return (System.Int32)1;
+                      return 1;
                     }
                     // A null variant also ends up here, because the `is` test is false for null.
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
                     // Errors return -1, keeping them separate from the 0 that means "not a
                     // LineCap".
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -70,18 +70,18 @@ namespace WrpNs_Aspose
                     if (robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap) {
                       vref = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)robj;
                       *argOut_1 = (int)vref;
-                      return (System.Int32)1;
+                      return 1;
                     }
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -92,8 +92,8 @@ namespace WrpNs_Aspose
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
                   var robj = GenericMarshaler.ToNotNullInstance(arg_0);
-                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)) return (System.Int32)0;
-                  return (System.Int32)1;
+                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)) return 0;
+                  return 1;
                 }
 
                 /// <summary>
@@ -105,16 +105,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_1 = (int)((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)GenericMarshaler.ToObjInstance(arg_0));
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -126,16 +126,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)arg_self).ToPointer(); // boxing
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -144,16 +144,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)).ToPointer();
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -166,16 +166,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineCap)arg_self).GetType()).ToPointer(); // boxing
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
               }

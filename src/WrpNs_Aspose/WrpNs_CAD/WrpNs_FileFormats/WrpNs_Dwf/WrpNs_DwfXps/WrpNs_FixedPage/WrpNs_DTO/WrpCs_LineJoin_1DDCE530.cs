@@ -39,20 +39,20 @@ namespace WrpNs_Aspose
                     if (vobj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin) {
                       global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin v_0001 = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)vobj;
                       *argOut_1 = (int)v_0001;
-                      return (System.Int32)1;
+                      return 1;
                     }
                     // A null variant also returns 0 here.
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
                     // -1 means an error was reported, not that the type did not match.
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -68,18 +68,18 @@ namespace WrpNs_Aspose
                     if (robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin) {
                       vref = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)robj;
                       *argOut_1 = (int)vref;
-                      return (System.Int32)1;
+                      return 1;
                     }
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -89,8 +89,8 @@ namespace WrpNs_Aspose
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
                   var robj = GenericMarshaler.ToNotNullInstance(arg_0);
-                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)) return (System.Int32)0;
-                  return (System.Int32)1;
+                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)) return 0;
+                  return 1;
                 }
 
                 /// <summary>
@@ -102,16 +102,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_1 = (int)((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)GenericMarshaler.ToObjInstance(arg_0));
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -123,16 +123,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)arg_self).ToPointer(); // boxing
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -141,16 +141,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)).ToPointer();
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -163,16 +163,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LineJoin)arg_self).GetType()).ToPointer(); // boxing
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
               }

@@ -201,12 +201,12 @@ namespace WrpNs_Aspose
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (int)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (int)0;
+                    return 0;
                   }
                 }
 
@@ -244,12 +244,12 @@ namespace WrpNs_Aspose
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (int)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (int)0;
+                    return 0;
                   }
                 }
 
@@ -287,12 +287,12 @@ namespace WrpNs_Aspose
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (int)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (int)0;
+                    return 0;
                   }
                 }
 
@@ -450,29 +450,29 @@ namespace WrpNs_Aspose
                     if (vtgt == null)
                     {
                       *argOut_1 = GenericMarshaler.FromObjInstance(vtgt).ToPointer();
-                      return (System.Int32)1;
+                      return 1;
                     }
                     {
                       var vref = vtgt as global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LinearGradientBrush;
                       if (vref != null)
                       {
                         *argOut_1 = GenericMarshaler.FromObjInstance(vref).ToPointer();
-                        return (System.Int32)1;
+                        return 1;
                       }
                     }
                     // A non-null value of some other type gives 0 and leaves the output untouched.
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
                     // An interrupt is reported to the caller as -1, so it can be told apart from a
                     // type mismatch.
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -489,18 +489,18 @@ namespace WrpNs_Aspose
                     if (vref != null)
                     {
                       *argOut_1 = GenericMarshaler.FromObjInstance(vref).ToPointer();
-                      return (System.Int32)1;
+                      return 1;
                     }
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -511,8 +511,8 @@ namespace WrpNs_Aspose
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
                   var robj = GenericMarshaler.ToNotNullInstance(arg_0);
-                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LinearGradientBrush)) return (System.Int32)0;
-                  return (System.Int32)1;
+                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LinearGradientBrush)) return 0;
+                  return 1;
                 }
 
                 /// <summary>
@@ -524,16 +524,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_1 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LinearGradientBrush)GenericMarshaler.ToObjInstance(arg_0)).ToPointer();
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -546,16 +546,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.LinearGradientBrush)).ToPointer();
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
               }

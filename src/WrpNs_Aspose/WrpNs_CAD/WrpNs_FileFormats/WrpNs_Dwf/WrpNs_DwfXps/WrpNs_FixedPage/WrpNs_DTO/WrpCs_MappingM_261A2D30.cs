@@ -40,19 +40,19 @@ namespace WrpNs_Aspose
                     if (vobj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode) {
                       global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode v_0001 = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)vobj;
                       *argOut_1 = (int)v_0001;
-                      return (System.Int32)1;
+                      return 1;
                     }
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
                     // Errors give -1, which is distinct from a 0 type mismatch.
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -69,18 +69,18 @@ namespace WrpNs_Aspose
                     if (robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode) {
                       vref = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)robj;
                       *argOut_1 = (int)vref;
-                      return (System.Int32)1;
+                      return 1;
                     }
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)(-1);
+                    return -1;
                   }
                 }
 
@@ -91,8 +91,8 @@ namespace WrpNs_Aspose
                 public static int btp_IsAssignable(IntPtr arg_0)
                 {
                   var robj = GenericMarshaler.ToNotNullInstance(arg_0);
-                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)) return (System.Int32)0;
-                  return (System.Int32)1;
+                  if (!(robj is global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)) return 0;
+                  return 1;
                 }
 
                 /// <summary>
@@ -103,16 +103,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_1 = (int)((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)GenericMarshaler.ToObjInstance(arg_0));
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -124,16 +124,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)arg_self).ToPointer(); // boxing
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -142,16 +142,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)).ToPointer();
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
 
@@ -163,16 +163,16 @@ namespace WrpNs_Aspose
                   try
                   {
                     *argOut_0 = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.MappingMode)arg_self).GetType()).ToPointer(); // boxing
-                    return (System.Int32)1;
+                    return 1;
                   }
                   catch (PyInterruptContextException)
                   {
-                    return (System.Int32)0;
+                    return 0;
                   }
                   catch (System.Exception e)
                   {
                     ExchangeHost.ReportException(e);
-                    return (System.Int32)0;
+                    return 0;
                   }
                 }
               }

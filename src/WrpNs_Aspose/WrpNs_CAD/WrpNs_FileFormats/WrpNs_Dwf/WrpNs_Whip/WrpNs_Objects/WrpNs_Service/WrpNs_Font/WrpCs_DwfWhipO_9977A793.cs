@@ -22,7 +22,7 @@ catch(Interop.PyInterruptContextException) { return 0; }catch(System.Exception e
 /// </summary>
 public static int get_Value( nint arg_self  ) {
 try { var result0 = ((ServiceFont.DwfWhipOptionFontFlags)Interop.GenericMarshaler.ToObjInstance(arg_self)).Value; return result0; }
-catch(Interop.PyInterruptContextException) { return (int)0; }catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return (int)0; }
+catch(Interop.PyInterruptContextException) { return 0; }catch(System.Exception ex) { Interop.ExchangeHost.ReportException(ex); return 0; }
 }
 // Stub function for casting instance to other type
 public static unsafe int btp_CastTo(Interop.VariantArg* arg_0, void** argOut_1 )
