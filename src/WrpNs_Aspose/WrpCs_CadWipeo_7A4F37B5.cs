@@ -53,8 +53,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
                 // The explicit cast throws if the handle is not a CadWipeoutRasterImage. That
                 // exception is caught below and reported to the host.
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((int)self_this.ClassVersion);
-                return result;
+                return unchecked((int)self_this.ClassVersion);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -305,8 +304,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
         {
             {
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((short)self_this.ImageDisplayProp);
-                return result;
+                return unchecked((short)self_this.ImageDisplayProp);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -345,8 +343,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
         {
             {
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((short)self_this.ClippingState);
-                return result;
+                return unchecked((short)self_this.ClippingState);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -383,8 +380,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
         {
             {
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((short)self_this.WipeoutBrightness);
-                return result;
+                return unchecked((short)self_this.WipeoutBrightness);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -421,8 +417,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
         {
             {
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((short)self_this.WipeoutContrast);
-                return result;
+                return unchecked((short)self_this.WipeoutContrast);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -459,8 +454,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
         {
             {
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((short)self_this.Fade);
-                return result;
+                return unchecked((short)self_this.Fade);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -535,8 +529,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
         {
             {
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((short)self_this.ClippingBoundaryType);
-                return result;
+                return unchecked((short)self_this.ClippingBoundaryType);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -577,8 +570,7 @@ static public class WrpCs_CadWipeo_7A4F37B5
         {
             {
                 var self_this = (Aspose.CAD.FileFormats.Cad.CadObjects.Wipeout.CadWipeoutRasterImage) (Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var result = unchecked((int)self_this.ClipBoundariesCount);
-                return result;
+                return unchecked((int)self_this.ClipBoundariesCount);
             }
         }
         catch(Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -30,8 +30,7 @@ public static class WrpCs_Point_1C364F50 {
         try {
             // A new boxed wrapper is created on every call; its lifetime is then handled by the
             // marshaler's handle.
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0, arg_1)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0, arg_1)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -52,8 +51,7 @@ public static class WrpCs_Point_1C364F50 {
             // A ShallowCopy argument arrives as a wrapper and its Value is read out; any other
             // kind is taken to hold the Size itself. A mismatched kind fails the cast and is
             // reported to the host.
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_0->Value).Target)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_0->Value).Target)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -69,8 +67,7 @@ public static class WrpCs_Point_1C364F50 {
     public static System.IntPtr ctor_002_Point( System.Int32 arg_0 )
     {
         try {
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(new Aspose.CAD.Point(arg_0)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -88,8 +85,7 @@ public static class WrpCs_Point_1C364F50 {
         try {
             // The parameterless struct constructor gives X = 0 and Y = 0, the same value as
             // Point.Empty.
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>());
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>());
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -135,8 +131,7 @@ public static class WrpCs_Point_1C364F50 {
         try {
             // Add returns a new point and leaves both arguments untouched; for (3,4) plus size
             // (1,2) the result is (4,6).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Add(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Add(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -153,8 +148,7 @@ public static class WrpCs_Point_1C364F50 {
     {
         try {
             // For (3,4) minus size (1,2) the result is (2,2).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Subtract(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Subtract(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Point)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr(arg_1->Value).Target)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -171,8 +165,7 @@ public static class WrpCs_Point_1C364F50 {
     {
         try {
             // Ceiling rounds each coordinate up, so (1.2,-1.2) gives (2,-1).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Ceiling(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Ceiling(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -190,8 +183,7 @@ public static class WrpCs_Point_1C364F50 {
         try {
             // Round returns the nearest integer point; how exact halves are rounded is decided by
             // the library.
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Round(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Round(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -208,8 +200,7 @@ public static class WrpCs_Point_1C364F50 {
     {
         try {
             // Truncate drops the fraction toward zero, so (1.8,-1.8) gives (1,-1).
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Truncate(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(Aspose.CAD.Point.Truncate(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target)));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;
@@ -228,8 +219,7 @@ public static class WrpCs_Point_1C364F50 {
         try {
             // The value is read from the wrapper's current field, so it reflects earlier Offset or
             // set_X calls.
-            var retVal = ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.IsEmpty;
-            return retVal;
+            return ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.IsEmpty;
 
         } catch (PyInterruptContextException) {
             // false is also what an error returns, so on a false result the caller has to check
@@ -247,8 +237,7 @@ public static class WrpCs_Point_1C364F50 {
     public static System.Int32 get_X( System.IntPtr arg_self )
     {
         try {
-            var retVal = ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.X;
-            return retVal;
+            return ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.X;
 
         } catch (PyInterruptContextException) {
             // 0 is returned both on error and for a real X of 0.
@@ -278,8 +267,7 @@ public static class WrpCs_Point_1C364F50 {
     public static System.Int32 get_Y( System.IntPtr arg_self )
     {
         try {
-            var retVal = ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.Y;
-            return retVal;
+            return ((SiApiStruct<Aspose.CAD.Point>)GenericMarshaler.ToObjInstance(arg_self)).Value.Y;
 
         } catch (PyInterruptContextException) {
             return default;
@@ -311,8 +299,7 @@ public static class WrpCs_Point_1C364F50 {
             // Each call boxes a fresh copy, so changing the returned object does not change
             // Point.Empty.
             var retVal = Aspose.CAD.Point.Empty;
-            var retObjIntf = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(retVal));
-            return retObjIntf;
+            return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Point>(retVal));
 
         } catch (PyInterruptContextException) {
             return System.IntPtr.Zero;

@@ -379,8 +379,7 @@ public static class WrpCs_Material_4949B68E
             // A handle that holds neither throws InvalidCastException, which is reported and
             // yields false.
             var cpp_4 = (*arg_0).Kind == (sbyte)1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue)GCHandle.FromIntPtr((*arg_0).Value).Target;
-            var __ret_0 = cpp_1.Equals(cpp_4);
-            return __ret_0;
+            return cpp_1.Equals(cpp_4);
         }
         catch (PyInterruptContextException __x)
         {
@@ -404,8 +403,7 @@ public static class WrpCs_Material_4949B68E
             var cpp_5 = (*arg_1).Kind == (sbyte)1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue)GCHandle.FromIntPtr((*arg_1).Value).Target;
             // AreEqual takes its arguments by ref, so locals are needed here; any change it makes
             // touches only these copies, never the stored wrappers.
-            var __ret_0 = global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue.AreEqual(ref cpp_2, ref cpp_5);
-            return __ret_0;
+            return global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue.AreEqual(ref cpp_2, ref cpp_5);
         }
         catch (PyInterruptContextException __x)
         {
@@ -426,8 +424,7 @@ public static class WrpCs_Material_4949B68E
     {
         try
         {
-            var cpp_3 = VariantMarshaler.FromVariant((object)((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GenericMarshaler.ToObjInstance(arg_self)).Value.ToTypeless(), PyExceptionOrigin.PyInterrupt);
-            return cpp_3;
+            return VariantMarshaler.FromVariant((object)((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GenericMarshaler.ToObjInstance(arg_self)).Value.ToTypeless(), PyExceptionOrigin.PyInterrupt);
         }
         catch (PyInterruptContextException __x)
         {
@@ -447,8 +444,7 @@ public static class WrpCs_Material_4949B68E
     {
         try
         {
-            var cpp_1 = GenericMarshaler.FromObjInstance(((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GenericMarshaler.ToObjInstance(arg_self)).Value.ValueType);
-            return cpp_1;
+            return GenericMarshaler.FromObjInstance(((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GenericMarshaler.ToObjInstance(arg_self)).Value.ValueType);
         }
         catch (PyInterruptContextException __x)
         {

@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             {
                 // The string is converted from the host argument before the call, so a conversion
                 // failure lands in the same catch blocks as a library failure.
-                var callRes = Aspose.CAD.Image.@CanLoad(GenericMarshaler.ToString(arg_0));
-                return callRes;
+                return Aspose.CAD.Image.@CanLoad(GenericMarshaler.ToString(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -49,8 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             {
                 // The options handle is cast to LoadOptions without a type check. A handle of any
                 // other type throws InvalidCastException, which is reported like a library error.
-                var callRes = Aspose.CAD.Image.@CanLoad(GenericMarshaler.ToString(arg_0), (Aspose.CAD.LoadOptions)GenericMarshaler.ToObjInstance(arg_1));
-                return callRes;
+                return Aspose.CAD.Image.@CanLoad(GenericMarshaler.ToString(arg_0), (Aspose.CAD.LoadOptions)GenericMarshaler.ToObjInstance(arg_1));
             }
             catch (PyInterruptContextException)
             {
@@ -74,8 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
                 // A null second argument to ToProtoStream is passed for every stream overload in
                 // this file. The stream variant comes from the host and is wrapped for the
                 // library.
-                var callRes = Aspose.CAD.Image.@CanLoad(WrpStream.ToProtoStream(arg_0, null));
-                return callRes;
+                return Aspose.CAD.Image.@CanLoad(WrpStream.ToProtoStream(arg_0, null));
             }
             catch (PyInterruptContextException)
             {
@@ -96,8 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var callRes = Aspose.CAD.Image.@CanLoad(WrpStream.ToProtoStream(arg_0, null), (Aspose.CAD.LoadOptions)GenericMarshaler.ToObjInstance(arg_1));
-                return callRes;
+                return Aspose.CAD.Image.@CanLoad(WrpStream.ToProtoStream(arg_0, null), (Aspose.CAD.LoadOptions)GenericMarshaler.ToObjInstance(arg_1));
             }
             catch (PyInterruptContextException)
             {
@@ -349,8 +345,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var callRes = ((Aspose.CAD.Image)GenericMarshaler.ToObjInstance(arg_self)).CanSave((Aspose.CAD.ImageOptions.ImageOptionsBase)GenericMarshaler.ToObjInstance(arg_0));
-                return callRes;
+                return ((Aspose.CAD.Image)GenericMarshaler.ToObjInstance(arg_self)).CanSave((Aspose.CAD.ImageOptions.ImageOptionsBase)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {

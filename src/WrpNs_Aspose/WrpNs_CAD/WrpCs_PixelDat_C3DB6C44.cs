@@ -136,8 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb32Bpp));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb32Bpp));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -156,8 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Cmyk));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Cmyk));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -176,8 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb24Bpp));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb24Bpp));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -196,8 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb16Bpp555));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb16Bpp555));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -216,8 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed8Bpp));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed8Bpp));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -236,8 +231,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed4Bpp));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed4Bpp));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -256,8 +250,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed2Bpp));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed2Bpp));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -276,8 +269,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed1Bpp));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.RgbIndexed1Bpp));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -296,8 +288,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.YCbCr));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.YCbCr));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -316,8 +307,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Grayscale));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Grayscale));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -336,8 +326,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Ycck));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Ycck));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -356,8 +345,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgba32Bpp));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgba32Bpp));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -376,8 +364,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb24BppPng));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.Rgb24BppPng));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -396,8 +383,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.GrayscaleAlpha));
-                return rvOut;
+                return GenericMarshaler.FromObjInstance((Aspose.CAD.PixelDataFormat.GrayscaleAlpha));
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER

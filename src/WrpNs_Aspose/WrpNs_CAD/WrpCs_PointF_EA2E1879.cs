@@ -38,8 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var resultOut = GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( new Aspose.CAD.PointF(arg_0, arg_1) ) );
-                return resultOut;
+                return GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( new Aspose.CAD.PointF(arg_0, arg_1) ) );
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -58,8 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var resultOut = GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>() );
-                return resultOut;
+                return GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>() );
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -83,8 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var resultOut = GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Add(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
-                return resultOut;
+                return GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Add(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -100,8 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var resultOut = GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Add(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.SizeF>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.SizeF)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
-                return resultOut;
+                return GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Add(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.SizeF>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.SizeF)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -117,8 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var resultOut = GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Subtract(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
-                return resultOut;
+                return GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Subtract(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Size>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.Size)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -134,8 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var resultOut = GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Subtract(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.SizeF>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.SizeF)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
-                return resultOut;
+                return GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Subtract(((*(arg_0)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.PointF>)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target).Value : (Aspose.CAD.PointF)GCHandle.FromIntPtr((IntPtr)(*(arg_0)).Value).Target), ((*(arg_1)).Kind == 1 ? ((SiApiStruct<Aspose.CAD.SizeF>)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target).Value : (Aspose.CAD.SizeF)GCHandle.FromIntPtr((IntPtr)(*(arg_1)).Value).Target)) ) );
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -254,8 +248,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                var rvOut = GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Empty ) );
-                return rvOut;
+                return GenericMarshaler.FromNotNullInstance( new SiApiStruct<Aspose.CAD.PointF>( Aspose.CAD.PointF.Empty ) );
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER

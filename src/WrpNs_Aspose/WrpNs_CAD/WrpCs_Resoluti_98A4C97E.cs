@@ -65,8 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var arg_self_ref = ((global::Aspose.CAD.ResolutionSetting)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var __result = arg_self_ref.HorizontalResolution;
-                return __result;
+                return arg_self_ref.HorizontalResolution;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -109,8 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var arg_self_ref = ((global::Aspose.CAD.ResolutionSetting)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var __result = arg_self_ref.VerticalResolution;
-                return __result;
+                return arg_self_ref.VerticalResolution;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -101,8 +101,7 @@ public static int call_000_Read(IntPtr arg_self, PyBytesArg* arg_0)
         // The read fills a converted copy of the buffer, and nothing here copies that array back
         // to the host, so only the returned count reaches the caller.
         var cnvt_arg_0 = GenericMarshaler.ToBytes(arg_0);
-        var _result = casted_self.Read(cnvt_arg_0);
-        return _result;
+        return casted_self.Read(cnvt_arg_0);
     }
     catch (PyInterruptContextException)
     {
@@ -123,8 +122,7 @@ public static int call_001_Read(IntPtr arg_self, PyBytesArg* arg_0, int arg_1, i
         var cnvt_arg_0 = GenericMarshaler.ToBytes(arg_0);
         // Offset and count apply to the converted array and are passed on unchecked; range errors
         // come from the library and are reported.
-        var _result = casted_self.Read(cnvt_arg_0, (System.Int32) arg_1, (System.Int32) arg_2);
-        return _result;
+        return casted_self.Read(cnvt_arg_0, (System.Int32) arg_1, (System.Int32) arg_2);
     }
     catch (PyInterruptContextException)
     {
@@ -377,8 +375,7 @@ public static long call_000_Seek(IntPtr arg_self, long arg_0, int arg_1)
     {
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
         // The int is cast to the library's own SeekOrigin with no range check.
-        var _result = casted_self.Seek((System.Int64) arg_0, (Aspose.CAD.SeekOrigin) arg_1);
-        return _result;
+        return casted_self.Seek((System.Int64) arg_0, (Aspose.CAD.SeekOrigin) arg_1);
     }
     catch (PyInterruptContextException)
     {
@@ -432,8 +429,7 @@ public static long get_Position(IntPtr arg_self)
     try
     {
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
-        var _result = casted_self.Position;
-        return _result;
+        return casted_self.Position;
     }
     catch (PyInterruptContextException)
     {
@@ -486,8 +482,7 @@ public static bool get_IsStreamDisposedOnClose(IntPtr arg_self)
     try
     {
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
-        var _result = casted_self.IsStreamDisposedOnClose;
-        return _result;
+        return casted_self.IsStreamDisposedOnClose;
     }
     catch (PyInterruptContextException)
     {
@@ -505,8 +500,7 @@ public static long get_Length(IntPtr arg_self)
     try
     {
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
-        var _result = casted_self.Length;
-        return _result;
+        return casted_self.Length;
     }
     catch (PyInterruptContextException)
     {
@@ -541,8 +535,7 @@ public static bool get_CanRead(IntPtr arg_self)
     try
     {
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
-        var _result = casted_self.CanRead;
-        return _result;
+        return casted_self.CanRead;
     }
     catch (PyInterruptContextException)
     {
@@ -561,8 +554,7 @@ public static bool get_CanSeek(IntPtr arg_self)
     try
     {
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
-        var _result = casted_self.CanSeek;
-        return _result;
+        return casted_self.CanSeek;
     }
     catch (PyInterruptContextException)
     {
@@ -581,8 +573,7 @@ public static bool get_CanWrite(IntPtr arg_self)
     try
     {
         var casted_self = (Aspose.CAD.StreamContainer) GenericMarshaler.ToObjInstance(arg_self);
-        var _result = casted_self.CanWrite;
-        return _result;
+        return casted_self.CanWrite;
     }
     catch (PyInterruptContextException)
     {
@@ -600,8 +591,7 @@ public static int getsa_ReadWriteBytesCount()
     try
     {
         // A static value read without an instance.
-        var _result = Aspose.CAD.StreamContainer.ReadWriteBytesCount;
-        return _result;
+        return Aspose.CAD.StreamContainer.ReadWriteBytesCount;
     }
     catch (PyInterruptContextException)
     {

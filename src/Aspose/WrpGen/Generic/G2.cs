@@ -216,24 +216,21 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static int SetItem(IntPtr listId, int index, ShxCodePage value)
         {
-            var result = SetItemField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return SetItemField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
         }
         /// <summary>
         /// Appends value at the end of the list; the result is the host's status code.
         /// </summary>
         internal static int Add(IntPtr listId, ShxCodePage value)
         {
-            var result = AddField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return AddField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         /// <summary>
         /// Places value at index and shifts later items; valid index range is decided by the host.
         /// </summary>
         internal static int Insert(IntPtr listId, int index, ShxCodePage value)
         {
-            var result = InsertField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return InsertField.Value(listId, index, GenericMarshaler.FromObjInstance(value));
         }
         /// <summary>
         /// The returned int comes straight from the host; whether it reports success or a found
@@ -241,8 +238,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static int Remove(IntPtr listId, ShxCodePage value)
         {
-            var result = RemoveField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return RemoveField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         /// <summary>
         /// Membership is decided on the native side using the marshaled handle, so equality follows
@@ -250,8 +246,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static int Contains(IntPtr listId, ShxCodePage value)
         {
-            var result = ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return ContainsField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
         /// <summary>
         /// Returns the host's result directly; unlike GetItem there is no out parameter, so the
@@ -259,8 +254,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static int IndexOf(IntPtr listId, ShxCodePage value)
         {
-            var result = IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
-            return result;
+            return IndexOfField.Value(listId, GenericMarshaler.FromObjInstance(value));
         }
 
     }

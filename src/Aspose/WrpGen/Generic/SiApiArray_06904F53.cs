@@ -29,8 +29,7 @@ namespace Aspose.WrpGen.Generic
                 // The handle is only read here, never freed, so the caller keeps ownership of it.
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (TiffSampleFormats[])listHandle.Target;
-                var result = ((TiffSampleFormats[])listHandle.Target).Length;
-                return result;
+                return ((TiffSampleFormats[])listHandle.Target).Length;
             }
             catch (PyInterruptContextException)
             {

@@ -28,8 +28,7 @@ namespace Aspose.WrpGen.Generic
                 // The handle is only dereferenced here; its lifetime stays with the caller.
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (UInt32[])listHandle.Target;
-                var result = ((UInt32[])listHandle.Target).Length;
-                return result;
+                return ((UInt32[])listHandle.Target).Length;
             }
             catch (PyInterruptContextException)
             {

@@ -85,8 +85,7 @@ namespace Aspose.WrpGen.Generic
 	public static nint SqGetItemNoCheck( nint listPtr, int index ) {
 		try {
 			var list = _GetList( listPtr );
-			var result_ = (nint)GenericMarshaler.FromObjInstance( list[index] );
-			return result_;
+			return (nint)GenericMarshaler.FromObjInstance( list[index] );
 		} catch ( PyInterruptContextException ) {
 			return 0;
 		} catch ( System.Exception ex ) {
@@ -463,8 +462,7 @@ namespace Aspose.WrpGen.Generic
 
 	private static InstanceMaterialGeometry[] _GetList( nint listPtr ) {
 		var listHandle = GCHandle.FromIntPtr( listPtr );
-		var list = (InstanceMaterialGeometry[])listHandle.Target;
-		return list;
+		return (InstanceMaterialGeometry[])listHandle.Target;
 	}
 
 	/// <summary>

@@ -55,8 +55,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			if(arg->Kind == 0)
 			{
-				var value = (Aspose.CAD.FileFormats.GLB.Memory.MemoryAccessor[])Interop.GenericMarshaler.ToObjInstance(arg->Value);
-				return value;
+				return (Aspose.CAD.FileFormats.GLB.Memory.MemoryAccessor[])Interop.GenericMarshaler.ToObjInstance(arg->Value);
 			}
 			if(arg->Kind == 2)
 			{

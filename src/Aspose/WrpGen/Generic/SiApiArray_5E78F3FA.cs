@@ -91,8 +91,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var wrpObjArray = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.PathFigure[])handle.Target;
-                var result = GenericMarshaler.FromObjInstance(wrpObjArray[index]);
-                return result;
+                return GenericMarshaler.FromObjInstance(wrpObjArray[index]);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             { 

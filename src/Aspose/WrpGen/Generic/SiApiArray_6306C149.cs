@@ -344,8 +344,7 @@ public static class SiApiArray_6306C149
 					: (U3dLine)GCHandle.FromIntPtr((*arg).Value).Target;
 				// Searches the range start to end, excluding end. It returns -1 when the value is
 				// not found, which is the same value used for errors.
-				var encounteredIndex = Array.IndexOf(list, obj, start, end - start);
-				return encounteredIndex;
+				return Array.IndexOf(list, obj, start, end - start);
 			}
 
 			return -1;

@@ -98,8 +98,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var gch_list = GCHandle.FromIntPtr(listPtr);
                 var arrayValue = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceLight[]) gch_list.Target;
-                var opItem = GenericMarshaler.FromObjInstance(arrayValue[index]);
-                return opItem;
+                return GenericMarshaler.FromObjInstance(arrayValue[index]);
             }
             catch (PyInterruptContextException)
             {

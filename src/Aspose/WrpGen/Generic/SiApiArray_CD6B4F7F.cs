@@ -25,8 +25,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var hArr = GCHandle.FromIntPtr(listPtr);
-                var sqLen = ((global::Aspose.CAD.FileFormats.Dwf.DwfPage[])hArr.Target).Length;
-                return sqLen;
+                return ((global::Aspose.CAD.FileFormats.Dwf.DwfPage[])hArr.Target).Length;
             }
             catch (PyInterruptContextException)
             {

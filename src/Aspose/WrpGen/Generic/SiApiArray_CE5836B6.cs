@@ -24,8 +24,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var hArr = GCHandle.FromIntPtr(listPtr);
-                var sqLen = ((global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnSplineWeightFactorElement[])hArr.Target).Length;
-                return sqLen;
+                return ((global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnSplineWeightFactorElement[])hArr.Target).Length;
             }
             catch (PyInterruptContextException)
             {

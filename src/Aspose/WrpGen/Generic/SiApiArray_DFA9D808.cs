@@ -105,8 +105,7 @@ namespace Aspose.WrpGen.Generic
                 var list_ptr = GCHandle.FromIntPtr(listPtr);
                 var nativeList = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.EvaluateScene[])list_ptr.Target;
 
-                var item_ptr = GenericMarshaler.FromObjInstance(nativeList[index]);
-                return item_ptr;
+                return GenericMarshaler.FromObjInstance(nativeList[index]);
             }
             catch (PyInterruptContextException)
             {

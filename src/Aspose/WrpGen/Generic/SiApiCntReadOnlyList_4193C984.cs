@@ -44,8 +44,7 @@ public static class SiApiCntReadOnlyList_4193C984
     {
         try {
             GCHandle handle = GCHandle.FromIntPtr(listPtr);var collection = (IReadOnlyList<ImageGlb>)handle.Target;
-            var result = GenericMarshaler.FromObjInstance(collection[index]);
-            return result;
+            return GenericMarshaler.FromObjInstance(collection[index]);
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception ex) {

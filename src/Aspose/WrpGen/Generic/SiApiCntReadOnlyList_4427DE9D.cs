@@ -42,8 +42,7 @@ public static class SiApiCntReadOnlyList_4427DE9D
     {
         try {
             GCHandle handle = GCHandle.FromIntPtr(listPtr);var collection = (IReadOnlyList<InstanceBuilder>)handle.Target;
-            var result = GenericMarshaler.FromObjInstance(collection[index]);
-            return result;
+            return GenericMarshaler.FromObjInstance(collection[index]);
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception ex) {

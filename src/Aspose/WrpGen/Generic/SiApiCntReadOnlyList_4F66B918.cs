@@ -42,8 +42,7 @@ public static class SiApiCntReadOnlyList_4F66B918
     {
         try {
             GCHandle handle = GCHandle.FromIntPtr(listPtr);var collection = (IReadOnlyList<Buffer>)handle.Target;
-            var result = GenericMarshaler.FromObjInstance(collection[index]);
-            return result;
+            return GenericMarshaler.FromObjInstance(collection[index]);
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception ex) {

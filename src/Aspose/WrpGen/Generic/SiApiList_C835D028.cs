@@ -23,8 +23,7 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var h = GCHandle.FromIntPtr(listPtr);
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
-				var _ret = nativeObj.Count;
-				return _ret;
+				return nativeObj.Count;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
@@ -79,8 +78,7 @@ namespace Aspose.WrpGen.Generic
 				var h = GCHandle.FromIntPtr(listPtr);
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
 				var nativeArg_0 = (Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase)GenericMarshaler.ToObjInstance(arg_0);
-				var _ret = nativeObj.Contains(nativeArg_0) ? 1 : 0;
-				return _ret;
+				return nativeObj.Contains(nativeArg_0) ? 1 : 0;
 			}
 			catch (PyInterruptContextException) { return -1; }
 			catch (Exception e) { ExchangeHost.ReportException(e); return -1; }
@@ -110,8 +108,7 @@ namespace Aspose.WrpGen.Generic
 			try {
 				var h = GCHandle.FromIntPtr(listPtr);
 				var nativeObj = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadObjectBase>)h.Target;
-				var _ret = (GenericMarshaler.FromObjInstance(nativeObj[index]));
-				return _ret;
+				return (GenericMarshaler.FromObjInstance(nativeObj[index]));
 			}
 			catch (PyInterruptContextException) { return default; }
 			catch (Exception e) { ExchangeHost.ReportException(e); return default; }
@@ -464,8 +461,7 @@ namespace Aspose.WrpGen.Generic
 				// An empty or inverted range finds nothing and returns -1 without calling IndexOf,
 				// which would throw on a negative count.
 				if (start < end) {
-					var _ret = nativeObj.IndexOf(nativeArg_0, start, end - start);
-					return _ret;
+					return nativeObj.IndexOf(nativeArg_0, start, end - start);
 				}
 				return -1;
 			}

@@ -71,8 +71,7 @@ namespace Aspose.WrpGen.Generic
                 list.Remove(ab_0);
                 // The return value is 1 only when an item was actually removed; List.Remove drops
                 // just the first equal item.
-                var rt = list.Count < len ? 1 : 0;
-                return rt;
+                return list.Count < len ? 1 : 0;
             }
             catch (PyInterruptContextException ex)
             {

@@ -106,8 +106,7 @@ namespace Aspose.WrpGen.Generic
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)handle.Target ;
                 var item = list[index];
-                var __ret = GenericMarshaler.FromObjInstance(item);
-                return __ret;
+                return GenericMarshaler.FromObjInstance(item);
             }
             catch(PyInterruptContextException __ex) { 
                  return IntPtr.Zero;

@@ -59,8 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_CadExceptions
 				// A handle of another type makes the cast throw; the error is reported and 0 is
 				// returned, which looks the same as a real factor of 0.
 				var self = (Aspose.CAD.CadExceptions.LimitMemoryException)GenericMarshaler.ToObjInstance(arg_self);
-				var result = self.ReduceMemoryFactor;
-				return result;
+				return self.ReduceMemoryFactor;
 			}
 			catch (PyInterruptContextException)
 			{

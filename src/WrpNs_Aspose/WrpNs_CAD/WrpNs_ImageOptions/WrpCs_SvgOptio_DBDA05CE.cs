@@ -32,8 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             try
             {
                 var self = (SvgOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.TextAsShapes;
-                return res;
+                return self.TextAsShapes;
             }
             catch (PyInterruptContextException) { return false; }
             catch (Exception e) { ExchangeHost.ReportException(e); return false; }
@@ -91,8 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             try
             {
                 var self = (SvgOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.RescaleSubpixelLinewidths;
-                return res;
+                return self.RescaleSubpixelLinewidths;
             }
             catch (PyInterruptContextException) { return false; }
             catch (Exception e) { ExchangeHost.ReportException(e); return false; }
@@ -113,8 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             try
             {
                 var self = (SvgOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.UseAbsoluteRescaling;
-                return res;
+                return self.UseAbsoluteRescaling;
             }
             catch (PyInterruptContextException) { return false; }
             catch (Exception e) { ExchangeHost.ReportException(e); return false; }
@@ -138,8 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             try
             {
                 var self = (SvgOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.MinimumRelativeLinewidthRatio;
-                return res;
+                return self.MinimumRelativeLinewidthRatio;
             }
             catch (PyInterruptContextException) { return 0f; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0f; }
@@ -163,8 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             try
             {
                 var self = (SvgOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.MinimumAbsoluteNonscaledLinewidth;
-                return res;
+                return self.MinimumAbsoluteNonscaledLinewidth;
             }
             catch (PyInterruptContextException) { return 0f; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0f; }
@@ -184,8 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             try
             {
                 var self = (SvgOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.MinimumLinewidth;
-                return res;
+                return self.MinimumLinewidth;
             }
             catch (PyInterruptContextException) { return 0f; }
             catch (Exception e) { ExchangeHost.ReportException(e); return 0f; }
@@ -206,8 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             try
             {
                 var self = (SvgOptions)GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.OmitDeclaration;
-                return res;
+                return self.OmitDeclaration;
             }
             catch (PyInterruptContextException) { return false; }
             catch (Exception e) { ExchangeHost.ReportException(e); return false; }

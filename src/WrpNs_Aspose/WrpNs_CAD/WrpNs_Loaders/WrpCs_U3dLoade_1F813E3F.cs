@@ -35,8 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Loaders
             try
             {
                 var self = (global::Aspose.CAD.Loaders.U3dLoader)GenericMarshaler.ToObjInstance(arg_self);
-                var ret = self.CanLoad((global::Aspose.CAD.StreamContainer)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.CAD.LoadOptions)GenericMarshaler.ToObjInstance(arg_1));
-                return ret;
+                return self.CanLoad((global::Aspose.CAD.StreamContainer)GenericMarshaler.ToObjInstance(arg_0), (global::Aspose.CAD.LoadOptions)GenericMarshaler.ToObjInstance(arg_1));
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -88,8 +88,7 @@ public static class WrpCs_GltfImag_7464BDA1
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.GltfImageBase)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.IsCached;
-            return t_prop;
+            return x_self.IsCached;
         }
         catch (PyInterruptContextException)
         {
@@ -112,8 +111,7 @@ public static class WrpCs_GltfImag_7464BDA1
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.GltfImageBase)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.Width;
-            return t_prop;
+            return x_self.Width;
         }
         catch (PyInterruptContextException)
         {
@@ -135,8 +133,7 @@ public static class WrpCs_GltfImag_7464BDA1
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.GltfImageBase)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.Height;
-            return t_prop;
+            return x_self.Height;
         }
         catch (PyInterruptContextException)
         {
@@ -158,8 +155,7 @@ public static class WrpCs_GltfImag_7464BDA1
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.GltfImageBase)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.Depth;
-            return t_prop;
+            return x_self.Depth;
         }
         catch (PyInterruptContextException)
         {

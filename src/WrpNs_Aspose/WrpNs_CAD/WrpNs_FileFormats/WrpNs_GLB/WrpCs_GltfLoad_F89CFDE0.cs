@@ -41,8 +41,7 @@ public static class WrpCs_GltfLoad_F89CFDE0
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.GltfLoadOptions)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.SkipValidation;
-            return t_prop;
+            return x_self.SkipValidation;
         }
         catch (PyInterruptContextException)
         {
@@ -90,8 +89,7 @@ public static class WrpCs_GltfLoad_F89CFDE0
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.GltfLoadOptions)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.SkipTangentsCalculation;
-            return t_prop;
+            return x_self.SkipTangentsCalculation;
         }
         catch (PyInterruptContextException)
         {

@@ -19,8 +19,7 @@ public static class WrpCs_ICamera_FF11060B
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.ICamera)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.IsOrthographic;
-            return t_prop;
+            return x_self.IsOrthographic;
         }
         catch (PyInterruptContextException)
         {
@@ -43,8 +42,7 @@ public static class WrpCs_ICamera_FF11060B
         try
         {
             var x_self = (Aspose.CAD.FileFormats.GLB.ICamera)GenericMarshaler.ToObjInstance(arg_self);
-            var t_prop = x_self.IsPerspective;
-            return t_prop;
+            return x_self.IsPerspective;
         }
         catch (PyInterruptContextException)
         {

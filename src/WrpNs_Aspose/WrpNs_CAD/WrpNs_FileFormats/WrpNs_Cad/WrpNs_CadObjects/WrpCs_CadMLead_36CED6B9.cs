@@ -24,8 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {// argen begin noex
                 var retInst = new CadMLeaderNode();
-                var retObj = GenericMarshaler.FromNotNullInstance(retInst);
-                return retObj;
+                return GenericMarshaler.FromNotNullInstance(retInst);
             }// argen end noex
             catch (PyInterruptContextException ex)
             {
@@ -54,8 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 *argResHasValue = result.HasValue ? 1 : 0;
                 // When there is no value the return is 0 and the flag is 0; a stored 0 gives
                 // return 0 with flag 1, so callers must read the flag to tell them apart.
-                var ret = result.HasValue ? result.Value : (short)0;
-                return ret;
+                return result.HasValue ? result.Value : (short)0;
             }   
             catch (PyInterruptContextException ex)
             {
@@ -104,8 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
-                var ret = self.HasSetDoglegVector;
-                return ret;
+                return self.HasSetDoglegVector;
             }   
             catch (PyInterruptContextException ex)
             {
@@ -143,8 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
-                var ret = self.HasSetLastLeaderLinePoint;
-                return ret;
+                return self.HasSetLastLeaderLinePoint;
             }   
             catch (PyInterruptContextException ex)
             {
@@ -183,8 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
                 var ret = self.BreakEndPoint;
-                var retObj = GenericMarshaler.FromObjInstance(ret);
-                return retObj;
+                return GenericMarshaler.FromObjInstance(ret);
             }   
             catch (PyInterruptContextException ex)
             {
@@ -222,8 +217,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
                 var ret = self.BreakStartPoint;
-                var retObj = GenericMarshaler.FromObjInstance(ret);
-                return retObj;
+                return GenericMarshaler.FromObjInstance(ret);
             }   
             catch (PyInterruptContextException ex)
             {
@@ -259,8 +253,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
                 var ret = self.DoglegVector;
-                var retObj = GenericMarshaler.FromObjInstance(ret);
-                return retObj;
+                return GenericMarshaler.FromObjInstance(ret);
             }   
             catch (PyInterruptContextException ex)
             {
@@ -296,8 +289,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
                 var ret = self.LastLeaderLinePoint;
-                var retObj = GenericMarshaler.FromObjInstance(ret);
-                return retObj;
+                return GenericMarshaler.FromObjInstance(ret);
             }   
             catch (PyInterruptContextException ex)
             {
@@ -333,8 +325,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
                 var ret = self.LeaderLine;
-                var retObj = GenericMarshaler.FromObjInstance(ret);
-                return retObj;
+                return GenericMarshaler.FromObjInstance(ret);
             }   
             catch (PyInterruptContextException ex)
             {
@@ -371,8 +362,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
-                var ret = self.BranchIndex;
-                return ret;
+                return self.BranchIndex;
             }   
             catch (PyInterruptContextException ex)
             {
@@ -408,8 +398,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 var self = (CadMLeaderNode)GenericMarshaler.ToObjInstance(arg_self);
-                var ret = self.DogLegLength;
-                return ret;
+                return self.DogLegLength;
             }   
             catch (PyInterruptContextException ex)
             {

@@ -44,8 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 				// reports the error and returns false, which the host cannot tell apart from a
 				// real false value.
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.InternalUseOnlyFlag;
-				return result;
+				return inst.InternalUseOnlyFlag;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -120,8 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_Type(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.Type;
-				return result;
+				return inst.Type;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -153,8 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_FaceLightingModel(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.FaceLightingModel;
-				return result;
+				return inst.FaceLightingModel;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -181,8 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_FaceLightingQuality(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.FaceLightingQuality;
-				return result;
+				return inst.FaceLightingQuality;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -209,8 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_FaceColorMode(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.FaceColorMode;
-				return result;
+				return inst.FaceColorMode;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -237,8 +232,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static int get_FaceModifiers(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.FaceModifiers;
-				return result;
+				return inst.FaceModifiers;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -269,8 +263,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_FaceOpacityLevel(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.FaceOpacityLevel;
-				return result;
+				return inst.FaceOpacityLevel;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -297,8 +290,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_FaceSpecularLevel(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.FaceSpecularLevel;
-				return result;
+				return inst.FaceSpecularLevel;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -325,8 +317,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_Color1(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.Color1;
-				return result;
+				return inst.Color1;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -353,8 +344,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_Color2(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.Color2;
-				return result;
+				return inst.Color2;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -381,8 +371,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static int get_FaceStyleMonoColor(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.FaceStyleMonoColor;
-				return result;
+				return inst.FaceStyleMonoColor;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -409,8 +398,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeStyleModel(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeStyleModel;
-				return result;
+				return inst.EdgeStyleModel;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -437,8 +425,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static int get_EdgeStyle(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeStyle;
-				return result;
+				return inst.EdgeStyle;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -465,8 +452,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeIntersectionColor(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeIntersectionColor;
-				return result;
+				return inst.EdgeIntersectionColor;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -493,8 +479,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeObscuredColor(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeObscuredColor;
-				return result;
+				return inst.EdgeObscuredColor;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -521,8 +506,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeObscuredLinetype(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeObscuredLinetype;
-				return result;
+				return inst.EdgeObscuredLinetype;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -549,8 +533,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeIntersectionLinetype(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeIntersectionLinetype;
-				return result;
+				return inst.EdgeIntersectionLinetype;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -577,8 +560,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_EdgeCreaseAngle(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeCreaseAngle;
-				return result;
+				return inst.EdgeCreaseAngle;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -605,8 +587,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static int get_EdgeModifiers(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeModifiers;
-				return result;
+				return inst.EdgeModifiers;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -633,8 +614,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeColor(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeColor;
-				return result;
+				return inst.EdgeColor;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -661,8 +641,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_EdgeOpacityLevel(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeOpacityLevel;
-				return result;
+				return inst.EdgeOpacityLevel;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -689,8 +668,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeWidth(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeWidth;
-				return result;
+				return inst.EdgeWidth;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -717,8 +695,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeOverhang(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeOverhang;
-				return result;
+				return inst.EdgeOverhang;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -745,8 +722,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeJitter(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeJitter;
-				return result;
+				return inst.EdgeJitter;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -773,8 +749,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeSilhouetteColor(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeSilhouetteColor;
-				return result;
+				return inst.EdgeSilhouetteColor;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -801,8 +776,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeSilhouetteWidth(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeSilhouetteWidth;
-				return result;
+				return inst.EdgeSilhouetteWidth;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -829,8 +803,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeHaloGap(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeHaloGap;
-				return result;
+				return inst.EdgeHaloGap;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -857,8 +830,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeIsolinesNumber(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeIsolinesNumber;
-				return result;
+				return inst.EdgeIsolinesNumber;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -890,8 +862,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_EdgeHidePrecisionFlag(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeHidePrecisionFlag;
-				return result;
+				return inst.EdgeHidePrecisionFlag;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -926,8 +897,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_EdgeStyleApplyFlag(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.EdgeStyleApplyFlag;
-				return result;
+				return inst.EdgeStyleApplyFlag;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -954,8 +924,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static int get_DisplayStyleDisplaySettings(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.DisplayStyleDisplaySettings;
-				return result;
+				return inst.DisplayStyleDisplaySettings;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -982,8 +951,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_Brightness(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.Brightness;
-				return result;
+				return inst.Brightness;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {
@@ -1010,8 +978,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_ShadowType(nint argSelf) {
 			try {
 				var inst = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadVisualStyle)GenericMarshaler.ToObjInstance(argSelf);
-				var result = inst.ShadowType;
-				return result;
+				return inst.ShadowType;
 			} catch (PyInterruptContextException) {
 				return default;
 			} catch (global::System.Exception e) {

@@ -168,8 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_Thickness(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLine)GenericMarshaler.ToObjInstance(arg_self)).Thickness;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLine)GenericMarshaler.ToObjInstance(arg_self)).Thickness;
 			} catch (PyInterruptContextException) {
 				return default(double);
 			} catch (Exception v1) {
@@ -353,8 +352,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_AlignDirectionFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).AlignDirectionFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).AlignDirectionFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {
@@ -383,8 +381,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_ArcLengthParamFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).ArcLengthParamFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).ArcLengthParamFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {
@@ -409,8 +406,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_ClosedSurfaceFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).ClosedSurfaceFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).ClosedSurfaceFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {
@@ -438,8 +434,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_EndDraftAngle(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).EndDraftAngle;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).EndDraftAngle;
 			} catch (PyInterruptContextException) {
 				return default(double);
 			} catch (Exception v1) {
@@ -463,8 +458,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_EndDraftMagnitude(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).EndDraftMagnitude;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).EndDraftMagnitude;
 			} catch (PyInterruptContextException) {
 				return default(double);
 			} catch (Exception v1) {
@@ -489,8 +483,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_TwistFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).TwistFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).TwistFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {
@@ -518,8 +511,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static short get_PlaneNormalType(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).PlaneNormalType;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).PlaneNormalType;
 			} catch (PyInterruptContextException) {
 				return default(short);
 			} catch (Exception v1) {
@@ -544,8 +536,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_RuledSurfaceFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).RuledSurfaceFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).RuledSurfaceFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {
@@ -570,8 +561,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_SimpleSurfaceFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).SimpleSurfaceFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).SimpleSurfaceFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {
@@ -596,8 +586,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_SolidFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).SolidFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).SolidFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {
@@ -621,8 +610,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_StartDraftAngle(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).StartDraftAngle;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).StartDraftAngle;
 			} catch (PyInterruptContextException) {
 				return default(double);
 			} catch (Exception v1) {
@@ -646,8 +634,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static double get_StartDraftMagnitude(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).StartDraftMagnitude;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).StartDraftMagnitude;
 			} catch (PyInterruptContextException) {
 				return default(double);
 			} catch (Exception v1) {
@@ -706,8 +693,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
 		public static bool get_VirtualGuideFlag(nint arg_self) {
 			#region func-body
 			try {
-				var v0 = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).VirtualGuideFlag;
-				return v0;
+				return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadLoftedSurface)GenericMarshaler.ToObjInstance(arg_self)).VirtualGuideFlag;
 			} catch (PyInterruptContextException) {
 				return default(bool);
 			} catch (Exception v1) {

@@ -129,8 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
         public unsafe static short get_AlignmentCode(IntPtr arg_self) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                var locResult = arg0.AlignmentCode;
-                return locResult;
+                return arg0.AlignmentCode;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (System.Exception e) {
@@ -215,8 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
         public unsafe static short get_Flags(IntPtr arg_self) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                var locResult = arg0.Flags;
-                return locResult;
+                return arg0.Flags;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (System.Exception e) {
@@ -294,8 +292,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
             arg_self) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                var locResult = arg0.NumberOfLinetypeElements;
-                return locResult;
+                return arg0.NumberOfLinetypeElements;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (System.Exception e) {
@@ -374,8 +371,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
         public unsafe static double get_PatternLength(IntPtr arg_self) {
             try {
                 var arg0 = (Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject)ToObjInstance(arg_self);
-                var locResult = arg0.PatternLength;
-                return locResult;
+                return arg0.PatternLength;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return default;
             } catch (System.Exception e) {

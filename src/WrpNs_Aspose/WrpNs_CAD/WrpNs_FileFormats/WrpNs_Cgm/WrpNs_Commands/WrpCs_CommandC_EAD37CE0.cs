@@ -126,8 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                var r = ((CommandConstructorArguments)GenericMarshaler.ToObjInstance(arg_self)!).ElementId;
-                return r;
+                return ((CommandConstructorArguments)GenericMarshaler.ToObjInstance(arg_self)!).ElementId;
             }
             catch (PyInterruptContextException)
             {

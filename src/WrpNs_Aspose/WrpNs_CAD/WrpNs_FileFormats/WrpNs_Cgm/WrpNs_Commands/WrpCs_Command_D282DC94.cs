@@ -58,8 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try
             {
-                var r = ((Command)GenericMarshaler.ToObjInstance(arg_self)!).ElementId;
-                return r;
+                return ((Command)GenericMarshaler.ToObjInstance(arg_self)!).ElementId;
             }
             catch (PyInterruptContextException)
             {

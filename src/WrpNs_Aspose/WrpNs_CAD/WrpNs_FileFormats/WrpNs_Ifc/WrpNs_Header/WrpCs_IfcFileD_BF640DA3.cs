@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_Header
         {
             try
             {
-                var result = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.Header.IfcFileDescription());
-                return result;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.Header.IfcFileDescription());
             }
             catch (PyInterruptContextException)
             {
@@ -47,8 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_Header
             {
                 // The string conversion is given the interrupt origin, so an interrupt during it
                 // ends in the catch below with 0.
-                var result = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Ifc.Header.IfcFileDescription)GenericMarshaler.ToObjInstance(arg_self)).ImplementationLevel, PyExceptionOrigin.PyInterrupt);
-                return result;
+                return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Ifc.Header.IfcFileDescription)GenericMarshaler.ToObjInstance(arg_self)).ImplementationLevel, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {

@@ -39,8 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl.WrpNs_StlObjects
             {
                 // Both handles must hold vertex objects; a wrong type for either throws and
                 // returns false after the error is reported.
-                var returnValue_ = ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_0));
-                return returnValue_;
+                return ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).Equals((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_0));
             }
             catch (PyInterruptContextException)
             {
@@ -58,8 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl.WrpNs_StlObjects
         {
             try
             {
-                var returnValue_ = ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).X;
-                return returnValue_;
+                return ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).X;
             }
             catch (PyInterruptContextException)
             {
@@ -77,8 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl.WrpNs_StlObjects
         {
             try
             {
-                var returnValue_ = ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).Y;
-                return returnValue_;
+                return ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).Y;
             }
             catch (PyInterruptContextException)
             {
@@ -94,8 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stl.WrpNs_StlObjects
         {
             try
             {
-                var returnValue_ = ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).Z;
-                return returnValue_;
+                return ((global::Aspose.CAD.FileFormats.Stl.StlObjects.VertexDataUnit)GenericMarshaler.ToObjInstance(arg_self)).Z;
             }
             catch (PyInterruptContextException)
             {

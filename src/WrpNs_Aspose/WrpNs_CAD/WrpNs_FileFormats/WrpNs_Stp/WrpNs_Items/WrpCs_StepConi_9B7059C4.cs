@@ -32,8 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var res = new StepConicalSurface();
                 // FromNotNullInstance is used because a constructor result is never null, so the
                 // handle is never zero on success.
-                var resPtr = GenericMarshaler.FromNotNullInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromNotNullInstance(res);
             }
             catch (PyInterruptContextException _x)
             {
@@ -63,8 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 // an invalid cast, which is reported, and zero is returned.
                 var VAl_2 = (StepAxis2Placement3D)GenericMarshaler.ToObjInstance(arg_1);
                 var res = new StepConicalSurface(VAl_1, VAl_2, arg_2, arg_3);
-                var resPtr = GenericMarshaler.FromNotNullInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromNotNullInstance(res);
             }
             catch (PyInterruptContextException _x)
             {
@@ -94,8 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var res = VAl_2;
                 // FromObjInstance is used here, unlike in the constructors, because the property
                 // value may be null.
-                var resPtr = GenericMarshaler.FromObjInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException _x)
             {
@@ -121,8 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 var VAl_1 = (StepConicalSurface)GenericMarshaler.ToObjInstance(arg_self);
                 var VAl_2 = VAl_1.Radius;
-                var res = VAl_2;
-                return res;
+                return VAl_2;
             }
             catch (PyInterruptContextException _x)
             {
@@ -166,8 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 var VAl_1 = (StepConicalSurface)GenericMarshaler.ToObjInstance(arg_self);
                 var VAl_2 = VAl_1.Semi_angle;
-                var res = VAl_2;
-                return res;
+                return VAl_2;
             }
             catch (PyInterruptContextException _x)
             {
@@ -207,8 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var VAl_1 = (StepConicalSurface)GenericMarshaler.ToObjInstance(arg_self);
                 var VAl_2 = VAl_1.Axis;
                 var res = VAl_2;
-                var resPtr = GenericMarshaler.FromObjInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException _x)
             {

@@ -35,8 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 // conversion is handled by the interrupt catch without a second report.
                 var VAl_3 = SiApiList_E51EA3DB.ToProtoList(arg_2, PyExceptionOrigin.PyInterrupt);
                 var res = new StepCoordinatesList(VAl_1, arg_1, VAl_3);
-                var resPtr = GenericMarshaler.FromNotNullInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromNotNullInstance(res);
             }
             catch (PyInterruptContextException _x)
             {
@@ -87,8 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 var VAl_1 = (StepCoordinatesList)GenericMarshaler.ToObjInstance(arg_self);
                 var VAl_2 = VAl_1.NPoints;
-                var res = VAl_2;
-                return res;
+                return VAl_2;
             }
             catch (PyInterruptContextException _x)
             {

@@ -30,8 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 var res = new StepCurveStyle();
-                var resPtr = GenericMarshaler.FromNotNullInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromNotNullInstance(res);
             }
             catch (PyInterruptContextException _x)
             {
@@ -87,8 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var VAl_1 = (StepCurveStyle)GenericMarshaler.ToObjInstance(arg_self);
                 var VAl_2 = VAl_1.CurveFont;
                 var res = VAl_2;
-                var resPtr = GenericMarshaler.FromObjInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException _x)
             {
@@ -135,8 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 var VAl_1 = (StepCurveStyle)GenericMarshaler.ToObjInstance(arg_self);
                 var VAl_2 = VAl_1.CurveWidth;
-                var res = VAl_2;
-                return res;
+                return VAl_2;
             }
             catch (PyInterruptContextException _x)
             {
@@ -182,8 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var VAl_1 = (StepCurveStyle)GenericMarshaler.ToObjInstance(arg_self);
                 var VAl_2 = VAl_1.CurveColour;
                 var res = VAl_2;
-                var resPtr = GenericMarshaler.FromObjInstance(res);
-                return resPtr;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException _x)
             {

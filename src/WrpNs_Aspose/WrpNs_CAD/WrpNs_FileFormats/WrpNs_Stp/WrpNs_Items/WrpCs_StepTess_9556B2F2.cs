@@ -79,8 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var arg_nat_self = (Aspose.CAD.FileFormats.Stp.Items.StepTessellatedShell) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self );
                 // This uses FromObjInstance and not FromNotNullInstance, so a TopologicalLink that
                 // is not set can be passed back.
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_nat_self.TopologicalLink);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_nat_self.TopologicalLink);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)
@@ -117,8 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var nat_inst = new Aspose.CAD.FileFormats.Stp.Items.StepTessellatedShell();
                 // A freshly constructed object is never null, so the not-null marshaler is used
                 // here.
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)

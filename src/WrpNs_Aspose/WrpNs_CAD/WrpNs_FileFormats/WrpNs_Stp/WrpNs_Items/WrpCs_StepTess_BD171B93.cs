@@ -36,8 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 var nat_inst = new Aspose.CAD.FileFormats.Stp.Items.StepTessellatedShapeRepresentation();
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)
@@ -63,8 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 // runs. A conversion failure means no object is created.
                 var nat_var_arg_1 = SiApiList_07B5C685.ToProtoList(arg_1, PyExceptionOrigin.PyInterrupt);
                 var nat_inst = new Aspose.CAD.FileFormats.Stp.Items.StepTessellatedShapeRepresentation(nat_var_arg_0, nat_var_arg_1);
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)

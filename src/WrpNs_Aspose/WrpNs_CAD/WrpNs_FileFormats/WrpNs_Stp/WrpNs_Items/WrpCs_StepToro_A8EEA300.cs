@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 var arg_nat_self = (Aspose.CAD.FileFormats.Stp.Items.StepToroidalSurface) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self );
                 // FromObjInstance allows a null result, so an unset ToroidalSurface comes back as
                 // a zero pointer.
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_nat_self.ToroidalSurface);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_nat_self.ToroidalSurface);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)
@@ -112,8 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 var arg_nat_self = (Aspose.CAD.FileFormats.Stp.Items.StepToroidalSurface) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self );
                 // Axis can come back as a zero pointer when it is unset.
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_nat_self.Axis);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(arg_nat_self.Axis);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)
@@ -167,8 +165,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 var nat_inst = new Aspose.CAD.FileFormats.Stp.Items.StepToroidalSurface();
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)
@@ -197,8 +194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 // The radii go to the constructor as given, with no range check in this wrapper.
                 // Arguments 2 and 3 map to the library constructor's third and fourth parameters.
                 var nat_inst = new Aspose.CAD.FileFormats.Stp.Items.StepToroidalSurface(nat_var_arg_0, nat_var_arg_1, nat_var_arg_2, nat_var_arg_3);
-                var res = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
-                return res;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(nat_inst);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return default(System.IntPtr); }
             catch (System.Exception e)

@@ -255,8 +255,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_FileManageme
         {
             try
             {
-                var ret = ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Position;
-                return ret;
+                return ((FileManagement.TiffStreamWriter)GenericMarshaler.ToObjInstance(arg_self)).Position;
             }
             catch (PyInterruptContextException) { return default; }
             catch (global::System.Exception ex) { ExchangeHost.ReportException(ex); return default; }

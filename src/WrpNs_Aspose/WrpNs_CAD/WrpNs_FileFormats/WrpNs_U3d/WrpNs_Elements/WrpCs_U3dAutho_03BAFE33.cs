@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Cs_loc_000_inst = new global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial();
                 // FromNotNullInstance is used because a just-constructed instance cannot be null.
-                var C2Py_result = GenericMarshaler.FromNotNullInstance(Cs_loc_000_inst);
-                return C2Py_result;
+                return GenericMarshaler.FromNotNullInstance(Cs_loc_000_inst);
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -35,8 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.MaterialAttributes;
-                var C2Py_result = (uint)Cs_loc_000_value;
-                return C2Py_result;
+                return (uint)Cs_loc_000_value;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -62,8 +60,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.NumTextureLayers;
-                var C2Py_result = (uint)Cs_loc_000_value;
-                return C2Py_result;
+                return (uint)Cs_loc_000_value;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -85,8 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.OriginalShadingID;
-                var C2Py_result = (uint)Cs_loc_000_value;
-                return C2Py_result;
+                return (uint)Cs_loc_000_value;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -112,8 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.HasDiffuseColors;
-                var C2Py_result = (bool)Cs_loc_000_value;
-                return C2Py_result;
+                return (bool)Cs_loc_000_value;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -139,8 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.HasSpecularColors;
-                var C2Py_result = (bool)Cs_loc_000_value;
-                return C2Py_result;
+                return (bool)Cs_loc_000_value;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -166,8 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.TexCoordDimensions;
-                var C2Py_result = GenericMarshaler.FromObjInstance(Cs_loc_000_value);
-                return C2Py_result;
+                return GenericMarshaler.FromObjInstance(Cs_loc_000_value);
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -195,8 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorMaterial)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.HasNormals;
-                var C2Py_result = (bool)Cs_loc_000_value;
-                return C2Py_result;
+                return (bool)Cs_loc_000_value;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {

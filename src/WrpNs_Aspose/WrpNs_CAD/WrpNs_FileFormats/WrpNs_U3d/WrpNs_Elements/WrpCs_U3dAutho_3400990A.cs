@@ -17,8 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorLineSet)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.Positions;
-                var C2Py_result = GenericMarshaler.FromObjInstance(Cs_loc_000_value);
-                return C2Py_result;
+                return GenericMarshaler.FromObjInstance(Cs_loc_000_value);
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {
@@ -49,8 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_U3d.WrpNs_Elements {
             try {
                 var Py2Cs_self = (global::Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorLineSet)GenericMarshaler.ToObjInstance(arg_self);
                 var Cs_loc_000_value = Py2Cs_self.PositionLines;
-                var C2Py_result = GenericMarshaler.FromObjInstance(Cs_loc_000_value);
-                return C2Py_result;
+                return GenericMarshaler.FromObjInstance(Cs_loc_000_value);
             } catch (PyInterruptContextException) {
                 return default;
             } catch (global::System.Exception exc) {

@@ -75,8 +75,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathSpline)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.Degree;
-				return rs_v_value;
+				return rs_v_self.Degree;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -115,8 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathSpline)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.Rational;
-				return rs_v_value;
+				return rs_v_self.Rational;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -155,8 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathSpline)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.Periodirc;
-				return rs_v_value;
+				return rs_v_self.Periodirc;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -195,8 +192,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathSpline)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.KnotsNumber;
-				return rs_v_value;
+				return rs_v_self.KnotsNumber;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -277,8 +273,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathSpline)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.ControlPointsNumber;
-				return rs_v_value;
+				return rs_v_self.ControlPointsNumber;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -393,8 +388,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathSpline)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.FitPointsNumber;
-				return rs_v_value;
+				return rs_v_self.FitPointsNumber;
 			}
 			catch (PyInterruptContextException)
 			{

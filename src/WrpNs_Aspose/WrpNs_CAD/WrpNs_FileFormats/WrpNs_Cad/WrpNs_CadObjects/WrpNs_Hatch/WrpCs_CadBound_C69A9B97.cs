@@ -143,8 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathCircularEllipse)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.AxisRatio;
-				return rs_v_value;
+				return rs_v_self.AxisRatio;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -181,8 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathCircularEllipse)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.StartAngle;
-				return rs_v_value;
+				return rs_v_self.StartAngle;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -220,8 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathCircularEllipse)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.EndAngle;
-				return rs_v_value;
+				return rs_v_self.EndAngle;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -259,8 +256,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 			try
 			{
 				var rs_v_self = (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadBoundaryPathCircularEllipse)GenericMarshaler.ToObjInstance(arg_self);
-				var rs_v_value = rs_v_self.CounterclockwiseFlag;
-				return rs_v_value;
+				return rs_v_self.CounterclockwiseFlag;
 			}
 			catch (PyInterruptContextException)
 			{

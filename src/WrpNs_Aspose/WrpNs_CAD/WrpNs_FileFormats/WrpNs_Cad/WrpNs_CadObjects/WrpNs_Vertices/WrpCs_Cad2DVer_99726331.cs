@@ -90,8 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var LResult = LSelf.Bugle;
-                return LResult;
+                return LSelf.Bugle;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -137,8 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var LResult = LSelf.CurveFitTangentDirection;
                 *argResHasValue = LResult != null ? 1 : 0;
-                var LResultCoalesced = LResult != null ? LResult.Value : default(double);
-                return LResultCoalesced;
+                return LResult != null ? LResult.Value : default(double);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -186,8 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var LResult = LSelf.EndingWidth;
-                return LResult;
+                return LSelf.EndingWidth;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -225,8 +222,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var LResult = LSelf.StartingWidth;
-                return LResult;
+                return LSelf.StartingWidth;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -270,8 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var LResult = LSelf.Flags;
                 *argResHasValue = LResult != null ? 1 : 0;
-                var LResultCoalesced = LResult != null ? LResult.Value : default(short);
-                return LResultCoalesced;
+                return LResult != null ? LResult.Value : default(short);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -322,8 +317,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var LResult = LSelf.MeshVertexIndex1;
                 *argResHasValue = LResult != null ? 1 : 0;
-                var LResultCoalesced = LResult != null ? LResult.Value : default(short);
-                return LResultCoalesced;
+                return LResult != null ? LResult.Value : default(short);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -370,8 +364,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var LResult = LSelf.MeshVertexIndex2;
                 *argResHasValue = LResult != null ? 1 : 0;
-                var LResultCoalesced = LResult != null ? LResult.Value : default(short);
-                return LResultCoalesced;
+                return LResult != null ? LResult.Value : default(short);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -414,8 +407,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var LResult = LSelf.MeshVertexIndex3;
                 *argResHasValue = LResult != null ? 1 : 0;
-                var LResultCoalesced = LResult != null ? LResult.Value : default(short);
-                return LResultCoalesced;
+                return LResult != null ? LResult.Value : default(short);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -458,8 +450,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var LResult = LSelf.MeshVertexIndex4;
                 *argResHasValue = LResult != null ? 1 : 0;
-                var LResultCoalesced = LResult != null ? LResult.Value : default(short);
-                return LResultCoalesced;
+                return LResult != null ? LResult.Value : default(short);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -505,8 +496,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
                 var LSelf = (global::Aspose.CAD.FileFormats.Cad.CadObjects.Vertices.Cad2DVertex)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
                 var LResult = LSelf.VertexId;
                 *argResHasValue = LResult != null ? 1 : 0;
-                var LResultCoalesced = LResult != null ? LResult.Value : default(int);
-                return LResultCoalesced;
+                return LResult != null ? LResult.Value : default(int);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             {
 				// FromNotNullInstance is used because a freshly constructed object can never be
 				// null.
-				var arg_return = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep());
-				return arg_return;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep());
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -48,8 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 				// The handle is cast directly, so a handle to an object of another type raises
 				// InvalidCastException, which is reported like any other error.
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Curves);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Curves);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -92,8 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.SurfaceCurves);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.SurfaceCurves);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -130,8 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Surfaces);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Surfaces);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -168,8 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Source);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Source);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -214,8 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Vertices);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Vertices);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -252,8 +246,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Edges);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Edges);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -290,8 +283,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Wires);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Wires);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -328,8 +320,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Faces);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Faces);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -366,8 +357,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.ParametricCurves);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.ParametricCurves);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -404,8 +394,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Shells);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Shells);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -442,8 +431,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Solids);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Solids);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -480,8 +468,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.Brep)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Extra);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Extra);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-				var arg_return = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOpticsTechniqueCommon());
-				return arg_return;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOpticsTechniqueCommon());
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -44,8 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOpticsTechniqueCommon)GenericMarshaler.ToObjInstance(arg_self));
                 // Conversion failures are tagged as interrupts, so they land in the silent handler
                 // and the host gets a zero result without a second report.
-                var arg_return = VariantMarshaler.FromVariant(arg_self__.Item, PyExceptionOrigin.PyInterrupt);
-                return arg_return;
+                return VariantMarshaler.FromVariant(arg_self__.Item, PyExceptionOrigin.PyInterrupt);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -17,8 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-				var arg_return = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOptics());
-				return arg_return;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOptics());
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -41,8 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOptics)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.TechniqueCommon);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.TechniqueCommon);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -81,8 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOptics)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Technique);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Technique);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -125,8 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
 				var arg_self__ = ((global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.CameraOptics)GenericMarshaler.ToObjInstance(arg_self));
-				var arg_return = GenericMarshaler.FromObjInstance(arg_self__.Extra);
-				return arg_return;
+				return GenericMarshaler.FromObjInstance(arg_self__.Extra);
 
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)

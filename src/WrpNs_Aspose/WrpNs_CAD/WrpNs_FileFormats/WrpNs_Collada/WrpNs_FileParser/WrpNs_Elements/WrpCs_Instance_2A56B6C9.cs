@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 			{
 				// The new object is never null, so the not-null marshaler is used and a 0 return
 				// can only mean failure.
-				var ret = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry());
-				return ret;
+				return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry());
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -37,8 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Bind);
-				return ret;
+				return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Bind);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -65,8 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).BindVertexInput);
-				return ret;
+				return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).BindVertexInput);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -90,8 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Extra);
-				return ret;
+				return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Extra);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -114,8 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Symbol, PyExceptionOrigin.PyInterrupt);
-				return ret;
+				return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Symbol, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -139,8 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Target, PyExceptionOrigin.PyInterrupt);
-				return ret;
+				return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Target, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -160,8 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Sid, PyExceptionOrigin.PyInterrupt);
-				return ret;
+				return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Sid, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -181,8 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
-				return ret;
+				return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialGeometry)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

@@ -13,8 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering());
-				return ret;
+				return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering());
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -24,8 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).TechniqueOverride);
-				return ret;
+				return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).TechniqueOverride);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -50,8 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).Bind);
-				return ret;
+				return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).Bind);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -75,8 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).Extra);
-				return ret;
+				return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).Extra);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -99,8 +95,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).Url, PyExceptionOrigin.PyInterrupt);
-				return ret;
+				return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceMaterialRendering)GenericMarshaler.ToObjInstance(arg_self)).Url, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

@@ -12,8 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode());
-				return ret;
+				return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode());
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }
@@ -23,8 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 		{
 			try
 			{
-				var ret = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode)GenericMarshaler.ToObjInstance(arg_self)).Proxy, PyExceptionOrigin.PyInterrupt);
-				return ret;
+				return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode)GenericMarshaler.ToObjInstance(arg_self)).Proxy, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException) { return 0; }
 			catch (Exception ex) { ExchangeHost.ReportException(ex); return 0; }

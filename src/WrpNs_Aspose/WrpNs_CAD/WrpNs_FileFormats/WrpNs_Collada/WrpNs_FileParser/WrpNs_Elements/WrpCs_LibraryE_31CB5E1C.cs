@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     /// </summary>
     public static nint ctor_000_LibraryEffects() {
       try {
-        var r = GenericMarshaler.FromNotNullInstance( new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects(  ) );
-         return r; 
+        return GenericMarshaler.FromNotNullInstance( new global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects(  ) ); 
       }
       catch( PyInterruptContextException ) {
         return 0;
@@ -42,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     public static nint get_Asset( nint arg_self ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
-        var r = GenericMarshaler.FromObjInstance( self.Asset );
-         return r; 
+        return GenericMarshaler.FromObjInstance( self.Asset ); 
       }
       catch( PyInterruptContextException ) {
         return 0;
@@ -73,8 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     public static nint get_Effect( nint arg_self ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
-        var r = GenericMarshaler.FromObjInstance( self.Effect );
-         return r; 
+        return GenericMarshaler.FromObjInstance( self.Effect ); 
       }
       catch( PyInterruptContextException ) {
         return 0;
@@ -108,8 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     public static nint get_Extra( nint arg_self ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
-        var r = GenericMarshaler.FromObjInstance( self.Extra );
-         return r; 
+        return GenericMarshaler.FromObjInstance( self.Extra ); 
       }
       catch( PyInterruptContextException ) {
         return 0;
@@ -143,8 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
         // Strings go back as new host strings; a conversion failure surfaces as an interrupt and
         // returns 0.
-        var r = GenericMarshaler.FromString( self.Id, PyExceptionOrigin.PyInterrupt );
-         return r; 
+        return GenericMarshaler.FromString( self.Id, PyExceptionOrigin.PyInterrupt ); 
       }
       catch( PyInterruptContextException ) {
         return 0;
@@ -172,8 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
     public static nint get_Name( nint arg_self ) {
       try {
         var self = (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.LibraryEffects) GenericMarshaler.ToObjInstance( arg_self );
-        var r = GenericMarshaler.FromString( self.Name, PyExceptionOrigin.PyInterrupt );
-         return r; 
+        return GenericMarshaler.FromString( self.Name, PyExceptionOrigin.PyInterrupt ); 
       }
       catch( PyInterruptContextException ) {
         return 0;

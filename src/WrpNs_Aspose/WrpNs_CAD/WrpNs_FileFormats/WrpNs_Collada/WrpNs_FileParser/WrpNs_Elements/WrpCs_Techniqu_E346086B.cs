@@ -143,8 +143,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         public static int btp_IsAssignable(nint arg_0)
         {
             var __object = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            var __result = (__object as Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueCommon is not null) ? 1 : 0;
-            return __result;
+            return (__object as Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueCommon is not null) ? 1 : 0;
         }
 
         /// <summary>

@@ -107,8 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try 
             {
-                var __returnValue = ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.TokenArray)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Count;
-                return __returnValue;
+                return ((Aspose.CAD.FileFormats.Collada.FileParser.Elements.TokenArray)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Count;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -247,8 +246,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         public static int btp_IsAssignable(nint arg_0)
         {
             var __object = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
-            var __result = (__object as Aspose.CAD.FileFormats.Collada.FileParser.Elements.TokenArray is not null) ? 1 : 0;
-            return __result;
+            return (__object as Aspose.CAD.FileFormats.Collada.FileParser.Elements.TokenArray is not null) ? 1 : 0;
         }
 
         /// <summary>

@@ -57,8 +57,7 @@ try
   var instance = ((Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfString)GenericMarshaler.ToObjInstance(arg_self));
   var value = instance.AsciiString;
   // PyInterrupt marks where a failure while building the host string is attributed.
-  var result = GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
-  return result;
+  return GenericMarshaler.FromString(value, PyExceptionOrigin.PyInterrupt);
 }
 catch(PyInterruptContextException)
 {

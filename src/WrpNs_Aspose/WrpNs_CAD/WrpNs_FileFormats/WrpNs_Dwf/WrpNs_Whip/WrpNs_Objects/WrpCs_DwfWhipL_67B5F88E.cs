@@ -58,8 +58,7 @@ public static double get_X(IntPtr arg_self)
 try
 {
   var instance = ((Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint)GenericMarshaler.ToObjInstance(arg_self));
-  var result = instance.X;
-  return result;
+  return instance.X;
 }
 catch(PyInterruptContextException)
 {
@@ -100,8 +99,7 @@ public static double get_Y(IntPtr arg_self)
 try
 {
   var instance = ((Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLogicalPoint)GenericMarshaler.ToObjInstance(arg_self));
-  var result = instance.Y;
-  return result;
+  return instance.Y;
 }
 catch(PyInterruptContextException)
 {

@@ -60,8 +60,7 @@ try
   var value = instance.Min;
   // FromObjInstance, rather than FromNotNullInstance, lets a null Min become a zero handle that is
   // not an error.
-  var result = GenericMarshaler.FromObjInstance(value);
-  return result;
+  return GenericMarshaler.FromObjInstance(value);
 }
 catch(PyInterruptContextException)
 {
@@ -82,8 +81,7 @@ try
   // A null Max also comes back as 0, which cannot be told apart from a failure without checking
   // for a reported error.
   var value = instance.Max;
-  var result = GenericMarshaler.FromObjInstance(value);
-  return result;
+  return GenericMarshaler.FromObjInstance(value);
 }
 catch(PyInterruptContextException)
 {

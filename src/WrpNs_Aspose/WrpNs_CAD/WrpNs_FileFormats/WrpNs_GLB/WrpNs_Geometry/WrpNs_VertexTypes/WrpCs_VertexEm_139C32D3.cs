@@ -81,8 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // The argument arrives either boxed in the SiApiStruct wrapper or as the bare
                 // struct behind a GCHandle, and Kind selects which unwrap to use; a mismatched
                 // Kind makes the cast throw and the call report an error.
-                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
-                return m_ret;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -169,8 +168,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // A zero from any of these capacity getters may be either the real value or a
                 // failed call, so check for a reported error before relying on it.
-                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.MaxBindings;
-                return m_ret;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.MaxBindings;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -194,8 +192,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         {
             try
             {
-                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.MaxColors;
-                return m_ret;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.MaxColors;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -219,8 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         {
             try
             {
-                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.MaxTextCoords;
-                return m_ret;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexEmpty>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.MaxTextCoords;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -74,8 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Equals compares against another delta only; the argument is unwrapped by Kind in
                 // the same way as the other struct arguments.
-                var m_ret = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
-                return m_ret;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -106,8 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 var m_arg_1 =  (*arg_1).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ?  ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
                 // AreEqual takes its operands by ref, but these are local copies, so nothing it
                 // might change reaches the host's values.
-                var m_ret = Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta.AreEqual(ref m_arg_0, ref m_arg_1);
-                return m_ret;
+                return Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexGeometryDelta.AreEqual(ref m_arg_0, ref m_arg_1);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -94,8 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var __self = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcCompositeCurveSegment2X3)GenericMarshaler.ToObjInstance(arg_self);
-                var __result = __self.SameSense;
-                return __result;
+                return __self.SameSense;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -43,8 +43,7 @@ public static
         IFC2X3Entities.IfcFeatureElementSubtraction2X3 self = (IFC2X3Entities.IfcFeatureElementSubtraction2X3)GenericMarshaler.ToObjInstance(arg_self);
         // The property value goes back as a handle; a null property and a failure both come back
         // as 0, so the caller cannot tell them apart.
-        var __result = GenericMarshaler.FromObjInstance(self.VoidsElements);
-        return __result;
+        return GenericMarshaler.FromObjInstance(self.VoidsElements);
     }
     catch (PyInterruptContextException)
     {

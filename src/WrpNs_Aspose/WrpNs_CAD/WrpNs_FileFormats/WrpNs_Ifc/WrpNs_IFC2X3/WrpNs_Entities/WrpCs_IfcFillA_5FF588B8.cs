@@ -61,8 +61,7 @@ public static
         // A wrong handle type causes a reported cast failure and a 0 result.
         IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3 self = (IFC2X3Entities.IfcFillAreaStyleTileSymbolWithStyle2X3)GenericMarshaler.ToObjInstance(arg_self);
         // A null Symbol and a failure both return 0.
-        var __result = GenericMarshaler.FromObjInstance(self.Symbol);
-        return __result;
+        return GenericMarshaler.FromObjInstance(self.Symbol);
     }
     catch (PyInterruptContextException)
     {

@@ -63,8 +63,7 @@ public static
         // is returned.
         IFC2X3Entities.IfcFillAreaStyleTiles2X3 self = (IFC2X3Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
         // The pattern object goes back as a handle; 0 can mean an unset value or a failure.
-        var __result = GenericMarshaler.FromObjInstance(self.TilingPattern);
-        return __result;
+        return GenericMarshaler.FromObjInstance(self.TilingPattern);
     }
     catch (PyInterruptContextException)
     {
@@ -112,8 +111,7 @@ public static
     {
         IFC2X3Entities.IfcFillAreaStyleTiles2X3 self = (IFC2X3Entities.IfcFillAreaStyleTiles2X3)GenericMarshaler.ToObjInstance(arg_self);
         // TilingScale is boxed into a handle whatever its runtime type; a failure gives 0.
-        var __result = GenericMarshaler.FromObjInstance(self.TilingScale);
-        return __result;
+        return GenericMarshaler.FromObjInstance(self.TilingScale);
     }
     catch (PyInterruptContextException)
     {

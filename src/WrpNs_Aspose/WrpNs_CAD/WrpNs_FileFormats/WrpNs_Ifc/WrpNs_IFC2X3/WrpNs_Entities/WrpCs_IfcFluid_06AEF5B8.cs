@@ -24,8 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // A new entity is never null, so the not-null marshaler is used here, unlike the
                 // getters below, which may hand back a null property.
                 var __result = new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3();
-               var __wrpResult = GenericMarshaler.FromNotNullInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromNotNullInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -57,8 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argResHasValue = __result.HasValue ? 1 : 0;
                // GetValueOrDefault gives the enum's default, numerically 0, when the property is
                // unset.
-               var __rv =  (int)(__result.GetValueOrDefault());
-               return __rv;
+               return (int)(__result.GetValueOrDefault());
             }
             catch (PyInterruptContextException)
             {
@@ -112,8 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.FlowConditionTimeSeries;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -154,8 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.VelocityTimeSeries;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -190,8 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.FlowrateTimeSeries;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -229,8 +224,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.Fluid;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -265,8 +259,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.PressureTimeSeries;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -305,8 +298,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.UserDefinedPropertySource;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -345,8 +337,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.TemperatureSingleValue;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -381,8 +372,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.WetBulbTemperatureSingleValue;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -417,8 +407,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.WetBulbTemperatureTimeSeries;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -453,8 +442,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.TemperatureTimeSeries;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -489,8 +477,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.FlowrateSingleValue;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -529,8 +516,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.FlowConditionSingleValue;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -569,8 +555,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.VelocitySingleValue;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -605,8 +590,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.PressureSingleValue;
-               var __wrpResult = GenericMarshaler.FromObjInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromObjInstance(__result);
             }
             catch (PyInterruptContextException)
             {

@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var __result = new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFooting2X3();
-               var __wrpResult = GenericMarshaler.FromNotNullInstance(__result);
-               return __wrpResult;
+               return GenericMarshaler.FromNotNullInstance(__result);
             }
             catch (PyInterruptContextException)
             {
@@ -46,8 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var __v_self = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFooting2X3)GenericMarshaler.ToObjInstance(argObj);
                 var __result = __v_self.PredefinedType;
                 *argResHasValue = __result.HasValue ? 1 : 0;
-               var __rv =  (int)(__result.GetValueOrDefault());
-               return __rv;
+               return (int)(__result.GetValueOrDefault());
             }
             catch (PyInterruptContextException)
             {

@@ -16,8 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var rv = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLightFixtureType2X3();
-                var rvRef = GenericMarshaler.FromNotNullInstance(rv);
-                return rvRef;
+                return GenericMarshaler.FromNotNullInstance(rv);
             }
             catch(PyInterruptContextException)
             {
@@ -52,8 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 {
                     varRvT04980 = ((int)rvLocal.Value);
                 }
-                var rv = varRvT04980;
-                return rv;
+                return varRvT04980;
             }
             catch(PyInterruptContextException)
             {

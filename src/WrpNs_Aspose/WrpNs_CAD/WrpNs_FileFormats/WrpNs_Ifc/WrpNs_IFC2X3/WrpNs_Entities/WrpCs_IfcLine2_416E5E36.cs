@@ -16,8 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var rv = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLine2X3();
-                var rvRef = GenericMarshaler.FromNotNullInstance(rv);
-                return rvRef;
+                return GenericMarshaler.FromNotNullInstance(rv);
             }
             catch(PyInterruptContextException)
             {
@@ -39,8 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var rv = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLine2X3)GenericMarshaler.ToObjInstance(arg_self)).Pnt);
-                return rv;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLine2X3)GenericMarshaler.ToObjInstance(arg_self)).Pnt);
             }
             catch(PyInterruptContextException)
             {
@@ -79,8 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var rv = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLine2X3)GenericMarshaler.ToObjInstance(arg_self)).Dir);
-                return rv;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLine2X3)GenericMarshaler.ToObjInstance(arg_self)).Dir);
             }
             catch(PyInterruptContextException)
             {

@@ -15,8 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var rv = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLinearDimension2X3();
-                var rvRef = GenericMarshaler.FromNotNullInstance(rv);
-                return rvRef;
+                return GenericMarshaler.FromNotNullInstance(rv);
             }
             catch(PyInterruptContextException)
             {

@@ -15,8 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var rv = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3();
-                var rvRef = GenericMarshaler.FromNotNullInstance(rv);
-                return rvRef;
+                return GenericMarshaler.FromNotNullInstance(rv);
             }
             catch(PyInterruptContextException)
             {
@@ -37,8 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var rv = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).HourComponent);
-                return rv;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).HourComponent);
             }
             catch(PyInterruptContextException)
             {
@@ -78,8 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var rv = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).MinuteComponent);
-                return rv;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).MinuteComponent);
             }
             catch(PyInterruptContextException)
             {
@@ -118,8 +115,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var rv = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).SecondComponent);
-                return rv;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).SecondComponent);
             }
             catch(PyInterruptContextException)
             {
@@ -159,8 +155,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var rv = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).Zone);
-                return rv;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).Zone);
             }
             catch(PyInterruptContextException)
             {
@@ -200,8 +195,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var rv = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).DaylightSavingOffset);
-                return rv;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcLocalTime2X3)GenericMarshaler.ToObjInstance(arg_self)).DaylightSavingOffset);
             }
             catch(PyInterruptContextException)
             {

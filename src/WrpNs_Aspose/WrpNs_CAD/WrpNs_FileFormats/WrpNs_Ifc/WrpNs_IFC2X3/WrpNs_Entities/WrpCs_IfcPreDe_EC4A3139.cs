@@ -26,8 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // The explicit cast throws when the handle does not refer to an
                 // IfcPreDefinedItem2X3, and that exception is reported through the catch below.
                 var returnValue = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPreDefinedItem2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Name;
-                var varg_ret = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
-                return varg_ret;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

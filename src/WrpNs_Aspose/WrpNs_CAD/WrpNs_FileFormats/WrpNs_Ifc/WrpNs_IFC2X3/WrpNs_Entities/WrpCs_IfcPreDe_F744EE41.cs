@@ -26,8 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
                 // The non-null marshaler is used because a freshly constructed object cannot be
                 // null.
-                var varg_ret = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(returnValue);
-                return varg_ret;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(returnValue);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -25,8 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var returnValue = new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPreDefinedTerminatorSymbol2X3();
 
                 // The non-null marshaler fits here because the constructor result is never null.
-                var varg_ret = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(returnValue);
-                return varg_ret;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(returnValue);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

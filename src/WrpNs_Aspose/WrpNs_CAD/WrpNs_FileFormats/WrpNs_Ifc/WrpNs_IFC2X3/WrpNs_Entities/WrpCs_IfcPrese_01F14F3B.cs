@@ -26,8 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var returnValue = new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPresentationLayerAssignment2X3();
 
                 // The non-null marshaler suits this result because a new object is never null.
-                var varg_ret = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(returnValue);
-                return varg_ret;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(returnValue);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -51,8 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // The explicit cast throws when arg_self is some other entity. That error is
                 // reported and gives a zero result.
                 var returnValue = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPresentationLayerAssignment2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Name;
-                var varg_ret = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
-                return varg_ret;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -98,8 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var returnValue = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPresentationLayerAssignment2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Description;
-                var varg_ret = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
-                return varg_ret;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -141,8 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var returnValue = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPresentationLayerAssignment2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Identifier;
-                var varg_ret = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
-                return varg_ret;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(returnValue);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

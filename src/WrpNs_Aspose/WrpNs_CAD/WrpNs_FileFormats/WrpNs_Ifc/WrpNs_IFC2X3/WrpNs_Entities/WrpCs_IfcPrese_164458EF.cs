@@ -24,8 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var tret = objInst.Name;
                 // A null Name goes back through FromObjInstance as well, so the host cannot tell a
                 // null Name from a failed call by the return alone.
-                var ret = GenericMarshaler.FromObjInstance(tret);
-                return ret;
+                return GenericMarshaler.FromObjInstance(tret);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }

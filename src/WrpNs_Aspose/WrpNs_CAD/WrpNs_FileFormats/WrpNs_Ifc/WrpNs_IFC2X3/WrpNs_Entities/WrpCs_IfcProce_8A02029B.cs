@@ -37,8 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var objInst = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProcedure2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var tret = objInst.ProcedureID;
-                var ret = GenericMarshaler.FromObjInstance(tret);
-                return ret;
+                return GenericMarshaler.FromObjInstance(tret);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }
@@ -104,8 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var objInst = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcProcedure2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var tret = objInst.UserDefinedProcedureType;
-                var ret = GenericMarshaler.FromObjInstance(tret);
-                return ret;
+                return GenericMarshaler.FromObjInstance(tret);
             }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception ex) { ExchangeHost.ReportException(ex); return IntPtr.Zero; }

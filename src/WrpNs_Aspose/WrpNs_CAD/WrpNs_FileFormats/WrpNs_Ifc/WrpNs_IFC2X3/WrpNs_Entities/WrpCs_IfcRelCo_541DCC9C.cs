@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var res = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralMember2X3();
-                var retVal = GenericMarshaler.FromNotNullInstance(res);
-                return retVal;
+                return GenericMarshaler.FromNotNullInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -46,8 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // failure reaches the host as a reported error.
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralMember2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.RelatingStructuralMember;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -92,8 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralMember2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.RelatedStructuralConnection;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -130,8 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralMember2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.AppliedCondition;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -168,8 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralMember2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.AdditionalConditions;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -206,8 +201,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralMember2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.SupportedLength;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -246,8 +240,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralMember2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.ConditionCoordinateSystem;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {

@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var res = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsWithRealizingElements2X3();
-                var retVal = GenericMarshaler.FromNotNullInstance(res);
-                return retVal;
+                return GenericMarshaler.FromNotNullInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -42,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsWithRealizingElements2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.ConnectionType;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {

@@ -17,8 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var res = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralElement2X3();
-                var retVal = GenericMarshaler.FromNotNullInstance(res);
-                return retVal;
+                return GenericMarshaler.FromNotNullInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -41,8 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralElement2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.RelatingElement;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {
@@ -81,8 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var effName = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcRelConnectsStructuralElement2X3)GenericMarshaler.ToObjInstance(arg_self);
                 var res = effName.RelatedStructuralMember;
-                var retVal = GenericMarshaler.FromObjInstance(res);
-                return retVal;
+                return GenericMarshaler.FromObjInstance(res);
             }
             catch (PyInterruptContextException)
             {

@@ -118,8 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			try {
 				var result_0 = (((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSectionReinforcementProperties2X3)Interop::GenericMarshaler.ToObjInstance(arg_self)).ReinforcementRole);
 				*argResHasValue = (result_0.HasValue) ? 1 : 0;
-				var result_resValue_0 = (result_0.HasValue) ? ((int)result_0.Value) : default(int);
-				return result_resValue_0;
+				return (result_0.HasValue) ? ((int)result_0.Value) : default(int);
 			}
 			catch(Interop::PyInterruptContextException)
 			{

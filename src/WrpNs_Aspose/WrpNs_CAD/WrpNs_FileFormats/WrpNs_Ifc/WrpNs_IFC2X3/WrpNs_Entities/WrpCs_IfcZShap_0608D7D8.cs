@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var result = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3());
-                return result;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3());
             }
             catch (PyInterruptContextException)
             {
@@ -47,8 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 // The self handle is hard cast, so a handle to another type throws and is reported
                 // rather than returning a default.
-                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).Depth);
-                return result;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).Depth);
             }
             catch (PyInterruptContextException)
             {
@@ -87,8 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeWidth);
-                return result;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeWidth);
             }
             catch (PyInterruptContextException)
             {
@@ -127,8 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).WebThickness);
-                return result;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).WebThickness);
             }
             catch (PyInterruptContextException)
             {
@@ -167,8 +163,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeThickness);
-                return result;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FlangeThickness);
             }
             catch (PyInterruptContextException)
             {
@@ -207,8 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FilletRadius);
-                return result;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).FilletRadius);
             }
             catch (PyInterruptContextException)
             {
@@ -246,8 +240,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var result = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).EdgeRadius);
-                return result;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcZShapeProfileDef2X3)GenericMarshaler.ToObjInstance(arg_self)).EdgeRadius);
             }
             catch (PyInterruptContextException)
             {

@@ -13,8 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
       {
          try
          {
-            var r = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAngularVelocityMeasure2X3());
-            return r;
+            return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAngularVelocityMeasure2X3());
          }
          catch(PyInterruptContextException)
          {
@@ -32,8 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
       {
          try
          {
-            var r = ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAngularVelocityMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
-            return r;
+            return ((Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAngularVelocityMeasure2X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
          }
          catch(PyInterruptContextException)
          {

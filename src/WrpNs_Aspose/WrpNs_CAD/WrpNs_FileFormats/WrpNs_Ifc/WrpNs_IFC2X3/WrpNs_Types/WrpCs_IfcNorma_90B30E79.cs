@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 
                 // The new instance is passed as not null, so the host always gets a real handle on
                 // success.
-                var iRes0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result);
-                return iRes0;
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result);
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -48,8 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var _inObj = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcNormalisedRatioMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self);          
             
                 var result = _inObj.Value;
-                var iRes0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result);
-                return iRes0;
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(result);
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -17,8 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var result = new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcNumericMeasure2X3();
 
                 // A zero handle is returned only from the catch blocks below.
-                var iRes0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result);
-                return iRes0;
+                return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(result);
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -42,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // A handle to another type throws an invalid cast, which is reported.
                 var _inObj = (global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcNumericMeasure2X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance( arg_self);          
             
-                var result = _inObj.Value;
-                return result;
+                return _inObj.Value;
             }
             catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -52,8 +52,7 @@ public static unsafe class WrpCs_IfcShear_4585A6FF
         try
         {
             var arg_4 = (IfcShearModulusMeasure2X3)GenericMarshaler.ToObjInstance(arg_self);
-            var _x = arg_4.Value;
-            return _x;
+            return arg_4.Value;
         }
         catch (PyInterruptContextException)
         {

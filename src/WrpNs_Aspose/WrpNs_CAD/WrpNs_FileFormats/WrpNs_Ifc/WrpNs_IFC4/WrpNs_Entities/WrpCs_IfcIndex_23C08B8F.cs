@@ -16,8 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				var obj_self = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
 				var retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedTextureMap4)obj_self).MappedTo;
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -56,8 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				var obj_self = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
 				var retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedTextureMap4)obj_self).TexCoords;
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

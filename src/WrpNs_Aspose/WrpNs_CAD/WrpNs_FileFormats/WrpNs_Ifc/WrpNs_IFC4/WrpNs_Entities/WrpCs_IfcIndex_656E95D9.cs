@@ -15,8 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				var retVal = new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedPolygonalFaceWithVoids4();
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

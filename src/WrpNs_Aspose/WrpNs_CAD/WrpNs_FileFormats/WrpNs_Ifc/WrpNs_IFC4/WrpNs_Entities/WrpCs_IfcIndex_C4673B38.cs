@@ -14,8 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				var retVal = new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedColourMap4();
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -37,8 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				var obj_self = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
 				var retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedColourMap4)obj_self).MappedTo;
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -80,8 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				var obj_self = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
 				var retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedColourMap4)obj_self).Opacity;
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -122,8 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				var obj_self = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
 				var retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedColourMap4)obj_self).Colours;
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

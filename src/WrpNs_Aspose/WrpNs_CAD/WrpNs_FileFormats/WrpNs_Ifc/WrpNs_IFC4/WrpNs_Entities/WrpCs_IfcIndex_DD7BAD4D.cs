@@ -14,8 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				var retVal = new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedPolyCurve4();
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -36,8 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				var obj_self = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
 				var retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedPolyCurve4)obj_self).Points;
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -78,8 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				var obj_self = Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
 				var retVal = ((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcIndexedPolyCurve4)obj_self).SelfIntersect;
-				var w_retVal = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
-				return w_retVal;
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(retVal);
 			}
 			catch(Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

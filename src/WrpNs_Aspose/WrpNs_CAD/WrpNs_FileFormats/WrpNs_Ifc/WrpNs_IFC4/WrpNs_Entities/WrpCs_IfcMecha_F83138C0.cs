@@ -73,8 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var tmpRet = ((IfcMechanicalFastener4)@Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).PredefinedType;
                 *argResHasValue = (tmpRet != null) ? 1 : 0;
-                var tmpResHasValue = (tmpRet != null) ? (int)(tmpRet) : 0;
-                return tmpResHasValue;
+                return (tmpRet != null) ? (int)(tmpRet) : 0;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ex) { return 0; }
  catch (Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0; }

@@ -12,8 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var _result0 = new IfcRegularTimeSeries4();
-                var _targetObj = GenericMarshaler.FromNotNullInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromNotNullInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -35,8 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcRegularTimeSeries4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.TimeStep;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {

@@ -12,8 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var _result0 = new IfcReinforcingMeshType4();
-                var _targetObj = GenericMarshaler.FromNotNullInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromNotNullInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -91,8 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.MeshLength;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -136,8 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.MeshWidth;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -181,8 +178,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.LongitudinalBarNominalDiameter;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -226,8 +222,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.TransverseBarNominalDiameter;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -271,8 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.LongitudinalBarCrossSectionArea;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -316,8 +310,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.TransverseBarCrossSectionArea;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -361,8 +354,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.LongitudinalBarSpacing;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -406,8 +398,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.TransverseBarSpacing;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {
@@ -451,8 +442,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var _instance = (IfcReinforcingMeshType4)GenericMarshaler.ToObjInstance(arg_self);
                 var _result0 = _instance.BendingShapeCode;
-                var _targetObj = GenericMarshaler.FromObjInstance(_result0);
-                return _targetObj;
+                return GenericMarshaler.FromObjInstance(_result0);
             }
             catch (PyInterruptContextException)
             {

@@ -21,8 +21,7 @@ public static class WrpCs_IfcReinf_AE6463C8
         try
         {
             var hRq = new IfcReinforcingBarType4();
-            var hRs = GenericMarshaler.FromNotNullInstance( hRq );
-            return hRs;
+            return GenericMarshaler.FromNotNullInstance( hRq );
         }
         catch (PyInterruptContextException)
         {
@@ -110,8 +109,7 @@ public static class WrpCs_IfcReinf_AE6463C8
             // and 0 also stands for an error, so a 0 result cannot be told apart from a failure
             // without the host's exception report.
             var h_self = (IfcReinforcingBarType4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.NominalDiameter );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.NominalDiameter );
         }
         catch (PyInterruptContextException)
         {
@@ -154,8 +152,7 @@ public static class WrpCs_IfcReinf_AE6463C8
         try
         {
             var h_self = (IfcReinforcingBarType4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.CrossSectionArea );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.CrossSectionArea );
         }
         catch (PyInterruptContextException)
         {
@@ -196,8 +193,7 @@ public static class WrpCs_IfcReinf_AE6463C8
         try
         {
             var h_self = (IfcReinforcingBarType4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.BarLength );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.BarLength );
         }
         catch (PyInterruptContextException)
         {
@@ -294,8 +290,7 @@ public static class WrpCs_IfcReinf_AE6463C8
         try
         {
             var h_self = (IfcReinforcingBarType4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.BendingShapeCode );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.BendingShapeCode );
         }
         catch (PyInterruptContextException)
         {

@@ -19,8 +19,7 @@ public static class WrpCs_IfcReinf_C611ED90
         try
         {
             var hRq = new IfcReinforcingBar4();
-            var hRs = GenericMarshaler.FromNotNullInstance( hRq );
-            return hRs;
+            return GenericMarshaler.FromNotNullInstance( hRq );
         }
         catch (PyInterruptContextException)
         {
@@ -41,8 +40,7 @@ public static class WrpCs_IfcReinf_C611ED90
         try
         {
             var h_self = (IfcReinforcingBar4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.NominalDiameter );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.NominalDiameter );
         }
         catch (PyInterruptContextException)
         {
@@ -83,8 +81,7 @@ public static class WrpCs_IfcReinf_C611ED90
         try
         {
             var h_self = (IfcReinforcingBar4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.CrossSectionArea );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.CrossSectionArea );
         }
         catch (PyInterruptContextException)
         {
@@ -125,8 +122,7 @@ public static class WrpCs_IfcReinf_C611ED90
         try
         {
             var h_self = (IfcReinforcingBar4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.BarLength );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.BarLength );
         }
         catch (PyInterruptContextException)
         {

@@ -16,8 +16,7 @@ public static class WrpCs_IfcReinf_CCA3D176
         try
         {
             var hRq = new IfcReinforcementDefinitionProperties4();
-            var hRs = GenericMarshaler.FromNotNullInstance( hRq );
-            return hRs;
+            return GenericMarshaler.FromNotNullInstance( hRq );
         }
         catch (PyInterruptContextException)
         {
@@ -42,8 +41,7 @@ public static class WrpCs_IfcReinf_CCA3D176
         try
         {
             var h_self = (IfcReinforcementDefinitionProperties4)GenericMarshaler.ToObjInstance(arg_self);
-            var hRs = GenericMarshaler.FromObjInstance( h_self.DefinitionType );
-            return hRs;
+            return GenericMarshaler.FromObjInstance( h_self.DefinitionType );
         }
         catch (PyInterruptContextException)
         {

@@ -24,8 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 var res_532572 = new IFC4Entities::IfcRelProjectsElement4();
                 // A freshly constructed object is never null, so the not-null conversion is used
                 // here instead of the nullable one.
-                var res_664648 = Interop::GenericMarshaler.FromNotNullInstance(res_532572);
-                return res_664648;
+                return Interop::GenericMarshaler.FromNotNullInstance(res_532572);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -51,8 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 var res_909650 = res_555279.RelatingElement;
                 // This uses the nullable conversion because the property may be unset, so a zero
                 // handle here can mean either an unset value or a failure.
-                var res_148201 = Interop::GenericMarshaler.FromObjInstance(res_909650);
-                return res_148201;
+                return Interop::GenericMarshaler.FromObjInstance(res_909650);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -88,8 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var res_200990 = ((IFC4Entities::IfcRelProjectsElement4)Interop::GenericMarshaler.ToObjInstance(arg_self));
                 var res_824370 = res_200990.RelatedFeatureElement;
-                var res_499080 = Interop::GenericMarshaler.FromObjInstance(res_824370);
-                return res_499080;
+                return Interop::GenericMarshaler.FromObjInstance(res_824370);
             }
             catch (Interop::PyInterruptContextException)
             {

@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var res_554410 = new IFC4Entities::IfcRelReferencedInSpatialStructure4();
-                var res_617732 = Interop::GenericMarshaler.FromNotNullInstance(res_554410);
-                return res_617732;
+                return Interop::GenericMarshaler.FromNotNullInstance(res_554410);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -43,8 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 var res_915642 = ((IFC4Entities::IfcRelReferencedInSpatialStructure4)Interop::GenericMarshaler.ToObjInstance(arg_self));
                 var res_331774 = res_915642.RelatingStructure;
                 // RelatingStructure can be unset, in which case the host receives a zero handle.
-                var res_452429 = Interop::GenericMarshaler.FromObjInstance(res_331774);
-                return res_452429;
+                return Interop::GenericMarshaler.FromObjInstance(res_331774);
             }
             catch (Interop::PyInterruptContextException)
             {

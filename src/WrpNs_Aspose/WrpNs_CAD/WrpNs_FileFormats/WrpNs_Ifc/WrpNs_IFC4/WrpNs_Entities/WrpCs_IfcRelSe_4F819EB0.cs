@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // A new object has no system assigned until the setter is called.
                 var res_969186 = new IFC4Entities::IfcRelServicesBuildings4();
-                var res_638974 = Interop::GenericMarshaler.FromNotNullInstance(res_969186);
-                return res_638974;
+                return Interop::GenericMarshaler.FromNotNullInstance(res_969186);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -39,8 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 var res_616527 = ((IFC4Entities::IfcRelServicesBuildings4)Interop::GenericMarshaler.ToObjInstance(arg_self));
                 var res_595081 = res_616527.RelatingSystem;
                 // An unset system comes back to the host as a zero handle.
-                var res_583599 = Interop::GenericMarshaler.FromObjInstance(res_595081);
-                return res_583599;
+                return Interop::GenericMarshaler.FromObjInstance(res_595081);
             }
             catch (Interop::PyInterruptContextException)
             {

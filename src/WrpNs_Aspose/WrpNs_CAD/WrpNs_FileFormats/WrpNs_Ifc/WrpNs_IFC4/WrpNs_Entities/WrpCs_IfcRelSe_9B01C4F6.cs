@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 var res_259119 = new IFC4Entities::IfcRelSequence4();
-                var res_161199 = Interop::GenericMarshaler.FromNotNullInstance(res_259119);
-                return res_161199;
+                return Interop::GenericMarshaler.FromNotNullInstance(res_259119);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -38,8 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 var res_464749 = ((IFC4Entities::IfcRelSequence4)Interop::GenericMarshaler.ToObjInstance(arg_self));
                 // The process may be unset, and the host then receives a zero handle.
                 var res_232904 = res_464749.RelatingProcess;
-                var res_610559 = Interop::GenericMarshaler.FromObjInstance(res_232904);
-                return res_610559;
+                return Interop::GenericMarshaler.FromObjInstance(res_232904);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -75,8 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 var res_180930 = ((IFC4Entities::IfcRelSequence4)Interop::GenericMarshaler.ToObjInstance(arg_self));
                 var res_743039 = res_180930.RelatedProcess;
-                var res_291051 = Interop::GenericMarshaler.FromObjInstance(res_743039);
-                return res_291051;
+                return Interop::GenericMarshaler.FromObjInstance(res_743039);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -112,8 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 var res_508983 = ((IFC4Entities::IfcRelSequence4)Interop::GenericMarshaler.ToObjInstance(arg_self));
                 var res_781852 = res_508983.TimeLag;
                 // TimeLag is passed as an object handle, with no numeric conversion.
-                var res_207216 = Interop::GenericMarshaler.FromObjInstance(res_781852);
-                return res_207216;
+                return Interop::GenericMarshaler.FromObjInstance(res_781852);
             }
             catch (Interop::PyInterruptContextException)
             {
@@ -206,8 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 var res_769433 = res_317353.UserDefinedSequenceType;
                 // UserDefinedSequenceType is an IfcLabel4 object returned as a handle, and when it
                 // is unset the host receives a zero handle.
-                var res_850107 = Interop::GenericMarshaler.FromObjInstance(res_769433);
-                return res_850107;
+                return Interop::GenericMarshaler.FromObjInstance(res_769433);
             }
             catch (Interop::PyInterruptContextException)
             {

@@ -15,8 +15,7 @@ public static class WrpCs_IfcResou_601CC850 {
 public static nint ctor_000_IfcResourceTime4() {
 try {
 var varObject = new IfcResourceTime4();
-var varCode = GenericMarshaler.FromNotNullInstance(varObject);
-return varCode;
+return GenericMarshaler.FromNotNullInstance(varObject);
 } catch (PyInterruptContextException) {
 return 0;
 } catch (System.Exception exc) {

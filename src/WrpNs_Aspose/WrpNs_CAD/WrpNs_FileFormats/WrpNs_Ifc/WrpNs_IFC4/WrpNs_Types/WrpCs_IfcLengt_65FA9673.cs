@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var rtn = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4());
-                return rtn;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4());
             }
             catch(PyInterruptContextException)
             {
@@ -47,8 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // A handle of the wrong type makes the cast throw, which is then reported instead
                 // of escaping.
                 var self = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLengthMeasure4) GenericMarshaler.ToObjInstance(arg_self);
-                var rtn = self.Value;
-                return rtn;
+                return self.Value;
             }
             catch(PyInterruptContextException)
             {

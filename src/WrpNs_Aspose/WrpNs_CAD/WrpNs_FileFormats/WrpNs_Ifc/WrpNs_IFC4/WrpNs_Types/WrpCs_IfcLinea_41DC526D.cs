@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var rtn = GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearStiffnessMeasure4());
-                return rtn;
+                return GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearStiffnessMeasure4());
             }
             catch(PyInterruptContextException)
             {
@@ -41,8 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 var self = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcLinearStiffnessMeasure4) GenericMarshaler.ToObjInstance(arg_self);
-                var rtn = self.Value;
-                return rtn;
+                return self.Value;
             }
             catch(PyInterruptContextException)
             {

@@ -48,8 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                  // A direct cast, so a handle to some other type throws and is reported rather
                  // than read as this type.
                  Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfRotationalSubgradeReactionMeasure4 objConv = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfRotationalSubgradeReactionMeasure4)GenericMarshaler.ToObjInstance(arg_self);
-                var o = objConv.Value;
-                return o;
+                return objConv.Value;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -46,8 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                  // The direct cast makes a handle of another type throw, and that exception is
                  // reported.
                  Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfLinearSubgradeReactionMeasure4 objConv = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcModulusOfLinearSubgradeReactionMeasure4)GenericMarshaler.ToObjInstance(arg_self);
-                var o = objConv.Value;
-                return o;
+                return objConv.Value;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

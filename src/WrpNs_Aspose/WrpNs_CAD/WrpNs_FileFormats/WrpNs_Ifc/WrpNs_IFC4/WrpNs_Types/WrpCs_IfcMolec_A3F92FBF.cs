@@ -45,8 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                  // The direct cast throws on a wrong-type handle, and that exception is reported.
                  Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMolecularWeightMeasure4 objConv = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcMolecularWeightMeasure4)GenericMarshaler.ToObjInstance(arg_self);
-                var o = objConv.Value;
-                return o;
+                return objConv.Value;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

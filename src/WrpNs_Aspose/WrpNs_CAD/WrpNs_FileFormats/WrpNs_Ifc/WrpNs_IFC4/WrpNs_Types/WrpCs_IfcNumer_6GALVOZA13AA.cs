@@ -30,8 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // A handle to any other type makes this cast throw; the error is reported and 0.0
                 // is returned.
                 var target = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcNumericMeasure4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var rval = target.Value;
-                return rval;
+                return target.Value;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

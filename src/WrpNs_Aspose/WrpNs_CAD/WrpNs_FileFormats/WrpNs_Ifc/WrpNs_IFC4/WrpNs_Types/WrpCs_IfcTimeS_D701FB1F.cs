@@ -28,8 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         public static long get_Value(IntPtr arg_self)
         {
             try {
-                var result = ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeStamp4)GenericMarshaler.ToObjInstance(arg_self)).Value;
-                return result;
+                return ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcTimeStamp4)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;

@@ -29,8 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // unless it was a host interrupt.
             try
             {
-                var func_result = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumetricFlowRateMeasure4()));
-                return func_result;
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumetricFlowRateMeasure4()));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -54,8 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // then returns 0.0, which looks like a stored zero unless the host checks for a
                 // reported error.
                 object _self_ = (global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var func_result = (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumetricFlowRateMeasure4)_self_).Value);
-                return func_result;
+                return (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumetricFlowRateMeasure4)_self_).Value);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

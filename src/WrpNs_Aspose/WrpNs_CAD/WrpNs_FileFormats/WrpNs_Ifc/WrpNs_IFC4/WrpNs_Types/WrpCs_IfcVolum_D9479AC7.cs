@@ -28,8 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // Creates a default instance and returns its handle. 0 signals failure.
             try
             {
-                var func_result = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4()));
-                return func_result;
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4()));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -52,8 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // Resolving the handle and the unchecked cast can both throw. In either case the
                 // exception is reported and 0.0 is returned.
                 object _self_ = (global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var func_result = (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4)_self_).Value);
-                return func_result;
+                return (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcVolumeMeasure4)_self_).Value);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

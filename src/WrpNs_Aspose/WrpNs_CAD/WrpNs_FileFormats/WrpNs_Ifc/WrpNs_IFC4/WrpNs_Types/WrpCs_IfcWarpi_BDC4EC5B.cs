@@ -28,8 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // Returns a handle to a new default instance. 0 means creation failed.
             try
             {
-                var func_result = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingMomentMeasure4()));
-                return func_result;
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingMomentMeasure4()));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -52,8 +51,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
                 // A wrong handle type throws on the cast, is reported, and yields 0.0. That result
                 // cannot be told apart from a real zero without the report.
                 object _self_ = (global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var func_result = (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingMomentMeasure4)_self_).Value);
-                return func_result;
+                return (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingMomentMeasure4)_self_).Value);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -28,8 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             // Returns the new instance's handle. 0 signals failure.
             try
             {
-                var func_result = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingConstantMeasure4()));
-                return func_result;
+                return (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingConstantMeasure4()));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -51,8 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 // Resolve and cast errors are reported, and 0.0 is returned.
                 object _self_ = (global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self));
-                var func_result = (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingConstantMeasure4)_self_).Value);
-                return func_result;
+                return (((global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcWarpingConstantMeasure4)_self_).Value);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

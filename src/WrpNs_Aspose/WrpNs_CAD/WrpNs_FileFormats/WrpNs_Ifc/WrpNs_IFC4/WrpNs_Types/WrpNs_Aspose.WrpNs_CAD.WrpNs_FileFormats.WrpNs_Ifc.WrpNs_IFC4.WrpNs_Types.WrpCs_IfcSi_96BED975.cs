@@ -438,8 +438,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {try {
 
                 var minterop_self = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSolidAngleMeasure4) GenericMarshaler.ToObjInstance(arg_self);                
-                var minterop_result = minterop_self.Value;                
-                return minterop_result;
+                return minterop_self.Value;
                                     
             }
 
@@ -687,8 +686,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {try {
 
                 var minterop_self = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSoundPressureLevelMeasure4) GenericMarshaler.ToObjInstance(arg_self);                
-                var minterop_result = minterop_self.Value;                
-                return minterop_result;
+                return minterop_self.Value;
                                     
             }
 
@@ -829,8 +827,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {try {
 
                 var minterop_self = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSoundPowerMeasure4) GenericMarshaler.ToObjInstance(arg_self);                
-                var minterop_result = minterop_self.Value;                
-                return minterop_result;
+                return minterop_self.Value;
                                     
             }
 

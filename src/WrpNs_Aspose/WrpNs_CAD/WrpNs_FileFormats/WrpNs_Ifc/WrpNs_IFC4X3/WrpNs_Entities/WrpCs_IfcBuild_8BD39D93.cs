@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var retRawAspose = new IfcBuildingElementProxy4X3();
-                var retBack = GenericMarshaler.FromNotNullInstance(retRawAspose);
-                return retBack;
+                return GenericMarshaler.FromNotNullInstance(retRawAspose);
             }
             catch (PyInterruptContextException)
             {
@@ -57,8 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 {
                     retAsEnum = (int)ret.Value;
                 }
-                var retBack = retAsEnum;
-                return retBack;
+                return retAsEnum;
             }
             catch (PyInterruptContextException)
             {

@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var retRawAspose = new IfcBuildingStorey4X3();
-                var retBack = GenericMarshaler.FromNotNullInstance(retRawAspose);
-                return retBack;
+                return GenericMarshaler.FromNotNullInstance(retRawAspose);
             }
             catch (PyInterruptContextException)
             {
@@ -48,8 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var ret = instRawAspose.Elevation;
                 // Elevation goes back through FromObjInstance, so an unset elevation reaches the
                 // host as the marshaled form of null rather than as a failure.
-                var retBack = GenericMarshaler.FromObjInstance(ret);
-                return retBack;
+                return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException)
             {

@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var retRawAspose = new IfcBuilding4X3();
-                var retBack = GenericMarshaler.FromNotNullInstance(retRawAspose);
-                return retBack;
+                return GenericMarshaler.FromNotNullInstance(retRawAspose);
             }
             catch (PyInterruptContextException)
             {
@@ -49,8 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var ret = instRawAspose.ElevationOfRefHeight;
                 // Either elevation may be unset; that reaches the host as the marshaled form of
                 // null, not as an error.
-                var retBack = GenericMarshaler.FromObjInstance(ret);
-                return retBack;
+                return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException)
             {
@@ -94,8 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var instRawAspose = (IfcBuilding4X3) GenericMarshaler.ToObjInstance(arg_self);
         
                 var ret = instRawAspose.ElevationOfTerrain;
-                var retBack = GenericMarshaler.FromObjInstance(ret);
-                return retBack;
+                return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException)
             {
@@ -141,8 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // The address is an object reference passed back as a handle, so a change made
                 // through it by the host affects the address this building holds.
                 var ret = instRawAspose.BuildingAddress;
-                var retVarAsEx = GenericMarshaler.FromObjInstance(ret);
-                return retVarAsEx;
+                return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException)
             {

@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var retRawAspose = new IfcBuildingSystem4X3();
-                var retBack = GenericMarshaler.FromNotNullInstance(retRawAspose);
-                return retBack;
+                return GenericMarshaler.FromNotNullInstance(retRawAspose);
             }
             catch (PyInterruptContextException)
             {
@@ -53,8 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 {
                     retAsEnum = (int)ret.Value;
                 }
-                var retBack = retAsEnum;
-                return retBack;
+                return retAsEnum;
             }
             catch (PyInterruptContextException)
             {
@@ -104,8 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         
                 var ret = instRawAspose.LongName;
                 // An unset LongName comes back as the marshaled form of null.
-                var retBack = GenericMarshaler.FromObjInstance(ret);
-                return retBack;
+                return GenericMarshaler.FromObjInstance(ret);
             }
             catch (PyInterruptContextException)
             {

@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var retRawAspose = new IfcBuiltElementType4X3();
-                var retBack = GenericMarshaler.FromNotNullInstance(retRawAspose);
-                return retBack;
+                return GenericMarshaler.FromNotNullInstance(retRawAspose);
             }
             catch (PyInterruptContextException)
             {

@@ -28,8 +28,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var resPtr = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Depth);
-                return resPtr;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Depth);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -62,8 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var resPtr = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Width);
-                return resPtr;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Width);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -96,8 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var resPtr = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).WallThickness);
-                return resPtr;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).WallThickness);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -130,8 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var resPtr = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Girth);
-                return resPtr;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Girth);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -164,8 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var resPtr = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).InternalFilletRadius);
-                return resPtr;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCShapeProfileDef4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).InternalFilletRadius);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

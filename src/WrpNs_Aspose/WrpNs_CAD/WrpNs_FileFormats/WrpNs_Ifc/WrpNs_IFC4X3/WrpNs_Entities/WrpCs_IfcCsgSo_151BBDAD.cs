@@ -24,8 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                var resPtr = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCsgSolid4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TreeRootExpression);
-                return resPtr;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcCsgSolid4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TreeRootExpression);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -454,8 +454,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var res_ = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDocumentInformation4X3)GenericMarshaler.ToObjInstance(arg_self)).Confidentiality;
                 *argResHasValue = res_.HasValue ? 1 : 0;
-                var resValue_ = (res_.HasValue ? (int)res_.Value : 0);
-                return resValue_;
+                return (res_.HasValue ? (int)res_.Value : 0);
             }
             catch(PyInterruptContextException)
             {
@@ -492,8 +491,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var res_ = ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcDocumentInformation4X3)GenericMarshaler.ToObjInstance(arg_self)).Status;
                 *argResHasValue = res_.HasValue ? 1 : 0;
-                var resValue_ = (res_.HasValue ? (int)res_.Value : 0);
-                return resValue_;
+                return (res_.HasValue ? (int)res_.Value : 0);
             }
             catch(PyInterruptContextException)
             {

@@ -24,8 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var p_result = new IfcDocumentInformationRelationship4X3();
                 // FromNotNullInstance is used because a freshly constructed object can never be
                 // null.
-                var _m_result = GenericMarshaler.FromNotNullInstance(p_result);
-                return _m_result;
+                return GenericMarshaler.FromNotNullInstance(p_result);
             }
             catch (PyInterruptContextException)
             {

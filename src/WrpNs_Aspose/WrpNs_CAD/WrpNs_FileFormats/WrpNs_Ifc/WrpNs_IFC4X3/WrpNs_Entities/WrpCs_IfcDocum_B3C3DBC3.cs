@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var p_result = new IfcDocumentReference4X3();
-                var _m_result = GenericMarshaler.FromNotNullInstance(p_result);
-                return _m_result;
+                return GenericMarshaler.FromNotNullInstance(p_result);
             }
             catch (PyInterruptContextException)
             {

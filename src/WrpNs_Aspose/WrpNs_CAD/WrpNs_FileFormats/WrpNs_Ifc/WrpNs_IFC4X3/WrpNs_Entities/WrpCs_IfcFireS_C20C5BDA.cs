@@ -34,8 +34,7 @@ public static class WrpCs_IfcFireS_C20C5BDA {
             *argResHasValue = arg is not null ? 1 : 0;
             // Reads the enum through its underlying int; the host must map it back using the same
             // enum numbering.
-            var res = arg is not null ? (int)arg.Value : 0;
-            return res;
+            return arg is not null ? (int)arg.Value : 0;
         } catch (PyInterruptContextException) {
             return 0;
         } catch (Exception ex) {

@@ -17,8 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSource4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.Name;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -49,8 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSource4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.LightColour;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -78,8 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSource4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.AmbientIntensity;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -107,8 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSource4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.Intensity;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {

@@ -15,8 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static nint ctor_000_IfcLightIntensityDistribution4X3() {
             try {
-                var argOut_0 = GenericMarshaler.FromNotNullInstance(new IfcLightIntensityDistribution4X3());
-                return argOut_0;
+                return GenericMarshaler.FromNotNullInstance(new IfcLightIntensityDistribution4X3());
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -42,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 if (zz.HasValue) {
                     zz_Value = ((Int32)zz.Value);
                 }
-                var argOut_0 = zz_Value;
-                return argOut_0;
+                return zz_Value;
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {

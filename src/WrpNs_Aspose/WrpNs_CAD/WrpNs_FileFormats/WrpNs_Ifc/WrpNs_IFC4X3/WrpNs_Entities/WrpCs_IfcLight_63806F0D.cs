@@ -13,8 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         /// </summary>
         public static nint ctor_000_IfcLightDistributionData4X3() {
             try {
-                var argOut_0 = GenericMarshaler.FromNotNullInstance(new IfcLightDistributionData4X3());
-                return argOut_0;
+                return GenericMarshaler.FromNotNullInstance(new IfcLightDistributionData4X3());
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -30,8 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightDistributionData4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.MainPlaneAngle;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {

@@ -10,8 +10,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
     public static class WrpCs_IfcLight_8028AB34 {
         public static nint ctor_000_IfcLightSourcePositional4X3() {
             try {
-                var argOut_0 = GenericMarshaler.FromNotNullInstance(new IfcLightSourcePositional4X3());
-                return argOut_0;
+                return GenericMarshaler.FromNotNullInstance(new IfcLightSourcePositional4X3());
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -27,8 +26,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSourcePositional4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.Position;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -56,8 +54,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSourcePositional4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.Radius;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -85,8 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSourcePositional4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.ConstantAttenuation;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -114,8 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSourcePositional4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.DistanceAttenuation;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {
@@ -139,8 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try {
                 var self = (IfcLightSourcePositional4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var zz = self.QuadricAttenuation;
-                var argOut_0 = GenericMarshaler.FromObjInstance(zz);
-                return argOut_0;
+                return GenericMarshaler.FromObjInstance(zz);
             } catch (PyInterruptContextException) {
                 return 0;
             } catch (Exception __ex) {

@@ -150,8 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var obj_0 = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleDisplacement4X3();
-                var raw_0 = GenericMarshaler.FromNotNullInstance(obj_0);
-                return raw_0;
+                return GenericMarshaler.FromNotNullInstance(obj_0);
             }
             catch (PyInterruptContextException)
             {
@@ -172,8 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var prop_0 = self_0.DisplacementX;
                 // FromObjInstance accepts null, so an unset property comes back as a null handle
                 // rather than an error.
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -194,8 +192,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleDisplacement4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.DisplacementY;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -214,8 +211,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleDisplacement4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.DisplacementZ;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -234,8 +230,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleDisplacement4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.RotationalDisplacementRX;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -254,8 +249,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleDisplacement4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.RotationalDisplacementRY;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -274,8 +268,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleDisplacement4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.RotationalDisplacementRZ;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {

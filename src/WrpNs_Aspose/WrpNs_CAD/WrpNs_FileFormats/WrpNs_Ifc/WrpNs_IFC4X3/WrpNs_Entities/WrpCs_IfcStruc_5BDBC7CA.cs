@@ -146,8 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var obj_0 = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleForce4X3();
-                var raw_0 = GenericMarshaler.FromNotNullInstance(obj_0);
-                return raw_0;
+                return GenericMarshaler.FromNotNullInstance(obj_0);
             }
             catch (PyInterruptContextException)
             {
@@ -168,8 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 var prop_0 = self_0.ForceX;
                 // A null property is passed through as a null handle, which cannot be told apart
                 // from a failure except by an exception being reported.
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -188,8 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleForce4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.ForceY;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -208,8 +205,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleForce4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.ForceZ;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -228,8 +224,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleForce4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.MomentX;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -248,8 +243,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleForce4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.MomentY;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {
@@ -268,8 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 var self_0 = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcStructuralLoadSingleForce4X3)GenericMarshaler.ToObjInstance(arg_self);
                 var prop_0 = self_0.MomentZ;
-                var raw_0 = GenericMarshaler.FromObjInstance(prop_0);
-                return raw_0;
+                return GenericMarshaler.FromObjInstance(prop_0);
             }
             catch (PyInterruptContextException)
             {

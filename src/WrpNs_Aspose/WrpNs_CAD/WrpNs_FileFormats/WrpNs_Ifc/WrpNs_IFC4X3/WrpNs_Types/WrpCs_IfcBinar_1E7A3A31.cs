@@ -31,8 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static long get_Value(IntPtr arg_self) {
             try {
                 var arg_self_cs = (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBinary4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var invokeRes = arg_self_cs.Value;
-                return invokeRes;
+                return arg_self_cs.Value;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 return 0;
             } catch(System.Exception exc) {

@@ -33,8 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static bool get_Value(IntPtr arg_self) {
             try {
                 var arg_self_cs = (global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoolean4X3)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var invokeRes = arg_self_cs.Value;
-                return invokeRes;
+                return arg_self_cs.Value;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
                 // On failure this returns false, which is also a valid Value, so only the reported
                 // error tells the two apart.

@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var localRetInst_0 = new IfcPlanarForceMeasure4X3();
-                var localRetIptr_1 = GenericMarshaler.FromNotNullInstance(localRetInst_0);
-                return localRetIptr_1;
+                return GenericMarshaler.FromNotNullInstance(localRetInst_0);
             }
             catch (PyInterruptContextException iex)
             {
@@ -44,8 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var localObjInst_0 = GenericMarshaler.ToObjInstance((nint)arg_self);
-                var localRetInst_1 = ((IfcPlanarForceMeasure4X3)localObjInst_0).Value;
-                return localRetInst_1;
+                return ((IfcPlanarForceMeasure4X3)localObjInst_0).Value;
             }
             catch (PyInterruptContextException iex)
             {

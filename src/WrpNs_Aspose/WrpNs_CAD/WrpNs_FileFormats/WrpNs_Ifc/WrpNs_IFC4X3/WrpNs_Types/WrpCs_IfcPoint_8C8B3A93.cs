@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var localRetInst_0 = new IfcPointOrVertexPoint4X3();
-                var localRetIptr_1 = GenericMarshaler.FromNotNullInstance(localRetInst_0);
-                return localRetIptr_1;
+                return GenericMarshaler.FromNotNullInstance(localRetInst_0);
             }
             catch (PyInterruptContextException iex)
             {

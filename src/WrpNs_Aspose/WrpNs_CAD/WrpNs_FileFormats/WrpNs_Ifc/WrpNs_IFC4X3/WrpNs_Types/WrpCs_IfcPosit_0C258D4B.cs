@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var localRetInst_0 = new IfcPositiveInteger4X3();
-                var localRetIptr_1 = GenericMarshaler.FromNotNullInstance(localRetInst_0);
-                return localRetIptr_1;
+                return GenericMarshaler.FromNotNullInstance(localRetInst_0);
             }
             catch (PyInterruptContextException iex)
             {
@@ -44,8 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var localRetInst_0 = ((IfcPositiveInteger4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
-                var localRetIptr_1 = GenericMarshaler.FromObjInstance(localRetInst_0);
-                return localRetIptr_1;
+                return GenericMarshaler.FromObjInstance(localRetInst_0);
             }
             catch (PyInterruptContextException iex)
             {

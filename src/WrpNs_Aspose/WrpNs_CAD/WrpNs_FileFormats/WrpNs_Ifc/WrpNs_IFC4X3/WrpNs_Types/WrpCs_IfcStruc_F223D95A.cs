@@ -16,8 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				csRetVal = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcStructuralActivityAssignmentSelect4X3();
 				// FromNotNullInstance is used because a freshly constructed object can never be
 				// null.
-				var unmangedVal = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(csRetVal);
-				return unmangedVal;
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(csRetVal);
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -14,8 +14,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 				Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSurfaceOrFaceSurface4X3 csRetVal; // C# method returned value
 				csRetVal = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcSurfaceOrFaceSurface4X3();
 				// A newly constructed object is never null, so the not-null conversion applies.
-				var unmangedVal = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(csRetVal);
-				return unmangedVal;
+				return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(csRetVal);
 			}
 			catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

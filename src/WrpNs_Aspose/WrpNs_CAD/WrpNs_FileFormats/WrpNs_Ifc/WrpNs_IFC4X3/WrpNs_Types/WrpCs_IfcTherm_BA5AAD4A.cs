@@ -35,8 +35,7 @@ public static double get_Value(System.IntPtr arg_self)
 {
 try
 {
-var vCsR = ((IFC4X3Types.IfcThermalAdmittanceMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
-return vCsR;
+return ((IFC4X3Types.IfcThermalAdmittanceMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
 }
 catch (PyInterruptContextException vCsE)
 {

@@ -38,8 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 var self = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcVolumeMeasure4X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                var res = self.Value;
-                return res;
+                return self.Value;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException )
             {

@@ -343,8 +343,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try
             {
                 var wrp_this = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.Canvas)GenericMarshaler.ToObjInstance(arg_self);
-                var wrp_r = wrp_this.Opacity;
-                return wrp_r;
+                return wrp_this.Opacity;
             }
             catch (PyInterruptContextException)
             {
@@ -506,8 +505,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try
             {
                 var wrp_this = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.Canvas)GenericMarshaler.ToObjInstance(arg_self);
-                var wrp_r = wrp_this.RenderOptionsEdgeModeSpecified;
-                return wrp_r;
+                return wrp_this.RenderOptionsEdgeModeSpecified;
             }
             catch (PyInterruptContextException)
             {
