@@ -106,8 +106,7 @@ public static class WrpCs_FileForm_0C69CB9B
         try
         {
             FileFormatMetadataAttribute __self = (FileFormatMetadataAttribute)(GenericMarshaler.ToObjInstance(arg_self));
-            bool __result = __self.Input;
-            return __result;
+            return __self.Input;
         }
         catch (PyInterruptContextException)
         {
@@ -126,8 +125,7 @@ public static class WrpCs_FileForm_0C69CB9B
         try
         {
             FileFormatMetadataAttribute __self = (FileFormatMetadataAttribute)(GenericMarshaler.ToObjInstance(arg_self));
-            bool __result = __self.Output;
-            return __result;
+            return __self.Output;
         }
         catch (PyInterruptContextException)
         {

@@ -64,8 +64,7 @@ public static class WrpCs_FileStre_F5933944
         try
         {
             FileStreamContainer __self = (FileStreamContainer)(GenericMarshaler.ToObjInstance(arg_self));
-            bool __result = __self.IsTemporal;
-            return __result;
+            return __self.IsTemporal;
         }
         catch (PyInterruptContextException)
         {
@@ -106,8 +105,7 @@ public static class WrpCs_FileStre_F5933944
         try
         {
             FileStreamContainer __self = (FileStreamContainer)(GenericMarshaler.ToObjInstance(arg_self));
-            bool __result = __self.IsCreated;
-            return __result;
+            return __self.IsCreated;
         }
         catch (PyInterruptContextException)
         {

@@ -49,8 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var objInst = (Aspose.CAD.PixelDataFormat)GenericMarshaler.ToObjInstance( arg_self );
-                long rv = (long)objInst.PixelFormat;
-                return rv;
+                return (long)objInst.PixelFormat;
             }
             catch (PyInterruptContextException) { return 0L; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -71,8 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var objInst = (Aspose.CAD.PixelDataFormat)GenericMarshaler.ToObjInstance( arg_self );
-                int rv = objInst.BitsPerPixel;
-                return rv;
+                return objInst.BitsPerPixel;
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -93,8 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var objInst = (Aspose.CAD.PixelDataFormat)GenericMarshaler.ToObjInstance( arg_self );
-                int rv = objInst.ChannelsCount;
-                return rv;
+                return objInst.ChannelsCount;
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -116,8 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             {
                 var objInst = (Aspose.CAD.PixelDataFormat)GenericMarshaler.ToObjInstance( arg_self );
                 var rv = objInst.ChannelBits;
-                nint rvOut = GenericMarshaler.FromObjInstance(rv);
-                return rvOut;
+                return GenericMarshaler.FromObjInstance(rv);
             }
             catch (PyInterruptContextException) { return 0; }
             #if NETCOREAPP2_1_OR_GREATER

@@ -150,8 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var objInst = (SiApiStruct<Aspose.CAD.PointF>)GenericMarshaler.ToObjInstance( arg_self );
-                bool rv = objInst.Value.IsEmpty;
-                return rv;
+                return objInst.Value.IsEmpty;
             }
             catch (PyInterruptContextException) { return false; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -172,8 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var objInst = (SiApiStruct<Aspose.CAD.PointF>)GenericMarshaler.ToObjInstance( arg_self );
-                float rv = objInst.Value.X;
-                return rv;
+                return objInst.Value.X;
             }
             catch (PyInterruptContextException) { return 0f; }
             #if NETCOREAPP2_1_OR_GREATER
@@ -211,8 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 var objInst = (SiApiStruct<Aspose.CAD.PointF>)GenericMarshaler.ToObjInstance( arg_self );
-                float rv = objInst.Value.Y;
-                return rv;
+                return objInst.Value.Y;
             }
             catch (PyInterruptContextException) { return 0f; }
             #if NETCOREAPP2_1_OR_GREATER

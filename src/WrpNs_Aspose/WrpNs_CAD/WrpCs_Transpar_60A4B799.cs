@@ -22,8 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 Aspose.CAD.TransparencySupporter _t1 = new Aspose.CAD.TransparencySupporter();
-                IntPtr _t2 = (IntPtr)GenericMarshaler.FromNotNullInstance(_t1);
-                return _t2;
+                return (IntPtr)GenericMarshaler.FromNotNullInstance(_t1);
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -45,8 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 Aspose.CAD.TransparencySupporter _t1 = (Aspose.CAD.TransparencySupporter)GenericMarshaler.ToObjInstance(arg_self);
-                float _t2 = _t1.Opacity;
-                return _t2;
+                return _t1.Opacity;
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -20,8 +20,7 @@ public static class WrpCs_IObjectW_7F1F98B8
         {
             // Size is a value type, so it is boxed inside an SiApiStruct before being handed out;
             // the Python side receives a copy, and changes to it do not reach the bounded object.
-            System.IntPtr ret_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Size>((global::Aspose.CAD.Size)((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Size));
-            return ret_0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Size>((global::Aspose.CAD.Size)((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Size));
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -44,8 +43,7 @@ public static class WrpCs_IObjectW_7F1F98B8
         {
             // Bounds is returned as a copy in an SiApiStruct wrapper, the same shape the Process
             // methods accept back under VarGui_T_Struct.
-            System.IntPtr ret_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Rectangle>((global::Aspose.CAD.Rectangle)((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Bounds));
-            return ret_0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Rectangle>((global::Aspose.CAD.Rectangle)((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Bounds));
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -66,8 +64,7 @@ public static class WrpCs_IObjectW_7F1F98B8
     {
         try
         {
-            int ret_0 = ((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Width;
-            return ret_0;
+            return ((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Width;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -87,8 +84,7 @@ public static class WrpCs_IObjectW_7F1F98B8
     {
         try
         {
-            int ret_0 = ((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Height;
-            return ret_0;
+            return ((global::Aspose.CAD.IObjectWithBounds)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Height;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -562,8 +558,7 @@ public static class WrpCs_IPsdColo_6ED0C61C
     {
         try
         {
-            short ret_0 = ((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TransparentIndex;
-            return ret_0;
+            return ((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TransparentIndex;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -585,8 +580,7 @@ public static class WrpCs_IPsdColo_6ED0C61C
     {
         try
         {
-            bool ret_0 = ((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasTransparentColor;
-            return ret_0;
+            return ((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).HasTransparentColor;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -605,8 +599,7 @@ public static class WrpCs_IPsdColo_6ED0C61C
         {
             // Color is copied into an SiApiStruct wrapper, so the caller holds a snapshot of the
             // palette's transparent color.
-            System.IntPtr ret_0 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Color>((global::Aspose.CAD.Color)((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TransparentColor));
-            return ret_0;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Color>((global::Aspose.CAD.Color)((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TransparentColor));
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -626,8 +619,7 @@ public static class WrpCs_IPsdColo_6ED0C61C
             // The array is read once and converted by FromBytes; a zero pointer is returned if
             // either step throws.
             byte[] value_2 = ((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RawEntries;
-            IntPtr value_4 = global::Aspose.WrpGen.Interop.GenericMarshaler.FromBytes(value_2);
-            return value_4;
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromBytes(value_2);
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {
@@ -647,8 +639,7 @@ public static class WrpCs_IPsdColo_6ED0C61C
     {
         try
         {
-            int ret_0 = ((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RawEntriesCount;
-            return ret_0;
+            return ((global::Aspose.CAD.IPsdColorPalette)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RawEntriesCount;
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {

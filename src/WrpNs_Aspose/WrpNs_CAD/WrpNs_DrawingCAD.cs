@@ -298,8 +298,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_CommonDefini
             {
                 // Value yields the struct held by the box, so reading X works on that copy; the
                 // getter has no way to change the stored point.
-                double res = ((SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>) GenericMarshaler.ToObjInstance(arg_self)).Value.X;
-                return res;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>) GenericMarshaler.ToObjInstance(arg_self)).Value.X;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0.0; }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0.0; }
@@ -312,8 +311,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_CommonDefini
         {
             try
             {
-                double res = ((SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>) GenericMarshaler.ToObjInstance(arg_self)).Value.Y;
-                return res;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>) GenericMarshaler.ToObjInstance(arg_self)).Value.Y;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0.0; }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0.0; }
@@ -326,8 +324,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Iges.WrpNs_CommonDefini
         {
             try
             {
-                double res = ((SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>) GenericMarshaler.ToObjInstance(arg_self)).Value.Z;
-                return res;
+                return ((SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>) GenericMarshaler.ToObjInstance(arg_self)).Value.Z;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0.0; }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0.0; }
@@ -455,8 +452,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc
         {
             try
             {
-                System.Int32 res = ((Aspose.CAD.FileFormats.Ifc.IfcEntity) GenericMarshaler.ToObjInstance(arg_self)).EntityLabel;
-                return res;
+                return ((Aspose.CAD.FileFormats.Ifc.IfcEntity) GenericMarshaler.ToObjInstance(arg_self)).EntityLabel;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return 0; }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); return 0; }

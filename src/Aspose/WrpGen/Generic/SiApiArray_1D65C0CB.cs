@@ -71,8 +71,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 CAD.FileFormats.Cgm.Classes.CgmColor[] obj = (CAD.FileFormats.Cgm.Classes.CgmColor[])handle.Target;
-                IntPtr ret = GenericMarshaler.FromObjInstance(obj[index]);
-                return ret;
+                return GenericMarshaler.FromObjInstance(obj[index]);
             } catch (PyInterruptContextException) {
                 return default(IntPtr);
             } catch (Exception ex) {

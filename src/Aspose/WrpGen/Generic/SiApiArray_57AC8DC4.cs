@@ -102,8 +102,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 ushort[] list = (ushort[])handle.Target;
-                ushort item = list[index];
-                return item;
+                return list[index];
             }
             catch (PyInterruptContextException thrown) 
             {

@@ -93,8 +93,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle gch = GCHandle.FromIntPtr(listPtr);
 				var arr = (Surface[])gch.Target;
-				nint res = GenericMarshaler.FromObjInstance(arr[index]);
-				return res;
+				return GenericMarshaler.FromObjInstance(arr[index]);
 			}
 			catch (PyInterruptContextException)
 			{

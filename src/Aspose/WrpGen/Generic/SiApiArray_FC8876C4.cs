@@ -24,8 +24,7 @@ public static unsafe class SiApiArray_FC8876C4
             var handle = GCHandle.FromIntPtr(listPtr);
             var thisPtr = (Vector3F[])handle.Target;
 
-            int result = thisPtr.Length;
-            return result;
+            return thisPtr.Length;
         }
         catch (PyInterruptContextException) { return -1; }
         catch (Exception e) { ExchangeHost.ReportException(e); return -1; }

@@ -161,8 +161,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn> list = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn>)listHandle.Target;
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.DataTable.CadDataTableColumn item = list[index];
-                IntPtr __result0 = GenericMarshaler.FromObjInstance(item);
-                return __result0;
+                return GenericMarshaler.FromObjInstance(item);
 
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException )

@@ -602,8 +602,7 @@ namespace Aspose.WrpGen.Generic
 
                 if (start < end)
                 {
-                    int val = list.IndexOf((CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
-                    return val;
+                    return list.IndexOf((CadEmbeddedObject)GenericMarshaler.ToObjInstance(arg_0), start, end - start);
                 }
                 return -1;
             }

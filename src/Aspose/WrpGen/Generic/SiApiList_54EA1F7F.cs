@@ -731,8 +731,7 @@ static readonly IComparer<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> btp_mHiTo
 		{
 			if ((*arg).Kind == 0)
 			{
-				List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> src = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace>)GenericMarshaler.ToObjInstance((*arg).Value)!;
-				return src;
+				return (List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace>)GenericMarshaler.ToObjInstance((*arg).Value)!;
 			}
 			else if ((*arg).Kind == 2)
 			{

@@ -18,8 +18,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var listObjX = (List<Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawableEntityBase>)GCHandle.FromIntPtr(listPtr).Target;
-                int result = listObjX.Count;
-                return result;
+                return listObjX.Count;
             }
             catch (PyInterruptContextException)
             {

@@ -128,8 +128,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle ptrh = GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>)ptrh.Target;
                 var item = list[index];
-                IntPtr ptr = GenericMarshaler.FromObjInstance(item);
-                return ptr;
+                return GenericMarshaler.FromObjInstance(item);
             } catch (PyInterruptContextException) {
                 return IntPtr.Zero;
             } catch (Exception caughtExc) {

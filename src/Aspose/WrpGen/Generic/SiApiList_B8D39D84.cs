@@ -24,8 +24,7 @@ public static class SiApiList_B8D39D84
     try
     {
       GCHandle vHandle = GCHandle.FromIntPtr(listPtr);
-      int ret = ((List<CadCodeValue>)(vHandle.Target)).Count;
-      return ret;
+      return ((List<CadCodeValue>)(vHandle.Target)).Count;
     }
     catch(PyInterruptContextException)
     {

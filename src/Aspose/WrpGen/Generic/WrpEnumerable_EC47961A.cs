@@ -22,8 +22,7 @@ namespace Aspose.WrpGen.Generic
                 throw Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
             
             // The iterator is wrapped in the same holder scope as this collection.
-            WrpEnumerator_EC47961A enumerator = Aspose.WrpGen.Interop.ProtoObjectMarshaler.ToPyObjHolder<WrpEnumerator_EC47961A>(resNatP, false, HolderScope);
-            return enumerator;
+            return Aspose.WrpGen.Interop.ProtoObjectMarshaler.ToPyObjHolder<WrpEnumerator_EC47961A>(resNatP, false, HolderScope);
         }
 
         IEnumerator IEnumerable.GetEnumerator()

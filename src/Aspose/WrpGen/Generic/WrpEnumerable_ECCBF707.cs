@@ -21,8 +21,7 @@ namespace Aspose.WrpGen.Generic
             if (resNatP == IntPtr.Zero)
                 throw Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
             
-            WrpEnumerator_ECCBF707 enumerator = Aspose.WrpGen.Interop.ProtoObjectMarshaler.ToPyObjHolder<WrpEnumerator_ECCBF707>(resNatP, false, HolderScope);
-            return enumerator;
+            return Aspose.WrpGen.Interop.ProtoObjectMarshaler.ToPyObjHolder<WrpEnumerator_ECCBF707>(resNatP, false, HolderScope);
         }
 
         IEnumerator IEnumerable.GetEnumerator()

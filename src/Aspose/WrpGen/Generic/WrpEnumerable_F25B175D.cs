@@ -21,8 +21,7 @@ namespace Aspose.WrpGen.Generic
             if (resNatP == IntPtr.Zero)
                 throw Aspose.WrpGen.Interop.PyExceptionFactory.CallbackInvalidOperation();
             
-            WrpEnumerator_F25B175D enumerator = Aspose.WrpGen.Interop.ProtoObjectMarshaler.ToPyObjHolder<WrpEnumerator_F25B175D>(resNatP, false, HolderScope);
-            return enumerator;
+            return Aspose.WrpGen.Interop.ProtoObjectMarshaler.ToPyObjHolder<WrpEnumerator_F25B175D>(resNatP, false, HolderScope);
         }
 
         IEnumerator IEnumerable.GetEnumerator()

@@ -73,8 +73,7 @@ public static class WrpCs_Html5Opt_8183ACCA
 		global::System.IntPtr arg_self)
 	{
 		try {
-			bool res = ((global::Aspose.CAD.ImageOptions.Html5Options)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FullHtmlPage;
-			return res;
+			return ((global::Aspose.CAD.ImageOptions.Html5Options)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).FullHtmlPage;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			// The default value of false is also a valid setting. A failure can only be detected
 			// through the reported error.

@@ -281,8 +281,7 @@ public static class WrpCs_ImageOpt_BB495482
 		global::System.IntPtr arg_self)
 	{
 		try {
-			int res = ((global::Aspose.CAD.ImageOptions.ImageOptionsBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Timeout;
-			return res;
+			return ((global::Aspose.CAD.ImageOptions.ImageOptionsBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Timeout;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return default;
 		} catch (global::System.Exception ex_Interop) {
@@ -338,8 +337,7 @@ public static class WrpCs_ImageOpt_BB495482
 		global::System.IntPtr arg_self)
 	{
 		try {
-			bool res = ((global::Aspose.CAD.ImageOptions.ImageOptionsBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RenderToGraphicsBound;
-			return res;
+			return ((global::Aspose.CAD.ImageOptions.ImageOptionsBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).RenderToGraphicsBound;
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return default;
 		} catch (global::System.Exception ex_Interop) {

@@ -21,8 +21,7 @@ public static class WrpCs_VectorRa_E5E728B1
             // A handle to an object of another type makes this cast throw InvalidCastException,
             // which is reported like any other failure.
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            float res = self.BorderX;
-            return res;
+            return self.BorderX;
         }
         catch (PyInterruptContextException)
         {
@@ -92,8 +91,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            float res = self.BorderY;
-            return res;
+            return self.BorderY;
         }
         catch (PyInterruptContextException)
         {
@@ -124,8 +122,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            float res = self.PageHeight;
-            return res;
+            return self.PageHeight;
         }
         catch (PyInterruptContextException)
         {
@@ -197,8 +194,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            float res = self.PageWidth;
-            return res;
+            return self.PageWidth;
         }
         catch (PyInterruptContextException)
         {
@@ -229,8 +225,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            float res = self.PageDepth;
-            return res;
+            return self.PageDepth;
         }
         catch (PyInterruptContextException)
         {
@@ -300,8 +295,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            bool res = self.EmbedBackground;
-            return res;
+            return self.EmbedBackground;
         }
         catch (PyInterruptContextException)
         {
@@ -406,8 +400,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            bool res = self.ContentAsBitmap;
-            return res;
+            return self.ContentAsBitmap;
         }
         catch (PyInterruptContextException)
         {
@@ -473,8 +466,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            float res = self.LineScale;
-            return res;
+            return self.LineScale;
         }
         catch (PyInterruptContextException)
         {
@@ -505,8 +497,7 @@ public static class WrpCs_VectorRa_E5E728B1
         try
         {
             VectorRasterizationOptions self = ((VectorRasterizationOptions)GenericMarshaler.ToObjInstance(arg_self));
-            float res = self.RelativeScale;
-            return res;
+            return self.RelativeScale;
         }
         catch (PyInterruptContextException)
         {

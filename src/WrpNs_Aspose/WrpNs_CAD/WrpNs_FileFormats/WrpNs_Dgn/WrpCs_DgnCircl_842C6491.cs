@@ -22,8 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn
                 // InvalidCastException, which is reported, and the method returns a zero handle.
                 DgnCircle retVal = new DgnCircle((DgnPoint)GenericMarshaler.ToObjInstance(arg_0), arg_1, (Aspose.CAD.FileFormats.Dgn.DgnTransform.DgnQuaternion)GenericMarshaler.ToObjInstance(arg_2));
                 // The new instance is never null, so the not-null wrapper applies.
-                nint outObj = GenericMarshaler.FromNotNullInstance(retVal);
-                return outObj;
+                return GenericMarshaler.FromNotNullInstance(retVal);
             }
             catch (PyInterruptContextException pyi)
             {

@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dicom
             {
                 Compression retVal = new Compression();
                 // FromNotNullInstance is used because a freshly constructed object is never null.
-                nint outObj = GenericMarshaler.FromNotNullInstance(retVal);
-                return outObj;
+                return GenericMarshaler.FromNotNullInstance(retVal);
             }
             catch (PyInterruptContextException pyi)
             {

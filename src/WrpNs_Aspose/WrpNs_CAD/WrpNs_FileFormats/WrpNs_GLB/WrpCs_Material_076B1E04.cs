@@ -230,8 +230,7 @@ public static Boolean get_HasDefaultContent(
 {
   try
   {
-    Boolean callResult = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.MaterialChannel>)GenericMarshaler.ToObjInstance(arg_self)).Value.HasDefaultContent;
-    return callResult;
+    return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.MaterialChannel>)GenericMarshaler.ToObjInstance(arg_self)).Value.HasDefaultContent;
   }
   catch(PyInterruptContextException __flow_pex)
   {
@@ -292,8 +291,7 @@ public static Int32 get_TextureCoordinate(
 {
   try
   {
-    Int32 callResult = ((SiApiStruct<Aspose.CAD.FileFormats.GLB.MaterialChannel>)GenericMarshaler.ToObjInstance(arg_self)).Value.TextureCoordinate;
-    return callResult;
+    return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.MaterialChannel>)GenericMarshaler.ToObjInstance(arg_self)).Value.TextureCoordinate;
   }
   catch(PyInterruptContextException __flow_pex)
   {

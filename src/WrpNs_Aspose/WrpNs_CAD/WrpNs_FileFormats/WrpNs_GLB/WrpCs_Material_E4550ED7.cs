@@ -165,8 +165,7 @@ public static Single get_AlphaCutoff(
 {
   try
   {
-    Single callResult = ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).AlphaCutoff;
-    return callResult;
+    return ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).AlphaCutoff;
   }
   catch(PyInterruptContextException __flow_pex)
   {
@@ -207,8 +206,7 @@ public static Boolean get_DoubleSided(
 {
   try
   {
-    Boolean callResult = ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).DoubleSided;
-    return callResult;
+    return ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).DoubleSided;
   }
   catch(PyInterruptContextException __flow_pex)
   {
@@ -249,8 +247,7 @@ public static Boolean get_Unlit(
 {
   try
   {
-    Boolean callResult = ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).Unlit;
-    return callResult;
+    return ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).Unlit;
   }
   catch(PyInterruptContextException __flow_pex)
   {
@@ -290,8 +287,7 @@ public static Single get_IndexOfRefraction(
 {
   try
   {
-    Single callResult = ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).IndexOfRefraction;
-    return callResult;
+    return ((Aspose.CAD.FileFormats.GLB.Material)GenericMarshaler.ToObjInstance(arg_self)).IndexOfRefraction;
   }
   catch(PyInterruptContextException __flow_pex)
   {

@@ -69,8 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.ResourceBlock r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.ResourceBlock)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).Signature;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).Signature;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -88,8 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.ResourceBlock r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.ResourceBlock)arg_tgt);
-				Int16 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).ID;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).ID;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -131,8 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd
 				// The string goes back to the host as a new handle, and a failed conversion
 				// surfaces as an interrupt. A null Name is passed through to the marshaler
 				// unchanged.
-				nint r_ret_cvt = GenericMarshaler.FromString(r_ret_adp, PyExceptionOrigin.PyInterrupt);
-				return r_ret_cvt;
+				return GenericMarshaler.FromString(r_ret_adp, PyExceptionOrigin.PyInterrupt);
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -174,8 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.ResourceBlock r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.ResourceBlock)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).DataSize;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).DataSize;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -193,8 +189,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.ResourceBlock r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.ResourceBlock)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).Size;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).Size;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -212,8 +207,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.ResourceBlock r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.ResourceBlock)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).MinimalVersion;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)r_tgt).MinimalVersion;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -232,8 +226,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd
 		{
 			try
 			{
-				Int32 r_ret = Aspose.CAD.FileFormats.Psd.ResourceBlock.ResouceBlockSignature;
-				return r_ret;
+				return Aspose.CAD.FileFormats.Psd.ResourceBlock.ResouceBlockSignature;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{

@@ -46,8 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 // which is reported to the host. The same holds for every accessor in this class.
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = ((CadEntityBase)self_CastTo).TypeName;
-                int ret_net = (int)arg_Res;
-                return ret_net;
+                return (int)arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -66,8 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.LastLeaderVertex;
-                System.IntPtr ret_net = GenericMarshaler.FromObjInstance(arg_Res);
-                return ret_net;
+                return GenericMarshaler.FromObjInstance(arg_Res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -107,8 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.HorizontalDirection;
-                System.IntPtr ret_net = GenericMarshaler.FromObjInstance(arg_Res);
-                return ret_net;
+                return GenericMarshaler.FromObjInstance(arg_Res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -206,8 +203,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 // PyInterrupt is passed as the exception origin, so a failure while converting the
                 // string comes back as the interrupt exception handled just below rather than
                 // through ReportException.
-                System.IntPtr ret_net = GenericMarshaler.FromString(arg_Res, PyExceptionOrigin.PyInterrupt);
-                return ret_net;
+                return GenericMarshaler.FromString(arg_Res, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -247,8 +243,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.AssociatedAnnotation;
-                System.IntPtr ret_net = GenericMarshaler.FromString(arg_Res, PyExceptionOrigin.PyInterrupt);
-                return ret_net;
+                return GenericMarshaler.FromString(arg_Res, PyExceptionOrigin.PyInterrupt);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -284,8 +279,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.NormalVector;
-                System.IntPtr ret_net = GenericMarshaler.FromObjInstance(arg_Res);
-                return ret_net;
+                return GenericMarshaler.FromObjInstance(arg_Res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -321,8 +315,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.AnnotationPlacementPointOffset;
-                System.IntPtr ret_net = GenericMarshaler.FromObjInstance(arg_Res);
-                return ret_net;
+                return GenericMarshaler.FromObjInstance(arg_Res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -417,8 +410,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.PathType;
-                short ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -454,8 +446,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.CreationFlag;
-                short ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -491,8 +482,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.HookLineCreationFlag;
-                short ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -528,8 +518,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.HookLineFlag;
-                short ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -569,8 +558,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.TextHeight;
-                double ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -610,8 +598,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.TextWidth;
-                double ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -651,8 +638,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.VerticesCount;
-                short ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -735,8 +721,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.AnnotType;
-                short ret_net = arg_Res;
-                return ret_net;
+                return arg_Res;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -772,8 +757,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.EndPointPrj;
-                System.IntPtr ret_net = GenericMarshaler.FromObjInstance(arg_Res);
-                return ret_net;
+                return GenericMarshaler.FromObjInstance(arg_Res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -809,8 +793,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.Extrusion;
-                System.IntPtr ret_net = GenericMarshaler.FromObjInstance(arg_Res);
-                return ret_net;
+                return GenericMarshaler.FromObjInstance(arg_Res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -846,8 +829,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 var self_CastTo = (CadLeader)GenericMarshaler.ToObjInstance(arg_self);
                 var arg_Res = self_CastTo.OffsetBlock;
-                System.IntPtr ret_net = GenericMarshaler.FromObjInstance(arg_Res);
-                return ret_net;
+                return GenericMarshaler.FromObjInstance(arg_Res);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -49,8 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 // CadMLeader declares for that name. The (int) conversion fixes the wire format to
                 // a 32-bit integer, so a change to the enum's underlying type would need this line
                 // updated as well.
-                int r_value = (int)((Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)self).TypeName;
-                return r_value;
+                return (int)((Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)self).TypeName;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -150,8 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static bool get_TextDirectionNegative(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                bool r_value = self.TextDirectionNegative;
-                return r_value;
+                return self.TextDirectionNegative;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -186,8 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_TextAlignInIpe(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.TextAlignInIpe;
-                return r_value;
+                return self.TextAlignInIpe;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -217,8 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_TextAttachmentPoint(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.TextAttachmentPoint;
-                return r_value;
+                return self.TextAttachmentPoint;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -248,8 +244,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_TextAttachmentDirection(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.TextAttachmentDirection;
-                return r_value;
+                return self.TextAttachmentDirection;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -275,8 +270,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_BottomTextAttachmentDirection(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.BottomTextAttachmentDirection;
-                return r_value;
+                return self.BottomTextAttachmentDirection;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -302,8 +296,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_TopTextAttachmentDirection(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.TopTextAttachmentDirection;
-                return r_value;
+                return self.TopTextAttachmentDirection;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -333,8 +326,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static double get_BlockContentRotation(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                double r_value = self.BlockContentRotation;
-                return r_value;
+                return self.BlockContentRotation;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -363,8 +355,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_BlockContentConnectionType(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.BlockContentConnectionType;
-                return r_value;
+                return self.BlockContentConnectionType;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -391,8 +382,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static bool get_EnableAnnotationScale(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                bool r_value = self.EnableAnnotationScale;
-                return r_value;
+                return self.EnableAnnotationScale;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -422,8 +412,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static int get_ArrowheadIndex(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                int r_value = self.ArrowheadIndex;
-                return r_value;
+                return self.ArrowheadIndex;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -487,8 +476,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_ContentType(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.ContentType;
-                return r_value;
+                return self.ContentType;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -541,8 +529,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_TextLeftAttachmentType(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.TextLeftAttachmentType;
-                return r_value;
+                return self.TextLeftAttachmentType;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -573,8 +560,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static int get_TextRightAttachmentType(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                int r_value = self.TextRightAttachmentType;
-                return r_value;
+                return self.TextRightAttachmentType;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -600,8 +586,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_TextAngleType(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.TextAngleType;
-                return r_value;
+                return self.TextAngleType;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -627,8 +612,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_TextAlignmentType(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.TextAlignmentType;
-                return r_value;
+                return self.TextAlignmentType;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -658,8 +642,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static int get_TextColor(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                int r_value = self.TextColor;
-                return r_value;
+                return self.TextColor;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -686,8 +669,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static bool get_EnableFrameText(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                bool r_value = self.EnableFrameText;
-                return r_value;
+                return self.EnableFrameText;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -744,8 +726,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static int get_PropertyOverrideFlag(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                int r_value = self.PropertyOverrideFlag;
-                return r_value;
+                return self.PropertyOverrideFlag;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -802,8 +783,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_LeaderLineWeight(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.LeaderLineWeight;
-                return r_value;
+                return self.LeaderLineWeight;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -830,8 +810,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static bool get_EnableLanding(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                bool r_value = self.EnableLanding;
-                return r_value;
+                return self.EnableLanding;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -858,8 +837,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static bool get_EnableDogleg(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                bool r_value = self.EnableDogleg;
-                return r_value;
+                return self.EnableDogleg;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -889,8 +867,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static double get_DoglegLength(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                double r_value = self.DoglegLength;
-                return r_value;
+                return self.DoglegLength;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -916,8 +893,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static double get_ArrowheadSize(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                double r_value = self.ArrowheadSize;
-                return r_value;
+                return self.ArrowheadSize;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -1059,8 +1035,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static short get_LeaderType(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                short r_value = self.LeaderType;
-                return r_value;
+                return self.LeaderType;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -1086,8 +1061,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static int get_BlockContentColor(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                int r_value = self.BlockContentColor;
-                return r_value;
+                return self.BlockContentColor;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -1113,8 +1087,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static int get_LeaderLineColor(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                int r_value = self.LeaderLineColor;
-                return r_value;
+                return self.LeaderLineColor;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -1140,8 +1113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static double get_TextHeight(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                double r_value = self.TextHeight;
-                return r_value;
+                return self.TextHeight;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {
@@ -1168,8 +1140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         public static bool get_LeaderExtendedToText(System.IntPtr arg_self) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader self = (Aspose.CAD.FileFormats.Cad.CadObjects.CadMLeader)GenericMarshaler.ToObjInstance(arg_self);
-                bool r_value = self.LeaderExtendedToText;
-                return r_value;
+                return self.LeaderExtendedToText;
             } catch (PyInterruptContextException) {
                 return default;
             } catch (System.Exception x) {

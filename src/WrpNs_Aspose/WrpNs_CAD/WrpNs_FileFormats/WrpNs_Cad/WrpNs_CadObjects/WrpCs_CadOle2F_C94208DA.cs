@@ -41,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                int __result = (int)(((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)__o_self).TypeName);
-                return __result;
+                return (int)(((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)__o_self).TypeName);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -68,8 +67,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromString((__o_self.OleDataEnd), PyExceptionOrigin.PyInterrupt);
-                return __result;
+                return GenericMarshaler.FromString((__o_self.OleDataEnd), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -115,8 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromBytes((__o_self.BinaryData));
-                return __result;
+                return GenericMarshaler.FromBytes((__o_self.BinaryData));
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -162,8 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                int __result = (__o_self.BinaryDataLength2);
-                return __result;
+                return (__o_self.BinaryDataLength2);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -208,8 +204,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                short __result = (__o_self.TileModeDescriptor);
-                return __result;
+                return (__o_self.TileModeDescriptor);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -254,8 +249,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                short __result = (__o_self.OleObjectType);
-                return __result;
+                return (__o_self.OleObjectType);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -302,8 +296,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromObjInstance((__o_self.LowerRightCorner));
-                return __result;
+                return GenericMarshaler.FromObjInstance((__o_self.LowerRightCorner));
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -349,8 +342,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromObjInstance((__o_self.UpperLeftCorner));
-                return __result;
+                return GenericMarshaler.FromObjInstance((__o_self.UpperLeftCorner));
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -396,8 +388,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromObjInstance((__o_self.UpperRightCorner));
-                return __result;
+                return GenericMarshaler.FromObjInstance((__o_self.UpperRightCorner));
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -442,8 +433,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromObjInstance((__o_self.LowerLeftCorner));
-                return __result;
+                return GenericMarshaler.FromObjInstance((__o_self.LowerLeftCorner));
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -489,8 +479,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromString((__o_self.BinaryDataLength1), PyExceptionOrigin.PyInterrupt);
-                return __result;
+                return GenericMarshaler.FromString((__o_self.BinaryDataLength1), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -536,8 +525,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                short __result = (__o_self.VersionNumber);
-                return __result;
+                return (__o_self.VersionNumber);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -582,8 +570,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                int __result = (__o_self.Extents);
-                return __result;
+                return (__o_self.Extents);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -628,8 +615,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOle2Frame)GenericMarshaler.ToObjInstance(arg_self);
-                byte __result = (__o_self.Unknown1);
-                return __result;
+                return (__o_self.Unknown1);
             }
             catch (PyInterruptContextException __pyic_ex)
             {

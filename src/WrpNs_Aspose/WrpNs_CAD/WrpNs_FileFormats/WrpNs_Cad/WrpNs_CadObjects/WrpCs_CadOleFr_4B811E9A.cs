@@ -41,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                int __result = (int)(((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)__o_self).TypeName);
-                return __result;
+                return (int)(((global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)__o_self).TypeName);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -65,8 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromString((__o_self.OleDataEnd), PyExceptionOrigin.PyInterrupt);
-                return __result;
+                return GenericMarshaler.FromString((__o_self.OleDataEnd), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -108,8 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                IntPtr __result = GenericMarshaler.FromBytes((__o_self.BinaryData));
-                return __result;
+                return GenericMarshaler.FromBytes((__o_self.BinaryData));
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -154,8 +151,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                int __result = (__o_self.BinaryDataLength);
-                return __result;
+                return (__o_self.BinaryDataLength);
             }
             catch (PyInterruptContextException __pyic_ex)
             {
@@ -197,8 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             try
             {
                 global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame __o_self=(global::Aspose.CAD.FileFormats.Cad.CadObjects.CadOleFrame)GenericMarshaler.ToObjInstance(arg_self);
-                short __result = (__o_self.VersionNumber);
-                return __result;
+                return (__o_self.VersionNumber);
             }
             catch (PyInterruptContextException __pyic_ex)
             {

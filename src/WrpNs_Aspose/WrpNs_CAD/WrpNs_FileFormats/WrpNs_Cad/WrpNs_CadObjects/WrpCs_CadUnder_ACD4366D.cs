@@ -46,8 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 // ExtrusionDirection is declared on CadExtrudedEntityBase, so the handle is cast
                 // to CadUnderlay first and then up to that base. A handle of any other type fails
                 // the first cast and ends in the reported-exception path.
-                nint oRes = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Cad.CadObjects.CadExtrudedEntityBase)(Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ExtrusionDirection);
-                return oRes;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Cad.CadObjects.CadExtrudedEntityBase)(Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ExtrusionDirection);
             }
             catch (PyInterruptContextException)
             {
@@ -86,8 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
                 // The string is marshalled with PyInterrupt as its error origin, so a conversion
                 // failure surfaces as the interrupt exception and returns 0 without being
                 // reported.
-                nint oRes = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).AcDbUnderlayDefinitionObjectId, PyExceptionOrigin.PyInterrupt);
-                return oRes;
+                return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).AcDbUnderlayDefinitionObjectId, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -123,8 +121,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                short oRes = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).Contrast;
-                return oRes;
+                return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).Contrast;
             }
             catch (PyInterruptContextException)
             {
@@ -156,8 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                short oRes = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).Fade;
-                return oRes;
+                return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).Fade;
             }
             catch (PyInterruptContextException)
             {
@@ -228,8 +224,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                nint oRes = GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).InsertionPoint);
-                return oRes;
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).InsertionPoint);
             }
             catch (PyInterruptContextException)
             {
@@ -261,8 +256,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                double oRes = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).RotationAngle;
-                return oRes;
+                return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).RotationAngle;
             }
             catch (PyInterruptContextException)
             {
@@ -296,8 +290,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                nint oRes = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).UnderlayPath, PyExceptionOrigin.PyInterrupt);
-                return oRes;
+                return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).UnderlayPath, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -329,8 +322,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                nint oRes = GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).UnderlayName, PyExceptionOrigin.PyInterrupt);
-                return oRes;
+                return GenericMarshaler.FromString(((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).UnderlayName, PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException)
             {
@@ -362,8 +354,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                double oRes = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ScaleX;
-                return oRes;
+                return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ScaleX;
             }
             catch (PyInterruptContextException)
             {
@@ -395,8 +386,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                double oRes = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ScaleY;
-                return oRes;
+                return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ScaleY;
             }
             catch (PyInterruptContextException)
             {
@@ -428,8 +418,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                double oRes = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ScaleZ;
-                return oRes;
+                return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).ScaleZ;
             }
             catch (PyInterruptContextException)
             {
@@ -465,8 +454,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                int oRes = (int)((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).Flags;
-                return oRes;
+                return (int)((Aspose.CAD.FileFormats.Cad.CadObjects.CadUnderlay)GenericMarshaler.ToObjInstance(arg_self)).Flags;
             }
             catch (PyInterruptContextException)
             {

@@ -35,8 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         {
             try
             {
-                int oRes = ((Aspose.CAD.FileFormats.Cad.CadObjects.CadVbaProject)GenericMarshaler.ToObjInstance(arg_self)).BytesNumber;
-                return oRes;
+                return ((Aspose.CAD.FileFormats.Cad.CadObjects.CadVbaProject)GenericMarshaler.ToObjInstance(arg_self)).BytesNumber;
             }
             catch (PyInterruptContextException)
             {
@@ -70,8 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 // The byte array is converted into a host bytes object. A failure returns 0, the
                 // same value as "no data".
-                nint oRes = GenericMarshaler.FromBytes(((Aspose.CAD.FileFormats.Cad.CadObjects.CadVbaProject)GenericMarshaler.ToObjInstance(arg_self)).BinaryObjectData);
-                return oRes;
+                return GenericMarshaler.FromBytes(((Aspose.CAD.FileFormats.Cad.CadObjects.CadVbaProject)GenericMarshaler.ToObjInstance(arg_self)).BinaryObjectData);
             }
             catch (PyInterruptContextException)
             {

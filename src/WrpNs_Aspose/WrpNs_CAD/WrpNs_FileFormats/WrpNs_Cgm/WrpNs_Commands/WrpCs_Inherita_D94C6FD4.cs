@@ -27,8 +27,7 @@ public static class WrpCs_Inherita_D94C6FD4
       Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter(le_0);
       // FromNotNullInstance is used because a constructor result is never null, so the handle
       // handed back is always non-zero on success.
-      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
-      return ret_alloc;
+      return Interop.GenericMarshaler.FromNotNullInstance(t_holder);
     } // try.
     catch (Interop.PyInterruptContextException)
     {
@@ -57,8 +56,7 @@ public static class WrpCs_Inherita_D94C6FD4
       // The count is passed on unchanged beside the array, so the host is expected to keep it
       // matched to the number of values it sent.
       Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter(le_0, le_1, arg_2);
-      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
-      return ret_alloc;
+      return Interop.GenericMarshaler.FromNotNullInstance(t_holder);
     } // try.
     catch (Interop.PyInterruptContextException)
     {
@@ -179,8 +177,7 @@ public static class WrpCs_Inherita_D94C6FD4
     try
     {
       Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.InheritanceFilter)Interop.GenericMarshaler.ToObjInstance(arg_self);
-      System.Int32 ret_alloc = ctx_self.Setting;
-      return ret_alloc;
+      return ctx_self.Setting;
     } // try.
     catch (Interop.PyInterruptContextException)
     {

@@ -24,8 +24,7 @@ public static class WrpCs_IntegerP_CDF7DB8E
     {
       Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)Interop.GenericMarshaler.ToObjInstance(arg_0);
       Aspose.CAD.FileFormats.Cgm.Commands.IntegerPrecision t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.IntegerPrecision(le_0);
-      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
-      return ret_alloc;
+      return Interop.GenericMarshaler.FromNotNullInstance(t_holder);
     } // try.
     catch (Interop.PyInterruptContextException)
     {
@@ -51,8 +50,7 @@ public static class WrpCs_IntegerP_CDF7DB8E
       // The precision goes to the constructor unchanged; any range rules belong to
       // IntegerPrecision, not to this layer.
       Aspose.CAD.FileFormats.Cgm.Commands.IntegerPrecision t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.IntegerPrecision(le_0, arg_1);
-      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
-      return ret_alloc;
+      return Interop.GenericMarshaler.FromNotNullInstance(t_holder);
     } // try.
     catch (Interop.PyInterruptContextException)
     {
@@ -130,8 +128,7 @@ public static class WrpCs_IntegerP_CDF7DB8E
     {
       Aspose.CAD.FileFormats.Cgm.Commands.IntegerPrecision ctx_self = (Aspose.CAD.FileFormats.Cgm.Commands.IntegerPrecision)Interop.GenericMarshaler.ToObjInstance(arg_self);
       // The value is returned as it is, with no conversion.
-      System.Int32 ret_alloc = ctx_self.Precision;
-      return ret_alloc;
+      return ctx_self.Precision;
     } // try.
     catch (Interop.PyInterruptContextException)
     {

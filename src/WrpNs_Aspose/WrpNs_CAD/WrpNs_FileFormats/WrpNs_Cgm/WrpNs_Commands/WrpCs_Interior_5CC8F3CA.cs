@@ -25,8 +25,7 @@ public static class WrpCs_Interior_5CC8F3CA
     {
       Aspose.CAD.FileFormats.Cgm.CgmFile le_0 = (Aspose.CAD.FileFormats.Cgm.CgmFile)Interop.GenericMarshaler.ToObjInstance(arg_0);
       Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode(le_0);
-      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
-      return ret_alloc;
+      return Interop.GenericMarshaler.FromNotNullInstance(t_holder);
     } // try.
     catch (Interop.PyInterruptContextException)
     {
@@ -52,8 +51,7 @@ public static class WrpCs_Interior_5CC8F3CA
       // The host sends the mode as an Int32 and it is cast to SpecificationMode with no range
       // check, so undefined numbers pass through.
       Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode t_holder = new Aspose.CAD.FileFormats.Cgm.Commands.InteriorStyleSpecificationMode(le_0, (Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode)arg_1);
-      System.IntPtr ret_alloc = Interop.GenericMarshaler.FromNotNullInstance(t_holder);
-      return ret_alloc;
+      return Interop.GenericMarshaler.FromNotNullInstance(t_holder);
     } // try.
     catch (Interop.PyInterruptContextException)
     {

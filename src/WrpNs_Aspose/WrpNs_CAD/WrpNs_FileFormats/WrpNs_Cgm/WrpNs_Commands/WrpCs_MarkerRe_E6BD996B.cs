@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             // through ExchangeHost.ReportException.
             try 
             {
-                System.IntPtr r = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!))));
-                return r;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!))));
             }
             catch (PyInterruptContextException)
             {
@@ -40,8 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                System.IntPtr r = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!)), arg_1, arg_2, arg_3, ((global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor)(GenericMarshaler.ToObjInstance(arg_4)!))));
-                return r;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!)), arg_1, arg_2, arg_3, ((global::Aspose.CAD.FileFormats.Cgm.Classes.CgmColor)(GenericMarshaler.ToObjInstance(arg_4)!))));
             }
             catch (PyInterruptContextException)
             {
@@ -126,8 +124,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                int r = ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Index;
-                return r;
+                return ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Index;
             }
             catch (PyInterruptContextException)
             {
@@ -165,8 +162,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                int r = ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Type;
-                return r;
+                return ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Type;
             }
             catch (PyInterruptContextException)
             {
@@ -204,8 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                double r = ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Size;
-                return r;
+                return ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Size;
             }
             catch (PyInterruptContextException)
             {
@@ -244,8 +239,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                System.IntPtr r = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Color);
-                return r;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerRepresentation)GenericMarshaler.ToObjInstance(arg_self)!).Color);
             }
             catch (PyInterruptContextException)
             {

@@ -15,8 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                System.IntPtr r = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSize(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!))));
-                return r;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSize(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!))));
             }
             catch (PyInterruptContextException)
             {
@@ -36,8 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                System.IntPtr r = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSize(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!)), arg_1));
-                return r;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSize(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!)), arg_1));
             }
             catch (PyInterruptContextException)
             {
@@ -118,8 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                double r = ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSize)GenericMarshaler.ToObjInstance(arg_self)!).Width;
-                return r;
+                return ((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSize)GenericMarshaler.ToObjInstance(arg_self)!).Width;
             }
             catch (PyInterruptContextException)
             {

@@ -11,8 +11,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                System.IntPtr r = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSizeSpecificationMode(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!))));
-                return r;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSizeSpecificationMode(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!))));
             }
             catch (PyInterruptContextException)
             {
@@ -34,8 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             try 
             {
                 // Zero is returned if the CgmFile handle is bad or construction throws.
-                System.IntPtr r = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSizeSpecificationMode(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!)), ((global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode)(arg_1))));
-                return r;
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSizeSpecificationMode(((global::Aspose.CAD.FileFormats.Cgm.CgmFile)(GenericMarshaler.ToObjInstance(arg_0)!)), ((global::Aspose.CAD.FileFormats.Cgm.Enums.SpecificationMode)(arg_1))));
             }
             catch (PyInterruptContextException)
             {
@@ -116,8 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             try 
             {
-                int r = (int)(((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSizeSpecificationMode)GenericMarshaler.ToObjInstance(arg_self)!).Mode);
-                return r;
+                return (int)(((global::Aspose.CAD.FileFormats.Cgm.Commands.MarkerSizeSpecificationMode)GenericMarshaler.ToObjInstance(arg_self)!).Mode);
             }
             catch (PyInterruptContextException)
             {

@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			try
 			{
 				Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce r_ret = new Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce();
-				nint r_ret_cvt = GenericMarshaler.FromNotNullInstance(r_ret);
-				return r_ret_cvt;
+				return GenericMarshaler.FromNotNullInstance(r_ret);
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -41,8 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).GuideCount;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).GuideCount;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -60,8 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).HeaderVersion;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).HeaderVersion;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -101,8 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).GridCycleX;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).GridCycleX;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -142,8 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).GridCycleY;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt).GridCycleY;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -182,8 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 				Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)arg_tgt);
 				// Read through the ResourceBlock base type, so the result is whatever that base
 				// property reports for this block.
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt)).DataSize;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt)).DataSize;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -201,8 +195,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			{
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)arg_tgt);
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt)).MinimalVersion;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)((Aspose.CAD.FileFormats.Psd.Resources.GridAndGuidesResouce)r_tgt)).MinimalVersion;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{

@@ -20,8 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 			try
 			{
 				Aspose.CAD.FileFormats.Psd.Resources.Thumbnail4Resource r_ret = new Aspose.CAD.FileFormats.Psd.Resources.Thumbnail4Resource();
-				nint r_ret_cvt = GenericMarshaler.FromNotNullInstance(r_ret);
-				return r_ret_cvt;
+				return GenericMarshaler.FromNotNullInstance(r_ret);
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{
@@ -40,8 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Psd.WrpNs_Resources
 				object arg_tgt = GenericMarshaler.ToObjInstance((nint)arg_self);
 				Aspose.CAD.FileFormats.Psd.Resources.Thumbnail4Resource r_tgt = unchecked((Aspose.CAD.FileFormats.Psd.Resources.Thumbnail4Resource)arg_tgt);
 				// MinimalVersion is read through the ResourceBlock base type.
-				Int32 r_ret = ((Aspose.CAD.FileFormats.Psd.ResourceBlock)((Aspose.CAD.FileFormats.Psd.Resources.Thumbnail4Resource)r_tgt)).MinimalVersion;
-				return r_ret;
+				return ((Aspose.CAD.FileFormats.Psd.ResourceBlock)((Aspose.CAD.FileFormats.Psd.Resources.Thumbnail4Resource)r_tgt)).MinimalVersion;
 			}
 			catch (PyInterruptContextException ex_PyInterrupt)
 			{

@@ -127,8 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items {
         /// </summary>
         public static int get_Udegree(IntPtr arg_self) {
             try {
-                System.Int32 protoResObj = ((Aspose.CAD.FileFormats.Stp.Items.StepBsplineSurface)GenericMarshaler.ToObjInstance(arg_self)).Udegree;
-                return protoResObj;
+                return ((Aspose.CAD.FileFormats.Stp.Items.StepBsplineSurface)GenericMarshaler.ToObjInstance(arg_self)).Udegree;
             }
             catch (PyInterruptContextException) {
                 return default;
@@ -153,8 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items {
         }
         public static int get_Vdegree(IntPtr arg_self) {
             try {
-                System.Int32 protoResObj = ((Aspose.CAD.FileFormats.Stp.Items.StepBsplineSurface)GenericMarshaler.ToObjInstance(arg_self)).Vdegree;
-                return protoResObj;
+                return ((Aspose.CAD.FileFormats.Stp.Items.StepBsplineSurface)GenericMarshaler.ToObjInstance(arg_self)).Vdegree;
             }
             catch (PyInterruptContextException) {
                 return default;
@@ -181,8 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items {
             try {
                 // ItemType is read through the StepRepresentationItem base class and returned as
                 // an int.
-                System.Int32 protoResObj = (int)((Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)(Aspose.CAD.FileFormats.Stp.Items.StepBsplineSurface)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
-                return protoResObj;
+                return (int)((Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem)(Aspose.CAD.FileFormats.Stp.Items.StepBsplineSurface)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
             }
             catch (PyInterruptContextException) {
                 return default;

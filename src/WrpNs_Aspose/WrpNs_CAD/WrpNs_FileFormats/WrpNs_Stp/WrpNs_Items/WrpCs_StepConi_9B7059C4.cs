@@ -117,8 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 var VAl_1 = (StepConicalSurface)GenericMarshaler.ToObjInstance(arg_self);
-                var VAl_2 = VAl_1.Radius;
-                return VAl_2;
+                return VAl_1.Radius;
             }
             catch (PyInterruptContextException _x)
             {
@@ -161,8 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 var VAl_1 = (StepConicalSurface)GenericMarshaler.ToObjInstance(arg_self);
-                var VAl_2 = VAl_1.Semi_angle;
-                return VAl_2;
+                return VAl_1.Semi_angle;
             }
             catch (PyInterruptContextException _x)
             {

@@ -85,8 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 var VAl_1 = (StepCoordinatesList)GenericMarshaler.ToObjInstance(arg_self);
-                var VAl_2 = VAl_1.NPoints;
-                return VAl_2;
+                return VAl_1.NPoints;
             }
             catch (PyInterruptContextException _x)
             {

@@ -132,8 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 var VAl_1 = (StepCurveStyle)GenericMarshaler.ToObjInstance(arg_self);
-                var VAl_2 = VAl_1.CurveWidth;
-                return VAl_2;
+                return VAl_1.CurveWidth;
             }
             catch (PyInterruptContextException _x)
             {

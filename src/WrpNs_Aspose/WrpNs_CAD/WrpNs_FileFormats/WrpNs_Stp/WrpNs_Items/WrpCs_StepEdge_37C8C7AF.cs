@@ -50,8 +50,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
                 // ItemType is cast to its underlying int, since the enum itself cannot cross the
                 // boundary. A failure returns 0, which the caller cannot tell apart from an enum
                 // member whose value is 0.
-                int __retVal = (int) ((global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeCurve)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
-                return __retVal;
+                return (int) ((global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeCurve)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
             }
             catch (PyInterruptContextException)
             {
@@ -109,8 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                bool __retVal = ((global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeCurve)GenericMarshaler.ToObjInstance(arg_self)).IsSameSense;
-                return __retVal;
+                return ((global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeCurve)GenericMarshaler.ToObjInstance(arg_self)).IsSameSense;
             }
             catch (PyInterruptContextException)
             {

@@ -46,8 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 // A failure returns 0 here as well, which looks the same as an item type whose
                 // value is 0.
-                int __retVal = (int) ((global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeLoop)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
-                return __retVal;
+                return (int) ((global::Aspose.CAD.FileFormats.Stp.Items.StepEdgeLoop)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
             }
             catch (PyInterruptContextException)
             {

@@ -44,8 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 // A failure returns 0, which cannot be told apart from an item type whose value is
                 // 0.
-                int __retVal = (int) ((global::Aspose.CAD.FileFormats.Stp.Items.StepEllipse)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
-                return __retVal;
+                return (int) ((global::Aspose.CAD.FileFormats.Stp.Items.StepEllipse)GenericMarshaler.ToObjInstance(arg_self)).ItemType;
             }
             catch (PyInterruptContextException)
             {
@@ -98,8 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             {
                 // A failure returns 0.0, which is also a possible semi-axis value, so the reported
                 // exception is the only way to detect an error.
-                double __retVal = ((global::Aspose.CAD.FileFormats.Stp.Items.StepEllipse)GenericMarshaler.ToObjInstance(arg_self)).SemiAxis1;
-                return __retVal;
+                return ((global::Aspose.CAD.FileFormats.Stp.Items.StepEllipse)GenericMarshaler.ToObjInstance(arg_self)).SemiAxis1;
             }
             catch (PyInterruptContextException)
             {
@@ -134,8 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
             try
             {
                 // As with SemiAxis1, a failure returns 0.0.
-                double __retVal = ((global::Aspose.CAD.FileFormats.Stp.Items.StepEllipse)GenericMarshaler.ToObjInstance(arg_self)).SemiAxis2;
-                return __retVal;
+                return ((global::Aspose.CAD.FileFormats.Stp.Items.StepEllipse)GenericMarshaler.ToObjInstance(arg_self)).SemiAxis2;
             }
             catch (PyInterruptContextException)
             {

@@ -45,8 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         var result = this_obj.Representation;
         // The property may be null, so this uses FromObjInstance rather than the not-null variant
         // used by the constructor.
-        IntPtr varResult = GenericMarshaler.FromObjInstance(result);
-        return varResult;
+        return GenericMarshaler.FromObjInstance(result);
       }
       catch(PyInterruptContextException pyCtxEx)
       {
@@ -64,8 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
       {
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentation)GenericMarshaler.ToObjInstance(arg_self);
         var result = this_obj.ValueRepresentationItem;
-        IntPtr varResult = GenericMarshaler.FromObjInstance(result);
-        return varResult;
+        return GenericMarshaler.FromObjInstance(result);
       }
       catch(PyInterruptContextException pyCtxEx)
       {
@@ -102,8 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         var result = this_obj.ItemType;
         // Enum values cross the boundary as plain int; 0 is also the error result, so the host
         // cannot tell a zero item type from a failure without the reported exception.
-        int varResult = (int)result;
-        return varResult;
+        return (int)result;
       }
       catch(PyInterruptContextException pyCtxEx)
       {

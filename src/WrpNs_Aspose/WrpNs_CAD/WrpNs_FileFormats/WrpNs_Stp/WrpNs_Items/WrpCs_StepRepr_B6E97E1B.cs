@@ -34,8 +34,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
       {
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationRelationship)GenericMarshaler.ToObjInstance(arg_self);
         var result = this_obj.ItemType;
-        int varResult = (int)result;
-        return varResult;
+        return (int)result;
       }
       catch(PyInterruptContextException pyCtxEx)
       {
@@ -99,8 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         // Rep1 and Rep2 are the two ends of the relationship; either may be null, so the non-null
         // marshaler is not used.
         var result = this_obj.Rep1;
-        IntPtr varResult = GenericMarshaler.FromObjInstance(result);
-        return varResult;
+        return GenericMarshaler.FromObjInstance(result);
       }
       catch(PyInterruptContextException pyCtxEx)
       {
@@ -136,8 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
       {
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationRelationship)GenericMarshaler.ToObjInstance(arg_self);
         var result = this_obj.Rep2;
-        IntPtr varResult = GenericMarshaler.FromObjInstance(result);
-        return varResult;
+        return GenericMarshaler.FromObjInstance(result);
       }
       catch(PyInterruptContextException pyCtxEx)
       {

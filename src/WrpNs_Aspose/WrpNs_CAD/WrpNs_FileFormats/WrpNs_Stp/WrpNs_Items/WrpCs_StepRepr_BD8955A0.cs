@@ -33,8 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
       {
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationRelationshipWithTransformation)GenericMarshaler.ToObjInstance(arg_self);
         var result = this_obj.ItemType;
-        int varResult = (int)result;
-        return varResult;
+        return (int)result;
       }
       catch(PyInterruptContextException pyCtxEx)
       {
@@ -56,8 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
       {
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationRelationshipWithTransformation)GenericMarshaler.ToObjInstance(arg_self);
         var result = this_obj.Transformation;
-        IntPtr varResult = GenericMarshaler.FromObjInstance(result);
-        return varResult;
+        return GenericMarshaler.FromObjInstance(result);
       }
       catch(PyInterruptContextException pyCtxEx)
       {

@@ -58,8 +58,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
       {
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepShapeDefinitionRepresentation)GenericMarshaler.ToObjInstance(arg_self);
         var result = this_obj.ItemType;
-        int varResult = (int)result;
-        return varResult;
+        return (int)result;
       }
       catch(PyInterruptContextException pyCtxEx)
       {
@@ -78,8 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepShapeDefinitionRepresentation)GenericMarshaler.ToObjInstance(arg_self);
         // May be null when the default constructor was used and no value was set.
         var result = this_obj.ProductDefinitionShape;
-        IntPtr varResult = GenericMarshaler.FromObjInstance(result);
-        return varResult;
+        return GenericMarshaler.FromObjInstance(result);
       }
       catch(PyInterruptContextException pyCtxEx)
       {
@@ -116,8 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         var this_obj = (global::Aspose.CAD.FileFormats.Stp.Items.StepShapeDefinitionRepresentation)GenericMarshaler.ToObjInstance(arg_self);
         // May be null when unset; null and error both come back as IntPtr.Zero.
         var result = this_obj.ShapeRepresentation;
-        IntPtr varResult = GenericMarshaler.FromObjInstance(result);
-        return varResult;
+        return GenericMarshaler.FromObjInstance(result);
       }
       catch(PyInterruptContextException pyCtxEx)
       {

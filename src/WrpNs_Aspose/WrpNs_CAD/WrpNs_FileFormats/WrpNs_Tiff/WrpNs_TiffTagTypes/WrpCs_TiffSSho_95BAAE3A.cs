@@ -84,8 +84,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffSShortType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffSShortType) GenericMarshaler.ToObjInstance(arg_self);
                 Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter val_arg_0 = (Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter) GenericMarshaler.ToObjInstance(arg_0);
                 // Calls through the TiffDataType base type, so the base member is the one invoked.
-                Int64 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).WriteAdditionalData(val_arg_0);
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).WriteAdditionalData(val_arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -176,8 +175,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
             try
             {
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffSShortType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffSShortType) GenericMarshaler.ToObjInstance(arg_self);
-                UInt32 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType) val_self).ElementSize;
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffCommonArrayType) val_self).ElementSize;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -74,8 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUndefinedType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUndefinedType) GenericMarshaler.ToObjInstance(arg_self);
                 Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter val_arg_0 = (Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter) GenericMarshaler.ToObjInstance(arg_0);
                 // Goes through the TiffDataType base member.
-                Int64 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).WriteAdditionalData(val_arg_0);
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).WriteAdditionalData(val_arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -141,8 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
             try
             {
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUndefinedType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUndefinedType) GenericMarshaler.ToObjInstance(arg_self);
-                UInt32 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).Count;
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).Count;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -186,8 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
             try
             {
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUndefinedType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUndefinedType) GenericMarshaler.ToObjInstance(arg_self);
-                UInt32 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).DataSize;
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).DataSize;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -56,8 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
             {
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType) GenericMarshaler.ToObjInstance(arg_self);
                 Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter val_arg_0 = (Aspose.CAD.FileFormats.Tiff.FileManagement.TiffStreamWriter) GenericMarshaler.ToObjInstance(arg_0);
-                Int64 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).WriteAdditionalData(val_arg_0);
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).WriteAdditionalData(val_arg_0);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -78,8 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
             try
             {
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType) GenericMarshaler.ToObjInstance(arg_self);
-                UInt32 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).Count;
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).Count;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -100,8 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
             try
             {
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType) GenericMarshaler.ToObjInstance(arg_self);
-                UInt32 val_res = val_self.OffsetOrValue;
-                return val_res;
+                return val_self.OffsetOrValue;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -167,8 +164,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Tiff.WrpNs_TiffTagTypes
             try
             {
                 Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType val_self = (Aspose.CAD.FileFormats.Tiff.TiffTagTypes.TiffUnknownType) GenericMarshaler.ToObjInstance(arg_self);
-                UInt32 val_res = ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).DataSize;
-                return val_res;
+                return ((Aspose.CAD.FileFormats.Tiff.TiffDataType) val_self).DataSize;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -214,8 +214,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                short retVal = @this.FieldLength;
-                return retVal;
+                return @this.FieldLength;
             }
             catch (PyInterruptContextException)
             {
@@ -344,8 +343,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                short retVal = @this.AttributeFlags;
-                return retVal;
+                return @this.AttributeFlags;
             }
             catch (PyInterruptContextException)
             {
@@ -460,8 +458,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                double retVal = @this.AttributeTextRotation;
-                return retVal;
+                return @this.AttributeTextRotation;
             }
             catch (PyInterruptContextException)
             {
@@ -494,8 +491,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                double retVal = @this.TextRotation;
-                return retVal;
+                return @this.TextRotation;
             }
             catch (PyInterruptContextException)
             {
@@ -605,8 +601,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                double retVal = @this.TextHeight;
-                return retVal;
+                return @this.TextHeight;
             }
             catch (PyInterruptContextException)
             {
@@ -673,8 +668,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                double retVal = @this.Thickness;
-                return retVal;
+                return @this.Thickness;
             }
             catch (PyInterruptContextException)
             {
@@ -707,8 +701,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                double retVal = @this.ObliqueAngle;
-                return retVal;
+                return @this.ObliqueAngle;
             }
             catch (PyInterruptContextException)
             {
@@ -744,8 +737,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                double retVal = @this.RelativeScale;
-                return retVal;
+                return @this.RelativeScale;
             }
             catch (PyInterruptContextException)
             {
@@ -778,8 +770,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                double retVal = @this.AttributeRelativeScale;
-                return retVal;
+                return @this.AttributeRelativeScale;
             }
             catch (PyInterruptContextException)
             {
@@ -815,8 +806,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                short retVal = @this.TextFlags;
-                return retVal;
+                return @this.TextFlags;
             }
             catch (PyInterruptContextException)
             {
@@ -853,8 +843,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                short retVal = @this.TextJustH;
-                return retVal;
+                return @this.TextJustH;
             }
             catch (PyInterruptContextException)
             {
@@ -890,8 +879,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 CadAttrib @this = (CadAttrib)GenericMarshaler.ToObjInstance(arg_self);
-                short retVal = @this.TextJustV;
-                return retVal;
+                return @this.TextJustV;
             }
             catch (PyInterruptContextException)
             {

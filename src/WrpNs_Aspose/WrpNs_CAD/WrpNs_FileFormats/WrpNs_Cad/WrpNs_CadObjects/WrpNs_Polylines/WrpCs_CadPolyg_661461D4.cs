@@ -110,8 +110,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				double _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Elevation;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Elevation;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -151,8 +150,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				double _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).EndWidth;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).EndWidth;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -192,8 +190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				short _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MeshMVertexCount;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MeshMVertexCount;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -233,8 +230,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				short _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MeshNVertexCount;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).MeshNVertexCount;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -270,8 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				double _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).StartWidth;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).StartWidth;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -307,8 +302,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				short _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SurfaceMDensity;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SurfaceMDensity;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -344,8 +338,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				short _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SurfaceNDensity;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SurfaceNDensity;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -381,8 +374,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				short _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SurfaceType;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).SurfaceType;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -418,8 +410,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
 		{
 			try
 			{
-				double _ret = (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Thickness;
-				return _ret;
+				return (( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolylineBase)( global::Aspose.CAD.FileFormats.Cad.CadObjects.Polylines.CadPolygonMesh)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Thickness;
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -45,8 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool get_W2dChannel(IntPtr arg_self) {
             try {
-                System.Boolean protoResObj = ((Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfFileHeuristics)GenericMarshaler.ToObjInstance(arg_self)).W2dChannel;
-                return protoResObj;
+                return ((Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfFileHeuristics)GenericMarshaler.ToObjInstance(arg_self)).W2dChannel;
             }
             catch (PyInterruptContextException) {
                 return default;
@@ -79,8 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_Whip.WrpNs_Ob
         [return: MarshalAs(UnmanagedType.I1)]
         public static bool get_ShouldApplyTransform(IntPtr arg_self) {
             try {
-                System.Boolean protoResObj = ((Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfFileHeuristics)GenericMarshaler.ToObjInstance(arg_self)).ShouldApplyTransform;
-                return protoResObj;
+                return ((Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfFileHeuristics)GenericMarshaler.ToObjInstance(arg_self)).ShouldApplyTransform;
             }
             catch (PyInterruptContextException) {
                 return default;

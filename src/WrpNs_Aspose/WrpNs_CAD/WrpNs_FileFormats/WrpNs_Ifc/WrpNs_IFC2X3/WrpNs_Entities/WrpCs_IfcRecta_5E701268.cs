@@ -264,8 +264,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 IfcRectangularTrimmedSurface2X3 self = (IfcRectangularTrimmedSurface2X3)GenericMarshaler.ToObjInstance(arg_self);
-                bool retV_0 = self.Usense;
-                return retV_0;
+                return self.Usense;
             }
             catch (PyInterruptContextException)
             {
@@ -309,8 +308,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 IfcRectangularTrimmedSurface2X3 self = (IfcRectangularTrimmedSurface2X3)GenericMarshaler.ToObjInstance(arg_self);
-                bool retV_0 = self.Vsense;
-                return retV_0;
+                return self.Vsense;
             }
             catch (PyInterruptContextException)
             {

@@ -16,8 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlabType2X3());
-				return vLocal_result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlabType2X3());
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -16,8 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3());
-				return vLocal_result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3());
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -38,8 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3)GenericMarshaler.ToObjInstance(arg_self)).SlippageX);
-				return vLocal_result;
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3)GenericMarshaler.ToObjInstance(arg_self)).SlippageX);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -78,8 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3)GenericMarshaler.ToObjInstance(arg_self)).SlippageY);
-				return vLocal_result;
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3)GenericMarshaler.ToObjInstance(arg_self)).SlippageY);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -115,8 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3)GenericMarshaler.ToObjInstance(arg_self)).SlippageZ);
-				return vLocal_result;
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSlippageConnectionCondition2X3)GenericMarshaler.ToObjInstance(arg_self)).SlippageZ);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -15,8 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3());
-				return vLocal_result;
+				return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3());
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -37,8 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3)GenericMarshaler.ToObjInstance(arg_self)).SoundLevelTimeSeries);
-				return vLocal_result;
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3)GenericMarshaler.ToObjInstance(arg_self)).SoundLevelTimeSeries);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -75,8 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3)GenericMarshaler.ToObjInstance(arg_self)).Frequency);
-				return vLocal_result;
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3)GenericMarshaler.ToObjInstance(arg_self)).Frequency);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -112,8 +109,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				System.IntPtr vLocal_result = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3)GenericMarshaler.ToObjInstance(arg_self)).SoundLevelSingleValue);
-				return vLocal_result;
+				return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcSoundValue2X3)GenericMarshaler.ToObjInstance(arg_self)).SoundLevelSingleValue);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -45,8 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 *argResHasValue = @__retval.HasValue ? 1 : 0;
                 // The 0 placeholder is returned only when the value is absent, so the caller must
                 // check the flag before using the result.
-                int __intval = @__retval.HasValue ? (int)@__retval.Value : 0;
-                return __intval;
+                return @__retval.HasValue ? (int)@__retval.Value : 0;
             }
             catch (PyInterruptContextException)
             {

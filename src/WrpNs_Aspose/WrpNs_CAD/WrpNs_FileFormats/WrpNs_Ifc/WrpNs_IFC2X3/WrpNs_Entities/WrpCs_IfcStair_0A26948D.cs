@@ -42,8 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 IfcStairTypeEnum2X3? @__retval = @self.ShapeType;
                 *argResHasValue = @__retval.HasValue ? 1 : 0;
                 // 0 here is only a placeholder for a missing value.
-                int __intval = @__retval.HasValue ? (int)@__retval.Value : 0;
-                return __intval;
+                return @__retval.HasValue ? (int)@__retval.Value : 0;
             }
             catch (PyInterruptContextException)
             {

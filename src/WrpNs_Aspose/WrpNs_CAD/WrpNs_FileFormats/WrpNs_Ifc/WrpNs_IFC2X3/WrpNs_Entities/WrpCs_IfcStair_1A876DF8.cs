@@ -39,8 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 IfcStairFlight2X3 @self = (IfcStairFlight2X3)GenericMarshaler.ToObjInstance(arg_self);
-                long @__retval = @self.NumberOfRiser;
-                return @__retval;
+                return @self.NumberOfRiser;
             }
             catch (PyInterruptContextException)
             {
@@ -77,8 +76,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 IfcStairFlight2X3 @self = (IfcStairFlight2X3)GenericMarshaler.ToObjInstance(arg_self);
-                long @__retval = @self.NumberOfTreads;
-                return @__retval;
+                return @self.NumberOfTreads;
             }
             catch (PyInterruptContextException)
             {

@@ -40,8 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 IfcStairFlightType2X3 @self = (IfcStairFlightType2X3)GenericMarshaler.ToObjInstance(arg_self);
                 IfcStairFlightTypeEnum2X3? @__retval = @self.PredefinedType;
                 *argResHasValue = @__retval.HasValue ? 1 : 0;
-                int __intval = @__retval.HasValue ? (int)@__retval.Value : 0;
-                return __intval;
+                return @__retval.HasValue ? (int)@__retval.Value : 0;
             }
             catch (PyInterruptContextException)
             {

@@ -40,8 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // The direct cast throws InvalidCastException when the handle refers to another
                 // type, and that exception goes to the catch below.
                 Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3 wrpSelfDD1242D4 = (Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAreaMeasure2X3)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                double wrpRetVal0E1EE380 = wrpSelfDD1242D4.Value;
-                return wrpRetVal0E1EE380;
+                return wrpSelfDD1242D4.Value;
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException wrpArExcAC1EBE0C)
             {

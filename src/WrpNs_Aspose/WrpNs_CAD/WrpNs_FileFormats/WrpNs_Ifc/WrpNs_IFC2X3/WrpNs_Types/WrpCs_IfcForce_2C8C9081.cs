@@ -42,8 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     {
       try
       {
-        double retval___ = GenericMarshaler.ToObjInstance<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcForceMeasure2X3>(arg_self).Value;
-        return retval___;
+        return GenericMarshaler.ToObjInstance<Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcForceMeasure2X3>(arg_self).Value;
       }
       catch (PyInterruptContextException)
       {

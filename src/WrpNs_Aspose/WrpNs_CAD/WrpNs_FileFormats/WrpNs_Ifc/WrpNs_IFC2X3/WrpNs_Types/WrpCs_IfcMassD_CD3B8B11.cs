@@ -42,14 +42,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             }
             catch (PyInterruptContextException)
             {
-                double result = default(double);
-                return result;
+                return default(double);
             }
             catch (Exception ex)
             {
                 ExchangeHost.ReportException(ex);
-                double result = default(double);
-                return result;
+                return default(double);
             }
         }
 

@@ -25,8 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			}
 			// Reached only after an exception, so the host sees a zero handle and must check for
 			// the reported error rather than use it.
-			nint result = default(nint);
-			return result;
+			return default(nint);
 		}
 
 		public static double get_Value(nint arg_self)
@@ -45,8 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			}
 			// 0.0 is also a legal measure, so a caller cannot tell failure from a real zero
 			// without checking the reported error.
-			double result = 0.0;
-			return result;
+			return 0.0;
 		}
 
 		public static void set_Value(nint arg_self, double arg_0)

@@ -24,8 +24,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			}
 			// Reached only on failure; the host must check for a reported error before using this
 			// zero handle.
-			nint result = default(nint);
-			return result;
+			return default(nint);
 		}
 
 		public static double get_Value(nint arg_self)
@@ -44,8 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			}
 			// A failed read returns 0.0, which cannot be told apart from a stored zero without the
 			// error report.
-			double result = 0.0;
-			return result;
+			return 0.0;
 		}
 
 		public static void set_Value(nint arg_self, double arg_0)

@@ -23,8 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				ExchangeHost.ReportException(e);
 			}
 			// This is the failure path, so a zero handle means the error was already reported.
-			nint result = default(nint);
-			return result;
+			return default(nint);
 		}
 
 		public static double get_Value(nint arg_self)
@@ -43,8 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			}
 			// 0.0 is returned on failure and is indistinguishable from a real zero without the
 			// error report.
-			double result = 0.0;
-			return result;
+			return 0.0;
 		}
 
 		public static void set_Value(nint arg_self, double arg_0)

@@ -23,8 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				ExchangeHost.ReportException(e);
 			}
 			// Returned only on failure; a zero handle signals that an error was reported.
-			nint result = default(nint);
-			return result;
+			return default(nint);
 		}
 
 		public static double get_Value(nint arg_self)
@@ -43,8 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			}
 			// A failed read yields 0.0, the same value as a stored zero, so callers must check for
 			// the reported error.
-			double result = 0.0;
-			return result;
+			return 0.0;
 		}
 
 		public static void set_Value(nint arg_self, double arg_0)

@@ -23,8 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				ExchangeHost.ReportException(e);
 			}
 			// Failure path only; the zero handle accompanies a reported error.
-			nint result = default(nint);
-			return result;
+			return default(nint);
 		}
 
 		public static double get_Value(nint arg_self)
@@ -42,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				ExchangeHost.ReportException(e);
 			}
 			// A failed read gives 0.0, which also equals a genuine zero amount.
-			double result = 0.0;
-			return result;
+			return 0.0;
 		}
 
 		public static void set_Value(nint arg_self, double arg_0)

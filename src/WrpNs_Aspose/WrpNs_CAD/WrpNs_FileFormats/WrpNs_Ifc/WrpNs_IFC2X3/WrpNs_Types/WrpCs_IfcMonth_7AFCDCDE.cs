@@ -23,8 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				ExchangeHost.ReportException(e);
 			}
 			// Reached only after a reported exception, so this zero handle is not usable.
-			nint result = default(nint);
-			return result;
+			return default(nint);
 		}
 
 		public static long get_Value(nint arg_self)
@@ -43,8 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			}
 			// 0 is returned on failure. The range of valid month numbers is not checked at this
 			// layer.
-			long result = 0L;
-			return result;
+			return 0L;
 		}
 
 		/// <summary>

@@ -213,8 +213,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // through ExchangeHost the way the other functions report theirs.
             object _arg = GenericMarshaler.ToNotNullInstance(arg_0);
             // The test is true for subclasses as well, giving 1 for assignable and 0 otherwise.
-            int _ret = _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingSystem4 ? 1 : 0;
-            return _ret;
+            return _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingSystem4 ? 1 : 0;
         }
 
         // Interace method conversion factory

@@ -140,8 +140,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // This has no exception handler, so a failing handle conversion propagates instead of
             // being reported.
             object _arg = GenericMarshaler.ToNotNullInstance(arg_0);
-            int _ret = _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingStorey4 ? 1 : 0;
-            return _ret;
+            return _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingStorey4 ? 1 : 0;
         }
 
         // Interace method conversion factory

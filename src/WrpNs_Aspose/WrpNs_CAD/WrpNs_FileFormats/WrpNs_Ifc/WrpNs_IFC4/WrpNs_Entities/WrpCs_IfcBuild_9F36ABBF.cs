@@ -78,8 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // Exceptions are not caught here, so a bad handle is not reported through
             // ExchangeHost.
             object _arg = GenericMarshaler.ToNotNullInstance(arg_0);
-            int _ret = _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4 ? 1 : 0;
-            return _ret;
+            return _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElement4 ? 1 : 0;
         }
 
         // Interace method conversion factory

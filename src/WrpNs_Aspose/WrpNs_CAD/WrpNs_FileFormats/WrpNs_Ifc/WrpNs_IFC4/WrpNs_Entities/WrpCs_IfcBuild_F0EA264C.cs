@@ -149,8 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // This has no handler, so a conversion exception escapes instead of being reported.
             object _arg = GenericMarshaler.ToNotNullInstance(arg_0);
-            int _ret = _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementPartType4 ? 1 : 0;
-            return _ret;
+            return _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBuildingElementPartType4 ? 1 : 0;
         }
 
         // Interace method conversion factory

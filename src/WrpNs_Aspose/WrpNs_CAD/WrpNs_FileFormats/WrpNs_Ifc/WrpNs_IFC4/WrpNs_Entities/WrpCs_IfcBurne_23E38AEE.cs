@@ -148,8 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // There is no try/catch, so a handle conversion failure is not reported through
             // ExchangeHost.
             object _arg = GenericMarshaler.ToNotNullInstance(arg_0);
-            int _ret = _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBurnerType4 ? 1 : 0;
-            return _ret;
+            return _arg is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcBurnerType4 ? 1 : 0;
         }
 
         // Interace method conversion factory

@@ -23,8 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // any other exception is reported to the host first and also yields a zero handle.
             try
             {
-                IntPtr res_ = GenericMarshaler.FromNotNullInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4)new global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4());
-                return res_;
+                return GenericMarshaler.FromNotNullInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4)new global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4());
             }
             catch (PyInterruptContextException)
             {
@@ -45,8 +44,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // EdgeGeometry may be unset, so this uses the marshaler that accepts null, unlike
                 // the constructor, which uses the not-null variant for a fresh object.
-                IntPtr res_ = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4)GenericMarshaler.ToObjInstance(arg_self)).EdgeGeometry);
-                return res_;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4)GenericMarshaler.ToObjInstance(arg_self)).EdgeGeometry);
             }
             catch (PyInterruptContextException)
             {
@@ -84,8 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                IntPtr res_ = GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4)GenericMarshaler.ToObjInstance(arg_self)).SameSense);
-                return res_;
+                return GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcEdgeCurve4)GenericMarshaler.ToObjInstance(arg_self)).SameSense);
             }
             catch (PyInterruptContextException)
             {

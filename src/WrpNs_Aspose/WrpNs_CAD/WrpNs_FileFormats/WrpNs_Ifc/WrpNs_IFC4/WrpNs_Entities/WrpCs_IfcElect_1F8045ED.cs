@@ -23,8 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // before a zero handle is returned.
             try
             {
-                IntPtr res_ = GenericMarshaler.FromNotNullInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElectricFlowStorageDevice4)new global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElectricFlowStorageDevice4());
-                return res_;
+                return GenericMarshaler.FromNotNullInstance((global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElectricFlowStorageDevice4)new global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcElectricFlowStorageDevice4());
             }
             catch (PyInterruptContextException)
             {

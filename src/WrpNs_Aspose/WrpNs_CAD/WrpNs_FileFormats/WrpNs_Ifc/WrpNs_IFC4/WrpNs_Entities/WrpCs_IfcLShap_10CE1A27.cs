@@ -335,8 +335,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // There is no exception handling here, unlike the other entries.
             object objRes = GenericMarshaler.ToNotNullInstance(arg_0);
-            int result = (objRes as IfcLShapeProfileDef4) == null ? 0 : 1;
-            return result;
+            return (objRes as IfcLShapeProfileDef4) == null ? 0 : 1;
         }
 
         // BTP reinterpret

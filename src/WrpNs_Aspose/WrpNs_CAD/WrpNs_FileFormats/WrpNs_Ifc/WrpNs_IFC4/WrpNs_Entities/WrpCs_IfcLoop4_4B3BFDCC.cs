@@ -87,8 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // This method has no try block, so any exception from the marshaler or the check
             // leaves it unhandled.
             object objRes = GenericMarshaler.ToNotNullInstance(arg_0);
-            int result = (objRes as IfcLoop4) == null ? 0 : 1;
-            return result;
+            return (objRes as IfcLoop4) == null ? 0 : 1;
         }
 
         // BTP reinterpret

@@ -103,8 +103,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // This entry is not wrapped in try, so marshaling errors go straight out to the
             // caller.
             object objRes = GenericMarshaler.ToNotNullInstance(arg_0);
-            int result = (objRes as IfcManifoldSolidBrep4) == null ? 0 : 1;
-            return result;
+            return (objRes as IfcManifoldSolidBrep4) == null ? 0 : 1;
         }
 
         // BTP reinterpret

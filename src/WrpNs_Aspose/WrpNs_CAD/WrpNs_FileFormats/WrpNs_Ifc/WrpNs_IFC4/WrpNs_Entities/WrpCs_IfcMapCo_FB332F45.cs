@@ -329,8 +329,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // No try block is present, so failures are not reported through the host.
             object objRes = GenericMarshaler.ToNotNullInstance(arg_0);
-            int result = (objRes as IfcMapConversion4) == null ? 0 : 1;
-            return result;
+            return (objRes as IfcMapConversion4) == null ? 0 : 1;
         }
 
         // BTP reinterpret

@@ -22,8 +22,7 @@ public static class WrpCs_IfcRound_41DFC013
 	  // FromNotNullInstance.
 	  try
 	  {
-		IntPtr result_ = GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRoundedRectangleProfileDef4>( new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRoundedRectangleProfileDef4() );
-		return result_;
+		return GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRoundedRectangleProfileDef4>( new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcRoundedRectangleProfileDef4() );
 	  }
 	  catch (PyInterruptContextException)
 	  {

@@ -21,8 +21,7 @@ public static class WrpCs_IfcSanit_003DE419
 	  // A zero return can only mean failure, because the constructor result is never null.
 	  try
 	  {
-		IntPtr result_ = GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminalType4>( new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminalType4() );
-		return result_;
+		return GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminalType4>( new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminalType4() );
 	  }
 	  catch (PyInterruptContextException)
 	  {

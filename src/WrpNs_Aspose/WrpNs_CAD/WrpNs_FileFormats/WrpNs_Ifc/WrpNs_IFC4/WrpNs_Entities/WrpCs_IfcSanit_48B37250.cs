@@ -21,8 +21,7 @@ public static class WrpCs_IfcSanit_48B37250
 	  // A zero return can only mean failure, because the constructor result is never null.
 	  try
 	  {
-		IntPtr result_ = GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminal4>( new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminal4() );
-		return result_;
+		return GenericMarshaler.FromNotNullInstance<Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminal4>( new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcSanitaryTerminal4() );
 	  }
 	  catch (PyInterruptContextException)
 	  {

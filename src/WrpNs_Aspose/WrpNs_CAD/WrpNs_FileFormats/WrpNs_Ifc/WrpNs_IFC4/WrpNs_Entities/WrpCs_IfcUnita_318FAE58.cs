@@ -53,8 +53,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 *argResHasValue = v_result == null ? 0 : 1;
                 // A missing value is sent as 0 so the return is always defined; the flag, not the
                 // number, tells absence.
-                int res = v_result is IfcUnitaryEquipmentTypeEnum4 val ? (int) val : unchecked(0);
-                return res;
+                return v_result is IfcUnitaryEquipmentTypeEnum4 val ? (int) val : unchecked(0);
             }
             catch (PyInterruptContextException ex)
             {

@@ -52,8 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 *argResHasValue = v_result == null ? 0 : 1;
                 // An empty value becomes 0 so that something is always returned; absence is
                 // carried only by the flag.
-                int res = v_result is IfcUnitaryControlElementTypeEnum4 val ? (int) val : unchecked(0);
-                return res;
+                return v_result is IfcUnitaryControlElementTypeEnum4 val ? (int) val : unchecked(0);
             }
             catch (PyInterruptContextException ex)
             {

@@ -49,8 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
                 IfcUnitaryEquipmentTypeEnum4? v_result = v_self.PredefinedType;
                 *argResHasValue = v_result == null ? 0 : 1;
                 // Null becomes 0 only so there is always a value to return.
-                int res = v_result is IfcUnitaryEquipmentTypeEnum4 val ? (int) val : unchecked(0);
-                return res;
+                return v_result is IfcUnitaryEquipmentTypeEnum4 val ? (int) val : unchecked(0);
             }
             catch (PyInterruptContextException ex)
             {

@@ -37,8 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             { 
                 var self = (global::Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPHMeasure4)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self);
-                double result = self.Value;
-                return result;
+                return self.Value;
             }
             
             

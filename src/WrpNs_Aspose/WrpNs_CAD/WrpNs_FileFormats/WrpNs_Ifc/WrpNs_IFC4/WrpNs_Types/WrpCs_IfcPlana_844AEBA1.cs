@@ -39,8 +39,7 @@ public static Double get_Value(IntPtr arg_self)
     try
     {
       var self_ = (Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcPlanarForceMeasure4)GenericMarshaler.ToObjInstance(arg_self);
-      Double funcResult_ = self_.Value;
-      return funcResult_;
+      return self_.Value;
     }
     catch(PyInterruptContextException)
     {

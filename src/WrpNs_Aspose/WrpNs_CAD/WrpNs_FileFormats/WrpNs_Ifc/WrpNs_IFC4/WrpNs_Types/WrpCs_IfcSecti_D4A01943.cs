@@ -21,8 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
                 Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSectionalAreaIntegralMeasure4 instance = new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSectionalAreaIntegralMeasure4();
                 // The instance was just created, so the not-null path is used.
-                System.IntPtr handle = GenericMarshaler.FromNotNullInstance(instance);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(instance);
             }
             catch (PyInterruptContextException)
             {
@@ -43,8 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                double result = ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSectionalAreaIntegralMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
-                return result;
+                return ((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSectionalAreaIntegralMeasure4)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException)
             {

@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSegmentIndexSelect4 instance = new Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcSegmentIndexSelect4();
-                System.IntPtr handle = GenericMarshaler.FromNotNullInstance(instance);
-                return handle;
+                return GenericMarshaler.FromNotNullInstance(instance);
             }
             catch (PyInterruptContextException)
             {

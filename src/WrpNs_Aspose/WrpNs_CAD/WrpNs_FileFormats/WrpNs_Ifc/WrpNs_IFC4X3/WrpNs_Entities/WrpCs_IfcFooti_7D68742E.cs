@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
             {
                 object var_1 = new global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcFootingType4X3();
-                nint var_2 = GenericMarshaler.FromNotNullInstance(var_1);
-                return var_2;
+                return GenericMarshaler.FromNotNullInstance(var_1);
             }
             catch (PyInterruptContextException out_of_context_exception)
             {

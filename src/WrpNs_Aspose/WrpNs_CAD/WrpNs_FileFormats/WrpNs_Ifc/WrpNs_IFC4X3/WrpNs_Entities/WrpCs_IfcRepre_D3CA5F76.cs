@@ -60,8 +60,7 @@ public static class WrpCs_IfcRepre_D3CA5F76
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        int res = (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentationItem4X3) ? 1 : 0;
-        return res;
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentationItem4X3) ? 1 : 0;
     }
     
     /// <summary>

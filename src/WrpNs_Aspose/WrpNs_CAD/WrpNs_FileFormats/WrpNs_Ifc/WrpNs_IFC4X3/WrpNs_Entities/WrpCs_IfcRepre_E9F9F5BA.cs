@@ -16,8 +16,7 @@ public static class WrpCs_IfcRepre_E9F9F5BA
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcRepresentationContext4X3) GenericMarshaler.ToObjInstance(arg_self)).ContextIdentifier);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcRepresentationContext4X3) GenericMarshaler.ToObjInstance(arg_self)).ContextIdentifier);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -49,8 +48,7 @@ public static class WrpCs_IfcRepre_E9F9F5BA
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcRepresentationContext4X3) GenericMarshaler.ToObjInstance(arg_self)).ContextType);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcRepresentationContext4X3) GenericMarshaler.ToObjInstance(arg_self)).ContextType);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -126,8 +124,7 @@ public static class WrpCs_IfcRepre_E9F9F5BA
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        int res = (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentationContext4X3) ? 1 : 0;
-        return res;
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentationContext4X3) ? 1 : 0;
     }
     
     /// <summary>

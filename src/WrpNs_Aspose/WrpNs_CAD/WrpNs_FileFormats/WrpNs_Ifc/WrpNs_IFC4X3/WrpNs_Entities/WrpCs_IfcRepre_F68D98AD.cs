@@ -16,8 +16,7 @@ public static class WrpCs_IfcRepre_F68D98AD
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcRepresentation4X3) GenericMarshaler.ToObjInstance(arg_self)).ContextOfItems);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcRepresentation4X3) GenericMarshaler.ToObjInstance(arg_self)).ContextOfItems);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -49,8 +48,7 @@ public static class WrpCs_IfcRepre_F68D98AD
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcRepresentation4X3) GenericMarshaler.ToObjInstance(arg_self)).RepresentationIdentifier);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcRepresentation4X3) GenericMarshaler.ToObjInstance(arg_self)).RepresentationIdentifier);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -81,8 +79,7 @@ public static class WrpCs_IfcRepre_F68D98AD
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcRepresentation4X3) GenericMarshaler.ToObjInstance(arg_self)).RepresentationType);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcRepresentation4X3) GenericMarshaler.ToObjInstance(arg_self)).RepresentationType);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -156,8 +153,7 @@ public static class WrpCs_IfcRepre_F68D98AD
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        int res = (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentation4X3) ? 1 : 0;
-        return res;
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentation4X3) ? 1 : 0;
     }
     
     /// <summary>

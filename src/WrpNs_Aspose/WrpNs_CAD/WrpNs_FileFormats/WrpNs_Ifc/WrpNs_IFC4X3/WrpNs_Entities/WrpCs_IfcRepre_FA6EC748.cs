@@ -18,8 +18,7 @@ public static class WrpCs_IfcRepre_FA6EC748
         try
         {
             // FromNotNullInstance fits here because a freshly constructed object is never null.
-            IntPtr result = GenericMarshaler.FromNotNullInstance(new IfcRepresentationMap4X3());
-            return result;
+            return GenericMarshaler.FromNotNullInstance(new IfcRepresentationMap4X3());
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -37,8 +36,7 @@ public static class WrpCs_IfcRepre_FA6EC748
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcRepresentationMap4X3) GenericMarshaler.ToObjInstance(arg_self)).MappingOrigin);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcRepresentationMap4X3) GenericMarshaler.ToObjInstance(arg_self)).MappingOrigin);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -70,8 +68,7 @@ public static class WrpCs_IfcRepre_FA6EC748
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcRepresentationMap4X3) GenericMarshaler.ToObjInstance(arg_self)).MappedRepresentation);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcRepresentationMap4X3) GenericMarshaler.ToObjInstance(arg_self)).MappedRepresentation);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -145,8 +142,7 @@ public static class WrpCs_IfcRepre_FA6EC748
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        int res = (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentationMap4X3) ? 1 : 0;
-        return res;
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcRepresentationMap4X3) ? 1 : 0;
     }
     
     /// <summary>

@@ -16,8 +16,7 @@ public static class WrpCs_IfcResou_17BE8EAC
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcResourceLevelRelationship4X3) GenericMarshaler.ToObjInstance(arg_self)).Name);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcResourceLevelRelationship4X3) GenericMarshaler.ToObjInstance(arg_self)).Name);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -49,8 +48,7 @@ public static class WrpCs_IfcResou_17BE8EAC
     {
         try
         {
-            IntPtr result = GenericMarshaler.FromObjInstance(((IfcResourceLevelRelationship4X3) GenericMarshaler.ToObjInstance(arg_self)).Description);
-            return result;
+            return GenericMarshaler.FromObjInstance(((IfcResourceLevelRelationship4X3) GenericMarshaler.ToObjInstance(arg_self)).Description);
         }
         catch (PyInterruptContextException) {
             return IntPtr.Zero;
@@ -125,8 +123,7 @@ public static class WrpCs_IfcResou_17BE8EAC
     /// </summary>
     public static int btp_IsAssignable(IntPtr arg_0)
     {
-        int res = (GenericMarshaler.ToNotNullInstance(arg_0) is IfcResourceLevelRelationship4X3) ? 1 : 0;
-        return res;
+        return (GenericMarshaler.ToNotNullInstance(arg_0) is IfcResourceLevelRelationship4X3) ? 1 : 0;
     }
     
     /// <summary>

@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 IfcTransportElementType4X3 __ctor__ = new IfcTransportElementType4X3();
                 // The new instance is always non-null, so the not-null marshaler is used to hand
                 // the host a handle.
-                IntPtr __ret__ = GenericMarshaler.FromNotNullInstance(__ctor__);
-                return __ret__;
+                return GenericMarshaler.FromNotNullInstance(__ctor__);
             }
             catch (PyInterruptContextException)
             {

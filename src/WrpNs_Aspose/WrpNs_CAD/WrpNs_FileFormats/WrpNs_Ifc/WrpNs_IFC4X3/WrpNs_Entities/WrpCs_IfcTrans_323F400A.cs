@@ -17,8 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             {
                 IfcTransportElement4X3 __ctor__ = new IfcTransportElement4X3();
                 // The constructed instance is never null, so the not-null marshaler applies.
-                IntPtr __ret__ = GenericMarshaler.FromNotNullInstance(__ctor__);
-                return __ret__;
+                return GenericMarshaler.FromNotNullInstance(__ctor__);
             }
             catch (PyInterruptContextException)
             {

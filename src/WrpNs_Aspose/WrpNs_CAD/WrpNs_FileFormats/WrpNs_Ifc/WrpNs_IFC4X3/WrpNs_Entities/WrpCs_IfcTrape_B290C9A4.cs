@@ -19,8 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 IfcTrapeziumProfileDef4X3 __ctor__ = new IfcTrapeziumProfileDef4X3();
                 // The new profile is non-null, so the not-null marshaler is used. Its measures
                 // keep whatever defaults the constructor leaves.
-                IntPtr __ret__ = GenericMarshaler.FromNotNullInstance(__ctor__);
-                return __ret__;
+                return GenericMarshaler.FromNotNullInstance(__ctor__);
             }
             catch (PyInterruptContextException)
             {
@@ -44,8 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // receives whatever FromObjInstance makes of the stored value, including when it
                 // is unset.
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 __value = __this.BottomXDim;
-                IntPtr __retv = GenericMarshaler.FromObjInstance(__value);
-                return __retv;
+                return GenericMarshaler.FromObjInstance(__value);
             }
             catch (PyInterruptContextException)
             {
@@ -90,8 +88,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrapeziumProfileDef4X3 __this = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrapeziumProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self);
                 // Same object-handle marshaling as BottomXDim.
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 __value = __this.TopXDim;
-                IntPtr __retv = GenericMarshaler.FromObjInstance(__value);
-                return __retv;
+                return GenericMarshaler.FromObjInstance(__value);
             }
             catch (PyInterruptContextException)
             {
@@ -131,8 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrapeziumProfileDef4X3 __this = (Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcTrapeziumProfileDef4X3)GenericMarshaler.ToObjInstance(arg_self);
                 // Returned as an object handle like the other measures.
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPositiveLengthMeasure4X3 __value = __this.YDim;
-                IntPtr __retv = GenericMarshaler.FromObjInstance(__value);
-                return __retv;
+                return GenericMarshaler.FromObjInstance(__value);
             }
             catch (PyInterruptContextException)
             {
@@ -173,8 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // TopXOffset is an IfcLengthMeasure4X3, not a positive length, unlike the three
                 // dimensions.
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcLengthMeasure4X3 __value = __this.TopXOffset;
-                IntPtr __retv = GenericMarshaler.FromObjInstance(__value);
-                return __retv;
+                return GenericMarshaler.FromObjInstance(__value);
             }
             catch (PyInterruptContextException)
             {

@@ -15,8 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static nint ctor_000_IfcImpactProtectionDevice4X3() {
             try {
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcImpactProtectionDevice4X3 value_retval = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcImpactProtectionDevice4X3();
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;
@@ -220,8 +219,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static nint ctor_000_IfcIndexedPolygonalFace4X3() {
             try {
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolygonalFace4X3 value_retval = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolygonalFace4X3();
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;
@@ -350,8 +348,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static nint ctor_000_IfcIndexedTriangleTextureMap4X3() {
             try {
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedTriangleTextureMap4X3 value_retval = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedTriangleTextureMap4X3();
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;
@@ -476,8 +473,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static nint ctor_000_IfcIndexedPolygonalTextureMap4X3() {
             try {
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolygonalTextureMap4X3 value_retval = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolygonalTextureMap4X3();
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;
@@ -602,8 +598,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static nint ctor_000_IfcIndexedPolygonalFaceWithVoids4X3() {
             try {
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolygonalFaceWithVoids4X3 value_retval = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolygonalFaceWithVoids4X3();
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;
@@ -728,8 +723,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static nint ctor_000_IfcIndexedPolyCurve4X3() {
             try {
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolyCurve4X3 value_retval = new Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcIndexedPolyCurve4X3();
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;
@@ -747,8 +741,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 // FromObjInstance is used rather than FromNotNullInstance because Points may be
                 // unset. The result can then be the handle for null, which is indistinguishable
                 // here from the zero returned on error.
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;
@@ -782,8 +775,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
                 Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcBoolean4X3 value_retval = arg_self2.SelfIntersect;
                 // Marshalled as an object handle rather than a plain int, because SelfIntersect
                 // has the wrapper type IfcBoolean4X3.
-                nint argOut_retval = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value_retval);
-                return argOut_retval;
+                return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(value_retval);
             }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException ) {
                 return default;

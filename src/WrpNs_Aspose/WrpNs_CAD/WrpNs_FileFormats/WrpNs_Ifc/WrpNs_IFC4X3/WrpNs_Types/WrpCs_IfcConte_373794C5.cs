@@ -18,8 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 			try
 			{
 				IfcContextDependentMeasure4X3 selfObj = new IfcContextDependentMeasure4X3();
-				IntPtr thisPtr = GenericMarshaler.FromNotNullInstance(selfObj);
-				return thisPtr;
+				return GenericMarshaler.FromNotNullInstance(selfObj);
 			}
 			catch(PyInterruptContextException)
 			{

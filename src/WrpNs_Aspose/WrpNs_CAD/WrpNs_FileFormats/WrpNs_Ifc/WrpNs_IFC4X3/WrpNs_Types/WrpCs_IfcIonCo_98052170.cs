@@ -40,8 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // A bad handle or a wrong type makes the cast throw.
             try
             {
-                double result = ((IfcIonConcentrationMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
-                return result;
+                return ((IfcIonConcentrationMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException)
             {

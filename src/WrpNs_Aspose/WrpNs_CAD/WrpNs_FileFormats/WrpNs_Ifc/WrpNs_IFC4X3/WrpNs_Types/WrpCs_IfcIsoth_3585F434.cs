@@ -41,8 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             // return 0.
             try
             {
-                double result = ((IfcIsothermalMoistureCapacityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
-                return result;
+                return ((IfcIsothermalMoistureCapacityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
             }
             catch (PyInterruptContextException)
             {

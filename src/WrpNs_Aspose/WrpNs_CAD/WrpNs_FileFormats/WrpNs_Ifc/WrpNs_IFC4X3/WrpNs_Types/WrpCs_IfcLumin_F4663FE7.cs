@@ -29,8 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
             try
 			{
                 IfcLuminousIntensityMeasure4X3 @___self = (IfcLuminousIntensityMeasure4X3)GenericMarshaler.ToObjInstance(arg_self);
-				double __rslt = @___self.Value;
-				return __rslt;
+				return @___self.Value;
 			}
                 catch (PyInterruptContextException) { return default; }
                 catch (Exception __x) { ExchangeHost.ReportException(__x); return default; }

@@ -33,9 +33,7 @@ public static class WrpCs_IfcPress_14306623 {
   /// </summary>
   public static double get_Value (nint arg_self) {
     try {
-      double retValue =
-      ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPressureMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
-      return retValue;
+      return ((Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcPressureMeasure4X3)GenericMarshaler.ToObjInstance(arg_self)).Value;
     } catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
       return 0.0d;
     } catch (System.Exception e) {

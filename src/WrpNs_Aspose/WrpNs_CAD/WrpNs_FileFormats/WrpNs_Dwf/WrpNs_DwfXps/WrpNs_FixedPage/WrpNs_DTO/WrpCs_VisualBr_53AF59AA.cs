@@ -96,8 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         {
             try {
                 VisualBrush self = (VisualBrush)GenericMarshaler.ToObjInstance(arg_self);
-                double value = self.Opacity;
-                return value;
+                return self.Opacity;
             }
             catch (PyInterruptContextException)
             {return 0.0;}
