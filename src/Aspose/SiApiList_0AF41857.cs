@@ -43,7 +43,7 @@ namespace Aspose
 						GCHandle listGCHandle = (GCHandle)listPtr;
 
 						var self = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						self.Add(item0);
 						return;
 					}
@@ -64,7 +64,7 @@ namespace Aspose
 
 						var self = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
 						int origCount = self.Count;
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						self.Remove(item0);
 						// Success is judged by the count dropping, and only the first equal item
 						// is removed.
@@ -107,7 +107,7 @@ namespace Aspose
 						GCHandle listGCHandle = (GCHandle)listPtr;
 
 						var self = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						return self.Contains(item0) ? ExchangeHost.PyTrue : ExchangeHost.PyFalse;
 					}
 					catch (PyInterruptContextException)
@@ -188,7 +188,7 @@ namespace Aspose
 						{
 							return 2;
 						}
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						self[index] = item0;
 						return 0;
 					}
@@ -215,7 +215,7 @@ namespace Aspose
 						GCHandle listGCHandle = (GCHandle)listPtr;
 
 						var self = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						self[index] = item0;
 						return;
 					}
@@ -251,7 +251,7 @@ namespace Aspose
 						{
 							index = self.Count;
 						}
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item1 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item1 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						self.Insert(index, item1);
 						return;
 					}
@@ -663,7 +663,7 @@ namespace Aspose
 						{
 							end = self.Count;
 						}
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						// An empty or inverted range finds nothing and returns -1. The same -1 is
 						// returned on failure, so callers cannot tell the two apart from the value
 						// alone.
@@ -691,7 +691,7 @@ namespace Aspose
 						GCHandle listGCHandle = (GCHandle)listPtr;
 
 						var self = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
-						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)(object)GenericMarshaler.ToObjInstance(arg_0);
+						Aspose.CAD.FileFormats.Obj.Elements.ObjShape item0 = (Aspose.CAD.FileFormats.Obj.Elements.ObjShape)GenericMarshaler.ToObjInstance(arg_0);
 						int num = 0;
 						// Counting uses the default equality comparer, so it follows ObjShape's
 						// own Equals.

@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			{
 				// This overload returns the wrapped object instead of using an out slot, so
 				// IntPtr.Zero is the failure signal.
-				return (IntPtr)GenericMarshaler.FromObjInstance((Object)ColorPaletteHelper.GetUniformColorPalette((Aspose.CAD.RasterImage)GenericMarshaler.ToObjInstance(arg_0)));
+				return GenericMarshaler.FromObjInstance((Object)ColorPaletteHelper.GetUniformColorPalette((Aspose.CAD.RasterImage)GenericMarshaler.ToObjInstance(arg_0)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromObjInstance((Object)ColorPaletteHelper.GetDownscalePalette((Aspose.CAD.RasterImage)GenericMarshaler.ToObjInstance(arg_0)));
+				return GenericMarshaler.FromObjInstance((Object)ColorPaletteHelper.GetDownscalePalette((Aspose.CAD.RasterImage)GenericMarshaler.ToObjInstance(arg_0)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -182,7 +182,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				*(argOut_0) = ((IntPtr)GenericMarshaler.FromObjInstance(typeof(ColorPaletteHelper))).ToPointer();
+				*(argOut_0) = (GenericMarshaler.FromObjInstance(typeof(ColorPaletteHelper))).ToPointer();
 				// One means the metadata pointer was written; zero means an error is pending in
 				// Python.
 				return 1;

@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// FromNotNullInstance is used because a constructor never yields null; the two
 				// array helpers differ only in the element type they convert, so each constructor
 				// overload has a matching helper.
-				return (IntPtr)GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), (bool)arg_1));
+				return GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), (bool)arg_1));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			{
 				// Same as the flagged overload but without the flag, leaving its value to the
 				// library default.
-				return (IntPtr)GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
+				return GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_A4A29720.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			{
 				// Uses the other array conversion helper, so the Python list must hold elements of
 				// that helper's type.
-				return (IntPtr)GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_ED275232.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), (bool)arg_1));
+				return GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_ED275232.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt), (bool)arg_1));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_ED275232.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
+				return GenericMarshaler.FromNotNullInstance((Object)new ColorPalette(SiApiArray_ED275232.ToProtoArray(arg_0, PyExceptionOrigin.PyInterrupt)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			{
 				// The argument may be any IColorPalette, not only ColorPalette; a null result is
 				// allowed here, unlike in the constructors.
-				return (IntPtr)GenericMarshaler.FromObjInstance((Object)ColorPalette.CopyPalette((Aspose.CAD.IColorPalette)GenericMarshaler.ToVarInstance(arg_0), (bool)arg_1));
+				return GenericMarshaler.FromObjInstance((Object)ColorPalette.CopyPalette((Aspose.CAD.IColorPalette)GenericMarshaler.ToVarInstance(arg_0), (bool)arg_1));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromObjInstance((Object)ColorPalette.CopyPalette((Aspose.CAD.IColorPalette)GenericMarshaler.ToVarInstance(arg_0)));
+				return GenericMarshaler.FromObjInstance((Object)ColorPalette.CopyPalette((Aspose.CAD.IColorPalette)GenericMarshaler.ToVarInstance(arg_0)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -261,7 +261,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			{
 				// The array is handed to Python as an object; whether it shares storage with the
 				// palette is decided by the library and the marshaler.
-				return (IntPtr)GenericMarshaler.FromObjInstance((Object)((ColorPalette)GenericMarshaler.ToObjInstance(arg_self)).Argb32Entries);
+				return GenericMarshaler.FromObjInstance((Object)((ColorPalette)GenericMarshaler.ToObjInstance(arg_self)).Argb32Entries);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -281,7 +281,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return (IntPtr)GenericMarshaler.FromObjInstance((Object)((ColorPalette)GenericMarshaler.ToObjInstance(arg_self)).Entries);
+				return GenericMarshaler.FromObjInstance((Object)((ColorPalette)GenericMarshaler.ToObjInstance(arg_self)).Entries);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -332,7 +332,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// assignability is valid?
 				if (tempObj_ == null)
 				{
-					*(argOut_1) = ((IntPtr)GenericMarshaler.FromObjInstance(tempObj_)).ToPointer();
+					*(argOut_1) = (GenericMarshaler.FromObjInstance(tempObj_)).ToPointer();
 					// conversion supported
 					return 1;
 				}
@@ -341,7 +341,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				ColorPalette tempRes_5_ = tempObj_ as ColorPalette;
 				if (tempRes_5_ != null)
 				{
-					*(argOut_1) = ((IntPtr)GenericMarshaler.FromObjInstance(tempRes_5_)).ToPointer();
+					*(argOut_1) = (GenericMarshaler.FromObjInstance(tempRes_5_)).ToPointer();
 					// conversion supported
 					return 1;
 				}
@@ -377,7 +377,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// branch.
 				if (tempRes_0_ != null)
 				{
-					*(argOut_1) = ((IntPtr)GenericMarshaler.FromObjInstance(tempRes_0_)).ToPointer();
+					*(argOut_1) = (GenericMarshaler.FromObjInstance(tempRes_0_)).ToPointer();
 					// conversion supported
 					return 1;
 				}
@@ -419,7 +419,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			// 0 return.
 			try
 			{
-				*(argOut_1) = ((IntPtr)GenericMarshaler.FromObjInstance((Object)(ColorPalette)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+				*(argOut_1) = (GenericMarshaler.FromObjInstance((Object)(ColorPalette)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
 				// success
 				return 1;
 			}
@@ -447,7 +447,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				*(argOut_0) = ((IntPtr)GenericMarshaler.FromObjInstance(typeof(ColorPalette))).ToPointer();
+				*(argOut_0) = (GenericMarshaler.FromObjInstance(typeof(ColorPalette))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			try
 			{
 				// provide instance
-				*(argOut_0) = ((IntPtr)GenericMarshaler.FromObjInstance((Object)(ColorQuantizationMethod)arg_self)).ToPointer();
+				*(argOut_0) = (GenericMarshaler.FromObjInstance((Object)(ColorQuantizationMethod)arg_self)).ToPointer();
 				// success
 				return 1;
 			}
@@ -159,7 +159,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				*(argOut_0) = ((IntPtr)GenericMarshaler.FromObjInstance(typeof(ColorQuantizationMethod))).ToPointer();
+				*(argOut_0) = (GenericMarshaler.FromObjInstance(typeof(ColorQuantizationMethod))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -182,7 +182,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 			// Int32.
 			try
 			{
-				*(argOut_0) = ((IntPtr)GenericMarshaler.FromObjInstance((Object)((Object)(ColorQuantizationMethod)arg_self).GetType())).ToPointer();
+				*(argOut_0) = (GenericMarshaler.FromObjInstance((Object)((Object)(ColorQuantizationMethod)arg_self).GetType())).ToPointer();
 				// success
 				return 1;
 			}

@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             try
             {
                 Aspose.CAD.TransparencySupporter _t1 = new Aspose.CAD.TransparencySupporter();
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(_t1);
+                return GenericMarshaler.FromNotNullInstance(_t1);
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {

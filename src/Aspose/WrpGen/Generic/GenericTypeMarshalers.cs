@@ -51,7 +51,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				// A null input counts as a successful cast: a boxed null is written to argOut_1
 				// and 1 is returned, unlike btp_CastAs, which requires a non-null value.
 				if (instance == null)
@@ -187,7 +187,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				if (instance == null)
 				{
 					var box_ret = GenericMarshaler.FromObjInstance(instance);
@@ -299,7 +299,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				if (instance == null)
 				{
 					var box_ret = GenericMarshaler.FromObjInstance(instance);
@@ -411,7 +411,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				if (instance == null)
 				{
 					var box_ret = GenericMarshaler.FromObjInstance(instance);
@@ -524,7 +524,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				if (instance == null)
 				{
 					var box_ret = GenericMarshaler.FromObjInstance(instance);
@@ -636,7 +636,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				if (instance == null)
 				{
 					var box_ret = GenericMarshaler.FromObjInstance(instance);
@@ -748,7 +748,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				if (instance == null)
 				{
 					var box_ret = GenericMarshaler.FromObjInstance(instance);
@@ -866,7 +866,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				// ToVarInstance, unlike ToVarNotNullInstance in btp_CastAs, lets null through to
 				// the explicit null branch below.
-				var instance = (object)GenericMarshaler.ToVarInstance(arg_0);
+				var instance = GenericMarshaler.ToVarInstance(arg_0);
 				if (instance == null)
 				{
 					var box_ret = GenericMarshaler.FromObjInstance(instance);

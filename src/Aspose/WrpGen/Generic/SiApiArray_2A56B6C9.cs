@@ -85,7 +85,7 @@ namespace Aspose.WrpGen.Generic
 	public static nint SqGetItemNoCheck( nint listPtr, int index ) {
 		try {
 			var list = _GetList( listPtr );
-			return (nint)GenericMarshaler.FromObjInstance( list[index] );
+			return GenericMarshaler.FromObjInstance( list[index] );
 		} catch ( PyInterruptContextException ) {
 			return 0;
 		} catch ( System.Exception ex ) {

@@ -87,7 +87,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var target = GCHandle.FromIntPtr(listPtr);
                 var lst = (Node[])target.Target;
-                return (IntPtr)GenericMarshaler.FromObjInstance(lst[index]);
+                return GenericMarshaler.FromObjInstance(lst[index]);
             }
             catch (PyInterruptContextException) // redirect u/PyEx as is
             {

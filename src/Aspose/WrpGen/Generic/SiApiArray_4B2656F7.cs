@@ -536,7 +536,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                argOut_1[0] = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode[]) ((object)GenericMarshaler.ToObjInstance(arg_0)!)).ToPointer();;
+                argOut_1[0] = GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceNode[]) (GenericMarshaler.ToObjInstance(arg_0)!)).ToPointer();;
                 return 1;
             }
             catch (PyInterruptContextException)

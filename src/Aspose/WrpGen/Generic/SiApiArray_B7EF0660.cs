@@ -381,15 +381,15 @@ namespace Aspose.WrpGen.Generic {
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
             try {
-                var var_0 = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                var var_0 = (GenericMarshaler.ToVarInstance(arg_0));
                 if (var_0 == null) {
-                    var ret_0 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0));
+                    var ret_0 = (GenericMarshaler.FromObjInstance(var_0));
                     *argOut_1 = ret_0.ToPointer();
                     return 1;
                 }
                 var var_1_conv = ((EnumChoiceSweptType[])(var_0 as EnumChoiceSweptType[]));
                 if (var_1_conv != null) {
-                    var ret_1 = ((IntPtr)GenericMarshaler.FromObjInstance(var_1_conv));
+                    var ret_1 = (GenericMarshaler.FromObjInstance(var_1_conv));
                     *argOut_1 = ret_1.ToPointer();
                     return 1;
                 }
@@ -406,7 +406,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var var_0_conv = ((EnumChoiceSweptType[])(GenericMarshaler.ToNotNullInstance(arg_0) as EnumChoiceSweptType[]));
                 if (var_0_conv != null) {
-                    var ret_0 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0_conv));
+                    var ret_0 = (GenericMarshaler.FromObjInstance(var_0_conv));
                     *argOut_1 = ret_0.ToPointer();
                     return 1;
                 }

@@ -164,7 +164,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = ((List<Aspose.CAD.FileFormats.CF2.CF2Sub>)handle.Target);
-                return (IntPtr)GenericMarshaler.FromObjInstance(list[index]);
+                return GenericMarshaler.FromObjInstance(list[index]);
             }
             catch (PyInterruptContextException)
             {

@@ -822,7 +822,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var inst = (object)GenericMarshaler.ToVarInstance(srcPtr);
+                var inst = GenericMarshaler.ToVarInstance(srcPtr);
                 if (inst == null)
                 {
                     *outPtr = GenericMarshaler.FromObjInstance(inst).ToPointer();
@@ -858,7 +858,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                var input = (object)GenericMarshaler.ToNotNullInstance(srcPtr);
+                var input = GenericMarshaler.ToNotNullInstance(srcPtr);
                 if (input is List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member> typed)
                 {
                     *outPtr = GenericMarshaler.FromObjInstance(typed).ToPointer();
@@ -884,7 +884,7 @@ namespace Aspose.WrpGen.Generic
         public static int btp_IsAssignable(
             IntPtr srcPtr)
         {
-            var input = (object)GenericMarshaler.ToNotNullInstance(srcPtr);
+            var input = GenericMarshaler.ToNotNullInstance(srcPtr);
             return input is List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member> ? 1 : 0;
         }
 

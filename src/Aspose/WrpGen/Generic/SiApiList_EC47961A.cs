@@ -593,7 +593,7 @@ namespace Aspose.WrpGen.Generic
         {
             try
             {
-                object tmp_arg_0 = (object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                object tmp_arg_0 = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (tmp_arg_0 == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(tmp_arg_0).ToPointer();

@@ -539,7 +539,7 @@ namespace Aspose.WrpGen.Generic
 		{
 			try {
 				// A null value converts to a null handle and still counts as a success.
-				object tObj = (object)GenericMarshaler.ToVarInstance(arg_0);
+				object tObj = GenericMarshaler.ToVarInstance(arg_0);
 				if (tObj == null) {
 					*argOut_1 = GenericMarshaler.FromObjInstance(tObj).ToPointer();
 					return 1;

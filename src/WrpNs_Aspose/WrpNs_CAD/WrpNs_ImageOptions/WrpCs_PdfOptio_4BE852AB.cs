@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // TargetFormat is read through ImageOptionsBase, so the value comes from the base
                 // class member even if PdfOptions declares its own.
                 object result_ = (object)((ImageOptionsBase)((PdfOptions)obj_self)).TargetFormat;
@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PdfOptions)obj_self).PdfDocumentInfo;
                 // FromObjInstance, not FromNotNullInstance, so a null PdfDocumentInfo can be
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PdfOptions retval_obj = (PdfOptions)obj_self;
                 // The cast from the handle throws InvalidCastException if the handle is some other
@@ -108,7 +108,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PdfOptions)obj_self).CorePdfOptions;
                 return GenericMarshaler.FromObjInstance(result_);
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PdfOptions retval_obj = (PdfOptions)obj_self;
                 retval_obj.CorePdfOptions = (Aspose.CAD.ImageOptions.PdfDocumentOptions)GenericMarshaler.ToObjInstance(arg_0);
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PdfOptions)obj_self).Is3DContent;
                 return (bool)result_;
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PdfOptions retval_obj = (PdfOptions)obj_self;
                 retval_obj.Is3DContent = (bool)arg_0;

@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PenOptions)obj_self).StartCap;
                 // LineCap is unboxed straight to int, so this works only while the enum's
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PenOptions retval_obj = (PenOptions)obj_self;
                 // The int is cast without a range check, so a value that is not a defined LineCap
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PenOptions)obj_self).EndCap;
                 return (int)result_;
@@ -99,7 +99,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PenOptions retval_obj = (PenOptions)obj_self;
                 // Same as StartCap: any int is accepted, whether or not it names a defined

@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // TargetFormat and XmpData are read through ImageOptionsBase; the unboxing to
                 // Int64 requires the enum's underlying type to be long.
                 object result_ = (object)((ImageOptionsBase)((PngOptions)obj_self)).TargetFormat;
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 object result_ = (object)((ImageOptionsBase)((PngOptions)obj_self)).XmpData;
                 // XmpData may be null, and that null is passed back as a null handle instead of
                 // being rejected.
@@ -98,7 +98,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 PngOptions retval_obj = (PngOptions)obj_self;
                 ((ImageOptionsBase)retval_obj).XmpData = (Aspose.CAD.XmpPacketWrapper)GenericMarshaler.ToObjInstance(arg_0);
             }
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PngOptions)obj_self).ColorType;
                 // ColorType and FilterType cross the boundary as int, and their setters store any
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PngOptions retval_obj = (PngOptions)obj_self;
                 retval_obj.ColorType = (Aspose.CAD.FileFormats.Png.PngColorType)arg_0;
@@ -160,7 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PngOptions)obj_self).Progressive;
                 return (bool)result_;
@@ -180,7 +180,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PngOptions retval_obj = (PngOptions)obj_self;
                 retval_obj.Progressive = (bool)arg_0;
@@ -200,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PngOptions)obj_self).FilterType;
                 return (int)result_;
@@ -220,7 +220,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PngOptions retval_obj = (PngOptions)obj_self;
                 retval_obj.FilterType = (Aspose.CAD.FileFormats.Png.PngFilterType)arg_0;
@@ -240,7 +240,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PngOptions)obj_self).CompressionLevel;
                 // Whatever CompressionLevel value the host passes is forwarded unchanged; any
@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PngOptions retval_obj = (PngOptions)obj_self;
                 retval_obj.CompressionLevel = (int)arg_0;
@@ -282,7 +282,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 object result_ = (object)((PngOptions)obj_self).BitDepth;
                 // The unboxing to byte works only while BitDepth is declared as a byte; any other
@@ -304,7 +304,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                object obj_self = (object)GenericMarshaler.ToObjInstance(arg_self);
+                object obj_self = GenericMarshaler.ToObjInstance(arg_self);
                 // access property
                 PngOptions retval_obj = (PngOptions)obj_self;
                 // A byte can hold 0 to 255, so whether the depth value is valid is up to the

@@ -145,7 +145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
     public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
       try {
-        object obj = (object)GenericMarshaler.ToVarInstance(arg_0);
+        object obj = GenericMarshaler.ToVarInstance(arg_0);
         // A null variant counts as a successful cast, and the null value is passed through as the
         // result.
         if ((((object)(obj)) == null)) {

@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
     public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
     {
       try {
-        object obj = (object)GenericMarshaler.ToVarInstance(arg_0);
+        object obj = GenericMarshaler.ToVarInstance(arg_0);
         if ((((object)(obj)) == null)) {
           *argOut_1 = ((void*)GenericMarshaler.FromObjInstance(obj));
           return 1;

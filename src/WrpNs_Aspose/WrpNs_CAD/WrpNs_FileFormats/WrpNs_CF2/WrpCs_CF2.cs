@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2PropertyStandard(arg_0, GenericMarshaler.ToString(arg_1)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2PropertyStandard(arg_0, GenericMarshaler.ToString(arg_1)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -234,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2PropertyCustom(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1)));
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2PropertyCustom(GenericMarshaler.ToString(arg_0), GenericMarshaler.ToString(arg_1)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -261,7 +261,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
                 // PyExceptionOrigin.PyInterrupt is passed so that an interrupt during string
                 // conversion surfaces as PyInterruptContextException, which the next catch
                 // handles.
-                return (global::System.IntPtr)GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2PropertyCustom)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2PropertyCustom)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -424,7 +424,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2StandardMessage());
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2StandardMessage());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -479,7 +479,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2StandardMessage)GenericMarshaler.ToObjInstance(arg_self)).Language, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2StandardMessage)GenericMarshaler.ToObjInstance(arg_self)).Language, PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -515,7 +515,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2StandardMessage)GenericMarshaler.ToObjInstance(arg_self)).Containt, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2StandardMessage)GenericMarshaler.ToObjInstance(arg_self)).Containt, PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -671,7 +671,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2SubInsert());
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2SubInsert());
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -691,7 +691,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2SubInsert)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2SubInsert)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -764,7 +764,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromNotNullInstance((new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>(((global::Aspose.CAD.FileFormats.CF2.CF2SubInsert)GenericMarshaler.ToObjInstance(arg_self)).Scale)));
+                return GenericMarshaler.FromNotNullInstance((new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>(((global::Aspose.CAD.FileFormats.CF2.CF2SubInsert)GenericMarshaler.ToObjInstance(arg_self)).Scale)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -922,7 +922,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (global::System.IntPtr)GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2Sub)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((global::Aspose.CAD.FileFormats.CF2.CF2Sub)GenericMarshaler.ToObjInstance(arg_self)).Name, PyExceptionOrigin.PyInterrupt);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

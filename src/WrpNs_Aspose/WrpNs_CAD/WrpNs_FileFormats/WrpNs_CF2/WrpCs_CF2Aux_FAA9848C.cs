@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CF2::CF2Aux());
+                return GenericMarshaler.FromNotNullInstance(new CF2::CF2Aux());
             }
             catch (PyInterruptContextException)
             {

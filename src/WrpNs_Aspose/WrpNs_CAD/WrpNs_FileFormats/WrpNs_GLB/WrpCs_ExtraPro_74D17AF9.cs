@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
       {
           try
           {
-              var v = (object)global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+              var v = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
               // A null input counts as a successful cast (result 1) and marshals null, so the host
               // gets an empty reference rather than 0.
               if (v == null)

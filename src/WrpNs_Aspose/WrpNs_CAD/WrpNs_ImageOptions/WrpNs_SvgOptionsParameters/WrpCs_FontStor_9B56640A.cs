@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions.WrpNs_SvgOptionsParameters
     public static unsafe int btp_CastTo(VariantArg* arg_0, int* argOut_1)
     {
       try {
-        object obj = (object)GenericMarshaler.ToVarInstance(arg_0);
+        object obj = GenericMarshaler.ToVarInstance(arg_0);
         // The enum is matched by boxed type. A boxed int with the same value does not match.
         if ((obj is FontStoreType)) {
           FontStoreType enum_tmp = (FontStoreType)obj;

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadConsts
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg * arg_0, int * argOut_1) {
             try {
-                var rv0 = ((object) GenericMarshaler.ToVarInstance(arg_0));
+                var rv0 = (GenericMarshaler.ToVarInstance(arg_0));
                 if (rv0 is Aspose.CAD.FileFormats.Cad.CadConsts.CadHorizontalDirection) {
                     var r0 = ((Aspose.CAD.FileFormats.Cad.CadConsts.CadHorizontalDirection) rv0);
 					* argOut_1 = ((int) r0);
@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadConsts
         public static unsafe int btp_CastAs(IntPtr arg_0, int * argOut_1) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadConsts.CadHorizontalDirection r0;
-                var rv0 = ((object) GenericMarshaler.ToNotNullInstance(arg_0));
+                var rv0 = (GenericMarshaler.ToNotNullInstance(arg_0));
                 if (rv0 is Aspose.CAD.FileFormats.Cad.CadConsts.CadHorizontalDirection) {
                     r0 = ((Aspose.CAD.FileFormats.Cad.CadConsts.CadHorizontalDirection) rv0);
 					* argOut_1 = ((int) r0);
@@ -78,7 +78,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadConsts
         /// </summary>
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, int * argOut_1) {
             try {
-                * argOut_1 = ((int) ((Aspose.CAD.FileFormats.Cad.CadConsts.CadHorizontalDirection) ((object) GenericMarshaler.ToObjInstance(arg_0))));
+                * argOut_1 = ((int) ((Aspose.CAD.FileFormats.Cad.CadConsts.CadHorizontalDirection) (GenericMarshaler.ToObjInstance(arg_0))));
                 return 1;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException px) {
                 return 0;

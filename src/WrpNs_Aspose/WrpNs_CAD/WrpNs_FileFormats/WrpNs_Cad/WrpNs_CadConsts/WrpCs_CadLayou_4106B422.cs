@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadConsts
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg * arg_0, short * argOut_1) {
             try {
-                var rv0 = ((object) GenericMarshaler.ToVarInstance(arg_0));
+                var rv0 = (GenericMarshaler.ToVarInstance(arg_0));
                 if (rv0 is Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag) {
                     var r0 = ((Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag) rv0);
 					* argOut_1 = ((short) r0);
@@ -40,7 +40,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadConsts
         public static unsafe int btp_CastAs(IntPtr arg_0, short * argOut_1) {
             try {
                 Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag r0;
-                var rv0 = ((object) GenericMarshaler.ToNotNullInstance(arg_0));
+                var rv0 = (GenericMarshaler.ToNotNullInstance(arg_0));
                 if (rv0 is Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag) {
                     r0 = ((Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag) rv0);
 					* argOut_1 = ((short) r0);
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadConsts
         /// </summary>
         public static unsafe int btp_ReInterpretObj(IntPtr arg_0, short * argOut_1) {
             try {
-                * argOut_1 = ((short) ((Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag) ((object) GenericMarshaler.ToObjInstance(arg_0))));
+                * argOut_1 = ((short) ((Aspose.CAD.FileFormats.Cad.CadConsts.CadLayoutControlFlag) (GenericMarshaler.ToObjInstance(arg_0))));
                 return 1;
             } catch (Aspose.WrpGen.Interop.PyInterruptContextException px) {
                 return 0;

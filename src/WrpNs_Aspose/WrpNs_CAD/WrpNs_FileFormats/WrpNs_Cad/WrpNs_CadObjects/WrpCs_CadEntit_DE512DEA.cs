@@ -1260,7 +1260,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
             {
                 // ToVarInstance is used here, unlike the ToNotNullInstance in btp_CastAs, because
                 // this path has to let null through to the check below.
-                var vrObj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var vrObj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as a successful cast, so the host gets whatever handle
                 // FromObjInstance produces for null together with a result of 1. Null passes
                 // through as null instead of being rejected as the wrong type.
@@ -1299,7 +1299,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 #nullable disable warnings
             try
             {
-                var objInstance = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
                 if (objInstance is global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase typedObj)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance((object)typedObj).ToPointer();
@@ -1326,7 +1326,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
         /// </summary>
         public static int btp_IsAssignable(nint arg_0)
         {
-            var objInstance = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            var objInstance = GenericMarshaler.ToNotNullInstance(arg_0);
             if (objInstance is not global::Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase)
             {
                 return 0;

@@ -89,7 +89,7 @@ public static class WrpCs_CadLayer_C3437BE7
             // as a type mismatch.
             if (_auto_result is null)
             {
-                *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_result)).ToPointer();
+                *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_result)).ToPointer();
                 return 1;
             }
             // The cast uses 'as', so an object of the wrong type yields null and falls through to
@@ -97,7 +97,7 @@ public static class WrpCs_CadLayer_C3437BE7
             Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter _auto_casted_this = _auto_result as Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter;
             if (_auto_casted_this is not null)
             {
-                *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
+                *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
                 return 1;
             }
             return 0;
@@ -124,7 +124,7 @@ public static class WrpCs_CadLayer_C3437BE7
             Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter _auto_casted_this = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter;
             if (_auto_casted_this is not null)
             {
-                *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
+                *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
                 return 1;
             }
             return 0;
@@ -163,7 +163,7 @@ public static class WrpCs_CadLayer_C3437BE7
     {
         try
         {
-            *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -185,7 +185,7 @@ public static class WrpCs_CadLayer_C3437BE7
     {
         try
         {
-            *argOut_0 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter))).ToPointer();
+            *argOut_0 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadLayerFilter))).ToPointer();
             return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -938,13 +938,13 @@ public static class WrpCs_CadLayou_5AB09F96
             object _auto_result = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
             if (_auto_result is null)
             {
-                *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_result)).ToPointer();
+                *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_result)).ToPointer();
                 return 1;
             }
             Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout _auto_casted_this = _auto_result as Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout;
             if (_auto_casted_this is not null)
             {
-                *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
+                *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
                 return 1;
             }
             return 0;
@@ -967,7 +967,7 @@ public static class WrpCs_CadLayou_5AB09F96
             Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout _auto_casted_this = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout;
             if (_auto_casted_this is not null)
             {
-                *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
+                *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(_auto_casted_this)).ToPointer();
                 return 1;
             }
             return 0;
@@ -1003,7 +1003,7 @@ public static class WrpCs_CadLayou_5AB09F96
     {
         try
         {
-            *argOut_1 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -1021,7 +1021,7 @@ public static class WrpCs_CadLayou_5AB09F96
     {
         try
         {
-            *argOut_0 = ((System.IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout))).ToPointer();
+            *argOut_0 = (Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout))).ToPointer();
             return 1;
         }
         catch (Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -441,13 +441,13 @@ public static class WrpCs_CadUcsTa_15CA38DA
             // written out.
             if (x is null)
             {
-                (*argOut_1) = ((nint)GenericMarshaler.FromObjInstance(x)).ToPointer();
+                (*argOut_1) = (GenericMarshaler.FromObjInstance(x)).ToPointer();
                 return 1;
             }
 
             if (x is Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject vC_0)
             {
-                (*argOut_1) = ((nint)GenericMarshaler.FromObjInstance(vC_0)).ToPointer();
+                (*argOut_1) = (GenericMarshaler.FromObjInstance(vC_0)).ToPointer();
                 return 1;
             }
 
@@ -476,7 +476,7 @@ public static class WrpCs_CadUcsTa_15CA38DA
         {
             if (GenericMarshaler.ToNotNullInstance(arg_0) is Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject vA_0)
             {
-                (*argOut_1) = ((nint)GenericMarshaler.FromObjInstance(vA_0)).ToPointer();
+                (*argOut_1) = (GenericMarshaler.FromObjInstance(vA_0)).ToPointer();
                 return 1;
             }
 
@@ -512,7 +512,7 @@ public static class WrpCs_CadUcsTa_15CA38DA
     {
         try
         {
-            *argOut_1 = ((nint)GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+            *argOut_1 = (GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)
@@ -534,7 +534,7 @@ public static class WrpCs_CadUcsTa_15CA38DA
     {
         try
         {
-            *argOut_0 = ((nint)GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject))).ToPointer();
+            *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Cad.CadTables.CadUcsTableObject))).ToPointer();
             return 1;
         }
         catch (PyInterruptContextException)

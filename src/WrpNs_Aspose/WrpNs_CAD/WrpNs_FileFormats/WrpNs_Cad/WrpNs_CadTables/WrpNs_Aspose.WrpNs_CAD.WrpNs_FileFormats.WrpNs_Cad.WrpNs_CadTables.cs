@@ -256,7 +256,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
         /// otherwise 0.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-            if (!((global::System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Cad.CadTables.CadStyleTableObject)) {
+            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Cad.CadTables.CadStyleTableObject)) {
                 return 0;
             }
             return 1;
@@ -474,7 +474,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadTables {
         /// semantics, so subclasses also return 1.
         /// </summary>
         public static int btp_IsAssignable(global::System.IntPtr arg_0) {
-            if (!((global::System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes)) {
+            if (!(Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) is global::Aspose.CAD.FileFormats.Cad.CadTables.CadSymbolTableGroupCodes)) {
                 return 0;
             }
             return 1;

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CgmClasses::TextInformation());
+                return GenericMarshaler.FromNotNullInstance(new CgmClasses::TextInformation());
             }
             catch (PyInterruptContextException)
             {
@@ -47,7 +47,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 // The self handle is cast straight to TextInformation; a handle to another type
                 // throws InvalidCastException, which the host sees as a reported error.
-                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).TextCommand);
+                return GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).TextCommand);
             }
             catch (PyInterruptContextException)
             {
@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ColorCommand);
+                return GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).ColorCommand);
             }
             catch (PyInterruptContextException)
             {
@@ -119,7 +119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).HeightCommand);
+                return GenericMarshaler.FromObjInstance(((CgmClasses::TextInformation)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).HeightCommand);
             }
             catch (PyInterruptContextException)
             {

@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CgmClasses::VC());
+                return GenericMarshaler.FromNotNullInstance(new CgmClasses::VC());
             }
             catch (PyInterruptContextException)
             {

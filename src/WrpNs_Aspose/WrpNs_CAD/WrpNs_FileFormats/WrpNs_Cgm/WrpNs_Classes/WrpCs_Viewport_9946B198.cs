@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new CgmClasses::ViewportPoint());
+                return GenericMarshaler.FromNotNullInstance(new CgmClasses::ViewportPoint());
             }
             catch (PyInterruptContextException)
             {
@@ -42,7 +42,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
             {
                 // The getter wraps whatever FirstPoint holds; a null corner becomes a null handle
                 // and is not treated as an error.
-                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).FirstPoint);
+                return GenericMarshaler.FromObjInstance(((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).FirstPoint);
             }
             catch (PyInterruptContextException)
             {
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Classes
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).SecondPoint);
+                return GenericMarshaler.FromObjInstance(((CgmClasses::ViewportPoint)GenericMarshaler.ToObjInstance((IntPtr)arg_self)).SecondPoint);
             }
             catch (PyInterruptContextException)
             {

@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         //  (*)(<instance>*)
         public unsafe static Int32 btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
             try {
-                object Local1 = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object Local1 = GenericMarshaler.ToVarInstance(arg_0);
                 // A null argument is a successful cast. The null goes through FromObjInstance and
                 // 1 is returned.
                 if ((object)null == Local1) {

@@ -249,7 +249,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             {
                 object variant;
 
-                variant = (object)GenericMarshaler.ToVarInstance(arg_0);
+                variant = GenericMarshaler.ToVarInstance(arg_0);
 
                 // Null converts successfully with result 1, as in the other wrappers.
                 if(variant == null)
@@ -285,7 +285,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
 
                 // CastAs rejects null through ToNotNullInstance; the error is reported and -1
                 // returned.
-                nativeObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                nativeObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 if(nativeObj is Aspose.CAD.FileFormats.Cgm.Commands.PolyMarker)
                 {
                     var obj = (Aspose.CAD.FileFormats.Cgm.Commands.PolyMarker)nativeObj;
@@ -314,7 +314,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             object nativeObjTest;
 
-            nativeObjTest = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            nativeObjTest = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (nativeObjTest is Aspose.CAD.FileFormats.Cgm.Commands.PolyMarker)
             {

@@ -305,7 +305,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             {
                 object variant;
 
-                variant = (object)GenericMarshaler.ToVarInstance(arg_0);
+                variant = GenericMarshaler.ToVarInstance(arg_0);
 
                 // Null converts successfully with result 1.
                 if(variant == null)
@@ -340,7 +340,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 object nativeObj;
 
                 // Null is rejected; that is reported and -1 returned.
-                nativeObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                nativeObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 if(nativeObj is Aspose.CAD.FileFormats.Cgm.Commands.PolySymbol)
                 {
                     var obj = (Aspose.CAD.FileFormats.Cgm.Commands.PolySymbol)nativeObj;
@@ -369,7 +369,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             object nativeObjTest;
 
-            nativeObjTest = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            nativeObjTest = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (nativeObjTest is Aspose.CAD.FileFormats.Cgm.Commands.PolySymbol)
             {

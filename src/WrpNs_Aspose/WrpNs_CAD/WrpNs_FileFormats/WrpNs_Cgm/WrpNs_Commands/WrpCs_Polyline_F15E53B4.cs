@@ -295,7 +295,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             {
                 object variant;
 
-                variant = (object)GenericMarshaler.ToVarInstance(arg_0);
+                variant = GenericMarshaler.ToVarInstance(arg_0);
 
                 // Null counts as a successful cast: the out slot gets the null handle and the
                 // result is 1.
@@ -332,7 +332,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 object nativeObj;
 
                 // ToNotNullInstance is used, so CastAs never accepts null, unlike CastTo.
-                nativeObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                nativeObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 if(nativeObj is Aspose.CAD.FileFormats.Cgm.Commands.Polyline)
                 {
                     var obj = (Aspose.CAD.FileFormats.Cgm.Commands.Polyline)nativeObj;
@@ -362,7 +362,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             object nativeObjTest;
 
-            nativeObjTest = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            nativeObjTest = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (nativeObjTest is Aspose.CAD.FileFormats.Cgm.Commands.Polyline)
             {

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
             try
             {
                 object variant;
-                variant = (object)GenericMarshaler.ToVarInstance(arg_0);
+                variant = GenericMarshaler.ToVarInstance(arg_0);
 
                 // Null is not special here: it fails the type test and gives 0, unlike the
                 // reference-type wrappers.
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
                 
                 // The boxed enum has to come through a non-null handle; null is reported and -1
                 // returned.
-                object nativeObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                object nativeObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 
                 if (nativeObj is Aspose.CAD.FileFormats.Cgm.Commands.Precision)
                 {
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cgm.WrpNs_Commands
         {
             object nativeObjTest;
 
-            nativeObjTest = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            nativeObjTest = GenericMarshaler.ToNotNullInstance(arg_0);
 
             if (nativeObjTest is Aspose.CAD.FileFormats.Cgm.Commands.Precision)
             {

@@ -465,22 +465,22 @@ public static class WrpCs_Attribut_9FEBC08F
 			// and -1 means an exception was raised, so callers must distinguish all three values.
 			if (oObj is global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat) {
 				var vg0 = (global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)oObj;
-				*argOut_1 = ((nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>(vg0))).ToPointer();
+				*argOut_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>(vg0))).ToPointer();
 				return 1;
 			}
 			if (oObj is global::Aspose.CAD.FileFormats.GLB.EncodingType) {
 				var vg1 = (global::Aspose.CAD.FileFormats.GLB.EncodingType)oObj;
-				*argOut_1 = ((nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)vg1))).ToPointer();
+				*argOut_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)vg1))).ToPointer();
 				return 1;
 			}
 			if (oObj is global::Aspose.CAD.FileFormats.GLB.DimensionType) {
 				var vg2 = (global::Aspose.CAD.FileFormats.GLB.DimensionType)oObj;
-				*argOut_1 = ((nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)vg2))).ToPointer();
+				*argOut_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)vg2))).ToPointer();
 				return 1;
 			}
 			if (oObj is global::Aspose.CAD.FileFormats.GLB.AttributeFormatTuple) {
 				var vg3 = (global::Aspose.CAD.FileFormats.GLB.AttributeFormatTuple)oObj;
-				*argOut_1 = ((nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)vg3))).ToPointer();
+				*argOut_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)vg3))).ToPointer();
 				return 1;
 			}
 			return 0;
@@ -503,7 +503,7 @@ public static class WrpCs_Attribut_9FEBC08F
 			object oObj = global::Aspose.WrpGen.Interop.GenericMarshaler.ToVarNotNullInstance(arg_0);
 			if (oObj is global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat) {
 				var vg0 = (global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)oObj;
-				*argOut_1 = ((nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>(vg0))).ToPointer();
+				*argOut_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>(vg0))).ToPointer();
 				return 1;
 			}
 			return 0;
@@ -533,7 +533,7 @@ public static class WrpCs_Attribut_9FEBC08F
 	public static unsafe int btp_ReInterpretObj(nint arg_0, void **argOut_1)
 	{
 		try {
-			*argOut_1 = ((nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
+			*argOut_1 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat>((global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_0)))).ToPointer();
 			return 1;
 		}
 		catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -549,7 +549,7 @@ public static class WrpCs_Attribut_9FEBC08F
 	public static unsafe int btp_TypeOf(void **argOut_0)
 	{
 		try {
-			*argOut_0 = ((nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat))).ToPointer(); 
+			*argOut_0 = (global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(typeof(global::Aspose.CAD.FileFormats.GLB.Memory.AttributeFormat))).ToPointer(); 
 			return 1;
 		}
 		catch(global::Aspose.WrpGen.Interop.PyInterruptContextException) {

@@ -312,7 +312,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var asThis = sourceObj as StepConicalSurface;
                 if (asThis != null)
                 {
@@ -338,7 +338,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
             return (sourceObj is StepConicalSurface) ? (1) : (0);
         }//WrpCs_StepConi_9B7059C4.btp_IsAssignable
 

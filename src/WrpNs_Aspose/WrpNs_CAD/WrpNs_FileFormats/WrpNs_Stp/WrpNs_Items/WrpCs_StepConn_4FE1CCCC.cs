@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var asThis = sourceObj as StepConnectedFaceSet;
                 if (asThis != null)
                 {
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
             return (sourceObj is StepConnectedFaceSet) ? (1) : (0);
         }//WrpCs_StepConn_4FE1CCCC.btp_IsAssignable
 

@@ -218,7 +218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var asThis = sourceObj as StepCoordinatesList;
                 if (asThis != null)
                 {
@@ -243,7 +243,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
             return (sourceObj is StepCoordinatesList) ? (1) : (0);
         }//WrpCs_StepCoor_F0E312A8.btp_IsAssignable
 

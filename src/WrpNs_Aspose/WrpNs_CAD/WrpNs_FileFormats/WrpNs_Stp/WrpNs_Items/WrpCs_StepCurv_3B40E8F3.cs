@@ -262,7 +262,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var asThis = sourceObj as StepCurveStyle;
                 if (asThis != null)
                 {
@@ -287,7 +287,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
             return (sourceObj is StepCurveStyle) ? (1) : (0);
         }//WrpCs_StepCurv_3B40E8F3.btp_IsAssignable
 

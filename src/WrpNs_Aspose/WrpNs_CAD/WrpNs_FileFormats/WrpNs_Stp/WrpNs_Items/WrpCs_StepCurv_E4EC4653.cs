@@ -65,7 +65,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         {
             try
             {
-                var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
                 var asThis = sourceObj as StepCurve;
                 if (asThis != null)
                 {
@@ -90,7 +90,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Stp.WrpNs_Items
         /// </summary>
         public static unsafe int btp_IsAssignable(nint arg_0)
         {
-            var sourceObj = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+            var sourceObj = GenericMarshaler.ToNotNullInstance(arg_0);
             return (sourceObj is StepCurve) ? (1) : (0);
         }//WrpCs_StepCurv_E4EC4653.btp_IsAssignable
 

@@ -19,7 +19,7 @@ public static class WrpCs_StepTria_4E87DAB8
             // The three list arguments are converted in order, and any failure aborts
             // construction; the caller then gets 0 (default) as the handle and must treat that as
             // failure.
-            return (nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.Items.StepTriangulatedSurfaceSet(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), (global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1), (int)(arg_2), global::Aspose.WrpGen.Generic.SiApiList_E51EA3DB.ToProtoList(arg_3, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), global::Aspose.WrpGen.Generic.SiApiList_A4A29720.ToProtoList(arg_4, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), global::Aspose.WrpGen.Generic.SiApiList_DAF680C1.ToProtoList(arg_5, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Stp.Items.StepTriangulatedSurfaceSet(Aspose.WrpGen.Interop.GenericMarshaler.ToString(arg_0), (global::Aspose.CAD.FileFormats.Stp.Items.StepCoordinatesList)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_1), (int)(arg_2), global::Aspose.WrpGen.Generic.SiApiList_E51EA3DB.ToProtoList(arg_3, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), global::Aspose.WrpGen.Generic.SiApiList_A4A29720.ToProtoList(arg_4, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt), global::Aspose.WrpGen.Generic.SiApiList_DAF680C1.ToProtoList(arg_5, global::Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt))
 );
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
@@ -58,7 +58,7 @@ public static class WrpCs_StepTria_4E87DAB8
     {
         try
         {
-            return(nint)global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Stp.Items.StepTriangulatedSurfaceSet)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Coordinates);
+            return global::Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((global::Aspose.CAD.FileFormats.Stp.Items.StepTriangulatedSurfaceSet)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Coordinates);
         }
         catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
         {

@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Basic
         {
             try
             {
-                object o = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object o = GenericMarshaler.ToVarInstance(arg_0);
                 if (o == null) { *argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer(); return 1; }
                 global::Aspose.CAD.Xmp.Types.Basic.XmpBoolean i = o as global::Aspose.CAD.Xmp.Types.Basic.XmpBoolean;
                 if (i != null) { *argOut_1 = GenericMarshaler.FromObjInstance(i).ToPointer(); return 1; }

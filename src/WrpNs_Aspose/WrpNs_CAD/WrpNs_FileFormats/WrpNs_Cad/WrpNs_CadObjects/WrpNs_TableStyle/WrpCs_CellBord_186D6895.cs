@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
         {
             try
             {
-                var local_0 = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var local_0 = GenericMarshaler.ToVarInstance(arg_0);
                 // Only a boxed CellBorderEdgeType matches; a boxed plain int fails this test, so
                 // the result is 0 rather than a conversion.
                 if (local_0 is CellBorderEdgeType)
@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects.Wr
             try
             {
                 // Get .Net Instance
-                var local_0 = (object)GenericMarshaler.ToNotNullInstance(arg_0);
+                var local_0 = GenericMarshaler.ToNotNullInstance(arg_0);
                 // Same rule as CastTo, but the input is a handle that must not be null, not a
                 // variant argument.
                 if (local_0 is CellBorderEdgeType)

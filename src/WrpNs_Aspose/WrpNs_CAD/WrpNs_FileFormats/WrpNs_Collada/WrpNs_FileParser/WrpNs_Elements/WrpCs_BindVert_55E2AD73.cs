@@ -190,7 +190,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
         {
             try
             {
-                object value = (object) GenericMarshaler.ToVarInstance(arg_0);
+                object value = GenericMarshaler.ToVarInstance(arg_0);
                 if (value == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(value).ToPointer();

@@ -390,7 +390,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                     // The variant is unwrapped to a managed object before its type is tested.
-                    object varInput  = (object)GenericMarshaler.ToVarInstance(arg_0);
+                    object varInput  = GenericMarshaler.ToVarInstance(arg_0);
                     // A null input counts as a successful cast, which mirrors the fact that null
                     // converts to any reference type.
                     if ( varInput == null)

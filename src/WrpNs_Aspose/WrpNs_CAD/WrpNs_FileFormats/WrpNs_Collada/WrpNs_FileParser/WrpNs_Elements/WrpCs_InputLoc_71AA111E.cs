@@ -187,7 +187,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
             try
             {
                     // The variant is unwrapped before its type is tested.
-                    object varInput  = (object)GenericMarshaler.ToVarInstance(arg_0);
+                    object varInput  = GenericMarshaler.ToVarInstance(arg_0);
                     // Null is treated as a successful cast to InputLocal.
                     if ( varInput == null)
                     {

@@ -363,7 +363,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 // with C# letting null convert to any reference type.
                 if (retCast_ == null)
                 {
-                    *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
                     return 1; 
                 }
                 
@@ -371,7 +371,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 // is the same instance that was tested.
                 if (retCast_ is Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueBlinn) 
                 {
-                    *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
                     return 1;
                 }
 				// Any non-null object of an unrelated type ends here without an error being
@@ -395,7 +395,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 var retCast_ = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueBlinn;
                 if (retCast_ != null) 
                 {
-                    *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
                     return 1;
                 }
 				return 0; // not matched
@@ -427,7 +427,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 			try
 			{
                 // Fast one - match if T2 class fits to source object directly
-                *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueBlinn)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueBlinn)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) 
@@ -448,7 +448,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 			// after an error or interrupt, and *argOut_0 is written only on success.
 			try
 			{
-				*argOut_0 = ((System.IntPtr)GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueBlinn))).ToPointer();
+				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueBlinn))).ToPointer();
 				return 1; // success
 			}catch (PyInterruptContextException) {
 				// Propagate Python context interrupt(Exception) signal

@@ -299,7 +299,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 // any reference type.
                 if (retCast_ == null)
                 {
-                    *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
                     return 1; 
                 }
                 
@@ -307,7 +307,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 // itself is passed out.
                 if (retCast_ is Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueLambert) 
                 {
-                    *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
                     return 1;
                 }
 				return 0; // not matched
@@ -329,7 +329,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
                 // reported as a match here, unlike in btp_CastTo.
                 if (retCast_ != null) 
                 {
-                    *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(retCast_)).ToPointer();
                     return 1;
                 }
 				return 0; // not matched
@@ -360,7 +360,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 			try
 			{
                 // Fast one - match if T2 class fits to source object directly
-                *argOut_1 = ((System.IntPtr)GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueLambert)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance((Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueLambert)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch (PyInterruptContextException) 
@@ -381,7 +381,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Collada.WrpNs_FileParse
 			// after an error or interrupt, leaving *argOut_0 unwritten in that case.
 			try
 			{
-				*argOut_0 = ((System.IntPtr)GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueLambert))).ToPointer();
+				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Collada.FileParser.Elements.TechniqueLambert))).ToPointer();
 				return 1; // success
 			}catch (PyInterruptContextException) {
 				// Propagate Python context interrupt(Exception) signal

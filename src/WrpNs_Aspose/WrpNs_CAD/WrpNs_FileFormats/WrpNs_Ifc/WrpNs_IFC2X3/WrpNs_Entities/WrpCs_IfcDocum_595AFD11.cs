@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			try
 			{
 				// FromNotNullInstance fits here because a newly constructed object is never null.
-				return (nint)GenericMarshaler.FromNotNullInstance(new IfcDocumentElectronicFormat2X3());
+				return GenericMarshaler.FromNotNullInstance(new IfcDocumentElectronicFormat2X3());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_self)).FileExtension);
+				return GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_self)).FileExtension);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -73,7 +73,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_self)).MimeContentType);
+				return GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_self)).MimeContentType);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_self)).MimeSubtype);
+				return GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_self)).MimeSubtype);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -142,12 +142,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				// 1 does not prove the result is non-null.
 				if (varInstance == null)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(varInstance);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(varInstance);
 					return 1;
 				}
 				if (varInstance is IfcDocumentElectronicFormat2X3 o)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(o);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(o);
 					return 1;
 				}
 				// 0 means the value has another type. This is kept apart from -1, which means an
@@ -173,7 +173,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				// it gets in btp_CastTo.
 				if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDocumentElectronicFormat2X3 o)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(o);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(o);
 					return 1;
 				}
 				return 0;
@@ -208,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_0)));
+				*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(((IfcDocumentElectronicFormat2X3)GenericMarshaler.ToObjInstance(arg_0)));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -226,7 +226,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				*(nint*)argOut_0 = (nint)GenericMarshaler.FromObjInstance(typeof(IfcDocumentElectronicFormat2X3));
+				*(nint*)argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDocumentElectronicFormat2X3));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromNotNullInstance(new IfcDocumentInformationRelationship2X3());
+				return GenericMarshaler.FromNotNullInstance(new IfcDocumentInformationRelationship2X3());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -33,7 +33,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromObjInstance(((IfcDocumentInformationRelationship2X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument);
+				return GenericMarshaler.FromObjInstance(((IfcDocumentInformationRelationship2X3)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromObjInstance(((IfcDocumentInformationRelationship2X3)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType);
+				return GenericMarshaler.FromObjInstance(((IfcDocumentInformationRelationship2X3)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -108,12 +108,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				// A null input is written through as a null handle and counted as success.
 				if (varInstance == null)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(varInstance);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(varInstance);
 					return 1;
 				}
 				if (varInstance is IfcDocumentInformationRelationship2X3 o)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(o);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(o);
 					return 1;
 				}
 				return 0;
@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			{
 				if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDocumentInformationRelationship2X3 o)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(o);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(o);
 					return 1;
 				}
 				return 0;
@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(((IfcDocumentInformationRelationship2X3)GenericMarshaler.ToObjInstance(arg_0)));
+				*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(((IfcDocumentInformationRelationship2X3)GenericMarshaler.ToObjInstance(arg_0)));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -188,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			// This needs no input: it writes the Type object itself, not an instance of it.
 			try
 			{
-				*(nint*)argOut_0 = (nint)GenericMarshaler.FromObjInstance(typeof(IfcDocumentInformationRelationship2X3));
+				*(nint*)argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDocumentInformationRelationship2X3));
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromNotNullInstance(new IfcDoor2X3());
+				return GenericMarshaler.FromNotNullInstance(new IfcDoor2X3());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromObjInstance(((IfcDoor2X3)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
+				return GenericMarshaler.FromObjInstance(((IfcDoor2X3)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				return (nint)GenericMarshaler.FromObjInstance(((IfcDoor2X3)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
+				return GenericMarshaler.FromObjInstance(((IfcDoor2X3)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -108,12 +108,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 				// A null input counts as a successful cast and produces a null handle, not 0.
 				if (varInstance == null)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(varInstance);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(varInstance);
 					return 1;
 				}
 				if (varInstance is IfcDoor2X3 o)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(o);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(o);
 					return 1;
 				}
 				return 0;
@@ -135,7 +135,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 			{
 				if (GenericMarshaler.ToNotNullInstance(arg_0) is IfcDoor2X3 o)
 				{
-					*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(o);
+					*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(o);
 					return 1;
 				}
 				return 0;
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				*(nint*)argOut_1 = (nint)GenericMarshaler.FromObjInstance(((IfcDoor2X3)GenericMarshaler.ToObjInstance(arg_0)));
+				*(nint*)argOut_1 = GenericMarshaler.FromObjInstance(((IfcDoor2X3)GenericMarshaler.ToObjInstance(arg_0)));
 				return 1;
 			}
 			catch (PyInterruptContextException)
@@ -188,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 		{
 			try
 			{
-				*(nint*)argOut_0 = (nint)GenericMarshaler.FromObjInstance(typeof(IfcDoor2X3));
+				*(nint*)argOut_0 = GenericMarshaler.FromObjInstance(typeof(IfcDoor2X3));
 				return 1;
 			}
 			catch (PyInterruptContextException)

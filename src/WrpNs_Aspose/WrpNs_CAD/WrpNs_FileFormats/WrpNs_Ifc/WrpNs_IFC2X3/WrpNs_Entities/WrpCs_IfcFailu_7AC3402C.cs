@@ -242,7 +242,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var val = ((object) GenericMarshaler.ToVarInstance(arg_0));
+                var val = (GenericMarshaler.ToVarInstance(arg_0));
                 // A null value always converts: the marshalled null is written and the cast counts
                 // as a success. It must be handled before the `as` below, where a null result
                 // means the type did not match.

@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var val = ((object) GenericMarshaler.ToVarInstance(arg_0));
+                var val = (GenericMarshaler.ToVarInstance(arg_0));
                 // Null is checked first because the `as` below also yields null when the type does
                 // not match.
                 if ((val is null)) { *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer(); return 1; }

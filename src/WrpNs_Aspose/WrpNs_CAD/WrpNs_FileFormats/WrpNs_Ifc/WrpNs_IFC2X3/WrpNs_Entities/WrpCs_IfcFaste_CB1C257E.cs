@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var val = ((object) GenericMarshaler.ToVarInstance(arg_0));
+                var val = (GenericMarshaler.ToVarInstance(arg_0));
                 // This test must stay ahead of the `as`, where null signals a mismatch.
                 if ((val is null)) { *argOut_1 = GenericMarshaler.FromObjInstance(val).ToPointer(); return 1; }
                 var b = (val as global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFastener2X3);

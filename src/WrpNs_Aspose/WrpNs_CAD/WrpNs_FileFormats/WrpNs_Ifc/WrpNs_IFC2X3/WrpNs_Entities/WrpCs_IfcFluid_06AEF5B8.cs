@@ -657,7 +657,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __obj = (object)GenericMarshaler.ToNotNullInstance(argObj);
+                var __obj = GenericMarshaler.ToNotNullInstance(argObj);
                 var __r0 = __obj as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3;
                 if (__r0 != null) {
                     *argTraits = GenericMarshaler.FromObjInstance(__r0).ToPointer();
@@ -679,7 +679,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 // traits "$Is" -----------------
         public static int btp_IsAssignable(IntPtr argObj) 
         {
-            var __obj = (object)GenericMarshaler.ToNotNullInstance(argObj);
+            var __obj = GenericMarshaler.ToNotNullInstance(argObj);
             if (!(__obj is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFluidFlowProperties2X3))
                 return 0;
 

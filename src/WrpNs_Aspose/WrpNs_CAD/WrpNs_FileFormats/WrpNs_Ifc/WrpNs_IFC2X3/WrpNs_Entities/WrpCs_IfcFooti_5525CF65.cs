@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                var __obj = (object)GenericMarshaler.ToNotNullInstance(argObj);
+                var __obj = GenericMarshaler.ToNotNullInstance(argObj);
                 // Subclass instances also pass this test.
                 var __r0 = __obj as Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFooting2X3;
                 if (__r0 != null) {
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
 // traits "$Is" -----------------
         public static int btp_IsAssignable(IntPtr argObj) 
         {
-            var __obj = (object)GenericMarshaler.ToNotNullInstance(argObj);
+            var __obj = GenericMarshaler.ToNotNullInstance(argObj);
             if (!(__obj is Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcFooting2X3))
                 return 0;
 

@@ -162,7 +162,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 		try
 		{
 			// Variant input may hold any Python value, including None.
-			var svalue = (object)GenericMarshaler.ToVarInstance(arg_0);
+			var svalue = GenericMarshaler.ToVarInstance(arg_0);
 			// None converts successfully to a null reference, so this returns 1 with a null
 			// handle.
 			if (svalue is null)

@@ -204,7 +204,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	{
 		try
 		{
-			var svalue = (object)GenericMarshaler.ToVarInstance(arg_0);
+			var svalue = GenericMarshaler.ToVarInstance(arg_0);
 			// None is a successful cast to null, not a mismatch.
 			if (svalue is null)
 			{

@@ -102,7 +102,7 @@ public static class WrpCs_IfcPrope_835E0128
 	{
 		try
 		{
-			var svalue = (object)GenericMarshaler.ToVarInstance(arg_0);
+			var svalue = GenericMarshaler.ToVarInstance(arg_0);
 			// None counts as a successful cast, giving a null handle.
 			if (svalue is null)
 			{

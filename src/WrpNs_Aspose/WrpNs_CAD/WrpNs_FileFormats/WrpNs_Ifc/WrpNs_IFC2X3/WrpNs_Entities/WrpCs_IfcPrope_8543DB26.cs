@@ -203,7 +203,7 @@ public static class WrpCs_IfcPrope_8543DB26
 	{
 		try
 		{
-			var svalue = (object)GenericMarshaler.ToVarInstance(arg_0);
+			var svalue = GenericMarshaler.ToVarInstance(arg_0);
 			// A null variant gives result 1 and a null out-handle.
 			if (svalue is null)
 			{

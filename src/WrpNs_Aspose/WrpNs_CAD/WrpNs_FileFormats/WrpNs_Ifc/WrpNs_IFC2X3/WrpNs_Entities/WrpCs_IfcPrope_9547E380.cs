@@ -23,7 +23,7 @@ public static class WrpCs_IfcPrope_9547E380
 		try
 		{
 			// The variant may hold any value, and derived types also match below.
-			var svalue = (object)GenericMarshaler.ToVarInstance(arg_0);
+			var svalue = GenericMarshaler.ToVarInstance(arg_0);
 			// None is accepted and gives 1 with a null handle.
 			if (svalue is null)
 			{

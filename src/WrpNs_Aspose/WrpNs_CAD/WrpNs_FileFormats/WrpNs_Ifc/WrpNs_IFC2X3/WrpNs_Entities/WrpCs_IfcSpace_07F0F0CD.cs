@@ -314,11 +314,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // matches null.
                 object? what = GenericMarshaler.ToVarInstance(arg_0);
                 if (what is null) {
-                    *argOut_1 = ((IntPtr) GenericMarshaler.FromObjInstance(what)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(what)).ToPointer();
                     return 1;
                 }
                 if (what is IfcSpaceThermalLoadProperties2X3 what_IfcSpaceThermalLoadProperties2X3) {
-                    *argOut_1 = ((IntPtr) GenericMarshaler.FromObjInstance(what_IfcSpaceThermalLoadProperties2X3)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(what_IfcSpaceThermalLoadProperties2X3)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -336,7 +336,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try {
                 object? what = GenericMarshaler.ToNotNullInstance(arg_0);
                 if (what is IfcSpaceThermalLoadProperties2X3 what_IfcSpaceThermalLoadProperties2X3) {
-                    *argOut_1 = ((IntPtr) GenericMarshaler.FromObjInstance(what_IfcSpaceThermalLoadProperties2X3)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(what_IfcSpaceThermalLoadProperties2X3)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -365,7 +365,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 IfcSpaceThermalLoadProperties2X3 self = (IfcSpaceThermalLoadProperties2X3) GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((IntPtr) GenericMarshaler.FromObjInstance(self)).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance(self)).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -380,7 +380,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
                 Type ret = typeof(IfcSpaceThermalLoadProperties2X3);
-                *(argOut_0) = ((IntPtr) GenericMarshaler.FromObjInstance(ret)).ToPointer();
+                *(argOut_0) = (GenericMarshaler.FromObjInstance(ret)).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;

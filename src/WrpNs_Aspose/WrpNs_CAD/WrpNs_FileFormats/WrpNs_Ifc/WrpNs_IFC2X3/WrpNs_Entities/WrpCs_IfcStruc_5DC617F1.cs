@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
             try {
-                object val__v = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object val__v = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as a successful cast and produces a handle for null,
                 // matching how a null reference converts to any class type.
                 if (val__v == null) {

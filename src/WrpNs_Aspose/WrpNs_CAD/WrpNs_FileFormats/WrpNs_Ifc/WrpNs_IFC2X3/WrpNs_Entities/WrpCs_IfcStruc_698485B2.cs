@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
             try {
-                object val__v = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object val__v = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant succeeds, so a result of 1 does not guarantee a non-null object.
                 if (val__v == null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance((object)val__v).ToPointer();

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         /// </summary>
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1) {
             try {
-                object val__v = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object val__v = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input is treated as a successful cast to a null handle.
                 if (val__v == null) {
                     *argOut_1 = GenericMarshaler.FromObjInstance((object)val__v).ToPointer();

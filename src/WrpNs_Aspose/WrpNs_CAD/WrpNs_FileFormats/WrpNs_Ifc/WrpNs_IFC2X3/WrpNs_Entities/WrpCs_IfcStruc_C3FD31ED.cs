@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadGroup2X3());
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadGroup2X3());
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadGroup2X3)GenericMarshaler.ToObjInstance(arg_self)).Coefficient);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadGroup2X3)GenericMarshaler.ToObjInstance(arg_self)).Coefficient);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -179,7 +179,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadGroup2X3)GenericMarshaler.ToObjInstance(arg_self)).Purpose);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadGroup2X3)GenericMarshaler.ToObjInstance(arg_self)).Purpose);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }

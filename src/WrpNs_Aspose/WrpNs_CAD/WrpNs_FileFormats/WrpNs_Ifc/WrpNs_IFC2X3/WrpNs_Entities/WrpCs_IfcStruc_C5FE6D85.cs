@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLinearActionVarying2X3());
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLinearActionVarying2X3());
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -31,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLinearActionVarying2X3)GenericMarshaler.ToObjInstance(arg_self)).VaryingAppliedLoadLocation);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLinearActionVarying2X3)GenericMarshaler.ToObjInstance(arg_self)).VaryingAppliedLoadLocation);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }

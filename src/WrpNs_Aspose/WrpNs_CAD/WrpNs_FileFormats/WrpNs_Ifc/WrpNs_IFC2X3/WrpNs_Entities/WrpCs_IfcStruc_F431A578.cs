@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3());
+                return GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3());
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -31,7 +31,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearForceX);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearForceX);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearForceY);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearForceY);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearForceZ);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearForceZ);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearMomentX);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearMomentX);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -127,7 +127,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearMomentY);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearMomentY);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }
@@ -149,7 +149,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                return (IntPtr)GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearMomentZ);
+                return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcStructuralLoadLinearForce2X3)GenericMarshaler.ToObjInstance(arg_self)).LinearMomentZ);
             }
             catch(PyInterruptContextException) { return (IntPtr)0; }
             catch(Exception __ex__) { ExchangeHost.ReportException(__ex__); return (IntPtr)0; }

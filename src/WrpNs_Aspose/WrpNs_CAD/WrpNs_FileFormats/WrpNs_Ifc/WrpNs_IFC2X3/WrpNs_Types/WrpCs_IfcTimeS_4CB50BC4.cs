@@ -112,7 +112,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var _e_self = (IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3)arg_self;
-                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_self)).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(_e_self)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -131,7 +131,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var _e_r = typeof(IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3);
-                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -154,7 +154,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             {
                 var _e_self = (IFC2X3Types::IfcTimeSeriesDataTypeEnum2X3)arg_self;
                 var _e_r = _e_self.GetType();
-                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

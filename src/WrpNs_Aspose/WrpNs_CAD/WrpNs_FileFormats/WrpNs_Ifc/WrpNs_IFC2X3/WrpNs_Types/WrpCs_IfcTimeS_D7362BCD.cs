@@ -84,12 +84,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // enum wrappers do not do.
                 if (varInstance == null)
                 {
-                    *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(varInstance)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(varInstance)).ToPointer();
                     return 1;
                 }
                 else if (varInstance is IFC2X3Types::IfcTimeStamp2X3 var_0)
                 {
-                    *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(var_0)).ToPointer();
                     return 1;
                 }
                 else
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
                 if (notNullInstance is IFC2X3Types::IfcTimeStamp2X3 var_0)
                 {
-                    *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(var_0)).ToPointer();
                     return 1;
                 }
                 else
@@ -153,7 +153,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance((IFC2X3Types::IfcTimeStamp2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance((IFC2X3Types::IfcTimeStamp2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -172,7 +172,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var _e_r = typeof(IFC2X3Types::IfcTimeStamp2X3);
-                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

@@ -83,12 +83,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 // the output.
                 if (varInstance == null)
                 {
-                    *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(varInstance)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(varInstance)).ToPointer();
                     return 1;
                 }
                 else if (varInstance is IFC2X3Types::IfcTorqueMeasure2X3 var_0)
                 {
-                    *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(var_0)).ToPointer();
                     return 1;
                 }
                 else
@@ -117,7 +117,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
                 var notNullInstance = GenericMarshaler.ToNotNullInstance(arg_0);
                 if (notNullInstance is IFC2X3Types::IfcTorqueMeasure2X3 var_0)
                 {
-                    *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance(var_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(var_0)).ToPointer();
                     return 1;
                 }
                 else
@@ -152,7 +152,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         {
             try
             {
-                *argOut_1 = ((IntPtr)GenericMarshaler.FromObjInstance((IFC2X3Types::IfcTorqueMeasure2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance((IFC2X3Types::IfcTorqueMeasure2X3)GenericMarshaler.ToObjInstance(arg_0))).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)
@@ -171,7 +171,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
             try
             {
                 var _e_r = typeof(IFC2X3Types::IfcTorqueMeasure2X3);
-                *argOut_0 = ((IntPtr)GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(_e_r)).ToPointer();
                 return 1;
             }
             catch(PyInterruptContextException)

@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4());
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromNotNullInstance(new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4());
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Identification);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Identification);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).OriginalValue);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).OriginalValue);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -106,7 +106,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CurrentValue);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).CurrentValue);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TotalReplacementCost);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).TotalReplacementCost);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Owner);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Owner);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -202,7 +202,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).User);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).User);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -234,7 +234,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ResponsiblePerson);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).ResponsiblePerson);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -266,7 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IncorporationDate);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).IncorporationDate);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{
@@ -298,7 +298,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (IntPtr)Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DepreciatedValue);
+				return Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcAsset4)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).DepreciatedValue);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException)
 			{

@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				// A freshly built instance is never null, so the not-null marshaler is used; a
 				// zero handle means creation failed.
-				return (nint) GenericMarshaler.FromNotNullInstance(new IfcCoilType4());
+				return GenericMarshaler.FromNotNullInstance(new IfcCoilType4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -86,10 +86,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				// A null variant counts as a successful cast, so a result of 1 can carry a null
 				// handle.
 				if(obj == null) {
-					*argOut_1 = ((nint) GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
+					*argOut_1 = (GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
 				}
 				IfcCoilType4 inst;
-				inst = obj as IfcCoilType4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = obj as IfcCoilType4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				// 0 means the object is not this type, and -1 means an error, which lets callers
 				// tell the two apart.
 				return 0;
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				IfcCoilType4 inst;
-				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcCoilType4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcCoilType4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = ((nint) GenericMarshaler.FromObjInstance((IfcCoilType4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
+				*argOut_1 = (GenericMarshaler.FromObjInstance((IfcCoilType4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = ((nint) GenericMarshaler.FromObjInstance(typeof(IfcCoilType4))).ToPointer();
+				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(IfcCoilType4))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

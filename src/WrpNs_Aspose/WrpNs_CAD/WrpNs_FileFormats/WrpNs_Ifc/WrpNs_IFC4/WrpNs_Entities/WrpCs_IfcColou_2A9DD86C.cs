@@ -62,10 +62,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				// Null input is accepted and passed back as a successful cast, the same as in the
 				// other wrappers.
 				if(obj == null) {
-					*argOut_1 = ((nint) GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
+					*argOut_1 = (GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
 				}
 				IfcColourSpecification4 inst;
-				inst = obj as IfcColourSpecification4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = obj as IfcColourSpecification4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				IfcColourSpecification4 inst;
 				// ToNotNullInstance is used here, unlike CastTo, so a null handle raises an error
 				// and does not give 1.
-				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColourSpecification4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColourSpecification4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -114,7 +114,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = ((nint) GenericMarshaler.FromObjInstance((IfcColourSpecification4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
+				*argOut_1 = (GenericMarshaler.FromObjInstance((IfcColourSpecification4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -132,7 +132,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = ((nint) GenericMarshaler.FromObjInstance(typeof(IfcColourSpecification4))).ToPointer();
+				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(IfcColourSpecification4))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				// A zero return means construction failed or was interrupted; on failure the
 				// exception has already gone to the host.
-				return (nint) GenericMarshaler.FromNotNullInstance(new IfcColourRgbList4());
+				return GenericMarshaler.FromNotNullInstance(new IfcColourRgbList4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -44,10 +44,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				// A null variant returns 1 with a null handle, so callers must check the handle as
 				// well as the code.
 				if(obj == null) {
-					*argOut_1 = ((nint) GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
+					*argOut_1 = (GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
 				}
 				IfcColourRgbList4 inst;
-				inst = obj as IfcColourRgbList4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = obj as IfcColourRgbList4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				IfcColourRgbList4 inst;
 				// Returns 1 when the type matches, 0 when it does not and -1 when an error occurs.
-				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColourRgbList4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColourRgbList4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = ((nint) GenericMarshaler.FromObjInstance((IfcColourRgbList4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
+				*argOut_1 = (GenericMarshaler.FromObjInstance((IfcColourRgbList4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = ((nint) GenericMarshaler.FromObjInstance(typeof(IfcColourRgbList4))).ToPointer();
+				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(IfcColourRgbList4))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (nint) GenericMarshaler.FromNotNullInstance(new IfcColourRgb4());
+				return GenericMarshaler.FromNotNullInstance(new IfcColourRgb4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -147,10 +147,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				object obj = GenericMarshaler.ToVarInstance(arg_0);
 				// Null input is treated as a successful cast to IfcColourRgb4.
 				if(obj == null) {
-					*argOut_1 = ((nint) GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
+					*argOut_1 = (GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
 				}
 				IfcColourRgb4 inst;
-				inst = obj as IfcColourRgb4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = obj as IfcColourRgb4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -170,7 +170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try
 			{
 				IfcColourRgb4 inst;
-				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColourRgb4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColourRgb4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -197,7 +197,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = ((nint) GenericMarshaler.FromObjInstance((IfcColourRgb4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
+				*argOut_1 = (GenericMarshaler.FromObjInstance((IfcColourRgb4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -215,7 +215,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = ((nint) GenericMarshaler.FromObjInstance(typeof(IfcColourRgb4))).ToPointer();
+				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(IfcColourRgb4))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

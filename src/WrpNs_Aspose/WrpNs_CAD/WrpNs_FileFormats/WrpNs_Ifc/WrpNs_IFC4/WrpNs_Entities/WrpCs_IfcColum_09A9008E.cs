@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				return (nint) GenericMarshaler.FromNotNullInstance(new IfcColumn4());
+				return GenericMarshaler.FromNotNullInstance(new IfcColumn4());
 			}
 			catch (PyInterruptContextException)
 			{
@@ -80,10 +80,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				object obj = GenericMarshaler.ToVarInstance(arg_0);
 				// A null variant returns 1 with a null handle rather than 0.
 				if(obj == null) {
-					*argOut_1 = ((nint) GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
+					*argOut_1 = (GenericMarshaler.FromObjInstance(obj)).ToPointer(); return 1;
 				}
 				IfcColumn4 inst;
-				inst = obj as IfcColumn4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = obj as IfcColumn4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -104,7 +104,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			{
 				IfcColumn4 inst;
 				// A null handle fails here, which is not the same as the null handling in CastTo.
-				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColumn4; if(inst != null) { *argOut_1 = ((nint) GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
+				inst = GenericMarshaler.ToNotNullInstance(arg_0) as IfcColumn4; if(inst != null) { *argOut_1 = (GenericMarshaler.FromObjInstance(inst)).ToPointer(); return 1; }
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_1 = ((nint) GenericMarshaler.FromObjInstance((IfcColumn4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
+				*argOut_1 = (GenericMarshaler.FromObjInstance((IfcColumn4) GenericMarshaler.ToObjInstance(arg_0))).ToPointer(); return 1;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		{
 			try
 			{
-				*argOut_0 = ((nint) GenericMarshaler.FromObjInstance(typeof(IfcColumn4))).ToPointer();
+				*argOut_0 = (GenericMarshaler.FromObjInstance(typeof(IfcColumn4))).ToPointer();
 				return 1;
 			}
 			catch (PyInterruptContextException)

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-    			var i = (object)GenericMarshaler.ToVarInstance(arg_0);
+    			var i = GenericMarshaler.ToVarInstance(arg_0);
     			// A null input counts as a successful cast, so the caller gets a wrapped null and
     			// 1 rather than 0.
     			if (i is null)

@@ -174,7 +174,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-    			var i = (object)GenericMarshaler.ToVarInstance(arg_0);
+    			var i = GenericMarshaler.ToVarInstance(arg_0);
     			if (i is null)
     			{
                     *argOut_1 = GenericMarshaler.FromObjInstance(i).ToPointer();

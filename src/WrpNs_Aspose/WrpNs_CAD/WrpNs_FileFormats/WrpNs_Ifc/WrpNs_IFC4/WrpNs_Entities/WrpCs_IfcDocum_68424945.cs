@@ -21,7 +21,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			// Zero is the failure handle. An interrupt returns it without a report, because the
 			// host already knows it was interrupted.
 			try{
-				return (nint)GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDocumentInformationRelationship4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDocumentInformationRelationship4());
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
@@ -39,7 +39,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 				// A null RelatingDocument comes back as whatever handle FromObjInstance gives for
 				// null. A handle of the wrong type throws InvalidCastException, which is reported
 				// and turns into zero.
-				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelatingDocument);
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// RelationshipType is a wrapped IfcLabel4 object handle, not a string, so the host
 				// must unwrap it on its own side.
-				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentInformationRelationship4)GenericMarshaler.ToObjInstance(arg_self)).RelationshipType);
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static nint ctor_000_IfcDocumentReference4(){
 			// An interrupt gives back the zero handle with no report.
 			try{
-				return (nint)GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDocumentReference4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDocumentReference4());
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
@@ -37,7 +37,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// Description comes back as a handle to an IfcText4 object. Null maps to the
 				// marshaler's null handle.
-				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).Description);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).Description);
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			try{
 				// The referenced document is handed out by handle, so the host shares the same
 				// IfcDocumentInformation4 instance rather than a copy.
-				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).ReferencedDocument);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDocumentReference4)GenericMarshaler.ToObjInstance(arg_self)).ReferencedDocument);
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){

@@ -20,7 +20,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 		public static nint ctor_000_IfcDoor4(){
 			// Zero signals failure, and only non-interrupt exceptions are reported.
 			try{
-				return (nint)GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDoor4());
+				return GenericMarshaler.FromNotNullInstance(new IFC4Entities::IfcDoor4());
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_self){
 			try{
 				// OverallHeight is an IfcPositiveLengthMeasure4 object handle, not a raw number.
-				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallHeight);
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_self){
 			try{
 				// This uses the same handle form as OverallHeight.
-				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).OverallWidth);
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){
@@ -200,7 +200,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			nint arg_self){
 			try{
 				// This is a label object handle, separate from the OperationType enum.
-				return (nint)GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedOperationType);
+				return GenericMarshaler.FromObjInstance(((IFC4Entities::IfcDoor4)GenericMarshaler.ToObjInstance(arg_self)).UserDefinedOperationType);
 			}catch(Interop::PyInterruptContextException){
 				return (nint)0;
 			}catch(System.Exception appException08_cs){

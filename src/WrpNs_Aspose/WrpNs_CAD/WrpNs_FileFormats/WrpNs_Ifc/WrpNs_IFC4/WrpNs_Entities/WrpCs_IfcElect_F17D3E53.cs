@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var arg_0_wrp = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                var arg_0_wrp = (GenericMarshaler.ToVarInstance(arg_0));
                 if (arg_0_wrp == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(arg_0_wrp).ToPointer();

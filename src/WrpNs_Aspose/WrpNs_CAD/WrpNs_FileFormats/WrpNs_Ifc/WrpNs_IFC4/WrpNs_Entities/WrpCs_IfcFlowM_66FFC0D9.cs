@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // meter, and -1 means an error was reported.
             try
             {
-                var pVarInst = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var pVarInst = GenericMarshaler.ToVarInstance(arg_0);
                 // A null input counts as a successful cast, so the host gets a null handle with
                 // result 1, not 0.
                 if(null == (object)(pVarInst))
@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // Unlike CastTo, this takes a handle that must not be null. A type mismatch gives
                 // 0 without reporting anything.
-                var pRes = (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMeter4;
+                var pRes = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMeter4;
                 if(pRes != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance( (object)(pRes) ).ToPointer();
@@ -141,7 +141,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // The `as` operator binds tighter than `==`, so this tests the converted instance, not
             // the handle. Nothing is caught here, so a conversion failure reaches the caller.
-            if(null == (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMeter4)
+            if(null == GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMeter4)
             {
                 return 0;
             }

@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // -1 after an error was reported.
             try
             {
-                var pVarInst = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var pVarInst = GenericMarshaler.ToVarInstance(arg_0);
                 // Null passes through as a success: result 1 with a null output handle.
                 if(null == (object)(pVarInst))
                 {
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // The handle must not be null. A mismatch returns 0 quietly and leaves the output
                 // untouched.
-                var pRes = (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDevice4;
+                var pRes = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDevice4;
                 if(pRes != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance( (object)(pRes) ).ToPointer();
@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // The `as` operator is applied before the comparison. There is no try block, so a bad
             // handle throws into the caller.
-            if(null == (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDevice4)
+            if(null == GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowMovingDevice4)
             {
                 return 0;
             }

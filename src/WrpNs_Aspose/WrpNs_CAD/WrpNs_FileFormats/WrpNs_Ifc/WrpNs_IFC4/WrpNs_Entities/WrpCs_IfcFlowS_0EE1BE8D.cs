@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // error was reported.
             try
             {
-                var pVarInst = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var pVarInst = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant is accepted and written out as a null handle with result 1.
                 if(null == (object)(pVarInst))
                 {
@@ -68,7 +68,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // The handle must not be null. A type mismatch returns 0 and the output is not
                 // written.
-                var pRes = (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4;
+                var pRes = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4;
                 if(pRes != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance( (object)(pRes) ).ToPointer();
@@ -91,7 +91,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // The `as` operator binds before `==`. This method has no catch, so a failed handle
             // conversion propagates.
-            if(null == (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4)
+            if(null == GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegment4)
             {
                 return 0;
             }

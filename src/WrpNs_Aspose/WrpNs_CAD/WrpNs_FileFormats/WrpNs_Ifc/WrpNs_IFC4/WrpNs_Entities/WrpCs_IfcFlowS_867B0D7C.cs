@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // reporting an error.
             try
             {
-                var pVarInst = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var pVarInst = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant succeeds and yields a null handle.
                 if(null == (object)(pVarInst))
                 {
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // The handle must not be null. A type mismatch returns 0 quietly.
-                var pRes = (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4;
+                var pRes = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4;
                 if(pRes != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance( (object)(pRes) ).ToPointer();
@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static int btp_IsAssignable(IntPtr arg_0)
         {
             // The `as` operator is applied before `==`. Exceptions are not caught here.
-            if(null == (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4)
+            if(null == GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowSegmentType4)
             {
                 return 0;
             }

@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // reporting an error.
             try
             {
-                var pVarInst = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var pVarInst = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as success and produces a null handle.
                 if(null == (object)(pVarInst))
                 {
@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // The handle must not be null. A type mismatch returns 0 without a report.
-                var pRes = (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDeviceType4;
+                var pRes = GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDeviceType4;
                 if(pRes != null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance( (object)(pRes) ).ToPointer();
@@ -72,7 +72,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             // The `as` operator is evaluated before the comparison. This method has no exception
             // handling.
-            if(null == (object)GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDeviceType4)
+            if(null == GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcFlowTreatmentDeviceType4)
             {
                 return 0;
             }

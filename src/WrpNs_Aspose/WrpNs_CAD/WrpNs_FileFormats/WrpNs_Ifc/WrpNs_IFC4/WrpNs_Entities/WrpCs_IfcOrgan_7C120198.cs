@@ -67,7 +67,7 @@ public static class WrpCs_IfcOrgan_7C120198 {
 	/// </summary>
 	public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 			// A null value counts as a successful cast, so 1 is returned with a null handle
 			// written out.
 			if (toCast == null) {
@@ -87,7 +87,7 @@ public static class WrpCs_IfcOrgan_7C120198 {
 	/// </summary>
 	public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 			var casted = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4)(toCast as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4);
 			if (casted != null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -101,7 +101,7 @@ public static class WrpCs_IfcOrgan_7C120198 {
 	/// the way it is elsewhere.
 	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0) {
-		var obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+		var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 		if (!(obj is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrganization4)) {
 			return 0;
 		}

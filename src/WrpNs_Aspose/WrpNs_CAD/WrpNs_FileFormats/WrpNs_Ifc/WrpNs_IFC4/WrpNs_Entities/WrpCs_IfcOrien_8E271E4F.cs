@@ -49,7 +49,7 @@ public static class WrpCs_IfcOrien_8E271E4F {
 	/// </summary>
 	public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 			// Null passes as a successful cast with a null output handle.
 			if (toCast == null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(toCast).ToPointer();
@@ -68,7 +68,7 @@ public static class WrpCs_IfcOrien_8E271E4F {
 	/// </summary>
 	public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 			var casted = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrientedEdge4)(toCast as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrientedEdge4);
 			if (casted != null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -81,7 +81,7 @@ public static class WrpCs_IfcOrien_8E271E4F {
 	/// An unwrap failure here is not caught, so it is not turned into a reported error.
 	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0) {
-		var obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+		var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 		if (!(obj is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOrientedEdge4)) {
 			return 0;
 		}

@@ -23,7 +23,7 @@ public static class WrpCs_IfcOuter_A1C4C288 {
 	/// </summary>
 	public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 			// Null input yields 1 and a null output handle rather than 0.
 			if (toCast == null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(toCast).ToPointer();
@@ -42,7 +42,7 @@ public static class WrpCs_IfcOuter_A1C4C288 {
 	/// </summary>
 	public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 			var casted = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOuterBoundaryCurve4)(toCast as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOuterBoundaryCurve4);
 			if (casted != null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -55,7 +55,7 @@ public static class WrpCs_IfcOuter_A1C4C288 {
 	/// Uses an is check, so subclasses of IfcOuterBoundaryCurve4 also give 1.
 	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0) {
-		var obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+		var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 		if (!(obj is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOuterBoundaryCurve4)) {
 			return 0;
 		}

@@ -42,7 +42,7 @@ public static class WrpCs_IfcOutle_5C9B3723 {
 	/// </summary>
 	public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 			// Null input is treated as a successful cast to a null handle.
 			if (toCast == null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(toCast).ToPointer();
@@ -61,7 +61,7 @@ public static class WrpCs_IfcOutle_5C9B3723 {
 	/// </summary>
 	public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 			var casted = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOutlet4)(toCast as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOutlet4);
 			if (casted != null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -74,7 +74,7 @@ public static class WrpCs_IfcOutle_5C9B3723 {
 	/// Outside a try block, so an unwrap exception is not reported through ExchangeHost.
 	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0) {
-		var obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+		var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 		if (!(obj is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOutlet4)) {
 			return 0;
 		}

@@ -41,7 +41,7 @@ public static class WrpCs_IfcOutle_B4219DE2 {
 	/// </summary>
 	public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
 			// A null value returns 1 with a null handle, not 0.
 			if (toCast == null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(toCast).ToPointer();
@@ -60,7 +60,7 @@ public static class WrpCs_IfcOutle_B4219DE2 {
 	/// </summary>
 	public static unsafe int btp_CastAs(System.IntPtr arg_0, void** argOut_1) {
 		try {
-			var toCast = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+			var toCast = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 			var casted = (Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOutletType4)(toCast as Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOutletType4);
 			if (casted != null) {
 				*argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(casted).ToPointer();
@@ -73,7 +73,7 @@ public static class WrpCs_IfcOutle_B4219DE2 {
 	/// No try block, so unwrap failures are not reported to the host here.
 	/// </summary>
 	public static int btp_IsAssignable(System.IntPtr arg_0) {
-		var obj = (System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+		var obj = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
 		if (!(obj is Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcOutletType4)) {
 			return 0;
 		}

@@ -208,7 +208,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // this type, and -1 means an error, either reported or an interrupt.
             try
             {
-                var input0 = (global::System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var input0 = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null input always counts as a successful cast and writes the marshalled null,
                 // which is not what CastAs does, since CastAs never accepts null.
                 if (input0 == null)
@@ -249,7 +249,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             {
                 // ToNotNullInstance is used, so a null handle goes to the catch and gives -1
                 // rather than 0.
-                var input0 = (global::System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                var input0 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
                 if (input0 is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProjectOrder4 castTarget)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castTarget).ToPointer();

@@ -188,7 +188,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             // error; a null input counts as success.
             try
             {
-                var input0 = (global::System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var input0 = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (input0 == null)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(input0).ToPointer();
@@ -224,7 +224,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
             try
             {
                 // Null handles throw inside ToNotNullInstance and give -1.
-                var input0 = (global::System.Object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
+                var input0 = Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0);
                 if (input0 is global::Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcProjectedCRS4 castTarget)
                 {
                     *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(castTarget).ToPointer();

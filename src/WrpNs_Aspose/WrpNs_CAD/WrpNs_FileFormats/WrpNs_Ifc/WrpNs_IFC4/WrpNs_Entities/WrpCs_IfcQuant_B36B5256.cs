@@ -15,7 +15,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         public static IntPtr ctor_000_IfcQuantityArea4() {
             try // cs_0033.scriban
             {
-                return (IntPtr)GenericMarshaler.FromNotNullInstance(
+                return GenericMarshaler.FromNotNullInstance(
                     new Aspose.CAD.FileFormats.Ifc.IFC4.Entities.IfcQuantityArea4()
                 );
             }

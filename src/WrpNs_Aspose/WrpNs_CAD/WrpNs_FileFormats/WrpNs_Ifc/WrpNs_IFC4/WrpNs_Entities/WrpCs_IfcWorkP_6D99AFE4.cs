@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
         {
             try
             {
-                var var_arg = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                var var_arg = (GenericMarshaler.ToVarInstance(arg_0));
                 if (var_arg == null)
                 {
                     *argOut_1 = GenericMarshaler.FromObjInstance(var_arg).ToPointer();

@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 
                 // A null UserDefinedQualifier goes through FromObjInstance, not the not-null form,
                 // so the host may receive a null handle here without an error.
-                return (nint)GenericMarshaler.FromObjInstance(self_0.UserDefinedQualifier);
+                return GenericMarshaler.FromObjInstance(self_0.UserDefinedQualifier);
             }
             catch (PyInterruptContextException)
             {
@@ -715,7 +715,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 
                 // A null BasisCurve marshals to a null handle through FromObjInstance rather than
                 // raising an error.
-                return (nint)GenericMarshaler.FromObjInstance(self_0.BasisCurve);
+                return GenericMarshaler.FromObjInstance(self_0.BasisCurve);
             }
             catch (PyInterruptContextException)
             {
@@ -757,7 +757,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 
                 // Distance is handed over as a marshaled object handle, not a number, so the host
                 // must unwrap it itself.
-                return (nint)GenericMarshaler.FromObjInstance(self_0.Distance);
+                return GenericMarshaler.FromObjInstance(self_0.Distance);
             }
             catch (PyInterruptContextException)
             {
@@ -799,7 +799,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 
                 // SelfIntersect is returned as an IfcLogical4 object handle, not as a host
                 // boolean.
-                return (nint)GenericMarshaler.FromObjInstance(self_0.SelfIntersect);
+                return GenericMarshaler.FromObjInstance(self_0.SelfIntersect);
             }
             catch (PyInterruptContextException)
             {

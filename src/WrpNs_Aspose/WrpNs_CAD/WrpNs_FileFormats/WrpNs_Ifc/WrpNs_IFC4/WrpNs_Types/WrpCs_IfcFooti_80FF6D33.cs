@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
 		public static unsafe System.Int32 btp_ReInterpretObj(System.IntPtr arg_0, System.Int32* argOut_1) { 
 			try
 			{
-				var tmp_0 = ((System.Object)GenericMarshaler.ToObjInstance(arg_0));
+				var tmp_0 = (GenericMarshaler.ToObjInstance(arg_0));
 				*argOut_1 = (int)((Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcFootingTypeEnum4)tmp_0);
 				return 1;
 			}

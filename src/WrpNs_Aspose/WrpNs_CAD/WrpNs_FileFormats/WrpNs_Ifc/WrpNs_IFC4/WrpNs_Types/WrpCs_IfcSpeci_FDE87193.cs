@@ -74,7 +74,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var rvSrc = (object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var rvSrc = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null source counts as a successful cast, and a handle for null is written out.
                 if (rvSrc == null)
                 {

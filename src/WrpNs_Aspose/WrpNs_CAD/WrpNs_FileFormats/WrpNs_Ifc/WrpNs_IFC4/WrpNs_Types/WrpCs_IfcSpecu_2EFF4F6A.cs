@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var rvSrc = (object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var rvSrc = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null source succeeds and yields a handle for null, so a result of 1 does not
                 // promise a live object.
                 if (rvSrc == null)

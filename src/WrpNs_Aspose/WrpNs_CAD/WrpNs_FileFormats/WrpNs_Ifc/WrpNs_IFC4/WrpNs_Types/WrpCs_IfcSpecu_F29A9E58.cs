@@ -69,7 +69,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var rvSrc = (object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var rvSrc = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 // A null source is a successful cast to a handle for null.
                 if (rvSrc == null)
                 {

@@ -16,7 +16,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
         {
             try
             {
-                var rvSrc = (object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
+                var rvSrc = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0);
                 if (rvSrc is Aspose.CAD.FileFormats.Ifc.IFC4.Types.IfcStackTerminalTypeEnum4 rvSrcAs_0)
                 {
                     *(argOut_1) = (int)(rvSrcAs_0);

@@ -23,7 +23,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             try
             {
                 IfcWarpingStiffnessSelect4 rslt = new IfcWarpingStiffnessSelect4();
-                return ((nint)GenericMarshaler.FromNotNullInstance(rslt));
+                return (GenericMarshaler.FromNotNullInstance(rslt));
             }
             catch(PyInterruptContextException)
             {

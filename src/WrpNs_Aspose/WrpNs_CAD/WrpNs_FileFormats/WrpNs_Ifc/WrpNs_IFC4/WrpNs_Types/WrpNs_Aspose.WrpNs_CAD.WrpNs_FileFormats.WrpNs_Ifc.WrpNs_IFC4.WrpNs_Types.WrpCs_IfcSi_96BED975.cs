@@ -35,7 +35,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
             try
             {
-            var minterop_self = (object)GenericMarshaler.ToVarInstance(arg_0);
+            var minterop_self = GenericMarshaler.ToVarInstance(arg_0);
              if(minterop_self == null) { *argOut_1 = GenericMarshaler.FromObjInstance(minterop_self).ToPointer(); return 1;}
 
                 // A null variant takes the early return and still reports success: the host gets a
@@ -472,7 +472,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
             try
             {
-            var minterop_self = (object)GenericMarshaler.ToVarInstance(arg_0);
+            var minterop_self = GenericMarshaler.ToVarInstance(arg_0);
              // A null variant counts as a successful conversion: the host receives a marshalled
              // null and 1. Only non-null values are type-checked below.
              if(minterop_self == null) { *argOut_1 = GenericMarshaler.FromObjInstance(minterop_self).ToPointer(); return 1;}
@@ -578,7 +578,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
             try
             {
-            var minterop_self = (object)GenericMarshaler.ToVarInstance(arg_0);
+            var minterop_self = GenericMarshaler.ToVarInstance(arg_0);
              // A null variant succeeds here with a marshalled null, unlike CastAs, which goes
              // through ToNotNullInstance.
              if(minterop_self == null) { *argOut_1 = GenericMarshaler.FromObjInstance(minterop_self).ToPointer(); return 1;}
@@ -720,7 +720,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
             try
             {
-            var minterop_self = (object)GenericMarshaler.ToVarInstance(arg_0);
+            var minterop_self = GenericMarshaler.ToVarInstance(arg_0);
              // Null input returns 1 with a marshalled null; the type test that follows runs only
              // for non-null values.
              if(minterop_self == null) { *argOut_1 = GenericMarshaler.FromObjInstance(minterop_self).ToPointer(); return 1;}
@@ -860,7 +860,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_Ty
             {
             try
             {
-            var minterop_self = (object)GenericMarshaler.ToVarInstance(arg_0);
+            var minterop_self = GenericMarshaler.ToVarInstance(arg_0);
              // As in the other reference wrappers, null converts successfully to a null result
              // before the type test.
              if(minterop_self == null) { *argOut_1 = GenericMarshaler.FromObjInstance(minterop_self).ToPointer(); return 1;}

@@ -56,7 +56,7 @@ public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 {
 try
 {
-object var = (object)GenericMarshaler.ToVarInstance(arg_0);
+object var = GenericMarshaler.ToVarInstance(arg_0);
 if (var == null)
 {
 *(argOut_1) = GenericMarshaler.FromObjInstance(var).ToPointer();

@@ -57,7 +57,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try {
-                var obj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null value counts as a successful cast, so the output is set from null and 1
                 // is returned rather than 0.
                 if (null == obj) {

@@ -32,7 +32,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try {
-                var obj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant is treated as castable and yields 1 with an output built from
                 // null.
                 if (null == obj) {

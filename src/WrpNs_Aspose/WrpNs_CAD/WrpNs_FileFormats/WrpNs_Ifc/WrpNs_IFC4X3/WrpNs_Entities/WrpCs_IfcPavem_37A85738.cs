@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try {
-                var obj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant is accepted and reported as a successful cast with the result 1.
                 if (null == obj) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();

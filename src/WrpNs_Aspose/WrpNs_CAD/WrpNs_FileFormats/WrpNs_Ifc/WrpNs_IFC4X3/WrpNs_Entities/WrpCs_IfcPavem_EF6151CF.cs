@@ -83,7 +83,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
         {
             try {
-                var obj = (object)GenericMarshaler.ToVarInstance(arg_0);
+                var obj = GenericMarshaler.ToVarInstance(arg_0);
                 // Null passes as castable, matching the other wrappers' CastTo.
                 if (null == obj) {
                     *argOut_1 = GenericMarshaler.FromObjInstance(obj).ToPointer();

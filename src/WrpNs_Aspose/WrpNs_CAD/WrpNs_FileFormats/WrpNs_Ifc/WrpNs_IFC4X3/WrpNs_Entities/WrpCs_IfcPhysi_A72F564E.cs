@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             // This query has no try block, so any exception from ToNotNullInstance reaches the
             // caller unhandled.
-            if ((object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPhysicalSimpleQuantity4X3 != null)
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPhysicalSimpleQuantity4X3 != null)
             {
                 return 1;
             }

@@ -136,7 +136,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         public static int btp_IsAssignable(System.IntPtr arg_0)
         {
             // An exception thrown here is not caught by this method.
-            if ((object)Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPileType4X3 != null)
+            if (Aspose.WrpGen.Interop.GenericMarshaler.ToNotNullInstance(arg_0) as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcPileType4X3 != null)
             {
                 return 1;
             }

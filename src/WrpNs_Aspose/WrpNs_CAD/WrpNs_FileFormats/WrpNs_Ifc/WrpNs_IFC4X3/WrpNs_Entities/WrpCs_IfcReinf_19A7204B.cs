@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		/// Null input returns 1 with a null handle. Any subtype instance also matches, so a bar
 		/// passes this cast.
 		/// </summary>
-		public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) { try { var vObj = (object)Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0); if (vObj == null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(vObj).ToPointer(); return 1; } var vIn0 = vObj as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcReinforcingElement4X3; if (vIn0 != null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(vIn0).ToPointer(); return 1;} return 0;  } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; } }
+		public static unsafe int btp_CastTo(Aspose.WrpGen.Interop.VariantArg* arg_0, void** argOut_1) { try { var vObj = Aspose.WrpGen.Interop.GenericMarshaler.ToVarInstance(arg_0); if (vObj == null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(vObj).ToPointer(); return 1; } var vIn0 = vObj as Aspose.CAD.FileFormats.Ifc.IFC4X3.Entities.IfcReinforcingElement4X3; if (vIn0 != null) { *argOut_1 = Aspose.WrpGen.Interop.GenericMarshaler.FromObjInstance(vIn0).ToPointer(); return 1;} return 0;  } catch (Aspose.WrpGen.Interop.PyInterruptContextException) { return -1; } catch (System.Exception exc) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(exc); return -1; } }
 		/// <summary>
 		/// The input must not be null; no match returns 0 and leaves the output pointer unwritten.
 		/// </summary>

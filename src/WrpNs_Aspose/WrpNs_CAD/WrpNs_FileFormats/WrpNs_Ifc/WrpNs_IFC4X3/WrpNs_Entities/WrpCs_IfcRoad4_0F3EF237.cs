@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                object obj__target__ = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object obj__target__ = GenericMarshaler.ToVarInstance(arg_0);
                 {
                     if (obj__target__ == null)
                     {

@@ -359,7 +359,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
         {
             try
             {
-                object obj = ((object)GenericMarshaler.ToVarInstance(arg_0));
+                object obj = (GenericMarshaler.ToVarInstance(arg_0));
                 if ((obj == null))
                 {
                     *argOut_1 = (GenericMarshaler.FromObjInstance(obj)).ToPointer();

@@ -96,7 +96,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_
 		{
 			try
 			{
-				var instance = (object)GenericMarshaler.ToObjInstance(arg_0);
+				var instance = GenericMarshaler.ToObjInstance(arg_0);
 
 				*argOut_1 = (int)((global::Aspose.CAD.FileFormats.Ifc.IFC4X3.Types.IfcElectricFlowStorageDeviceTypeEnum4X3)instance);
 

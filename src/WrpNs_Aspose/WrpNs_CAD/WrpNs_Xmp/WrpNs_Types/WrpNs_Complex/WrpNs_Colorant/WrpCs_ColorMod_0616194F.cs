@@ -17,7 +17,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Color
         {
             try
             {
-                object o = (object) GenericMarshaler.ToVarInstance(arg_0);
+                object o = GenericMarshaler.ToVarInstance(arg_0);
                 if (o is global::Aspose.CAD.Xmp.Types.Complex.Colorant.ColorMode) { var r = (global::Aspose.CAD.Xmp.Types.Complex.Colorant.ColorMode)o; *argOut_1 = (int)r; return 1; }
                 return 0;
             }

@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Xmp.WrpNs_Types.WrpNs_Complex.WrpNs_Color
         {
             try
             {
-                object o = (object)GenericMarshaler.ToVarInstance(arg_0);
+                object o = GenericMarshaler.ToVarInstance(arg_0);
                 // A null variant counts as a successful cast and yields the marshaled null.
                 if (o == null) { *argOut_1 = GenericMarshaler.FromObjInstance(o).ToPointer(); return 1; }
                 global::Aspose.CAD.Xmp.Types.Complex.Colorant.ColorantBase i = o as global::Aspose.CAD.Xmp.Types.Complex.Colorant.ColorantBase;

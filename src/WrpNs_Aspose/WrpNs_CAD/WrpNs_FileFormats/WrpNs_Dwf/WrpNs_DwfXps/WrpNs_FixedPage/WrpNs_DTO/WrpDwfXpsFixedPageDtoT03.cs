@@ -276,12 +276,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
                 // A null source is handled before the "as" test, because "as" would give null here
                 // too and the method would then report a failed cast.
                 if (src == null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(src)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(src)).ToPointer();
                     return 1;
                 }
                 var res_0 = src as Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.RadialGradientBrush;
                 if (res_0 != null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(res_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(res_0)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -302,7 +302,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
                 var src = GenericMarshaler.ToNotNullInstance(arg_0);
                 var res_0 = src as Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.RadialGradientBrush;
                 if (res_0 != null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(res_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(res_0)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -332,7 +332,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 var src_self = (Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.RadialGradientBrush)GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(src_self)).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance(src_self)).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -343,7 +343,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = ((nint)GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.RadialGradientBrush))).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.RadialGradientBrush))).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -422,12 +422,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try {
                 var src = GenericMarshaler.ToVarInstance(arg_0);
                 if (src == null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(src)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(src)).ToPointer();
                     return 1;
                 }
                 var res_0 = src as Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.ResourceDictionary;
                 if (res_0 != null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(res_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(res_0)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -443,7 +443,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
                 var src = GenericMarshaler.ToNotNullInstance(arg_0);
                 var res_0 = src as Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.ResourceDictionary;
                 if (res_0 != null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(res_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(res_0)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -471,7 +471,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1) {
             try {
                 var src_self = (Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.ResourceDictionary)GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(src_self)).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance(src_self)).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -482,7 +482,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = ((nint)GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.ResourceDictionary))).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.ResourceDictionary))).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -539,12 +539,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try {
                 var src = GenericMarshaler.ToVarInstance(arg_0);
                 if (src == null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(src)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(src)).ToPointer();
                     return 1;
                 }
                 var res_0 = src as Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.Resources;
                 if (res_0 != null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(res_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(res_0)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -560,7 +560,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
                 var src = GenericMarshaler.ToNotNullInstance(arg_0);
                 var res_0 = src as Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.Resources;
                 if (res_0 != null) {
-                    *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(res_0)).ToPointer();
+                    *argOut_1 = (GenericMarshaler.FromObjInstance(res_0)).ToPointer();
                     return 1;
                 }
                 return 0;
@@ -584,7 +584,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
             try {
                 // A direct cast throws on a wrong type, and that is reported as 0.
                 var src_self = (Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.Resources)GenericMarshaler.ToObjInstance(arg_0);
-                *argOut_1 = ((nint)GenericMarshaler.FromObjInstance(src_self)).ToPointer();
+                *argOut_1 = (GenericMarshaler.FromObjInstance(src_self)).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;
@@ -595,7 +595,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dwf.WrpNs_DwfXps.WrpNs_
         }
         public static unsafe int btp_TypeOf(void** argOut_0) {
             try {
-                *argOut_0 = ((nint)GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.Resources))).ToPointer();
+                *argOut_0 = (GenericMarshaler.FromObjInstance(typeof(Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.Resources))).ToPointer();
                 return 1;
             } catch (PyInterruptContextException) {
                 return 0;
