@@ -417,7 +417,7 @@ namespace Aspose
 						var list = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
 						// Kind 0 means the handle targets the object directly. Any other kind
 						// targets a struct wrapper whose Target is the real source.
-						var obj = (*srcPtr).Kind == 0 ? ((GCHandle)(*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
+						var obj = (*srcPtr).Kind == VariantKind.Object ? ((GCHandle)(*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
 						// Concatenating a list onto itself is handled as doubling. Enumerating the
 						// list while adding to it would make List throw because the collection
 						// changed during enumeration.
@@ -494,7 +494,7 @@ namespace Aspose
 						GCHandle listGCHandle = (GCHandle)listPtr;
 
 						var list = (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)listGCHandle.Target;
-						var obj = (*srcPtr).Kind == 0 ? ((GCHandle)(*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
+						var obj = (*srcPtr).Kind == VariantKind.Object ? ((GCHandle)(*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle)(*srcPtr).Value).Target).Target;
 						if (ReferenceEquals(list, obj))
 						{
 							if(step < 0)
@@ -719,15 +719,15 @@ namespace Aspose
 				// ++++++++++++++ Type Protocol 'Value' Interop Methods ++++++++++++++
 				internal unsafe static List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 				{
-					if((*arg).Kind == 0)
+					if((*arg).Kind == VariantKind.Object)
 					{
 						return (List<Aspose.CAD.FileFormats.Obj.Elements.ObjShape>)GenericMarshaler.ToObjInstance((*arg).Value);
 					}
-					else if((*arg).Kind == 2)
+					else if((*arg).Kind == VariantKind.PyList)
 					{
 						return HlpList_0AF41857.CreateListFromPyList((*arg).Value, origin);
 					}
-					else if((*arg).Kind == 3)
+					else if((*arg).Kind == VariantKind.PySequence)
 					{
 						return HlpList_0AF41857.CreateListFromPySequence((*arg).Value, origin);
 					}

@@ -50,7 +50,7 @@ public static class WrpCs_CF2Drawn_EE74125F
         // PointF, so a mismatched kind throws and is reported.
         try
         {
-            ((CF2DrawnElement)GenericMarshaler.ToObjInstance(arg_self)).StartPoint = (arg_0->Kind == 1 ? ((SiApiStruct<CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target);
+            ((CF2DrawnElement)GenericMarshaler.ToObjInstance(arg_self)).StartPoint = (arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CAD.PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CAD.PointF)GCHandle.FromIntPtr(arg_0->Value).Target);
         }
         catch(PyInterruptContextException)
         {

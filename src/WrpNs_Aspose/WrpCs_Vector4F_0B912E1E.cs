@@ -26,7 +26,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// </summary>
     private static unsafe Vector4F ToVector4F(VariantArg* arg) {
         var target = GCHandle.FromIntPtr(arg->Value).Target;
-        return arg->Kind == 1 ? ((Vector4FStruct)target).Value : (Vector4F)target;
+        return arg->Kind == VariantKind.SiApiStruct ? ((Vector4FStruct)target).Value : (Vector4F)target;
     }
 
     /// <summary>
@@ -35,7 +35,7 @@ public static class WrpCs_Vector4F_0B912E1E {
     /// </summary>
     private static unsafe CADColor ToColor(VariantArg* arg) {
         var target = GCHandle.FromIntPtr(arg->Value).Target;
-        return arg->Kind == 1 ? ((ColorStruct)target).Value : (CADColor)target;
+        return arg->Kind == VariantKind.SiApiStruct ? ((ColorStruct)target).Value : (CADColor)target;
     }
 
     [UnmanagedCallersOnly(EntryPoint = $"{nameof(WrpCs_Vector4F_0B912E1E)}_DeCaAn_4ce6fd3f8ecc2829")]

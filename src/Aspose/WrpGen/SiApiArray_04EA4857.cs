@@ -173,7 +173,7 @@ namespace Aspose.WrpGen
 				object obj_2338;
 				// A nonzero Kind means the handle wraps an ISiApiStruct and the real source is its
 				// Target.
-				if (srcPtr->Kind != 0)
+				if (srcPtr->Kind != VariantKind.Object)
 				{
 					handle_f467 = GCHandle.FromIntPtr(srcPtr->Value);
 					obj_2338 = ((ISiApiStruct)handle_f467.Target).Target;

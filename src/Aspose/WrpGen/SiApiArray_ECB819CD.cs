@@ -169,7 +169,7 @@ namespace Aspose.WrpGen
 				handle_f467 = GCHandle.FromIntPtr(listPtr);
 				Aspose.CAD.FileFormats.Iges.Drawables.IDrawable[][] array_8ded = (Aspose.CAD.FileFormats.Iges.Drawables.IDrawable[][])(handle_f467.Target);
 				object obj_2338;
-				if (srcPtr->Kind != 0)
+				if (srcPtr->Kind != VariantKind.Object)
 				{
 					handle_f467 = GCHandle.FromIntPtr(srcPtr->Value);
 					obj_2338 = ((ISiApiStruct)handle_f467.Target).Target;

@@ -94,7 +94,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 				// Kind 1 means the handle targets a boxed SiApiStruct wrapper; any other kind is
 				// cast directly to CmykColor. A handle of another type throws
 				// InvalidCastException, which gets reported.
-				return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Color>(CmykColor.ToColor(arg_0->Kind == 1 ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(arg_0->Value).Target)));
+				return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Color>(CmykColor.ToColor(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(arg_0->Value).Target)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -126,7 +126,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Color>(CmykColor.ToColorIcc(arg_0->Kind == 1 ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(arg_0->Value).Target)));
+				return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Color>(CmykColor.ToColorIcc(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(arg_0->Value).Target)));
 			}
 			catch (PyInterruptContextException)
 			{
@@ -160,7 +160,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Color>(CmykColor.ToColorIcc(arg_0->Kind == 1 ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(arg_0->Value).Target, WrpStream.ToProtoStream(arg_1, null), WrpStream.ToProtoStream(arg_2, null))));
+				return GenericMarshaler.FromNotNullInstance(new SiApiStruct<Color>(CmykColor.ToColorIcc(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(arg_0->Value).Target, WrpStream.ToProtoStream(arg_1, null), WrpStream.ToProtoStream(arg_2, null))));
 			}
 			catch (PyInterruptContextException)
 			{

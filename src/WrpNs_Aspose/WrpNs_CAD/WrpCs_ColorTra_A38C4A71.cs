@@ -36,7 +36,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
             // Kind 1 means Value is a handle to an SiApiStruct wrapper around a Color; any other
             // Kind means it is a handle to a boxed Color. ToOle and ToWin32 unwrap it the same
             // way.
-            try { return GenericMarshaler.FromString(Aspose.CAD.ColorTranslator.ToHtml((((*arg_0).Kind == 1) ? (((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target))), PyExceptionOrigin.PyInterrupt); }
+            try { return GenericMarshaler.FromString(Aspose.CAD.ColorTranslator.ToHtml((((*arg_0).Kind == VariantKind.SiApiStruct) ? (((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target))), PyExceptionOrigin.PyInterrupt); }
             catch (PyInterruptContextException) { return IntPtr.Zero; }
             catch (Exception error_) { ExchangeHost.ReportException(error_); return IntPtr.Zero; }
         }
@@ -45,14 +45,14 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             // A failure returns 0, which is also a valid colour value, so the host's error state
             // is what tells the two apart.
-            try { return Aspose.CAD.ColorTranslator.ToOle((((*arg_0).Kind == 1) ? (((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target))); }
+            try { return Aspose.CAD.ColorTranslator.ToOle((((*arg_0).Kind == VariantKind.SiApiStruct) ? (((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target))); }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception error_) { ExchangeHost.ReportException(error_); return 0; }
         }
 
         public unsafe static int call_000_ToWin32(VariantArg* arg_0)
         {
-            try { return Aspose.CAD.ColorTranslator.ToWin32((((*arg_0).Kind == 1) ? (((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target))); }
+            try { return Aspose.CAD.ColorTranslator.ToWin32((((*arg_0).Kind == VariantKind.SiApiStruct) ? (((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target))); }
             catch (PyInterruptContextException) { return 0; }
             catch (Exception error_) { ExchangeHost.ReportException(error_); return 0; }
         }

@@ -144,7 +144,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
 		{
 			try
 			{
-				return ( (Aspose.CAD.IColorPalette) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance (arg_self)).GetNearestColorIndex ( (*arg_0).Kind == 1?( (SiApiStruct<Aspose.CAD.Color>) GCHandle.FromIntPtr ((*arg_0).Value).Target).Value: (Aspose.CAD.Color) GCHandle.FromIntPtr ((*arg_0).Value).Target);
+				return ( (Aspose.CAD.IColorPalette) Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance (arg_self)).GetNearestColorIndex ( (*arg_0).Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct?( (SiApiStruct<Aspose.CAD.Color>) GCHandle.FromIntPtr ((*arg_0).Value).Target).Value: (Aspose.CAD.Color) GCHandle.FromIntPtr ((*arg_0).Value).Target);
 			}
 			catch (Aspose.WrpGen.Interop.PyInterruptContextException pyInterruptContextExceptionVar3)
 			{

@@ -17,7 +17,7 @@ public static class WrpCs_IRasterI_BB9F4111 {
     /// </summary>
     public static unsafe void call_000_LoadPartialArgb32Pixels(IntPtr arg_self, VariantArg* arg_0, VariantArg* arg_1) {
         try {
-            ((Aspose.CAD.IRasterImageArgb32PixelLoader)GenericMarshaler.ToObjInstance(arg_self)).LoadPartialArgb32Pixels(arg_0->Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target, (Aspose.CAD.IPartialArgb32PixelLoader)GenericMarshaler.ToVarInstance(arg_1));
+            ((Aspose.CAD.IRasterImageArgb32PixelLoader)GenericMarshaler.ToObjInstance(arg_self)).LoadPartialArgb32Pixels(arg_0->Kind == VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target, (Aspose.CAD.IPartialArgb32PixelLoader)GenericMarshaler.ToVarInstance(arg_1));
         } catch (PyInterruptContextException) {
         } catch (Exception ex) {
             // Reported errors are handed back to the host, and the void return gives the caller no

@@ -17,7 +17,7 @@ public static class WrpCs_IRasterI_C0416B75 {
     /// </summary>
     public static unsafe void call_000_LoadRawData(IntPtr arg_self, VariantArg* arg_0, IntPtr arg_1, VariantArg* arg_2) {
         try {
-            ((Aspose.CAD.IRasterImageRawDataLoader)GenericMarshaler.ToObjInstance(arg_self)).LoadRawData(arg_0->Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target, (Aspose.CAD.RawDataSettings)GenericMarshaler.ToObjInstance(arg_1), (Aspose.CAD.IPartialRawDataLoader)GenericMarshaler.ToVarInstance(arg_2));
+            ((Aspose.CAD.IRasterImageRawDataLoader)GenericMarshaler.ToObjInstance(arg_self)).LoadRawData(arg_0->Kind == VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target, (Aspose.CAD.RawDataSettings)GenericMarshaler.ToObjInstance(arg_1), (Aspose.CAD.IPartialRawDataLoader)GenericMarshaler.ToVarInstance(arg_2));
         } catch (PyInterruptContextException) {
         } catch (Exception ex) {
             ExchangeHost.ReportException(ex);

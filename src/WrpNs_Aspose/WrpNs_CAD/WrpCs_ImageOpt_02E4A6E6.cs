@@ -481,7 +481,7 @@ public static class WrpCs_ImageOpt_02E4A6E6
         // which is reported.
         try
         {
-            ((global::Aspose.CAD.ImageOptionsBase) GenericMarshaler.ToObjInstance(arg_self)).UserWatermarkColor = ((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.Color>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.Color) GCHandle.FromIntPtr((*arg_0).Value).Target);
+            ((global::Aspose.CAD.ImageOptionsBase) GenericMarshaler.ToObjInstance(arg_self)).UserWatermarkColor = ((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.Color>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.Color) GCHandle.FromIntPtr((*arg_0).Value).Target);
         }
         catch(PyInterruptContextException)
         {

@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
                 // unwrapped through Value; any other Kind means the GCHandle target is the
                 // RectangleF itself. A wrong Kind makes the cast throw, and that error is reported
                 // to the host.
-                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((RectangleF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
+                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<RectangleF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((RectangleF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_EA2E1879.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
             }
             catch (PyInterruptContextException)
             {
@@ -102,7 +102,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
                 // Integer Rectangle counterpart of the previous constructor, with the same Kind 1
                 // unwrapping rule. Its point array goes through a different array converter than
                 // the float version.
-                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_1C364F50.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
+                return GenericMarshaler.FromNotNullInstance( new Matrix( ((*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target).Value : ((Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_0).Value ).Target),  global::Aspose.WrpGen.Generic.SiApiArray_1C364F50.ToProtoArray( arg_1, PyExceptionOrigin.PyInterrupt )  ) );
             }
             catch (PyInterruptContextException)
             {
@@ -276,7 +276,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<PointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((PointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target),  (MatrixOrder)( arg_2 ) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<PointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((PointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target),  (MatrixOrder)( arg_2 ) );
             }
             catch (PyInterruptContextException)
             {
@@ -294,7 +294,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         {
             try
             {
-                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<PointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((PointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target) );
+                ((Matrix)GenericMarshaler.ToObjInstance( arg_self )).RotateAt( arg_0,  ((*arg_1).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<PointF>)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target).Value : ((PointF)System.Runtime.InteropServices.GCHandle.FromIntPtr( (*arg_1).Value ).Target) );
             }
             catch (PyInterruptContextException)
             {

@@ -49,7 +49,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         public unsafe static void call_000_Crop(System.IntPtr arg_self, VariantArg* arg_0)
         {
             try {
-                ((global::Aspose.CAD.RasterImage)(global::Aspose.CAD.RasterCachedImage)GenericMarshaler.ToObjInstance(arg_self)).Crop(((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target));
+                ((global::Aspose.CAD.RasterImage)(global::Aspose.CAD.RasterCachedImage)GenericMarshaler.ToObjInstance(arg_self)).Crop(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.Rectangle>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.Rectangle)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target));
             } catch (PyInterruptContextException) {
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);
@@ -111,7 +111,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         public unsafe static void call_000_Rotate(System.IntPtr arg_self, float arg_0, [MarshalAs(UnmanagedType.I1)] bool arg_1, VariantArg* arg_2)
         {
             try {
-                ((global::Aspose.CAD.RasterImage)(global::Aspose.CAD.RasterCachedImage)GenericMarshaler.ToObjInstance(arg_self)).Rotate(arg_0, arg_1, ((*arg_2).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.Color>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target).Value : (global::Aspose.CAD.Color)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target));
+                ((global::Aspose.CAD.RasterImage)(global::Aspose.CAD.RasterCachedImage)GenericMarshaler.ToObjInstance(arg_self)).Rotate(arg_0, arg_1, ((*arg_2).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.Color>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target).Value : (global::Aspose.CAD.Color)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_2).Value).Target));
             } catch (PyInterruptContextException) {
             } catch (Exception e) {
                 ExchangeHost.ReportException(e);

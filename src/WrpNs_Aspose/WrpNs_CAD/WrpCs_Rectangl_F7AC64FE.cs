@@ -40,7 +40,7 @@ try
 // Kind 1 means the handle holds an SiApiStruct wrapper, so its Value is unwrapped. Any other Kind
 // is treated as a handle to the boxed struct itself. A handle of the wrong type throws
 // InvalidCastException, which is reported and gives 0.
-return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(new RectangleF(((*arg_0).Kind == 1 ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (SizeF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
+return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(new RectangleF(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (SizeF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
 }
 catch (PyInterruptContextException)
 {
@@ -75,7 +75,7 @@ try
 {
 // This is the static overload. It returns a new inflated rectangle and leaves the argument's
 // wrapper unchanged.
-return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.Inflate(((*arg_0).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target), arg_1, arg_2)));
+return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.Inflate(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target), arg_1, arg_2)));
 }
 catch (PyInterruptContextException)
 {
@@ -114,7 +114,7 @@ public static unsafe void call_002_Inflate(nint arg_self, VariantArg* arg_0)
 {
 try
 {
-((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Inflate(((*arg_0).Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SizeF)GCHandle.FromIntPtr((*arg_0).Value).Target));
+((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Inflate(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SizeF)GCHandle.FromIntPtr((*arg_0).Value).Target));
 }
 catch (PyInterruptContextException)
 {
@@ -130,7 +130,7 @@ try
 {
 // The static Intersect returns a new wrapper, and neither input is changed. Compare the instance
 // form below, which overwrites self.
-return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.Intersect(((*arg_0).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
+return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.Intersect(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
 }
 catch (PyInterruptContextException)
 {
@@ -149,7 +149,7 @@ public static unsafe void call_001_Intersect(nint arg_self, VariantArg* arg_0)
 {
 try
 {
-((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Intersect(((*arg_0).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target));
+((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Intersect(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target));
 }
 catch (PyInterruptContextException)
 {
@@ -188,7 +188,7 @@ public static unsafe bool call_001_Contains(nint arg_self, VariantArg* arg_0)
 try
 {
 // Point overload: the argument is unwrapped as a PointF.
-return ((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains(((*arg_0).Kind == 1 ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target));
+return ((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target));
 }
 catch (PyInterruptContextException)
 {
@@ -207,7 +207,7 @@ try
 {
 // Rectangle overload: same call name as the point form, but the argument is unwrapped as a
 // RectangleF.
-return ((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains(((*arg_0).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target));
+return ((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Contains(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target));
 }
 catch (PyInterruptContextException)
 {
@@ -223,7 +223,7 @@ public static unsafe void call_000_Offset(nint arg_self, VariantArg* arg_0)
 {
 try
 {
-((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Offset(((*arg_0).Kind == 1 ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target));
+((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Offset(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target));
 }
 catch (PyInterruptContextException)
 {
@@ -253,7 +253,7 @@ try
 {
 // Builds the rectangle from two corner points given as PointF values, each unwrapped the same way
 // as other arguments.
-return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.FromPoints(((*arg_0).Kind == 1 ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == 1 ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
+return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.FromPoints(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
 }
 catch (PyInterruptContextException)
 {
@@ -269,7 +269,7 @@ public static unsafe IntPtr call_000_Union(VariantArg* arg_0, VariantArg* arg_1)
 {
 try
 {
-return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.Union(((*arg_0).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
+return GenericMarshaler.FromNotNullInstance(new SiApiStruct<RectangleF>(RectangleF.Union(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target), ((*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_1).Value).Target))));
 }
 catch (PyInterruptContextException)
 {
@@ -321,7 +321,7 @@ public static unsafe bool call_000_IntersectsWith(nint arg_self, VariantArg* arg
 {
 try
 {
-return ((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.IntersectsWith(((*arg_0).Kind == 1 ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target));
+return ((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.IntersectsWith(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<RectangleF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (RectangleF)GCHandle.FromIntPtr((*arg_0).Value).Target));
 }
 catch (PyInterruptContextException)
 {
@@ -357,7 +357,7 @@ public static unsafe void set_Location(nint arg_self, VariantArg* arg_0)
 {
 try
 {
-((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Location = ((*arg_0).Kind == 1 ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target);
+((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Location = ((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<PointF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (PointF)GCHandle.FromIntPtr((*arg_0).Value).Target);
 }
 catch (PyInterruptContextException)
 {
@@ -388,7 +388,7 @@ public static unsafe void set_Size(nint arg_self, VariantArg* arg_0)
 {
 try
 {
-((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Size = ((*arg_0).Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SizeF)GCHandle.FromIntPtr((*arg_0).Value).Target);
+((SiApiStruct<RectangleF>)GenericMarshaler.ToObjInstance(arg_self)).Value.Size = ((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SizeF)GCHandle.FromIntPtr((*arg_0).Value).Target);
 }
 catch (PyInterruptContextException)
 {

@@ -25,7 +25,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
       {
         // The handle target is cast without a type check, so an argument of the wrong type throws
         // InvalidCastException, which is reported to the host below.
-        object tmp_0101 = arg_0->Kind == 1 ? new SiApiStruct<SizeF>(new SizeF(((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value)) : new SiApiStruct<SizeF>(new SizeF((SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
+        object tmp_0101 = arg_0->Kind == VariantKind.SiApiStruct ? new SiApiStruct<SizeF>(new SizeF(((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value)) : new SiApiStruct<SizeF>(new SizeF((SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0101);
       }
       catch (PyInterruptContextException)
@@ -52,7 +52,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0102 = arg_0->Kind == 1 ? new SiApiStruct<SizeF>(new SizeF(((SiApiStruct<PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value)) : new SiApiStruct<SizeF>(new SizeF((PointF) GCHandle.FromIntPtr((arg_0)->Value).Target));
+        object tmp_0102 = arg_0->Kind == VariantKind.SiApiStruct ? new SiApiStruct<SizeF>(new SizeF(((SiApiStruct<PointF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value)) : new SiApiStruct<SizeF>(new SizeF((PointF) GCHandle.FromIntPtr((arg_0)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0102);
       }
       catch (PyInterruptContextException)
@@ -138,7 +138,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0106 = new SiApiStruct<SizeF>(SizeF.Add(arg_0->Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_1)->Value).Target));
+        object tmp_0106 = new SiApiStruct<SizeF>(SizeF.Add(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_1)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0106);
       }
       catch (PyInterruptContextException)
@@ -156,7 +156,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0107 = new SiApiStruct<SizeF>(SizeF.Subtract(arg_0->Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_1)->Value).Target));
+        object tmp_0107 = new SiApiStruct<SizeF>(SizeF.Subtract(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_1)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0107);
       }
       catch (PyInterruptContextException)

@@ -22,7 +22,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0117 = arg_0->Kind == 1 ? new SiApiStruct<Size>(new Size(((SiApiStruct<Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value)) : new SiApiStruct<Size>(new Size((Point) GCHandle.FromIntPtr((arg_0)->Value).Target));
+        object tmp_0117 = arg_0->Kind == VariantKind.SiApiStruct ? new SiApiStruct<Size>(new Size(((SiApiStruct<Point>)GCHandle.FromIntPtr(arg_0->Value).Target).Value)) : new SiApiStruct<Size>(new Size((Point) GCHandle.FromIntPtr((arg_0)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0117);
       }
       catch (PyInterruptContextException)
@@ -85,7 +85,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0120 = new SiApiStruct<Size>(Size.Add(arg_0->Kind == 1 ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == 1 ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_1)->Value).Target));
+        object tmp_0120 = new SiApiStruct<Size>(Size.Add(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_1)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0120);
       }
       catch (PyInterruptContextException)
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0121 = new SiApiStruct<Size>(Size.Ceiling(arg_0->Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
+        object tmp_0121 = new SiApiStruct<Size>(Size.Ceiling(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0121);
       }
       catch (PyInterruptContextException)
@@ -125,7 +125,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0122 = new SiApiStruct<Size>(Size.Subtract(arg_0->Kind == 1 ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == 1 ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_1)->Value).Target));
+        object tmp_0122 = new SiApiStruct<Size>(Size.Subtract(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_0)->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Size>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Size) GCHandle.FromIntPtr((arg_1)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0122);
       }
       catch (PyInterruptContextException)
@@ -146,7 +146,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0123 = new SiApiStruct<Size>(Size.Truncate(arg_0->Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
+        object tmp_0123 = new SiApiStruct<Size>(Size.Truncate(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0123);
       }
       catch (PyInterruptContextException)
@@ -167,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
     {
       try
       {
-        object tmp_0124 = new SiApiStruct<Size>(Size.Round(arg_0->Kind == 1 ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
+        object tmp_0124 = new SiApiStruct<Size>(Size.Round(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SizeF>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (SizeF) GCHandle.FromIntPtr((arg_0)->Value).Target));
         return GenericMarshaler.FromNotNullInstance(tmp_0124);
       }
       catch (PyInterruptContextException)

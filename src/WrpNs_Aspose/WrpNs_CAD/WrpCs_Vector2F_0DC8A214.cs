@@ -41,7 +41,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         // The argument arrives in one of two forms: Kind 1 is a handle to a boxed SiApiStruct
         // wrapper, whose Value is unwrapped; any other Kind is a handle to a boxed Vector2F, which
         // is unboxed directly.
-        Aspose.CAD.Vector2F obj_c_0 = new Aspose.CAD.Vector2F(arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_0->Value).Target);
+        Aspose.CAD.Vector2F obj_c_0 = new Aspose.CAD.Vector2F(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_0->Value).Target);
         System.IntPtr retVal_0;
         retVal_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<Aspose.CAD.Vector2F>(obj_c_0));
         return retVal_0;
@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         System.Boolean retVal_0;
         // The same two-form unwrap as the copy constructor. The vectors are compared by value, not
         // by handle.
-        retVal_0 = obj_self.Equals(arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_0->Value).Target);
+        retVal_0 = obj_self.Equals(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_0->Value).Target);
         return retVal_0;
       }
       catch(PyInterruptContextException)
@@ -105,7 +105,7 @@ namespace WrpNs_Aspose.WrpNs_CAD
         System.Single retVal_0;
         // Both operands use the Kind 1 wrapper-or-boxed unwrap. On failure 0 is returned, which
         // the host cannot tell apart from a real zero product.
-        retVal_0 = Aspose.CAD.Vector2F.DotProduct(arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_1->Value).Target);
+        retVal_0 = Aspose.CAD.Vector2F.DotProduct(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_0->Value).Target, arg_1->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector2F>)GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.Vector2F)GCHandle.FromIntPtr(arg_1->Value).Target);
         return retVal_0;
       }
       catch(PyInterruptContextException)

@@ -55,7 +55,7 @@ using Aspose.PyGC.WrpValueTypes;
                 // SiApiStruct box, so its Value is unwrapped. Any other kind is cast straight to
                 // Vector3F. A target of the wrong type throws InvalidCastException, which is
                 // reported and yields nint.Zero.
-                return FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vector3F>>(new SiApiStruct<global::Aspose.CAD.Vector3F>(new global::Aspose.CAD.Vector3F((((*arg_0) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))))));
+                return FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vector3F>>(new SiApiStruct<global::Aspose.CAD.Vector3F>(new global::Aspose.CAD.Vector3F((((*arg_0) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))))));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -181,7 +181,7 @@ using Aspose.PyGC.WrpValueTypes;
             {
                 // A failure returns false, which the host cannot tell apart from an unequal result
                 // unless it checks for a reported error.
-                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(ToObjInstance(arg_self))).Value .Equals((((*arg_0) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))));
+                return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(ToObjInstance(arg_self))).Value .Equals((((*arg_0) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -268,7 +268,7 @@ using Aspose.PyGC.WrpValueTypes;
             {
                 // A failure returns 0, which looks the same as a genuine zero dot product, for
                 // example between XAxis and YAxis.
-                return global::Aspose.CAD.Vector3F.DotProduct((((*arg_0) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))),(((*arg_1) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target))));
+                return global::Aspose.CAD.Vector3F.DotProduct((((*arg_0) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))),(((*arg_1) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target))));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -285,7 +285,7 @@ using Aspose.PyGC.WrpValueTypes;
         {
             try
             {
-                return FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vector3F>>(new SiApiStruct<global::Aspose.CAD.Vector3F>(global::Aspose.CAD.Vector3F.CrossProduct((((*arg_0) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))),(((*arg_1) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target))))));
+                return FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vector3F>>(new SiApiStruct<global::Aspose.CAD.Vector3F>(global::Aspose.CAD.Vector3F.CrossProduct((((*arg_0) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))),(((*arg_1) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target))))));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -322,7 +322,7 @@ using Aspose.PyGC.WrpValueTypes;
         {
             try
             {
-                return FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vector3F>>(new SiApiStruct<global::Aspose.CAD.Vector3F>(global::Aspose.CAD.Vector3F.Reflect((((*arg_0) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))),(((*arg_1) .Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target))))));
+                return FromNotNullInstance<SiApiStruct<global::Aspose.CAD.Vector3F>>(new SiApiStruct<global::Aspose.CAD.Vector3F>(global::Aspose.CAD.Vector3F.Reflect((((*arg_0) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0) .Value).Target))),(((*arg_1) .Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target)).Value : ((global::Aspose.CAD.Vector3F)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1) .Value).Target))))));
             }
             catch(Aspose.WrpGen.Interop.PyInterruptContextException)
             {

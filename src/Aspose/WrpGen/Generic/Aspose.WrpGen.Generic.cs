@@ -294,7 +294,7 @@ namespace Aspose.WrpGen.Generic {
 				// Kind 1 means the host handed back a boxed wrapper holding the struct, so the
 				// value is read from its Value field. Any other kind is cast straight from the
 				// handle's target. Mixing these up makes the cast throw InvalidCastException.
-				if (hr_0 == 0) { value = (outVal_0.Kind == 1) ? ((SiApiStruct<AttributeFormat>)GCHandle.FromIntPtr(outVal_0.Value).Target).Value : (AttributeFormat)GCHandle.FromIntPtr(outVal_0.Value).Target; }
+				if (hr_0 == 0) { value = (outVal_0.Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<AttributeFormat>)GCHandle.FromIntPtr(outVal_0.Value).Target).Value : (AttributeFormat)GCHandle.FromIntPtr(outVal_0.Value).Target; }
 				else { value = default(AttributeFormat); }
 				return hr_0;
 			} finally { if (outItemVal_0 != null) ExchangeHost.PyXdecRef(new IntPtr(outItemVal_0)); }
@@ -458,7 +458,7 @@ namespace Aspose.WrpGen.Generic {
 				// The same two-way unwrap applies to AffineTransform. With Kind 1 the handle
 				// targets a wrapper around the struct, and with any other kind it targets the
 				// value itself.
-				if (hr_0 == 0) { value = (outVal_0.Kind == 1) ? ((SiApiStruct<AffineTransform>)GCHandle.FromIntPtr(outVal_0.Value).Target).Value : (AffineTransform)GCHandle.FromIntPtr(outVal_0.Value).Target; }
+				if (hr_0 == 0) { value = (outVal_0.Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<AffineTransform>)GCHandle.FromIntPtr(outVal_0.Value).Target).Value : (AffineTransform)GCHandle.FromIntPtr(outVal_0.Value).Target; }
 				else { value = default(AffineTransform); }
 				return hr_0;
 			} finally { if (outItemVal_0 != null) ExchangeHost.PyXdecRef(new IntPtr(outItemVal_0)); }

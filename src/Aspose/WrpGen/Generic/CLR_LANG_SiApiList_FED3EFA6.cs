@@ -377,7 +377,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>) (GCHandle.FromIntPtr(listPtr).Target);
-                var src = (srcPtr->Kind == 0) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) :
+                var src = (srcPtr->Kind == VariantKind.Object) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) :
                                                 (GCHandle.FromIntPtr(srcPtr->Value).Target as ISiApiStruct).Target;
                 // Concatenating a list with itself is handled as doubling, because enumerating a
                 // list while adding to it would throw.
@@ -432,7 +432,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var target = (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>) (GCHandle.FromIntPtr(listPtr).Target);
-                var src = (srcPtr->Kind == 0) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) :
+                var src = (srcPtr->Kind == VariantKind.Object) ? (GCHandle.FromIntPtr(srcPtr->Value).Target) :
                                                 (GCHandle.FromIntPtr(srcPtr->Value).Target as ISiApiStruct).Target;
                 // Assigning a list to a slice of itself: a negative step is treated as a full
                 // reversal and any other step leaves the items as they are. The caller is expected
@@ -647,9 +647,9 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0) { return (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>)GenericMarshaler.ToObjInstance(arg->Value); }
-            if (arg->Kind == 2) { return HlpList_FED3EFA6.CreateListFromPyList(arg->Value, origin); }
-            if (arg->Kind == 3) { return HlpList_FED3EFA6.CreateListFromPySequence(arg->Value, origin); }
+            if (arg->Kind == VariantKind.Object) { return (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.CadHatchPatternData>)GenericMarshaler.ToObjInstance(arg->Value); }
+            if (arg->Kind == VariantKind.PyList) { return HlpList_FED3EFA6.CreateListFromPyList(arg->Value, origin); }
+            if (arg->Kind == VariantKind.PySequence) { return HlpList_FED3EFA6.CreateListFromPySequence(arg->Value, origin); }
             throw new NotSupportedException();
         }
 
@@ -835,10 +835,10 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> ToProtoCollection(VariantArg* arg, PyObjectHolderScope holderScope = null)
         {
-            if (arg->Kind == 0) { return (ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>)GenericMarshaler.ToObjInstance(arg->Value); }
-            if (arg->Kind == 2) { return ProtoObjectMarshaler.ToPyObjHolder<WrpCntCollection_DE512DEA>(arg->Value, true, holderScope); }
+            if (arg->Kind == VariantKind.Object) { return (ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>)GenericMarshaler.ToObjInstance(arg->Value); }
+            if (arg->Kind == VariantKind.PyList) { return ProtoObjectMarshaler.ToPyObjHolder<WrpCntCollection_DE512DEA>(arg->Value, true, holderScope); }
             if (arg->Kind == 4) { return ProtoObjectMarshaler.ToPyObjHolder<WrpSqCntCollection_DE512DEA>(arg->Value, true, holderScope); }
-            if (arg->Kind == 1) { return (ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>)((ISiApiStruct)GCHandle.FromIntPtr(arg->Value).Target).Target; }
+            if (arg->Kind == VariantKind.SiApiStruct) { return (ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>)((ISiApiStruct)GCHandle.FromIntPtr(arg->Value).Target).Target; }
             throw new NotSupportedException();
         }
     }

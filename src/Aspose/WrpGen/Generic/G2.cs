@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic
                 // Kind 1 means the handle's target is a boxed wrapper around the U3dLine struct,
                 // so the value is unwrapped from it; any other kind means the handle's target is
                 // the U3dLine itself. The handle is only read here and is not freed.
-                value = argOut_0.Kind == 1
+                value = argOut_0.Kind == VariantKind.SiApiStruct
                     ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.U3d.Elements.U3dLine>)        GCHandle.FromIntPtr(argOut_0.Value).Target).Value
                     : (Aspose.CAD.FileFormats.U3d.Elements.U3dLine)GCHandle.FromIntPtr(argOut_0.Value).Target;
                 return result;

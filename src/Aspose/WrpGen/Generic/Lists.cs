@@ -244,7 +244,7 @@ namespace Aspose.WrpGen.Generic
                 // A zero Kind takes the target directly as a boxed Point2I. A Kind of 1 means the
                 // target is a wrapper around the struct, so its Value is read instead. Any other
                 // Kind also takes the direct-cast branch.
-                value = value_native.Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_native.Value).Target).Value
+                value = value_native.Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_native.Value).Target).Value
                     : (Aspose.CAD.Vectorization.Common.Point2I)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_native.Value).Target;
                 return funcResult;
             }
@@ -465,7 +465,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Same two-way unpacking as the list reader. Kind 1 unwraps the struct
                     // wrapper, and every other Kind casts the handle target directly.
-                    value = value_native.Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_native.Value).Target).Value
+                    value = value_native.Kind == Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_native.Value).Target).Value
                     : (Aspose.CAD.Vectorization.Common.Point2I)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_native.Value).Target;
                 }
                 else

@@ -33,7 +33,7 @@ namespace Aspose.WrpGen.Generic
                 // When Kind is 1 the handle target is a SiApiStruct wrapper and its Value is
                 // unwrapped. Any other Kind casts the target directly, and a wrong Kind throws an
                 // InvalidCastException.
-                value = _mOut_0.Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.IO.JsonContent>)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.IO.JsonContent)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target;
+                value = _mOut_0.Kind == Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.IO.JsonContent>)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.IO.JsonContent)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target;
                 return result;
             }
             finally

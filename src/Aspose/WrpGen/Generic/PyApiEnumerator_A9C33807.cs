@@ -32,7 +32,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // Kind 1 unwraps the SiApiStruct wrapper's Value. Any other Kind casts the handle
                 // target directly, and a mismatch throws.
-                value = _mOut_0.Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target;
+                value = _mOut_0.Kind == Interop.VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)System.Runtime.InteropServices.GCHandle.FromIntPtr(_mOut_0.Value).Target;
                 return result;
             }
             finally

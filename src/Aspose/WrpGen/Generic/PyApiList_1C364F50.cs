@@ -35,7 +35,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // Kind 1 means the handle targets a boxed SiApiStruct wrapper that must be
                 // unwrapped. Any other kind targets the Point directly.
-                value = native0Body.Kind == 1
+                value = native0Body.Kind == VariantKind.SiApiStruct
                     ? ((SiApiStruct<global::Aspose.CAD.Point>)GCHandle.FromIntPtr(native0Body.Value).Target).Value
                     : (global::Aspose.CAD.Point)GCHandle.FromIntPtr(native0Body.Value).Target;
                 return returnValue;

@@ -36,7 +36,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // Kind 1 means the struct arrives boxed in an SiApiStruct wrapper; otherwise the
                 // handle's target is the Point2D itself.
-                value = argOut_0.Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
+                value = argOut_0.Kind == VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
             }
             else
             {

@@ -35,7 +35,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // Kind 1 means an SiApiStruct wrapper holds the Point3D; any other kind is a
                 // handle straight to the Point3D.
-                value = argOut_0.Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
+                value = argOut_0.Kind == VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.Iges.CommonDefinitions.Point3D)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
             }
             else
             {

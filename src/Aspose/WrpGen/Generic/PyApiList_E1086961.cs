@@ -30,7 +30,7 @@ namespace Aspose.WrpGen.Generic
             {
                 // A kind of 1 means the handle targets a boxed wrapper whose Value is the colour;
                 // otherwise it targets the colour itself.
-                value = (argOut_0.Kind == 1 ? ((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.CmykColor)GCHandle.FromIntPtr(argOut_0.Value).Target);
+                value = (argOut_0.Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.CmykColor>)GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.CmykColor)GCHandle.FromIntPtr(argOut_0.Value).Target);
                 return nativeRes;
             }
             value = default;

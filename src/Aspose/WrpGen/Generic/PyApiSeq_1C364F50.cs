@@ -30,7 +30,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Kind 1 means the handle targets an SiApiStruct<Point> wrapper to unwrap; any
                     // other kind targets the Point itself.
-                    value = argLocal_0.Kind == 1
+                    value = argLocal_0.Kind == VariantKind.SiApiStruct
                         ? (Point)((SiApiStruct<Point>)System.Runtime.InteropServices.GCHandle.FromIntPtr(argLocal_0.Value).Target).Value
                         : (Point)System.Runtime.InteropServices.GCHandle.FromIntPtr(argLocal_0.Value).Target;
                 }

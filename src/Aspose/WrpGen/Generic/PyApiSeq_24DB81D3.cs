@@ -38,7 +38,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Kind 1 means the struct is wrapped in SiApiStruct; otherwise the handle
                     // targets the Point2D directly.
-                    value = argOut_0.Kind == 1 ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
+                    value = argOut_0.Kind == VariantKind.SiApiStruct ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D>)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.Point2D)System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
                 }
                 else
                 {

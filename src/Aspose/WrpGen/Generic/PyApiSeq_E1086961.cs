@@ -49,7 +49,7 @@ namespace Aspose.WrpGen.Generic {
                 // Kind 1 means the handle targets an SiApiStruct wrapper whose Value is unpacked;
                 // any other kind targets a boxed CmykColor that is unboxed directly.
                 if (result == 0) {
-                    value = exchArgOut_0.Kind == 1 ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(exchArgOut_0.Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(exchArgOut_0.Value).Target;
+                    value = exchArgOut_0.Kind == VariantKind.SiApiStruct ? ((SiApiStruct<CmykColor>)GCHandle.FromIntPtr(exchArgOut_0.Value).Target).Value : (CmykColor)GCHandle.FromIntPtr(exchArgOut_0.Value).Target;
                 } else {
                     value = default;
                 }

@@ -27,7 +27,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					// Kind 1 marks a wrapped struct; the wrapper's Value is copied out, otherwise
 					// the target is cast directly.
-					Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorFace localvalue0 = ((value_0.Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_0.Value).Target).Value : (Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorFace)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_0.Value).Target);
+					Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorFace localvalue0 = ((value_0.Kind == Interop.VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorFace>)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_0.Value).Target).Value : (Aspose.CAD.FileFormats.U3d.Elements.U3dAuthorFace)System.Runtime.InteropServices.GCHandle.FromIntPtr(value_0.Value).Target);
 					value = localvalue0;
 				}
 				else

@@ -135,7 +135,7 @@ namespace Aspose.WrpGen.Generic
                 var dst = (Primitives::Point3D[]) dstHand.Target;
                 // Kind 0 holds the object directly. Any other kind holds an ISiApiStruct wrapper,
                 // whose Target is the actual source.
-                var src = srcPtr->Kind == 0
+                var src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Assigning an array to a slice of itself reads from a copy, so the slots written

@@ -188,7 +188,7 @@ namespace Aspose.WrpGen.Generic
                 var __target = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceGeometry[])handle.Target;
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, so the array is
                 // unwrapped from it. Kind 0 means the handle holds the object directly.
-                object __value = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                object __value = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning an array to a slice of itself would read elements while overwriting
                 // them. This branch handles self-assignment without enumerating the source.
                 if (__target == __value)

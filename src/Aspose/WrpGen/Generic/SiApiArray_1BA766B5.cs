@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
                 var __target = (Double[])handle.Target;
                 // A nonzero Kind means the array is unwrapped from an ISiApiStruct. Kind 0 means
                 // the handle target is used as is.
-                object __value = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                object __value = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Self-assignment is handled here so that elements are not read while they are
                 // being overwritten.
                 if (__target == __value)

@@ -146,7 +146,7 @@ namespace Aspose.WrpGen.Generic
 			var list = (InstanceMaterialGeometry[])listHandle.Target;
 
 			var srcHandle = GCHandle.FromIntPtr( srcPtr->Value );
-			object srcValue = srcPtr->Kind != 0
+			object srcValue = srcPtr->Kind != VariantKind.Object
 				? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)srcHandle.Target).Target
 				: srcHandle.Target
 				;
@@ -356,13 +356,13 @@ namespace Aspose.WrpGen.Generic
 	{
 		// Kind 0 is an existing array, passed as is; kind 2 is a Python list and kind 3 a generic
 		// sequence, both copied into a new array; any other kind is unsupported.
-		if (arg->Kind == 0) {
+		if (arg->Kind == VariantKind.Object) {
 			return (InstanceMaterialGeometry[])GenericMarshaler.ToObjInstance( arg->Value );
 		}
-		if (arg->Kind == 2) {
+		if (arg->Kind == VariantKind.PyList) {
 			return CreateArrayFromPyList( arg->Value, origin );
 		}
-		if (arg->Kind == 3) {
+		if (arg->Kind == VariantKind.PySequence) {
 			return CreateArrayFromPySequence( arg->Value, origin );
 		}
 		throw new System.NotSupportedException();

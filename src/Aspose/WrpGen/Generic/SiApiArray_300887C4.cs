@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
 				var slot = GCHandle.FromIntPtr(listPtr);
 				var retObj = (global::Aspose.CAD.Vectorization.Common.Point2D[])slot.Target;
 				// prepare source enumerator
-				var srcObj = (*srcPtr).Kind != 0 ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : (GCHandle.FromIntPtr((*srcPtr).Value)).Target;
+				var srcObj = (*srcPtr).Kind != VariantKind.Object ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : (GCHandle.FromIntPtr((*srcPtr).Value)).Target;
 				// When the array is assigned to its own slice, a negative step reverses the whole
 				// array and any other step leaves it unchanged.
 				if (retObj == srcObj)
@@ -364,11 +364,11 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe global::Aspose.CAD.Vectorization.Common.Point2D[] ToProtoArray(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == VariantKind.Object)
 				return (global::Aspose.CAD.Vectorization.Common.Point2D[])GenericMarshaler.ToObjInstance((*arg).Value);
-			if ((*arg).Kind == 2)
+			if ((*arg).Kind == VariantKind.PyList)
 				return SiApiArray_300887C4.CreateArrayFromPyList((*arg).Value, origin);
-			else if ((*arg).Kind == 3)
+			else if ((*arg).Kind == VariantKind.PySequence)
 				return SiApiArray_300887C4.CreateArrayFromPySequence((*arg).Value, origin);
 			throw new NotSupportedException();
 		}

@@ -53,15 +53,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal static unsafe Aspose.CAD.FileFormats.GLB.Memory.MemoryAccessor[] ToProtoArray(Interop.VariantArg *arg, Interop.PyExceptionOrigin origin)
 		{
-			if(arg->Kind == 0)
+			if(arg->Kind == Interop.VariantKind.Object)
 			{
 				return (Aspose.CAD.FileFormats.GLB.Memory.MemoryAccessor[])Interop.GenericMarshaler.ToObjInstance(arg->Value);
 			}
-			if(arg->Kind == 2)
+			if(arg->Kind == Interop.VariantKind.PyList)
 			{
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
-			if(arg->Kind == 3)
+			if(arg->Kind == Interop.VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}

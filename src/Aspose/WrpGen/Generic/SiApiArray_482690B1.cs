@@ -153,7 +153,7 @@ namespace Aspose.WrpGen.Generic
                 var original_target = (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseObject[])GCHandle.FromIntPtr(listPtr).Target;
                 // Kind other than 0 means the handle holds a struct wrapper whose Target is the
                 // real source.
-                object source_target = (*srcPtr).Kind != 0 ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                object source_target = (*srcPtr).Kind != VariantKind.Object ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When source and destination are the same array, the slice is filled from itself:
                 // a negative step reverses the whole array, any other step leaves contents as they
                 // are. Start, length and step are not used on this path.
@@ -338,7 +338,7 @@ namespace Aspose.WrpGen.Generic
         /// Kind 0 is a managed array, 2 a Python list, 3 a Python sequence; any other kind throws.
         /// Only kind 0 returns the existing array; the other kinds build a new one.
         /// </summary>
-        internal static global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseObject[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => (*arg).Kind == 0 ? (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseObject[])GenericMarshaler.ToObjInstance((*arg).Value) : (*arg).Kind == 2 ? CreateArrayFromPyList((*arg).Value, origin) : (*arg).Kind == 3 ? CreateArrayFromPySequence((*arg).Value, origin) : throw new System.NotImplementedException();
+        internal static global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseObject[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) => (*arg).Kind == VariantKind.Object ? (global::Aspose.CAD.FileFormats.Cad.CadObjects.CadBaseObject[])GenericMarshaler.ToObjInstance((*arg).Value) : (*arg).Kind == VariantKind.PyList ? CreateArrayFromPyList((*arg).Value, origin) : (*arg).Kind == VariantKind.PySequence ? CreateArrayFromPySequence((*arg).Value, origin) : throw new System.NotImplementedException();
 
         /// <summary>
         /// A null value casts successfully and yields the marshalled null. Returns 1 on success, 0

@@ -182,7 +182,7 @@ namespace Aspose.WrpGen.Generic
                 object? rhs;
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, so the wrapped
                 // object is unwrapped before it is compared and enumerated.
-                if (srcPtr->Kind != 0)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
                     rhs = ((ISiApiStruct)handle.Target).Target;
@@ -404,15 +404,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe BindVertexInput[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) 
         {
-            if (arg->Kind == 0) 
+            if (arg->Kind == VariantKind.Object) 
             {
                 return (BindVertexInput[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if  (arg->Kind == 2) 
+            else if  (arg->Kind == VariantKind.PyList) 
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
-            else if  (arg->Kind == 3) 
+            else if  (arg->Kind == VariantKind.PySequence) 
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }

@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
                 object? rhs;
                 // A nonzero Kind marks an ISiApiStruct wrapper whose Target holds the actual
                 // source.
-                if (srcPtr->Kind != 0)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr(srcPtr->Value);
                     rhs = ((ISiApiStruct)handle.Target).Target;
@@ -390,15 +390,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe ushort[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) 
         {
-            if (arg->Kind == 0) 
+            if (arg->Kind == VariantKind.Object) 
             {
                 return (ushort[])GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if  (arg->Kind == 2) 
+            else if  (arg->Kind == VariantKind.PyList) 
             {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
-            else if  (arg->Kind == 3) 
+            else if  (arg->Kind == VariantKind.PySequence) 
             {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }

@@ -15,11 +15,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static Aspose.CAD.Vectorization.Common.CurveTag[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
                 return (Aspose.CAD.Vectorization.Common.CurveTag[])GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
                 return Array.ConvertAll(SiApiArray_A4A29720.CreateArrayFromPyList((*arg).Value, origin), x => (Aspose.CAD.Vectorization.Common.CurveTag)x);
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return Array.ConvertAll(SiApiArray_A4A29720.CreateArrayFromPySequence((*arg).Value, origin), x => (Aspose.CAD.Vectorization.Common.CurveTag)x);
             throw new NotImplementedException();
         }

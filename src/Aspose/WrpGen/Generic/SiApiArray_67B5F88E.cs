@@ -162,7 +162,7 @@ namespace Aspose.WrpGen.Generic
                 var array = (DwfWhipLogicalPoint[])GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle points straight at the source object; any other kind
                 // points at a struct wrapper whose Target holds the actual value.
-                object value = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object value = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Assigning an array's slice from the array itself is handled here, before
                 // enumeration, so the source is never read while it is being overwritten.
                 if (array == value)

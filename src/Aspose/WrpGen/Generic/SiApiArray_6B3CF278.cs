@@ -168,7 +168,7 @@ namespace Aspose.WrpGen.Generic
 				var slot = GCHandle.FromIntPtr(listPtr);
 				var retObj = (global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase[])slot.Target;
 				// prepare source enumerator
-				var srcObj = (*srcPtr).Kind != 0 ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : (GCHandle.FromIntPtr((*srcPtr).Value)).Target;
+				var srcObj = (*srcPtr).Kind != VariantKind.Object ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)((GCHandle.FromIntPtr((*srcPtr).Value)).Target)).Target : (GCHandle.FromIntPtr((*srcPtr).Value)).Target;
 				// For a self-assignment, a negative step reverses the whole array; any other step
 				// changes nothing.
 				if (retObj == srcObj)

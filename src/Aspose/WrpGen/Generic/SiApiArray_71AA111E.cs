@@ -192,7 +192,7 @@ namespace Aspose.WrpGen.Generic
 
                 object? source;
                 {
-                    if ((*srcPtr).Kind != 0)
+                    if ((*srcPtr).Kind != VariantKind.Object)
                     {
                         GCHandle handle = GCHandle.FromIntPtr((*srcPtr).Value);
                         source = ((ISiApiStruct)handle.Target).Target;
@@ -421,11 +421,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe InputLocal[]? ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
                 return (InputLocal[]?)GenericMarshaler.ToObjInstance((*arg).Value);
-            else if ((*arg).Kind == 2)
+            else if ((*arg).Kind == VariantKind.PyList)
                 return CreateArrayFromPyList((*arg).Value, origin);
-            else if ((*arg).Kind == 3)
+            else if ((*arg).Kind == VariantKind.PySequence)
                 return CreateArrayFromPySequence((*arg).Value, origin);
             else throw new NotSupportedException();
         }

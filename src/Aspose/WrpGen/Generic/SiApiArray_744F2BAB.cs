@@ -180,7 +180,7 @@ namespace Aspose.WrpGen.Generic
 
                 object? source;
                 {
-                    if ((*srcPtr).Kind != 0)
+                    if ((*srcPtr).Kind != VariantKind.Object)
                     {
                         GCHandle handle = GCHandle.FromIntPtr((*srcPtr).Value);
                         source = ((ISiApiStruct)handle.Target).Target;

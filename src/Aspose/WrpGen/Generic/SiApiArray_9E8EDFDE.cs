@@ -176,7 +176,7 @@ namespace Aspose.WrpGen.Generic
                 var arr = (DwfWhipDrawable[])objHandle.Target;
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, so the wrapped
                 // object is unwrapped before the identity check and the enumeration.
-                var srcObj = (srcPtr->Kind != 0) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                var srcObj = (srcPtr->Kind != VariantKind.Object) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // When the source is the target array itself, the elements are not read through an
                 // enumerator while they are being written.
                 if (arr == srcObj)

@@ -164,7 +164,7 @@ namespace Aspose.WrpGen.Generic
                 var arr = (short[])objHandle.Target;
                 // A nonzero Kind means the handle holds an ISiApiStruct wrapper, whose wrapped
                 // object is used as the source.
-                var srcObj = (srcPtr->Kind != 0) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                var srcObj = (srcPtr->Kind != VariantKind.Object) ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 if (arr == srcObj)
                 {
                     if (step < 0)

@@ -137,7 +137,7 @@ public static class SiApiArray_ABABCF21 {
 			var hSrc = GCHandle.FromIntPtr(srcPtr->Value);
 			// Kind 0 means the handle holds the object itself; any other kind means it holds an
 			// ISiApiStruct wrapper whose Target is the real source.
-			var src = srcPtr->Kind != 0 ? ((ISiApiStruct) (hSrc.Target)).Target : hSrc.Target;
+			var src = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct) (hSrc.Target)).Target : hSrc.Target;
 			// Assigning an array to a slice of itself: a negative step is treated as reversing the
 			// whole array, any other step leaves the contents as they are, and start and length
 			// are ignored.
@@ -309,13 +309,13 @@ public static class SiApiArray_ABABCF21 {
 		unsafe internal static Aspose.CAD.FileFormats.Collada.FileParser.Elements.Camera[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
 			// Kind 2 is a Python list, 3 a generic sequence, 0 a wrapped .NET array; any other
 			// kind throws NotImplementedException.
-			if(arg->Kind == 2) {
+			if(arg->Kind == VariantKind.PyList) {
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
-			if(arg->Kind == 3) {
+			if(arg->Kind == VariantKind.PySequence) {
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}
-			if(arg->Kind == 0) {
+			if(arg->Kind == VariantKind.Object) {
 				return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.Camera[])GenericMarshaler.ToObjInstance(arg->Value);
 			}
 			throw new NotImplementedException();

@@ -132,7 +132,7 @@ public static class SiApiArray_ADFCB9C9 {
 			var hSrc = GCHandle.FromIntPtr(srcPtr->Value);
 			// A non-zero kind means the handle holds an ISiApiStruct wrapper around the real
 			// source.
-			var src = srcPtr->Kind != 0 ? ((ISiApiStruct) (hSrc.Target)).Target : hSrc.Target;
+			var src = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct) (hSrc.Target)).Target : hSrc.Target;
 			// Self-assignment: a negative step reverses the whole array, any other step changes
 			// nothing.
 			if(target == src) {
@@ -291,13 +291,13 @@ public static class SiApiArray_ADFCB9C9 {
 		unsafe internal static System.Drawing.Color[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
 			// Kind 2 list, 3 sequence, 0 wrapped .NET array; any other kind throws
 			// NotImplementedException.
-			if(arg->Kind == 2) {
+			if(arg->Kind == VariantKind.PyList) {
 				return CreateArrayFromPyList(arg->Value, origin);
 			}
-			if(arg->Kind == 3) {
+			if(arg->Kind == VariantKind.PySequence) {
 				return CreateArrayFromPySequence(arg->Value, origin);
 			}
-			if(arg->Kind == 0) {
+			if(arg->Kind == VariantKind.Object) {
 				return (System.Drawing.Color[])GenericMarshaler.ToObjInstance(arg->Value);
 			}
 			throw new NotImplementedException();

@@ -171,7 +171,7 @@ namespace Aspose.WrpGen.Generic
                 var gch_src = GCHandle.FromIntPtr((*srcPtr).Value);
                 // A nonzero Kind means the handle holds a struct wrapper, so the wrapped Target is
                 // used as the source.
-                var src = (*srcPtr).Kind != 0 ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch_src.Target).Target : gch_src.Target;
+                var src = (*srcPtr).Kind != VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)gch_src.Target).Target : gch_src.Target;
                 // When the source is this same array, each element is written back to its own
                 // place, so only reversal can change it; a negative step is taken as a full
                 // reversal.

@@ -355,15 +355,15 @@ namespace Aspose.WrpGen.Generic {
         /// Python sequence, and both are copied. Any other kind throws.
         /// </summary>
         internal static unsafe EnumChoiceSweptType[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-            if (arg->Kind == 0) {
+            if (arg->Kind == VariantKind.Object) {
                 return (EnumChoiceSweptType[])(GenericMarshaler.ToObjInstance(arg->Value));
             }
 
-            if (arg->Kind == 2) {
+            if (arg->Kind == VariantKind.PyList) {
                 return CreateArrayFromPyList(arg->Value, origin);
             }
 
-            if (arg->Kind == 3) {
+            if (arg->Kind == VariantKind.PySequence) {
                 return CreateArrayFromPySequence(arg->Value, origin);
             }
 

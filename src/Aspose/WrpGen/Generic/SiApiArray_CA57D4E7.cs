@@ -142,7 +142,7 @@ public static class SiApiArray_CA57D4E7
       var var_this_v1 = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
       // A nonzero Kind means the handle holds a struct wrapper, so the inner Target is unwrapped
       // before the type test.
-      object? var_v_src_v1 = (*srcPtr).Kind != 0
+      object? var_v_src_v1 = (*srcPtr).Kind != VariantKind.Object
               ? ((ISiApiStruct)InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
               : InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
       // When the source is the array itself, the only ordering that makes sense is a full reverse
@@ -336,11 +336,11 @@ public static class SiApiArray_CA57D4E7
   /// list, and 3 is a generic Python sequence; any other Kind throws.
   /// </summary>
   internal static unsafe Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-    if ((*arg).Kind == 0) {
+    if ((*arg).Kind == VariantKind.Object) {
       return (Aspose.CAD.FileFormats.Collada.FileParser.Elements.InstanceCamera[])Interop.GenericMarshaler.ToObjInstance((*arg).Value);
-    } else if ((*arg).Kind == 2) {
+    } else if ((*arg).Kind == VariantKind.PyList) {
       return CreateArrayFromPyList((*arg).Value, origin);
-    } else if ((*arg).Kind == 3) {
+    } else if ((*arg).Kind == VariantKind.PySequence) {
       return CreateArrayFromPySequence((*arg).Value, origin);
     } else {
       throw new System.NotImplementedException();

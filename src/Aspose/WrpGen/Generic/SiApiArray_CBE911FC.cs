@@ -115,7 +115,7 @@ public static class SiApiArray_CBE911FC
         string>? obj_iter = null;
     try {
       var var_this_v1 = (string[])InteropServices.GCHandle.FromIntPtr(listPtr).Target!;
-      object? var_v_src_v1 = (*srcPtr).Kind != 0
+      object? var_v_src_v1 = (*srcPtr).Kind != VariantKind.Object
           ? ((ISiApiStruct)InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
           : InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
       // When the source is the same array, the result is either a reverse or a no-op.
@@ -292,11 +292,11 @@ public static class SiApiArray_CBE911FC
   /// sequence, and any other Kind throws.
   /// </summary>
   internal static unsafe string?[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin) {
-    if ((*arg).Kind == 0) {
+    if ((*arg).Kind == VariantKind.Object) {
       return (string?[])Interop.GenericMarshaler.ToObjInstance((*arg).Value);
-    } else if ((*arg).Kind == 2) {
+    } else if ((*arg).Kind == VariantKind.PyList) {
       return CreateArrayFromPyList((*arg).Value, origin);
-    } else if ((*arg).Kind == 3) {
+    } else if ((*arg).Kind == VariantKind.PySequence) {
       return CreateArrayFromPySequence((*arg).Value, origin);
     } else {
       throw new System.NotImplementedException();

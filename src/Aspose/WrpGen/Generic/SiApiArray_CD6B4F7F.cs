@@ -188,7 +188,7 @@ namespace Aspose.WrpGen.Generic
                 object srcObj;
                 // A nonzero Kind means the handle points to a struct wrapper, and the array is
                 // taken from its Target.
-                if ( srcPtr->Kind != 0 )
+                if ( srcPtr->Kind != VariantKind.Object )
                 {
                     var hSrc = GCHandle.FromIntPtr( srcPtr->Value );
                     srcObj = ((ISiApiStruct)hSrc.Target).Target;

@@ -179,7 +179,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnSplineWeightFactorElement[])hArr.Target;
                 object srcObj;
                 // A nonzero Kind marks a struct wrapper, whose Target holds the source.
-                if ( srcPtr->Kind != 0 )
+                if ( srcPtr->Kind != VariantKind.Object )
                 {
                     var hSrc = GCHandle.FromIntPtr( srcPtr->Value );
                     srcObj = ((ISiApiStruct)hSrc.Target).Target;

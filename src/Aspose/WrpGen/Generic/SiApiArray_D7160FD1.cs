@@ -159,7 +159,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				var gch = GCHandle.FromIntPtr(listPtr);
 				var dest = (Surface[])gch.Target;
-				var src = ((*srcPtr).Kind != 0
+				var src = ((*srcPtr).Kind != VariantKind.Object
 					? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(gch = GCHandle.FromIntPtr((*srcPtr).Value)).Target).Target
 					: (gch = GCHandle.FromIntPtr((*srcPtr).Value)).Target);
 				// When the source is the destination array itself, a negative step can only mean
@@ -387,15 +387,15 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Kind 0 is an existing managed array and is returned as is, not copied; kinds 2 and 3
 			// build a new array from a Python list or sequence. Any other kind throws.
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (Surface[])GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			else if ((*arg).Kind == 2)
+			else if ((*arg).Kind == VariantKind.PyList)
 			{
 				return CreateArrayFromPyList((*arg).Value, origin);
 			}
-			else if ((*arg).Kind == 3)
+			else if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return CreateArrayFromPySequence((*arg).Value, origin);
 			}

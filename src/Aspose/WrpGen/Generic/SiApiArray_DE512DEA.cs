@@ -212,7 +212,7 @@ namespace Aspose.WrpGen.Generic
                 CadEntityBase[] list = (CadEntityBase[])reconHw.Target;
                 // A nonzero Kind means the handle points to a struct wrapper, so the wrapped
                 // object is taken from it; Kind 0 means the handle's target is the source itself.
-                object target_ = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                object target_ = ((*srcPtr).Kind != VariantKind.Object) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is this same array, enumerating it while writing would read
                 // already overwritten slots, so self-assignment is handled separately. The start
                 // and length values are not used on this path.
@@ -488,16 +488,16 @@ namespace Aspose.WrpGen.Generic
             VariantArg* arg,
             PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (CadEntityBase[])GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return CreateArrayFromPyList(
                     (*arg).Value, origin);
             }
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return CreateArrayFromPySequence(
                     (*arg).Value, origin);

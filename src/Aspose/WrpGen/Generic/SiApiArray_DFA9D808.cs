@@ -183,7 +183,7 @@ namespace Aspose.WrpGen.Generic
                 var list_ptr = GCHandle.FromIntPtr(listPtr);
                 var nativeList = (Aspose.CAD.FileFormats.Collada.FileParser.Elements.EvaluateScene[])list_ptr.Target;
 
-                object src = (*srcPtr).Kind != 0
+                object src = (*srcPtr).Kind != VariantKind.Object
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // This branch handles assigning the array to a slice of itself by reference, so

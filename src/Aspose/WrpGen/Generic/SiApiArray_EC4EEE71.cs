@@ -174,7 +174,7 @@ namespace Aspose.WrpGen.Generic
 
                 // A nonzero kind means the handle points at a struct wrapper, so the value
                 // assigned is the object it holds and not the wrapper itself.
-                if ((*srcPtr).Kind != 0)
+                if ((*srcPtr).Kind != global::Aspose.WrpGen.Interop.VariantKind.Object)
                 {
                     handle = GCHandle.FromIntPtr((*srcPtr).Value);
                     value = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
@@ -424,9 +424,9 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.ColladaElement[] ToProtoArray(global::Aspose.WrpGen.Interop.VariantArg * arg, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0) return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.ColladaElement[])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2) return CreateArrayFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == 3) return CreateArrayFromPySequence((*arg).Value, origin);
+            if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) return (global::Aspose.CAD.FileFormats.Collada.FileParser.Elements.ColladaElement[])global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
+            if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.PyList) return CreateArrayFromPyList((*arg).Value, origin);
+            if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.PySequence) return CreateArrayFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }
 

@@ -167,7 +167,7 @@ namespace Aspose.WrpGen.Generic
                 var varList = (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.GradientStop[])shListObj.Target;
                 // A nonzero Kind means the handle points at a struct wrapper, so the wrapped
                 // Target is taken instead of the wrapper itself.
-                var shObj = srcPtr->Kind != 0 ?
+                var shObj = srcPtr->Kind != VariantKind.Object ?
                     ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target :
                     GCHandle.FromIntPtr(srcPtr->Value).Target;
 
@@ -390,11 +390,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.GradientStop[] ToProtoArray(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
                 return (global::Aspose.CAD.FileFormats.Dwf.DwfXps.FixedPage.DTO.GradientStop[])GenericMarshaler.ToObjInstance(arg->Value);
-            if (arg->Kind == 2)
+            if (arg->Kind == VariantKind.PyList)
                 return Aspose.WrpGen.Generic.SiApiArray_EF7A4BB0.CreateArrayFromPyList(arg->Value, origin);
-            if (arg->Kind == 3)
+            if (arg->Kind == VariantKind.PySequence)
                 return Aspose.WrpGen.Generic.SiApiArray_EF7A4BB0.CreateArrayFromPySequence(arg->Value, origin);
             throw new NotSupportedException();            
         }

@@ -197,7 +197,7 @@ namespace Aspose.WrpGen.Generic
                 IDrawingLayout[] list = (IDrawingLayout[])reconHw.Target;
                 // A nonzero Kind means the source is wrapped in an ISiApiStruct, and its inner
                 // Target is used.
-                object target_ = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                object target_ = ((*srcPtr).Kind != VariantKind.Object) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Self-assignment is handled without enumerating, so the reads do not see writes
                 // already made.
                 if (list == target_)

@@ -136,7 +136,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> target = (ICollection<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>)handle.Target;
                 // Kind 0 holds a reference object directly. Any other kind holds a struct wrapper,
                 // and the object is unwrapped through its Target.
-                object srcInst = (srcPtr->Kind == 0)
+                object srcInst = (srcPtr->Kind == VariantKind.Object)
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Adding a list to itself would enumerate it while it grows. It is doubled from a

@@ -123,7 +123,7 @@ namespace Aspose.WrpGen.Generic
                 System.Runtime.InteropServices.GCHandle handle =
                     System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 ICollection<uint> target = (ICollection<uint>)handle.Target;
-                object srcInst = (srcPtr->Kind == 0)
+                object srcInst = (srcPtr->Kind == VariantKind.Object)
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Self-concatenation doubles from a snapshot, which avoids modifying a collection

@@ -128,7 +128,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject> target = (ICollection<global::Aspose.CAD.FileFormats.Cad.CadTables.CadLineTypeTableObject>)handle.Target;
                 // A nonzero Kind means the handle holds a struct wrapper, whose Target is the
                 // actual source object.
-                object srcInst = (srcPtr->Kind == 0)
+                object srcInst = (srcPtr->Kind == VariantKind.Object)
                     ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is the target itself, the list is doubled from a snapshot rather

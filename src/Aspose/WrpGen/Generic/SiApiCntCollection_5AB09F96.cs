@@ -135,7 +135,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (ICollection<global::Aspose.CAD.FileFormats.Cad.CadObjects.CadLayout>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle points straight at the object; any other kind means it
                 // points at a struct wrapper whose Target holds the value.
-                object src = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object src = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 // Concatenating a list onto itself would enumerate it while adding to it, so it is
                 // handled by doubling its contents from a snapshot.

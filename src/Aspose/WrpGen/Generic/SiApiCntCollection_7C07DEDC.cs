@@ -136,7 +136,7 @@ namespace Aspose.WrpGen.Generic
             	ICollection<Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject> self = (ICollection<Aspose.CAD.FileFormats.Cad.CadTables.CadAppIdTableObject>)selfHndl.Target;
             	// Kind 0 holds a plain object handle; any other kind wraps a struct whose Target
             	// is the real value.
-            	object src = srcPtr->Kind == 0 ?
+            	object src = srcPtr->Kind == VariantKind.Object ?
             		(object)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target :
             		(object)((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             	// Concatenating a collection with itself would enumerate it while it grows, so

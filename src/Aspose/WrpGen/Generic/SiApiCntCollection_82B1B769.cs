@@ -134,7 +134,7 @@ namespace Aspose.WrpGen.Generic
             	ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity> self = (ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadBlockEntity>)selfHndl.Target;
             	// A nonzero Kind means the handle holds a struct wrapper, and its Target is
             	// unwrapped to reach the value.
-            	object src = srcPtr->Kind == 0 ?
+            	object src = srcPtr->Kind == VariantKind.Object ?
             		(object)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target :
             		(object)((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
             	// Self-concatenation is routed to a doubling so the collection is never enumerated

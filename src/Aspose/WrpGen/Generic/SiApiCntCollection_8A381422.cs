@@ -117,7 +117,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable> list = ((ICollection<Aspose.CAD.FileFormats.Cad.CadTables.CadDimensionStyleTable>)gch.Target);
                 // A Kind of 0 means the handle points straight at the object; any other kind means
                 // it points at a struct wrapper whose Target holds the object.
-                var srcGch = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcGch = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Adding a collection to itself while enumerating it would change it during
                 // enumeration, so self-concatenation is done as a doubling instead.
                 if ((object)list == srcGch) {

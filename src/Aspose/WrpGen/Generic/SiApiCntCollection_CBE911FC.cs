@@ -106,7 +106,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 GCHandle gch = GCHandle.FromIntPtr((listPtr));
                 ICollection<System.String> list = ((ICollection<System.String>)gch.Target);
-                var srcGch = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcGch = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating a collection with itself is done as a doubling so it is never
                 // enumerated while being modified.
                 if ((object)list == srcGch) {

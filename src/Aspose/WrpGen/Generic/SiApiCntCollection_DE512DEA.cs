@@ -111,7 +111,7 @@ namespace Aspose.WrpGen.Generic
                 ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase> list = ((ICollection<Aspose.CAD.FileFormats.Cad.CadObjects.CadEntityBase>)gch.Target);
                 // A Kind of 0 is a direct object handle; any other kind points at a struct wrapper
                 // whose Target holds the object.
-                var srcGch = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcGch = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Self-concatenation is done as a doubling so the collection is not modified while
                 // it is being enumerated.
                 if ((object)list == srcGch) {

@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint> list = (ICollection<Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>) self.Target;
 				// Kind 0 means the handle holds the object itself. Any other kind means it holds a
 				// wrapper whose Target is the object.
-				object inp = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object inp = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Appending a list to itself would enumerate while adding. Doubling it through the
 				// snapshot gives the same result safely.
 				if (object.ReferenceEquals(list, inp)) {

@@ -92,7 +92,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<float[]> list = (ICollection<float[]>) self.Target;
 				// Kind 0 means a direct object. Otherwise the handle target is a wrapper and its
 				// Target is unwrapped.
-				object inp = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object inp = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Self-concatenation goes through the snapshot path so the list is never
 				// enumerated while it grows.
 				if (object.ReferenceEquals(list, inp)) {

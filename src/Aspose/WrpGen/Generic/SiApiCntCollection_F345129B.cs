@@ -103,7 +103,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer> list = (ICollection<Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer>) self.Target;
 				// The source is either the target object itself (Kind 0) or a wrapper that must be
 				// unwrapped.
-				object inp = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object inp = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Both sides are the same collection. Repeating twice avoids changing the list
 				// while its own enumerator is live.
 				if (object.ReferenceEquals(list, inp)) {

@@ -88,7 +88,7 @@ namespace Aspose.WrpGen.Generic {
 				ICollection<float> list = (ICollection<float>) self.Target;
 				// Kind 0 is a direct handle target. Other kinds are unwrapped through
 				// ISiApiStruct.
-				object inp = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object inp = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct) GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Self-append becomes doubling, so the list is not enumerated while it grows.
 				if (object.ReferenceEquals(list, inp)) {
 					InplaceRepeat(list, 2);

@@ -147,7 +147,7 @@ public static class SiApiCntList_110A8374 {
 			IList<uint> list = (IList<uint>)GCHandle.FromIntPtr(listPtr).Target;
 			// The source arrives either as a plain handle (Kind 0) or as a struct wrapper whose
 			// inner Target is the real object.
-			object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target ?? null! : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target;
+			object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target ?? null! : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target;
 			// Appending a list to itself through its own enumerator would modify it
 			// mid-enumeration, so self-concatenation doubles the list in place instead.
 			if (ReferenceEquals(list, src)) {
@@ -197,7 +197,7 @@ public static class SiApiCntList_110A8374 {
 		try {
 			GCHandle handle = GCHandle.FromIntPtr(listPtr);
 			list = (IList<uint>)handle.Target!;
-			src = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+			src = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target!).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
 			// Assigning a list to a slice of itself copies nothing new; a negative step is treated
 			// as a full reversal, and any other step rewrites each item with its own value.
 			if (ReferenceEquals(list, src)) {

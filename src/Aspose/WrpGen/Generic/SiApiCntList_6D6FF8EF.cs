@@ -256,7 +256,7 @@ namespace Aspose.WrpGen.Generic
                 var _this = (IList<Aspose.CAD.FileFormats.Cad.CadObjects.CadClassEntity>)h.Target;
                 // Kind 0 means the handle holds the source sequence itself; any other kind means
                 // it holds a struct wrapper whose Target is the sequence.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Appending a list to itself while enumerating it would change the collection
                 // under its own enumerator, so self-concatenation is done as an in-place doubling
                 // instead.
@@ -340,7 +340,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h;
                 h = GCHandle.FromIntPtr(listPtr);
                 var _this = (IList<Aspose.CAD.FileFormats.Cad.CadObjects.CadClassEntity>)h.Target;
-                var src = srcPtr->Kind == 0 ?
+                var src = srcPtr->Kind == VariantKind.Object ?
                     GCHandle.FromIntPtr(srcPtr->Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is this same list, the values are read straight from the list

@@ -214,7 +214,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var obj = (IList<global::Aspose.CAD.FileFormats.SHX.ShxCodePage>)handle.Target;
-                object arg0 = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                object arg0 = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the list is concatenated with itself, the list would grow while it was
                 // being enumerated. Doubling it in place gives the same result without enumerating
@@ -301,7 +301,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var obj = (IList<global::Aspose.CAD.FileFormats.SHX.ShxCodePage>)handle.Target;
-                object arg0 = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
+                object arg0 = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Assigning a slice from the list itself: a negative step reverses the whole list,
                 // and any other step writes each item back in place. In both cases start, length

@@ -242,7 +242,7 @@ namespace Aspose.WrpGen.Generic
                 object targetObj;
                 // Kind 0 means the handle holds the source object directly. Any other kind wraps
                 // it in an ISiApiStruct whose Target is the real object.
-                if ((*srcPtr).Kind == 0)
+                if ((*srcPtr).Kind == VariantKind.Object)
                 {
                     mListPtr = GCHandle.FromIntPtr((*srcPtr).Value);
                     targetObj = mListPtr.Target;
@@ -360,7 +360,7 @@ namespace Aspose.WrpGen.Generic
                 var pyList = (IList<Aspose.CAD.FileFormats.Cgm.Classes.CgmPoint>)mListPtr.Target;
 
                 object targetObj;
-                if ((*srcPtr).Kind != 0)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     mListPtr = GCHandle.FromIntPtr((*srcPtr).Value);
                     targetObj = ((ISiApiStruct)mListPtr.Target).Target;

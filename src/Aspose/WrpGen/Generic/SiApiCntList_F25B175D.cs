@@ -175,7 +175,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = (IList<float[]?>)handle.Target!;
-                var src = ((*srcPtr).Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target)!;
+                var src = ((*srcPtr).Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target)!;
                 // When the source is the list itself, it is handled here before any enumerator is
                 // taken. A negative step reverses the list in place; any other step writes each
                 // item back onto itself.

@@ -399,7 +399,7 @@ namespace Aspose.WrpGen.Generic
                 var thisList = (List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle targets the source object directly. Any other kind means
                 // the handle targets an ISiApiStruct, and the real source is its Target.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target).Target;
                 // Concatenating a list with itself would enumerate the list while it grows, and
                 // List throws on that. The operation is done as a repeat by 2 instead, so [a, b]
                 // becomes [a, b, a, b].
@@ -474,7 +474,7 @@ namespace Aspose.WrpGen.Generic
                 var gcHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>)gcHandle.Target;
 
-                var srcObj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target).Target;
+                var srcObj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((IntPtr)srcPtr->Value).Target).Target;
 
                 // The source is the same list. A negative step reverses the list in place.
                 // Otherwise each element is assigned to itself, which leaves the contents
@@ -689,7 +689,7 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem> ToProtoList(VariantArg *arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
                 return (List<global::Aspose.CAD.FileFormats.Stp.Items.StepRepresentationItem>)GenericMarshaler.ToObjInstance(arg->Value);
 
             if (arg->Kind == VariantKind.PyList)

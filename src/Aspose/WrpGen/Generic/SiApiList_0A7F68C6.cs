@@ -744,15 +744,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<ObjVertexTextureNormalIndex> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (List<ObjVertexTextureNormalIndex>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2)
+            else if (arg->Kind == VariantKind.PyList)
             {
                 return HlpList_0A7F68C6.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == 3)
+            else if (arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_0A7F68C6.CreateListFromPySequence(arg->Value, origin);
             }

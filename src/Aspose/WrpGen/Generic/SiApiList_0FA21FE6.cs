@@ -379,7 +379,7 @@ namespace Aspose.WrpGen.Generic
                 object src;
                 // A VariantArg with Kind 0 holds the object itself, while any other kind holds a
                 // struct wrapper whose Target is the real object.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                     src = (GCHandle.FromIntPtr(srcPtr->Value).Target);
                 else
                     src = (((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
@@ -456,7 +456,7 @@ namespace Aspose.WrpGen.Generic
 
 
                 object src;
-                if (srcPtr->Kind != 0)
+                if (srcPtr->Kind != VariantKind.Object)
                     src = (((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
                 else
                     src = (GCHandle.FromIntPtr(srcPtr->Value).Target);
@@ -652,11 +652,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<TableDataBreakHeight> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
                 return ((List<TableDataBreakHeight>)GenericMarshaler.ToObjInstance(arg->Value));
-            else if (arg->Kind == 2)
+            else if (arg->Kind == VariantKind.PyList)
                 return (List<TableDataBreakHeight>)(HlpList_0FA21FE6.CreateListFromPyList(arg->Value, origin));
-            else if (arg-> Kind == 3)
+            else if (arg-> Kind == VariantKind.PySequence)
                 return (List<TableDataBreakHeight>)(HlpList_0FA21FE6.CreateListFromPySequence(arg->Value, origin));
             else
                 throw new NotSupportedException();

@@ -223,7 +223,7 @@ return 0; } }
 
                 // Kind 0 holds the object handle directly; any other kind wraps it in an
                 // ISiApiStruct whose Target is the real object.
-                object other = (*srcPtr).Kind == 0 ?
+                object other = (*srcPtr).Kind == VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -293,7 +293,7 @@ return 0; } }
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<UInt32> list = (global::System.Collections.Generic.List<UInt32>)handle.Target;
 
-                object other = (*srcPtr).Kind != 0 ?
+                object other = (*srcPtr).Kind != VariantKind.Object ?
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target :
                     GCHandle.FromIntPtr((*srcPtr).Value).Target;
 

@@ -426,7 +426,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 means the handle holds the source object directly; any other kind holds a
                 // wrapper whose Target is the real source.
-                var srcObj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var srcObj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Extending the list with itself would change the list while it is being
                 // enumerated, so doubling it in place gives the same result without that.
                 if (list == srcObj)
@@ -512,7 +512,7 @@ namespace Aspose.WrpGen.Generic
                 var list = ((List<Aspose.CAD.FileFormats.CF2.CF2Sub>)handle.Target);
 
                 handle = GCHandle.FromIntPtr(srcPtr->Value);
-                var srcObj = srcPtr->Kind == 0 ? handle.Target : (object)((ISiApiStruct)handle.Target).Target;
+                var srcObj = srcPtr->Kind == VariantKind.Object ? handle.Target : (object)((ISiApiStruct)handle.Target).Target;
                 // Assigning the list to a slice of itself is handled apart from the general path:
                 // a negative step reverses the list, and any other step leaves the items as they
                 // are.

@@ -464,7 +464,7 @@ namespace Aspose.WrpGen.Generic
                 object source;
                 // Kind 0 means the handle points straight at the object. Any other kind means a
                 // struct wrapper whose Target holds the real value.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                 {
                     source = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 }
@@ -556,7 +556,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<global::Aspose.CAD.FileFormats.Cgm.Classes.StructuredDataRecord.Member>)GCHandle.FromIntPtr(listPtr).Target;
 
                 object source;
-                if (srcPtr->Kind != 0)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     source = ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 }

@@ -381,7 +381,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listProtoPtr = GCHandle.FromIntPtr(listPtr);
                 List<Double> listProto = (List<Double>)listProtoPtr.Target;
-                var arg_0 = ((*srcPtr).Kind == 0) ? 
+                var arg_0 = ((*srcPtr).Kind == VariantKind.Object) ? 
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -458,7 +458,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listProtoPtr = GCHandle.FromIntPtr(listPtr);
                 List<Double> listProto = (List<Double>)listProtoPtr.Target;
-                var arg_0 = ((*srcPtr).Kind == 0) ? 
+                var arg_0 = ((*srcPtr).Kind == VariantKind.Object) ? 
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -662,11 +662,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<Double> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
                 return (List<Double>)GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
                 return HlpList_1BA766B5.CreateListFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return HlpList_1BA766B5.CreateListFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }

@@ -17,11 +17,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<Aspose.CAD.FileFormats.Ifc.Header.IIfcHeaderItem> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
                 return (List<Aspose.CAD.FileFormats.Ifc.Header.IIfcHeaderItem>)GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
                 return HlpList_1C0B726C.CreateListFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return HlpList_1C0B726C.CreateListFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }

@@ -360,7 +360,7 @@ namespace Aspose.WrpGen.Generic {
         public static unsafe int SqInplaceConcat(IntPtr listPtr, VariantArg* srcPtr) {
             try {
                 var objHnd = GCHandle.FromIntPtr(listPtr);
-                var src = ((*srcPtr).Kind == 0)
+                var src = ((*srcPtr).Kind == VariantKind.Object)
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 
@@ -421,7 +421,7 @@ namespace Aspose.WrpGen.Generic {
         public static unsafe int MpSetItems(IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
             try {
                 var objHnd = GCHandle.FromIntPtr(listPtr);
-                var src = ((*srcPtr).Kind == 0)
+                var src = ((*srcPtr).Kind == VariantKind.Object)
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 
@@ -608,11 +608,11 @@ namespace Aspose.WrpGen.Generic {
         /// host sequence; any other kind throws.
         /// </summary>
         internal static unsafe List<CgmColor> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == 0) {
+            if ((*arg).Kind == VariantKind.Object) {
                 return (List<CgmColor>)GenericMarshaler.ToObjInstance((*arg).Value);
-            }else if ((*arg).Kind == 2) {
+            }else if ((*arg).Kind == VariantKind.PyList) {
                 return HlpList_1D65C0CB.CreateListFromPyList((*arg).Value, origin);
-            }else if ((*arg).Kind == 3) {
+            }else if ((*arg).Kind == VariantKind.PySequence) {
                 return HlpList_1D65C0CB.CreateListFromPySequence((*arg).Value, origin);
             }
             throw new ArgumentOutOfRangeException(nameof(arg));

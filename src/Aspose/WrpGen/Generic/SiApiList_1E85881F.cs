@@ -404,7 +404,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Field.CadFieldData>)hLst.Target;
                 // Kind 0 carries a handle to the object itself; any other kind carries a handle to
                 // an ISiApiStruct wrapper, and its Target is what gets concatenated.
-                var srcObj = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Appending a list to itself through its own enumerator would throw once the list
                 // changes, so self-concatenation is done as a repeat by 2 instead.
                 if ((Object)lst == srcObj)
@@ -484,7 +484,7 @@ namespace Aspose.WrpGen.Generic
                 var lst = (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Field.CadFieldData>)hLst.Target;
                 // The source is unwrapped the same way as in SqInplaceConcat: Kind 0 is a direct
                 // handle, anything else is an ISiApiStruct wrapper.
-                var srcObj = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if ((Object)lst == srcObj)
                 {
                     // When the list is assigned into itself with a negative step, the result is
@@ -711,15 +711,15 @@ namespace Aspose.WrpGen.Generic
             // Kind 0 is an existing native list. Kind 2 is a Python list, and Kind 3 is any other
             // Python sequence, both copied into a new List. Any other kind throws
             // NotSupportedException.
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Field.CadFieldData>)GenericMarshaler.ToObjInstance(((*arg).Value));
             }
-            else if ((*arg).Kind == 2)
+            else if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_1E85881F.CreateListFromPyList(((*arg).Value), origin);
             }
-            else if ((*arg).Kind == 3)
+            else if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_1E85881F.CreateListFromPySequence(((*arg).Value), origin);
             }

@@ -392,7 +392,7 @@ namespace Aspose.WrpGen.Generic
                 var vec = (CadTableCellList)list.Target;
 
                 object obj;
-                if ((*srcPtr).Kind == 0)
+                if ((*srcPtr).Kind == VariantKind.Object)
                 {
                     var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     obj = srcHandle.Target;
@@ -487,7 +487,7 @@ namespace Aspose.WrpGen.Generic
                 var vec = (CadTableCellList)list.Target;
 
                 object obj;
-                if ((*srcPtr).Kind == 0)
+                if ((*srcPtr).Kind == VariantKind.Object)
                 {
                     var srcHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     obj = srcHandle.Target;

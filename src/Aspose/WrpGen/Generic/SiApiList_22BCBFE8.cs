@@ -422,7 +422,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 var thisList = (List<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>)thisHandle.Target;
 
-                Object asObj = (srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (Object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
+                Object asObj = (srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (Object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target);
 
                 // Concatenating the list onto itself would enumerate a list while adding to it,
                 // which makes List<T> throw. Doubling through InplaceRepeat copies by index
@@ -515,7 +515,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle thisHandle = GCHandle.FromIntPtr(listPtr);
                 var thisList = (List<global::Aspose.CAD.FileFormats.Stp.Items.StepOrientedEdge>)thisHandle.Target;
 
-                Object asObj = (srcPtr->Kind != 0 ? (Object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target);
+                Object asObj = (srcPtr->Kind != VariantKind.Object ? (Object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target);
 
                 // Assigning a list to a slice of itself is handled without enumerating it. A
                 // negative step is taken as self[::-1] = self, which reverses the list. Any other

@@ -45,7 +45,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				((global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target).Add(arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target);
+				((global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target).Add(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -69,7 +69,7 @@ namespace Aspose.WrpGen.Generic
 				// The count is read before removal because List.Remove's own bool result is not
 				// used. A change in Count is how a removal is detected.
 				int count = list.Count;
-				list.Remove(arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target);
+				list.Remove(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target);
 				return list.Count < count ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
@@ -104,7 +104,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				return ((global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target).Contains(arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target) ? 1 : 0;
+				return ((global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target).Contains(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target) ? 1 : 0;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -178,7 +178,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					return 2;
 				}
-				list[index] = arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target;
+				list[index] = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target;
 				return 0;
 			}
 			catch (PyInterruptContextException)
@@ -197,7 +197,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
-				((global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target)[index] = arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target;
+				((global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target)[index] = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target;
 			}
 			catch (PyInterruptContextException)
 			{
@@ -229,7 +229,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					index = list.Count;
 				}
-				list.Insert(index, arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target);
+				list.Insert(index, arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -404,7 +404,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle> list = (global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target;
-				object obj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object obj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Extending a list with itself would enumerate a list that is being changed, which
 				// makes List's enumerator throw. Doubling the list in place gives the same result
 				// without that.
@@ -486,7 +486,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle> list = (global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target;
-				object obj = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+				object obj = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Assigning a list to a slice of itself only reaches this branch when the caller
 				// passes the whole list. A negative step is then a reversal, and any other step
 				// leaves the contents as they are.
@@ -675,7 +675,7 @@ namespace Aspose.WrpGen.Generic
 				{
 					return -1;
 				}
-				return list.IndexOf(arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target, start, end - start);
+				return list.IndexOf(arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target, start, end - start);
 			}
 			catch (PyInterruptContextException)
 			{
@@ -698,7 +698,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle> list = (global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)handle.Target;
-				Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle item = arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target;
+				Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle item = arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.Cgm.Classes.CgmRectangle)GCHandle.FromIntPtr(arg_0->Value).Target;
 				int num = 0;
 				for (int i = 0; i < list.Count; i++)
 				{

@@ -372,7 +372,7 @@ namespace Aspose.WrpGen.Generic
                 // A Kind of 0 means the handle's target is the list-like object itself; any other
                 // Kind means the target is a struct wrapper whose inner Target is the object to
                 // read.
-                object otherObj = ((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object otherObj = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Appending a list to itself must not enumerate it while adding, because the list
                 // would change under its own enumerator; doubling it with InplaceRepeat gives the
                 // same result. For example, [a, b] becomes [a, b, a, b].
@@ -447,7 +447,7 @@ namespace Aspose.WrpGen.Generic
             {
                 global::System.Runtime.InteropServices.GCHandle gcOrg = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.SunStudy.CadSunStudyDate> origin = (global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.SunStudy.CadSunStudyDate>)(gcOrg.Target);
-                object otherObj = ((*srcPtr).Kind == 0) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object otherObj = ((*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) ? (global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is the list itself, the slice is taken to cover the whole list.
                 // A negative step reverses it, as in Python's a[::-1] = a; any other step leaves
                 // the elements as they are.
@@ -656,17 +656,17 @@ namespace Aspose.WrpGen.Generic
         {
             // Kind 0 is an existing .NET list handle that is used as-is, so changes to the result
             // affect the caller's list. Kinds 2 and 3 build a new list from Python data.
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object)
             {
                 // object returned from code
                 return (global::System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.SunStudy.CadSunStudyDate>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2) // list
+            else if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.PyList) // list
             {
                 // list of pyobjects passed to callback, we need to create a new list with each item mapped
                 return HlpList_2AC241F1.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3) // general sequence
+            else if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.PySequence) // general sequence
             {
                 return HlpList_2AC241F1.CreateListFromPySequence((*arg).Value, origin);
             }

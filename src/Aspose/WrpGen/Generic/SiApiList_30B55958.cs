@@ -381,7 +381,7 @@ namespace Aspose.WrpGen.Generic
 				List<TriangularFacet> l;
 				// Kind 0 holds the object in the handle itself; any other kind holds a wrapper
 				// whose Target is the real object.
-				object extArg = srcPtr->Kind == 0 ? GCHandle.FromIntPtr( srcPtr->Value ).Target : ( ( ISiApiStruct ) GCHandle.FromIntPtr( srcPtr->Value ).Target ).Target;
+				object extArg = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr( srcPtr->Value ).Target : ( ( ISiApiStruct ) GCHandle.FromIntPtr( srcPtr->Value ).Target ).Target;
 				GCHandle gch = GCHandle.FromIntPtr( listPtr );
 				l = ( List<TriangularFacet> ) gch.Target;
 				if ( Object.ReferenceEquals( l, extArg ) )
@@ -470,7 +470,7 @@ namespace Aspose.WrpGen.Generic
 				int index = 0;
 				gch = GCHandle.FromIntPtr( listPtr );
 				l = ( List<TriangularFacet> ) gch.Target;
-				extArg = srcPtr->Kind != 0 ? ( ( ISiApiStruct ) GCHandle.FromIntPtr( srcPtr->Value ).Target ).Target : GCHandle.FromIntPtr( srcPtr->Value ).Target;
+				extArg = srcPtr->Kind != VariantKind.Object ? ( ( ISiApiStruct ) GCHandle.FromIntPtr( srcPtr->Value ).Target ).Target : GCHandle.FromIntPtr( srcPtr->Value ).Target;
 				// Assigning a list to a slice of itself: a negative step takes the reversed order,
 				// any other step leaves the items in place.
 				if ( Object.ReferenceEquals( l, extArg ) )
@@ -696,15 +696,15 @@ namespace Aspose.WrpGen.Generic
 		{
 			// Kind 0 is an existing .NET list and is returned as is; kinds 2 and 3 build a new
 			// list, so later changes do not reach the Python object.
-			if ( arg->Kind == 0 )
+			if ( arg->Kind == VariantKind.Object )
 			{
 				return ( List<TriangularFacet> ) GenericMarshaler.ToObjInstance( arg->Value );
 			}
-			else if ( arg->Kind == 2 )
+			else if ( arg->Kind == VariantKind.PyList )
 			{
 				return HlpList_30B55958.CreateListFromPyList( arg->Value, origin );
 			}
-			else if ( arg->Kind == 3 )
+			else if ( arg->Kind == VariantKind.PySequence )
 			{
 				return HlpList_30B55958.CreateListFromPySequence( arg->Value, origin );
 			}

@@ -355,7 +355,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var lhs_list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataBreakRow>)GCHandle.FromIntPtr(listPtr).Target;
-				var rhs_list = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr(unchecked((IntPtr)(*srcPtr).Value)).Target : ((ISiApiStruct)GCHandle.FromIntPtr(unchecked((IntPtr)(*srcPtr).Value)).Target).Target);
+				var rhs_list = ((*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr(unchecked((IntPtr)(*srcPtr).Value)).Target : ((ISiApiStruct)GCHandle.FromIntPtr(unchecked((IntPtr)(*srcPtr).Value)).Target).Target);
 				if ((object)lhs_list == rhs_list)
 				{
 					InplaceRepeat(lhs_list, 2);
@@ -419,7 +419,7 @@ namespace Aspose.WrpGen.Generic
 			try
 			{
 				var lhs_list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataBreakRow>)GCHandle.FromIntPtr(listPtr).Target;
-				var rhs_list = ((*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+				var rhs_list = ((*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
 				if ((object)lhs_list == rhs_list)
 				{
 					if (step < 0) lhs_list.Reverse();
@@ -604,15 +604,15 @@ namespace Aspose.WrpGen.Generic
 
 		internal unsafe static List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataBreakRow> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (List<Aspose.CAD.FileFormats.Cad.CadObjects.AcadTable.TableDataBreakRow>)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			if ((*arg).Kind == 2)
+			if ((*arg).Kind == VariantKind.PyList)
 			{
 				return HlpList_423365C0.CreateListFromPyList((*arg).Value, origin);
 			}
-			if ((*arg).Kind == 3)
+			if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return HlpList_423365C0.CreateListFromPySequence((*arg).Value, origin);
 			}

@@ -311,7 +311,7 @@ public static class SiApiList_4FE1CCCC {
             var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
-            var bindSrc = ((*srcPtr).Kind == 0 ? InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
+            var bindSrc = ((*srcPtr).Kind == VariantKind.Object ? InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
             // Concatenating the list onto itself is handled as doubling, because enumerating the
             // list while adding to it would throw once the list changes.
             if(ReferenceEquals(l_12521105, bindSrc)) { 
@@ -371,7 +371,7 @@ public static class SiApiList_4FE1CCCC {
             var GcH_12521105 = InteropServices.GCHandle.FromIntPtr(listPtr); 
             var l_12521105 = (GcH_12521105.Target as List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)!;
             
-            var bindSrc = ((*srcPtr).Kind == 0 ? InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
+            var bindSrc = ((*srcPtr).Kind == VariantKind.Object ? InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : (InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target as ISiApiStruct)!.Target)!;
             // When the slice source is this same list, the code does not walk the requested
             // positions. A negative step reverses the whole list, and any other step writes each
             // element back onto itself, leaving the order unchanged.
@@ -553,13 +553,13 @@ public static class SiApiList_4FE1CCCC {
     internal static unsafe List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) { 
         // Kind 0 is an existing wrapped list; 2 and 3 build a new list from a Python list or
         // sequence. Any other kind throws.
-        if((*arg).Kind == 0) { 
+        if((*arg).Kind == VariantKind.Object) { 
             return (List<Aspose.CAD.FileFormats.Stp.Items.StepConnectedFaceSet>)GenericMarshaler.ToObjInstance((*arg).Value)!;
         }
-        else if((*arg).Kind == 2) { 
+        else if((*arg).Kind == VariantKind.PyList) { 
             return HlpList_4FE1CCCC.CreateListFromPyList((*arg).Value, origin);
         }
-        else if((*arg).Kind == 3) { 
+        else if((*arg).Kind == VariantKind.PySequence) { 
             return HlpList_4FE1CCCC.CreateListFromPySequence((*arg).Value, origin);
         }
         throw new NotSupportedException();

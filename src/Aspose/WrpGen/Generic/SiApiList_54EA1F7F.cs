@@ -409,7 +409,7 @@ namespace Aspose.WrpGen.Generic
 				// the collection itself, any other Kind means it holds a wrapper whose Target is
 				// the collection.
 				hListPtr                    = GCHandle.FromIntPtr((*srcPtr).Value);
-				object src                  = (   (*srcPtr).Kind == 0)
+				object src                  = (   (*srcPtr).Kind == VariantKind.Object)
 											? hListPtr.Target!
 											: (object)((ISiApiStruct)hListPtr.Target!).Target!;
 				// A list concatenated with itself goes through InplaceRepeat with 2, so it never
@@ -496,7 +496,7 @@ namespace Aspose.WrpGen.Generic
 				GCHandle hListPtr           = GCHandle.FromIntPtr(listPtr);
 				List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> list= (List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace>)hListPtr.Target;
 				hListPtr                    = GCHandle.FromIntPtr((*srcPtr).Value);
-				object src                  = (   (*srcPtr).Kind == 0)
+				object src                  = (   (*srcPtr).Kind == VariantKind.Object)
 											? hListPtr.Target!
 											: (object)((ISiApiStruct)hListPtr.Target!).Target!;
 				// When a list is assigned to a slice of itself, the code handles only the case
@@ -729,15 +729,15 @@ static readonly IComparer<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> btp_mHiTo
 		/// </summary>
 		internal unsafe static List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (List<Aspose.CAD.FileFormats.Obj.Elements.ObjFace>)GenericMarshaler.ToObjInstance((*arg).Value)!;
 			}
-			else if ((*arg).Kind == 2)
+			else if ((*arg).Kind == VariantKind.PyList)
 			{
 				return HlpList_54EA1F7F.CreateListFromPyList((*arg).Value, origin);
 			}
-			else if ((*arg).Kind == 3)
+			else if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return HlpList_54EA1F7F.CreateListFromPySequence((*arg).Value, origin);
 			}

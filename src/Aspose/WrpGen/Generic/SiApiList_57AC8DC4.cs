@@ -334,7 +334,7 @@ public static unsafe class SiApiList_57AC8DC4
             var list = (List<ushort>)GCHandle.FromIntPtr(listPtr).Target;
             // Kind 0 means the handle points at the object itself. Any other kind means it points
             // at an ISiApiStruct wrapper whose Target is the source.
-            var obj = (*srcPtr).Kind == 0
+            var obj = (*srcPtr).Kind == VariantKind.Object
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -403,7 +403,7 @@ public static unsafe class SiApiList_57AC8DC4
             var gcListPtr = GCHandle.FromIntPtr(listPtr);
             var list = (List<ushort>)gcListPtr.Target;
 
-            var obj = (*srcPtr).Kind == 0
+            var obj = (*srcPtr).Kind == VariantKind.Object
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

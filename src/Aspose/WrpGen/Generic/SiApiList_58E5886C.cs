@@ -385,7 +385,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<CadXdata>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 is a handle to the object itself; any other kind is a handle to an
                 // ISiApiStruct wrapper whose Target is the real source.
-                var srcObj = ((*srcPtr).Kind == 0) ? (object)(GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                var srcObj = ((*srcPtr).Kind == VariantKind.Object) ? (object)(GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 if (object.ReferenceEquals(list, srcObj))
                 {
                     // Appending the list to itself would have the enumerator read a list it is
@@ -454,7 +454,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<CadXdata>)GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = ((*srcPtr).Kind == 0) ? (object)(GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                var srcObj = ((*srcPtr).Kind == VariantKind.Object) ? (object)(GCHandle.FromIntPtr((*srcPtr).Value).Target) : (object)(((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // When the source is the list itself, only a whole-list assignment is handled: a
                 // negative step reverses the list, otherwise each item is written back in place.
                 // Start and length are not used on this path.
@@ -680,17 +680,17 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal unsafe static List<CadXdata> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<CadXdata>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
 
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_58E5886C.CreateListFromPyList((*arg).Value, origin);
             }
 
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_58E5886C.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -391,7 +391,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 carries a handle to the object itself. Any other kind carries a handle to
                 // a wrapper whose Target holds the object.
-                object obj = srcPtr->Kind == 0
+                object obj = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating the list onto itself goes through InplaceRepeat(list, 2), because
@@ -475,7 +475,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 List<StepCartesianPoint> list = (List<StepCartesianPoint>)handle.Target;
 
-                object obj = srcPtr->Kind != 0
+                object obj = srcPtr->Kind != VariantKind.Object
                     ? ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target
                     : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is this same list, an assignment with a negative step is done as
@@ -711,15 +711,15 @@ namespace Aspose.WrpGen.Generic
         {
             // Kind 0 is an existing list. Kinds 2 and 3 build a new list from a host list or
             // sequence. Any other kind throws.
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (List<StepCartesianPoint>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2)
+            else if (arg->Kind == VariantKind.PyList)
             {
                 return HlpList_63381751.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == 3)
+            else if (arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_63381751.CreateListFromPySequence(arg->Value, origin);
             }

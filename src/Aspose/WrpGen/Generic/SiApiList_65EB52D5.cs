@@ -452,7 +452,7 @@ namespace Aspose.WrpGen.Generic
                 }
                 // Kind 0 means the handle points straight at the object. Any other kind means the
                 // handle holds an ISiApiStruct wrapper, and the object is its Target.
-                object argObj = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
+                object argObj = (*srcPtr).Kind == VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
 
                 // Adding to a List while enumerating it throws, so "x += x" cannot use the
@@ -553,8 +553,8 @@ namespace Aspose.WrpGen.Generic
                 }
                 object argObj;
                 {
-                    hnd = (*srcPtr).Kind != 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value) : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
-                    argObj = (*srcPtr).Kind != 0 ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)hnd.Target).Target : hnd.Target;
+                    hnd = (*srcPtr).Kind != VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value) : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value);
+                    argObj = (*srcPtr).Kind != VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)hnd.Target).Target : hnd.Target;
                 }
 
                 if (object.ReferenceEquals(list, argObj))
@@ -804,15 +804,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<Aspose.CAD.FileFormats.Cad.CadObjects.CadBase>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_65EB52D5.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_65EB52D5.CreateListFromPySequence((*arg).Value, origin);
             }

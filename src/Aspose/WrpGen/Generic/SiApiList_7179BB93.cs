@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic {
                 var list = ((System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadCellStyle>)handle.Target);
                 // Kind 0 holds an object handle. Any other kind holds a wrapped struct whose
                 // Target is used.
-                var srcObj = (*srcPtr).Kind == 0 ? 
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? 
                     GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Appending a list to itself would change the list while its own enumerator is
@@ -372,7 +372,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 var list = ((System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadCellStyle>)handle.Target);
-                var srcObj = (*srcPtr).Kind == 0 ?
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // The source is the list itself. A negative step can only be a full reversed
@@ -550,7 +550,7 @@ namespace Aspose.WrpGen.Generic {
         /// other kind throws NotImplementedException.
         /// </summary>
         internal static System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadCellStyle> ToProtoList(VariantArg* arg, PyExceptionOrigin origin) {
-            if ((*arg).Kind == 0) {
+            if ((*arg).Kind == VariantKind.Object) {
                 return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cad.CadObjects.CadCellStyle>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
             if ((*arg).Kind == VariantKind.PyList) {

@@ -403,7 +403,7 @@ public static class SiApiList_72A2D234
       // Kind 0 is a direct handle to an object; any other kind holds an ISiApiStruct whose Target
       // is the real value.
       object srcObj = (*srcPtr).Kind
-        ==0
+        ==VariantKind.Object
         ?GCHandle.FromIntPtr((*srcPtr).Value).Target
         :((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
       // Concatenating a list with itself is done as a doubling, so the list is never enumerated
@@ -480,7 +480,7 @@ public static class SiApiList_72A2D234
     try {
       GCHandle target = GCHandle.FromIntPtr(listPtr);
       List<Aspose.CAD.FileFormats.Stl.StlObjects.StlShape> list = (List<Aspose.CAD.FileFormats.Stl.StlObjects.StlShape>)target.Target;
-      object srcObj = (*srcPtr).Kind==0?GCHandle.FromIntPtr((*srcPtr).Value).Target:((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+      object srcObj = (*srcPtr).Kind==VariantKind.Object?GCHandle.FromIntPtr((*srcPtr).Value).Target:((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
       // Assigning a list to its own slice: a negative step reverses the whole list, otherwise each
       // item is written back onto itself, leaving the contents unchanged.
       if (list ==srcObj) 
@@ -692,15 +692,15 @@ public static class SiApiList_72A2D234
   /// </summary>
   internal unsafe static List<Aspose.CAD.FileFormats.Stl.StlObjects.StlShape> ToProtoList(VariantArg * arg, PyExceptionOrigin origin)
   { 
-    if ( (*arg).Kind==0) 
+    if ( (*arg).Kind==VariantKind.Object) 
     { 
       return (List<Aspose.CAD.FileFormats.Stl.StlObjects.StlShape>)GenericMarshaler.ToObjInstance((*arg).Value);
     }
-    else if ( (*arg).Kind==2) 
+    else if ( (*arg).Kind==VariantKind.PyList) 
     { 
       return HlpList_72A2D234.CreateListFromPyList((*arg).Value, origin);
     }
-    else if ( (*arg).Kind==3) 
+    else if ( (*arg).Kind==VariantKind.PySequence) 
     { 
       return HlpList_72A2D234.CreateListFromPySequence((*arg).Value, origin);
     }

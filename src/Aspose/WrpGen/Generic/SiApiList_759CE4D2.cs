@@ -378,7 +378,7 @@ namespace Aspose.WrpGen.Generic
                 handle = GCHandle.FromIntPtr((*srcPtr).Value);
                 // Kind 0 means the handle holds the object itself; any other kind holds a wrapped
                 // value whose Target is the real source.
-                Object source = (*srcPtr).Kind == 0 ? handle.Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                Object source = (*srcPtr).Kind == VariantKind.Object ? handle.Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
                 if (ReferenceEquals(target, source))
                 {
                     // When the host concatenates a list onto itself, the source would grow while
@@ -462,7 +462,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle handle = GCHandle.FromIntPtr(listPtr);
                 System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo> dest = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Cgm.Commands.AspectSourceFlags.AspectSourceFlagsInfo>)handle.Target;
                 handle = GCHandle.FromIntPtr((*srcPtr).Value);
-                Object source = (*srcPtr).Kind == 0 ? handle.Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
+                Object source = (*srcPtr).Kind == VariantKind.Object ? handle.Target : (Object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)handle.Target).Target;
                 // Assigning the list to a slice of itself is handled without enumerating, since
                 // writing into the list while enumerating it would break the enumerator.
                 if (ReferenceEquals(dest, source))

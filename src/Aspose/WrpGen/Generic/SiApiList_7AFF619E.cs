@@ -425,7 +425,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var obj = ((List<CadBlockStretchActionElement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
-                var targetObj = srcPtr->Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var targetObj = srcPtr->Kind == VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Extending a list with itself would enumerate the list while it grows, which
                 // List's enumerator rejects, so this case doubles the list instead.
                 if (object.ReferenceEquals(obj, targetObj))
@@ -502,7 +502,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = ((List<CadBlockStretchActionElement>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target);
-                var obj = srcPtr->Kind != 0 ? ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
+                var obj = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning a list to its own slice only reaches here for a full slice. With a
                 // negative step it is a reversal; otherwise each element is written back onto
                 // itself.
@@ -733,15 +733,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<CadBlockStretchActionElement> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (List<CadBlockStretchActionElement>)GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2)
+            else if (arg->Kind == VariantKind.PyList)
             {
                 return HlpList_7AFF619E.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == 3)
+            else if (arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_7AFF619E.CreateListFromPySequence(arg->Value, origin);
             }

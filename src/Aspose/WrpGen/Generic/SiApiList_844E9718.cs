@@ -373,7 +373,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Kind 0 holds a handle to a reference object. Any other kind holds a boxed
                     // struct wrapper, and its Target is the actual value.
-                    src = (*srcPtr).Kind == 0
+                    src = (*srcPtr).Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                         : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 }
@@ -459,7 +459,7 @@ namespace Aspose.WrpGen.Generic
                 Object src;
                 unsafe // pointer usage
                 {
-                    src = (*srcPtr).Kind == 0
+                    src = (*srcPtr).Kind == VariantKind.Object
                         ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                         : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 }

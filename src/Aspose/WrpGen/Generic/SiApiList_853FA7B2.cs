@@ -42,7 +42,7 @@ public static class SiApiList_853FA7B2
             // A Kind of 1 means the argument is a boxed struct wrapper, so its Value is unwrapped.
             // Any other Kind is cast directly to Point2I.
             listInstance.Add(
-                (*arg_0).Kind == 1
+                (*arg_0).Kind == VariantKind.SiApiStruct
                     ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                     : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!);
 
@@ -67,7 +67,7 @@ public static class SiApiList_853FA7B2
             var listInstance = (List<Point2I>)GCHandle.FromIntPtr(listPtr).Target!;
             int countBefore = listInstance.Count;
             listInstance.Remove(
-                (*arg_0).Kind == 1
+                (*arg_0).Kind == VariantKind.SiApiStruct
                     ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                     : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!);
             // List.Remove's own result is not used. The change in Count gives the same answer.
@@ -105,7 +105,7 @@ public static class SiApiList_853FA7B2
         {
             var listInstance = (List<Point2I>)GCHandle.FromIntPtr(listPtr).Target!;
             return listInstance.Contains(
-                (*arg_0).Kind == 1
+                (*arg_0).Kind == VariantKind.SiApiStruct
                     ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                     : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!) ? 1 : 0;
         }
@@ -186,7 +186,7 @@ public static class SiApiList_853FA7B2
                 return 2;
             }
             listInstance[index] =
-                (*arg_0).Kind == 1
+                (*arg_0).Kind == VariantKind.SiApiStruct
                     ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                     : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!;
             return 0;
@@ -211,7 +211,7 @@ public static class SiApiList_853FA7B2
         {
             var listInstance = (List<Point2I>)GCHandle.FromIntPtr(listPtr).Target!;
             listInstance[index] =
-                (*arg_0).Kind == 1
+                (*arg_0).Kind == VariantKind.SiApiStruct
                     ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                     : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!;
         }
@@ -247,7 +247,7 @@ public static class SiApiList_853FA7B2
                 index = listInstance.Count;
             }
             listInstance.Insert(index,
-                (*arg_0).Kind == 1
+                (*arg_0).Kind == VariantKind.SiApiStruct
                     ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                     : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!);
         }
@@ -419,7 +419,7 @@ public static class SiApiList_853FA7B2
         try
         {
             var listInstance = (List<Point2I>)GCHandle.FromIntPtr(listPtr).Target!;
-            object? source = (*srcPtr).Kind == 0
+            object? source = (*srcPtr).Kind == VariantKind.Object
                 ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                 : ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target;
             // Appending a list to itself while enumerating it would change the collection during
@@ -494,7 +494,7 @@ public static class SiApiList_853FA7B2
         try
         {
             var listInstance = (List<Point2I>)GCHandle.FromIntPtr(listPtr).Target!;
-            object? source = (*srcPtr).Kind != 0
+            object? source = (*srcPtr).Kind != VariantKind.Object
                 ? ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target!).Target
                 : GCHandle.FromIntPtr((*srcPtr).Value).Target;
             // Assigning the list to a slice of itself needs no copying. Only a negative step
@@ -657,7 +657,7 @@ public static class SiApiList_853FA7B2
             if (start < end)
             {
                 return listInstance.IndexOf(
-                    (*arg_0).Kind == 1
+                    (*arg_0).Kind == VariantKind.SiApiStruct
                         ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                         : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!,
                     start, end - start);
@@ -683,7 +683,7 @@ public static class SiApiList_853FA7B2
         try
         {
             var listInstance = (List<Point2I>)GCHandle.FromIntPtr(listPtr).Target!;
-            Point2I item = (*arg_0).Kind == 1
+            Point2I item = (*arg_0).Kind == VariantKind.SiApiStruct
                 ? ((PyGC.WrpValueTypes.SiApiStruct<Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target!).Value
                 : (Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target!;
             int count = 0;
@@ -713,15 +713,15 @@ public static class SiApiList_853FA7B2
     /// </summary>
     internal static unsafe List<Point2I> ToProtoList(WrpGen.Interop.VariantArg* arg, PyExceptionOrigin origin)
     {
-        if ((*arg).Kind == 0)
+        if ((*arg).Kind == VariantKind.Object)
         {
             return (List<Point2I>)GenericMarshaler.ToObjInstance((*arg).Value);
         }
-        if ((*arg).Kind == 2)
+        if ((*arg).Kind == VariantKind.PyList)
         {
             return HlpList_853FA7B2.CreateListFromPyList((*arg).Value, origin);
         }
-        if ((*arg).Kind == 3)
+        if ((*arg).Kind == VariantKind.PySequence)
         {
             return HlpList_853FA7B2.CreateListFromPySequence((*arg).Value, origin);
         }

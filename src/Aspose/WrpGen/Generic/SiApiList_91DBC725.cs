@@ -335,7 +335,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 holds the object itself; any other kind holds a struct wrapper, and its
                 // Target is unwrapped.
-                var src = srcPtr->Kind == 0
+                var src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 if(object.ReferenceEquals(list, src)) {
@@ -399,7 +399,7 @@ namespace Aspose.WrpGen.Generic
             global::System.Collections.Generic.IEnumerator<Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem> srcEnum = null; 
             try {
                 var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = srcPtr->Kind == 0
+                var src = srcPtr->Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // When the source is this same list, no elements are read from it while writing; a
@@ -583,11 +583,11 @@ namespace Aspose.WrpGen.Generic
         {
             // Kind 0 is an existing list object, 2 a host list and 3 any host sequence; any other
             // kind throws.
-            if(arg->Kind == 0) {
+            if(arg->Kind == VariantKind.Object) {
                 return (global::System.Collections.Generic.List<Aspose.CAD.FileFormats.Stp.Items.StepFoundedItem>)GenericMarshaler.ToObjInstance(arg->Value);
-            } else if(arg->Kind == 2) {
+            } else if(arg->Kind == VariantKind.PyList) {
                 return HlpList_91DBC725.CreateListFromPyList(arg->Value, origin);
-            } else if(arg->Kind == 3) {
+            } else if(arg->Kind == VariantKind.PySequence) {
                 return HlpList_91DBC725.CreateListFromPySequence(arg->Value, origin);
             }
             throw new ArgumentOutOfRangeException(nameof(arg));

@@ -385,7 +385,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var listHandle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory.ApplicationStructureInfo>)listHandle.Target;
-                object other = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
+                object other = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating the list with itself would enumerate a list that grows during the
                 // loop, and List enumerators throw when the list changes. Doubling the list
@@ -467,7 +467,7 @@ namespace Aspose.WrpGen.Generic
                 var thisHandle = GCHandle.FromIntPtr(listPtr);
                 var thisList = (List<Aspose.CAD.FileFormats.Cgm.Commands.ApplicationStructureDirectory.ApplicationStructureInfo>)thisHandle.Target;
                 object other;
-                if ((*srcPtr).Kind != 0)
+                if ((*srcPtr).Kind != VariantKind.Object)
                 {
                     var otherHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     other = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)otherHandle.Target).Target;

@@ -422,7 +422,7 @@ namespace Aspose.WrpGen.Generic
                 List<TriangularFacet> sharp = (List<TriangularFacet>?)listHandle.Target;
                 // Kind 0 carries a handle to the object itself. Any other kind carries a handle to
                 // an ISiApiStruct wrapper, whose Target is the real object.
-                object beingAdded = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object beingAdded = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Concatenating a list onto itself is done as a repeat by 2. Enumerating the list
                 // while adding to it would make List's enumerator throw.
                 if (sharp == beingAdded)
@@ -500,7 +500,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHandle = GCHandle.FromIntPtr(listPtr);
                 List<TriangularFacet> sharp = (List<TriangularFacet>?)listHandle.Target;
-                object beingAdded = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object beingAdded = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the list is assigned to itself, a negative step reverses it and any other
                 // step leaves the contents as they are.
                 if (sharp == beingAdded)
@@ -724,17 +724,17 @@ namespace Aspose.WrpGen.Generic
             // Kind 0 is an existing .NET list and is returned as is, not copied. Kinds 2 and 3
             // build a new list from a Python list or sequence. Any other kind throws
             // NotSupportedException.
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<TriangularFacet>?)GenericMarshaler.ToObjInstance((*arg).Value);
             }
 
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_968DF6FC.CreateListFromPyList((*arg).Value, origin);
             }
 
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_968DF6FC.CreateListFromPySequence((*arg).Value, origin);
             }

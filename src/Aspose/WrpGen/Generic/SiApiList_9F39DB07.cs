@@ -439,7 +439,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo> list_o1 = (List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo>)GCHandle.FromIntPtr(listPtr).Target;
-                object vv = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object vv = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // Appending a list to itself while enumerating it would make List's enumerator
                 // throw once the list changes. Doubling it in place gives the same result.
                 if (object.ReferenceEquals(list_o1, vv))
@@ -522,8 +522,8 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle listHnd = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo> list_o1 = (List<Aspose.CAD.FileFormats.Cgm.Commands.TextScoreType.TSInfo>)listHnd.Target;
-                GCHandle vvHnd = (*srcPtr).Kind != 0 ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value);
-                object vv = (*srcPtr).Kind != 0 ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)vvHnd.Target).Target : vvHnd.Target;
+                GCHandle vvHnd = (*srcPtr).Kind != VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value) : GCHandle.FromIntPtr((*srcPtr).Value);
+                object vv = (*srcPtr).Kind != VariantKind.Object ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)vvHnd.Target).Target : vvHnd.Target;
                 // When the source is this same list, a negative step reverses the list, and any
                 // other step writes each item back to its own position, which leaves the order
                 // unchanged.

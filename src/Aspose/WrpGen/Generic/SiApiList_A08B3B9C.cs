@@ -308,7 +308,7 @@ namespace Aspose.WrpGen.Generic {
                 var list = ((List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup>)gch.Target);
                 // Kind 0 means the handle points straight at the source object. Any other kind
                 // means the handle holds an ISiApiStruct wrapper, and its Target is the source.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating the list onto itself is handled as repeating it twice. Enumerating
                 // a list while adding to it would throw, because the enumerator sees the
                 // modification.
@@ -370,7 +370,7 @@ namespace Aspose.WrpGen.Generic {
             try {
                 var gch = GCHandle.FromIntPtr(listPtr);
                 var list = ((List<Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSFaceMaterialGroup>)gch.Target);
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : (object)((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // The list is being assigned a slice of itself. A negative step can only mean the
                 // whole list reversed, so Reverse is used. Any other step rewrites every element
                 // with itself, which leaves the list unchanged. An enumerator is not used here,

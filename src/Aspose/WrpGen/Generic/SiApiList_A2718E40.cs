@@ -387,7 +387,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var proto_0 = (List<short>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -461,7 +461,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var proto_0 = (List<short>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

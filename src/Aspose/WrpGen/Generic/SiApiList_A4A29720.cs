@@ -15,11 +15,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<int> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
                 return (List<int>)GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
                 return HlpList_A4A29720.CreateListFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return HlpList_A4A29720.CreateListFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }

@@ -422,7 +422,7 @@ namespace Aspose.WrpGen.Generic
 
                 // Kind 0 means the handle points straight at the source object; any other kind
                 // means it points at a struct wrapper whose Target holds the source.
-                object other = (*srcPtr).Kind == 0 ?
+                object other = (*srcPtr).Kind == VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -511,7 +511,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var obj = (List<Aspose.CAD.ImageOptions.RenderResult>)h.Target;
 
-                object other = (*srcPtr).Kind == 0 ?
+                object other = (*srcPtr).Kind == VariantKind.Object ?
                     GCHandle.FromIntPtr((*srcPtr).Value).Target :
                     (object)((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 

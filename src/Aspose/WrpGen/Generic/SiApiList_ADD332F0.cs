@@ -408,7 +408,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]> self = ((List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]>) GCHandle.FromIntPtr(listPtr).Target);
                 // The source argument is unwrapped from its handle directly when Kind is 0,
                 // otherwise through the struct wrapper's Target.
-                object src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                object src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself must not enumerate it while adding to it, so
                 // this case becomes a repeat by two; for 3 items the result has 6.
                 if (self == src) {
@@ -487,7 +487,7 @@ namespace Aspose.WrpGen.Generic
                 
                 List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]> self = ((List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]>) handle.Target);
                 
-                object src = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
+                object src = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // When the source is the list itself, a negative step is treated as a full reverse
                 // and any other step as assigning every item to itself; start and length are not
                 // used here.
@@ -711,13 +711,13 @@ namespace Aspose.WrpGen.Generic
         /// other kind throws.
         /// </summary>
         internal static unsafe List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]> ToProtoList(VariantArg *arg, PyExceptionOrigin origin) {
-            if (arg->Kind == 0) {
+            if (arg->Kind == VariantKind.Object) {
                 return (List<Aspose.CAD.FileFormats.Stp.Items.StepCartesianPoint[]>) GenericMarshaler.ToObjInstance(arg->Value);
             }
-            else if (arg->Kind == 2) {
+            else if (arg->Kind == VariantKind.PyList) {
                 return HlpList_ADD332F0.CreateListFromPyList(arg->Value, origin);
             }
-            else if (arg->Kind == 3) {
+            else if (arg->Kind == VariantKind.PySequence) {
                 return HlpList_ADD332F0.CreateListFromPySequence(arg->Value, origin);
             }
             throw new NotImplementedException();

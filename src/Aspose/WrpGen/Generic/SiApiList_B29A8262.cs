@@ -335,7 +335,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<List<CadParameter>>)handle.Target;
                 // Kind 0 means the handle points straight at the object; any other kind points at
                 // a struct wrapper whose Target is the object.
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself is handled as doubling. Enumerating the list
                 // while adding to it would make the List enumerator throw.
@@ -401,7 +401,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<List<CadParameter>>)handle.Target!;
                 // Same Kind convention as in SqInplaceConcat: a nonzero kind unwraps the struct
                 // wrapper.
-                var src = srcPtr->Kind != 0
+                var src = srcPtr->Kind != VariantKind.Object
                     ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
                     : GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning a list's slice from that same list cannot be streamed item by item,

@@ -893,15 +893,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe List<ICadBoundaryPath>? ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<ICadBoundaryPath>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_B4F8EF02.CreateListFromPyList((*arg).Value, origin);
             }
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_B4F8EF02.CreateListFromPySequence((*arg).Value, origin);
             }

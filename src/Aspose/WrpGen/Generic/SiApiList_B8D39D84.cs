@@ -372,7 +372,7 @@ public static class SiApiList_B8D39D84
       var list = (List<CadCodeValue>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
       // Kind 0 is a handle to the object itself; any other kind is a handle to an ISiApiStruct
       // wrapper whose Target is the real object.
-      object src = (*srcPtr).Kind == 0
+      object src = (*srcPtr).Kind == VariantKind.Object
                    ?System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                    :((ISiApiStruct)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
       // Concatenating a list onto itself is done as a doubling, because enumerating a List while
@@ -446,7 +446,7 @@ public static class SiApiList_B8D39D84
     try
     {
       var list = (List<CadCodeValue>)System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-      object src = (*srcPtr).Kind == 0
+      object src = (*srcPtr).Kind == VariantKind.Object
                    ?System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                    :((ISiApiStruct)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target;
       // Assigning a list to its own slice only reorders it: a negative step reverses it, and
@@ -650,15 +650,15 @@ public static class SiApiList_B8D39D84
   /// </summary>
   internal static unsafe List<CadCodeValue> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
   {
-    if((*arg).Kind == 0)
+    if((*arg).Kind == VariantKind.Object)
     {
       return (List<CadCodeValue>)GenericMarshaler.ToObjInstance((*arg).Value);
     }
-    else if((*arg).Kind == 2)
+    else if((*arg).Kind == VariantKind.PyList)
     {
       return HlpList_B8D39D84.CreateListFromPyList((*arg).Value, origin);
     }
-    else if((*arg).Kind == 3)
+    else if((*arg).Kind == VariantKind.PySequence)
     {
       return HlpList_B8D39D84.CreateListFromPySequence((*arg).Value, origin);
     }

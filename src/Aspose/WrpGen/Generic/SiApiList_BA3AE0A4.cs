@@ -732,15 +732,15 @@ public static class SiApiList_BA3AE0A4
     /// </summary>
     internal static unsafe List<CadReservedForFutureValues> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
     {
-        if (arg->Kind == 0)
+        if (arg->Kind == VariantKind.Object)
         {
             return (List<CadReservedForFutureValues>)GenericMarshaler.ToObjInstance(arg->Value);
         }
-        else if (arg->Kind == 2)
+        else if (arg->Kind == VariantKind.PyList)
         {
             return HlpList_BA3AE0A4.CreateListFromPyList(arg->Value, origin);
         }
-        else if (arg->Kind == 3)
+        else if (arg->Kind == VariantKind.PySequence)
         {
             return HlpList_BA3AE0A4.CreateListFromPySequence(arg->Value, origin);
         }

@@ -371,7 +371,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.DimAssoc.CadOsnapPointRef>)GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle targets the source object directly; any other kind means
                 // it targets a struct wrapper whose Target holds the source object.
-                var srcObj = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!;
                 // Concatenating a list onto itself would enumerate the list while adding to it,
                 // which makes List<T> throw, so the contents are doubled in place instead.
                 if (ReferenceEquals(list, srcObj))
@@ -437,7 +437,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.DimAssoc.CadOsnapPointRef>)GCHandle.FromIntPtr(listPtr).Target;
-                var srcObj = (*srcPtr).Kind == 0 ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!;
+                var srcObj = (*srcPtr).Kind == VariantKind.Object ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target!;
                 // Assigning a slice from the list itself reads and writes the same storage, so the
                 // list is rewritten here without an enumerator; iter stays null and the copy loop
                 // below is skipped.

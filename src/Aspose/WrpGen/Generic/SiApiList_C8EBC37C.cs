@@ -218,7 +218,7 @@ namespace Aspose.WrpGen.Generic
                 object argOut_3;
                 // Kind 0 holds a handle to the object itself; any other kind holds a handle to an
                 // ISiApiStruct whose Target is the value.
-                if (srcPtr->Kind == 0) { argOut_3 = GCHandle.FromIntPtr(srcPtr->Value).Target; }
+                if (srcPtr->Kind == VariantKind.Object) { argOut_3 = GCHandle.FromIntPtr(srcPtr->Value).Target; }
                 else { argOut_3 = ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target; }
 
                 // When the source is this same list, enumerating it while adding would change it
@@ -262,7 +262,7 @@ namespace Aspose.WrpGen.Generic
                 GCHandle argOut_1;
                 argOut_1 = GCHandle.FromIntPtr(listPtr); List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex> argOut_2 = ((List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex>)(argOut_1.Target)); object argOut_3;
 
-                if (srcPtr->Kind != 0)
+                if (srcPtr->Kind != VariantKind.Object)
                 {
                     argOut_1 = GCHandle.FromIntPtr(srcPtr->Value);
                     argOut_3 = ((ISiApiStruct)argOut_1.Target).Target;
@@ -364,15 +364,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if (arg->Kind == 0)
+            if (arg->Kind == VariantKind.Object)
             {
                 return (List<Aspose.CAD.FileFormats.Obj.VertexData.ObjVertex>)(GenericMarshaler.ToObjInstance(arg->Value));
             }
-            else if(arg->Kind == 2)
+            else if(arg->Kind == VariantKind.PyList)
             {
                 return HlpList_C8EBC37C.CreateListFromPyList(arg->Value, origin);
             }
-            else if(arg->Kind == 3)
+            else if(arg->Kind == VariantKind.PySequence)
             {
                 return HlpList_C8EBC37C.CreateListFromPySequence(arg->Value, origin);
             }

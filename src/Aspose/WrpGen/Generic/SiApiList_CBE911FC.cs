@@ -15,11 +15,11 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<string> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
                 return (List<string>)GenericMarshaler.ToObjInstance((*arg).Value);
-            if ((*arg).Kind == 2)
+            if ((*arg).Kind == VariantKind.PyList)
                 return HlpList_CBE911FC.CreateListFromPyList((*arg).Value, origin);
-            if ((*arg).Kind == 3)
+            if ((*arg).Kind == VariantKind.PySequence)
                 return HlpList_CBE911FC.CreateListFromPySequence((*arg).Value, origin);
             throw new NotImplementedException();
         }

@@ -362,7 +362,7 @@ namespace Aspose.WrpGen.Generic
                 List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity> list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity>)handle.Target;
                 // Kind 0 holds the object directly. Any other kind holds an ISiApiStruct wrapper,
                 // whose Target is the real value.
-                object value = (((*srcPtr).Kind == 0) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
+                object value = (((*srcPtr).Kind == VariantKind.Object) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target);
                 // Appending a list to itself goes through InplaceRepeat, because enumerating a
                 // List while adding to it throws InvalidOperationException. Doubling gives the
                 // same result, for example [a,b] becoming [a,b,a,b].
@@ -428,7 +428,7 @@ namespace Aspose.WrpGen.Generic
                 handle = GCHandle.FromIntPtr(listPtr);
                 List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity> list = (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity>)handle.Target;
                 object value;
-                value = ((*srcPtr).Kind != 0) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                value = ((*srcPtr).Kind != VariantKind.Object) ? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // When the source is this same list, start, length and step are not used. A
                 // negative step reverses the whole list, and any other step rewrites each item in
                 // place, leaving the order as it was.
@@ -643,15 +643,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (List<Aspose.CAD.FileFormats.Cad.CadObjects.Hatch.ICadBoundaryPathEntity>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2)
+            else if ((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_CFB8CE1C.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3)
+            else if ((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_CFB8CE1C.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -386,7 +386,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				var list = (CommandList)handle.Target;
-				object arg_0 = (srcPtr->Kind == 0) 
+				object arg_0 = (srcPtr->Kind == VariantKind.Object) 
 					? GCHandle.FromIntPtr(srcPtr->Value).Target 
 					: ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
 				// Adding the list to itself would change it while its own enumerator is running,
@@ -461,7 +461,7 @@ namespace Aspose.WrpGen.Generic
 			{
 				GCHandle handle = GCHandle.FromIntPtr(listPtr);
 				var list = (CommandList)handle.Target;
-				object arg_0 = (srcPtr->Kind != 0)
+				object arg_0 = (srcPtr->Kind != VariantKind.Object)
 					? ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target
 					: GCHandle.FromIntPtr(srcPtr->Value).Target;
 				// When the source is the list itself, the slice is taken to cover the whole list.

@@ -417,7 +417,7 @@ namespace Aspose.WrpGen.Generic
                 var list = (System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint>)h.Target;
                 // Kind 0 means the handle's target is the source itself. Any other kind means the
                 // handle holds an ISiApiStruct whose Target is the source.
-                object target = (*srcPtr).Kind == 0 ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                object target = (*srcPtr).Kind == Aspose.WrpGen.Interop.VariantKind.Object ? System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if (object.ReferenceEquals(list, target))
                 {
                     // Concatenating the list with itself cannot enumerate the list while adding to
@@ -502,7 +502,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var h = System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 var list = (System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint>)h.Target;
-                object target = (*srcPtr).Kind != 0 ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
+                object target = (*srcPtr).Kind != Aspose.WrpGen.Interop.VariantKind.Object ? ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target : System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target;
                 // Assigning the list to a slice of itself is handled without enumerating it. A
                 // negative step reverses the whole list.
                 if (object.ReferenceEquals(list, target))
@@ -751,15 +751,15 @@ namespace Aspose.WrpGen.Generic
         /// </summary>
         internal static unsafe System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint> ToProtoList(Aspose.WrpGen.Interop.VariantArg* arg, Aspose.WrpGen.Interop.PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.Object)
             {
                 return (System.Collections.Generic.List<global::Aspose.CAD.FileFormats.Cad.CadObjects.Cad2DPoint>)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2)
+            else if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.PyList)
             {
                 return Aspose.WrpGen.Generic.HlpList_D283CBF9.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3)
+            else if ((*arg).Kind == Aspose.WrpGen.Interop.VariantKind.PySequence)
             {
                 return Aspose.WrpGen.Generic.HlpList_D283CBF9.CreateListFromPySequence((*arg).Value, origin);
             }

@@ -347,7 +347,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var protoThis = (System.Collections.Generic.List<int[]>)GCHandle.FromIntPtr(listPtr).Target;
-                var proto_0 = (*srcPtr).Kind == 0
+                var proto_0 = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -429,7 +429,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var protoThis = (System.Collections.Generic.List<int[]>)GCHandle.FromIntPtr(listPtr).Target;
-                var proto_0 = (*srcPtr).Kind == 0
+                var proto_0 = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -646,16 +646,16 @@ namespace Aspose.WrpGen.Generic
         {
             // Kind 0 wraps an existing .NET list that is used directly, while kinds 2 and 3 build
             // a new list from Python data. Any other kind throws.
-            if ((*arg).Kind == 0)
+            if ((*arg).Kind == VariantKind.Object)
             {
                 return (System.Collections.Generic.List<int[]>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2)
+            else if ((*arg).Kind == VariantKind.PyList)
             {
                 // from PyList
                 return HlpList_DAF680C1.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3)
+            else if ((*arg).Kind == VariantKind.PySequence)
             {
                 // from PySequence
                 return HlpList_DAF680C1.CreateListFromPySequence((*arg).Value, origin);

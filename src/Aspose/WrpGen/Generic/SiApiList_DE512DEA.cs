@@ -348,7 +348,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var lhs = (List<CadEntityBase>)GCHandle.FromIntPtr(listPtr).Target;
-                var rhs = ((*srcPtr).Kind == 0) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var rhs = ((*srcPtr).Kind == VariantKind.Object) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if(ReferenceEquals(lhs,rhs))
                 {   //merge with self
                     InplaceRepeat(lhs,2);
@@ -415,7 +415,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<CadEntityBase>)GCHandle.FromIntPtr(listPtr).Target;
-                var other = ((*srcPtr).Kind == 0) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+                var other = ((*srcPtr).Kind == VariantKind.Object) ? GCHandle.FromIntPtr((*srcPtr).Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
                 if(ReferenceEquals(list,other))
                 {   //copy self
@@ -611,17 +611,17 @@ namespace Aspose.WrpGen.Generic
 
         internal static unsafe List<CadEntityBase> ToProtoList(VariantArg* arg,PyExceptionOrigin origin)
         {
-            if((*arg).Kind == 0)
+            if((*arg).Kind == VariantKind.Object)
             {
                 return (List<CadEntityBase>)GenericMarshaler.ToObjInstance((*arg).Value);
             }
 
-            if((*arg).Kind == 2)
+            if((*arg).Kind == VariantKind.PyList)
             {
                 return HlpList_DE512DEA.CreateListFromPyList((*arg).Value,origin);
             }
 
-            if((*arg).Kind == 3)
+            if((*arg).Kind == VariantKind.PySequence)
             {
                 return HlpList_DE512DEA.CreateListFromPySequence((*arg).Value,origin);
             }

@@ -333,7 +333,7 @@ List<Aspose.CAD.FileFormats.Stp.Items.StepCurve> list, int incCapacity) {
       try {
         var list = GCHandle.FromIntPtr(listPtr);
         var values = (List<Aspose.CAD.FileFormats.Stp.Items.StepCurve>)list.Target;
-        object src = (*srcPtr).Kind == 0 ?
+        object src = (*srcPtr).Kind == VariantKind.Object ?
                 GCHandle.FromIntPtr((*srcPtr).Value).Target :
                 ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         // Concatenating a list with itself would enumerate while adding to the same list, which
@@ -405,7 +405,7 @@ IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
       try {
         var list = GCHandle.FromIntPtr(listPtr);
         var values = (List<Aspose.CAD.FileFormats.Stp.Items.StepCurve>)list.Target;
-        object src = (*srcPtr).Kind == 0 ?
+        object src = (*srcPtr).Kind == VariantKind.Object ?
                 GCHandle.FromIntPtr((*srcPtr).Value).Target :
                 ((PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
         // When the slice is assigned from the list itself, the writes must not read slots they
@@ -584,12 +584,12 @@ IntPtr listPtr, VariantArg* srcPtr, int start, int length, int step) {
     /// </summary>
     internal static unsafe List<Aspose.CAD.FileFormats.Stp.Items.StepCurve> ToProtoList(
 VariantArg* arg, PyExceptionOrigin origin) {
-      if ((*arg).Kind == 0) {
+      if ((*arg).Kind == VariantKind.Object) {
         return (List<Aspose.CAD.FileFormats.Stp.Items.StepCurve>)GenericMarshaler.ToObjInstance((*arg).Value);
       }
-      if ((*arg).Kind == 2) {
+      if ((*arg).Kind == VariantKind.PyList) {
         return HlpList_E4EC4653.CreateListFromPyList((*arg).Value, origin);
-      } else if ((*arg).Kind == 3) {
+      } else if ((*arg).Kind == VariantKind.PySequence) {
         return HlpList_E4EC4653.CreateListFromPySequence((*arg).Value, origin);
       }
       throw new NotSupportedException();

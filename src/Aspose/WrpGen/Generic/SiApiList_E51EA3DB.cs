@@ -195,7 +195,7 @@ public static class SiApiList_E51EA3DB {
             List<double[]> curList = (List<double[]>)GCHandle.FromIntPtr(listPtr).Target;
             // Kind 0 holds a handle to the object itself. Any other kind holds a handle to a
             // struct wrapper, whose Target is the source.
-            object? srcObj = (*srcPtr).Kind == 0 ? (object?)GCHandle.FromIntPtr((*srcPtr).Value).Target : (object?)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+            object? srcObj = (*srcPtr).Kind == WrpGen.Interop.VariantKind.Object ? (object?)GCHandle.FromIntPtr((*srcPtr).Value).Target : (object?)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
             // Adding the list to itself would change its enumerator's source while it is being
             // read, which List throws on. So self-concatenation is done as doubling instead.
             if (Object.ReferenceEquals(curList, srcObj)) {
@@ -239,7 +239,7 @@ public static class SiApiList_E51EA3DB {
         IEnumerator<double[]>? srcEnum = null;
         try {
             List<double[]> curList = (List<double[]>)GCHandle.FromIntPtr(listPtr).Target;
-            object? srcObj = (*srcPtr).Kind == 0 ? (object?)GCHandle.FromIntPtr((*srcPtr).Value).Target : (object?)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
+            object? srcObj = (*srcPtr).Kind == WrpGen.Interop.VariantKind.Object ? (object?)GCHandle.FromIntPtr((*srcPtr).Value).Target : (object?)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
             // Self-assignment of a slice: a negative step is treated as a full reversal. Otherwise
             // each item is written back onto itself, which leaves the list unchanged.
             if (Object.ReferenceEquals(curList, srcObj)) {
@@ -361,13 +361,13 @@ public static class SiApiList_E51EA3DB {
     /// and 3 is any Python sequence. Other kinds throw.
     /// </summary>
     internal unsafe static List<double[]>? ToProtoList(WrpGen.Interop.VariantArg* arg, WrpGen.Interop.PyExceptionOrigin origin) {
-        if ((*arg).Kind == 0)
+        if ((*arg).Kind == WrpGen.Interop.VariantKind.Object)
             // Aspose.PyGC convertible object is passed
             return (List<double[]>)WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
-        else if ((*arg).Kind == 2)
+        else if ((*arg).Kind == WrpGen.Interop.VariantKind.PyList)
             // Python list is passed
             return HlpList_E51EA3DB.CreateListFromPyList((*arg).Value, origin);
-        else if ((*arg).Kind == 3)
+        else if ((*arg).Kind == WrpGen.Interop.VariantKind.PySequence)
             // argument is given as python's sequence to be converted
             return HlpList_E51EA3DB.CreateListFromPySequence((*arg).Value, origin);
         throw new NotImplementedException();

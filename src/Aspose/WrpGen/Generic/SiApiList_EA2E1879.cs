@@ -30,7 +30,7 @@ namespace Aspose.WrpGen.Generic
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> obj = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)handle.Target;
                 // Kind 1 means the handle holds a SiApiStruct wrapper whose Value is the point,
                 // and any other kind means the handle holds a boxed PointF directly.
-                global::Aspose.CAD.PointF item = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.PointF item = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 obj.Add(item);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -48,7 +48,7 @@ namespace Aspose.WrpGen.Generic
                 global::System.Runtime.InteropServices.GCHandle handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> obj = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)handle.Target;
                 global::System.Int32 oldCount = obj.Count;
-                global::Aspose.CAD.PointF item = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.PointF item = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 // Only the first equal element goes, so with duplicates one call lowers the count
                 // by at most one.
                 obj.Remove(item);
@@ -84,7 +84,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 global::System.Runtime.InteropServices.GCHandle handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> obj = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)handle.Target;
-                global::Aspose.CAD.PointF value = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.PointF value = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 global::System.Boolean result = obj.Contains(value);
                 return result ? 1 : 0;
             }
@@ -162,7 +162,7 @@ namespace Aspose.WrpGen.Generic
                 if (index < 0 || index >= obj.Count) {
                     return 2;
                 }
-                global::Aspose.CAD.PointF value = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.PointF value = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 obj[index] = value;
                 return 0;
             }
@@ -182,7 +182,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 global::System.Runtime.InteropServices.GCHandle handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> obj = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)handle.Target;
-                global::Aspose.CAD.PointF value = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.PointF value = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 obj[index] = value;
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -210,7 +210,7 @@ namespace Aspose.WrpGen.Generic
                 else if (index > obj.Count) {
                     index = obj.Count;
                 }
-                global::Aspose.CAD.PointF item = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.PointF item = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 obj.Insert(index, item);
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException) {
@@ -362,7 +362,7 @@ namespace Aspose.WrpGen.Generic
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> list = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 // Kind 0 means the handle target is the source itself. Any other kind holds an
                 // ISiApiStruct wrapper, whose Target is the source.
-                global::System.Object src = (*srcPtr).Kind == 0
+                global::System.Object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object
                     ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // A list concatenated with itself is handled as doubling. Enumerating a list while
@@ -427,7 +427,7 @@ namespace Aspose.WrpGen.Generic
             global::System.Collections.Generic.IEnumerator<global::Aspose.CAD.PointF> nativeIterator = null;
             try {
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> list = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
-                global::System.Object src = (*srcPtr).Kind == 0
+                global::System.Object src = (*srcPtr).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object
                     ? global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : ((global::Aspose.PyGC.WrpValueTypes.ISiApiStruct)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 // When the source is the list itself, no enumeration is done. A negative step
@@ -569,7 +569,7 @@ namespace Aspose.WrpGen.Generic
                 // An empty or inverted range returns -1 without unwrapping the argument. A start
                 // at or beyond Count also ends up here after end is capped.
                 if (start < end) {
-                    global::Aspose.CAD.PointF value = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                    global::Aspose.CAD.PointF value = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                     // IndexOf takes a count, not an end index, so end - start converts the range.
                     // The index it returns is relative to the whole list.
                     return list.IndexOf(value, start, end - start);
@@ -592,7 +592,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 global::System.Runtime.InteropServices.GCHandle handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr);
                 global::System.Collections.Generic.List<global::Aspose.CAD.PointF> list = (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)handle.Target;
-                global::Aspose.CAD.PointF value = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.PointF value = (*arg_0).Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.PointF)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 global::System.Int32 count = 0;
                 for (global::System.Int32 index = 0; index < list.Count; index++) {
                     if (global::System.Collections.Generic.EqualityComparer<global::Aspose.CAD.PointF>.Default.Equals(list[index], value)) {
@@ -615,13 +615,13 @@ namespace Aspose.WrpGen.Generic
         /// NotImplementedException.
         /// </summary>
         internal static unsafe global::System.Collections.Generic.List<global::Aspose.CAD.PointF> ToProtoList(global::Aspose.WrpGen.Interop.VariantArg* arg, global::Aspose.WrpGen.Interop.PyExceptionOrigin origin) {
-            if ((*arg).Kind == 0) {
+            if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.Object) {
                 return (global::System.Collections.Generic.List<global::Aspose.CAD.PointF>)global::Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2) {
+            else if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.PyList) {
                 return global::Aspose.WrpGen.Generic.HlpList_EA2E1879.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3) {
+            else if ((*arg).Kind == global::Aspose.WrpGen.Interop.VariantKind.PySequence) {
                 return global::Aspose.WrpGen.Generic.HlpList_EA2E1879.CreateListFromPySequence((*arg).Value, origin);
             }
             else {

@@ -246,7 +246,7 @@ namespace Aspose.WrpGen.Generic
             try {
                 var handle = GCHandle.FromIntPtr(listPtr);
                 var list = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)handle.Target ;
-                var src = (*srcPtr).Kind == 0
+                var src = (*srcPtr).Kind == VariantKind.Object
                     ? GCHandle.FromIntPtr((*srcPtr).Value).Target
                     : (object)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
                 if((object)list == src) {
@@ -305,7 +305,7 @@ namespace Aspose.WrpGen.Generic
                 var srcGCHandle = GCHandle.FromIntPtr(listPtr);
                 var listInstance = (List<Aspose.CAD.FileFormats.Cgm.Commands.PictureDirectory.PDInfo>)srcGCHandle.Target;
                 object src;
-                if ((*srcPtr).Kind != 0) {
+                if ((*srcPtr).Kind != VariantKind.Object) {
                     srcGCHandle = GCHandle.FromIntPtr((*srcPtr).Value);
                     src = ((Aspose.PyGC.WrpValueTypes.ISiApiStruct)srcGCHandle.Target).Target;
                 }

@@ -273,7 +273,7 @@ namespace Aspose.WrpGen.Generic
 
 				// Kind 0 means the handle points to the object itself. Any other kind means it
 				// points to an ISiApiStruct wrapper whose Target holds the value.
-				Object src = (*srcPtr).Kind == 0 ?
+				Object src = (*srcPtr).Kind == VariantKind.Object ?
 							GCHandle.FromIntPtr((*srcPtr).Value).Target :
 							((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -342,7 +342,7 @@ namespace Aspose.WrpGen.Generic
 				var handle = GCHandle.FromIntPtr(listPtr);
 				var list = (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stl.StlObjects.StlFace>)handle.Target;
 
-				Object src = (*srcPtr).Kind == 0 ?
+				Object src = (*srcPtr).Kind == VariantKind.Object ?
 							GCHandle.FromIntPtr((*srcPtr).Value).Target :
 							((ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
 
@@ -524,15 +524,15 @@ namespace Aspose.WrpGen.Generic
 		/// </summary>
 		internal unsafe static System.Collections.Generic.List<Aspose.CAD.FileFormats.Stl.StlObjects.StlFace> ToProtoList(VariantArg* arg, PyExceptionOrigin origin)
 		{
-			if ((*arg).Kind == 0)
+			if ((*arg).Kind == VariantKind.Object)
 			{
 				return (System.Collections.Generic.List<Aspose.CAD.FileFormats.Stl.StlObjects.StlFace>)GenericMarshaler.ToObjInstance((*arg).Value);
 			}
-			else if ((*arg).Kind == 2)
+			else if ((*arg).Kind == VariantKind.PyList)
 			{
 				return HlpList_ECEB6327.CreateListFromPyList((*arg).Value, origin);
 			}
-			else if ((*arg).Kind == 3)
+			else if ((*arg).Kind == VariantKind.PySequence)
 			{
 				return HlpList_ECEB6327.CreateListFromPySequence((*arg).Value, origin);
 			}

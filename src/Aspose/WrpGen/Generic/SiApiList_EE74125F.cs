@@ -416,7 +416,7 @@ namespace Aspose.WrpGen.Generic
                 object src;
                 // Kind 0 is a handle to the object itself. Any other kind is a handle to an
                 // ISiApiStruct wrapper, and its Target holds the real value.
-                if (srcPtr->Kind == 0)
+                if (srcPtr->Kind == VariantKind.Object)
                 {
                     src = GCHandle.FromIntPtr(srcPtr->Value).Target;
                 }
@@ -524,7 +524,7 @@ namespace Aspose.WrpGen.Generic
                 }
 
                 {
-                    if (srcPtr->Kind == 0)
+                    if (srcPtr->Kind == VariantKind.Object)
                     {
                         var bridge = GCHandle.FromIntPtr(srcPtr->Value);
                         src = bridge.Target;

@@ -445,7 +445,7 @@ namespace Aspose.WrpGen.Generic
             try
             {
                 var list = (List<ThreeDSMaterial>)GCHandle.FromIntPtr(listPtr).Target;
-                var src = srcPtr->Kind == 0 ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
+                var src = srcPtr->Kind == VariantKind.Object ? GCHandle.FromIntPtr(srcPtr->Value).Target : ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target;
                 // Concatenating a list onto itself goes through InplaceRepeat(list, 2) instead of
                 // enumerating it, because adding to a List<T> while enumerating it throws.
                 if (list == src)
@@ -509,7 +509,7 @@ namespace Aspose.WrpGen.Generic
             {
                 GCHandle hList = GCHandle.FromIntPtr(listPtr);
                 var list = (List<ThreeDSMaterial>)hList.Target;
-                var srcObj = srcPtr->Kind != 0 ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : (object)GCHandle.FromIntPtr(srcPtr->Value).Target;
+                var srcObj = srcPtr->Kind != VariantKind.Object ? ((ISiApiStruct)GCHandle.FromIntPtr(srcPtr->Value).Target).Target : (object)GCHandle.FromIntPtr(srcPtr->Value).Target;
                 // Assigning the list to a slice of itself is answered without reading its
                 // enumerator, since a List<T> enumerator fails once the list it walks is modified.
                 // A negative step is taken as a full reversal and any other step leaves the

@@ -44,7 +44,7 @@ namespace Aspose.WrpGen.Generic
                 var proto = ((List<Aspose.CAD.Vector3F>)obj.Target);
                 // Kind 1 holds a struct wrapper around the vector; any other kind is unboxed
                 // straight into a vector.
-                var value = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var value = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
                 proto.Add(value);
             }
             catch (PyInterruptContextException ex)
@@ -66,7 +66,7 @@ namespace Aspose.WrpGen.Generic
                 var obj = GCHandle.FromIntPtr(listPtr);
                 var proto = ((List<Aspose.CAD.Vector3F>)obj.Target);
                 var oldCount = proto.Count;
-                var value = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var value = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
                 proto.Remove(value);
                 return proto.Count < oldCount ? 1 : 0;
             }
@@ -102,7 +102,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var obj = GCHandle.FromIntPtr(listPtr);
                 var proto = ((List<Aspose.CAD.Vector3F>)obj.Target);
-                var value = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var value = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
                 return proto.Contains(value) ? 1 : 0;
             }
             catch (PyInterruptContextException ex)
@@ -177,7 +177,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     return 2;
                 }
-                var value = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var value = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
                 proto[index] = value;
                 return 0;
             }
@@ -200,7 +200,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var obj = GCHandle.FromIntPtr(listPtr);
                 var proto = ((List<Aspose.CAD.Vector3F>)obj.Target);
-                var value = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var value = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
                 proto[index] = value;
             }
             catch (PyInterruptContextException ex)
@@ -235,7 +235,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     index = proto.Count;
                 }
-                var value = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var value = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
                 proto.Insert(index, value);
             }
             catch (PyInterruptContextException ex)
@@ -404,7 +404,7 @@ namespace Aspose.WrpGen.Generic
                 var proto = ((List<Aspose.CAD.Vector3F>)obj.Target);
                 // Kind 0 holds the object itself; any other kind holds a struct wrapper whose
                 // Target is the object.
-                var src = (*srcPtr).Kind == 0 ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target);
+                var src = (*srcPtr).Kind == VariantKind.Object ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target);
                 // When the source is this same list, the items are appended once more by repeating
                 // the list twice, so the loop never enumerates a list it is adding to.
                 if (proto.Equals(src))
@@ -482,7 +482,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var obj = GCHandle.FromIntPtr(listPtr);
                 var proto = ((List<Aspose.CAD.Vector3F>)obj.Target);
-                var src = (*srcPtr).Kind == 0 ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target);
+                var src = (*srcPtr).Kind == VariantKind.Object ? (GCHandle.FromIntPtr((*srcPtr).Value).Target) : (((ISiApiStruct)(GCHandle.FromIntPtr((*srcPtr).Value).Target)).Target);
                 // When the source is this same list, the slice write uses its own items: a
                 // negative step reverses the whole list and any other step leaves every item in
                 // place, so no enumeration of the list being written happens.
@@ -656,7 +656,7 @@ namespace Aspose.WrpGen.Generic
                 if (start < end)
                 {
                     return lst.IndexOf((
-                        (*arg_0).Kind == 1 ? 
+                        (*arg_0).Kind == VariantKind.SiApiStruct ? 
                         ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value :
                         (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target)), 
                         start, (end - start));
@@ -684,7 +684,7 @@ namespace Aspose.WrpGen.Generic
             {
                 var obj = GCHandle.FromIntPtr(listPtr);
                 var lst = ((List<Aspose.CAD.Vector3F>)obj.Target);
-                var value = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
+                var value = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Vector3F>)(GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (Aspose.CAD.Vector3F)(GCHandle.FromIntPtr((*arg_0).Value).Target);
                 var counter = 0;
                 for (var i = 0; i < lst.Count; i++)
                 {
@@ -713,16 +713,16 @@ namespace Aspose.WrpGen.Generic
         internal static unsafe System.Collections.Generic.List<Aspose.CAD.Vector3F> ToProtoList(
             VariantArg* arg, PyExceptionOrigin origin)
         {
-            if ((*arg).Kind == 0) //cs-instance
+            if ((*arg).Kind == VariantKind.Object) //cs-instance
             {
                 return (System.Collections.Generic.List<Aspose.CAD.Vector3F>)
                     GenericMarshaler.ToObjInstance((*arg).Value);
             }
-            else if ((*arg).Kind == 2) // raw python list
+            else if ((*arg).Kind == VariantKind.PyList) // raw python list
             {
                 return Aspose.WrpGen.Generic.HlpList_FC8876C4.CreateListFromPyList((*arg).Value, origin);
             }
-            else if ((*arg).Kind == 3) // python sequence
+            else if ((*arg).Kind == VariantKind.PySequence) // python sequence
             {
                 return Aspose.WrpGen.Generic.HlpList_FC8876C4.CreateListFromPySequence((*arg).Value, origin);
             }

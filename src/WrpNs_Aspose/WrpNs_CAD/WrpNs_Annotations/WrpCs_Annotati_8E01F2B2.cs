@@ -216,7 +216,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
 				Aspose.CAD.Annotations.AnnotationEntity __this = (Aspose.CAD.Annotations.AnnotationEntity)GenericMarshaler.ToObjInstance(arg_self);
 				// Kind 1 means the handle holds an SiApiStruct wrapper, as produced by get_Color;
 				// any other kind means the handle holds a boxed Color directly.
-				Aspose.CAD.Color argVal = (*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
+				Aspose.CAD.Color argVal = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target;
 				// Stage 2: Call
 				__this.Color = argVal;
 			}

@@ -100,7 +100,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Annotations
             {
                 // Kind 1 means the color is boxed inside an SiApiStruct wrapper and must be
                 // unwrapped; any other kind holds the Color directly behind the GCHandle.
-                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)GenericMarshaler.ToObjInstance(arg_self)).WithColor((arg_0->Kind == 1) ? (Color)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Color>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Color)GCHandle.FromIntPtr(arg_0->Value).Target));
+                return GenericMarshaler.FromObjInstance(((AnnotationEntityBuilder)GenericMarshaler.ToObjInstance(arg_self)).WithColor((arg_0->Kind == VariantKind.SiApiStruct) ? (Color)((Aspose.PyGC.WrpValueTypes.SiApiStruct<Color>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Color)GCHandle.FromIntPtr(arg_0->Value).Target));
             }
             catch (PyInterruptContextException)
             {

@@ -408,7 +408,7 @@ public static class WrpCs_ImageOpt_BB495482
 		global::System.IntPtr arg_self, VariantArg* arg_0)
 	{
 		try {
-			((global::Aspose.CAD.ImageOptions.ImageOptionsBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).UserWatermarkColor = ((*arg_0).Kind == 1 ? (global::Aspose.CAD.Color)
+			((global::Aspose.CAD.ImageOptions.ImageOptionsBase)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).UserWatermarkColor = ((*arg_0).Kind == VariantKind.SiApiStruct ? (global::Aspose.CAD.Color)
 			((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Color>)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.Color)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
 		} catch (Aspose.WrpGen.Interop.PyInterruptContextException) {
 			return;

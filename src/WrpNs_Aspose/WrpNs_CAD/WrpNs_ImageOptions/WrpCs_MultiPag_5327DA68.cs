@@ -63,7 +63,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
                 // A Kind of 1 means the rectangle arrives boxed in SiApiStruct and is unwrapped.
                 // Any other Kind means the handle target is cast straight to Rectangle. A
                 // mismatched Kind makes the cast throw.
-                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((Aspose.WrpGen.Generic.SiApiArray_A4A29720.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt)), ((*arg_1).Kind == 1) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
+                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((Aspose.WrpGen.Generic.SiApiArray_A4A29720.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt)), ((*arg_1).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
             }
             catch (PyInterruptContextException)
             {
@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             {
                 // Combines the CBE911FC array conversion with the same Kind-based unpacking of the
                 // rectangle used in ctor_002.
-                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt)), ((*arg_1).Kind == 1) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
+                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((Aspose.WrpGen.Generic.SiApiArray_CBE911FC.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt)), ((*arg_1).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
             }
             catch (PyInterruptContextException)
             {
@@ -139,7 +139,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             {
                 // Combines the BCAC22B5 array conversion with the Kind-based unpacking of the
                 // rectangle.
-                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((Aspose.WrpGen.Generic.SiApiArray_BCAC22B5.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt)), ((*arg_1).Kind == 1) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
+                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((Aspose.WrpGen.Generic.SiApiArray_BCAC22B5.ToProtoArray(arg_0, Aspose.WrpGen.Interop.PyExceptionOrigin.PyInterrupt)), ((*arg_1).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
             }
             catch (PyInterruptContextException)
             {
@@ -177,7 +177,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
             {
                 // Takes an IntRange handle plus a rectangle variant, which is unpacked the same
                 // way as in ctor_002.
-                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions(((Aspose.CAD.IntRange)(GenericMarshaler.ToObjInstance(arg_0))), ((*arg_1).Kind == 1) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
+                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions(((Aspose.CAD.IntRange)(GenericMarshaler.ToObjInstance(arg_0))), ((*arg_1).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
             }
             catch (PyInterruptContextException)
             {
@@ -213,7 +213,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((arg_0), ((*arg_1).Kind == 1) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
+                return GenericMarshaler.FromNotNullInstance(new MultiPageOptions((arg_0), ((*arg_1).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_1).Value).Target));
             }
             catch (PyInterruptContextException)
             {
@@ -345,7 +345,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_ImageOptions
         {
             try
             {
-                ((MultiPageOptions)(GenericMarshaler.ToObjInstance(arg_self))).ExportArea = ((*arg_0).Kind == 1) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                ((MultiPageOptions)(GenericMarshaler.ToObjInstance(arg_self))).ExportArea = ((*arg_0).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<Rectangle>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.Rectangle)GCHandle.FromIntPtr((*arg_0).Value).Target;
                 return;
             }
             catch (PyInterruptContextException)

@@ -115,11 +115,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization {
 			try {
 				// The in/out point arrives either boxed (Kind 1) or as a bare Point2I. Both forms
 				// are unwrapped to a local so it can be passed by ref.
-				Aspose.CAD.Vectorization.Common.Point2I argOut_1_v = ((*arg_1).Kind == 1) ? (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value) : ((Aspose.CAD.Vectorization.Common.Point2I)GCHandle.FromIntPtr((*arg_1).Value).Target);
+				Aspose.CAD.Vectorization.Common.Point2I argOut_1_v = ((*arg_1).Kind == VariantKind.SiApiStruct) ? (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value) : ((Aspose.CAD.Vectorization.Common.Point2I)GCHandle.FromIntPtr((*arg_1).Value).Target);
 				// The starting point goes through the same two-form unwrap. FindNext may overwrite
 				// the local, and the boolean result is kept until the out value has been handed
 				// back.
-				bool res_call = ((Aspose.CAD.Vectorization.PixelMap)GenericMarshaler.ToObjInstance(arg_self)).FindNext((((*arg_0).Kind == 1) ? (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Vectorization.Common.Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target)), ref argOut_1_v);
+				bool res_call = ((Aspose.CAD.Vectorization.PixelMap)GenericMarshaler.ToObjInstance(arg_self)).FindNext((((*arg_0).Kind == VariantKind.SiApiStruct) ? (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value) : ((Aspose.CAD.Vectorization.Common.Point2I)GCHandle.FromIntPtr((*arg_0).Value).Target)), ref argOut_1_v);
 				*argOut_1 = GenericMarshaler.FromNotNullInstance(new Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>(argOut_1_v)).ToPointer();
 				*(IntPtr*)argTrPinHandleStack = (IntPtr)(*argOut_1);
 				// The out point has already been written to argOut_1 and onto the pin-handle
@@ -142,7 +142,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_Vectorization {
 				// The turn policy crosses as an integer and is cast straight to the enum, so no
 				// range check happens here. The start point is unwrapped in the same two ways as
 				// in FindNext.
-				return GenericMarshaler.FromObjInstance(((Aspose.CAD.Vectorization.PixelMap)GenericMarshaler.ToObjInstance(arg_self)).FindPath((Aspose.CAD.Vectorization.Common.TurnPolicy)arg_0, (((*arg_1).Kind == 1) ? (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value) : ((Aspose.CAD.Vectorization.Common.Point2I)GCHandle.FromIntPtr((*arg_1).Value).Target))));
+				return GenericMarshaler.FromObjInstance(((Aspose.CAD.Vectorization.PixelMap)GenericMarshaler.ToObjInstance(arg_self)).FindPath((Aspose.CAD.Vectorization.Common.TurnPolicy)arg_0, (((*arg_1).Kind == VariantKind.SiApiStruct) ? (((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Vectorization.Common.Point2I>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value) : ((Aspose.CAD.Vectorization.Common.Point2I)GCHandle.FromIntPtr((*arg_1).Value).Target))));
 			} catch (PyInterruptContextException) {
 				return IntPtr.Zero;
 			} catch (Exception exn_) {

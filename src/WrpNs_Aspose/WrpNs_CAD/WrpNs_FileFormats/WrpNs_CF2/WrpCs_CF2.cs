@@ -786,7 +786,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
         {
             try
             {
-                ((global::Aspose.CAD.FileFormats.CF2.CF2SubInsert)GenericMarshaler.ToObjInstance(arg_self)).Scale = (((*arg_0).Kind == 1) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)(InteropServices.GCHandle.FromIntPtr(((*arg_0).Value)).Target)).Value : ((global::Aspose.CAD.PointF)InteropServices.GCHandle.FromIntPtr(((*arg_0).Value)).Target));
+                ((global::Aspose.CAD.FileFormats.CF2.CF2SubInsert)GenericMarshaler.ToObjInstance(arg_self)).Scale = (((*arg_0).Kind == VariantKind.SiApiStruct) ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.PointF>)(InteropServices.GCHandle.FromIntPtr(((*arg_0).Value)).Target)).Value : ((global::Aspose.CAD.PointF)InteropServices.GCHandle.FromIntPtr(((*arg_0).Value)).Target));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			{
 				((global::Aspose.CAD.FileFormats.CF2.CF2Line)GenericMarshaler.ToObjInstance(arg_self)).EndPoint =
 					arg_0->Kind ==
-					1?
+					VariantKind.SiApiStruct?
 						((SiApiStruct<global::Aspose.CAD.PointF>)(GCHandle.FromIntPtr(arg_0->Value).Target)).Value :
 						((global::Aspose.CAD.PointF) (GCHandle.FromIntPtr(arg_0->Value).Target));
 			}

@@ -169,7 +169,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.@WrpNs_CF2
 						var __arg_handle = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value);
 						// The wrong Kind for the object behind the handle throws
 						// InvalidCastException, which is reported, and Size is left unchanged.
-						__self_l.Size = (arg_0->Kind == 1)?((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.SizeF>)__arg_handle.Target).Value:(global::Aspose.CAD.SizeF)__arg_handle.Target;
+						__self_l.Size = (arg_0->Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct)?((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.SizeF>)__arg_handle.Target).Value:(global::Aspose.CAD.SizeF)__arg_handle.Target;
 						return ;
 					}
 					catch(global::Aspose.WrpGen.Interop.PyInterruptContextException)

@@ -89,7 +89,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Dgn
         {
             // Kind 1 means the handle points to an SiApiStruct box and its Value is unwrapped; any
             // other Kind treats the handle's target as a boxed Color directly.
-            try { ((Aspose.CAD.FileFormats.Dgn.DgnElementMetadata)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Color=((*arg_0).Kind==1?((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value:(Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target); }
+            try { ((Aspose.CAD.FileFormats.Dgn.DgnElementMetadata)Aspose.WrpGen.Interop.GenericMarshaler.ToObjInstance(arg_self)).Color=((*arg_0).Kind==Aspose.WrpGen.Interop.VariantKind.SiApiStruct?((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.Color>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value:(Aspose.CAD.Color)GCHandle.FromIntPtr((*arg_0).Value).Target); }
             catch (Aspose.WrpGen.Interop.PyInterruptContextException) { }
             catch (System.Exception ex) { Aspose.WrpGen.Interop.ExchangeHost.ReportException(ex); }
         }

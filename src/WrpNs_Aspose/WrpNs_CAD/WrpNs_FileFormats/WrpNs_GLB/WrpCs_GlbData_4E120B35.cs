@@ -595,7 +595,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
                 return GenericMarshaler.FromObjInstance(
                     ((Aspose.CAD.FileFormats.GLB.GlbData)GenericMarshaler.ToObjInstance(
                     arg_self)).UseImage(
-                        (*arg_0).Kind == 1
+                        (*arg_0).Kind == VariantKind.SiApiStruct
                             ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<MemoryImage>)System.Runtime.InteropServices.GCHandle.FromIntPtr(
                                 (*arg_0).Value).Target).Value
                             : (MemoryImage)System.Runtime.InteropServices.GCHandle.FromIntPtr(

@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
                 // Kind 1 means the value arrives wrapped in SiApiStruct, so it must be unwrapped.
                 // Any other kind is cast directly to JsonContent, which fails for an unrelated
                 // type.
-                var value = arg_0->Kind == 1
+                var value = arg_0->Kind == VariantKind.SiApiStruct
                     ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.IO.JsonContent>) target).Value
                     : (Aspose.CAD.FileFormats.GLB.IO.JsonContent) target;
                ((Aspose.CAD.FileFormats.GLB.IExtraProperties) GenericMarshaler.ToObjInstance(arg_self)).Extras = value;

@@ -118,7 +118,7 @@ public static unsafe Boolean call_000_Equals(
     // Kind 1 means the argument handle points to a SiApiStruct box. Any other kind is cast as a
     // bare boxed MaterialChannel, and a handle of another type throws here and is reported.
     return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.MaterialChannel>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals(
-       arg_0->Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.MaterialChannel>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.MaterialChannel)GCHandle.FromIntPtr(arg_0->Value).Target
+       arg_0->Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.MaterialChannel>)GCHandle.FromIntPtr(arg_0->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.MaterialChannel)GCHandle.FromIntPtr(arg_0->Value).Target
     );
   }
   catch(PyInterruptContextException __flow_pex)

@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB
             try
             {
                 // The returned string is marshalled with PyInterrupt as its exception origin.
-                return GenericMarshaler.FromString(((WriteContext)GenericMarshaler.ToObjInstance(arg_self)).WriteImage((System.String)GenericMarshaler.ToString(arg_0), (((*arg_1).Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_1->Value).Target)), PyExceptionOrigin.PyInterrupt);
+                return GenericMarshaler.FromString(((WriteContext)GenericMarshaler.ToObjInstance(arg_self)).WriteImage((System.String)GenericMarshaler.ToString(arg_0), (((*arg_1).Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_1->Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_1->Value).Target)), PyExceptionOrigin.PyInterrupt);
             }
             catch (PyInterruptContextException) { return default; }
             catch (Exception ex__) { ExchangeHost.ReportException(ex__); return default; }

@@ -122,7 +122,7 @@ using System.Drawing;
       }
       public static unsafe void set_AmbientLight(IntPtr arg_self, VariantArg* arg_0) {
          try {
-            ((global::Aspose.CAD.FileFormats.ThreeDS.ThreeDSImage)GenericMarshaler.ToObjInstance(arg_self)).AmbientLight = (arg_0->Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
+            ((global::Aspose.CAD.FileFormats.ThreeDS.ThreeDSImage)GenericMarshaler.ToObjInstance(arg_self)).AmbientLight = (arg_0->Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
          } catch (PyInterruptContextException) {
          } catch (Exception __ex) {
             ExchangeHost.ReportException(__ex);

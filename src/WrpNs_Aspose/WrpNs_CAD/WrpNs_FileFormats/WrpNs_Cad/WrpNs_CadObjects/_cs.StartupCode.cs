@@ -840,7 +840,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Kind 1 carries the struct inside a SiApiStruct wrapper; otherwise the handle
                     // target is the boxed struct itself.
-                    value = argOut_0.Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPosition>) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPosition) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
+                    value = argOut_0.Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPosition>) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPosition) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
                     return result;
                 }
 
@@ -917,7 +917,7 @@ namespace Aspose.WrpGen.Generic
                 {
                     // Unwrapped the same way as the VertexPosition sequence: Kind 1 goes through
                     // SiApiStruct, any other kind is a direct unbox.
-                    value = argOut_0.Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPositionNormal>) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPositionNormal) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
+                    value = argOut_0.Kind == global::Aspose.WrpGen.Interop.VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPositionNormal>) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexPositionNormal) global::System.Runtime.InteropServices.GCHandle.FromIntPtr(argOut_0.Value).Target;
                     return result;
                 }
 

@@ -86,7 +86,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry
             try
             {
                 ((BaseBuilder)GenericMarshaler.ToObjInstance(arg_self)).Extras =
-                    (*arg_0).Kind == 1
+                    (*arg_0).Kind == VariantKind.SiApiStruct
                         ? ((SiApiStruct<JsonContent>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
                         : (JsonContent)GCHandle.FromIntPtr((*arg_0).Value).Target;
             }

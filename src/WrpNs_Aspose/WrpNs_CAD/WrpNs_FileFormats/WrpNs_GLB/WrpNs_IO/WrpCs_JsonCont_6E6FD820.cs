@@ -137,7 +137,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_IO
                 // other kind is cast straight to JsonContent, so a handle holding an unrelated
                 // type throws and is reported.
                 return ((SiApiStruct<JsonContent>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals(
-                    (*arg_0).Kind == 1
+                    (*arg_0).Kind == VariantKind.SiApiStruct
                         ? ((SiApiStruct<JsonContent>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
                         : (JsonContent)GCHandle.FromIntPtr((*arg_0).Value).Target
                 );
@@ -161,10 +161,10 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_IO
                 // Both operands are unwrapped the same way as in Equals. The float is passed on
                 // unchanged as the comparison tolerance.
                 return JsonContent.AreEqualByContent(
-                    (*arg_0).Kind == 1
+                    (*arg_0).Kind == VariantKind.SiApiStruct
                         ? ((SiApiStruct<JsonContent>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value
                         : (JsonContent)GCHandle.FromIntPtr((*arg_0).Value).Target,
-                    (*arg_1).Kind == 1
+                    (*arg_1).Kind == VariantKind.SiApiStruct
                         ? ((SiApiStruct<JsonContent>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value
                         : (JsonContent)GCHandle.FromIntPtr((*arg_1).Value).Target,
                     arg_2

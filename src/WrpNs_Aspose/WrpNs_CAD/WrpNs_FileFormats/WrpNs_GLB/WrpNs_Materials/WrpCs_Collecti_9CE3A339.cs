@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Materials
                 // The incoming value is decoded, but it is always overwritten by the out
                 // parameter. Zero selects the default, Kind 1 selects a boxed struct, and any
                 // other kind selects the object itself.
-                Aspose.CAD.FileFormats.GLB.Materials.MaterialValue cs_arg1 = ((IntPtr)(*arg_1).Value == IntPtr.Zero ? default(Aspose.CAD.FileFormats.GLB.Materials.MaterialValue) : (*arg_1).Kind != 1 ? ((Aspose.CAD.FileFormats.GLB.Materials.MaterialValue)GCHandle.FromIntPtr(((*arg_1).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GCHandle.FromIntPtr(((*arg_1).Value)).Target).Value));
+                Aspose.CAD.FileFormats.GLB.Materials.MaterialValue cs_arg1 = ((IntPtr)(*arg_1).Value == IntPtr.Zero ? default(Aspose.CAD.FileFormats.GLB.Materials.MaterialValue) : (*arg_1).Kind != VariantKind.SiApiStruct ? ((Aspose.CAD.FileFormats.GLB.Materials.MaterialValue)GCHandle.FromIntPtr(((*arg_1).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Materials.MaterialValue>)GCHandle.FromIntPtr(((*arg_1).Value)).Target).Value));
                 // TryGetValue's bool is kept apart from the out value. The out value is written
                 // back even when no key is found.
                 bool rv__ = ((Aspose.CAD.FileFormats.GLB.Materials.MaterialValue.Collection)GenericMarshaler.ToObjInstance(arg_self))

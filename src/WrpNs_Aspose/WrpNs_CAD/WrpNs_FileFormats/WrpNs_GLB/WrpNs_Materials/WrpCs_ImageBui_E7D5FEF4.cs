@@ -19,7 +19,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Materials
                 // A MemoryImage arrives either as an object handle or, when Kind is 1, as a boxed
                 // struct wrapper. Both forms are unwrapped to the same value, and the string is
                 // converted from the host's string form.
-                return GenericMarshaler.FromObjInstance(Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder.From(((*arg_0).Kind != 1 ? ((Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr(((*arg_0).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr(((*arg_0).Value)).Target).Value)), (System.String)GenericMarshaler.ToString(arg_1)));
+                return GenericMarshaler.FromObjInstance(Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder.From(((*arg_0).Kind != VariantKind.SiApiStruct ? ((Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr(((*arg_0).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr(((*arg_0).Value)).Target).Value)), (System.String)GenericMarshaler.ToString(arg_1)));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -38,7 +38,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Materials
             {
                 // This overload also takes a JsonContent, decoded with the same Kind rule as the
                 // image.
-                return GenericMarshaler.FromObjInstance(Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder.From(((*arg_0).Kind != 1 ? ((Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr(((*arg_0).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr(((*arg_0).Value)).Target).Value)), (System.String)GenericMarshaler.ToString(arg_1), ((*arg_2).Kind != 1 ? ((Aspose.CAD.FileFormats.GLB.IO.JsonContent)GCHandle.FromIntPtr(((*arg_2).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.IO.JsonContent>)GCHandle.FromIntPtr(((*arg_2).Value)).Target).Value))));
+                return GenericMarshaler.FromObjInstance(Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder.From(((*arg_0).Kind != VariantKind.SiApiStruct ? ((Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr(((*arg_0).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr(((*arg_0).Value)).Target).Value)), (System.String)GenericMarshaler.ToString(arg_1), ((*arg_2).Kind != VariantKind.SiApiStruct ? ((Aspose.CAD.FileFormats.GLB.IO.JsonContent)GCHandle.FromIntPtr(((*arg_2).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.IO.JsonContent>)GCHandle.FromIntPtr(((*arg_2).Value)).Target).Value))));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {
@@ -147,7 +147,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Materials
         {
             try
             {
-                ((Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder)GenericMarshaler.ToObjInstance(arg_self)).Content = ((*arg_0).Kind != 1 ? ((Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr(((*arg_0).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr(((*arg_0).Value)).Target).Value));
+                ((Aspose.CAD.FileFormats.GLB.Materials.ImageBuilder)GenericMarshaler.ToObjInstance(arg_self)).Content = ((*arg_0).Kind != VariantKind.SiApiStruct ? ((Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr(((*arg_0).Value)).Target) : (((SiApiStruct<Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr(((*arg_0).Value)).Target).Value));
             }
             catch (global::Aspose.WrpGen.Interop.PyInterruptContextException)
             {

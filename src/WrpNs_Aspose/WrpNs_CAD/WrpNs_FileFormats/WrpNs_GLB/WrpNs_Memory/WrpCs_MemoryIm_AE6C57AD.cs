@@ -118,7 +118,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
                     // Kind 1 marks a handle to the SiApiStruct box. Any other kind is taken as a
                     // direct handle to a MemoryImage, and a mismatch throws InvalidCastException,
                     // which is reported as an error.
-                    if ((*arg_1).Kind != 1)
+                    if ((*arg_1).Kind != VariantKind.SiApiStruct)
                     {
                         _v_0 = (global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr((*arg_1).Value).Target;
                     }
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
                 // Both operands are unwrapped by the same Kind rule as TryParseMime64. A zero
                 // Value is not checked here, and GCHandle.FromIntPtr throws on it, so the call
                 // returns false after reporting the error.
-                return global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage.AreEqual(((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr((*arg_0).Value).Target)), ((*arg_1).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : ((global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr((*arg_1).Value).Target)));
+                return global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage.AreEqual(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr((*arg_0).Value).Target)), ((*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : ((global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr((*arg_1).Value).Target)));
             }
             catch (PyInterruptContextException)
             {
@@ -184,7 +184,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Memory
             {
                 // The argument is unwrapped by the same Kind rule. Self is always the SiApiStruct
                 // box.
-                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals(((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr((*arg_0).Value).Target)));
+                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals(((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((global::Aspose.CAD.FileFormats.GLB.Memory.MemoryImage)GCHandle.FromIntPtr((*arg_0).Value).Target)));
             }
             catch (PyInterruptContextException)
             {

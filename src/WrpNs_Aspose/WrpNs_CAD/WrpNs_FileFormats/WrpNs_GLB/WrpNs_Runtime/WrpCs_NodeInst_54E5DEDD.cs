@@ -167,7 +167,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Runtime
         {
             try
             {
-                ((NodeInstance) GenericMarshaler.ToObjInstance(arg_self)).MorphWeights = ((*arg_0).Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<SparseWeight8>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target);
+                ((NodeInstance) GenericMarshaler.ToObjInstance(arg_self)).MorphWeights = ((*arg_0).Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<SparseWeight8>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target);
                 return;
             }
                     catch (PyInterruptContextException)

@@ -70,7 +70,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
 				// Kind 1 means the JSON content arrived boxed inside an SiApiStruct wrapper, so
 				// the value is taken from the wrapper; any other Kind means the GCHandle target is
 				// the JsonContent itself.
-				global::Aspose.CAD.FileFormats.GLB.IO.JsonContent val_1 = arg_1->Kind == 1
+				global::Aspose.CAD.FileFormats.GLB.IO.JsonContent val_1 = arg_1->Kind == VariantKind.SiApiStruct
 					? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.IO.JsonContent>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_1->Value).Target).Value
 					: (global::Aspose.CAD.FileFormats.GLB.IO.JsonContent)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_1->Value).Target;
 				global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder res = new global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder(val_0, val_1);
@@ -210,7 +210,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
 				// unwrapped; any other Kind means the GCHandle target is the AffineTransform
 				// itself. Both paths yield a struct copy, so later changes on the Python side do
 				// not reach the one passed to SetLocalTransform.
-				global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform val_0 = arg_0->Kind == 1
+				global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform val_0 = arg_0->Kind == VariantKind.SiApiStruct
 					? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value
 					: (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 				global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder self;
@@ -361,7 +361,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
 			{
 				// Same two-way unwrap as in SetLocalTransform: Kind 1 is the SiApiStruct wrapper,
 				// anything else is the AffineTransform itself.
-				global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform val_0 = arg_0->Kind == 1
+				global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform val_0 = arg_0->Kind == VariantKind.SiApiStruct
 					? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target).Value
 					: (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(arg_0->Value).Target;
 				global::Aspose.CAD.FileFormats.GLB.Scenes.NodeBuilder self;

@@ -18,7 +18,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
                 // Kind 1 means the argument holds a boxed SiApiStruct wrapper, so its Value is
                 // unwrapped; any other kind is cast directly from the GCHandle target.
                 return GenericMarshaler.FromObjInstance(((Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)(Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer)GenericMarshaler.ToObjInstance(arg_self)).DeepClone(
-                    (*arg_0).Kind == 1 ? 
+                    (*arg_0).Kind == VariantKind.SiApiStruct ? 
                         ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext>)
                             GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer.DeepCloneContext)
                                 GCHandle.FromIntPtr((*arg_0).Value).Target));
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
         {
             try
             {
-                ((Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)(Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer)GenericMarshaler.ToObjInstance(arg_self)).Extras = (*arg_0).Kind == 1 ? 
+                ((Aspose.CAD.FileFormats.GLB.Scenes.ContentTransformer)(Aspose.CAD.FileFormats.GLB.Scenes.RigidTransformer)GenericMarshaler.ToObjInstance(arg_self)).Extras = (*arg_0).Kind == VariantKind.SiApiStruct ? 
                         ((Aspose.PyGC.WrpValueTypes.SiApiStruct<Aspose.CAD.FileFormats.GLB.IO.JsonContent>)
                             GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.IO.JsonContent)
                                 GCHandle.FromIntPtr((*arg_0).Value).Target

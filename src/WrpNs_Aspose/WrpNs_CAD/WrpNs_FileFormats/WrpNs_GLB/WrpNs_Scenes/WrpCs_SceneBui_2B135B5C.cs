@@ -55,7 +55,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             try {
                 return GenericMarshaler.FromObjInstance(((SceneBuilder) GenericMarshaler.ToObjInstance(arg_self))
                     .AddCamera((CameraBuilder) GenericMarshaler.ToObjInstance(arg_0),
-                        (*arg_1).Kind == 1
+                        (*arg_1).Kind == VariantKind.SiApiStruct
                             ? ((SiApiStruct<AffineTransform>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value
                             : (AffineTransform) GCHandle.FromIntPtr((*arg_1).Value).Target));
             } catch (PyInterruptContextException) {
@@ -71,7 +71,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             try {
                 return GenericMarshaler.FromObjInstance(((SceneBuilder) GenericMarshaler.ToObjInstance(arg_self))
                     .AddLight((LightBuilder) GenericMarshaler.ToObjInstance(arg_0),
-                        (*arg_1).Kind == 1
+                        (*arg_1).Kind == VariantKind.SiApiStruct
                             ? ((SiApiStruct<AffineTransform>) GCHandle.FromIntPtr((*arg_1).Value).Target).Value
                             : (AffineTransform) GCHandle.FromIntPtr((*arg_1).Value).Target));
             } catch (PyInterruptContextException) {
@@ -113,7 +113,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
         {
             try {
                 return GenericMarshaler.FromObjInstance(((SceneBuilder) GenericMarshaler.ToObjInstance(arg_self))
-                    .ToGltf2((*arg_0).Kind == 1
+                    .ToGltf2((*arg_0).Kind == VariantKind.SiApiStruct
                         ? ((SiApiStruct<SceneBuilderSchema2Settings>) GCHandle.FromIntPtr((*arg_0).Value).Target).Value
                         : (SceneBuilderSchema2Settings) GCHandle.FromIntPtr((*arg_0).Value).Target));
             } catch (PyInterruptContextException) {
@@ -133,7 +133,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Scenes
             try {
                 return GenericMarshaler.FromObjInstance(SceneBuilder.ToGltf2(
                     ProtoObjectMarshaler.ToProtoInstanceByGenesis<IEnumerable<SceneBuilder>,
-                        WrpEnumerable_2B135B5C>(arg_0, null), (*arg_1).Kind == 1
+                        WrpEnumerable_2B135B5C>(arg_0, null), (*arg_1).Kind == VariantKind.SiApiStruct
                     ? ((SiApiStruct<SceneBuilderSchema2Settings>) GCHandle.FromIntPtr((*arg_1).Value).Target)
                     .Value
                     : (SceneBuilderSchema2Settings) GCHandle.FromIntPtr((*arg_1).Value).Target));

@@ -43,7 +43,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
                 // Kind 1 means the handle targets a SiApiStruct wrapper whose Value holds the
                 // transform; any other kind is cast straight to the struct, so a handle of another
                 // type throws and is reported to the host.
-                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -63,8 +63,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
             {
                 // Both operands are copied into locals because AreGeometricallyEquivalent takes
                 // them by ref; the copies keep the host's wrapped values unchanged.
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_0_D = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_1_D = (*arg_1).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_0_D = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_1_D = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
                 // The float is the tolerance passed through unchanged to the library comparison.
                 return global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform.AreGeometricallyEquivalent(ref arg_0_D, ref arg_1_D, arg_2);
             }
@@ -107,7 +107,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
                 // A zero handle in the variant means the host passed no initial value, so the
                 // default transform is used; otherwise Kind 1 marks a boxed SiApiStruct wrapper
                 // and any other kind is unboxed directly as the struct.
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform tryDecompose_0 = (*arg_0).Value == default(IntPtr) ? default(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform) : (*arg_0).Kind != 1 ? (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target : ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value;
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform tryDecompose_0 = (*arg_0).Value == default(IntPtr) ? default(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform) : (*arg_0).Kind != VariantKind.SiApiStruct ? (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target : ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value;
                 bool result = arg_self_O.TryDecompose(out tryDecompose_0);
                 *argOut_0 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>(tryDecompose_0)).ToPointer();
                 *(IntPtr*)argTrPinHandleStack = *(IntPtr*)argOut_0; // Pin the created struct till the upstream code traps the GCHandle
@@ -150,8 +150,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
             {
                 // Multiply takes its operands by ref, so each is unpacked into a local first;
                 // operand order is kept as the host supplied it.
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_0_D = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_1_D = (*arg_1).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_0_D = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_1_D = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
                 return GenericMarshaler.FromNotNullInstance(new SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform.Multiply(ref arg_0_D, ref arg_1_D)));
             }
             catch (PyInterruptContextException)
@@ -170,11 +170,11 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
         {
             try
             {
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_0_D = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_0_D = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target;
                 // The second argument is both input and output: a zero handle starts from the
                 // default transform, otherwise the host's current value is copied in before
                 // TryInvert overwrites it by ref.
-                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_1_O = (*arg_1).Value == default(IntPtr) ? default(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform) : (*arg_1).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
+                global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform arg_1_O = (*arg_1).Value == default(IntPtr) ? default(global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform) : (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>)(global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target)).Value : (global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform)global::System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target;
                 bool result = global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform.TryInvert(ref arg_0_D, ref arg_1_O);
                 *argOut_1 = GenericMarshaler.FromNotNullInstance(new SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Transforms.AffineTransform>(arg_1_O)).ToPointer();
                 *(IntPtr*)argTrPinHandleStack = *(IntPtr*)argOut_1; // Pin the created struct till the upstream code traps the GCHandle

@@ -134,7 +134,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
                 // read. Any other Kind is taken as a boxed Matrix4x4Double and unboxed directly.
                 // An unboxing cast needs the exact type, so a handle to anything else throws, is
                 // reported, and the call returns false.
-                return matrix4x4Double.Equals(((*arg_0).Kind != 1) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value);
+                return matrix4x4Double.Equals(((*arg_0).Kind != VariantKind.SiApiStruct) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value);
             }
             catch (PyInterruptContextException)
             {
@@ -159,12 +159,12 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
                 // being passed to GCHandle.FromIntPtr. Invert then assigns matrix through its out
                 // parameter, so what Python receives in argOut_1 is always what Invert wrote, not
                 // what came in here.
-                Matrix4x4Double matrix = (((*arg_1).Value == IntPtr.Zero) ? new Matrix4x4Double() : (((*arg_1).Kind != 1) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_1).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value));
+                Matrix4x4Double matrix = (((*arg_1).Value == IntPtr.Zero) ? new Matrix4x4Double() : (((*arg_1).Kind != VariantKind.SiApiStruct) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_1).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value));
 
                 // The boolean from Invert is returned unchanged. argOut_1 is filled whether it is
                 // true or false, so the Python side has to check the result before it relies on
                 // the inverse.
-                bool result = Matrix4x4Double.Invert(((*arg_0).Kind != 1) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value, out matrix);
+                bool result = Matrix4x4Double.Invert(((*arg_0).Kind != VariantKind.SiApiStruct) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value, out matrix);
 
                 *argOut_1 = GenericMarshaler.FromNotNullInstance((object)new SiApiStruct<Matrix4x4Double>(matrix)).ToPointer();
                 
@@ -193,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
                 // Operand order is kept: arg_0 is the left factor and arg_1 the right. Matrix
                 // products are not commutative, so swapping them changes the result. Both operands
                 // follow the same Kind rule as call_000_Equals.
-                return GenericMarshaler.FromNotNullInstance((object)new SiApiStruct<Matrix4x4Double>(Matrix4x4Double.Multiply(((*arg_0).Kind != 1) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value, ((*arg_1).Kind != 1) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_1).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value)));
+                return GenericMarshaler.FromNotNullInstance((object)new SiApiStruct<Matrix4x4Double>(Matrix4x4Double.Multiply(((*arg_0).Kind != VariantKind.SiApiStruct) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_0).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value, ((*arg_1).Kind != VariantKind.SiApiStruct) ? ((Matrix4x4Double)GCHandle.FromIntPtr((*arg_1).Value).Target) : ((SiApiStruct<Matrix4x4Double>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value)));
             }
             catch (PyInterruptContextException)
             {

@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Transforms
                 // When Kind is 1, the argument is a SiApiStruct box whose Value is read; otherwise
                 // its handle target must be a boxed SparseWeight8. Either way the two structs are
                 // compared by value, and a wrong handle type throws and yields false.
-                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (Aspose.CAD.FileFormats.GLB.Transforms.SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException exc) {
                 return false;

@@ -22,7 +22,7 @@ public static class WrpCs_ValueLoc_F410C080
     {
         try
         {
-            ValueLocation valueLocation = new ValueLocation(((*arg_0).Kind == 1) ? ((SiApiStruct<ValueLocation>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((ValueLocation)GCHandle.FromIntPtr((*arg_0).Value).Target), arg_1);
+            ValueLocation valueLocation = new ValueLocation(((*arg_0).Kind == VariantKind.SiApiStruct) ? ((SiApiStruct<ValueLocation>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : ((ValueLocation)GCHandle.FromIntPtr((*arg_0).Value).Target), arg_1);
             // A fresh wrapper is returned, so the host never shares the argument's wrapper. On
             // failure the result is IntPtr.Zero.
             return GenericMarshaler.FromNotNullInstance(new SiApiStruct<ValueLocation>(valueLocation));

@@ -33,7 +33,7 @@ using System.Runtime.InteropServices;
       }
       public static unsafe void set_AxisX(IntPtr arg_self, VariantArg* arg_0) {
          try {
-            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.AxisX = (arg_0->Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
+            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.AxisX = (arg_0->Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
          } catch (PyInterruptContextException) {
          } catch (Exception __ex) {
             ExchangeHost.ReportException(__ex);
@@ -51,7 +51,7 @@ using System.Runtime.InteropServices;
       }
       public static unsafe void set_AxisY(IntPtr arg_self, VariantArg* arg_0) {
          try {
-            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.AxisY = (arg_0->Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
+            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.AxisY = (arg_0->Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
          } catch (PyInterruptContextException) {
          } catch (Exception __ex) {
             ExchangeHost.ReportException(__ex);
@@ -69,7 +69,7 @@ using System.Runtime.InteropServices;
       }
       public static unsafe void set_AxisZ(IntPtr arg_self, VariantArg* arg_0) {
          try {
-            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.AxisZ = (arg_0->Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
+            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.AxisZ = (arg_0->Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
          } catch (PyInterruptContextException) {
          } catch (Exception __ex) {
             ExchangeHost.ReportException(__ex);
@@ -87,7 +87,7 @@ using System.Runtime.InteropServices;
       }
       public static unsafe void set_Center(IntPtr arg_self, VariantArg* arg_0) {
          try {
-            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.Center = (arg_0->Kind == 1) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
+            ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.ThreeDS.Elements.ThreeDSCoordinateSystem>)GenericMarshaler.ToObjInstance(arg_self)).Value.Center = (arg_0->Kind == VariantKind.SiApiStruct) ? ((Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.Vector3F>)GCHandle.FromIntPtr((arg_0)->Value).Target).Value : (global::Aspose.CAD.Vector3F)GCHandle.FromIntPtr((arg_0)->Value).Target;
          } catch (PyInterruptContextException) {
          } catch (Exception __ex) {
             ExchangeHost.ReportException(__ex);

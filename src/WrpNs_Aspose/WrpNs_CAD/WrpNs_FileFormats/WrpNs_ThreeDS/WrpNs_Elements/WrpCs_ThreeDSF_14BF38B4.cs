@@ -31,7 +31,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
             // A VariantArg of Kind 1 carries a boxed SiApiStruct, so its Value is unwrapped; any
             // other kind is taken as a handle to a bare ThreeDSPoly and cast directly, which
             // throws if the target is neither.
-            return GenericMarshaler.FromNotNullInstance(new ThreeDSFaceStruct(new ThreeDSFace((*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target, arg_1)));
+            return GenericMarshaler.FromNotNullInstance(new ThreeDSFaceStruct(new ThreeDSFace((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target, arg_1)));
         }
         catch (PyInterruptContextException)
         {
@@ -97,7 +97,7 @@ public static class WrpCs_ThreeDSF_14BF38B4
         // way the constructor does it.
         try
         {
-            ((ThreeDSFaceStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly = (*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target;
+            ((ThreeDSFaceStruct)GenericMarshaler.ToObjInstance(arg_self)).Value.Poly = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSPoly>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSPoly)GCHandle.FromIntPtr((*arg_0).Value).Target;
         }
         catch (PyInterruptContextException)
         {

@@ -151,7 +151,7 @@ public static class WrpCs_ThreeDSM_EE2809B6
         // bare ThreeDSCoordinateSystem, which throws if it is not one.
         try
         {
-            ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem = (*arg_0).Kind == 1 ? ((SiApiStruct<ThreeDSCoordinateSystem>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSCoordinateSystem)GCHandle.FromIntPtr((*arg_0).Value).Target;
+            ((ThreeDSMesh)GenericMarshaler.ToObjInstance(arg_self)).LocalCoordinateSystem = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<ThreeDSCoordinateSystem>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (ThreeDSCoordinateSystem)GCHandle.FromIntPtr((*arg_0).Value).Target;
         }
         catch (PyInterruptContextException)
         {

@@ -66,7 +66,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // Value is unwrapped. Any other kind is taken as a handle to a boxed
                 // VertexColor2Texture1 and cast directly. A handle of the wrong type throws and is
                 // reported, and false is returned.
-                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(GenericMarshaler.ToObjInstance(arg_self)) ). Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(GenericMarshaler.ToObjInstance(arg_self)) ). Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -85,8 +85,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Both operands are unwrapped the same way as in Equals, into locals, because
                 // AreEqual takes them by ref.
-                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1 var_0 = ((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
-                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1 var_1 = ((*arg_1).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target);
+                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1 var_0 = ((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1 var_1 = ((*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target);
                 return ((Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1.AreEqual(ref var_0, ref var_1)));
             }
             catch (PyInterruptContextException)
@@ -128,7 +128,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 ref Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1 var_self = ref((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture1>)(GenericMarshaler.ToObjInstance(arg_self)) ).Value;
                 // The delta is unwrapped by the same Kind rule as the Equals argument, but it must
                 // be a VertexMaterialDelta.
-                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta var_0 = ((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta var_0 = ((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
                 var_self.Add(ref var_0);
             }
             catch (PyInterruptContextException)

@@ -56,7 +56,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // Kind 1 means the handle targets an SiApiStruct wrapper whose Value is compared.
                 // Otherwise the handle target must be a boxed VertexColor1, or the cast throws and
                 // false is returned.
-                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(GenericMarshaler.ToObjInstance(arg_self)) ). Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(GenericMarshaler.ToObjInstance(arg_self)) ). Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -75,8 +75,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Both operands are unwrapped by the same Kind rule into locals so they can be
                 // passed by ref to AreEqual.
-                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1 var_0 = ((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
-                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1 var_1 = ((*arg_1).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target);
+                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1 var_0 = ((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1 var_1 = ((*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_1).Value).Target);
                 return ((Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1.AreEqual(ref var_0, ref var_1)));
             }
             catch (PyInterruptContextException)
@@ -116,7 +116,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 ref Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1 var_self = ref((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1>)(GenericMarshaler.ToObjInstance(arg_self)) ).Value;
                 // The delta argument follows the Kind rule: 1 is a wrapped VertexMaterialDelta,
                 // any other kind is a boxed one.
-                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta var_0 = ((*arg_0).Kind == 1 ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
+                Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta var_0 = ((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)(System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value)).Target) . Value : (Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)System.Runtime.InteropServices.GCHandle.FromIntPtr((*arg_0).Value).Target);
                 var_self.Add(ref var_0);
             }
             catch (PyInterruptContextException)

@@ -58,7 +58,7 @@ public static class WrpCs_VertexCo_5C70AA77  {
     ) {
         // Kind 1 means the argument handle holds a boxed SiApiStruct wrapper; any other kind is
         // cast straight to the struct, so a plain boxed VertexColor1Texture1 is also accepted.
-        try {return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1)GCHandle.FromIntPtr((*arg_0).Value).Target);
+        try {return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1)GCHandle.FromIntPtr((*arg_0).Value).Target);
               
         } catch (PyInterruptContextException) {
 			return false;
@@ -76,7 +76,7 @@ public static class WrpCs_VertexCo_5C70AA77  {
     ) {
         // Both operands are unwrapped by the same Kind rule into local copies, because AreEqual
         // takes them by ref.
-        try {var value0 = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1)GCHandle.FromIntPtr((*arg_0).Value).Target; var value1 = (*arg_1).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1)GCHandle.FromIntPtr((*arg_1).Value).Target;return global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1.AreEqual(ref value0, ref value1);
+        try {var value0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1)GCHandle.FromIntPtr((*arg_0).Value).Target; var value1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1)GCHandle.FromIntPtr((*arg_1).Value).Target;return global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1.AreEqual(ref value0, ref value1);
               
         } catch (PyInterruptContextException) {
 			return false;
@@ -110,7 +110,7 @@ public static class WrpCs_VertexCo_5C70AA77  {
     ) {
         // objRef0 is a ref to the boxed Value, so Add mutates the struct held by the host object
         // in place. Copying it into a local first would discard the change.
-        try {ref var objRef0 = ref ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GenericMarshaler.ToObjInstance(arg_self)).Value; var value0 = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;objRef0.Add(ref value0);
+        try {ref var objRef0 = ref ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture1>)GenericMarshaler.ToObjInstance(arg_self)).Value; var value0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;objRef0.Add(ref value0);
                
         } catch (PyInterruptContextException) {
 			// The method returns void, so failure is visible only through the reported exception.

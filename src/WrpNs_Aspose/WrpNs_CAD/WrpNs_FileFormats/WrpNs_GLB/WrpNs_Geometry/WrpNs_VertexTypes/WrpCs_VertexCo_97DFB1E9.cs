@@ -55,7 +55,7 @@ public static class WrpCs_VertexCo_97DFB1E9  {
     ) {
         // Kind 1 means the argument holds a SiApiStruct wrapper; otherwise the handle target must
         // itself be a boxed VertexColor1Texture2.
-        try {return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target);
+        try {return ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target);
               
         } catch (PyInterruptContextException) {
 			return false;
@@ -72,7 +72,7 @@ public static class WrpCs_VertexCo_97DFB1E9  {
         Aspose.WrpGen.Interop.VariantArg* arg_1
     ) {
         // Operands are copied into locals because AreEqual takes ref parameters.
-        try {var value0 = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target; var value1 = (*arg_1).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2)GCHandle.FromIntPtr((*arg_1).Value).Target;return global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2.AreEqual(ref value0, ref value1);
+        try {var value0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target; var value1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2)GCHandle.FromIntPtr((*arg_1).Value).Target;return global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2.AreEqual(ref value0, ref value1);
               
         } catch (PyInterruptContextException) {
 			return false;
@@ -104,7 +104,7 @@ public static class WrpCs_VertexCo_97DFB1E9  {
         Aspose.WrpGen.Interop.VariantArg* arg_0
     ) {
         // The ref to Value makes Add update the host's boxed struct in place instead of a copy.
-        try {ref var objRef0 = ref ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GenericMarshaler.ToObjInstance(arg_self)).Value; var value0 = (*arg_0).Kind == 1 ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;objRef0.Add(ref value0);
+        try {ref var objRef0 = ref ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor1Texture2>)GenericMarshaler.ToObjInstance(arg_self)).Value; var value0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((global::Aspose.PyGC.WrpValueTypes.SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;objRef0.Add(ref value0);
                
         } catch (PyInterruptContextException) {
 			// There is no return value, so failures are visible only through ReportException.

@@ -101,7 +101,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // Kind 1 means the argument is an SiApiStruct box, so its Value is read. Any other
                 // kind means the handle target is a boxed VertexColor2, which the cast unboxes.
                 // Either way the comparison works on a copy of the argument.
-                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2)GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2)GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException pyUnix)
             {
@@ -135,8 +135,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Both operands are copied into locals because AreEqual takes them by ref. The
                 // values held by the caller's handles are never touched.
-                var local_0 = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2)GCHandle.FromIntPtr((*arg_0).Value).Target;
-                var local_1 = (*arg_1).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2)GCHandle.FromIntPtr((*arg_1).Value).Target;
+                var local_0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var local_1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2)GCHandle.FromIntPtr((*arg_1).Value).Target;
                 // Passing locals by ref only avoids copying the struct again; the comparison sees
                 // the same values.
                 return global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2.AreEqual(ref local_0, ref local_1);
@@ -209,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 ref var local_0 = ref ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2>)GenericMarshaler.ToObjInstance(arg_self)).Value;
                 // The delta is unwrapped by the same Kind rule as the comparison arguments. It is
                 // a copy, so the caller's delta is not changed.
-                var local_1 = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var local_1 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
                 // This changes the receiver in place; nothing is returned to the caller.
                 local_0.Add(ref local_1);
             }

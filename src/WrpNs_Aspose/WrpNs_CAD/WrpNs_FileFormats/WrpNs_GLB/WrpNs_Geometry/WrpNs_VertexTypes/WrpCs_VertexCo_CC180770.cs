@@ -97,7 +97,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Kind 1 selects the Value inside an SiApiStruct box; other kinds unbox the handle
                 // target directly. Either way the argument is compared as a copy.
-                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException pyUnix)
             {
@@ -130,8 +130,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Copies are taken because AreEqual needs ref arguments; the caller's stored
                 // values stay unchanged.
-                var local_0 = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target;
-                var local_1 = (*arg_1).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2)GCHandle.FromIntPtr((*arg_1).Value).Target;
+                var local_0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var local_1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2)GCHandle.FromIntPtr((*arg_1).Value).Target;
                 return global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2.AreEqual(ref local_0, ref local_1);
             }
             catch (PyInterruptContextException pyUnix)
@@ -201,7 +201,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 ref var local_0 = ref ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexColor2Texture2>)GenericMarshaler.ToObjInstance(arg_self)).Value;
                 // The delta is read by the same Kind rule and copied, so the caller's delta stays
                 // unchanged.
-                var local_1 = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                var local_1 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
                 // The receiver is changed in place.
                 local_0.Add(ref local_1);
             }

@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // unwrapped; any other kind is taken as a handle to a plain boxed SparseWeight8.
                 // Choosing the wrong branch throws InvalidCastException, which the catch below
                 // reports.
-                SparseWeight8 arg_0_cnv = (*arg_0).Kind == 1 ? ((SiApiStruct<SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                SparseWeight8 arg_0_cnv = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target;
 
                 return GenericMarshaler.FromNotNullInstance(new SiApiStruct<VertexJoints8>(new VertexJoints8(ref arg_0_cnv)));
             }
@@ -87,7 +87,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // The argument follows the same Kind 1 box-or-plain rule as the constructor, so a
                 // host may pass either form.
-                return ((SiApiStruct<VertexJoints8>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<VertexJoints8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexJoints8)GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<VertexJoints8>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexJoints8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexJoints8)GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -106,8 +106,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             try
             {
                 // Both operands are unpacked into locals because AreEqual takes them by ref.
-                VertexJoints8 arg_0_cnv = (*arg_0).Kind == 1 ? ((SiApiStruct<VertexJoints8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexJoints8)GCHandle.FromIntPtr((*arg_0).Value).Target;
-                VertexJoints8 arg_1_cnv = (*arg_1).Kind == 1 ? ((SiApiStruct<VertexJoints8>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexJoints8)GCHandle.FromIntPtr((*arg_1).Value).Target;
+                VertexJoints8 arg_0_cnv = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexJoints8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexJoints8)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                VertexJoints8 arg_1_cnv = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexJoints8>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexJoints8)GCHandle.FromIntPtr((*arg_1).Value).Target;
 
                 return VertexJoints8.AreEqual(ref arg_0_cnv, ref arg_1_cnv);
             }
@@ -148,7 +148,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // Binding by ref to the box's Value means SetBindings changes the struct held by
                 // the host's handle in place; copying it into a local would throw the change away.
                 ref VertexJoints8 arg_self_cnv = ref ((SiApiStruct<VertexJoints8>)GenericMarshaler.ToObjInstance(arg_self)).Value;
-                SparseWeight8 arg_0_cnv = (*arg_0).Kind == 1 ? ((SiApiStruct<SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                SparseWeight8 arg_0_cnv = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<SparseWeight8>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (SparseWeight8)GCHandle.FromIntPtr((*arg_0).Value).Target;
 
                 arg_self_cnv.SetBindings(ref arg_0_cnv);
 

@@ -59,7 +59,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             {
                 // Kind 1 marks a SiApiStruct box to unwrap; any other kind is read as a plain
                 // boxed VertexMaterialDelta.
-                return ((SiApiStruct<VertexMaterialDelta>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == 1 ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target);
+                return ((SiApiStruct<VertexMaterialDelta>)GenericMarshaler.ToObjInstance(arg_self)).Value.Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target);
             }
             catch (PyInterruptContextException)
             {
@@ -78,8 +78,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
             try
             {
                 // Both operands are copied into locals because AreEqual takes them by ref.
-                VertexMaterialDelta arg_0_cnv = (*arg_0).Kind == 1 ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
-                VertexMaterialDelta arg_1_cnv = (*arg_1).Kind == 1 ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_1).Value).Target;
+                VertexMaterialDelta arg_0_cnv = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                VertexMaterialDelta arg_1_cnv = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_1).Value).Target;
 
                 return VertexMaterialDelta.AreEqual(ref arg_0_cnv, ref arg_1_cnv);
             }
@@ -122,7 +122,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
                 // sum through the same handle, unlike Subtract, which returns a new value.
                 ref VertexMaterialDelta arg_self_cnv = ref ((SiApiStruct<VertexMaterialDelta>)GenericMarshaler.ToObjInstance(arg_self)).Value;
                 // The addend is read by value, so the caller's own box is never changed.
-                VertexMaterialDelta arg_0_cnv = (*arg_0).Kind == 1 ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
+                VertexMaterialDelta arg_0_cnv = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
 
                 arg_self_cnv.Add(ref arg_0_cnv);
 

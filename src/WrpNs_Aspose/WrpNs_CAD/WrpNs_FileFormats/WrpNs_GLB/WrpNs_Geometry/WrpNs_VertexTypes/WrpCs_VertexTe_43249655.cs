@@ -82,7 +82,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
       {
         // Kind 1 means the argument is a SiApiStruct box, so its Value is unwrapped. Any other
         // kind is treated as a plain boxed VertexTexture2 held by the GCHandle.
-        return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GenericMarshaler.ToObjInstance(arg_self)) . Value . Equals((*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2)GCHandle.FromIntPtr((*arg_0).Value).Target);
+        return ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GenericMarshaler.ToObjInstance(arg_self)) . Value . Equals((*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2)GCHandle.FromIntPtr((*arg_0).Value).Target);
       }
       catch (PyInterruptContextException)
       {
@@ -109,8 +109,8 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
       {
         // Both operands are copied into locals because AreEqual takes ref parameters, and a ref
         // cannot point into a cast expression.
-        var tmp_0 = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2)GCHandle.FromIntPtr((*arg_0).Value).Target;
-        var tmp_1 = (*arg_1).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2)GCHandle.FromIntPtr((*arg_1).Value).Target;
+        var tmp_0 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2)GCHandle.FromIntPtr((*arg_0).Value).Target;
+        var tmp_1 = (*arg_1).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GCHandle.FromIntPtr((*arg_1).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2)GCHandle.FromIntPtr((*arg_1).Value).Target;
         return global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2 . AreEqual(ref tmp_0, ref tmp_1);
       }
       catch (PyInterruptContextException)
@@ -161,7 +161,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_GLB.WrpNs_Geometry.WrpN
         // holds. Copying it into an ordinary var would make Add act on a throwaway copy.
         ref var tmp_0 = ref (((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexTexture2>)GenericMarshaler.ToObjInstance(arg_self)) . Value);
         // The delta is taken by value through the same Kind 1 unwrap rule used for equality.
-        var tmp_1 = (*arg_0).Kind == 1 ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
+        var tmp_1 = (*arg_0).Kind == VariantKind.SiApiStruct ? ((SiApiStruct<global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta>)GCHandle.FromIntPtr((*arg_0).Value).Target).Value : (global::Aspose.CAD.FileFormats.GLB.Geometry.VertexTypes.VertexMaterialDelta)GCHandle.FromIntPtr((*arg_0).Value).Target;
         tmp_0 . Add(ref tmp_1);
       }
       catch (PyInterruptContextException)
