@@ -37,7 +37,7 @@ public static class SiApiArray_BEF25D15
     /// Returns 1 if found, 0 if not, and -1 on error, so callers must not treat the result as a
     /// boolean.
     /// </summary>
-    public static int SqContains(IntPtr listPtr, IntPtr /*net_enum*/ arg_0)
+    public static int SqContains(IntPtr listPtr, IntPtr /*CadBaseEntity*/ arg_0)
     {
         try
         {
@@ -116,7 +116,7 @@ public static class SiApiArray_BEF25D15
     /// <summary>
     /// Uses the same status codes as SqGetItem, and the array is left unchanged on a range error.
     /// </summary>
-    public static int SqSetItem(IntPtr listPtr, int index, IntPtr /*net_enum*/ arg_0)
+    public static int SqSetItem(IntPtr listPtr, int index, IntPtr /*CadBaseEntity*/ arg_0)
     {
         try
         {
@@ -141,7 +141,7 @@ public static class SiApiArray_BEF25D15
     /// <summary>
     /// Any failure is reported or swallowed, and the caller gets no status back.
     /// </summary>
-    public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr /*net_enum*/ arg_0)
+    public static void SqSetItemNoChek(IntPtr listPtr, int index, IntPtr /*CadBaseEntity*/ arg_0)
     {
         try
         {
@@ -285,7 +285,7 @@ public static class SiApiArray_BEF25D15
     /// Searches list[start..end) using Python index rules and returns the first index or -1;
     /// hasStart is not read.
     /// </summary>
-    public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr /*net_enum*/ arg_0)
+    public static int IndexBy(IntPtr listPtr, int hasStart, int start, int hasEnd, int end, IntPtr /*CadBaseEntity*/ arg_0)
     {
         try
         {
@@ -329,7 +329,7 @@ public static class SiApiArray_BEF25D15
     /// <summary>
     /// Returns the count, or -1 on error.
     /// </summary>
-    public static int CountOf(IntPtr listPtr, IntPtr /*net_enum*/ arg_0)
+    public static int CountOf(IntPtr listPtr, IntPtr /*CadBaseEntity*/ arg_0)
     {
         try
         {

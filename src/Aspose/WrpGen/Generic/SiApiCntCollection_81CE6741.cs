@@ -35,7 +35,7 @@ public static class SiApiCntCollection_81CE6741
         }
     }
 
-    public static void Add(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    public static void Add(IntPtr listPtr, int /*StepSchemaTypes*/ arg_0)
     {
         try
         {
@@ -55,7 +55,7 @@ public static class SiApiCntCollection_81CE6741
     /// <summary>
     /// Returns 1 only if the count dropped, which is how it tells a removal from no match.
     /// </summary>
-    public static int Remove(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    public static int Remove(IntPtr listPtr, int /*StepSchemaTypes*/ arg_0)
     {
         try
         {
@@ -195,7 +195,7 @@ public static class SiApiCntCollection_81CE6741
         }
     }
 
-    public static int SqContains(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    public static int SqContains(IntPtr listPtr, int /*StepSchemaTypes*/ arg_0)
     {
         try
         {
@@ -214,7 +214,7 @@ public static class SiApiCntCollection_81CE6741
         }
     }
 
-    public static int CountOf(IntPtr listPtr, int /*net_enum1*/ arg_0)
+    public static int CountOf(IntPtr listPtr, int /*StepSchemaTypes*/ arg_0)
     {
         try
         {

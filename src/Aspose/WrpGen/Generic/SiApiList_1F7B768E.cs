@@ -337,7 +337,7 @@ namespace Aspose.WrpGen.Generic
             }
 
             int len = list.Count;
-            // len * value is INT31 arithmetic. Setting the capacity below Count throws, and that
+            // len * value is int arithmetic. Setting the capacity below Count throws, and that
             // error is reported by the caller.
             TryEnsureCapacity(list, len * value);
 

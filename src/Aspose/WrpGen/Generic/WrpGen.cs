@@ -12,8 +12,8 @@ using DgnPoint = Aspose.CAD.FileFormats.Dgn.DgnPoint;
 using DwfWhipLayer = Aspose.CAD.FileFormats.Dwf.Whip.Objects.DwfWhipLayer;
 
 /// <summary>
-/// Read-only sequence entry points for the host over a list of DwfPageItem. The two sibling classes
-/// repeat the same rules for DgnPointItem and DwfWhipLayerItem.
+/// Read-only sequence entry points for the host over a list of DwfPage. The two sibling classes
+/// repeat the same rules for DgnPoint and DwfWhipLayer.
 /// </summary>
 static public class SiApiReadOnlyCollection_CD6B4F7F
 {
@@ -219,7 +219,7 @@ static public class SiApiReadOnlyCollection_CD6B4F7F
 
 }
 /// <summary>
-/// The same sequence entry points and return codes, here over a list of DgnPointItem.
+/// The same sequence entry points and return codes, here over a list of DgnPoint.
 /// </summary>
 static public class SiApiReadOnlyCollection_EA47EAD1
 {
@@ -377,7 +377,7 @@ static public class SiApiReadOnlyCollection_EA47EAD1
 
 }
 /// <summary>
-/// The same sequence entry points and return codes, here over a list of DwfWhipLayerItem.
+/// The same sequence entry points and return codes, here over a list of DwfWhipLayer.
 /// </summary>
 static public class SiApiReadOnlyCollection_F345129B
 {

@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_CF2
 			IntPtr result;
 			try
 			{
-				// On failure intptr_t.Zero is returned, so the host must treat a zero handle as
+				// On failure IntPtr.Zero is returned, so the host must treat a zero handle as
 				// "no object".
 				result = GenericMarshaler.FromNotNullInstance(new global::Aspose.CAD.FileFormats.CF2.CF2LinesOutputDescribing());
 			}

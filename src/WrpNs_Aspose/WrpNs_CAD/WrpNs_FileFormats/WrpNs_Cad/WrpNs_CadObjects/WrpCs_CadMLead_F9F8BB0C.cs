@@ -323,7 +323,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 		}
 
-		/*GenCsStat-ListAsUHandle-ReadOnly*///sysCg.List<System.Double> BlockTransformationMatrixList{ get; set; }
+		/*GenCsStat-ListAsUHandle-ReadOnly*///System.Collections.Generic.List<System.Double> BlockTransformationMatrixList{ get; set; }
 		//void get_BlockTransformationMatrixList(...)
 		public static unsafe void get_BlockTransformationMatrixList(System.IntPtr arg_self, PyCollectionArg* argRes)
 		{
@@ -344,7 +344,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects
 			}
 		}
 
-		/*GenCsStat-ListAsUHandle-ReadOnly*///sysCg.List<System.Double> BlockTransformationMatrixList{ get; set; }
+		/*GenCsStat-ListAsUHandle-ReadOnly*///System.Collections.Generic.List<System.Double> BlockTransformationMatrixList{ get; set; }
 		//void set_BlockTransformationMatrixList(...)
 		public static unsafe void set_BlockTransformationMatrixList(System.IntPtr arg_self, VariantArg* arg_0)
 		{

@@ -12,7 +12,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
     /// reported error.
     /// </summary>
     public static class WrpCs_CadViewp_FC4E766A {
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.CadViewport"/>
+        /// <see cref="CadObjects.CadViewport.CadViewport"/>
         public static nint ctor_000_CadViewport() {
             try {
                 // If construction or marshaling fails, the result is 0, the nint default. The host
@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 return default;
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadEntityBase.TypeName"/>
+        /// <see cref="CadObjects.CadEntityBase.TypeName"/>
         public static int get_TypeName(nint arg_self) {
             try {
                 // The value is read through a CadViewport cast, though the member is declared on
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 return default;
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AmbientElement1"/>
+        /// <see cref="CadObjects.CadViewport.AmbientElement1"/>
         public static unsafe short get_AmbientElement1(nint arg_self, int* argResHasValue) {
             // A nullable short reaches the host as a plain short plus a has-value flag.
             // argResHasValue must point to writable memory, because it is dereferenced without a
@@ -92,7 +92,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AmbientElement2"/>
+        /// <see cref="CadObjects.CadViewport.AmbientElement2"/>
         public static unsafe int get_AmbientElement2(nint arg_self, int* argResHasValue) {
             // This uses the same flag-plus-value pattern as AmbientElement1, with an int payload.
             // A null property comes back as 0 with the flag at 0.
@@ -130,7 +130,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AmbientElement3"/>
+        /// <see cref="CadObjects.CadViewport.AmbientElement3"/>
         public static nint get_AmbientElement3(nint arg_self) {
             try {
                 // String properties come back as a handle built by FromString. On an exception the
@@ -158,7 +158,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AxisXOfUcs"/>
+        /// <see cref="CadObjects.CadViewport.AxisXOfUcs"/>
         public static nint get_AxisXOfUcs(nint arg_self) {
             try {
                 // This returns a handle to the point object the property yields. On failure it
@@ -186,7 +186,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.AxisYOfUcs"/>
+        /// <see cref="CadObjects.CadViewport.AxisYOfUcs"/>
         public static nint get_AxisYOfUcs(nint arg_self) {
             try {
                 return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).AxisYOfUcs);
@@ -212,7 +212,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.BackClipZValue"/>
+        /// <see cref="CadObjects.CadViewport.BackClipZValue"/>
         public static double get_BackClipZValue(nint arg_self) {
             try {
                 // Doubles pass straight through. On failure the result is 0.0, which only the
@@ -240,7 +240,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.BackgroundHandle"/>
+        /// <see cref="CadObjects.CadViewport.BackgroundHandle"/>
         public static nint get_BackgroundHandle(nint arg_self) {
             try {
                 // BackgroundHandle is exposed as text, not as a reference to another object. The
@@ -266,7 +266,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.CenterPoint"/>
+        /// <see cref="CadObjects.CadViewport.CenterPoint"/>
         public static nint get_CenterPoint(nint arg_self) {
             try {
                 return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).CenterPoint);
@@ -292,7 +292,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.CircleZoomPresent"/>
+        /// <see cref="CadObjects.CadViewport.CircleZoomPresent"/>
         public static short get_CircleZoomPresent(nint arg_self) {
             try {
                 // The short is returned as a raw number. No mapping to named values happens here.
@@ -317,7 +317,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.DefaultLigtingFlag"/>
+        /// <see cref="CadObjects.CadViewport.DefaultLigtingFlag"/>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static unsafe bool get_DefaultLigtingFlag(nint arg_self, int* argResHasValue) {
             // The value comes back as one byte, marshaled as I1, with presence in *argResHasValue
@@ -358,7 +358,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.DefaultLigtingType"/>
+        /// <see cref="CadObjects.CadViewport.DefaultLigtingType"/>
         public static unsafe short get_DefaultLigtingType(nint arg_self, int* argResHasValue) {
             // This uses the same nullable pattern as AmbientElement1. A missing type reads as 0
             // with the flag cleared.
@@ -396,7 +396,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.DisplayUcs"/>
+        /// <see cref="CadObjects.CadViewport.DisplayUcs"/>
         public static short get_DisplayUcs(nint arg_self) {
             try {
                 // DisplayUcs is a plain short with no has-value flag, so it has no null state to
@@ -422,7 +422,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Elevation"/>
+        /// <see cref="CadObjects.CadViewport.Elevation"/>
         public static double get_Elevation(nint arg_self) {
             try {
                 // Elevation passes through unchanged and returns 0.0 on failure.
@@ -447,7 +447,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.FrontClipZValue"/>
+        /// <see cref="CadObjects.CadViewport.FrontClipZValue"/>
         public static double get_FrontClipZValue(nint arg_self) {
             try {
                 // The front and back clip values are read independently. This wrapper does not
@@ -473,7 +473,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.FrozenLayerObjectIdList"/>
+        /// <see cref="CadObjects.CadViewport.FrozenLayerObjectIdList"/>
         public static unsafe void get_FrozenLayerObjectIdList(nint arg_self, Interop.PyCollectionArg* argRes) {
             // The result goes into the caller's collection argument rather than a return value. If
             // the read fails, the report is the only signal, and argRes may be left unfilled.
@@ -500,7 +500,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.GridFrequency"/>
+        /// <see cref="CadObjects.CadViewport.GridFrequency"/>
         public static unsafe short get_GridFrequency(nint arg_self, int* argResHasValue) {
             try {
                 // GridFrequency is nullable, unlike the other short settings here. It follows the
@@ -537,7 +537,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.GridSpacing"/>
+        /// <see cref="CadObjects.CadViewport.GridSpacing"/>
         public static nint get_GridSpacing(nint arg_self) {
             try {
                 // GridSpacing is a 2D point, so its handle refers to a Cad2DPoint rather than a
@@ -563,7 +563,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Height"/>
+        /// <see cref="CadObjects.CadViewport.Height"/>
         public static double get_Height(nint arg_self) {
             try {
                 // Height is returned as is. On failure it reads as 0.0.
@@ -588,7 +588,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.OriginUcs"/>
+        /// <see cref="CadObjects.CadViewport.OriginUcs"/>
         public static nint get_OriginUcs(nint arg_self) {
             try {
                 // OriginUcs is a 3D point, the same as the two UCS axes.
@@ -614,7 +614,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Orthographic"/>
+        /// <see cref="CadObjects.CadViewport.Orthographic"/>
         public static short get_Orthographic(nint arg_self) {
             try {
                 // Orthographic is carried as a short, not a bool. Any short value the host passes
@@ -640,7 +640,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.PerspectiveLensLength"/>
+        /// <see cref="CadObjects.CadViewport.PerspectiveLensLength"/>
         public static double get_PerspectiveLensLength(nint arg_self) {
             try {
                 // The lens length is a plain double with no nullable flag.
@@ -665,7 +665,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.PlotStyleSheetName"/>
+        /// <see cref="CadObjects.CadViewport.PlotStyleSheetName"/>
         public static nint get_PlotStyleSheetName(nint arg_self) {
             try {
                 // The sheet name is returned through FromString. On failure the result is 0.
@@ -690,7 +690,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ReferenceToTableRecord"/>
+        /// <see cref="CadObjects.CadViewport.ReferenceToTableRecord"/>
         public static nint get_ReferenceToTableRecord(nint arg_self) {
             try {
                 // The table record reference is carried as text. This wrapper does not resolve it
@@ -716,7 +716,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ReferenceToTableRecordOrthoGraphic"/>
+        /// <see cref="CadObjects.CadViewport.ReferenceToTableRecordOrthoGraphic"/>
         public static nint get_ReferenceToTableRecordOrthoGraphic(nint arg_self) {
             try {
                 // This reference is separate from ReferenceToTableRecord. Setting one does not
@@ -742,7 +742,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.RenderMode"/>
+        /// <see cref="CadObjects.CadViewport.RenderMode"/>
         public static short get_RenderMode(nint arg_self) {
             try {
                 // The mode is forwarded as a raw short with no validation in this wrapper.
@@ -767,7 +767,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ShadeHandle"/>
+        /// <see cref="CadObjects.CadViewport.ShadeHandle"/>
         public static nint get_ShadeHandle(nint arg_self) {
             try {
                 // The shade handle is exposed as a string, like the other handle-named properties.
@@ -792,7 +792,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ShadePlotMode"/>
+        /// <see cref="CadObjects.CadViewport.ShadePlotMode"/>
         public static short get_ShadePlotMode(nint arg_self) {
             try {
                 // The plot mode is forwarded as a raw short.
@@ -817,7 +817,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SnapAngle"/>
+        /// <see cref="CadObjects.CadViewport.SnapAngle"/>
         public static double get_SnapAngle(nint arg_self) {
             try {
                 // SnapAngle is forwarded as a double. Any unit conversion is not done here.
@@ -842,7 +842,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SnapBasePoint"/>
+        /// <see cref="CadObjects.CadViewport.SnapBasePoint"/>
         public static nint get_SnapBasePoint(nint arg_self) {
             try {
                 // SnapBasePoint is a 2D point.
@@ -869,7 +869,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SnapSpacing"/>
+        /// <see cref="CadObjects.CadViewport.SnapSpacing"/>
         public static nint get_SnapSpacing(nint arg_self) {
             try {
                 return Interop.GenericMarshaler.FromObjInstance(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).SnapSpacing);
@@ -894,7 +894,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Status"/>
+        /// <see cref="CadObjects.CadViewport.Status"/>
         public static short get_Status(nint arg_self) {
             try {
                 // Status is a short. The separate ViewPortStatus below is an int, and the two are
@@ -920,7 +920,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.SunHandle"/>
+        /// <see cref="CadObjects.CadViewport.SunHandle"/>
         public static nint get_SunHandle(nint arg_self) {
             try {
                 // SunHandle is text, and 0 is returned on failure.
@@ -945,7 +945,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.TwistAngle"/>
+        /// <see cref="CadObjects.CadViewport.TwistAngle"/>
         public static double get_TwistAngle(nint arg_self) {
             try {
                 // TwistAngle is forwarded as a double without normalization here.
@@ -970,7 +970,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.UcsPerViewPort"/>
+        /// <see cref="CadObjects.CadViewport.UcsPerViewPort"/>
         public static short get_UcsPerViewPort(nint arg_self) {
             try {
                 // UcsPerViewPort is a short, not a bool. The host passes the numeric value.
@@ -995,7 +995,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewHeight"/>
+        /// <see cref="CadObjects.CadViewport.ViewHeight"/>
         public static double get_ViewHeight(nint arg_self) {
             try {
                 // ViewHeight is separate from Height. Each is read and written on its own.
@@ -1020,7 +1020,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewBrigtness"/>
+        /// <see cref="CadObjects.CadViewport.ViewBrigtness"/>
         public static unsafe double get_ViewBrigtness(nint arg_self, int* argResHasValue) {
             try {
                 // ViewBrigtness is a nullable double. A null reads as 0.0 with the flag at 0.
@@ -1056,7 +1056,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewCenterPoint"/>
+        /// <see cref="CadObjects.CadViewport.ViewCenterPoint"/>
         public static nint get_ViewCenterPoint(nint arg_self) {
             try {
                 // ViewCenterPoint is 2D, unlike CenterPoint, which is 3D.
@@ -1083,7 +1083,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewContrast"/>
+        /// <see cref="CadObjects.CadViewport.ViewContrast"/>
         public static unsafe double get_ViewContrast(nint arg_self, int* argResHasValue) {
             try {
                 // ViewContrast follows the same nullable double pattern as ViewBrigtness.
@@ -1119,7 +1119,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewDirectionVector"/>
+        /// <see cref="CadObjects.CadViewport.ViewDirectionVector"/>
         public static nint get_ViewDirectionVector(nint arg_self) {
             try {
                 // The direction vector is carried as a Cad3DPoint handle.
@@ -1145,7 +1145,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef1"/>
+        /// <see cref="CadObjects.CadViewport.ViewPointRef1"/>
         public static nint get_ViewPointRef1(nint arg_self) {
             try {
                 // The first three view point references are strings. The fourth is a nullable int.
@@ -1170,7 +1170,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef2"/>
+        /// <see cref="CadObjects.CadViewport.ViewPointRef2"/>
         public static nint get_ViewPointRef2(nint arg_self) {
             try {
                 return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef2, Interop.PyExceptionOrigin.PyInterrupt);
@@ -1194,7 +1194,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef3"/>
+        /// <see cref="CadObjects.CadViewport.ViewPointRef3"/>
         public static nint get_ViewPointRef3(nint arg_self) {
             try {
                 return Interop.GenericMarshaler.FromString(((CadObjects.CadViewport)Interop.GenericMarshaler.ToObjInstance(arg_self)).ViewPointRef3, Interop.PyExceptionOrigin.PyInterrupt);
@@ -1218,7 +1218,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPointRef4"/>
+        /// <see cref="CadObjects.CadViewport.ViewPointRef4"/>
         public static unsafe int get_ViewPointRef4(nint arg_self, int* argResHasValue) {
             try {
                 // ViewPointRef4 is a nullable int, unlike ViewPointRef1 to ViewPointRef3, and uses
@@ -1255,7 +1255,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPortId"/>
+        /// <see cref="CadObjects.CadViewport.ViewPortId"/>
         public static short get_ViewPortId(nint arg_self) {
             try {
                 // ViewPortId is a short. Values outside the short range cannot be passed through
@@ -1281,7 +1281,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewPortStatus"/>
+        /// <see cref="CadObjects.CadViewport.ViewPortStatus"/>
         public static int get_ViewPortStatus(nint arg_self) {
             try {
                 // ViewPortStatus is a 32-bit int, while Status is a 16-bit short. The host must
@@ -1307,7 +1307,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.HasNewStatus"/>
+        /// <see cref="CadObjects.CadViewport.HasNewStatus"/>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.I1)]
         public static bool get_HasNewStatus(nint arg_self) {
             try {
@@ -1334,7 +1334,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewTargetVector"/>
+        /// <see cref="CadObjects.CadViewport.ViewTargetVector"/>
         public static nint get_ViewTargetVector(nint arg_self) {
             try {
                 // The target vector is carried as a Cad3DPoint handle.
@@ -1360,7 +1360,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.ViewportClippingObjectId"/>
+        /// <see cref="CadObjects.CadViewport.ViewportClippingObjectId"/>
         public static nint get_ViewportClippingObjectId(nint arg_self) {
             try {
                 // The clipping object id is carried as text, not as an object handle.
@@ -1385,7 +1385,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.VisualStyleHandle"/>
+        /// <see cref="CadObjects.CadViewport.VisualStyleHandle"/>
         public static nint get_VisualStyleHandle(nint arg_self) {
             try {
                 // The visual style handle is returned as a string, or 0 on failure.
@@ -1410,7 +1410,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Cad.WrpNs_CadObjects {
                 Interop.ExchangeHost.ReportException(_ex_);
             }
         }
-        /// <see cref="ANs_FileFormats_Cad_CadObjects.CadViewport.Width"/>
+        /// <see cref="CadObjects.CadViewport.Width"/>
         public static double get_Width(nint arg_self) {
             try {
                 // Width is returned as is. On failure it reads as 0.0.

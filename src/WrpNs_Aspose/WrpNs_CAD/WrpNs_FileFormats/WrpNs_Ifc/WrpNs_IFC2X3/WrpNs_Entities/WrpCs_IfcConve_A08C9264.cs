@@ -102,7 +102,7 @@ public static class WrpCs_IfcConve_A08C9264
     ///  Metric name for this unit within the Project’s Unit policy.
     /// </summary>
     /// <param name="arg_0">
-    /// The expected type is [CsInstSub_0_0](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3);
+    /// The expected type is [IfcLabel2X3](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3);
     /// The wrapped type is fully visible in Python code.
     /// </param>
     /// <returns>
@@ -168,7 +168,7 @@ public static class WrpCs_IfcConve_A08C9264
     ///  The factor of conversion from defining unit of measure to this based unit.
     /// </summary>
     /// <param name="arg_0">
-    /// The expected type is [CsInstSub_1_0](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMeasureWithUnit2X3);
+    /// The expected type is [IfcMeasureWithUnit2X3](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcMeasureWithUnit2X3);
     /// an instance of a wrapped type can be returned from a function defined in Python language (the type is automatically recognized).
     /// </param>
     /// <returns>

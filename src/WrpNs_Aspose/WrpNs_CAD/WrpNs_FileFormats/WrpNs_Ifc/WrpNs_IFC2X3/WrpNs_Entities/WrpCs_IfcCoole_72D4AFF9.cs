@@ -112,7 +112,7 @@ public static class WrpCs_IfcCoole_72D4AFF9
     /// The argument is set to nonzero if 'arg_0' parameter has a value.
     /// </param>
     /// <param name="arg_0">
-    /// The expected type is [CsInstSub_0_0](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCooledBeamTypeEnum2X3).
+    /// The expected type is [IfcCooledBeamTypeEnum2X3](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCooledBeamTypeEnum2X3).
     /// </param>
     /// <returns>
     /// nothing

@@ -112,7 +112,7 @@ public static class WrpCs_IfcCooli_E38D1AFE
     /// The argument is set to nonzero if 'arg_0' parameter has a value.
     /// </param>
     /// <param name="arg_0">
-    /// The expected type is [CsInstSub_0_0](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoolingTowerTypeEnum2X3).
+    /// The expected type is [IfcCoolingTowerTypeEnum2X3](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcCoolingTowerTypeEnum2X3).
     /// </param>
     /// <returns>
     /// nothing

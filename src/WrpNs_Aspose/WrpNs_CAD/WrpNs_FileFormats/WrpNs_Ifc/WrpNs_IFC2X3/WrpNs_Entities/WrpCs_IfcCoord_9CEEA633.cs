@@ -104,7 +104,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     /// The attribute HourOffset gives the whole number of hours of the offset from UTC time.
     /// </summary>
     /// <param name="arg_0">
-    /// The expected type is [CsInstSub_0_0](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcHourInDay2X3);
+    /// The expected type is [IfcHourInDay2X3](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcHourInDay2X3);
     /// an instance of a wrapped type can be returned from a function defined in Python language (the type is automatically recognized).
     /// </param>
     /// <returns>
@@ -170,7 +170,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     /// The attribute MinuteOffset gives the whole number of minutes of the offset from UTC time.
     /// </summary>
     /// <param name="arg_0">
-    /// The expected type is [CsInstSub_1_0](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMinuteInHour2X3);
+    /// The expected type is [IfcMinuteInHour2X3](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcMinuteInHour2X3);
     /// an instance of a wrapped type can be returned from a function defined in Python language (the type is automatically recognized).
     /// </param>
     /// <returns>
@@ -246,7 +246,7 @@ public static class WrpCs_IfcCoord_9CEEA633
     /// The argument is set to nonzero if 'arg_0' parameter has a value.
     /// </param>
     /// <param name="arg_0">
-    /// The expected type is [CsInstSub_2_0](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAheadOrBehind2X3).
+    /// The expected type is [IfcAheadOrBehind2X3](N:Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcAheadOrBehind2X3).
     /// </param>
     /// <returns>
     /// nothing

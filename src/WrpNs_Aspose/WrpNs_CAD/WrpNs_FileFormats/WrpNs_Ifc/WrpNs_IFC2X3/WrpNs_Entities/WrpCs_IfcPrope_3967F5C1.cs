@@ -80,7 +80,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 	*/
 	/* @scope:py(wrp_code)
 	@api_name(IfcPropertyEnumeration2X3.IfcPropertyEnumeration2X3.Name)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Types.IfcLabel2X3))
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcLabel2X3))
 	*/
 	public static void set_Name(nint arg_self, nint arg_0)
 	{
@@ -130,7 +130,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 	*/
 	/* @scope:py(wrp_code)
 	@api_name(IfcPropertyEnumeration2X3.IfcPropertyEnumeration2X3.Unit)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Types.IfcUnit2X3))
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnit2X3))
 	*/
 	public static void set_Unit(nint arg_self, nint arg_0)
 	{
@@ -153,9 +153,9 @@ public static class WrpCs_IfcPrope_3967F5C1
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
 	@arg(arg_0:py(any))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
 	*/
 	public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
@@ -193,9 +193,9 @@ public static class WrpCs_IfcPrope_3967F5C1
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
 	@arg(arg_0:cs(System.Object))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
 	*/
 	public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
@@ -220,7 +220,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 		}
 	}
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
 	@arg(arg_0:py(any))
 	*/
 	public static int btp_IsAssignable(nint arg_0)
@@ -232,8 +232,8 @@ public static class WrpCs_IfcPrope_3967F5C1
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3)
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
 	@outarg(argOut_1:py(python.BuiltIn.Object))
 	*/
 	public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -260,7 +260,7 @@ public static class WrpCs_IfcPrope_3967F5C1
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3_metaclass)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3_metaclass)
 	@outarg(argOut_0:py(python.BuiltIn.type))
 	*/
 	public static unsafe int btp_TypeOf(void** argOut_0)

@@ -72,7 +72,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	*/
 	/* @scope:py(wrp_code)
 	@api_name(IfcPropertyBoundedValue2X3.IfcPropertyBoundedValue2X3.UpperBoundValue)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Types.IfcValue2X3))
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcValue2X3))
 	*/
 	public static void set_UpperBoundValue(nint arg_self, nint arg_0)
 	{
@@ -122,7 +122,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	*/
 	/* @scope:py(wrp_code)
 	@api_name(IfcPropertyBoundedValue2X3.IfcPropertyBoundedValue2X3.LowerBoundValue)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Types.IfcValue2X3))
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcValue2X3))
 	*/
 	public static void set_LowerBoundValue(nint arg_self, nint arg_0)
 	{
@@ -173,7 +173,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	*/
 	/* @scope:py(wrp_code)
 	@api_name(IfcPropertyBoundedValue2X3.IfcPropertyBoundedValue2X3.Unit)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Types.IfcUnit2X3))
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Types.IfcUnit2X3))
 	*/
 	public static void set_Unit(nint arg_self, nint arg_0)
 	{
@@ -196,9 +196,9 @@ public static class WrpCs_IfcPrope_78E86FED
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
 	@arg(arg_0:py(any))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3))
 	*/
 	public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
@@ -232,9 +232,9 @@ public static class WrpCs_IfcPrope_78E86FED
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
 	@arg(arg_0:cs(System.Object))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3))
 	*/
 	public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
@@ -259,7 +259,7 @@ public static class WrpCs_IfcPrope_78E86FED
 		}
 	}
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
 	@arg(arg_0:py(any))
 	*/
 	public static int btp_IsAssignable(nint arg_0)
@@ -271,8 +271,8 @@ public static class WrpCs_IfcPrope_78E86FED
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3))
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3)
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3))
 	@outarg(argOut_1:py(python.BuiltIn.Object))
 	*/
 	public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -298,7 +298,7 @@ public static class WrpCs_IfcPrope_78E86FED
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3_metaclass)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyBoundedValue2X3_metaclass)
 	@outarg(argOut_0:py(python.BuiltIn.type))
 	*/
 	public static unsafe int btp_TypeOf(void** argOut_0)

@@ -69,7 +69,7 @@ public static class WrpCs_IfcPrope_835E0128
 	*/
 	/* @scope:py(wrp_code)
 	@api_name(IfcPropertyEnumeratedValue2X3.IfcPropertyEnumeratedValue2X3.EnumerationReference)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeration2X3))
 	*/
 	public static void set_EnumerationReference(nint arg_self, nint arg_0)
 	{
@@ -94,9 +94,9 @@ public static class WrpCs_IfcPrope_835E0128
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
 	@arg(arg_0:py(any))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3))
 	*/
 	public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
@@ -131,9 +131,9 @@ public static class WrpCs_IfcPrope_835E0128
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
 	@arg(arg_0:cs(System.Object))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3))
 	*/
 	public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
@@ -158,7 +158,7 @@ public static class WrpCs_IfcPrope_835E0128
 		}
 	}
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
 	@arg(arg_0:py(any))
 	*/
 	public static int btp_IsAssignable(nint arg_0)
@@ -170,8 +170,8 @@ public static class WrpCs_IfcPrope_835E0128
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3))
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3)
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3))
 	@outarg(argOut_1:py(python.BuiltIn.Object))
 	*/
 	public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -197,7 +197,7 @@ public static class WrpCs_IfcPrope_835E0128
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3_metaclass)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyEnumeratedValue2X3_metaclass)
 	@outarg(argOut_0:py(python.BuiltIn.type))
 	*/
 	public static unsafe int btp_TypeOf(void** argOut_0)

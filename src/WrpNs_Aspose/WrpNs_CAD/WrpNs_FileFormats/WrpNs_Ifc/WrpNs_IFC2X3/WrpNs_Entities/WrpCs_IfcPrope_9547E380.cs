@@ -14,9 +14,9 @@ public static class WrpCs_IfcPrope_9547E380
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
 	@arg(arg_0:py(any))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3))
 	*/
 	public static unsafe int btp_CastTo(VariantArg* arg_0, void** argOut_1)
 	{
@@ -51,9 +51,9 @@ public static class WrpCs_IfcPrope_9547E380
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
 	@arg(arg_0:cs(System.Object))
-	@outarg(argOut_1:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3))
+	@outarg(argOut_1:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3))
 	*/
 	public static unsafe int btp_CastAs(nint arg_0, void** argOut_1)
 	{
@@ -78,7 +78,7 @@ public static class WrpCs_IfcPrope_9547E380
 		}
 	}
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
 	@arg(arg_0:py(any))
 	*/
 	public static int btp_IsAssignable(nint arg_0)
@@ -91,8 +91,8 @@ public static class WrpCs_IfcPrope_9547E380
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
-	@arg(arg_0:py(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3))
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3)
+	@arg(arg_0:py(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3))
 	@outarg(argOut_1:py(python.BuiltIn.Object))
 	*/
 	public static unsafe int btp_ReInterpretObj(nint arg_0, void** argOut_1)
@@ -118,7 +118,7 @@ public static class WrpCs_IfcPrope_9547E380
 	@exception(python.Exception)
 	*/
 	/* @scope:py(wrp_code)
-	@api_name(AsCadFF.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3_metaclass)
+	@api_name(Aspose.CAD.FileFormats.Ifc.IFC2X3.Entities.IfcPropertyDefinition2X3_metaclass)
 	@outarg(argOut_0:py(python.BuiltIn.type))
 	*/
 	public static unsafe int btp_TypeOf(void** argOut_0)

@@ -7,10 +7,10 @@ using WrpGen = Aspose.WrpGen;
 using IFC2X3Types = Aspose.CAD.FileFormats.Ifc.IFC2X3.Types;
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_Types
 {
-///<summary>Type cast bridge  for the type <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/></summary>
+///<summary>Type cast bridge  for the type <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/></summary>
 public static class WrpCs_IfcReinf_161413C1
 {
-///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
+///<summary>Performs type cast bridge invocation for <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
 [UnmanagedCallersOnly(EntryPoint = "Cz9S_161413C1_6_1")]
 public static unsafe int btp_CastTo(WrpGen.Interop.VariantArg* arg_0, int* argOut_1)
 {
@@ -41,7 +41,7 @@ return -1;
 }
 
 
-///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
+///<summary>Performs type cast bridge invocation for <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
 [UnmanagedCallersOnly(EntryPoint = "Cz9S_161413C1_6_2")]
 public static unsafe int btp_CastAs(nint arg_0, int* argOut_1)
 {
@@ -69,7 +69,7 @@ return -1;
 }
 }
 
-///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
+///<summary>Performs type cast bridge invocation for <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
 [UnmanagedCallersOnly(EntryPoint = "Cz9S_161413C1_6_3")]
 public static int btp_IsAssignable(nint arg_0)
 {
@@ -80,7 +80,7 @@ return 1;
 }
 
 
-///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
+///<summary>Performs type cast bridge invocation for <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
 [UnmanagedCallersOnly(EntryPoint = "Cz9S_161413C1_6_4")]
 public static unsafe int btp_ReInterpretObj(nint arg_0, int* argOut_1)
 {
@@ -102,7 +102,7 @@ return 0;
 }
 }
 
-///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
+///<summary>Performs type cast bridge invocation for <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
 [UnmanagedCallersOnly(EntryPoint = "Cz9S_161413C1_6_5")]
 public static unsafe int btp_AsUniEnum(int arg_self, void** argOut_0)
 {
@@ -126,7 +126,7 @@ return 0;
 }
 
 
-///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
+///<summary>Performs type cast bridge invocation for <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
 [UnmanagedCallersOnly(EntryPoint = "Cz9S_161413C1_6_6")]
 public static unsafe int btp_TypeOf(void** argOut_0)
 {
@@ -147,7 +147,7 @@ return 0;
 }
 
 
-///<summary>Performs type cast bridge invocation for <see cref="WrpTypes.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
+///<summary>Performs type cast bridge invocation for <see cref="IFC2X3Types.IfcReinforcingBarSurfaceEnum2X3"/> </summary>
 [UnmanagedCallersOnly(EntryPoint = "Cz9S_161413C1_6_7")]
 public static unsafe int btp_GetType(int arg_self, void** argOut_0)
 {

@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
     public static class WrpCs_IfcWarpi_15172EC2
     {
         /// <summary>
-        /// Generated from constructor <see cref="_cs_.IfcWarpingMomentMeasure2X3.IfcWarpingMomentMeasure2X3()"/>.
+        /// Generated from constructor <see cref="IFC2X3Types.IfcWarpingMomentMeasure2X3.IfcWarpingMomentMeasure2X3()"/>.
         /// </summary>
         public static nint ctor_000_IfcWarpingMomentMeasure2X3()
         {
@@ -141,9 +141,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         }
 
         /// <summary>
-        /// Returns the System.Type object for the wrapper class IfcWarpingMomentMeasure2X3; .Net type = <see cref="_cs_.IfcWarpingMomentMeasure2X3"/>
+        /// Returns the System.Type object for the wrapper class IfcWarpingMomentMeasure2X3; .Net type = <see cref="IFC2X3Types.IfcWarpingMomentMeasure2X3"/>
         /// </summary>
-        /// <param name="argOut_0">Receives the System.Type object instance, which is a wrapper for .Net type: <see cref="_cs_.IfcWarpingMomentMeasure2X3"/></param>
+        /// <param name="argOut_0">Receives the System.Type object instance, which is a wrapper for .Net type: <see cref="IFC2X3Types.IfcWarpingMomentMeasure2X3"/></param>
         /// <returns>0 if failed else 1</returns>
         public unsafe static int btp_TypeOf(void** argOut_0)
         {

@@ -93,7 +93,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         }
 
         /// <summary>
-        /// Supports conversion of enum value to corresponding uni-enum instance; .Net type = <see cref="_cs_.IfcWindowPanelPositionEnum2X3"/>
+        /// Supports conversion of enum value to corresponding uni-enum instance; .Net type = <see cref="IFC2X3Types.IfcWindowPanelPositionEnum2X3"/>
         /// </summary>
         /// <param name="arg_self">The enum value to be converted to corresponding uni-enum</param>
         /// <param name="argOut_0">Will receive a Python object instance (expected to be an instance of Aspose.WrpGen.Interop._py_glb_PyObjProxy) that is a wrapper to an equivalent uni-enum instance</param>
@@ -112,9 +112,9 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         }
 
         /// <summary>
-        /// Returns the System.Type object for the wrapper class IfcWindowPanelPositionEnum2X3; .Net type = <see cref="_cs_.IfcWindowPanelPositionEnum2X3"/>
+        /// Returns the System.Type object for the wrapper class IfcWindowPanelPositionEnum2X3; .Net type = <see cref="IFC2X3Types.IfcWindowPanelPositionEnum2X3"/>
         /// </summary>
-        /// <param name="argOut_0">Receives the System.Type object instance, which is a wrapper for .Net type: <see cref="_cs_.IfcWindowPanelPositionEnum2X3"/></param>
+        /// <param name="argOut_0">Receives the System.Type object instance, which is a wrapper for .Net type: <see cref="IFC2X3Types.IfcWindowPanelPositionEnum2X3"/></param>
         /// <returns>0 if failed else 1</returns>
         public unsafe static int btp_TypeOf(void** argOut_0)
         {
@@ -129,7 +129,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC2X3.WrpNs_
         }
 
         /// <summary>
-        /// Equivalent .Net code: instance.GetType() where instance is of type <see cref="_cs_.IfcWindowPanelPositionEnum2X3"/>
+        /// Equivalent .Net code: instance.GetType() where instance is of type <see cref="IFC2X3Types.IfcWindowPanelPositionEnum2X3"/>
         /// </summary>
         /// <param name="arg_self">Instance of type: IfcWindowPanelPositionEnum2X3</param>
         /// <param name="argOut_0">Receives the .Net type that has the same type as the object instance</param>

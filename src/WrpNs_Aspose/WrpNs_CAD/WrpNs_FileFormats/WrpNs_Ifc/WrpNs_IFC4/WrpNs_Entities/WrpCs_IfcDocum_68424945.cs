@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 	/// </summary>
 	public static class WrpCs_IfcDocum_68424945{
 
-		//@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4
+		//@IFC4Entities::IfcDocumentInformationRelationship4
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;new]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030")]
@@ -30,7 +30,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@System_Typ::IntPtr get_RelatingDocument([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4 self])
+		//@System_Typ::IntPtr get_RelatingDocument([@IFC4Entities::IfcDocumentInformationRelationship4 self])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribGetter]
 		public static nint get_RelatingDocument(
@@ -48,7 +48,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@void set_RelatingDocument([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4 self], [System::IntPtr value])
+		//@void set_RelatingDocument([@IFC4Entities::IfcDocumentInformationRelationship4 self], [System::IntPtr value])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribSetter]
 		public static void set_RelatingDocument(
@@ -64,7 +64,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@System_Typ::IntPtr get_RelationshipType([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4 self])
+		//@System_Typ::IntPtr get_RelationshipType([@IFC4Entities::IfcDocumentInformationRelationship4 self])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribGetter]
 		public static nint get_RelationshipType(
@@ -81,7 +81,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@void set_RelationshipType([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentInformationRelationship4 self], [System::IntPtr value])
+		//@void set_RelationshipType([@IFC4Entities::IfcDocumentInformationRelationship4 self], [System::IntPtr value])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribSetter]
 		public static void set_RelationshipType(

@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 	/// </summary>
 	public static class WrpCs_IfcDocum_BB4E234B{
 
-		//@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4
+		//@IFC4Entities::IfcDocumentReference4
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;new]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030")]
@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@System_Typ::IntPtr get_Description([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4 self])
+		//@System_Typ::IntPtr get_Description([@IFC4Entities::IfcDocumentReference4 self])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribGetter]
 		public static nint get_Description(
@@ -46,7 +46,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@void set_Description([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4 self], [System::IntPtr value])
+		//@void set_Description([@IFC4Entities::IfcDocumentReference4 self], [System::IntPtr value])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribSetter]
 		public static void set_Description(
@@ -62,7 +62,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@System_Typ::IntPtr get_ReferencedDocument([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4 self])
+		//@System_Typ::IntPtr get_ReferencedDocument([@IFC4Entities::IfcDocumentReference4 self])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribGetter]
 		public static nint get_ReferencedDocument(
@@ -79,7 +79,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@void set_ReferencedDocument([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDocumentReference4 self], [System::IntPtr value])
+		//@void set_ReferencedDocument([@IFC4Entities::IfcDocumentReference4 self], [System::IntPtr value])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribSetter]
 		public static void set_ReferencedDocument(

@@ -13,7 +13,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 	/// </summary>
 	public static class WrpCs_IfcDoor4_A1D3F7E1{
 
-		//@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4
+		//@IFC4Entities::IfcDoor4
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;new]
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Roslyn", "RS0030")]
@@ -29,7 +29,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@System_Typ::IntPtr get_OverallHeight([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 self])
+		//@System_Typ::IntPtr get_OverallHeight([@IFC4Entities::IfcDoor4 self])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribGetter]
 		public static nint get_OverallHeight(
@@ -45,7 +45,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@void set_OverallHeight([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 self], [System::IntPtr value])
+		//@void set_OverallHeight([@IFC4Entities::IfcDoor4 self], [System::IntPtr value])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribSetter]
 		public static void set_OverallHeight(
@@ -61,7 +61,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@System_Typ::IntPtr get_OverallWidth([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 self])
+		//@System_Typ::IntPtr get_OverallWidth([@IFC4Entities::IfcDoor4 self])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribGetter]
 		public static nint get_OverallWidth(
@@ -77,7 +77,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@void set_OverallWidth([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 self], [System::IntPtr value])
+		//@void set_OverallWidth([@IFC4Entities::IfcDoor4 self], [System::IntPtr value])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribSetter]
 		public static void set_OverallWidth(
@@ -193,7 +193,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@System_Typ::IntPtr get_UserDefinedOperationType([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 self])
+		//@System_Typ::IntPtr get_UserDefinedOperationType([@IFC4Entities::IfcDoor4 self])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribGetter]
 		public static nint get_UserDefinedOperationType(
@@ -209,7 +209,7 @@ namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4.WrpNs_En
 			}
 		}
 
-		//@void set_UserDefinedOperationType([@AspNs_FileFormats_Ifc_IFC4_Entities::IfcDoor4 self], [System::IntPtr value])
+		//@void set_UserDefinedOperationType([@IFC4Entities::IfcDoor4 self], [System::IntPtr value])
 		//@CONVALIAS_066A98AC
 		//@WRP_BEGIN[cs;impl;attribSetter]
 		public static void set_UserDefinedOperationType(

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
-///<summary>Interop helper for the <see cref="TargetInstance" /> (uni-enum <see langword="class" />)</summary>
+///<summary>Interop helper for the <see cref="IfcCooledBeamTypeEnum4X3" /> (uni-enum <see langword="class" />)</summary>
 public static class WrpCs_IfcCoole_1FEC7D31
 {
 
@@ -106,7 +106,7 @@ public static unsafe int btp_TypeOf(void** argOut_0)
 }
 
 /// <summary>
-/// The result is always typeof(TargetInstance), since boxing the enum keeps its exact type.
+/// The result is always typeof(IfcCooledBeamTypeEnum4X3), since boxing the enum keeps its exact type.
 /// </summary>
 public static unsafe int btp_GetType(int arg_self, void** argOut_0)         
 {

@@ -6,7 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace WrpNs_Aspose.WrpNs_CAD.WrpNs_FileFormats.WrpNs_Ifc.WrpNs_IFC4X3.WrpNs_Types
 {
-///<summary>Interop helper for the <see cref="TargetInstance" /> (<see langword="class" />)</summary>
+///<summary>Interop helper for the <see cref="IfcCoordinateReferenceSystemSelect4X3" /> (<see langword="class" />)</summary>
 public static class WrpCs_IfcCoord_5DE465B0
 {
 
