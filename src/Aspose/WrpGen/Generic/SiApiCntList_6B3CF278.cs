@@ -241,15 +241,14 @@ namespace Aspose.WrpGen.Generic {
                 IList<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase> obj = (IList<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase>)global::System.Runtime.InteropServices.GCHandle.FromIntPtr(listPtr).Target;
                 Object src = global::System.Runtime.InteropServices.GCHandle.FromIntPtr(srcPtr).Target;
                 // Assigning a list to a slice of itself cannot be done element by element, because
-                // reads would see earlier writes. A negative step means a reversed full slice, so
-                // the list is reversed; otherwise every element is written back to its own slot.
+                // reads would see earlier writes, so it is read from a copy.
                 if (ReferenceEquals(obj, src)) {
-                    if (step < 0) {
-                        ReverseFromSrc(obj);
-                    } else {
-                        for (int i = 0; i < obj.Count; i++) {
-                            obj[i] = obj[i];
-                        }
+                    var copy = new List<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase>(obj);
+                    if (copy.Count != length) {
+                        throw new ArgumentException("the length of extended slice not equal to sequence length");
+                    }
+                    for (int i = 0, k = start; i < length; i++, k += step) {
+                        obj[k] = copy[i];
                     }
                 } else {
                     IEnumerable<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase> xSrc = src as IEnumerable<global::Aspose.CAD.FileFormats.Dgn.DgnElements.DgnDrawingElementBase>;

@@ -240,14 +240,14 @@ public static class SiApiList_E51EA3DB {
         try {
             List<double[]> curList = (List<double[]>)GCHandle.FromIntPtr(listPtr).Target;
             object? srcObj = (*srcPtr).Kind == WrpGen.Interop.VariantKind.Object ? (object?)GCHandle.FromIntPtr((*srcPtr).Value).Target : (object?)((Aspose.PyGC.WrpValueTypes.ISiApiStruct)GCHandle.FromIntPtr((*srcPtr).Value).Target).Target;
-            // Self-assignment of a slice: a negative step is treated as a full reversal. Otherwise
-            // each item is written back onto itself, which leaves the list unchanged.
+            // Self-assignment of a slice reads from a copy, so the slots written do not change
+            // what is read.
             if (Object.ReferenceEquals(curList, srcObj)) {
-                if (step < 0)
-                    curList.Reverse();
-                else
-                    for (int ii = 0; ii < curList.Count; ii++)
-                        curList[ii] = curList[ii];
+                var copy = new List<double[]>(curList);
+                if (copy.Count != length)
+                    throw new ArgumentException("the length of extended slice not equal to sequence length");
+                for (int ii = 0, k0 = start; ii < length; ii++, k0 += step)
+                    curList[k0] = copy[ii];
                 return 1;
             }
             IEnumerable<double[]>? enumer = srcObj as IEnumerable<double[]>;
